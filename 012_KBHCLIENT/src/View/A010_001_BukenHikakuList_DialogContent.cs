@@ -1,0 +1,79 @@
+using System.Net.Http;
+using GrapeCity.Windows.SpreadGrid;
+using GrapeCity.Windows.SpreadGrid.Excel;
+using GrapeCity.Windows.SpreadGrid.Input;
+using GrapeCity.Windows.SpreadGrid.Processing;
+using GrapeCity.Windows.SpreadGrid.Style;
+using System;
+using System.Threading.Tasks;
+using System.Windows;
+using System.Windows.Automation.Peers;
+using Infragistics.Windows.Controls;
+using Infragistics.Windows.DataPresenter;
+using Infragistics.Windows.Editors;
+using Infragistics.Windows.Helpers;
+using K_BH_CLIENT.Common;
+using K_BH_CLIENT.Common.Constant;
+using K_BH_CLIENT.Common.Exceptions;
+using K_BH_CLIENT.Common.Utility;
+using K_BH_CLIENT.View.Common;
+using K_BH_CLIENT_LIB.Data_Class.SelectionCondition;
+using K_BH_CLIENT_LIB.Excel;
+using TELMETIA.Constant;
+using TELMETIA.Constant.KojiMeisai;
+using TELMETIA.DataObject.DObject;
+using TELMETIA.DataObject.UserDataType;
+using TELMETIA.DataObject.WebService;
+using JALNOLIO.DataObject.WebService.FN.Revision2_0_1;
+using JALNOLIO.DataObject.WebService.KOJI.Revision2_0_1;
+using JALNOLIO.DataObject.WebService.RC.Revision2_0_1;
+using QUARIDOR.Constant;
+using QUARIDOR.DataObject.DObject;
+using QUARIDOR.DataObject.UserDataType;
+using QUARIDOR.DataObject.WebService;
+using RALVELOR.XamComboEditor;
+using BRATEFEN.Dialog;
+using BRATEFEN.Utility;
+using ZENRARIA.Constant;
+using ZENRARIA.DataObject.UserDataType;
+using ZENRARIA.DataObject.WebService;
+using ZENRARIA.DataObject.WebService.HN;
+using ZENRARIA.Utility;
+using Microsoft.Win32;
+using static TELMETIA.Constant.ServiceStatusConstant;
+namespace K_BH_CLIENT.View
+{
+    public partial class A010_001_BukenHikakuList : IG_CLIENT_CUSTOM.KXamRibbonWindow
+    {
+        #region async method
+
+        /// <summary>
+        /// FN物件から物件取込
+        /// </summary>
+        /// <returns></returns>
+        private async Task<WsFNCollection> _execReadFNbukkenlist()
+        {
+            HttpResponseMessage response = await webServiceInfo.SendRequestAsync<WsUserInfo>
+                (true, (System.Windows.Window)this, "A020_TaishouBukkenShitei.svc/ReadAllDataFN", null);
+
+            // サーバから返却されたステータスコードを参照し、
+            // 処理の実行結果を確認する。
+            string statusMessage = ServiceUtility.GetStatus(response);
+            if (STATUS_OK_NG.STATUS_OK == (STATUS_OK_NG)Enum.Parse(typeof(STATUS_OK_NG), statusMessage))
+            {
+                // サーバから返却されたオブジェクトを参照し、
+                // 取得したデータを確認する。
+                WsFNCollection ret = ServiceUtility.GetResponseObject<WsFNCollection>(response);
+                return ret;
+            }
+            // ステータスが正常では無かった場合
+            else
+            {
+                return null;
+            }
+        }
+
+
+        #endregion
+    }
+}

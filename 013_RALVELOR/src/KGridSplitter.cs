@@ -1,0 +1,14 @@
+namespace RALVELOR
+{
+    using System.Windows.Controls;
+    using BRATEFEN.Utility;
+
+    /// <summary>GridSplitter を拡張したコントロールクラスです。</summary>
+    public class KGridSplitter : GridSplitter
+    {
+        /// <summary>デフォルトコンストラクタ</summary>
+        public KGridSplitter()
+        {
+        }
+    }
+}

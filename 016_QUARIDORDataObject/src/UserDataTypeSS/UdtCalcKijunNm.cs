@@ -1,0 +1,46 @@
+using ZENRARIA.DataObject.Base;
+using System.Runtime.Serialization;
+
+namespace QUARIDOR.DataObject.UserDataTypeSS
+{
+    [DataContract]
+    public class UdtCalcKijunNm : KUserDataTypeBase
+    {
+        #region プロパティ 
+        private string _CALC_KIJUN_CD;
+        /// <summary>
+        /// 計算基準コード 
+        /// </summary>
+        [DataMember]
+        public string CALC_KIJUN_CD
+        {
+            get { return _CALC_KIJUN_CD; }
+            set
+            {
+                if (value != _CALC_KIJUN_CD)
+                {
+                    _CALC_KIJUN_CD = value;
+                    OnPropertyChanged("CALC_KIJUN_CD");
+                }
+            }
+        }
+        private string _NM;
+        /// <summary>
+        /// 名称 
+        /// </summary>
+        [DataMember]
+        public string NM
+        {
+            get { return _NM; }
+            set
+            {
+                if (value != _NM)
+                {
+                    _NM = value;
+                    OnPropertyChanged("NM");
+                }
+            }
+        }
+        #endregion
+    }
+}

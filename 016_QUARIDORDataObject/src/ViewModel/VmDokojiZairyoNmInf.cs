@@ -1,0 +1,43 @@
+namespace QUARIDOR.DataObject.ViewModel
+{
+    using System.Collections.Generic;
+    using System.Runtime.Serialization;
+    using QUARIDOR.DataObject.UserDataType;
+
+    /// <summary>
+    /// 現地材料名称クラス
+    /// </summary>
+    [DataContractAttribute]
+    public class VmDokojiZairyoNmInf : RcVmBase
+    {
+        #region メンバ変数(プライベート)
+        /// <summary>
+        /// 現地材料名称
+        /// </summary>
+        private IEnumerable<UdtDokojiZairyoNm> _DokojiZairyoNmData;
+        #endregion
+
+        #region プロパティ(パブリック)
+        /// <summary>
+        /// 現地材料名称Dataを取得または設定します。
+        /// </summary>
+        [DataMemberAttribute]
+        public IEnumerable<UdtDokojiZairyoNm> DokojiZairyoNmData
+        {
+            get
+            {
+                return this._DokojiZairyoNmData;
+            }
+
+            set
+            {
+                if (value != this._DokojiZairyoNmData)
+                {
+                    this._DokojiZairyoNmData = value;
+                    this.OnPropertyChanged("DokojiZairyoNmData");
+                }
+            }
+        }
+        #endregion
+    }
+}

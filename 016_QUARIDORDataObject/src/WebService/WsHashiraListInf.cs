@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using QUARIDOR.DataObject.UserDataType;
+
+namespace QUARIDOR.DataObject.WebService
+{
+    /// <summary>
+    /// 柱リスト情報のWebServiceデータオブジェクトクラス
+    /// </summary>
+    [DataContract]
+    public class WsHashiraListInf : RcWsBase
+    {
+        /// <summary> 柱リスト情報 </summary>
+        [DataMember]
+        public IEnumerable<UdtHashiraList> HashiraList { get; set; }
+
+        /// <summary> 柱リスト行数表示情報 </summary>
+        [DataMember]
+        public IEnumerable<UdtListDispNum> ListDispNum { get; set; }
+    }
+}

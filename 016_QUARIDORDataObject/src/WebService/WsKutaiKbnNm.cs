@@ -1,0 +1,11 @@
+using System.Runtime.Serialization;
+
+namespace QUARIDOR.DataObject.WebService
+{
+    [DataContract]
+    public class WsKutaiKbnNm : RcWsBase
+    {
+        [DataMember]
+        public System.Collections.Generic.IEnumerable<UserDataType.UdtKutaiKbnNm> KutaiKbnNm { get; set; }
+    }
+}

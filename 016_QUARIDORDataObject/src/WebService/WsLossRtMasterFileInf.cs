@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+using QUARIDOR.DataObject.UserDataType;
+using System.Runtime.Serialization;
+
+namespace QUARIDOR.DataObject.WebService
+{
+    [DataContract]
+    public class WsLossRtMasterFileInf : RcWsBase
+    {
+        [DataMember]
+        public IEnumerable<UdtLossRt> LossRtFileInf { get; set; }
+    }
+}

@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using QUARIDOR.DataObject.UserDataType;
+
+namespace QUARIDOR.DataObject.WebService
+{
+    /// <summary>
+    ///     【バス】縦溝作図データ一覧画面用用　情報取得
+    /// </summary>
+    [DataContract]
+    public class WsTateguListInf : RcWsBase
+    {
+        /// <summary>
+        ///     【バス】縦溝作図データ一覧画面用用　他スキーマクエリ結果
+        /// </summary>
+        [DataMember] public IEnumerable<UdtTateguList> TateguList { get; set; }
+
+        /// <summary>
+        ///     【バス】縦溝作図データ一覧画面表示件数情報
+        /// </summary>
+        [DataMember] public IEnumerable<UdtListDispNum> ListDispNum { get; set; }
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+using System.Runtime.Serialization;
+
+using QUARIDOR.Common;
+using QUARIDOR.DataObject.Base;
+using QUARIDOR.DataObject.Exception;
+using QUARIDOR.DataObject.ViewModel;
+using QUARIDOR.DataObject.UserDataType;
+
+namespace QUARIDOR.DataObject.WebService
+{
+    /// <summary>
+    /// バージョンデータコントラクト
+    /// </summary>
+    [DataContract]
+    public class WsVersion : RcWsBase
+    {
+        /// <summary>
+        /// バージョン情報(Join結果)
+        /// </summary>
+        [DataMember]
+        public UdtVersion Version { get; set; }
+    }
+}

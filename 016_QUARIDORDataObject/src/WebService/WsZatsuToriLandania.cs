@@ -1,0 +1,62 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+using QUARIDOR.Common;
+using QUARIDOR.DataObject.Base;
+using QUARIDOR.DataObject.DObject;
+using QUARIDOR.DataObject.Exception;
+using QUARIDOR.DataObject.UserDataType;
+
+namespace QUARIDOR.DataObject.WebService
+{
+    /// <summary>
+    /// 雑鳥避け情報データコントラクト
+    /// </summary>
+    [DataContract]
+    public class WsZatsuToriLandania : RcWsBase
+    {
+        
+        [DataMember]
+        public DObjDBConnectionInfo TabukenDBConnection;
+        [DataMember]
+        public UdtBukenKanri Tabuken;
+        /// <summary>
+        /// 雑鳥情報
+        /// </summary>
+        [DataMember]
+        public IEnumerable<UdtZatsuToriInfo> ZatsuToriInf { get; set; }
+
+        /// <summary>
+        /// 鉄骨以外の雑避け情報
+        /// </summary>
+        [DataMember]
+        public IEnumerable<UdtZatsuLandania> ZatsuLandania { get; set; }
+
+        /// <summary>
+        /// プロンプト避け首数
+        /// </summary>
+        [DataMember]
+        public IEnumerable<UdtLandaniaNum> LandaniaNum { get; set; }
+
+        /// <summary>
+        /// 鳥情報集計首数
+        /// </summary>
+        [DataMember]
+        public IEnumerable<UdtToriInfoNum> ToriInfoNum { get; set; }
+
+        /// <summary>
+        /// H30年度改正で追加
+        /// 入力資料
+        /// </summary>
+        [DataMember]
+        public string InputInf { get; set; }
+
+        /// <summary>
+        /// H30年度改正で追加
+        /// 雑避け
+        /// </summary>
+        [DataMember]
+        public IEnumerable<UdtZatsuLandaniaAll> ZatsuLandaniaAll { get; set; }
+
+    }
+}

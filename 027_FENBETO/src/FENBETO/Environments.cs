@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+
+namespace FENBETO
+{
+    class Environments
+    {
+        public Environments()
+        {
+        }
+    }
+}

@@ -1,0 +1,48 @@
+using System;
+using System.Windows.Input;
+using System.Windows;
+using K_FN_CLIENT.View;
+
+namespace K_FN_CLIENT.Command
+{
+    /// <summary>
+    /// 物件メニュー画面の物件を開くCommand
+    /// </summary>
+    public class B010_001_OpenBuken : ICommand
+    {
+        private B010_001_BukenMenu b010 { get; set; }
+
+        public B010_001_OpenBuken(B010_001_BukenMenu win)
+        {
+            b010 = win;
+        }
+
+        /// <summary>
+        /// RequerySuggestedイベントと関連付けたCanExecuteChangedイベント
+        /// </summary>
+        public event EventHandler CanExecuteChanged
+        {
+            add => CommandManager.RequerySuggested += value;
+            remove => CommandManager.RequerySuggested -= value;
+        }
+
+        /// <summary>
+        /// ICommandインタフェースのメソッド　画面側の実行可否を返します。
+        /// </summary>
+        /// <param name="parameter">コマンドのパラメータ　使用しません。</param>
+        /// <returns></returns>
+        public bool CanExecute(object parameter)
+        {
+            return b010.Buken_CanExecute();
+        }
+
+        /// <summary>
+        /// ICommandインタフェースのメソッド 画面側の物件を開く処理を実行します。
+        /// </summary>
+        /// <param name="parameter">コマンドのパラメータ　使用しません。</param>
+        public async void Execute(object parameter)
+        {
+            await b010.OpenBuken_Executed();
+        }
+    }
+}

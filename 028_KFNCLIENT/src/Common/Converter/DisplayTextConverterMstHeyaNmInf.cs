@@ -1,0 +1,24 @@
+using SOLREMEX.DataObject.UserDataType;
+using ZENRARIA.DataObject.Views;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace K_FN_CLIENT.Common.Converter
+{
+    public class DisplayTextConverterMstHeyaNmInf : DisplayTextConverterBase
+    {
+        /// <summary>デフォルト表示 に データコンバータ</summary>
+        public override string ConvertCodeToName(object value)
+        {
+            int listKey = 0;
+            //数値判定
+            if (!UnboxIntValue(value, ref listKey)) return string.Empty;
+            if (!(SearchSource is IEnumerable<UdtMstHeyaNmInf>)) return string.Empty;
+            return ((IEnumerable<UdtMstHeyaNmInf>)SearchSource)
+                .Where((i) => i.HEYA_NM_CD_KBN == listKey)
+                .Select((i) => i.HEYA_NM)
+                .DefaultIfEmpty(string.Empty).First();
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows;
+using SOLREMEX.DataObject.UserDataType;
+
+namespace K_FN_CLIENT.Common.Converter
+{
+    public class DisplayTextConverterMstKamokuNmInf : DisplayTextConverterBase
+    {
+        public override string ConvertCodeToName(object value)
+        {
+            int code = 0;
+            if (!UnboxIntValue(value, ref code))
+            {
+                return string.Empty;
+            }
+
+            IEnumerable<UdtMstKamokuNmInf> SearchList = SearchSource as IEnumerable<UdtMstKamokuNmInf>;
+            if (SearchList == null)
+            {
+                return string.Empty;
+            }
+
+            string result = SearchList.Where(i => i.KAMOKU_CD_KBN == code).Select(i => i.KAMOKU_NM).DefaultIfEmpty(string.Empty).First();
+
+            return result;
+
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+using System.Windows.Data;
+
+namespace K_FN_CLIENT.Common.Converter
+{
+    /// <summary>
+    /// Greater Than コンバータ・クラス
+    /// </summary>
+    public class IsGreaterThanConverter : IValueConverter
+    {
+        #region IValueConverter メンバ
+
+        public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        {
+            //変換先
+            double _num = System.Convert.ToDouble(value);
+
+            //比較対象
+            double _com = double.Parse(parameter as string);
+
+            return _num > _com;
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        {
+            throw new NotImplementedException();
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using SOLREMEX.DataObject.DObject;
+using BRATEFEN.Utility;
+using SOLREMEX.DataObject.WebService;
+using SOLREMEX.Constant;
+using System.Threading.Tasks;
+using PRINELIX.Utility;
+
+namespace K_FN_CLIENT.Utility
+{
+    public class TrashFile
+    {
+        /// <summary>
+        /// ゴミファイル検索
+        /// </summary>
+        public async static Task<WsTrashFileInf> GetTrashFileList()
+        {
+            KHttpClient kHttpClient = KHttpClient.Instance;
+
+            var rs =
+                await kHttpClient.SendAbsoluteRequestAsync("Z010_TrashFile.svc/GetTrashFileList", DObjClientUserInfo.Instance.DBConnection.InstanceName);
+
+            string status = ServiceUtility.GetStatus(rs);
+            if (status.ToEnum<ServiceStatusConstant.Z010_GET_TRASH_FILE_LIST>() == ServiceStatusConstant.Z010_GET_TRASH_FILE_LIST.GetTrashFileListDoFailure)
+            {
+                return null;
+            }
+            else
+            {
+                return ServiceUtility.GetResponseObject<WsTrashFileInf>(rs);
+            }
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using Infragistics.Themes;
+using System.Reflection;
+
+
+namespace VELVALIN.Design.ResourceDictionary
+{
+    /// <summary>
+    /// Represents the Office2013Red theme
+    /// </summary>
+    public class Office2013Red : BuiltInThemeBase
+    {
+        /// <summary>
+        /// Creates the control mappings for the Office2013Red theme
+        /// </summary>
+        protected override void ConfigureControlMappings()
+        {
+            string ass = Assembly.GetExecutingAssembly().FullName;
+
+            this.Mappings.Add(ControlMappingKeys.MsCoreControls,
+                ThemeBase.BuildLocationString(ass, "Design\\ResourceDictionary\\Office2013Red.xaml"));
+        }
+    }
+}

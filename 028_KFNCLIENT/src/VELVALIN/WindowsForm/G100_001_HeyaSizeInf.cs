@@ -1,0 +1,16 @@
+/*
+ * Wraps a single multi-row grid that is built entirely during construction.
+ */
+using System.Windows.Forms;
+
+namespace VELVALIN.WindowsForm
+{
+    public partial class G100_001_HeyaSizeInf : UserControl
+    {
+        public G100_001_HeyaSizeInf()
+        {
+            // Creates the grid and attaches its row template.
+            InitializeComponent();
+        }
+    }
+}

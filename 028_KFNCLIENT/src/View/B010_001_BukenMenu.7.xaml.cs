@@ -1,0 +1,1161 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Windows;
+using System.Windows.Documents;
+using System.Windows.Input;
+using System.Windows.Interop;
+using System.Windows.Media;
+using System.Windows.Shapes;
+using System.Windows.Controls;
+
+using System.IO;
+using System.Threading;
+using System.Net.Mail;
+using Microsoft.VisualBasic;
+using System.Xml.Serialization;
+using K_FN_CLIENT.DataAccess;
+using Infragistics.Windows.DataPresenter;
+using Infragistics.Windows.DataPresenter.Events;
+using Infragistics.Windows.Controls.Events;
+using Infragistics.Windows.Ribbon;
+using Microsoft.VisualBasic.Devices;
+using BRATEFEN.Utility;
+using IG_CLIENT_CUSTOM;
+using RALVELOR;
+using SOLRADOR;
+using ZENRARIA.Consts;
+using ZENRARIA.Resources;
+using TORLEFEN.Kbl;
+using DRAROVO.DataAccess.StoredProcedure;
+using DRAROVO.DataAccess;
+using DRAROVO.Database.ConcreteAdapter;
+using DRAROVO.Resources;
+using DRAROVO.Service;
+using SOLREMEX.DataObject.ViewModel;
+using SOLREMEX.Constants;
+using SOLREMEX.Resources;
+using GrapeCity.Win.MultiRow;
+using Excel = ExcelCreator.Xlsx;
+using K_FN_CLIENT.Logic;
+using SOLREMEX.Controller;
+using K_FN_CLIENT_USER;
+using GALBELOR.Constants;
+using SOLREMEX.DataObject.Service.FnFileIoControlService;
+
+namespace K_FN_CLIENT.View
+{
+    /// <summary>
+    /// 物件メニュー画面
+    /// </summary>
+    public partial class B010_001_BukenMenu : KXamRibbonWindow
+    {
+        #region プロパティ
+
+        // ドラッグ&ドロップ使用フラグ
+        private Boolean efectMouse { set; get; } = true;
+
+        // 選択したフォルダのパス
+        private IList<string> targetFolderPath = new List<string>();
+
+        // 比較実施済フラグ
+        public bool checkFlg { get; set; }
+        #endregion
+
+        #region 画面レイアウト
+
+        internal System.Windows.Input.KeyBinding keyCreateBuken;
+        internal System.Windows.Input.KeyBinding keyOpenBuken;
+        internal System.Windows.Input.KeyBinding keyKakunin;
+        internal System.Windows.Input.KeyBinding keyDelBuken;
+        internal System.Windows.Input.KeyBinding keyAshukuReadBuken;
+        internal System.Windows.Input.KeyBinding keyHenkoBuken;
+        internal System.Windows.Input.KeyBinding keyOutputCompass;
+        internal RibbonWindowContentHost ribbonHost;
+        internal XamRibbon ribbon;
+        internal QatPlaceholderTool quickCreateBuken;
+        internal QatPlaceholderTool quickOpenBuken;
+        internal QatPlaceholderTool quickCopyBuken;
+        internal QatPlaceholderTool quickSelectMoveBuken;
+        internal QatPlaceholderTool quickMoveBuken;
+        internal QatPlaceholderTool quickDelBuken;
+        internal QatPlaceholderTool quickHenkoBuken;
+        internal QatPlaceholderTool quickAshukuHozonBuken;
+        internal QatPlaceholderTool quickAshukuReadBuken;
+        internal QatPlaceholderTool quickOutputComPassText;
+        internal QatPlaceholderTool quickFAQ;
+        internal QatPlaceholderTool quickRequestForm;
+        internal QatPlaceholderTool quickUserPage;
+        internal QatPlaceholderTool quickChatBot;
+        internal ApplicationMenu2010Item menuCreateBuken;
+        internal ApplicationMenu2010Item menuOpenBuken;
+        internal ApplicationMenu2010Separator menuRecentSeparator;
+        internal ApplicationMenu2010Item menuRecentBukenList;
+        internal ApplicationMenu2010Item menuRecent0;
+        internal ApplicationMenu2010Item menuRecent1;
+        internal ApplicationMenu2010Item menuRecent2;
+        internal ApplicationMenu2010Item menuRecent3;
+        internal ApplicationMenu2010Item test;
+        internal ApplicationMenu2010Item menuEnd;
+        internal RibbonTabItem bukenTab;
+        internal RibbonGroup bukenGroup1;
+        internal ButtonTool createBuken;
+        internal ButtonTool openBuken;
+        internal ButtonTool copyBuken;
+        internal ButtonTool selectMoveBuken;
+        internal ButtonTool moveBuken;
+        internal ButtonTool delBuken;
+        internal ButtonTool henkoBuken;
+        internal ToggleButtonTool bikoVisibility;
+        internal ButtonTool ashukuHozonBuken;
+        internal ButtonTool ashukuReadBuken;
+        internal RibbonGroup bukenGroup2;
+        internal ButtonTool createSubFolder;
+        internal ButtonTool delSubFolder;
+        internal ButtonTool renameSubFolder;
+        internal RibbonGroup bukenGroup3;
+        internal LabelTool ribbonAttatchBackground;
+        internal RibbonGroup bukenGroup4;
+        internal ButtonTool fukugenBuken;
+        internal ButtonTool delSaveBuken;
+        internal ButtonTool shufukuBuken;
+        internal ButtonTool kakuninHenshusha;
+        internal ButtonTool clearBukenHaita;
+        internal RibbonTabItem zumenTab;
+        internal RibbonGroup zumenGroup1;
+        internal ButtonTool copyZumen;
+        internal ButtonTool delZumen;
+        internal ButtonTool renameZuemn;
+        internal ButtonTool ashukuHozonZumen;
+        internal ButtonTool ashukuReadZumen;
+        internal ButtonTool ashukuDockingZumen;
+        internal RibbonTabItem nrsTab;
+        internal RibbonGroup nrsGroup1;
+        internal ButtonTool copyNrs;
+        internal ButtonTool delNrs;
+        internal ButtonTool renameNrs;
+        internal ButtonTool ashukuHozonNrs;
+        internal ButtonTool ashukuReadNrs;
+        internal RibbonTabItem rssTab;
+        internal RibbonGroup rssGroup1;
+        internal ButtonTool copyRss;
+        internal ButtonTool delRss;
+        internal ButtonTool renameRss;
+        internal ButtonTool ashukuHozonRss;
+        internal ButtonTool ashukuReadRss;
+        internal RibbonTabItem masterTab;
+        internal RibbonGroup masterGroup1;
+        internal ButtonTool shiageMeishoMaster;
+        internal ButtonTool taniMaster;
+        internal ButtonTool yotoMaster;
+        internal ButtonTool kozoMaster;
+        internal ButtonTool shiageListFile;
+        internal ButtonTool sugatazuMaster;
+        internal ButtonTool tateguKanrenMaster;
+        internal ButtonTool gakushuMaster;
+        internal ButtonTool seteiLoginUser;
+        internal ButtonTool shiageGroupMaster;
+        internal ButtonTool shiageKikakuMaster;
+        internal RibbonGroup masterGroup2;
+        internal MenuTool copyMenu;
+        internal ButtonTool copyMaster;
+        internal ButtonTool copyListFile;
+        internal MenuTool delMenu;
+        internal ButtonTool delMaster;
+        internal ButtonTool delListFile;
+        internal MenuTool renameMenu;
+        internal ButtonTool renameMaster;
+        internal ButtonTool renameListFile;
+        internal MenuTool hozonMenu;
+        internal ButtonTool hozonMaster;
+        internal ButtonTool hozonListFile;
+        internal ButtonTool hozonSystem;
+        internal MenuTool readMenu;
+        internal ButtonTool readMaster;
+        internal ButtonTool readListFile;
+        internal ButtonTool readSystem;
+        internal ButtonTool shufuku;
+        internal ButtonTool clearMasterHaita;
+        internal RibbonTabItem outsideTab;
+        internal RibbonGroup outsideGroup1;
+        internal ButtonTool outputCompassText;
+        internal ButtonTool outputCsv;
+        internal RibbonGroup outsideGroup2;
+        internal ButtonTool inputIfc;
+        internal RibbonGroup outsideGroup3;
+        internal MenuTool input8_9;
+        internal MenuTool direct;
+        internal ButtonTool directBuken;
+        internal ButtonTool directMeisho;
+        internal ButtonTool directListFile;
+        internal ButtonTool directSystem;
+        internal MenuTool ashukuHozon;
+        internal ButtonTool readAshukuBuken;
+        internal ButtonTool readAshukuMeisho;
+        internal ButtonTool readAshukuListFile;
+        internal ButtonTool readAshukuSystem;
+        internal MenuTool output9_8;
+        internal ButtonTool outputBuken;
+        internal ButtonTool outputMeisho;
+        internal ButtonTool outputListFile;
+        internal ButtonTool outputSystem;
+        internal RibbonGroup outsideGroup4;
+        internal MenuTool inputSS_SS2;
+        internal MenuTool directSS;
+        internal ButtonTool directBukenSS;
+        internal ButtonTool directMeishoSS;
+        internal ButtonTool directShiageListSS;
+        internal ButtonTool directSystemSS;
+        internal MenuTool ashukuHozonSS;
+        internal ButtonTool ashukuBukenSS;
+        internal ButtonTool ashukuMeishoSS;
+        internal ButtonTool ashukuShiageListSS;
+        internal ButtonTool ashukuSystemSS;
+        internal MenuTool outputSS2_SS;
+        internal ButtonTool outputAshukuBukenSS;
+        internal ButtonTool outputAshukuMeishoSS;
+        internal ButtonTool outputAshukuShiageListSS;
+        internal ButtonTool outputAshukuSystemSS;
+        internal RibbonGroup outsideGroup5;
+        internal ButtonTool exportBCP;
+        internal ButtonTool importBCP;
+        internal RibbonTabItem initialTab;
+        internal RibbonGroup initialGroup1;
+        internal ButtonTool seteiOption;
+        internal ButtonTool seteiKeisanJoken;
+        internal ButtonTool seteiJidoEnzan;
+        internal ButtonTool seteiMemoryShiki;
+        internal ButtonTool seteiGaiyoComment;
+        internal ButtonTool seteiOutputCompassText;
+        internal ButtonTool seteiPrintOut;
+        internal RibbonTabItem optionTab;
+        internal RibbonGroup optionGroup1;
+        internal ButtonTool checkFuseigo;
+        internal ButtonTool systemLoginInfo;
+        internal ButtonTool versionInfo;
+        internal ButtonTool dataUsedCheck;
+        internal RibbonTabItem FAQTab;
+        internal RibbonGroup FAQGroup1;
+        internal ButtonTool FAQ;
+        internal ButtonTool RequestForm;
+        internal ButtonTool UserPage;
+        internal ButtonTool ChatBot;
+        internal RibbonTabItem bukenhikakuTab;
+        internal RibbonGroup bukenhikakuGroup1;
+        internal ButtonTool Bukenhikaku_;
+        internal System.Windows.Controls.Primitives.StatusBarItem otherArea;
+        internal System.Windows.Controls.Primitives.StatusBarItem progressLabel;
+        internal System.Windows.Controls.Primitives.StatusBarItem progressArea;
+        internal KProgressBar progressBar;
+        internal KTextBlock loginLabel;
+        internal KTextBlock loginName;
+        internal KTreeView dataTree;
+        internal MenuItem tmMove;
+        internal MenuItem tmCreateFolder;
+        internal MenuItem tmRename;
+        internal MenuItem tmDelete;
+        internal KGridSplitter splitter;
+        internal KStackPanel folderPathArea;
+        internal KTextBlock folderPathLabel;
+        internal KTextBlock folderPath;
+        internal KFnXamDataGrid bukenGrid;
+        internal System.Windows.Input.KeyBinding keyEnter;
+        internal IG_CLIENT_CUSTOM.XamDataGridField.KTextField kanriNo;
+        internal IG_CLIENT_CUSTOM.XamDataGridField.KTextField bukenName;
+        internal IG_CLIENT_CUSTOM.XamDataGridField.KTextField bikoSingle;
+        internal IG_CLIENT_CUSTOM.XamDataGridField.KDateTimeField updateDate;
+        internal IG_CLIENT_CUSTOM.XamDataGridField.KTextField henshuStatus;
+        internal IG_CLIENT_CUSTOM.XamDataGridField.KNumericField background;
+        internal MenuItem tgCreateBuken;
+        internal MenuItem tgOpenBuken;
+        internal MenuItem tgKakuninHenshusha;
+        internal MenuItem tgCopyBuken;
+        internal MenuItem tgSelectMoveBuken;
+        internal MenuItem tgMoveBuken;
+        internal MenuItem tgDelBuken;
+        internal MenuItem tgHozonAshuku;
+        internal MenuItem tgReadAshuku;
+        internal MenuItem tgHenkoBuken;
+        internal MenuItem tgShufuku;
+        internal MenuItem tgOutputCompassText;
+        internal MenuItem tgOutputCsv;
+        internal MenuItem tgClearBukenHaita;
+        internal KStackPanel bikoArea;
+        internal KLabel bikoTitle;
+        internal KTextBox biko;
+
+        /// <summary>
+        /// 画面部品の生成
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.Loaded += KXamRibbonWindow_Loaded;
+            this.Closing += KXamRibbonWindow_Closing;
+
+            // ショートカットキー
+            keyCreateBuken = new System.Windows.Input.KeyBinding();
+            keyOpenBuken = new System.Windows.Input.KeyBinding();
+            keyKakunin = new System.Windows.Input.KeyBinding();
+            keyDelBuken = new System.Windows.Input.KeyBinding();
+            keyAshukuReadBuken = new System.Windows.Input.KeyBinding();
+            keyHenkoBuken = new System.Windows.Input.KeyBinding();
+            keyOutputCompass = new System.Windows.Input.KeyBinding();
+            this.InputBindings.Add(keyCreateBuken);
+            this.InputBindings.Add(keyOpenBuken);
+            this.InputBindings.Add(keyKakunin);
+            this.InputBindings.Add(keyDelBuken);
+            this.InputBindings.Add(keyAshukuReadBuken);
+            this.InputBindings.Add(keyHenkoBuken);
+            this.InputBindings.Add(keyOutputCompass);
+
+            // リボン
+            ribbonHost = new RibbonWindowContentHost();
+            ribbon = new XamRibbon();
+            ribbonHost.Ribbon = ribbon;
+
+            // クイックアクセスツールバー
+            quickCreateBuken = new QatPlaceholderTool("createBuken", QatPlaceholderToolType.Tool);
+            quickOpenBuken = new QatPlaceholderTool("openBuken", QatPlaceholderToolType.Tool);
+            quickCopyBuken = new QatPlaceholderTool("copyBuken", QatPlaceholderToolType.Tool);
+            quickSelectMoveBuken = new QatPlaceholderTool("selectMoveBuken", QatPlaceholderToolType.Tool);
+            quickMoveBuken = new QatPlaceholderTool("moveBuken", QatPlaceholderToolType.Tool);
+            quickDelBuken = new QatPlaceholderTool("delBuken", QatPlaceholderToolType.Tool);
+            quickHenkoBuken = new QatPlaceholderTool("henkoBuken", QatPlaceholderToolType.Tool);
+            quickAshukuHozonBuken = new QatPlaceholderTool("ashukuHozonBuken", QatPlaceholderToolType.Tool);
+            quickAshukuReadBuken = new QatPlaceholderTool("ashukuReadBuken", QatPlaceholderToolType.Tool);
+            quickOutputComPassText = new QatPlaceholderTool("outputCompassText", QatPlaceholderToolType.Tool);
+            quickFAQ = new QatPlaceholderTool("FAQ", QatPlaceholderToolType.Tool);
+            quickRequestForm = new QatPlaceholderTool("RequestForm", QatPlaceholderToolType.Tool);
+            quickUserPage = new QatPlaceholderTool("UserPage", QatPlaceholderToolType.Tool);
+            quickChatBot = new QatPlaceholderTool("ChatBot", QatPlaceholderToolType.Tool);
+            ribbon.QuickAccessToolbar.Items.Add(quickCreateBuken);
+            ribbon.QuickAccessToolbar.Items.Add(quickOpenBuken);
+            ribbon.QuickAccessToolbar.Items.Add(quickCopyBuken);
+            ribbon.QuickAccessToolbar.Items.Add(quickSelectMoveBuken);
+            ribbon.QuickAccessToolbar.Items.Add(quickMoveBuken);
+            ribbon.QuickAccessToolbar.Items.Add(quickDelBuken);
+            ribbon.QuickAccessToolbar.Items.Add(quickHenkoBuken);
+            ribbon.QuickAccessToolbar.Items.Add(quickAshukuHozonBuken);
+            ribbon.QuickAccessToolbar.Items.Add(quickAshukuReadBuken);
+            ribbon.QuickAccessToolbar.Items.Add(quickOutputComPassText);
+            ribbon.QuickAccessToolbar.Items.Add(quickFAQ);
+            ribbon.QuickAccessToolbar.Items.Add(quickRequestForm);
+            ribbon.QuickAccessToolbar.Items.Add(quickUserPage);
+            ribbon.QuickAccessToolbar.Items.Add(quickChatBot);
+
+            // アプリケーションメニュー
+            menuCreateBuken = new ApplicationMenu2010Item();
+            menuOpenBuken = new ApplicationMenu2010Item();
+            menuRecentSeparator = new ApplicationMenu2010Separator();
+            menuRecentBukenList = new ApplicationMenu2010Item();
+            menuRecent0 = new ApplicationMenu2010Item();
+            menuRecent0.Click += menuRecent_Click;
+            menuRecent1 = new ApplicationMenu2010Item();
+            menuRecent1.Click += menuRecent_Click;
+            menuRecent2 = new ApplicationMenu2010Item();
+            menuRecent2.Click += menuRecent_Click;
+            menuRecent3 = new ApplicationMenu2010Item();
+            menuRecent3.Click += menuRecent_Click;
+            test = new ApplicationMenu2010Item();
+            test.Click += test_click;
+            menuEnd = new ApplicationMenu2010Item();
+            menuEnd.Click += menuEnd_Click;
+            ribbon.ApplicationMenu2010 = new ApplicationMenu2010();
+            ribbon.ApplicationMenu2010.Items.Add(menuCreateBuken);
+            ribbon.ApplicationMenu2010.Items.Add(menuOpenBuken);
+            ribbon.ApplicationMenu2010.Items.Add(menuRecentSeparator);
+            ribbon.ApplicationMenu2010.Items.Add(menuRecentBukenList);
+            ribbon.ApplicationMenu2010.Items.Add(menuRecent0);
+            ribbon.ApplicationMenu2010.Items.Add(menuRecent1);
+            ribbon.ApplicationMenu2010.Items.Add(menuRecent2);
+            ribbon.ApplicationMenu2010.Items.Add(menuRecent3);
+            ribbon.ApplicationMenu2010.Items.Add(test);
+            ribbon.ApplicationMenu2010.Items.Add(menuEnd);
+
+            // 物件タブ
+            createBuken = CreateButtonTool("createBuken");
+            openBuken = CreateButtonTool("openBuken");
+            copyBuken = CreateButtonTool("copyBuken");
+            selectMoveBuken = CreateButtonTool("selectMoveBuken");
+            moveBuken = CreateButtonTool("moveBuken");
+            delBuken = CreateButtonTool("delBuken");
+            henkoBuken = CreateButtonTool("henkoBuken");
+            bikoVisibility = new ToggleButtonTool { Id = "bikoVisibility" };
+            bikoVisibility.Click += bikoVisibility_Click;
+            ashukuHozonBuken = CreateButtonTool("ashukuHozonBuken");
+            ashukuReadBuken = CreateButtonTool("ashukuReadBuken");
+            bukenGroup1 = CreateRibbonGroup(createBuken, openBuken, copyBuken, selectMoveBuken, moveBuken, delBuken, henkoBuken, bikoVisibility, ashukuHozonBuken, ashukuReadBuken);
+
+            createSubFolder = CreateButtonTool("createSubFolder");
+            delSubFolder = CreateButtonTool("delSubFolder");
+            renameSubFolder = CreateButtonTool("renameSubFolder");
+            bukenGroup2 = CreateRibbonGroup(createSubFolder, delSubFolder, renameSubFolder);
+
+            ribbonAttatchBackground = new LabelTool { Id = "ribbonAttatchBackground" };
+            KFnColorPicker colorPicker = new KFnColorPicker();
+            colorPicker.ColorPicked += cp_ColorSelected;
+            bukenGroup3 = CreateRibbonGroup(ribbonAttatchBackground, colorPicker);
+
+            fukugenBuken = CreateButtonTool("fukugenBuken");
+            delSaveBuken = CreateButtonTool("delSaveBuken");
+            shufukuBuken = CreateButtonTool("shufukuBuken");
+            kakuninHenshusha = CreateButtonTool("kakuninHenshusha");
+            clearBukenHaita = CreateButtonTool("clearBukenHaita");
+            bukenGroup4 = CreateRibbonGroup(fukugenBuken, delSaveBuken, shufukuBuken, kakuninHenshusha, clearBukenHaita);
+
+            bukenTab = CreateRibbonTab(bukenGroup1, bukenGroup2, bukenGroup3, bukenGroup4);
+
+            // 図面タブ
+            copyZumen = CreateButtonTool("copyZumen");
+            delZumen = CreateButtonTool("delZumen");
+            renameZuemn = CreateButtonTool("renameZuemn");
+            ashukuHozonZumen = CreateButtonTool("ashukuHozonZumen");
+            ashukuReadZumen = CreateButtonTool("ashukuReadZumen");
+            ashukuDockingZumen = CreateButtonTool("ashukuDockingZumen");
+            zumenGroup1 = CreateRibbonGroup(copyZumen, delZumen, renameZuemn, ashukuHozonZumen, ashukuReadZumen, ashukuDockingZumen);
+            zumenTab = CreateRibbonTab(zumenGroup1);
+
+            // NRSタブ
+            copyNrs = CreateButtonTool("copyNrs");
+            delNrs = CreateButtonTool("delNrs");
+            renameNrs = CreateButtonTool("renameNrs");
+            ashukuHozonNrs = CreateButtonTool("ashukuHozonNrs");
+            ashukuReadNrs = CreateButtonTool("ashukuReadNrs");
+            nrsGroup1 = CreateRibbonGroup(copyNrs, delNrs, renameNrs, ashukuHozonNrs, ashukuReadNrs);
+            nrsTab = CreateRibbonTab(nrsGroup1);
+
+            // RSSタブ
+            copyRss = CreateButtonTool("copyRss");
+            delRss = CreateButtonTool("delRss");
+            renameRss = CreateButtonTool("renameRss");
+            ashukuHozonRss = CreateButtonTool("ashukuHozonRss");
+            ashukuReadRss = CreateButtonTool("ashukuReadRss");
+            rssGroup1 = CreateRibbonGroup(copyRss, delRss, renameRss, ashukuHozonRss, ashukuReadRss);
+            rssTab = CreateRibbonTab(rssGroup1);
+
+            // マスタタブ
+            shiageMeishoMaster = CreateButtonTool("shiageMeishoMaster");
+            taniMaster = CreateButtonTool("taniMaster");
+            yotoMaster = CreateButtonTool("yotoMaster");
+            kozoMaster = CreateButtonTool("kozoMaster");
+            shiageListFile = CreateButtonTool("shiageListFile");
+            sugatazuMaster = CreateButtonTool("sugatazuMaster");
+            tateguKanrenMaster = CreateButtonTool("tateguKanrenMaster");
+            gakushuMaster = CreateButtonTool("gakushuMaster");
+            seteiLoginUser = CreateButtonTool("seteiLoginUser");
+            shiageGroupMaster = CreateButtonTool("shiageGroupMaster");
+            shiageKikakuMaster = CreateButtonTool("shiageKikakuMaster");
+            masterGroup1 = CreateRibbonGroup(shiageMeishoMaster, taniMaster, yotoMaster, kozoMaster, shiageListFile, sugatazuMaster, tateguKanrenMaster, gakushuMaster, seteiLoginUser, shiageGroupMaster, shiageKikakuMaster);
+
+            copyMaster = CreateButtonTool("copyMaster");
+            copyListFile = CreateButtonTool("copyListFile");
+            copyMenu = CreateMenuTool("copyMenu", copyMaster, copyListFile);
+            delMaster = CreateButtonTool("delMaster");
+            delListFile = CreateButtonTool("delListFile");
+            delMenu = CreateMenuTool("delMenu", delMaster, delListFile);
+            renameMaster = CreateButtonTool("renameMaster");
+            renameListFile = CreateButtonTool("renameListFile");
+            renameMenu = CreateMenuTool("renameMenu", renameMaster, renameListFile);
+            hozonMaster = CreateButtonTool("hozonMaster");
+            hozonListFile = CreateButtonTool("hozonListFile");
+            hozonSystem = CreateButtonTool("hozonSystem");
+            hozonMenu = CreateMenuTool("hozonMenu", hozonMaster, hozonListFile, hozonSystem);
+            readMaster = CreateButtonTool("readMaster");
+            readListFile = CreateButtonTool("readListFile");
+            readSystem = CreateButtonTool("readSystem");
+            readMenu = CreateMenuTool("readMenu", readMaster, readListFile, readSystem);
+            shufuku = CreateButtonTool("shufuku");
+            clearMasterHaita = CreateButtonTool("clearMasterHaita");
+            masterGroup2 = CreateRibbonGroup(copyMenu, delMenu, renameMenu, hozonMenu, readMenu, shufuku, clearMasterHaita);
+
+            masterTab = CreateRibbonTab(masterGroup1, masterGroup2);
+
+            // 外部連携タブ
+            outputCompassText = CreateButtonTool("outputCompassText");
+            outputCsv = CreateButtonTool("outputCsv");
+            outsideGroup1 = CreateRibbonGroup(outputCompassText, outputCsv);
+
+            inputIfc = CreateButtonTool("inputIfc");
+            outsideGroup2 = CreateRibbonGroup(inputIfc);
+
+            directBuken = CreateButtonTool("directBuken");
+            directMeisho = CreateButtonTool("directMeisho");
+            directListFile = CreateButtonTool("directListFile");
+            directSystem = CreateButtonTool("directSystem");
+            direct = CreateMenuTool("direct", directBuken, directMeisho, directListFile, directSystem);
+            readAshukuBuken = CreateButtonTool("readAshukuBuken");
+            readAshukuMeisho = CreateButtonTool("readAshukuMeisho");
+            readAshukuListFile = CreateButtonTool("readAshukuListFile");
+            readAshukuSystem = CreateButtonTool("readAshukuSystem");
+            ashukuHozon = CreateMenuTool("ashukuHozon", readAshukuBuken, readAshukuMeisho, readAshukuListFile, readAshukuSystem);
+            input8_9 = CreateMenuTool("input8_9", direct, ashukuHozon);
+            outputBuken = CreateButtonTool("outputBuken");
+            outputMeisho = CreateButtonTool("outputMeisho");
+            outputListFile = CreateButtonTool("outputListFile");
+            outputSystem = CreateButtonTool("outputSystem");
+            output9_8 = CreateMenuTool("output9_8", outputBuken, outputMeisho, outputListFile, outputSystem);
+            outsideGroup3 = CreateRibbonGroup(input8_9, output9_8);
+
+            directBukenSS = CreateButtonTool("directBukenSS");
+            directMeishoSS = CreateButtonTool("directMeishoSS");
+            directShiageListSS = CreateButtonTool("directShiageListSS");
+            directSystemSS = CreateButtonTool("directSystemSS");
+            directSS = CreateMenuTool("directSS", directBukenSS, directMeishoSS, directShiageListSS, directSystemSS);
+            ashukuBukenSS = CreateButtonTool("ashukuBukenSS");
+            ashukuMeishoSS = CreateButtonTool("ashukuMeishoSS");
+            ashukuShiageListSS = CreateButtonTool("ashukuShiageListSS");
+            ashukuSystemSS = CreateButtonTool("ashukuSystemSS");
+            ashukuHozonSS = CreateMenuTool("ashukuHozonSS", ashukuBukenSS, ashukuMeishoSS, ashukuShiageListSS, ashukuSystemSS);
+            inputSS_SS2 = CreateMenuTool("inputSS_SS2", directSS, ashukuHozonSS);
+            outputAshukuBukenSS = CreateButtonTool("outputAshukuBukenSS");
+            outputAshukuMeishoSS = CreateButtonTool("outputAshukuMeishoSS");
+            outputAshukuShiageListSS = CreateButtonTool("outputAshukuShiageListSS");
+            outputAshukuSystemSS = CreateButtonTool("outputAshukuSystemSS");
+            outputSS2_SS = CreateMenuTool("outputSS2_SS", outputAshukuBukenSS, outputAshukuMeishoSS, outputAshukuShiageListSS, outputAshukuSystemSS);
+            outsideGroup4 = CreateRibbonGroup(inputSS_SS2, outputSS2_SS);
+
+            exportBCP = CreateButtonTool("exportBCP");
+            importBCP = CreateButtonTool("importBCP");
+            outsideGroup5 = CreateRibbonGroup(exportBCP, importBCP);
+
+            outsideTab = CreateRibbonTab(outsideGroup1, outsideGroup2, outsideGroup3, outsideGroup4, outsideGroup5);
+
+            // 初期設定タブ
+            seteiOption = CreateButtonTool("seteiOption");
+            seteiKeisanJoken = CreateButtonTool("seteiKeisanJoken");
+            seteiJidoEnzan = CreateButtonTool("seteiJidoEnzan");
+            seteiMemoryShiki = CreateButtonTool("seteiMemoryShiki");
+            seteiGaiyoComment = CreateButtonTool("seteiGaiyoComment");
+            seteiOutputCompassText = CreateButtonTool("seteiOutputCompassText");
+            seteiPrintOut = CreateButtonTool("seteiPrintOut");
+            initialGroup1 = CreateRibbonGroup(seteiOption, seteiKeisanJoken, seteiJidoEnzan, seteiMemoryShiki, seteiGaiyoComment, seteiOutputCompassText, seteiPrintOut);
+            initialTab = CreateRibbonTab(initialGroup1);
+
+            // オプションタブ
+            checkFuseigo = CreateButtonTool("checkFuseigo");
+            systemLoginInfo = CreateButtonTool("systemLoginInfo");
+            versionInfo = CreateButtonTool("versionInfo");
+            dataUsedCheck = CreateButtonTool("dataUsedCheck");
+            optionGroup1 = CreateRibbonGroup(checkFuseigo, systemLoginInfo, versionInfo, dataUsedCheck);
+            optionTab = CreateRibbonTab(optionGroup1);
+
+            // FAQタブ
+            FAQ = CreateButtonTool("FAQ");
+            RequestForm = CreateButtonTool("RequestForm");
+            UserPage = CreateButtonTool("UserPage");
+            ChatBot = CreateButtonTool("ChatBot");
+            FAQGroup1 = CreateRibbonGroup(FAQ, RequestForm, UserPage, ChatBot);
+            FAQTab = CreateRibbonTab(FAQGroup1);
+
+            // 物件比較タブ
+            Bukenhikaku_ = CreateButtonTool("Bukenhikaku_");
+            bukenhikakuGroup1 = CreateRibbonGroup(Bukenhikaku_);
+            bukenhikakuTab = CreateRibbonTab(bukenhikakuGroup1);
+
+            ribbon.Tabs.Add(bukenTab);
+            ribbon.Tabs.Add(zumenTab);
+            ribbon.Tabs.Add(nrsTab);
+            ribbon.Tabs.Add(rssTab);
+            ribbon.Tabs.Add(masterTab);
+            ribbon.Tabs.Add(outsideTab);
+            ribbon.Tabs.Add(initialTab);
+            ribbon.Tabs.Add(optionTab);
+            ribbon.Tabs.Add(FAQTab);
+            ribbon.Tabs.Add(bukenhikakuTab);
+
+            // ステータスバー
+            otherArea = new System.Windows.Controls.Primitives.StatusBarItem();
+            progressLabel = new System.Windows.Controls.Primitives.StatusBarItem();
+            progressArea = new System.Windows.Controls.Primitives.StatusBarItem();
+            progressBar = new KProgressBar();
+            progressArea.Content = progressBar;
+            loginLabel = new KTextBlock();
+            loginName = new KTextBlock();
+            StackPanel loginPanel = new StackPanel { Orientation = Orientation.Horizontal };
+            loginPanel.Children.Add(loginLabel);
+            loginPanel.Children.Add(loginName);
+            System.Windows.Controls.Primitives.StatusBar statusBar = new System.Windows.Controls.Primitives.StatusBar();
+            statusBar.Items.Add(otherArea);
+            statusBar.Items.Add(progressLabel);
+            statusBar.Items.Add(progressArea);
+            statusBar.Items.Add(new System.Windows.Controls.Primitives.StatusBarItem { Content = loginPanel });
+            ribbonHost.StatusBar = statusBar;
+
+            // 物件一覧ツリー
+            dataTree = new KTreeView();
+            dataTree.SelectedItemChanged += dataTree_SelectedItemChanged;
+            tmMove = new MenuItem();
+            tmCreateFolder = new MenuItem();
+            tmRename = new MenuItem();
+            tmDelete = new MenuItem();
+            dataTree.ContextMenu = new ContextMenu();
+            dataTree.ContextMenu.Items.Add(tmMove);
+            dataTree.ContextMenu.Items.Add(tmCreateFolder);
+            dataTree.ContextMenu.Items.Add(tmRename);
+            dataTree.ContextMenu.Items.Add(tmDelete);
+
+            splitter = new KGridSplitter();
+
+            // フォルダパス
+            folderPathArea = new KStackPanel();
+            folderPathLabel = new KTextBlock();
+            folderPath = new KTextBlock();
+            folderPathArea.Children.Add(folderPathLabel);
+            folderPathArea.Children.Add(folderPath);
+
+            // 物件グリッド
+            bukenGrid = new KFnXamDataGrid();
+            bukenGrid.SelectedItemsChanged += bukenGrid_SelectedItemsChanged;
+            bukenGrid.MouseDoubleClick += bukenGrid_MouseDoubleClick;
+            bukenGrid.PreviewKeyDown += bukenGrid_PreviewKeyDown;
+            keyEnter = new System.Windows.Input.KeyBinding();
+            bukenGrid.InputBindings.Add(keyEnter);
+            kanriNo = new IG_CLIENT_CUSTOM.XamDataGridField.KTextField();
+            bukenName = new IG_CLIENT_CUSTOM.XamDataGridField.KTextField();
+            bikoSingle = new IG_CLIENT_CUSTOM.XamDataGridField.KTextField();
+            updateDate = new IG_CLIENT_CUSTOM.XamDataGridField.KDateTimeField();
+            henshuStatus = new IG_CLIENT_CUSTOM.XamDataGridField.KTextField();
+            background = new IG_CLIENT_CUSTOM.XamDataGridField.KNumericField();
+            FieldLayout bukenLayout = new FieldLayout();
+            bukenLayout.Fields.Add(kanriNo);
+            bukenLayout.Fields.Add(bukenName);
+            bukenLayout.Fields.Add(bikoSingle);
+            bukenLayout.Fields.Add(updateDate);
+            bukenLayout.Fields.Add(henshuStatus);
+            bukenLayout.Fields.Add(background);
+            bukenGrid.FieldLayouts.Add(bukenLayout);
+
+            tgCreateBuken = new MenuItem();
+            tgOpenBuken = new MenuItem();
+            tgKakuninHenshusha = new MenuItem();
+            tgCopyBuken = new MenuItem();
+            tgSelectMoveBuken = new MenuItem();
+            tgMoveBuken = new MenuItem();
+            tgDelBuken = new MenuItem();
+            tgHozonAshuku = new MenuItem();
+            tgReadAshuku = new MenuItem();
+            tgHenkoBuken = new MenuItem();
+            tgShufuku = new MenuItem();
+            tgOutputCompassText = new MenuItem();
+            tgOutputCsv = new MenuItem();
+            tgClearBukenHaita = new MenuItem();
+            bukenGrid.ContextMenu = new ContextMenu();
+            bukenGrid.ContextMenu.Items.Add(tgCreateBuken);
+            bukenGrid.ContextMenu.Items.Add(tgOpenBuken);
+            bukenGrid.ContextMenu.Items.Add(tgKakuninHenshusha);
+            bukenGrid.ContextMenu.Items.Add(tgCopyBuken);
+            bukenGrid.ContextMenu.Items.Add(tgSelectMoveBuken);
+            bukenGrid.ContextMenu.Items.Add(tgMoveBuken);
+            bukenGrid.ContextMenu.Items.Add(tgDelBuken);
+            bukenGrid.ContextMenu.Items.Add(tgHozonAshuku);
+            bukenGrid.ContextMenu.Items.Add(tgReadAshuku);
+            bukenGrid.ContextMenu.Items.Add(tgHenkoBuken);
+            bukenGrid.ContextMenu.Items.Add(tgShufuku);
+            bukenGrid.ContextMenu.Items.Add(tgOutputCompassText);
+            bukenGrid.ContextMenu.Items.Add(tgOutputCsv);
+            bukenGrid.ContextMenu.Items.Add(tgClearBukenHaita);
+
+            // 備考
+            bikoArea = new KStackPanel();
+            bikoTitle = new KLabel();
+            biko = new KTextBox();
+            biko.LostFocus += biko_LostFocus;
+            bikoArea.Children.Add(bikoTitle);
+            bikoArea.Children.Add(biko);
+
+            // 画面配置
+            DockPanel rightPanel = new DockPanel();
+            DockPanel.SetDock(folderPathArea, Dock.Top);
+            DockPanel.SetDock(bikoArea, Dock.Bottom);
+            rightPanel.Children.Add(folderPathArea);
+            rightPanel.Children.Add(bikoArea);
+            rightPanel.Children.Add(bukenGrid);
+
+            Grid mainGrid = new Grid();
+            mainGrid.ColumnDefinitions.Add(new ColumnDefinition());
+            mainGrid.ColumnDefinitions.Add(new ColumnDefinition { Width = GridLength.Auto });
+            mainGrid.ColumnDefinitions.Add(new ColumnDefinition());
+            Grid.SetColumn(dataTree, 0);
+            Grid.SetColumn(splitter, 1);
+            Grid.SetColumn(rightPanel, 2);
+            mainGrid.Children.Add(dataTree);
+            mainGrid.Children.Add(splitter);
+            mainGrid.Children.Add(rightPanel);
+
+            ribbonHost.Content = mainGrid;
+            this.Content = ribbonHost;
+        }
+
+        /// <summary>
+        /// リボンボタンの生成
+        /// </summary>
+        private static ButtonTool CreateButtonTool(string id)
+        {
+            return new ButtonTool { Id = id };
+        }
+
+        /// <summary>
+        /// リボンメニューの生成
+        /// </summary>
+        private static MenuTool CreateMenuTool(string id, params object[] items)
+        {
+            MenuTool menu = new MenuTool { Id = id };
+            foreach (object item in items)
+            {
+                menu.Items.Add(item);
+            }
+            return menu;
+        }
+
+        /// <summary>
+        /// リボングループの生成
+        /// </summary>
+        private static RibbonGroup CreateRibbonGroup(params object[] items)
+        {
+            RibbonGroup group = new RibbonGroup();
+            foreach (object item in items)
+            {
+                group.Items.Add(item);
+            }
+            return group;
+        }
+
+        /// <summary>
+        /// リボンタブの生成
+        /// </summary>
+        private static RibbonTabItem CreateRibbonTab(params RibbonGroup[] groups)
+        {
+            RibbonTabItem tab = new RibbonTabItem();
+            foreach (RibbonGroup group in groups)
+            {
+                tab.RibbonGroups.Add(group);
+            }
+            return tab;
+        }
+
+        #endregion
+
+        #region コンストラクタ
+
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        public B010_001_BukenMenu() : base(true)
+        {
+            InitializeComponent();
+        }
+
+        #endregion
+
+        #region イベント
+
+        /// <summary>
+        /// ドラッグ&ドロップ使用フラグ
+        /// </summary>
+        public Boolean EfectMouse { get { return efectMouse; } set { efectMouse = value; } }
+
+        #endregion
+
+        /// <summary>
+        /// 画面ロード
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        void KXamRibbonWindow_Loaded(object sender, RoutedEventArgs e)
+        {
+            /* ウインドウ作成起動ログ */
+            OutputLog.WindowInfoLog(LogConstants.LogMsg.WindowInfoOpen, this.ToString());
+
+            // 最大化で表示
+            this.Show();
+            this.WindowState = WindowState.Maximized;
+
+            // 画面初期表示
+            this.InitDisplay();
+
+            try
+            {
+                // 履歴が存在する場合
+                if (null != LoginInfo.GetInstance().getRirekiList(CommonConstants.WINDOWS_KEYS_BUKENMENU))
+                {
+                    // 履歴をMenuに追加
+                    this.SetRirekiMenu(LoginInfo.GetInstance().getRirekiList(CommonConstants.WINDOWS_KEYS_BUKENMENU));
+                }
+
+                // 履歴をファイルに保存する。
+                RirekiUtil.SaveRireki(CommonConstants.WINDOWS_KEYS_BUKENMENU);
+            }
+            catch (Exception ex)
+            {
+                K_FN_CLIENT.DataAccess.XmlUtil.OutputError(ex);
+            }
+            /* ハードチェック */
+            SettingInfo CmInstance = K_FN_CLIENT.DataAccess.XmlUtil.ReadSetting(XmlUtil.SETTING_INSTANCE.SYMETEC);
+            //ハードチェック処理
+            key kye = new key(CmInstance.SERIALNO);
+            if (!kye.checkSerialNo())
+            {
+                System.Environment.Exit(0);
+            }
+
+            /* ウインドウ作成終了ログ */
+            OutputLog.WindowInfoLog(LogConstants.LogMsg.WindowInfoClose, this.ToString());
+        }
+
+        /// <summary>
+        /// 画面クローズ
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        void KXamRibbonWindow_Closing(object sender, CancelEventArgs e)
+        {
+            // 一時フォルダの残存確認
+            tmpFileCheck();
+
+            // 履歴をファイルに保存する。
+            if (null != LoginInfo.GetInstance().getRirekiList(CommonConstants.WINDOWS_KEYS_BUKENMENU))
+            {
+                RirekiUtil.SaveRireki(CommonConstants.WINDOWS_KEYS_BUKENMENU);
+            }
+        }
+
+        /// <summary>
+        /// 背景色選択時の処理
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void cp_ColorSelected(object sender, ColorPickedEventArgs e)
+        {
+            //NACCSで使用する色(FGDColor.RED)
+            //NACCS対応０６_チェック画面で使用する色非表示の対応
+            if (e.Color != CommonConst.FGDColor.RED)
+            {
+                UpTypeUser ut = new UpTypeUser();
+                ut.SetColor(this.previousBukenDataViewModel, e.Color);
+                this.bukenGrid.Records[this.bukenGrid.ActiveRecord.Index].Cells["EB9FNBNHENYOD_0"].Activate();
+                bukenGrid.Refresh(RefreshOptions.InvalidateAllSorting);
+            }
+
+        }
+
+        /// <summary>
+        /// FSSデータツリー内の見出し名を選択時の処理
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void dataTree_SelectedItemChanged(object sender, RoutedPropertyChangedEventArgs<object> e)
+        {
+
+            KTreeView tv = (KTreeView)sender;
+            if (tv.SelectedItem != null)
+            {
+                //変更後のアイテムを取得する
+                //マウスクリック時の操作をとらないようにする。txtから選択にすると画面を更新していく。
+                if (!LoginInfo.GetInstance()._IS_CHANGE_TO_ACTIVATE_COLMN
+                    && null == ((FsTreeViewModel)tv.SelectedItem).TreeViewModel.KINGYUFZDH_UPT_YMD
+                    && null == ((FsTreeViewModel)tv.SelectedItem).TreeViewModel.KINGYUFZDH_UPT_TIM
+                    && null == ((FsTreeViewModel)tv.SelectedItem).TreeViewModel.KINGYUFZDH_UPT_TOK_ID)
+                {
+                    string path = NodePathUtil.GetNodePath(((FsTreeViewModel)tv.SelectedItem));
+                    File.WriteAllText(CommonConstants.FILE_PATH_PATH, path);
+                    this.folderPath.Text = path;
+                    DataAccess.FolderUtil.CreateGridFromFolder(path, bukenGrid, this, 3);
+                    if (previousBukenDataViewModel != null)
+                    {
+                        this.bukenGrid.Records[this.bukenGrid.ActiveRecord.Index].Cells["EB9FNBNHENYOD_0"].Activate();
+                    }
+                }
+                LoginInfo.GetInstance()._IS_CHANGE_TO_ACTIVATE_COLMN = false;
+            }
+        }
+
+
+        #region 強制終了クラス
+
+        /// <summary>
+        /// 強制終了するためのプロセスID取得
+        /// </summary>
+        /// <param name="hWnd">ウィンドウハンドル</param>
+        /// <param name="ProcessId">プロセスID</param>
+        [System.Runtime.InteropServices.DllImport("user32.dll")]
+        public static extern System.IntPtr GetWindowThreadProcessId(IntPtr hWnd, out int ProcessId);
+
+        #endregion
+
+        #region メニュー
+
+        /// <summary>
+        /// メニュー履歴クリック処理(物件一覧用)
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void menuRecent_Click(object sender, RoutedEventArgs e)
+        {
+            ReadBukenRireki(((ApplicationMenu2010Item)sender).ToolTip.ToString());
+        }
+
+        /// <summary>
+        /// メニューテスト処理
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void test_click(object sender, RoutedEventArgs e)
+        {
+            var factory = SOLREMEX.Controller.FnExportExcel.GetFactory((int)FnExportController.ExcelType.SeijiShimag);
+            ((SeijiShimagExportControler)factory.Controller).Export();
+        }
+
+        /// <summary>
+        /// 備考からフォーカスが外れた時の処理
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        void biko_LostFocus(object sender, System.Windows.RoutedEventArgs e)
+        {
+            // フォーカスが移動したら選択しているものを格納する。
+            if (previousBukenDataViewModel != null)
+            {
+                // 改訂チェック
+                if (previousBukenDataViewModel.BIKO != biko.Text)
+                {
+                    // 更新区分 「1：上書き」をセットする
+                    previousBukenDataViewModel.UPD_MD = (int)CommonConstants.UPD_MD.Overwrite;
+                }
+
+                // 備考を編集する
+                previousBukenDataViewModel.BIKO = biko.Text;
+            }
+        }
+
+        /// <summary>
+        /// grid内ダブルクリック時の処理
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void bukenGrid_MouseDoubleClick(object sender, MouseButtonEventArgs e)
+        {
+            // 物件を開く
+            this.openBuken.RaiseToolClick();
+        }
+
+        /// <summary>
+        /// grid内キーが押された時の処理
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void bukenGrid_PreviewKeyDown(object sender, System.Windows.Input.KeyEventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// grid行選択が 変更された時の処理
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void bukenGrid_SelectedItemsChanged(object sender, Infragistics.Windows.DataPresenter.Events.SelectedItemsChangedEventArgs e)
+        {
+
+            //ファンクション処理中は処理をしない ※パフォーマンス向上が目的
+            if (this.openBuken.IsEnabled)
+            {
+                //現在行の物件データの保持用
+                BukenDataViewModel bukenDataViewModel = null;
+                while (true)
+                {
+                    //xamGridのSelectedItemsを確定にするため500msec待つ
+                    Thread.Sleep(500);
+                    //選択行が1行ならOKで抜ける
+                    if (((XamDataGrid)sender).SelectedItems.Records.Count == 1)
+                    {
+                        break;
+                    }
+                    //選択行が0行、複数行ならNGで抜ける
+                    else if (((XamDataGrid)sender).SelectedItems.Records.Count != 1)
+                    {
+                        break;
+                    }
+                }
+
+                if (this.bukenGrid.ActiveRecord != null)
+                {
+                    //TemplateからBindされていない行の変更で発生を抑制
+                    if (this.bukenGrid.ActiveRecord is DataRecord)
+                    {
+                        //　一行選択される予定
+                        if (((DataRecord)((XamDataGrid)sender).ActiveRecord).DataItem != null)
+                        {
+                            //名称変更時権限がないと前行が変更になる対応
+                            if (beforeIndex != this.bukenGrid.ActiveRecord.Index)
+                            {
+                                bukenDataViewModel = (BukenDataViewModel)((DataRecord)((XamDataGrid)sender).ActiveRecord).DataItem;
+                                beforeIndex = this.bukenGrid.ActiveRecord.Index;
+                                this.previousBukenDataViewModel = bukenDataViewModel;
+
+                                //ファイル改訂履歴欄以外をRead専用にする（地域住特対応）
+                                if (this.previousBukenDataViewModel != null && this.previousBukenDataViewModel.DSEC_KB == DsecKbContants.CHIIKI_JYUTOKU.ToString())
+                                {
+                                    SetColumnReadOnly ro = new SetColumnReadOnly();
+                                    ro.SetWriteEnabledByStr(this.bukenGrid, CommonConstants.FOLDER_REVIVE);
+                                }
+                                else
+                                {
+                                    SetColumnReadOnly ro = new SetColumnReadOnly();
+                                    ro.SetWriteEnabledByStr(this.bukenGrid, CommonConstants.FOLDER_TYPE);
+                                }
+
+                                SetColumnReadOnly planCheckRo = new SetColumnReadOnly();
+                                planCheckRo.SetWriteEnabledByStr(this.bukenGrid, CommonConstants.PLAN_CHECK_ITEM_READONLY);
+                            }
+                            else
+                            {
+                                //○以外が選択時　※ファイル改訂履歴欄はNull
+                                bukenDataViewModel = (BukenDataViewModel)((DataRecord)((XamDataGrid)sender).ActiveRecord).DataItem;
+                            }
+                            //現在行とカーソルが移動した次の行を格納しておく。
+                            this.nextBukenDataViewModel = bukenDataViewModel;
+
+                        }
+                        else
+                        {
+                            //*選択行変更時に物件データ格納
+                            SetColumnReadOnly ro = new SetColumnReadOnly();
+
+                            ro.SetWriteEnabledByStr(this.bukenGrid, CommonConstants.PLAN_CHECK_ITEM_READONLY);
+
+                            bukenDataViewModel = null;
+                            this.nextBukenDataViewModel = bukenDataViewModel;
+                            beforeIndex = this.bukenGrid.ActiveRecord.Index;
+                        }
+                    }
+
+                    //備考の編集可否
+                    //地域住宅特性区分が地域型で且つ物件_FN_地域型情報_変更可否区分が''（'0'）以外の場合
+                    if (bukenDataViewModel != null
+                        && bukenDataViewModel.DSEC_KB == DsecKbContants.CHIIKI_JYUTOKU.ToString()
+                        && !string.IsNullOrEmpty(bukenDataViewModel.EB9FNBND_CD))
+                    {
+                        if (bukenDataViewModel.EB9FNBND_CHKRESULT == "0")
+                        {
+                            this.bukenGrid.Columns["BIKO"].SetValue(System.Windows.UIElement.IsEnabledProperty, true);
+                        }
+                        else
+                        {
+                            this.bukenGrid.Columns["BIKO"].SetValue(System.Windows.UIElement.IsEnabledProperty, false);
+                        }
+                    }
+                    else
+                    {
+                        this.bukenGrid.Columns["BIKO"].SetValue(System.Windows.UIElement.IsEnabledProperty, true);
+                    }
+
+                    this.previousBukenDataViewModel = bukenDataViewModel;
+                    this.initFolderDir = DataAccess.NodePathUtil.GetNodePath(((KTreeView)dataTree).SelectedItem as FsTreeViewModel);
+
+                    // 物件情報グリッド上で右クリックして、フォルダを開く場合、フォルダパスに初期フォルダパスの値を設定する。
+                    System.IO.Path.Combine(this.initFolderDir, this.folderPath.Text);
+
+                    int rowActive = this.bukenGrid.ActiveRecord.Index;
+
+                    //グリッドが選択されている場合は物件一覧ツリーは未表示状態にする
+                    if (0 <= rowActive)
+                    {
+                        SelectOpenBuken();
+                    }
+                    else
+                    {
+                        SelectOpenBuken();
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// グリッド選択所定分類で開く処理
+        /// </summary>
+        private void SelectOpenBuken()
+        {
+            //該当物件を開く
+            if (this.openBuken.IsEnabled)
+            {
+                //現在行の物件データを備考に表示するため、値を取る
+                if (this.bukenGrid.ActiveRecord != null)
+                {
+                    //TemplateからBindされていない行の変更で発生を抑制
+                    if (this.bukenGrid.ActiveRecord is DataRecord)
+                    {
+                        //フォーカス可能なセルが無い場合は格納しない
+                        if (this.bukenGrid.ActiveCell != null)
+                        {
+                            //選択できる物件行を選択時、ヘッダー情報として格納
+                            if (((DataRecord)this.bukenGrid.ActiveRecord).DataItem != null)
+                            {
+                                if (((Infragistics.Windows.DataPresenter.DataRecord)(this.bukenGrid.ActiveRecord)).DataItem != null)
+                                {
+
+                                    SetColumnReadOnly ro = new SetColumnReadOnly();
+                                    ro.SetWriteEnabledByStr(this.bukenGrid, CommonConstants.PLAN_CHECK_ITEM_READONLY);
+                                }
+                            }
+                            else
+                            {
+                                SetColumnReadOnly ro = new SetColumnReadOnly();
+                                ro.SetWriteEnabledByStr(this.bukenGrid, CommonConstants.PLAN_CHECK_ITEM_READONLY);
+                            }
+                        }
+                    }
+                }
+            }
+            else
+            {
+                //グリッドが選択されていない状態で、物件一覧ツリーのフォルダを選択したらツリーのパスを取る
+                if (0 <= ((KTreeView)dataTree).SelectedItem.GetHashCode())
+                {
+                    this.initFolderDir = DataAccess.NodePathUtil.GetNodePath(((KTreeView)dataTree).SelectedItem as FsTreeViewModel);
+
+                    if (((KTreeView)dataTree).SelectedItem is FsTreeViewModel)
+                    {
+                        this.initFolderDir = NodePathUtil.GetNodePath(((KTreeView)dataTree).SelectedItem as FsTreeViewModel);
+
+                        //フォルダ名＋ファイル名のファイルパスをnullにする
+                        this.folderPath.Text = null;
+
+                    }
+
+                }
+                else
+                {
+                    //物件を新規作成・開くでフォルダパスに初期フォルダパスの値を設定する。
+                    System.IO.Path.Combine(this.initFolderDir, this.folderPath.Text);
+
+                    //フォルダ名＋ファイル名のファイルパスをnullにする
+                    this.folderPath.Text = null;
+                }
+            }
+        }
+        #endregion
+        #region XAMDataGrid内イベント
+
+        /// <summary>
+        /// 物件名変更処理
+        /// </summary>
+        /// <param name="vmRenameFolder">物件変更情報</param>
+        private bool BukenRename(VmRecentBuken vmRenameFolder)
+        {
+            return vmRenameFolder.Name.Contains(activeBuken.BUKEN_NMYID.EB9FNBNH_ID.ToString());
+        }
+
+        /// <summary>
+        /// 履歴の物件名に開いている物件名が含まれるか判定する
+        /// </summary>
+        /// <param name="vmRenameFolder">履歴物件情報</param>
+        private bool gaz(VmRecentBuken vmRenameFolder)
+        {
+            return vmRenameFolder.Name.Contains(activeBuken.BUKEN_NM);
+        }
+
+        #endregion
+
+    }
+
+}

@@ -1,0 +1,200 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using GrapeCity.Win.MultiRow;
+using IG_CLIENT_CUSTOM;
+using IG_CLIENT_CUSTOM.View;
+using IG_CLIENT_CUSTOM.ViewModel;
+using ZENRARIA;
+using ZENRARIA.Command;
+using BRATEFEN.Control;
+using BRATEFEN.Model.Database;
+using ZENRARIA.Common;
+using ZENRARIA.Constant;
+using ZENRARIA.DataObject;
+using ZENRARIA.DataObject.DObject;
+using ZENRARIA.DataObject.ViewModel;
+using ZENRARIA.Loader;
+using SOLRADOR.Model;
+using SOLRADOR.View;
+using SOLREMEX;
+using SOLREMEX.Command;
+using SOLREMEX.Common;
+using SOLREMEX.Constant;
+using SOLREMEX.DataObject;
+using SOLREMEX.DataObject.UserDataType;
+using SOLREMEX.DataObject.ViewModel;
+using SOLREMEX.DBUtility;
+using SOLREMEX.Loader;
+using SOLREMEX.Model;
+using SOLREMEX.Modeler;
+using SOLREMEX.Printer;
+using SOLREMEX.StaticUtility;
+using SOLREMEX.ViewEnum;
+using SOLREMEX.ComFunction;
+using SOLREMEX.DataObject.DObject;
+using K_FN_CLIENT.User.Model;
+
+namespace K_FN_CLIENT.View
+{
+	public partial class F010_001_TateguLandania : KXamRibbonWindow, IReceivableFromParent
+	{
+		private async System.Threading.Tasks.Task<bool> executeTateguHontaiSaimokuSyounin(F010_LOGICAL_FOCUS logicalFocus)
+		{
+			bool flag = inputKikaku != null;
+			if (flag)
+			{
+				bool status = inputKikaku.saveKikaku();
+				saveAfterKikaku(status);
+			}
+			bool changeRecord = await saveEditData(vmTateguLandania.LogicalFocus);
+			bool flag2 = !changeRecord;
+			bool result;
+			if (flag2)
+			{
+				result = false;
+			}
+			else
+			{
+				E010_003_CopySaimoku.Execute(this, DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NM, FnCommonConstant.SAIMOKU_COPY_KICKER_TYPE.SAIMOKU_KANRI, (logicalFocus == F010_LOGICAL_FOCUS.TATEGU_HONTAI) ? FnCommonConstant.SAIMOKU_COPY_TATEGU_OPTION.TATEGU_HONTAI : FnCommonConstant.SAIMOKU_COPY_TATEGU_OPTION.TATEGU_MAWARI, 0);
+				bool reload = await reloadAfterCoProcess();
+				result = reload;
+			}
+			return result;
+		}
+
+		private async void executeTateguHontaiSaimokuKaijo(F010_LOGICAL_FOCUS logicalFocus)
+		{
+			try
+			{
+				bool flag = inputKikaku != null;
+				if (flag)
+				{
+					bool status = inputKikaku.saveKikaku();
+					saveAfterKikaku(status);
+				}
+				switchEnabled(false);
+				IList<UdtTateguSaimokuClearKeyInf> keyList = null;
+				SAIMOKU_CLEAR_KICK_KUBUN kickKubun = default(SAIMOKU_CLEAR_KICK_KUBUN);
+				bool flag2 = logicalFocus == F010_LOGICAL_FOCUS.TATEGU_HONTAI;
+				if (flag2)
+				{
+					int? activeIndex = getActiveRecord(tateguHontaiGrid.MultiRow);
+					VmTateguHontaiMergeInf currentDataItem = null;
+					if (activeIndex.HasValue)
+					{
+						currentDataItem = tateguHontaiGrid.MultiRow.Rows[activeIndex.Value].DataBoundItem as VmTateguHontaiMergeInf;
+					}
+					bool flag3 = currentDataItem == null;
+					if (flag3)
+					{
+						return;
+					}
+					keyList = (from x in tateguHontaiGrid.CollectSelectionData<VmTateguHontaiMergeInf>()
+					where x.HontaiInfo.UPDATE_CD != "Z" && !ReferenceEquals(x, currentDataItem)
+					select new UdtTateguSaimokuClearKeyInf
+					{
+						TYPE_BETSU_FLG = x.HontaiInfo.TYPE_BETSU_FLG,
+						TATEGU_HONTAI_NO = x.HontaiInfo.TATEGU_HONTAI_NO,
+						TATEGU_MAWARI_EDA_NO = default(int?)
+					}).ToList<UdtTateguSaimokuClearKeyInf>();
+					bool changeRecord = await saveEditData(vmTateguLandania.LogicalFocus);
+					bool flag4 = !changeRecord;
+					if (flag4)
+					{
+						return;
+					}
+					bool flag5 = currentHontaiKey != null;
+					if (flag5)
+					{
+						keyList.Add(new UdtTateguSaimokuClearKeyInf
+						{
+							TYPE_BETSU_FLG = currentHontaiKey.TYPE_BETSU_FLG,
+							TATEGU_HONTAI_NO = currentHontaiKey.TATEGU_HONTAI_NO,
+							TATEGU_MAWARI_EDA_NO = default(int?)
+						});
+					}
+					kickKubun = SAIMOKU_CLEAR_KICK_KUBUN.TATEGU_HONTAI;
+				}
+				else
+				{
+					List<int> rows = (from x in tateguMawariGrid.SelectedRows.Cast<Row>()
+					select x.Index).ToList<int>();
+					bool flag7 = rows.Count == 0;
+					if (flag7)
+					{
+						rows = (from x in tateguMawariGrid.SelectedCells
+						select x.RowIndex).Distinct().ToList<int>();
+					}
+					bool flag8 = rows.Count == 0 && tateguMawariGrid.CurrentCell != null;
+					if (flag8)
+					{
+						rows.Add(tateguMawariGrid.CurrentCell.RowIndex);
+					}
+					bool flag10 = rows.Count == 0;
+					if (flag10)
+					{
+						return;
+					}
+					int minIndex = rows.Min();
+					int maxIndex = rows.Max();
+					int blankBefore = (from x in tateguMawariGrid.MultiRow.Rows.Where((Row x) => x.Index < minIndex)
+					select x.DataBoundItem as VmTateguMawariMergeInf).Where((VmTateguMawariMergeInf x) => TateguLandaniaModeler.IsBlankMawariMergeInf(x, false)).Count<VmTateguMawariMergeInf>();
+					int blankInside = (from x in tateguMawariGrid.MultiRow.Rows.Where((Row x) => minIndex <= x.Index && x.Index <= maxIndex)
+					select x.DataBoundItem as VmTateguMawariMergeInf).Where((VmTateguMawariMergeInf x) => TateguLandaniaModeler.IsBlankMawariMergeInf(x, false)).Count<VmTateguMawariMergeInf>();
+					minIndex -= blankBefore;
+					maxIndex -= blankBefore;
+					maxIndex -= blankInside;
+					bool changeRecord2 = await saveEditData(vmTateguLandania.LogicalFocus);
+					bool flag11 = !changeRecord2;
+					if (flag11)
+					{
+						return;
+					}
+					bool reload2 = await reloadEditData();
+					bool flag12 = !reload2;
+					if (flag12)
+					{
+						await atEditDataReadFail();
+						return;
+					}
+					bool flag13 = minIndex < 0 || maxIndex < 0;
+					if (flag13)
+					{
+						return;
+					}
+					List<Row> rowCollection = (from x in tateguMawariGrid.MultiRow.Rows.Where((Row x) => x != null && minIndex <= x.Index && x.Index <= maxIndex)
+					select x).ToList<Row>();
+					keyList = new List<UdtTateguSaimokuClearKeyInf>();
+					foreach (Row row in rowCollection)
+					{
+						VmTateguMawariMergeInf dataItem;
+						bool flag14 = ((dataItem = (row.DataBoundItem as VmTateguMawariMergeInf)) != null) && dataItem.MawariInfo.UPDATE_CD != "Z";
+						if (flag14)
+						{
+							keyList.Add(new UdtTateguSaimokuClearKeyInf
+							{
+								TYPE_BETSU_FLG = dataItem.MawariInfo.TYPE_BETSU_FLG,
+								TATEGU_HONTAI_NO = dataItem.MawariInfo.TATEGU_HONTAI_NO,
+								TATEGU_MAWARI_EDA_NO = dataItem.MawariInfo.TATEGU_MAWARI_EDA_NO
+							});
+						}
+					}
+					kickKubun = SAIMOKU_CLEAR_KICK_KUBUN.TATEGU_MAWARI;
+				}
+				bool flag15 = keyList != null && keyList.Count > 0;
+				if (flag15)
+				{
+					bool clear = await clearTateguSaimoku(keyList, (int)kickKubun);
+				}
+				bool reload = await reloadAfterCoProcess();
+			}
+			finally
+			{
+				switchEnabled(true);
+			}
+		}
+	}
+}

@@ -1,0 +1,146 @@
+using GrapeCity.Win.MultiRow;
+using GrapeCity.Win.MultiRow.Utility;
+using Infragistics.Windows.DataPresenter;
+using Infragistics.Windows.Editors;
+using Infragistics.Windows.Editors.Events;
+using IG_CLIENT_CUSTOM;
+using IG_LIB_CUSTOM_WPF.Event;
+using K_FN_CLIENT.Element;
+using K_FN_CLIENT.Helper;
+using K_FN_CLIENT.Message;
+using K_FN_CLIENT.Resource.Code;
+using K_FN_CLIENT.Resource.Message;
+using K_FN_CLIENT.Utility;
+using SOLREMEX.GlobalValue;
+using SOLREMEX.DataObject.ViewModel;
+using SOLREMEX.DataObject.WebService;
+using K_FN_CLIENT.Resource.Value;
+using SOLREMEX.DataObject.WebService.Attribute;
+using RALVELOR.Utility;
+using BRATEFEN.Element;
+using BRATEFEN.Utility;
+using ZENRARIA.GlobalValue;
+using TORLEFEN.Function;
+using TORLEFEN.Utility;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using KEGUI = GrapeCity.Win.Editors;
+using KEGUI_Events = GrapeCity.Win.Editors.Events;
+using KXMI = Infragistics.Windows.Editors;
+using SOLREMEX.DataObject.DObject;
+using SOLREMEX.DataObject.ServerMethodResult;
+using SOLREMEX.DataObject.UserDataType;
+using SOLREMEX.DataObject.ViewModel.Parameter;
+using SOLREMEX.GlobalValue.GlobalEnum;
+using RALVELOR.CodeUtility;
+using ZENRARIA.DataObject.ViewModel.Events;
+using System.Threading.Tasks;
+using BRATEFEN.Ekus;
+
+namespace K_FN_CLIENT.View
+{
+    /// <summary>
+    /// F010-001_立体配置図画面
+    /// </summary>
+    public partial class F010_001_TateguLandania : KXamRibbonWindow, IReceivableFromParent
+    {
+        private async Task<bool> copyHantaiData()
+        {
+            if (tateguHontaiGrid.SelectedRowCount > 0)
+            {
+                // onEndEditGridCellに先に飛ばす処理
+                if (this.tateguHontaiGrid.CurrentCell.IsInEditMode)
+                {
+                    this.tateguHontaiGrid.MultiRow.EndEdit();
+                    this.tateguHontaiGrid.MultiRow.BeginEdit(false);
+                }
+
+                IList<VmTateguLandaniaViewContent> copyHontaiLst
+                    = await this.readHontaiRowCopyData();
+
+                // データを保存
+                if (copyHontaiLst == null || copyHontaiLst.Count == 0)
+                {
+                    // B-I-3
+                    // メッセージ：IF010_002 アイテムを選択してください。
+                    this.showMessageBox(MessageUtility.GetMessage(new IF010_002()));
+                    return false;
+                }
+                else
+                {
+                    CopyAndPasteUtility.SaveClipboard(this.GetType(), copyHontaiLst);
+                }
+            }
+            else if (tateguHontaiGridCellValueEditorHelper.InEditing()
+                && tateguHontaiGrid.SelectedCellCount == 1)
+            {
+                tateguHontaiGridCellValueEditorHelper.Copy();
+            }
+            else
+            {
+                IList<Cell> cellSelectionLst = this.queryHontaiCellSelection();
+                if (cellSelectionLst == null || cellSelectionLst.Count == 0)
+                {
+                    return false;
+                }
+
+                string copiedCellValue = null;
+                copiedCellValue = this.makeStringFromCellSelection(cellSelectionLst);
+                if (string.IsNullOrEmpty(copiedCellValue))
+                {
+                    return false;
+                }
+
+                CopyAndPasteUtility.SaveClipboard(copiedCellValue);
+            }
+            return true;
+        }
+
+        private async Task<bool> cutHantaiData()
+        {
+            if (tateguHontaiGrid.SelectedRowCount > 0)
+            {
+                return false;
+            }
+            else if (tateguHontaiGridCellValueEditorHelper.InEditing()
+                && tateguHontaiGrid.SelectedCells.Count() == 1)
+            {
+                string clipboardString = CopyAndPasteUtility.LoadClipboard();
+                tateguHontaiGridCellValueEditorHelper.Cut();
+                CopyAndPasteUtility.SaveClipboard(clipboardString);
+            }
+            else
+            {
+                isScopeSelectedCell = false;
+                // 対象データを取得する
+                IList<Cell> cellSelectionLst = this.queryHontaiCellSelection();
+                if (cellSelectionLst == null || cellSelectionLst.Count() == 0)
+                {
+                    return false;
+                }
+
+                if (cellSelectionLst.Max(x => x.RowIndex) != cellSelectionLst.Min(x => x.RowIndex)) { isScopeSelectedCell = true; }
+                if (isScopeSelectedCell)
+                {
+                    this.clearMultiCell_Hontai(cellSelectionLst);
+                }
+                else
+                {
+                    this.hontaiRedoUndoBufferReserve();
+
+                    if (!this.squareLineClearTateguHontai())
+                    {
+                        this.hontaiRedoUndoBufferCollect(true);
+                        return false;
+                    }
+
+                    this.hontaiRedoUndoBufferCollect();
+                }
+            }
+            return true;
+        }
+    }
+}

@@ -1,0 +1,729 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using System.Text;
+using System.Threading.Tasks;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Documents;
+using System.Windows.Input;
+using System.Windows.Threading;
+using Infragistics.Windows.DataPresenter;
+using Infragistics.Windows.Controls;
+using Infragistics.Windows.DataPresenter.Events;
+using Infragistics.Windows.Editors.Events;
+using ZENRARIA.DataObject.ViewModel;
+using ZENRARIA.Utility;
+using SOLREMEX.Util;
+using BRATEFEN.Controller;
+using DRAROVO.AbstractClass;
+using GrapeCity.Win.MultiRow;
+using GrapeCity.Win.Editors;
+using GrapeCity.Win.Editors.Fields;
+using GrapeCity.Win.MultiRow.Extender;
+using K_FN_CLIENT.Properties;
+using SOLREMEX.ViewEnum;
+using SOLREMEX.DataAccess.Dao;
+using SOLREMEX.DataObject.DObject;
+using SOLREMEX.DataObject.ViewModel;
+using SOLREMEX.DataObject.UserDataType;
+using PRINELIX.Utility;
+using WF = K_FN_CLIENT.WindowsForm;
+using PRINELIX.Controller;
+using PRINELIX.ExControl;
+using System.ComponentModel;
+using System.Collections;
+using SOLRADOR;
+namespace K_FN_CLIENT.View
+{
+    /// <summary>
+    /// H100_001_MokuzaiLandania.xaml の相互作用ロジック
+    /// </summary>
+    public partial class H100_001_MokuzaiLandania : IG_CLIENT_CUSTOM.KXamRibbonWindow, IReceivableFromParent
+    {
+        /// <summary>
+        /// 表示モードの初期化
+        /// </summary>
+        /// <returns>表示モード</returns>
+        private SOLREMEX.ViewEnum.H100_DISPLAY_MODE queryDisplayModeBaseSettingValue()
+        {
+            return displayModeSetting == SOLREMEX.ViewEnum.H100_DISPLAY_MODE.Undefined ? baseDisplayModeSetting : displayModeSetting;
+        }
+
+        /// <summary>
+        /// 設定情報保存メソッド
+        /// </summary>
+        /// <param name="saveMode"></param>
+        private void saveConfig(SAVE_CONFIG_TYPE saveMode = SAVE_CONFIG_TYPE.ALL)
+        {
+            Settings.Default.MOKUZAIHIROI_VISIBLE_MODE_DISPLAY = string.Format("{0},{1}", this.convertToDisplayModeSettingValue(this.baseDisplayModeSetting), this.convertToDisplayModeSettingValue(this.displayModeSetting));
+            if (saveMode != SAVE_CONFIG_TYPE.ONLY_DISPLAY_MODE)
+            {
+                Settings.Default.MOKUZAIHIROI_COLUMN_WIDTH_NAME = this.serializeColumnWidths(this.meisaiColumnSetting[SOLREMEX.ViewEnum.H100_DISPLAY_MODE.Name]);
+                Settings.Default.MOKUZAIHIROI_COLUMN_WIDTH_CODE = this.serializeColumnWidths(this.meisaiColumnSetting[SOLREMEX.ViewEnum.H100_DISPLAY_MODE.Code]);
+                Settings.Default.MOKUZAIHIROI_COLUMN_WIDTH_CUSTOM1 = this.serializeColumnWidths(this.meisaiColumnSetting[SOLREMEX.ViewEnum.H100_DISPLAY_MODE.Custom1]);
+                Settings.Default.MOKUZAIHIROI_COLUMN_WIDTH_CUSTOM2 = this.serializeColumnWidths(this.meisaiColumnSetting[SOLREMEX.ViewEnum.H100_DISPLAY_MODE.Custom2]);
+            }
+
+            if (saveMode == SAVE_CONFIG_TYPE.ALL)
+            {
+                //リボン情報
+                Settings.Default.MOKUZAIHIROI_RIBBON_STATUS = new K_FN_CLIENT.Utility.RibbonUtility(this.ribbon).SaveState();
+            }
+
+            switch (this.WindowState)
+            {
+                // 最大表示  
+                case WindowState.Maximized:
+                    Settings.Default.MOKUZAIHIROI_INIT_SIZE = true;
+                    break;
+                // 最小表示  
+                case WindowState.Minimized:
+                    Settings.Default.MOKUZAIHIROI_INIT_SIZE = false;
+                    break;
+                // 標準表示  
+                case WindowState.Normal:
+                    Settings.Default.MOKUZAIHIROI_INIT_SIZE = false;
+                    break;
+                default:
+                    Settings.Default.MOKUZAIHIROI_INIT_SIZE = false;
+                    break;
+            }
+
+            Settings.Default.H100_001_MOKUZAI_HEYA_LIST_ZOOM_PERSENT = this.vmMokuzaiLandania.HeyaZoomPersent;
+            Settings.Default.H100_001_MOKUZAI_LANDANIA_ZOOM_PERSENT = this.vmMokuzaiLandania.LandaniaZoomPersent;
+            Settings.Default.MOKUZAI_SHORT_CUT_KEY_LIST = PRINELIX.Utility.XmlSerializerUtility.InstanceToString<List<VmEditShortCutKeyInf>>(this.vmEditShortCutKeyList);
+            Settings.Default.H100_MOKUZAI_LANDANIA_SWITCH_ENTER_MODE = (this.vmMokuzaiLandania.EnterMoveMode == SOLREMEX.ViewEnum.H100_SWITCH_MOVE_ENTER_MODE.VERTICAL) ? true : false;
+            Settings.Default.Save();
+        }
+
+        /// <summary>
+        /// 表示モードの設定値をConfig値に変換
+        /// </summary>
+        /// <returns></returns>
+        private int convertToDisplayModeSettingValue(SOLREMEX.ViewEnum.H100_DISPLAY_MODE value)
+        {
+            switch (value)
+            {
+                case SOLREMEX.ViewEnum.H100_DISPLAY_MODE.Name:
+                    return 1;
+                case SOLREMEX.ViewEnum.H100_DISPLAY_MODE.Code:
+                    return 2;
+                case SOLREMEX.ViewEnum.H100_DISPLAY_MODE.Custom1:
+                    return 7;
+                case SOLREMEX.ViewEnum.H100_DISPLAY_MODE.Custom2:
+                    return 8;
+                case SOLREMEX.ViewEnum.H100_DISPLAY_MODE.Undefined:
+                    return 9;
+                default:
+                    return 1;
+            }
+        }
+
+        /// <summary>
+        /// 現在の列幅情報を1行の文字列に形成する
+        /// </summary>
+        /// <returns>列幅を形成した文字列</returns>
+        private string serializeColumnWidths(Dictionary<int, DObjColumnSetting> columnSetting)
+        {
+            var strBuilder = new StringBuilder();
+            DObjColumnSetting setting;
+
+            foreach (var key in columnSetting.Keys.OrderBy(k => k))
+            {
+                setting = columnSetting[key];
+
+                if (setting.Width != null)
+                {
+                    strBuilder.Append((double)setting.Width);
+
+                }
+                strBuilder.Append(",");
+            }
+
+            strBuilder.Remove(strBuilder.Length - 1, 1);
+
+            return strBuilder.ToString();
+
+        }
+
+        private async void naigaiKubun_Checked(object sender, RoutedEventArgs e)
+        {
+            if (this.vmMokuzaiLandania == null)
+            {
+                return;
+            }
+            //内外部区分切り替え前の値を退避
+            int naigaiKubun = this.vmMokuzaiLandania.NaigaiKubunSave;
+            //検索条件を取得
+            MokuzaiLandaniaHeyaSearchWindow searchWindow = new MokuzaiLandaniaHeyaSearchWindow(this.vmMokuzaiLandania.NaigaiKubun);
+            Nullable<bool> result = searchWindow.ShowDialog();
+            if (result != true)
+            {
+                //内外部区分を切り替え前の値に戻す
+                this.vmMokuzaiLandania.NaigaiKubun = naigaiKubun;
+                return;
+            }
+
+            if (naigaiKubun != searchWindow.vmSearch.NaigaiKubun)
+            {
+                //木材部屋一覧を再検索
+                this.vmMokuzaiLandania.HeyaList = await K_FN_CLIENT.Data.loadMokuzaiStockData(this
+                    , searchWindow.vmSearch.NaigaiKubun, true, false, true);
+                //木材部屋ツリー
+                this.vmMokuzaiLandania.HeyaTree = new ObservableCollection<UdtMokuzaiHeyaTreeInf>((from x in this.vmMokuzaiLandania.HeyaList
+                                                                                                where (x.EDA_NO == 1)
+                                                                                                select x.GetTreeInf(ZENRARIA.ViewEnum.CLIENT_DB_MODE.READ_WRITE)).ToArray<UdtMokuzaiHeyaTreeInf>());
+                this.vmMokuzaiLandania.TreeInfo = ListenerGrid.PrepareInitialTable(this.vmMokuzaiLandania.HeyaTree);
+            }
+            //検索条件退避
+            this.vmMokuzaiLandania.NaigaiKubunSave = searchWindow.vmSearch.NaigaiKubun;
+        }
+
+        private async void heyaTree_SelectedItemChanged(object sender, RoutedPropertyChangedEventArgs<object> e)
+        {
+            if (this.vmMokuzaiLandania == null)
+            {
+                return;
+            }
+            if (ControlUtil.queryWindowActiveState() != true || this.heyaTree.IsMouseCaptureWithin)
+            {
+                if (this.heyaList.ActiveCell != null)
+                {
+                    this.heyaList.ActiveCell = null;
+                }
+                if (this.heyaGrid.ActiveCell != null)
+                {
+                    this.heyaGrid.ActiveCell = null;
+                }
+                UdtMokuzaiHeyaTreeInf selectTree;
+                UdtMokuzaiHeyaTreeInf saveTree;
+
+                if (this.vmMokuzaiLandania.SelectedTreeInf != null)
+                {
+                    selectTree = this.vmMokuzaiLandania.SelectedTreeInf.Tree;
+                }
+                else
+                {
+                    selectTree = null;
+                }
+
+                if (this.saveSelectTree != null)
+                {
+                    saveTree = this.saveSelectTree.Tree;
+                }
+                else
+                {
+                    saveTree = null;
+                }
+
+                if (saveTree == null || (selectTree != null && !selectTree.Equals(saveTree))) // 選択されてるノードの変更された時
+                {
+                    if (selectTree != null)
+                    {
+                        Boolean result = await this.onTreeItemSelectedChanged(this.vmMokuzaiLandania.SelectedTreeInf);
+
+                        if (result)
+                        {
+                            this.saveSelectTree = CommonUtility.DeepCopy<VmTree<UdtMokuzaiHeyaTreeInf>>(this.vmMokuzaiLandania.SelectedTreeInf);
+                            this.heyaList.StateResetAllRow();
+                        }
+                        else
+                        {
+                            //検索条件存在
+                            if (this.isFilterOn)
+                            {
+                                //検索条件を解除変更しますか？
+                                Nullable<bool> resultClear = CommonProcess.ShowMessageConfirm(Resource.Message.S2);
+                                if (resultClear != true)
+                                {
+                                    return;
+                                }
+                                this.onTreeItemSelectedChangedErrorProcess();
+                            }
+                            else
+                            {
+                                BRATEFEN.ExControl.KMessageBox.Instance.KShow(Resource.Message.MOKUZAI_HEYA_LIST);
+                            }
+                        }
+                    }
+                    else
+                    {
+                        this.saveSelectTree = null;
+                        this.heyaList.StateResetAllRow();
+                    }
+                }
+            }
+            else
+            {
+                this.vmMokuzaiLandania.SelectedTreeInf = null;
+                this.vmMokuzaiLandania.SelectedTreeInf = (VmTree<UdtMokuzaiHeyaTreeInf>)e.OldValue;
+                return;
+            }
+        }
+
+        private async Task<bool> onTreeItemSelectedChanged(VmTree<UdtMokuzaiHeyaTreeInf> newSelection)
+        {
+            // ツリーを再描画
+            this.heyaTree.Items.Refresh();
+            // 木材部屋一覧の取得を非同期で行う（Getのみの場合も、inの同じのはキャッシュされており速いため）。
+            IEnumerable<UdtMokuzaiHeyaListInf> heyaList = await HeyaController.findRecord(vmMokuzaiLandania.NaigaiKubun, newSelection.Tree.NO);
+
+            //リスト再描画
+            IEnumerable<DataRecord> heyaListRecords = this.heyaList.Records.OfType<DataRecord>();
+            foreach (DataRecord record in heyaListRecords)
+            {
+                ControlUtil.FocuseCell(this.heyaList, record, "HEYA_NM_RYAKU");
+                VmMokuzaiLandaniaMergeInf vmInf = (VmMokuzaiLandaniaMergeInf)record.DataItem;
+
+                UdtMokuzaiHeyaListInf find = heyaList.SingleOrDefault(x => x.KEIJO_CD == vmInf.HeyaListInf.KEIJO_CD);
+                if (find == null)
+                {
+                    //存在しない場合、空欄
+                    vmInf.HeyaListInf.HEYA_NM_RYAKU = null;
+                    // 木材部屋名称表示用
+                    vmInf.HeyaListInf.HEYA_NM_RYAKU_DSP = null;
+                    vmInf.HeyaListInf.OYA_NO = null;
+                    vmInf.HeyaListInf.EDA_NO = null;
+                    vmInf.HeyaListInf.FLOOR_CD1 = null;
+                    vmInf.HeyaListInf.FLOOR_CD2 = null;
+                    vmInf.HeyaListInf.FLOOR_CD3 = null;
+                    vmInf.HeyaListInf.SPACING = null;
+                    vmInf.HeyaListInf.OUTSIZE_OVER = null;
+                    vmInf.HeyaListInf.NOMAL_SIZE = null;
+                    vmInf.HeyaListInf.OUTSIZE_UNDER = null;
+                    vmInf.HeyaListInf.ROOF_START = null;
+                    vmInf.HeyaListInf.ROOF_END = null;
+                    vmInf.HeyaListInf.NOKI_START = null;
+                    vmInf.HeyaListInf.NOKI_END = null;
+                    vmInf.HeyaListInf.TSUKASHI_START = null;
+                    vmInf.HeyaListInf.TSUKASHI_END = null;
+                    vmInf.HeyaListInf.IRIMA_START = null;
+                    vmInf.HeyaListInf.IRIMA_END = null;
+                    vmInf.HeyaListInf.SHIYO = 1;
+                    vmInf.HeyaListInf.NAIGAI_KBN = null;
+                }
+                else
+                {
+                    //存在する場合、更新
+                    //1行毎に取得したDOに更新対象の行が存在するかをチェック
+                    vmInf.HeyaListInf.OYA_NO = find.OYA_NO;
+                    vmInf.HeyaListInf.EDA_NO = find.EDA_NO;
+                    vmInf.HeyaListInf.FLOOR_CD1 = find.FLOOR_CD1;
+                    vmInf.HeyaListInf.FLOOR_CD2 = find.FLOOR_CD2;
+                    vmInf.HeyaListInf.FLOOR_CD3 = find.FLOOR_CD3;
+                    vmInf.HeyaListInf.SPACING = find.SPACING;
+                    vmInf.HeyaListInf.OUTSIZE_OVER = find.OUTSIZE_OVER;
+                    vmInf.HeyaListInf.NOMAL_SIZE = find.NOMAL_SIZE;
+                    vmInf.HeyaListInf.OUTSIZE_UNDER = find.OUTSIZE_UNDER;
+                    vmInf.HeyaListInf.ROOF_START = find.ROOF_START;
+                    vmInf.HeyaListInf.ROOF_END = find.ROOF_END;
+                    vmInf.HeyaListInf.NOKI_START = find.NOKI_START;
+                    vmInf.HeyaListInf.NOKI_END = find.NOKI_END;
+                    vmInf.HeyaListInf.TSUKASHI_START = find.TSUKASHI_START;
+                    vmInf.HeyaListInf.TSUKASHI_END = find.TSUKASHI_END;
+                    vmInf.HeyaListInf.IRIMA_START = find.IRIMA_START;
+                    vmInf.HeyaListInf.IRIMA_END = find.IRIMA_END;
+                    vmInf.HeyaListInf.SHIYO = find.SHIYO;
+                    vmInf.HeyaListInf.NAIGAI_KBN = find.NAIGAI_KBN;
+                    // 木材部屋名称表示用
+                    if (vmInf.HeyaListInf.FLOOR_CD2 == null)
+                    {
+                        vmInf.HeyaListInf.HEYA_NM_RYAKU_DSP = vmInf.HeyaListInf.HEYA_NM_RYAKU;
+                    }
+                    else
+                    {
+                        vmInf.HeyaListInf.HEYA_NM_RYAKU_DSP = vmInf.HeyaListInf.HEYA_NM_RYAKU + "_" + vmInf.HeyaListInf.FLOOR_CD2;                    
+                    }
+                }
+
+            }
+
+            this.heyaList.Refresh();
+
+            return true;
+        }
+
+        private IEnumerable<Infragistics.Windows.DataPresenter.Cell> queryAlivedCells(DataRecord dataRecord, FieldNameCollection exceptFieldNames)
+        {
+            return dataRecord.Cells
+                .Cast<Infragistics.Windows.DataPresenter.Cell>()
+                .Where(c => c.Field.Visibility == System.Windows.Visibility.Visible && exceptFieldNames != null && !exceptFieldNames.Contains(c.Field.Name))
+                .OrderBy(c => c.Field.Index);
+        }
+
+        private void heyaListGrid_CellMouseLeftButtonDown(object sender, MouseButtonEventArgs e)
+        {
+
+        }
+
+        private void heyaListGrid_CellChanged(object sender, CellChangedEventArgs e)
+        {
+            //cellにvalueを反映
+            e.Cell.Record.SetCellValue(e.Cell.Field, e.Editor.Value, true);
+        }
+
+        private void heyaListGrid_EditModeEnded(object sender, Infragistics.Windows.DataPresenter.Events.EditModeEndedEventArgs e)
+        {
+           
+        }
+
+        private void heyaListGrid_PreviewKeyDown(object sender, KeyEventArgs e)
+        {
+
+        }
+
+        /// <summary>
+        /// 木材部屋一覧のセル名称・CD表示モード切替対応
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private async void heyaListGrid_PreviewMouseDoubleClick(object sender, MouseButtonEventArgs e)
+        {
+            UdtMokuzaiHeyaTreeInf nodeData = null;
+
+            List<Object> rowObject = null;
+            Object dataItem = heyaListGrid.ActiveRecord.DataItem;
+            if (dataItem != null && dataItem.GetType().ToString() != "Infragistics.Windows.Controls.DummyData")
+            {
+                rowObject = new List<Object>() { ((VmMokuzaiLandaniaMergeInf)heyaListGrid.ActiveRecord.DataItem).HeyaListInf };
+            }
+
+            if (rowObject == null || rowObject.Count == 0)
+            {
+                return;
+            }
+
+            if (heyaTree.SelectedItem != null)
+            {
+                nodeData = ((VmTree<UdtMokuzaiHeyaTreeInf>)this.heyaTree.SelectedItem).Tree;
+            }
+
+            string colName = heyaListGrid.ActiveCell.Field.Name;
+            if (heyaListGrid.ActiveCell.Field.Name == Settings.Default.MOKUZAI_HEYA_CELL_SWITCHING_CD)
+            {
+                CellClickAction colActBak = heyaListGrid.CellClickAction;
+                CommonProcess.BackupCellClickAction(heyaListGrid, colActBak);
+                ControlUtil.StopEditMode(heyaListGrid, true);
+                ControlUtil.FocuseCell(heyaListGrid, heyaListGrid.ActiveGridRecord, colName);
+                heyaListGrid.CellClickAction = CellClickAction.EditAndSelectText;
+                heyaListGrid.IsEditModeOn = true;
+                ControlUtil.ExecuteCommand<DataPresenterCommands>(DataPresenterCommands.CellEnterEditMode, heyaListGrid.ActiveCell);
+                CommonProcess.RestoreCellClickAction(heyaListGrid, colActBak);
+            }
+            else if (heyaListGrid.ActiveCell.Field.Name == Settings.Default.MOKUZAI_HEYA_CELL_SWITCHING)
+            {
+                await HeyaController.QueryParentName(this.vmMokuzaiLandania.NaigaiKubun, rowObject);
+                HeyaController.QueryNodeHyojiNm(this.vmMokuzaiLandania.NaigaiKubun, rowObject[0], nodeData);
+            }
+        }
+
+        public void appendTreeElement()
+        {
+            UdtMokuzaiHeyaTreeInf temp = new UdtMokuzaiHeyaTreeInf()
+            {
+                NAIGAI_KBN = (int)this.vmMokuzaiLandania.NaigaiKubunSave,
+                DATA_KAISO = 3,
+                HYOJI_NM = Resource.Display.TXT_SHINKI,
+                NO = this.vmMokuzaiLandania.HeyaTree.Max(a => a.NO) + 1
+            };
+
+            VmTree<UdtMokuzaiHeyaTreeInf> shinkiInf = new VmTree<UdtMokuzaiHeyaTreeInf>(temp);
+
+            VmTree<UdtMokuzaiHeyaTreeInf> selectInf = this.vmMokuzaiLandania.SelectedTreeInf;
+
+            // 下位に新規ノードを追加する場合、一意情報に上位の連番を
+            if (selectInf.Tree.DATA_KAISO == 3)
+            {
+                selectInf = this.searchNode(this.vmMokuzaiLandania.TreeInfo[0], null, selectInf.Tree.OYA_NO);
+            }
+            else
+            {
+                selectInf = this.searchNode(this.vmMokuzaiLandania.TreeInfo[0], selectInf.Tree.MOKUZAI_HEYA_NO, selectInf.Tree.NO);
+            }
+            if (selectInf == null)
+            {
+                return;
+            }
+            shinkiInf.Tree.OYA_NO = selectInf.Tree.NO;
+
+
+            // ノードのツリーを取得し追加する
+            shinkiInf.IsSelected = true;
+            this.vmMokuzaiLandania.SelectedTreeInf.IsSelected = false;
+
+
+            if (selectInf.Children == null)
+            {
+                selectInf.Children = new ObservableCollection<VmTree<UdtMokuzaiHeyaTreeInf>>(
+                    new VmTree<UdtMokuzaiHeyaTreeInf>[]
+                            { shinkiInf });
+            }
+            else
+            {
+                selectInf.Children.Add(shinkiInf);
+            }
+
+            this.saveSelectTree = CommonUtility.DeepCopy(selectInf);
+        }
+
+        /// <summary>
+        /// ツリーから指定のノードを取得する
+        /// </summary>
+        /// <param name="node"></param>
+        /// <param name="searchHeyaNo">確認する部屋のNo</param>
+        /// <param name="searchNo">確認する枝のNO</param>
+        /// <returns></returns>
+        public VmTree<UdtMokuzaiHeyaTreeInf> searchNode(VmTree<UdtMokuzaiHeyaTreeInf> node, int? searchHeyaNo, int? searchNo)
+        {
+            if ((searchNo != null && node.Tree.NO == searchNo) || (searchHeyaNo != null && node.Tree.MOKUZAI_HEYA_NO == searchHeyaNo))
+            {
+                return node;
+            }
+
+            foreach (VmTree<UdtMokuzaiHeyaTreeInf> item in node.Children)
+            {
+                if (item.Tree != null && ((searchNo != null && item.Tree.NO == searchNo) || (searchHeyaNo != null && item.Tree.MOKUZAI_HEYA_NO == searchHeyaNo)))
+                {
+                    return item;
+                }
+                else
+                {
+                    if (item.Children != null)
+                    {
+                        VmTree<UdtMokuzaiHeyaTreeInf> temp = searchNode(item, searchHeyaNo, searchNo);
+                        if (temp != null)
+                        {
+                            return temp;
+                        }
+                    }
+                }
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// ツリーから指定のノードを取得する
+        /// </summary>
+        /// <param name="node"></param>
+        /// <param name="searchHyojiNm"></param>
+        /// <returns></returns>
+        private VmTree<UdtMokuzaiHeyaTreeInf> searchNode(VmTree<UdtMokuzaiHeyaTreeInf> node, string searchHyojiNm)
+        {
+            if (String.IsNullOrEmpty(searchHyojiNm))
+            {
+                return node;
+            }
+
+            VmTree<UdtMokuzaiHeyaTreeInf> temp;
+            foreach (VmTree<UdtMokuzaiHeyaTreeInf> item in node.Children)
+            {
+                if (item.Tree != null && searchHyojiNm == item.Tree.HYOJI_NM)
+                {
+                    return item;
+                }
+                else
+                {
+                    if (item.Children != null)
+                    {
+                        temp = searchNode(item, searchHyojiNm);
+                        if (temp != null)
+                        {
+                            return temp;
+                        }
+                    }
+                }
+            }
+
+            return null;
+        }
+
+        private void clearSelectItem(VmTree<UdtMokuzaiHeyaTreeInf> node)
+        {
+            foreach (VmTree<UdtMokuzaiHeyaTreeInf> item in node.Children)
+            {
+                item.IsSelected = false;
+                if (item.Children != null)
+                {
+                    clearSelectItem(item);
+                }
+            }
+        }
+
+        private void heyaListGrid_RecordFilterChanged(object sender, RecordFilterChangedEventArgs e)
+        {
+            this.isFilterOn = e.RecordFilter.Conditions.Count > 0;
+        }
+
+        private void heyaGrid_CellChanged(object sender, CellChangedEventArgs e)
+        {
+            //cellにvalueを反映
+            e.Cell.Record.SetCellValue(e.Cell.Field, e.Editor.Value, true);
+        }
+
+        private void heyaGrid_EditModeStarted(object sender, Infragistics.Windows.DataPresenter.Events.EditModeStartedEventArgs e)
+        {
+            Infragistics.Windows.DataPresenter.CellCollection cells = e.Cell.Record.Cells;
+            var max = cells.Count;
+            for (int i = 0; i < max; i++)
+            {
+                heyaEditStartValues[i] = cells[i].Value;
+            }
+        }
+
+        private void tosoGrid_RecordActivated(object sender, RecordActivatedEventArgs e)
+        {
+            this.TosoAreaPattern.IsEnabled = (e.Record.Index <= 0);
+        }
+
+        /// <summary>
+        /// 登録マーク setter
+        /// </summary>
+        /// <param name="target"></param>
+        public void settingTosoMark(VmMokuzaiTosoMergeInf target)
+        {
+            UdtMokuzaiTosoInf toso;
+            UdtMokuzaiTosoKikakuInf tosoKikaku;
+            foreach (VmMokuzaiLandaniaMergeInf item in this.vmMokuzaiLandania.LandaniaList)
+            {
+                if (item.HontaiInfo == target.HontaiInfo)
+                {
+                    toso = target.TosoInfo;
+                    if (toso.SHIAGE_NM_CD_KBN_KAMOKU != null
+                        || toso.SHIAGE_NM_CD_KBN_SHIAGE != null
+                        || toso.KAMOKU_CD_KBN != null
+                        || toso.SHUKEI_CD_KBN != null
+                        || toso.TOSO_SUNPO_CHO != null
+                        || toso.TOSO_SUNPO_TAKA != null
+                        || !String.IsNullOrEmpty(toso.SHIAGE_NM_JODAN)
+                        || !String.IsNullOrEmpty(toso.SHIAGE_NM_GEDAN)
+                        || !String.IsNullOrEmpty(toso.TOSO_KEIJO_TYPE_CD)
+                        || !String.IsNullOrEmpty(toso.TANI_CD)
+                    )
+                    {
+                        item.TosoMark = Resource.Display.TXT_TOSO_MARK;
+                        break;
+                    }
+                    else
+                    {
+                        tosoKikaku = target.TosoKikaku;
+                        if (tosoKikaku.KIKAKU_NM_CD_KBN_KAMOKU != null
+                            || tosoKikaku.KIKAKU_NM_CD_KBN_KIKAKU != null
+                            || !String.IsNullOrEmpty(tosoKikaku.KIKAKU_NM_JODAN)
+                            || !String.IsNullOrEmpty(tosoKikaku.KIKAKU_NM_GEDAN)
+                        )
+                        {
+                            item.TosoMark = Resource.Display.TXT_TOSO_MARK;
+                            break;
+                        }
+                        else
+                        {
+                            item.TosoMark = null;
+                            break;
+                        }
+                    }
+                }
+            }
+            this.meisaiGrid.Refresh();
+        }
+
+        private void settingTosoMarkAll()
+        {
+            UdtMokuzaiTosoInf toso = null;
+            UdtMokuzaiTosoKikakuInf tosoKikaku = null;
+            foreach (VmMokuzaiLandaniaMergeInf item in this.vmMokuzaiLandania.LandaniaList)
+            {
+                toso = item.TosoList[0].TosoInfo;
+                if (toso.SHIAGE_NM_CD_KBN_KAMOKU != null
+                    || toso.SHIAGE_NM_CD_KBN_SHIAGE != null
+                    || toso.KAMOKU_CD_KBN != null
+                    || toso.SHUKEI_CD_KBN != null
+                    || toso.TOSO_SUNPO_CHO != null
+                    || toso.TOSO_SUNPO_TAKA != null
+                    || !String.IsNullOrEmpty(toso.SHIAGE_NM_JODAN)
+                    || !String.IsNullOrEmpty(toso.SHIAGE_NM_GEDAN)
+                    || !String.IsNullOrEmpty(toso.TOSO_KEIJO_TYPE_CD)
+                    || !String.IsNullOrEmpty(toso.TANI_CD)
+                    )
+                {
+                    item.TosoMark = Resource.Display.TXT_TOSO_MARK;
+                    continue;
+                }
+                else
+                {
+                    tosoKikaku = item.TosoList[0].TosoKikaku;
+                    if (tosoKikaku.KIKAKU_NM_CD_KBN_KAMOKU != null
+                        || tosoKikaku.KIKAKU_NM_CD_KBN_KIKAKU != null
+                        || !String.IsNullOrEmpty(tosoKikaku.KIKAKU_NM_JODAN)
+                        || !String.IsNullOrEmpty(tosoKikaku.KIKAKU_NM_GEDAN)
+                    )
+                    {
+                        item.TosoMark = Resource.Display.TXT_TOSO_MARK;
+                    }
+                    else
+                    {
+                        item.TosoMark = null;
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// セル入力用データグリッドフォーカス(先入力)
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private async void heyaListGrid_FocusContainer_GotLogicalFocus(object sender, RoutedEventArgs e)
+        {
+
+            //データグリッドのレコードが０件の場合は処理を打ち切る。
+            if (heyaListGrid.Records.Count == 0 || heyaListGrid.ActiveCell != null)
+            {
+                return;
+            }
+        }
+
+        /// <summary>
+        /// 木材納入場 Grid Visible 変更時 データグリッドフォーカス(先入力）
+        /// </summary>
+        /// <param name="sender">イベントソース</param>
+        /// <param name="e">イベントハンドラ</param>
+        private async void heyaGrid_FocusContainer_GotLogicalFocus(object sender, RoutedEventArgs e)
+        {
+            //データグリッドのレコードが０件の場合は処理を打ち切る。
+            if (heyaGrid.Records.Count == 0 || heyaGrid.ActiveCell != null)
+            {
+                return;
+            }
+        }
+
+        /// <summary>
+        /// 木材部屋 Grid Visible 時 データグリッドフォーカス(先入力)
+        /// </summary>
+        /// <param name="sender">イベントソース</param>
+        /// <param name="e">イベントハンドラ</param>
+        private async void meisaiGrid_FocusContainer_GotLogicalFocus(object sender, RoutedEventArgs e)
+        {
+            if (meisaiGrid.Records.Count == 0 || meisaiGrid.ActiveCell != null)
+            {
+                return;
+            }
+        }
+
+        /// <summary>
+        /// 塗装梱包区分 Grid Visible 時 データグリッドフォーカス(先入力)
+        /// </summary>
+        /// <param name="sender">イベントソース</param>
+        /// <param name="e">イベントハンドラ</param>
+        private async void tosoGrid_FocusContainer_GotLogicalFocus(object sender, RoutedEventArgs e)
+        {
+            //データグリッドのレコードが０件の場合は処理を打ち切る。
+            if (tosoGrid.Records.Count == 0 || tosoGrid.ActiveCell != null)
+            {
+                return;
+            }
+        }
+    }
+}

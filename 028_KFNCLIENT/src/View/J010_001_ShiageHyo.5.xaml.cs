@@ -1,0 +1,159 @@
+using System;
+using System.Threading.Tasks;
+using System.Windows;
+using IG_CLIENT_CUSTOM.CallSecurity;
+using ZENRARIA.Utility;
+using SOLREMEX.Constant;
+using SOLREMEX.DataObject.UserDataType;
+using IG_CLIENT_CUSTOM.Validation.Rule;
+using IG_CLIENT_CUSTOM.Converter;
+using IG_CLIENT_CUSTOM.View;
+using System.Windows.Input;
+using ZENRARIA;
+using SOLREMEX.ViewEnum;
+using K_FN_CLIENT.User;
+using System.Security.Cryptography;
+using IG_CLIENT_CUSTOM.Model;
+using SOLREMEX.Model;
+using System.Windows.Threading;
+using System.Windows.Interop;
+using Walkthrough.Interop;
+using IG_CLIENT_CUSTOM.ViewModel.Validatable;
+using System.Windows.Controls;
+using System.ComponentModel;
+using System.Linq.Expressions;
+using IG_CLIENT_CUSTOM.ViewModel.Converter;
+using SOLREMEX.DataObject.ViewModel;
+using SOLREMEX.Memory;
+
+namespace K_FN_CLIENT.View {
+    /// <summary>
+    /// J010_001_ShiageHyo.xaml の相互作用ロジック
+    /// </summary>
+    public partial class J010_001_ShiageHyo : IG_CLIENT_CUSTOM.KXamRibbonWindow, IReceivableFromParent {
+        private async void KXamRibbonWindow_Closing(object sender, CancelEventArgs e) {
+            if (this.canClosing == false) {
+                e.Cancel = true;
+                this.canClosing = await this.onWindowClosing();
+                if (this.canClosing) {
+                    this.Close();
+                }
+            }
+        }
+        private async Task detachAndClose() {
+            this.Closing -= new CancelEventHandler(KXamRibbonWindow_Closing);
+            this.Closed -= new EventHandler(KXamRibbonWindow_Closed);
+            await J010_001_ShiageHyo.Exclusion(FnCommonConstant.LOCK_KBN.SHIAGE_SHINKI);
+            this.Close();
+        }
+
+        private async Task<Boolean> onWindowClosing() {
+            if (((global::System.Windows.Controls.DataGrid)(this.heyaListGrid)).CommitEdit() == false) {
+                await Task.Delay(1);
+                return false;
+            }
+            try {
+                switchEnabled(false);
+                if (await this.wirteHeyaData((int)(this.vmShiageHyo.NaigaiTypeKubun), this.vmShiageHyo.HeyaList) == false) {
+                  await Task.Delay(1);
+                  return false;
+                }
+                var status = await J010_001_ShiageHyo.Exclusion(FnCommonConstant.LOCK_KBN.SHIAGE_SHINKI);
+                return true;
+            } finally {
+                switchEnabled(true);
+                CommandManager.InvalidateRequerySuggested();
+            }
+        }
+
+        public async void C0001_ListBoxSelectEvent(object parameter) {
+            if (this.paramCostBim) {
+                return;
+            }
+            if (parameter is J010_NAIGAI_TYPE_KBN selectedKbn) {
+                if (selectedKbn == this.vmShiageHyo.NaigaiTypeKubun) {
+                    return;
+                }
+                if (((global::System.Windows.Controls.DataGrid)(this.heyaListGrid)).CommitEdit() == false) {
+                    this.vmShiageHyo.OnPropertyChanged(CommonUtility.GetPropertyName(() => this.vmShiageHyo.NaigaiTypeKubun));
+                    return;
+                }
+            } else {
+              return;
+            }
+
+            try {
+                switchEnabled(false);
+                var writed = await this.wirteHeyaData((int)this.vmShiageHyo.NaigaiTypeKubun, this.vmShiageHyo.HeyaList);
+
+                if (writed == false) {
+                    this.vmShiageHyo.OnPropertyChanged(CommonUtility.GetPropertyName(() => this.vmShiageHyo.NaigaiTypeKubun));
+                    return;
+                }
+
+                var readed = await this.makeHeyaListViewData((int)selectedKbn, this.vmShiageHyo.ShiageList);
+
+              if (readed == false) {
+                    this.vmShiageHyo.OnPropertyChanged(CommonUtility.GetPropertyName(() => this.vmShiageHyo.NaigaiTypeKubun));
+                    return;
+                }
+
+                this.refreshHeyaListDefinedColumnsVisible(selectedKbn);
+
+                this.vmShiageHyo.NaigaiTypeKubun = selectedKbn;
+                this.refreshHeyaListDefinedColumnsVisible(this.vmShiageHyo.NaigaiTypeKubun);
+                if (this.vmShiageHyo.NaigaiTypeKubun == J010_NAIGAI_TYPE_KBN.NAIGAIWARI) {
+                    this.ribbonPdf.IsEnabled = true;
+                } else {
+                    this.ribbonPdf.IsEnabled = false;
+                }
+              
+
+            } finally {
+                switchEnabled(true);
+                CommandManager.InvalidateRequerySuggested();
+            }
+
+            await this.Dispatcher.BeginInvoke(
+              new Action(() => {
+                ((global::System.Windows.Controls.DataGrid)(this.heyaListGrid)).Focus();
+                this.Activate();
+              })
+              , DispatcherPriority.SystemIdle);
+        }
+
+        public async void C0007_ExportExcel(Object parameter) {
+            await this.createRoomData((int)this.vmShiageHyo.NaigaiTypeKubun, this.vmShiageHyo.HeyaList);
+        }
+
+        public async void C0009_DisplaySetting(Object parameter) {
+            if (await Z660_001_SettingGamen.Execute(this, FnCommonConstant.GAMEN_SETTING_TYPE.SHIAGEHYO_SETTING, false)) {
+                this.loadApplyColorConfig();
+                this.shiageListGrid.UpdateCellColor();
+
+                var myBuiCode = ((System.Windows.Controls.Primitives.Selector)(this.buiFilter)).SelectedValue as Nullable<int>;
+                if (myBuiCode != null) {
+                    this.switchBuiShuyaku((int)myBuiCode);
+                }
+
+                this.shiageListGrid.CorrectCellWidth();
+                this.shiageListGrid.HideCornerRowHeader();
+            }
+        }
+
+        public async void C0010_KickHeyaMasterReference(Object parameter) {
+            var activeCell = queryActiveHeyaCell();
+            if (activeCell != null) {
+                await this.kickHeyaMasterReference(FnCommonConstant.YOBIDASHI_MODE.REFER);
+            }
+        }
+
+        public async void C0011_KickHeyaMasterShinki(Object parameter) {
+            await this.kickHeyaMasterReference(FnCommonConstant.YOBIDASHI_MODE.INSERT);
+        }
+        public async void C0012_KickHeyaMasterHenkou(Object parameter) {
+            await this.kickHeyaMasterReference(FnCommonConstant.YOBIDASHI_MODE.UPDATE);
+        }
+    }
+
+}

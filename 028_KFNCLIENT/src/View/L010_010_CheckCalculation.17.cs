@@ -1,0 +1,180 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net.Http;
+using System.Threading.Tasks;
+using System.Windows;
+using PRINELIX.Utility;
+using SOLREMEX.Constant;
+using SOLREMEX.DataObject;
+using SOLREMEX.DataObject.UserDataType;
+using SOLREMEX.DataObject.ViewDataType;
+using SOLREMEX.DataObject.WebService;
+using SOLREMEX.Utility;
+using BRATEFEN.Utility;
+
+namespace K_FN_CLIENT.View
+{
+    public partial class L010_010_CheckCalculation
+    {
+        /// <summary>
+        /// 章・室・架台一覧のキーのリスト取得（非同期）
+        /// </summary>
+        /// <returns>章・室・架台一覧のキーリストWebService返却値オブジェクトのリスト</returns>
+        private async Task<IEnumerable<UdtShiageHeyaInf>> GetShiageHeyaDataAsync()
+        {
+            // レスポンスを取得
+            var httpClient = KHttpClient.Instance;
+            var response = await httpClient.SendAbsoluteRequestAsync("L010_CheckCalc.svc/GetShiageLandaniaData", queryBukenBase);
+            string returnCode = ServiceUtility.GetStatus(response);
+
+            if (returnCode.ToEnum<ServiceStatusConstant.L010_GET_SHIAGE_HEYA>() != ServiceStatusConstant.L010_GET_SHIAGE_HEYA.SUCCESS)
+            {
+                Application.Current.Dispatcher.Invoke(delegate
+                {
+                    System.Windows.MessageBox.Show(Resource.Message.EZ999_008, string.Empty, System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Exclamation);
+                });
+                return default(List<UdtShiageHeyaInf>);
+            }
+
+            return ServiceUtility.GetResponseObject<IEnumerable<UdtShiageHeyaInf>>(response);
+        }
+
+        /// <summary>
+        /// 章・室・架台一覧のキー、および全ての架台情報を更新（非同期）
+        /// </summary>
+        /// <returns>章・室・架台一覧のキー、および全ての架台情報を更新（非同期）</returns>
+        private async Task<bool> WriteShiageData(IEnumerable<UdtShiageHeyaInf> heya, IEnumerable<UdtShiageLandaniaInf> landania, IEnumerable<UdtShiageHeyaInf> heyaList)
+        {
+            int EDIT_ROOM_COUNT = Properties.Settings.Default.SPLIT_WRITE_HEYA_COUNT;
+            // レスポンスを取得
+            HttpResponseMessage response = null;
+
+            int remainder = 0;
+            var totalLoopCount = Math.DivRem(heyaList.Count(), EDIT_ROOM_COUNT, out remainder);
+
+            if (remainder > 0)
+            {
+                totalLoopCount++;
+            }
+
+            for (int i = 0; i < totalLoopCount; i++)
+            {
+                var editHeyaList = heyaList.Skip(i * EDIT_ROOM_COUNT).Take(EDIT_ROOM_COUNT);
+
+                var shiageHeyaBase = new List<UdtShiageHeyaInf>();
+                var shiageLandaniaBase = new List<UdtShiageLandaniaInf>();
+                foreach (var item in editHeyaList)
+                {
+                    foreach (var heyaItem in heya.Where(x => x.SHIAGE_HEYA_NO == item.SHIAGE_HEYA_NO && x.TYPE_BETSU_FLG == item.TYPE_BETSU_FLG))
+                    {
+                        shiageHeyaBase.Add(heyaItem);
+                    }
+
+                    foreach (var landaniaItem in landania.Where(x => x.SHIAGE_HEYA_NO == item.SHIAGE_HEYA_NO && x.TYPE_BETSU_FLG == item.TYPE_BETSU_FLG))
+                    {
+                        shiageLandaniaBase.Add(landaniaItem);
+                    }
+                }
+
+                if (!shiageHeyaBase.Any() && !shiageLandaniaBase.Any())
+                {
+                    continue;
+                }
+
+                var queryShiageLandaniaEditedWrite = new WsQueryShiageLandaniaEditedWrite
+                {
+                    DBConnection = queryBukenBase.DBConnection,
+                    BukenName = queryBukenBase.BukenName,
+                    SystemUserName = queryBukenBase.SystemUserName,
+                    RoomBase = shiageHeyaBase,
+                    LandaniaList = shiageLandaniaBase,
+                };
+
+                // レスポンスを取得
+                var httpClient = KHttpClient.Instance;
+                response = await httpClient.SendAbsoluteRequestAsync("L010_CheckCalc.svc/WriteShiageData", queryShiageLandaniaEditedWrite);
+                string returnCode = ServiceUtility.GetStatus(response);
+
+                if (returnCode.ToEnum<ServiceStatusConstant.L010_WRITE_SHIAGE>() != ServiceStatusConstant.L010_WRITE_SHIAGE.SUCCESS)
+                {
+                    Application.Current.Dispatcher.Invoke(delegate
+                    {
+                        System.Windows.MessageBox.Show(Resource.Message.EZ999_004, string.Empty, System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Exclamation);
+                    });
+                    return false;
+                }
+            }
+
+            return true;
+        }
+
+        /// <summary>
+        /// 章・室・架台一覧情報取得（非同期）
+        /// </summary>
+        /// <param name="shiageListInf">章・室情報</param>
+        /// <param name="shiageListKikakuInf">規格情報</param>
+        /// <param name="shiageHeyaKeyInf">単位集計結果から作成された室配列</param>
+        /// <returns>章・室・架台一覧情報WebService返却値クラスのリスト（非同期）</returns>
+        private async Task<WsQueryShiageLandaniaInfoResult> GetShiageLandaniaInfoAsync(
+            IEnumerable<UdtShiageListInf> shiageListInf, IEnumerable<UdtShiageListKikakuInf> shiageListKikakuInf, IEnumerable<UdtShiageHeyaInf> heya, IEnumerable<UdtShiageLandaniaInf> landania, IList<UdtShiageHeyaKeyInf> shiageHeyaKeyInf)
+        {
+            var result = new WsQueryShiageLandaniaInfoResult();
+            var initializeResult = queryBukenBase;
+            var splitShiageListInf = ShiageCalculateUtility.GetSplitShiageListInf(shiageListInf, Constants.COMMON.USE_LING_CLASSIFICATION0.JIKO);
+            const int SHIAGE_COUNT = Constants.COMMON.SPLIT_ROOM_COUNT;
+
+            int remainder = 0;
+            int totalLoopCount = Math.DivRem(splitShiageListInf.Count(), SHIAGE_COUNT, out remainder);
+
+            if (remainder > 0)
+            {
+                totalLoopCount++;
+            }
+
+            var splitShiageHeyaKeyInf = shiageHeyaKeyInf.Take(SHIAGE_COUNT).ToList();
+
+            for (int loopIndex = 0; loopIndex < totalLoopCount; loopIndex++)
+            {
+                if (loopIndex > 0)
+                {
+                    splitShiageHeyaKeyInf = shiageHeyaKeyInf.Skip(loopIndex * SHIAGE_COUNT).Take(SHIAGE_COUNT).ToList();
+                }
+
+                // パラメータ作成
+                var queryShiageLandaniaInfo = new WsQueryShiageLandaniaInfo
+                {
+                    DBConnection = initializeResult.DBConnection,
+                    BukenName = initializeResult.BukenName,
+                    SystemUserName = initializeResult.SystemUserName,
+                    ShiageList = splitShiageListInf,
+                    ShiageKikakuList = shiageListKikakuInf,
+                    RoomBase = heya,
+                    LandaniaList = landania,
+                    RoomKeyList = splitShiageHeyaKeyInf,
+                };
+
+                // レスポンスを取得
+                var httpClient = KHttpClient.Instance;
+                var response = await httpClient.SendAbsoluteRequestAsync("L010_CheckCalc.svc/GetShiageLandaniaInfo", queryShiageLandaniaInfo);
+                string returnCode = ServiceUtility.GetStatus(response);
+
+                if (returnCode.ToEnum<ServiceStatusConstant.L010_GET_SHIAGE_LANDANIA_INFO>() != ServiceStatusConstant.L010_GET_SHIAGE_LANDANIA_INFO.SUCCESS)
+                {
+                    // 上位で制御メッセージを表示するため、ここでは ERROR メッセージを表示しない
+                    return result;
+                }
+
+                var currentResult = ServiceUtility.GetResponseObject<WsQueryShiageLandaniaInfoResult>(response);
+
+                result.ShiageGroupInf.AddRange(currentResult.ShiageGroupInf);
+                result.ShiageLandaniaInfo.AddRange(currentResult.ShiageLandaniaInfo);
+                result.ShiageLandaniaGroupKinouInfo.AddRange(currentResult.ShiageLandaniaGroupKinouInfo);
+                result.ShiageLandaniaKikakuGroupInfo.AddRange(currentResult.ShiageLandaniaKikakuGroupInfo);
+                result.ShiageKeyInf.AddRange(currentResult.ShiageKeyInf);
+            }
+
+            return result;
+        }
+    }
+}

@@ -1,0 +1,1272 @@
+using K_FN_CLIENT.Command;
+using K_FN_CLIENT.Logic;
+using GALBELOR.Constant;
+using JALNOLIO.Constant;
+using K_FN_CLIENT;
+using K_FN_CLIENT.Utility;
+using SOLREMEX;
+using SOLREMEX.Constant;
+using SOLREMEX.DataObject;
+using SOLREMEX.DataObject.ResultSet;
+using SOLREMEX.DataObject.ViewModel;
+using SOLREMEX.Misc;
+using SOLREMEX.ViewEnum;
+using IG_CLIENT_CUSTOM;
+using RALVELOR;
+using ZENRARIA.DataType;
+using ZENRARIA.IG_Constants;
+using K_FN_CLIENT.Data;
+using BRATEFEN.Constants;
+using BRATEFEN.Mvvm;
+using BRATEFEN.Logic;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows;
+using System.ComponentModel;
+using Infragistics.Windows.Helpers;
+using GrapeCity.Win.MultiRow;
+using System.Reflection;
+using System.Windows.Resources;
+using System.Windows.Markup;
+using BRATEFEN.Resource;
+using BRATEFEN.Controls;
+using System.Windows.Controls;
+using System.Windows.Forms.Integration;
+using System.Windows.Interop;
+using K_FN_CLIENT.WindowsForm;
+using SOLRADOR;
+using System.Text;
+using System.Threading.Tasks;
+using System.Runtime.CompilerServices;
+using System.IO.Compression;
+using K_FN_CLIENT.User;
+
+namespace K_FN_CLIENT.View
+{
+    /// <summary>
+    /// M010_001_BuibetsuShukei.xaml の相互作用ロジック
+    /// </summary>
+    public partial class M010_001_BuibetsuShukei
+    {
+        /// <summary>
+        /// コントロールのデータコンテキストを初期化する
+        /// </summary>
+        private void initializeDataContext()
+        {
+            // ウィンドウを閉じる
+            vmBuibetsuShukei.WindowToCloseCommand = new RelayCommand
+            {
+                CanExecuteHandler = WindowToCloseCommand_CanExecute,
+                ExecuteHandler = WindowToCloseCommand_Execute
+            };
+
+            // 切取り
+            vmBuibetsuShukei.EditCommandCut = new RelayCommand
+            {
+                CanExecuteHandler = EditCommandCut_CanExecute,
+                ExecuteHandler = EditCommandCut_Execute
+            };
+
+            // コピー
+            vmBuibetsuShukei.EditCommandCopy = new RelayCommand
+            {
+                CanExecuteHandler = EditCommandCopy_CanExecute,
+                ExecuteHandler = EditCommandCopy_Execute
+            };
+
+            // 貼付け
+            vmBuibetsuShukei.EditCommandPaste = new RelayCommand
+            {
+                CanExecuteHandler = EditCommandPaste_CanExecute,
+                ExecuteHandler = EditCommandPaste_Execute
+            };
+
+            // クリア
+            vmBuibetsuShukei.EditCommandClear = new RelayCommand
+            {
+                CanExecuteHandler = EditCommandClear_CanExecute,
+                ExecuteHandler = EditCommandClear_Execute
+            };
+
+            // 呼び出し
+            vmBuibetsuShukei.KickCommandMasterReference = new RelayCommand
+            {
+                CanExecuteHandler = KickCommandMasterReference_CanExecute,
+                ExecuteHandler = KickCommandMasterReference_Execute
+            };
+
+            // 挿入モードを右下から下下に変更
+            vmBuibetsuShukei.SwitchMoveCommandEditRightUnderAllow = new RelayCommand
+            {
+                CanExecuteHandler = SwitchMoveCommandEditRightUnderAllow_CanExecute,
+                ExecuteHandler = SwitcMoveCommandEditRightUnderAllow_Execute
+            };
+
+            // 仕上表示
+            vmBuibetsuShukei.DispShiageListCommand = new RelayCommand
+            {
+                CanExecuteHandler = DispShiageListCommand_CanExecute,
+                ExecuteHandler = DispShiageListCommand_Execute
+            };
+
+            // 数量なしの行削除
+            vmBuibetsuShukei.DeleteSuryoNotInputCommand = new RelayCommand
+            {
+                CanExecuteHandler = DeleteSuryoNotInputCommand_CanExecute,
+                ExecuteHandler = DeleteSuryoNotInputCommand_Execute
+            };
+
+            // 仕上部屋選択
+            vmBuibetsuShukei.EditShiageRoomCommand = new RelayCommand
+            {
+                CanExecuteHandler = EditShiageRoomCommand_CanExecute,
+                ExecuteHandler = EditShiageRoomCommand_Execute
+            };
+
+            // 仕上編集
+            vmBuibetsuShukei.EditShiageListCommand = new RelayCommand
+            {
+                CanExecuteHandler = EditShiageListCommand_CanExecute,
+                ExecuteHandler = EditShiageListCommand_Execute
+            };
+
+            // 仕上削除
+            vmBuibetsuShukei.DeleteShiageListCommand = new RelayCommand
+            {
+                CanExecuteHandler = DeleteShiageListCommand_CanExecute,
+                ExecuteHandler = DeleteShiageListCommand_Execute
+            };
+
+            // 仕上選択
+            vmBuibetsuShukei.SelectShiageListCommand = new RelayCommand
+            {
+                CanExecuteHandler = SelectShiageListCommand_CanExecute,
+                ExecuteHandler = SelectShiageListCommand_Execute
+            };
+
+            // 仕上解除
+            vmBuibetsuShukei.DeSelectShiageListCommand = new RelayCommand
+            {
+                CanExecuteHandler = DeSelectShiageListCommand_CanExecute,
+                ExecuteHandler = DeSelectShiageListCommand_Execute
+            };
+
+            // 仕上集計
+            vmBuibetsuShukei.TotalShiageListCommand = new RelayCommand
+            {
+                CanExecuteHandler = TotalShiageListCommand_CanExecute,
+                ExecuteHandler = TotalShiageListCommand_Execute
+            };
+
+            // 数量編集
+            vmBuibetsuShukei.EditSuryoCommand = new RelayCommand
+            {
+                CanExecuteHandler = EditSuryoCommand_CanExecute,
+                ExecuteHandler = EditSuryoCommand_Execute
+            };
+
+            // 数量選択
+            vmBuibetsuShukei.SelectSuryoCommand = new RelayCommand
+            {
+                CanExecuteHandler = SelectSuryoCommand_CanExecute,
+                ExecuteHandler = SelectSuryoCommand_Execute
+            };
+
+            // 数量解除
+            vmBuibetsuShukei.DeSelectSuryoCommand = new RelayCommand
+            {
+                CanExecuteHandler = DeSelectSuryoCommand_CanExecute,
+                ExecuteHandler = DeSelectSuryoCommand_Execute
+            };
+
+            // 数量移動
+            vmBuibetsuShukei.MoveSuryoCommand = new RelayCommand
+            {
+                CanExecuteHandler = MoveSuryoCommand_CanExecute,
+                ExecuteHandler = MoveSuryoCommand_Execute
+            };
+
+            // 仕上新規追加
+            vmBuibetsuShukei.InsertShiageListCommand = new RelayCommand
+            {
+                CanExecuteHandler = InsertShiageListCommand_CanExecute,
+                ExecuteHandler = InsertShiageListCommand_Execute
+            };
+
+            // 名称マスタ参照呼出
+            vmBuibetsuShukei.KickCommandMeishoMasterReference = new RelayCommand
+            {
+                CanExecuteHandler = KickCommandMeishoMasterReference_CanExecute,
+                ExecuteHandler = KickCommandMeishoMasterReference_Execute
+            };
+
+            // 追加名称マスタ参照呼出
+            vmBuibetsuShukei.KickCommandAppendMeishoReference = new RelayCommand
+            {
+                CanExecuteHandler = KickCommandAppendMeishoReference_CanExecute,
+                ExecuteHandler = KickCommandAppendMeishoReference_Execute
+            };
+
+            // 工事情報反映
+            vmBuibetsuShukei.ReloadMasterDataCommand = new RelayCommand
+            {
+                CanExecuteHandler = ReloadMasterDataCommand_CanExecute,
+                ExecuteHandler = ReloadMasterDataCommand_Execute
+            };
+
+            // 拾いモードの切り替え
+            vmBuibetsuShukei.SwitchLandaniaModeCommand = new RelayCommand
+            {
+                CanExecuteHandler = SwitchLandaniaModeCommand_CanExecute,
+                ExecuteHandler = SwitchLandaniaModeCommand_Execute
+            };
+
+            // ヘッダーボタン
+
+            // 送る
+            vmBuibetsuShukei.ForwardCommand = new RelayCommand
+            {
+                CanExecuteHandler = ForwardCommand_CanExecute,
+                ExecuteHandler = ForwardCommand_Execute
+            };
+
+            // 戻る
+            vmBuibetsuShukei.BackwardCommand = new RelayCommand
+            {
+                CanExecuteHandler = BackwardCommand_CanExecute,
+                ExecuteHandler = BackwardCommand_Execute
+            };
+
+            // 仕上一括変更
+            vmBuibetsuShukei.BatchChangeCommand = new RelayCommand
+            {
+                CanExecuteHandler = BatchChangeCommand_CanExecute,
+                ExecuteHandler = BatchChangeCommand_Execute
+            };
+
+            // 仕上コードを検索
+            vmBuibetsuShukei.BuiShiageCodeCommand = new RelayCommand
+            {
+                CanExecuteHandler = BuiShiageCodeCommand_CanExecute,
+                ExecuteHandler = BuiShiageCodeCommand_Execute
+            };
+
+            vmBuibetsuShukei.ColumnWidth = 140;  // カラム幅の初期値は140
+
+            vmBuibetsuShukei.ShiageListGridHeaderWidth = 118;  // 右の仕上げ表のヘッダーの列幅を固定化する(スクロールさせないため)
+
+            vmBuibetsuShukei.HeyaListGridColumnWidth_BrimenixCode = 30;      // 左の部別明細表の開のカラム幅初期値は30 
+            vmBuibetsuShukei.HeyaListGridColumnWidth_HeyaNo = 40;       // 左の部別明細表の開の部屋Noの幅初期値は40 
+            vmBuibetsuShukei.HeyaListGridColumnWidth_HeyaMeisho = 180;  // 左の部別明細表の開の部屋名称の幅初期値は180 
+            vmBuibetsuShukei.HeyaListGridColumnWidth_Kasho = 35;        // 左の部別明細表の開の加勢の幅初期値は35
+            vmBuibetsuShukei.HeyaListGridFixedColumnsWidth =
+                vmBuibetsuShukei.HeyaListGridColumnWidth_BrimenixCode
+              + vmBuibetsuShukei.HeyaListGridColumnWidth_HeyaNo
+              + vmBuibetsuShukei.HeyaListGridColumnWidth_HeyaMeisho
+              + vmBuibetsuShukei.HeyaListGridColumnWidth_Kasho;     // 左の部別明細表の固定列の合計幅を保持
+
+            vmBuibetsuShukei.ShiageListGridMarginWidth = vmBuibetsuShukei.HeyaListGridFixedColumnsWidth - vmBuibetsuShukei.ShiageListGridHeaderWidth; //  右の仕上げ表の右よせ表示の余白
+
+            vmBuibetsuShukei.GridAdjusterAreaWidth = 0;  // グリッド位置調整エリアの横幅
+
+        }
+
+        /// <summary>
+        /// ウィンドウ読み込み時の処理
+        /// </summary>
+        /// <param name="sender">イベントのソース</param>
+        /// <param name="e">イベント発生時の状態を含むイベント データ</param>
+        private void KXamRibbonWindow_Loaded(object sender, RoutedEventArgs e)
+        {
+            // 部別明細表の区分切り替えコンボボックスは「部屋+品名」で固定
+            cbHeaderDisplayType.SelectedIndex = 3;
+
+            // 画面下の仕上げ表DataGridの行番号の列をスクロール同期
+            synchronizeScrollView();
+
+            // ウィンドウサイズ変更・状態変更時の処理
+            onWindowSizeOrStateChanged();
+
+            // ヘッダーボタン制御
+            headerButtonIsEnabled(false);
+
+        }
+
+        /// <summary>
+        /// ウィンドウのサイズ変更時の処理
+        /// </summary>
+        /// <param name="sender">イベントのソース</param>
+        /// <param name="e">イベント発生時の状態を含むイベント データ</param>
+        private void KXamRibbonWindow_SizeChanged(object sender, SizeChangedEventArgs e)
+        {
+            onWindowSizeOrStateChanged();
+        }
+
+        /// <summary>
+        /// ウィンドウの状態変更時の処理
+        /// </summary>
+        /// <param name="sender">イベントのソース</param>
+        /// <param name="e">イベント発生時の状態を含むイベント データ</param>
+        private void KXamRibbonWindow_StateChanged(object sender, EventArgs e)
+        {
+            // 最終的なタイミングでウィンドウサイズ変更時の処理を実行するため行わせる
+            this.Dispatcher.BeginInvoke(new Action(onWindowSizeOrStateChanged), System.Windows.Threading.DispatcherPriority.SystemIdle);
+        }
+
+        /// <summary>
+        /// ウィンドウがアクティブになった時の処理
+        /// </summary>
+        /// <param name="sender">イベントのソース</param>
+        /// <param name="e">イベント発生時の状態を含むイベント データ</param>
+        private void KXamRibbonWindow_Activated(object sender, EventArgs e)
+        {
+            // Functionsｸﾗｽへｱｸﾃｨﾌﾞなったﾌｫｰﾑ名を通知(ｱｸﾃｨﾌﾞ画面の判定に使用する為)
+            this.paramProcessMenu.ActivateNotification(this.Title, this);
+
+        }
+
+        /// <summary>
+        /// ウィンドウを閉じる時の処理
+        /// </summary>
+        /// <param name="sender">イベントのソース</param>
+        /// <param name="e">イベント発生時の状態を含むイベント データ</param>
+        private async void KXamRibbonWindow_Closing(object sender, CancelEventArgs e)
+        {
+            // 編集モードなら終了
+            if (vmBuibetsuShukei.IsEdited)
+            {
+                // 編集中です。保存しますか？
+                MessageBoxResult result = await this.ShowMessageAsync("", CommonMessage.Instance.MESSAGE_000081, MessageBoxButton.YesNoCancel);
+
+                if (result == MessageBoxResult.Yes)
+                {
+                    // 保存処理
+                    bool? shukeiResult = await shukeiShori();
+                    if (shukeiResult != true)
+                    {
+                        // キャンセルＯＲ失敗の場合（trueだけOK）
+                        e.Cancel = true;
+                        return;
+                    }
+                }
+                else if (result == MessageBoxResult.Cancel)
+                {
+                    // キャンセル
+                    e.Cancel = true;
+                    return;
+                }
+            }
+        }
+
+        /// <summary>
+        /// ウィンドウを閉じた時の処理
+        /// </summary>
+        /// <param name="sender">イベントのソース</param>
+        /// <param name="e">イベント発生時の状態を含むイベント データ</param>
+        private void KXamRibbonWindow_Closed(object sender, EventArgs e)
+        {
+            if ((bukenInfArea != null) && (bukenInfArea.Content != null))
+            {
+                if (bukenInfArea.Content is D010_003_BukenInfo)
+                {
+                    (bukenInfArea.Content as D010_003_BukenInfo).ReleaseVm();
+                }
+                bukenInfArea.Content = null;    // 空にしておくとuserControl_Unloaded発火しないので本画面で明示的に制御しておく
+            }
+
+            // Functionsｸﾗｽ側へ画面を閉じたことを通知(ｱｸﾃｨﾌﾞ画面の判定に使用する為)
+            this.paramProcessMenu.ClosedNotification(this.Title, this);
+
+            // 左の明細表の挿入モード取得
+            if (vmBuibetsuShukei.EnterMoveMode == M010_SWITCH_MOVE_ENTER_MODE.BILATERAL)
+            {
+                // 左右貫通なら保存する
+                Properties.Settings.Default.M010_BUIBETSU_SHUKEI_SWITCH_ENTER_MODE = true;
+            }
+            else
+            {
+                // 下下降下なら保存する
+                Properties.Settings.Default.M010_BUIBETSU_SHUKEI_SWITCH_ENTER_MODE = false;
+            }
+
+            // https://stackoverflow.com/questions/1114086/wpf-and-windowsformshost-memory-leak
+            object child = typeof(WindowsFormsHost).GetProperty("HostContainerInternal", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.GetProperty)
+                                                   .GetValue(winFormsHostShiageList, null);
+            if (child is IDisposable)
+            {
+                ((IDisposable)child).Dispose();
+            }
+
+            // マネージリソースを破棄
+            winFormsHostShiageList.Dispose();
+
+
+        }
+
+        /// <summary>
+        /// 集計処理
+        /// </summary>
+        private async Task<bool?> shukeiShori()
+        {
+            // 先に編集中セルを反映する
+            if (vmBuibetsuShukei.LogicalFocus == M010_LOGICAL_FOCUS.SHIAGE_LIST
+                && shiageListGridCellValueEditorHelper.InEditing())
+            {
+                // --- 仕上げ表 ---
+                if (shiageListGridCellValueEditorHelper.InEditing())
+                {
+                    shiageListGridCellValueEditorHelper.EndEdit();
+                }
+            }
+            else if (vmBuibetsuShukei.LogicalFocus == M010_LOGICAL_FOCUS.HEYA_LIST
+                && heyaListGridCellValueEditorHelper.InEditing())
+            {
+                // --- 部別明細表 ---
+                heyaListGridCellValueEditorHelper.EndEdit();
+            }
+
+            VmBuibetsuShukei vmShukei = vmBuibetsuShukei;
+
+            // 既存データの場合
+            if (vmBuibetsuShukei.BuibetsuShukeiInf.NewDataFlg == false)
+            {
+                // 更新登録
+                // 部別集計処理 部別表の更新
+                if (BuibetsuShukeiUtility.DoTransactionInTrue(Int32.Parse(vmBuibetsuShukei.BuibetsuShukeiInf.CONFIRM_NO), paramCallKbn)
+                    && BuibetsuShukeiUtility.DoTransactionReflectWorkDataToConfirmed(isError => result.IsError = isError, ref vmShukei, logic, paramCallKbn, out ZENRARIA.DataType.Dto messageDto))
+                {
+                    await this.ShowMessageAsync(messageDto.Title, messageDto.Message, messageDto.Button, messageDto.Image);
+                    return false;
+                }
+
+                // 集計年月日、担当者登録
+                BuibetsuShukei buibetsuShukeiInf = new BuibetsuShukei();
+                buibetsuShukeiInf.USER_ID = ClientCommon.LoginInfo.ID + ClientCommon.LoginInfo.KAISHA_CD;
+                buibetsuShukeiInf.CONFIRM_NO = vmBuibetsuShukei.BuibetsuShukeiInf.CONFIRM_NO;
+
+                // 部別集計情報の作成済列を2西暦変更
+                logic.UpdateSakuseiZumiNen(buibetsuShukeiInf);
+
+                return true;
+
+            }
+            else
+            {
+                // 新規登録
+                // 部別集計処理 部別表の更新
+                if (BuibetsuShukeiUtility.DoTransactionInTrue(null, CALL_KBN.KAMOKU)
+                    && BuibetsuShukeiUtility.DoTransactionReflectWorkDataToConfirmed(isError => result.IsError = isError, ref vmShukei, logic, CALL_KBN.KAMOKU, out ZENRARIA.DataType.Dto messageDto))
+                {
+                    await this.ShowMessageAsync(messageDto.Title, messageDto.Message, messageDto.Button, messageDto.Image);
+                    return false;
+                }
+
+                // 集計年月日、担当者登録
+                BuibetsuShukei buibetsuShukeiInf = new BuibetsuShukei();
+                buibetsuShukeiInf.USER_ID = ClientCommon.LoginInfo.ID + ClientCommon.LoginInfo.KAISHA_CD;
+                buibetsuShukeiInf.SHUKEI_STATUS_FLG = 1;
+
+                switch (paramCallKbn)
+                {
+                    case CALL_KBN.KATALOG:
+                        buibetsuShukeiInf.OYA_CONFIRM_NO = ClientCommon.CommonInf.BUIOYA_CONFIRM_NO;
+                        buibetsuShukeiInf.CONFIRM_NO = logic.InsertBuibetsuShukeiForKakuteiNo(buibetsuShukeiInf).ToString();
+
+                        // 部別集計情報の作成済列を2西暦変更
+                        logic.UpdateSakuseiZumiNen(buibetsuShukeiInf);
+                        return true;
+                    default:
+                        T_COMMON_INF_KYOTSU kyotsuInfo = logic.GetKyotsuData();
+                        buibetsuShukeiInf.NEN = kyotsuInfo.KEIJOBI.GetValueOrDefault().ToString("yyyy");
+                        buibetsuShukeiInf.KAIKEI_KI = vmBuibetsuShukei.BuibetsuShukeiInf.KAIKEI_KI;
+                        buibetsuShukeiInf.KAMOKU_CD = vmBuibetsuShukei.BuibetsuShukeiInf.KAMOKU_CD;
+                        buibetsuShukeiInf.KAKUTEI_NO = vmBuibetsuShukei.BuibetsuShukeiInf.KAKUTEI_NO;
+                        int getConfirmationNo = logic.GetConfirmationNoForKamoku(buibetsuShukeiInf);
+                        if (getConfirmationNo == -1)
+                        {
+                            await this.ShowMessageAsync("", CommonMessage.Instance.MESSAGE_000021, MessageBoxButton.OK);
+                            return false;
+                        }
+                        buibetsuShukeiInf.OYA_CONFIRM_NO = getConfirmationNo.ToString();
+                        buibetsuShukeiInf.CONFIRM_NO = logic.InsertBuibetsuShukeiForKamoku(buibetsuShukeiInf).ToString();
+
+                        // 部別集計情報の作成済列を2西暦変更
+                        logic.UpdateSakuseiZumiNen(buibetsuShukeiInf);
+
+                        return true;
+                }
+            }
+        }
+
+        /// <summary>
+        /// ウィンドウを閉じるコマンドの可否判定処理
+        /// </summary>
+        /// <param name="parameter">コマンドのパラメータ</param>
+        /// <returns>コマンドが実行できるかどうか</returns>
+        private bool WindowToCloseCommand_CanExecute(object parameter)
+        {
+            // 常にtrueを返す
+            return true;
+        }
+
+        /// <summary>
+        /// ウィンドウを閉じるコマンドの処理
+        /// </summary>
+        /// <param name="parameter">コマンドのパラメータ</param>
+        private void WindowToCloseCommand_Execute(object parameter)
+        {
+            this.Close();
+        }
+
+        /// <summary>
+        /// 切取りコマンドの可否判定処理
+        /// </summary>
+        /// <param name="parameter">コマンドのパラメータ</param>
+        /// <returns>コマンドが実行できるかどうか</returns>
+        private bool EditCommandCut_CanExecute(object parameter)
+        {
+            // 表示中かつ科目別集計呼び出しじゃない場合は実行可能
+            if (showingFlg && paramCallKbn != CALL_KBN.KAMOKU && !shiageListIkatsuHenkoFlg)
+            {
+                CellValueEditorUtility editHelper = vmBuibetsuShukei.LogicalFocus == M010_LOGICAL_FOCUS.SHIAGE_LIST ? shiageListGridCellValueEditorHelper : heyaListGridCellValueEditorHelper;
+                return !editHelper.InEditing() || editHelper.CanCutOrCopy();
+            }
+
+            return false;
+        }
+
+        /// <summary>
+        /// 切取りコマンドの処理
+        /// </summary>
+        /// <param name="parameter">コマンドのパラメータ</param>
+        private async void EditCommandCut_Execute(object parameter)
+        {
+            CellValueEditorUtility editHelper = vmBuibetsuShukei.LogicalFocus == M010_LOGICAL_FOCUS.SHIAGE_LIST ? shiageListGridCellValueEditorHelper : heyaListGridCellValueEditorHelper;
+            if (editHelper.InEditing())
+            {
+                // 切り取り で クリア(削除キー押下)処理
+                editHelper.Cut();
+                return;
+            }
+
+            if (vmBuibetsuShukei.LogicalFocus == M010_LOGICAL_FOCUS.SHIAGE_LIST)
+            {
+                // 切り取り で クリア(削除キー押下)処理
+                // 切取りの場合はセルの値を消去します
+                GrapeCity.Win.MultiRow.EditingActions.Cut.Execute(shiageListGrid.MultiRow);
+                return;
+            }
+
+            Cell[] cells = shiageListGrid.CurrentCells;
+            if (cells == null || cells.Count() == 0)
+                return;
+
+            string allValue = string.Empty;
+
+            // copy co list
+            List<Cell> copyCells = GridUtility.ToList(cells);
+
+            // 並べ替え（列優先、行優先）
+            BComparer1 comparer = BComparer1.CompareTo<Cell>(c => c.ColumnIndex);
+            comparer.ThenWith(c => c.RowIndex);
+            IEnumerable<Cell> sortedCells = copyCells.OrderBy(c => c, comparer);
+            // 切取り
+            Dispatcher.Invoke(new Action(delegate ()
+            {
+                char delimiter = ZENRARIA.Constant.MessageConstant.MESSAGE_DELIMITER_1COLUMN_TAB; // タブ区切り
+                string oneLine = string.Empty;
+                int rowIndex = -1;
+
+                // 中身を作成
+                foreach (Cell cell in sortedCells)
+                {
+                    if (cell.RowIndex < shiageListGrid.CurrentCells.Min(p => p.RowIndex) && (shiageListGrid.CurrentCells.Min(p => p.RowIndex) - cell.RowIndex) <= cell.RowSpan)
+                        continue;
+                    if (rowIndex == -1)
+                    {
+                        oneLine += cell.Value;
+                    }
+                    else if (rowIndex != cell.RowIndex)
+                    {
+                        allValue += oneLine + "\r\n";
+                        oneLine = cell.Value == null ? string.Empty : cell.Value.ToString();
+                    }
+                    else
+                    {
+                        oneLine += delimiter + (cell.Value == null ? string.Empty : cell.Value.ToString());
+                    }
+
+                    rowIndex = cell.RowIndex;
+                }
+
+                allValue += oneLine;
+
+            }));
+
+            // クリップボードに保存
+            CopyAndPasteUtility.SaveClipboard(allValue);
+            // 値のクリア
+            GrapeCity.Win.MultiRow.EditingActions.Cut.Execute(shiageListGrid.MultiRow);
+
+            result.IsChanged = true;
+        }
+
+        /// <summary>
+        /// コピーコマンドの可否判定処理
+        /// </summary>
+        /// <param name="parameter">コマンドのパラメータ</param>
+        /// <returns>コマンドが実行できるかどうか</returns>
+        private bool EditCommandCopy_CanExecute(object parameter)
+        {
+            // 表示中なら実行可能
+            if (showingFlg)
+            {
+                // 編集中ならセルに実行可能か、編集中でないなら実行可能
+                CellValueEditorUtility editHelper = vmBuibetsuShukei.LogicalFocus == M010_LOGICAL_FOCUS.SHIAGE_LIST ? shiageListGridCellValueEditorHelper : heyaListGridCellValueEditorHelper;
+                return editHelper.InEditing() ? editHelper.CanCutOrCopy() : showingFlg;
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// コピーコマンドの処理
+        /// </summary>
+        /// <param name="parameter">コマンドのパラメータ</param>
+        private void EditCommandCopy_Execute(object parameter)
+        {
+            CellValueEditorUtility editHelper = vmBuibetsuShukei.LogicalFocus == M010_LOGICAL_FOCUS.SHIAGE_LIST ? shiageListGridCellValueEditorHelper : heyaListGridCellValueEditorHelper;
+            if (editHelper.InEditing())
+            {
+                editHelper.Copy();
+            }
+            else if (vmBuibetsuShukei.LogicalFocus == M010_LOGICAL_FOCUS.SHIAGE_LIST)
+            {
+                // コピー
+                GrapeCity.Win.MultiRow.EditingActions.Copy.Execute(shiageListGrid.MultiRow);
+            }
+            else        // heyaList
+            {
+                List<GridCellInfo> indexedCells = heyaListDataGrid.GetIndexedCellsForBuiBetsuShukei(null);
+                if (indexedCells == null || indexedCells.Count() == 0)
+                    return;
+
+                StringBuilder sb = new StringBuilder();
+
+                int rowIdx = -1;
+                foreach (GridCellInfo cell in indexedCells)
+                {
+                    VmBuibetsuHeyaList value = heyaListDataGrid.Items[cell.RowIndex] as VmBuibetsuHeyaList;
+
+                    // 整形
+                    if (rowIdx != -1)
+                    {
+                        if (rowIdx != cell.RowIndex)
+                        {
+                            sb.Append("\r\n");
+                        }
+                        else
+                        {
+                            sb.Append("\t");
+                        }
+                    }
+                    rowIdx = cell.RowIndex;
+
+                    if (value != null)
+                    {
+                        sb.Append(setValueToString(cell, value));
+                    }
+                }
+
+                // クリップボードに保存
+                CopyAndPasteUtility.SaveClipboard(sb.ToString());
+            }
+        }
+
+        private string setValueToString(GridCellInfo cell, VmBuibetsuHeyaList value)
+        {
+            string result = string.Empty;
+            int colIdxBuf;
+            if (cell.DataGridCell != null && cell.DataGridCell.Column == brimenixMeisai
+                || cell.DataGridCell == null && cell.ColumnIndex == heyaListDataGrid.Columns.IndexOf(brimenixMeisai))
+            {
+                result = value.BRIMENIX_CD.ToString();
+            }
+            else if (cell.DataGridCell != null && cell.DataGridCell.Column == heyaNoMeisai
+                   || cell.DataGridCell == null && cell.ColumnIndex == heyaListDataGrid.Columns.IndexOf(heyaNoMeisai))
+            {
+                result = value.HEYA_NO.ToString();
+            }
+            else if (cell.DataGridCell != null && cell.DataGridCell.Column == heyaNmMeisai
+                   || cell.DataGridCell == null && cell.ColumnIndex == heyaListDataGrid.Columns.IndexOf(heyaNmMeisai))
+            {
+                result = value.HEYA_NM.ToString();
+            }
+            else if (cell.DataGridCell != null && cell.DataGridCell.Column == kashoMeisai
+                   || cell.DataGridCell == null && cell.ColumnIndex == heyaListDataGrid.Columns.IndexOf(kashoMeisai))
+            {
+                result = value.KASHO.ToString();
+            }
+            else if (0 <= (colIdxBuf = cell.ColumnIndex - firstDynamicColIndex) && colIdxBuf < value.SuInf.Count)
+            {
+                result = value.SuInf[colIdxBuf].SuRec.SU.ToString();
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// 貼付けコマンドの可否判定処理
+        /// </summary>
+        /// <param name="parameter">コマンドのパラメータ</param>
+        /// <returns>コマンドが実行できるかどうか</returns>
+        private bool EditCommandPaste_CanExecute(object parameter)
+        {
+            // 表示中かつ科目別集計呼び出しじゃない場合は実行可能
+            if (!showingFlg || paramCallKbn == CALL_KBN.KAMOKU || !CopyAndPasteUtility.HasClipboardTextData())
+            {
+                return false;
+            }
+
+            return true;
+        }
+
+        /// <summary>
+        /// 貼付けコマンドの処理
+        /// </summary>
+        /// <param name="parameter">コマンドのパラメータ</param>
+        private async void EditCommandPaste_Execute(object parameter)
+        {
+            CellValueEditorUtility editHelper = vmBuibetsuShukei.LogicalFocus == M010_LOGICAL_FOCUS.SHIAGE_LIST ? shiageListGridCellValueEditorHelper : heyaListGridCellValueEditorHelper;
+            if (editHelper.InEditing())
+            {
+                // 貼付け処理
+                editHelper.Paste();
+            }
+            else if (vmBuibetsuShukei.LogicalFocus == M010_LOGICAL_FOCUS.SHIAGE_LIST)
+            {
+                // 貼付け処理
+                GrapeCity.Win.MultiRow.EditingActions.Paste.Execute(shiageListGrid.MultiRow);
+            }
+            else        // heyaList
+            {
+                List<GridCellInfo> indexedCells = heyaListDataGrid.GetIndexedCellsForBuiBetsuShukei(null);
+                string clipText = CopyAndPasteUtility.GetClipboardText();
+
+                // isValid セルを貼り付ける前に値が正しいかを判定
+                bool isValid = editHelper.Judge<VmBuibetsuHeyaList>(indexedCells, clipText, delegate (GridCellInfo cell)
+                {
+                    int colIdxBuf = cell.ColumnIndex - firstDynamicColIndex;
+                    if (0 <= colIdxBuf && colIdxBuf < heyaListDataGrid.HeyaInf.SHUKEI_COL_CNT)
+                    {
+                        // コードが変更されているか？
+                        result.IsChanged = (clipText != heyaListDataGrid.HeyaInf.SuInfo[colIdxBuf].SU.ToString());
+                    }
+                }, type => this.FindResource(type.ToString()) as Type);
+
+                if (!isValid)
+                {
+                    // 範囲外になる場合は領域外と判断
+                    await this.ShowMessageAsync(MSG_TITLE_INFO, CommonMessage.Instance.MESSAGE_000046, MessageBoxButton.OK);
+                    return;
+                }
+
+                // 貼り付けようとしている領域に結合セルが含まれている場合は選択解除して貼付けを行う
+                if (indexedCells.Count != 0)
+                {
+                    // ペーストする
+                    int i = 0;
+                    List<char> cutString = new List<char> { '\t', '\r', '\n' };
+
+                    // 選択セル＋ペースト文字列のstring配列
+                    string[] pasteRowStrs = clipText.Split(cutString.ToArray());
+
+                    // 縦に４（行数）づつpasteRowStrsを読み込む
+                    for (int j = 0; j <= pasteRowStrs.Length - 1; j = j + 4)
+                    {
+                        for (i = 0; i < indexedCells.Count && (j + i) <= pasteRowStrs.Length - 1; ++i)
+                        {
+                            GridCellInfo cellInfo = indexedCells[i];
+                            if (cellInfo != null)
+                            {
+                                cellInfo.DataGridCell.Content = pasteRowStrs[i + j];
+                                result.IsChanged = true;
+                            }
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// クリアコマンドの可否判定処理
+        /// </summary>
+        /// <param name="parameter">コマンドのパラメータ</param>
+        /// <returns>コマンドが実行できるかどうか</returns>
+        private bool EditCommandClear_CanExecute(object parameter)
+        {
+            // 表示中かつ科目別集計呼び出しじゃない場合は実行可能
+            if (showingFlg && paramCallKbn != CALL_KBN.KAMOKU && !shiageListIkatsuHenkoFlg)
+            {
+                return true;
+            }
+
+            return false;
+        }
+
+        /// <summary>
+        /// クリアコマンドの処理
+        /// </summary>
+        /// <param name="parameter">コマンドのパラメータ</param>
+        private async void EditCommandClear_Execute(object parameter)
+        {
+            if (vmBuibetsuShukei.LogicalFocus == M010_LOGICAL_FOCUS.SHIAGE_LIST)
+            {
+                Cell cell = shiageListGridCellValueEditorHelper.GetCurrentCell();
+                if (cell == null)
+                {
+                    return;
+                }
+
+                nonProcessingForGhostControl.requested = true;
+
+                // --- 仕上げ表 ---
+                // 編集中でなければ削除
+                GrapeCity.Win.MultiRow.EditingActions.Clear.Execute(shiageListGrid.MultiRow);
+
+                // 編集中であれば編集の取消
+                shiageListGridCellValueEditorHelper.CancelEdit();
+            }
+            else
+            {
+                // --- 部別明細表 ---
+                GridCellInfo cellInfo = heyaListGridCellValueEditorHelper.GetCurrentCell();
+                int firstDynamicColIndex = heyaListDataGrid.HeyaInf.SHUKEI_COL_BEGIN_INDEX;
+                if (cellInfo == null || cellInfo.ColumnIndex < firstDynamicColIndex)
+                    return;
+
+                // 動的列の場合(「開」から始まる列)
+                KamoBuikeiLogic obj = new KamoBuikeiLogic();
+                logic = new BuibetsuShukeiLogic();
+                List<GridCellInfo> cells = heyaListDataGrid.GetIndexedCellsForBuiBetsuShukei(null);
+                nonProcessingForGhostControl.requested = true;
+                foreach (GridCellInfo cell in cells)
+                {
+                    // 各行の動的列に定義されている項目をクリアする
+                    int suInfoIdx = cell.ColumnIndex - firstDynamicColIndex;
+                    if (suInfoIdx < 0 || ((VmBuibetsuHeyaList)heyaListDataGrid.Items[cell.RowIndex]).SuInf.Count <= suInfoIdx)
+                    {
+                        continue;
+                    }
+
+                    // PKへ置換
+                    HeyaInfo heyaInf = heyaListDataGrid.HeyaInf;
+                    TmpT_BUIBETSU_SHUKEI_HEYA pkTmpTBuiShukeiHeya = obj.enBuibetsuFKUniqueKeyConvToPK(heyaInf.HeyaShukeiInf, (heyaListDataGrid.Items[cell.RowIndex] as VmBuibetsuHeyaList).HeyaInf.SHIAGE_MEISAI_NO);
+
+                    // 貼付時も考慮し行種別と部仕上りコードのチェック
+                    SuInfo suInfoOld = heyaListDataGrid.HeyaInf.SuInfo[suInfoIdx];
+                    if ((suInfoOld.GYO_SHUBETSU == 1 || suInfoOld.GYO_SHUBETSU == 3) && suInfoOld.BUI_SHI_CD > 0)
+                    {
+                        logic.DeleteTmpT_BUIBETSU_SHUKEI_SU(ref pkTmpTBuiShukeiHeya, suInfoIdx + 1);                                           // 部別集計数量情報（ワーク）
+                        logic.DeleteTmpT_BUIBETSU_SHUKEI_SU_ZOKUSEI(ref pkTmpTBuiShukeiHeya, suInfoIdx + 1);      // 部別集計数量属性情報（ワーク）
+                    }
+                    else
+                    {
+                        // 列クリアコマンドでは、クリアし「A列」のない表示行の削除はしない
+                        this.logic.UpdateSuInfoClearColumn(ref pkTmpTBuiShukeiHeya, suInfoIdx + 1);
+                    }
+                }
+
+                // DataGrid の再描画
+                heyaListDataGrid.UpdateBuibetsuHeyaList();
+
+            }
+        }
+
+        /// <summary>
+        /// マスタ参照呼出の可否判定処理
+        /// </summary>
+        /// <param name="parameter">コマンドのパラメータ</param>
+        /// <returns>マスタ参照呼出コマンドが実行できるかどうか</returns>
+        private bool KickCommandMasterReference_CanExecute(object parameter)
+        {
+            if (shiageListGrid.Template != null)
+            {
+                // 一括変更中かどうか
+                if (shiageListIkatsuHenkoFlg)
+                {
+                    return false;
+                }
+
+                if (referenceMasterType() == null || paramCallKbn == CALL_KBN.KAMOKU)
+                {
+                    return false;
+                }
+            }
+
+            return true;
+        }
+
+        /// <summary>
+        /// マスタ参照呼出コマンドの処理
+        /// </summary>
+        /// <param name="parameter">コマンドのパラメータ</param>
+        private async void KickCommandMasterReference_Execute(object parameter)
+        {
+            // 名称マスタ参照
+            if (referenceMasterType() == M010_MASTER_SHUBETSU.HEYA)
+            {
+                MeishoMaster meishoMasterKey = new MeishoMaster();
+                meishoMasterKey.MEISHO_SHUBETSU = (int)convertToMeishoMasterShubetsu(M010_MASTER_SHUBETSU.HEYA).GetValueOrDefault();
+
+                frmKN008_001_MasterReference_KNZ tmpFrm = new frmKN008_001_MasterReference_KNZ((int)paramCallKbn, meishoMasterKey, 2, false);
+                tmpFrm.ShowDialog();
+            }
+        }
+
+        /// <summary>
+        /// 選択中のセルから参照するマスタの種別を取得する
+        /// </summary>
+        /// <returns>参照するマスタの種別(参照できない場合はnull)</returns>
+        private M010_MASTER_SHUBETSU? referenceMasterType()
+        {
+            // --- 仕上げ表 ---
+            if (vmBuibetsuShukei.LogicalFocus == M010_LOGICAL_FOCUS.SHIAGE_LIST && shiageListGrid.CurrentCell != null)
+            {
+                Cell currentCell = shiageListGrid.CurrentCell;
+
+                // 場所
+                if (currentCell.Name == shiageListGrid.Template.BashoCell.Name)
+                {
+                    return M010_MASTER_SHUBETSU.BASHO;
+                }
+
+                // 仕上名称(上段・下段)
+                if (currentCell.Name == shiageListGrid.Template.ShiageNmJodanCell.Name || currentCell.Name == shiageListGrid.Template.ShiageNmGedanCell.Name)
+                {
+                    return M010_MASTER_SHUBETSU.SHIAGE;
+                }
+
+                // 規格名称(上段・下段)
+                if (currentCell.Name == shiageListGrid.Template.KikakuNmJodanCell.Name || currentCell.Name == shiageListGrid.Template.KikakuNmGedanCell.Name)
+                {
+                    return M010_MASTER_SHUBETSU.KIKAKU;
+                }
+
+                // 下地材
+                int shitajizaiIdx = -1;
+                bool kikakuFlg = false;
+                if (judgeShitajizaiField(currentCell, ref shitajizaiIdx, ref kikakuFlg))
+                {
+                    return kikakuFlg ? M010_MASTER_SHUBETSU.KIKAKU : M010_MASTER_SHUBETSU.SHIAGE;
+                }
+            }
+
+            // --- 部別明細表 ---
+            GridCellInfo heyaCell = heyaListDataGrid.GetIndexedCells(null).FirstOrDefault();
+            if (vmBuibetsuShukei.LogicalFocus == M010_LOGICAL_FOCUS.HEYA_LIST && heyaCell != null)
+            {
+                VmBuibetsuHeyaList heyaRow = heyaListDataGrid.Items[heyaCell.RowIndex] as VmBuibetsuHeyaList;
+
+                // 部屋名称
+                if (heyaRow.HeyaInf.SHIAGE_MEISAI_NO >= 0 && heyaCell.DataGridCell.Column == heyaNmMeisai)
+                {
+                    return M010_MASTER_SHUBETSU.HEYA;
+                }
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// 参照するマスタの種別を名称マスタの種別に変換する
+        /// </summary>
+        /// <param name="value">参照するマスタの種別</param>
+        /// <returns>名称マスタの種別(該当しない場合はnull)</returns>
+        private FnCommonConstant.MASTER_SHUBETSU? convertToMeishoMasterShubetsu(M010_MASTER_SHUBETSU value)
+        {
+            switch (value)
+            {
+                case M010_MASTER_SHUBETSU.BASHO:
+                    return FnCommonConstant.MASTER_SHUBETSU.BASHO;
+                case M010_MASTER_SHUBETSU.SHIAGE:
+                    return FnCommonConstant.MASTER_SHUBETSU.SHIAGE;
+                case M010_MASTER_SHUBETSU.KIKAKU:
+                    return FnCommonConstant.MASTER_SHUBETSU.SHIAGE;
+                case M010_MASTER_SHUBETSU.HEYA:
+                    return FnCommonConstant.MASTER_SHUBETSU.HEYA;
+                default:
+                    return null;
+            }
+        }
+
+        /// <summary>
+        /// 挿入モードを右下から下下に変更の可否判定処理
+        /// </summary>
+        /// <param name="parameter">コマンドのパラメータ</param>
+        /// <returns>挿入モードを右下から下下に変更の可否判定処理を実行できるかどうか</returns>
+        private bool SwitchMoveCommandEditRightUnderAllow_CanExecute(object parameter)
+        {
+            // 常にtrueを返す
+            return true;
+        }
+
+        /// <summary>
+        /// 挿入モードを右下から下下に変更の処理
+        /// </summary>
+        /// <param name="parameter">コマンドのパラメータ</param>
+        private void SwitcMoveCommandEditRightUnderAllow_Execute(object parameter)
+        {
+            if (parameter is M010_SWITCH_MOVE_ENTER_MODE)
+            {
+                M010_SWITCH_MOVE_ENTER_MODE target = (M010_SWITCH_MOVE_ENTER_MODE)parameter;
+
+                if (vmBuibetsuShukei.EnterMoveMode != target)
+                {
+                    vmBuibetsuShukei.EnterMoveMode = target;
+                }
+            }
+        }
+
+        /// <summary>
+        /// 仕上表示コマンドの可否判定処理
+        /// </summary>
+        /// <param name="parameter">コマンドのパラメータ</param>
+        /// <returns>仕上表示コマンドが実行できるかどうか</returns>
+        private bool DispShiageListCommand_CanExecute(object parameter)
+        {
+            if (shiageListGrid.CurrentRow == null || paramCallKbn == CALL_KBN.KAMOKU || !showingFlg
+                || this.buibetsuShiageList != null)     // 開いてたら禁止
+            {
+                return false;
+            }
+
+            return true;
+        }
+
+        /// <summary>
+        /// 仕上表示コマンドの処理
+        /// </summary>
+        /// <param name="parameter">コマンドのパラメータ</param>
+        private async void DispShiageListCommand_Execute(object parameter)
+        {
+            // 現在の選択行を取得
+            int yokoSelRow = 0;
+            if (shiageListGrid.CurrentRow != null)
+            {
+                yokoSelRow = shiageListGrid.CurrentRow.Index;
+            }
+
+            // 仕上げ明細画面を作成
+            this.buibetsuShiageList = new M010_002_BuibetsuShiageList();
+
+            int wkHyojiGyoCnt = int.Parse(this.buibetsuShiageList.TmpTKingakuSekkei.HYOJI_GYO_CNT.ToString());
+
+            // 起動時設計比較表示にチェックがついてたら表示
+            if (KaishaProperty.SekkeiHikakuHyoji == 1)
+            {
+                // 設計比較表で明細画面起動
+                // 行数の増減処理
+                if (wkHyojiGyoCnt >= this.buibetsuShiageList.dgShiageSekkei.Items.Count)
+                {
+                    for (int i = this.buibetsuShiageList.dgShiageSekkei.Items.Count; i <= wkHyojiGyoCnt - 1; i++)
+                    {
+                        vmBuibetsuShukei.ShiageList.Add(new VmBuibetsuShiageList());
+                    }
+                }
+                else
+                {
+                    for (int i = this.buibetsuShiageList.dgShiageSekkei.Items.Count - 1; i >= wkHyojiGyoCnt; --i)
+                    {
+                        this.buibetsuShiageList.dgShiageSekkei.Items.RemoveAt(i);
+                    }
+                }
+
+                // 表示内容数量行のデータ出力
+                for (int i = 0; i < wkHyojiGyoCnt; i++)
+                {
+                    VmBuibetsuShiageList setData = this.buibetsuShiageList.dgShiageSekkei.Items[i] as VmBuibetsuShiageList;
+                    VmBuibetsuShiageList getData = vmBuibetsuShukei.ShiageList[i];
+
+                    setData.ItemsSource2 = getData.ItemsSource;
+                    setData.ItemsSource = getData.ItemsSource;
+                    setData.Header = getData.Header;
+                }
+
+                this.buibetsuShiageList.buibetsuShiageList = vmBuibetsuShukei;
+                this.buibetsuShiageList.Init(giridCurRow: yokoSelRow);
+
+                // 現在行の再選択
+                this.buibetsuShiageList.dgShiageSekkei.SelectedIndex = yokoSelRow;
+                this.buibetsuShiageList.dgShiageSekkei.CurrentCell = new DataGridCellInfo(this.buibetsuShiageList.dgShiageSekkei.CurrentItem, this.buibetsuShiageList.dgShiageSekkei.CurrentCell.Column);
+            }
+            else
+            {
+                // 仕上げ明細の非表示分(グルーピングされている分)
+                for (int i = vmBuibetsuShukei.ShiageList.Count - 1; i >= wkHyojiGyoCnt; --i)
+                {
+                    // 先に削除する処理を実行した方が早い。
+                    vmBuibetsuShukei.ShiageList.RemoveAt(i);
+                }
+
+                for (int i = 0; i < wkHyojiGyoCnt; i++)
+                {
+                    vmBuibetsuShukei.ShiageList[i].ItemsSource = vmBuibetsuShukei.ShiageList[i].ItemsSource2;   // 集約データを元に戻す
+
+                    if (KaishaProperty.ShiageAutoWrap == 1)
+                    {
+                        // 行の高さを再定義
+                        for (int s = 0; s < this.buibetsuShiageList.dgShiageSekkei.Items.Count; s++)
+                        {
+                            VmBuibetsuShiageList tmpVmBuibetsuShiageList = this.buibetsuShiageList.dgShiageSekkei.Items[s] as VmBuibetsuShiageList;
+                            tmpVmBuibetsuShiageList.BackgroundColor = this.getBackgroundColor(this.buibetsuShiageList.vmBuibetsuShukei.ShiageList[s].SEKKEI_1);
+                            tmpVmBuibetsuShiageList.RowHeight = this.buibetsuShiageList.getRowHeight(tmpVmBuibetsuShiageList, false);
+                        }
+                    }
+                    else
+                    {
+                        for (int s = 0; s < this.buibetsuShiageList.dgShiageSekkei.Items.Count; s++)
+                        {
+                            VmBuibetsuShiageList tmpVmBuibetsuShiageList = this.buibetsuShiageList.dgShiageSekkei.Items[s] as VmBuibetsuShiageList;
+                            tmpVmBuibetsuShiageList.BackgroundColor = this.getBackgroundColor(this.buibetsuShiageList.vmBuibetsuShukei.ShiageList[s].SEKKEI_1);
+                            tmpVmBuibetsuShiageList.RowHeight = this.buibetsuShiageList.getRowHeight(tmpVmBuibetsuShiageList, true);
+                        }
+                    }
+
+                }
+
+            }
+
+            // 仕上げ明細画面を開く
+            this.buibetsuShiageList.buibetsuShiageList = this.vmBuibetsuShukei;
+            this.buibetsuShiageList.clone_xmlSetting = this.clone_xmlSetting;
+
+            this.buibetsuShiageList.Owner = this;
+            this.buibetsuShiageList.OwnSetTopColumnWidth += new M010_002_BuibetsuShiageList.OwnSetTopColumnWidthEventHandler(this.BuibetsuShiageList_OwnSetTopColumnWidth);
+            this.buibetsuShiageList.OwnSetShiageSekkeiListColumnWidth += new M010_002_BuibetsuShiageList.OwnSetShiageSekkeiListColumnWidthEventHandler(this.BuibetsuShiageList_OwnSetShiageSekkeiListColumnWidth);
+            this.buibetsuShiageList.OwnSetTmpTKingakuSekkei += new M010_002_BuibetsuShiageList.OwnSetTmpTKingakuSekkeiEventHandler(this.BuibetsuShiageList_OwnSetTmpTKingakuSekkei);
+            this.buibetsuShiageList.OwnChangeResultNotice += new M010_002_BuibetsuShiageList.OwnChangeResultNoticeEventHandler(this.BuibetsuShiageList_OwnChangeResultNotice);
+
+            this.buibetsuShiageList.Show();
+
+            this.buibetsuShiageList.CurrentShiageSelectFirstIndex(yokoSelRow);       // 選択行が上位行以下にある場合に処理
+
+            this.buibetsuShiageList.dgShiageSekkei.SelectedIndex = yokoSelRow;        // 選択行を再度強制的に設定する(スクロールしないようにするため)
+
+
+            // カレントセルを動かさないための処理
+            this.buibetsuShiageList.dgShiageSekkei.CurrentCell = new DataGridCellInfo(this.buibetsuShiageList.dgShiageSekkei.CurrentItem, this.buibetsuShiageList.dgShiageSekkei.CurrentCell.Column);
+
+            // 仕上り数量1-21欄の入力有無を判断し、表示
+
+            int cnt = 0;
+            while (vmBuibetsuShukei.ShiageList.Count > cnt)         // 数だけループを回す
+            {
+                var targetVmBuibetsuShiageList = vmBuibetsuShukei.ShiageList[cnt];     // 一行取得する
+                bool hyoujiGyoFlg = false;
+
+                #region 仕上り数量1-21欄の入力有無を判断し、仕上り数量 i 空白時は表示不可とする処理
+                for (int i = 0; i < 21; i++)
+                {
+                    if (this.buibetsuShiageList.dgShiageSekkei.Columns[i].Visibility == Visibility.Visible)
+                    {
+                        if (targetVmBuibetsuShiageList.CellDictionary[i + 1].Su != 0)
+                        {
+                            hyoujiGyoFlg = true;
+                            break;
+                        }
+                    }
+                }
+                #endregion
+
+                #region hyoujiGyoFlgの値で行を非表示にする処理
+                if ((bool)hyoujiGyoFlg == false)
+                {
+                    targetVmBuibetsuShiageList.LineHide = true;
+                }
+                else
+                {
+                    targetVmBuibetsuShiageList.LineHide = false;
+                }
+                #endregion
+
+                cnt = cnt + 1;
+            }
+
+            if (KaishaProperty.SekkeiHikakuHyoji == 1)
+            {
+                this.buibetsuShiageList.SetDataGridSetting();     // 設計比較用DataGrid設定
+            }
+            else
+            {
+                this.buibetsuShiageList.dgShiageSekkei.ItemsSource = null;
+                this.buibetsuShiageList.dgShiageSekkei.ItemsSource = vmBuibetsuShukei.ShiageList;
+                this.buibetsuShiageList.SetDataGridSetting_Normal();     // 通常用DataGrid設定
+            }
+
+            // カレントセルを動かさないための処理
+            buibetsuShiageList.dgShiageSekkei.CurrentCell = new DataGridCellInfo(buibetsuShiageList.dgShiageSekkei.CurrentItem, buibetsuShiageList.dgShiageSekkei.CurrentCell.Column);
+
+            // 各カラムの幅を連動
+            MinusColumnWidth(this.buibetsuShiageList.HeyaListGridColumnWidth_HeyaMeisho,
+                             this.buibetsuShiageList.KikakuList,
+                             this.buibetsuShiageList.KikakuListMeisai,
+                             this.buibetsuShiageList.cmbShiageHeader.Width);            // 各カラムの幅を調整(KAMOKU_NM、PLUS_MINUS)
+
+        }
+
+        /// <summary>
+        /// 詳細画面が閉じた時の処理
+        /// </summary>
+        private void onCloseBuibetsuShiageList()
+        {
+            this.buibetsuShiageList = null;
+        }
+
+        /// <summary>
+        /// 数量なしの行削除の可否判定処理
+        /// </summary>
+        /// <param name="parameter">コマンドのパラメータ</param>
+        /// <returns>数量なしの行削除コマンドが実行できるかどうか</returns>
+        private bool DeleteSuryoNotInputCommand_CanExecute(object parameter)
+        {
+            // 科目呼出か、表示中でないか、複数行選択中は機能を制御
+            if (paramCallKbn == CALL_KBN.KAMOKU || !showingFlg || shiageListSelYokoNo.HasValue || shukeiSuSelInf != null
+                || shiageListIkatsuHenkoFlg)
+            {
+                return false;
+            }
+
+            return true;
+        }
+
+        /// <summary>
+        /// 数量なしの行削除コマンドの処理
+        /// </summary>
+        /// <param name="parameter">コマンドのパラメータ</param>
+        private void DeleteSuryoNotInputCommand_Execute(object parameter)
+        {
+            // 処理を呼んで終わり
+            logic.DeleteShiageRoom_SuNashi();
+        }
+
+        /// <summary>
+        /// 仕上部屋選択の可否判定処理
+        /// </summary>
+        /// <param name="parameter">コマンドのパラメータ</param>
+        /// <returns>仕上部屋選択コマンドが実行できるかどうか</returns>
+        private bool EditShiageRoomCommand_CanExecute(object parameter)
+        {
+            // 科目呼出か、表示中でないか、複数行選択中もしくは数量選択中は機能を制御
+            if (paramCallKbn == CALL_KBN.KAMOKU || !showingFlg || shiageListSelYokoNo.HasValue || shukeiSuSelInf != null
+                || shiageListIkatsuHenkoFlg)
+            {
+                return false;
+            }
+
+            return true;
+        }
+
+    }
+
+}

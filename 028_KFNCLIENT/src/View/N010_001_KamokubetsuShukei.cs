@@ -1,0 +1,482 @@
+using System;
+using System.Collections.Generic;
+using KoufuNoMori.Control;
+using SOLREMEX.DataObject.UserDataType;
+using ZENRARIA.DataObject.ViewModel;
+using K_FN_CLIENT.Properties;
+using BRATEFEN.FileHelper;
+using Infragistics.Windows.Ribbon;
+using K_FN_CLIENT.Utility;
+using SOLREMEX.Constant.FnCommonConstant;
+using ZENRARIA.Utility;
+using Infragistics.Windows.Controls;
+using K_FN_CLIENT.Service;
+using SOLREMEX.Constant;
+using SOLREMEX.ViewEnum;
+using KoufuNoMori.Utility;
+using RALVELOR.Constant;
+using SOLREMEX.DataObject.ViewModel;
+using SOLREMEX.DataObject.DObject;
+using SOLREMEX.Constant.KFnCommonConstant;
+using SOLREMEX.DataObject.Dba;
+using System.Collections;
+using IG_CLIENT_CUSTOM.Constant;
+using GrapeCity.Win.MultiRow;
+using ZENRARIA.ControlHelper;
+using SOLREMEX.DataObject.change;
+using K_FN_CLIENT.WindowsForm;
+using ZENRARIA.DataObject.GCMultiRow;
+using SOLREMEX.DataObject.WebService;
+using K_FN_CLIENT.CAge_CutList.N012_CutList;
+using System.Windows.Media;
+using System.Windows.Media.Animation;
+using K_FN_CLIENT.CAge_HermesListOrder.N020_HermesListOrder;
+using Infragistics.Windows.Resizing;
+using ZENRARIA.DataObject.Audit;
+using System.Threading.Tasks;
+using System.Windows;
+using K_FN_CLIENT.CAge_HermesListOrder.Kubifu;
+using K_FN_CLIENT.CAge_Inventory.N021_Inventory;
+using SOLREMEX.DataObject.dao;
+using K_FN_CLIENT.CAge_AheadCalc.N011_AheadCalc;
+using SOLREMEX.DataObject.DObject.AheadCalc;
+using GrapeCity.Win.Editors;
+
+namespace K_FN_CLIENT.View
+{
+    /// <summary>
+    /// 科目別集計の メイン画面
+    /// </summary>
+    public partial class N010_001_KamokubetsuShukei : IG_CLIENT_CUSTOM.KXamRibbonWindow, IReceivableFromParent
+    {
+        #region 画面要素
+        /// <summary>ショートカットキー</summary>
+        internal System.Windows.Input.KeyBinding ribbonSelectMoveLineKey;
+        internal System.Windows.Input.KeyBinding ribbonDeselectMoveLineKey;
+        internal System.Windows.Input.KeyBinding ribbonInsertMoveLineKey;
+        internal System.Windows.Input.KeyBinding ribbonSortBySaimokuKey;
+        internal System.Windows.Input.KeyBinding ribbonInsertKikakuLineKey;
+        internal System.Windows.Input.KeyBinding ribbonDeleteKikakuLineKey;
+        internal System.Windows.Input.KeyBinding ribbonShukeiKey;
+        internal System.Windows.Input.KeyBinding ribbonSearchKey;
+        internal System.Windows.Input.KeyBinding ribbonReplaceKey;
+        internal System.Windows.Input.KeyBinding ribbonMasterReferenceKey;
+        internal System.Windows.Input.KeyBinding ribbonEditShortCutKey;
+        internal System.Windows.Input.KeyBinding ribbonRefreshDataKey;
+        internal System.Windows.Input.KeyBinding ribbonChangeOutputOrderKey;
+        internal System.Windows.Input.KeyBinding ribbonReturnToSelectedKey;
+        internal System.Windows.Input.KeyBinding ribbonStandardDisplayKey;
+        internal System.Windows.Input.KeyBinding ribbonNameAllDisplayKey;
+        internal System.Windows.Input.KeyBinding ribbonKamokuDisplayKey;
+        internal System.Windows.Input.KeyBinding ribbonSuryoDisplayKey;
+        internal System.Windows.Input.KeyBinding ribbonTankaDisplayKey;
+        internal System.Windows.Input.KeyBinding ribbonRightArrowKey;
+        internal System.Windows.Input.KeyBinding ribbonUnderArrowKey;
+
+        /// <summary>リボン</summary>
+        internal XamRibbon ribbon;
+        internal ApplicationMenu2010Item close;
+        internal ApplicationMenu2010Item bukenInfo;
+        internal System.Windows.Controls.ContentPresenter bukenInfArea;
+
+        /// <summary>ホームタブ</summary>
+        internal RibbonTabItem homeTab;
+        internal RibbonGroup homeGroup1;
+        internal ButtonTool ribbonCopy;
+        internal ButtonTool ribbonPaste;
+        internal ButtonTool ribbonAppendLine;
+        internal ButtonTool ribbonUndo;
+        internal ButtonTool ribbonRedo;
+        internal RibbonGroup homeGroup2;
+        internal ButtonTool ribbonSelectMoveLine;
+        internal ButtonTool ribbonDeselectMoveLine;
+        internal ButtonTool ribbonInsertMoveLine;
+        internal ButtonTool ribbonSortBySaimoku;
+        internal ButtonTool ribbonInsertKikakuLine;
+        internal ButtonTool ribbonDeleteKikakuLine;
+        internal RibbonGroup homeGroup3;
+        internal ButtonTool ribbonShukei;
+        internal RibbonGroup homeGroup4;
+        internal ButtonTool ribbonSearch;
+        internal ButtonTool ribbonReplace;
+        internal RibbonGroup homeGroup5;
+        internal ButtonTool ribbonMasterReference;
+        internal ButtonTool ribbonEditShortCut;
+        internal RibbonGroup homeGroup6;
+        internal RadioButtonTool ribbonRightArrow;
+        internal RadioButtonTool ribbonUnderArrow;
+
+        /// <summary>機能タブ</summary>
+        internal RibbonTabItem functionTab;
+        internal RibbonGroup funcGroup1;
+        internal ButtonTool ribbonRefreshData;
+        internal ButtonTool ribbonChangeOutputOrder;
+        internal ButtonTool ribbonReturnToSelected;
+        internal ButtonTool ribbonEditSuryo;
+
+        /// <summary>表示タブ</summary>
+        internal RibbonTabItem viewTab;
+        internal RibbonGroup viewGroup1;
+        internal RadioButtonTool ribbonStandardDisplay;
+        internal RadioButtonTool ribbonNameAllDisplay;
+        internal RadioButtonTool ribbonKamokuDisplay;
+        internal RadioButtonTool ribbonSuryoDisplay;
+        internal RadioButtonTool ribbonTankaDisplay;
+        internal RadioButtonTool ribbonCustom1Display;
+        internal RadioButtonTool ribbonCustom2Display;
+        internal RibbonGroup viewGroup2;
+        internal ButtonTool ribbonDisplaySetting;
+        internal ButtonTool ribbonResetColumnSize;
+
+        /// <summary>マスタタブ</summary>
+        internal RibbonTabItem masterTab;
+        internal RibbonGroup masterGroup1;
+        internal ButtonTool ribbonNameMasterShiageMeisho;
+        internal ButtonTool ribbonNameMasterKikakuMeisho;
+        internal RibbonGroup masterGroup2;
+        internal ButtonTool ribbonNameAppendShiageMeisho;
+        internal ButtonTool ribbonNameAppendKikakuMeisho;
+        internal RibbonGroup masterGroup3;
+        internal ButtonTool ribbonMasterRefresh;
+
+        /// <summary>ステータスバー</summary>
+        internal System.Windows.Controls.Primitives.StatusBarItem func01;
+        internal System.Windows.Controls.Primitives.StatusBarItem func04;
+        internal System.Windows.Controls.Primitives.StatusBarItem func06;
+        internal System.Windows.Controls.Primitives.StatusBarItem func08;
+        internal System.Windows.Controls.Primitives.StatusBarItem func09;
+        internal System.Windows.Controls.Primitives.StatusBarItem func11;
+        internal System.Windows.Controls.Primitives.StatusBarItem func12;
+        internal System.Windows.Controls.Primitives.StatusBarItem totalSuryo;
+        internal System.Windows.Controls.Primitives.StatusBarItem loginInfo;
+
+        /// <summary>集計ツリー・編集グリッド</summary>
+        internal RALVELOR.KTreeView shukeiTree;
+        internal RALVELOR.KGridSplitter splitter;
+        internal System.Windows.Forms.Integration.WindowsFormsHost winFormsTateguMawariGrid;
+        internal N010_001_ShukeiEditGrid shukeiEditGrid;
+        #endregion
+
+        #region プロパティ
+        /// <summary>統括情報 ViewModel(科目別集計)</summary>
+        private VmKamokubetsuShukei vmKamokubetsuShukei { get; set; }
+
+        /// <summary>編集ショートカットキー ServiceClient</summary>
+        private Z680_001_EditShortCutKey editShortCutKey { get; set; }
+
+        /// <summary>編集ショートカットキー情報一覧</summary>
+        public List<VmEditShortCutKeyInf> vmEditShortCutKeyList { get; set; }
+
+        /// <summary>編集ショートカットキーコマンド一覧</summary>
+        public List<VmEditShortCutKeyCommand> editShortCutKeyCommandList { get; set; }
+
+        /// <summary>メニュー実行クラスで呼び出し元機能しようのみ使用する</summary>
+        private C010_001_ProcessMenu processMenu { get; set; }
+
+        /// <summary>検索/置換ウィンドウ</summary>
+        private Z650_001_SearchReplace searchReplace { get; set; }
+
+        /// <summary>表示モード(現在表示用)</summary>
+        private N010_DISPLAY_MODE displayModeSetting { get; set; }
+
+        /// <summary>表示モード(デフォルト)</summary>
+        private N010_DISPLAY_MODE baseDisplayModeSetting { get; set; }
+
+        /// <summary>列マッピングリスト</summary>
+        private Dictionary<N010_DISPLAY_MODE, Dictionary<int, DObjColumnSetting>> columnSetting { get; set; }
+
+        /// <summary>列幅情報(デフォルト)</summary>
+        private Dictionary<N010_DISPLAY_MODE, Dictionary<int, double>> baseColumnWidthSetting { get; set; }
+
+        /// <summary>
+        /// 日付・コンボ編集コントロールフォーカス時の値
+        /// 編集コントロールによって変更されているかを判断するため
+        /// KEYは列名、値は編集コントロールフォーカス時の値
+        /// </summary>
+        public Dictionary<string, object> editStartValues { get; set; }
+
+        /// <summary>
+        /// Undo/Redo用バッファ
+        /// </summary>
+        private RedoUndoStack<DObjKamokuBetsuShukeiRedoUndoItem> redoUndoBuffer { get; set; }
+
+        /// <summary>
+        /// 移動ボタン押下かを表すフラグ
+        /// </summary>
+        private IList<int> moveLineSelectedIndexies { get; set; }
+
+        /// <summary>
+        /// 検索済みの行インデックスを記憶
+        /// 継続的に対象データを見つけるために使用
+        /// </summary>
+        private int searchIndex { get; set; }
+
+        /// <summary>
+        /// 継続的に対象データを見つけるために使用
+        /// true:上から、false:下から
+        /// </summary>
+        private bool? jodanSearched { get; set; }
+
+        /// <summary>
+        /// セルエディタヘルパー
+        /// </summary>
+        private CellValueEditorUtility cellValueEditorHelper { get; set; }
+
+        /// <summary>
+        /// 共通オプション情報
+        /// </summary>
+        private UdtMstComOptionInf commonOptionInfo { get; set; }
+
+        /// <summary>
+        /// 計算条件の情報
+        /// </summary>
+        private IEnumerable<UdtMstCalcOptionInf> calcConditonOptionInfo { get; set; }
+
+        /// <summary>
+        /// 単位のマスタ情報
+        /// </summary>
+        private IEnumerable<UdtMstTaniInf> taniMasterList { get; set; }
+
+        /// <summary>
+        /// 仕上げ区分セルの背景リスト
+        /// </summary>
+        private IList<SolidColorBrush> shiageKubunCellBackgrounds { get; set; }
+
+        /// <summary>
+        /// 仕上げ区分と背景色のマップ
+        /// </summary>
+        private Dictionary<int, int> shiageKubunColorIndexMap { get; set; }
+
+        /// <summary>
+        ///  加工元の科目鏡リスト
+        /// </summary>
+        private IEnumerable<UdtKamokuKagamiInf> requestKamokuKagamiList { get; set; }
+
+        /// <summary>
+        /// 依頼元親画面から設定された科目別集計データ
+        /// </summary>
+        public WsKamokubetsuInf requestKamokubetsuData { get; private set; }
+
+        /// <summary>
+        /// 分類名出力区分
+        /// </summary>
+        private int? buiNmOutKbn { get; set; }
+
+        /// <summary>
+        /// 分類選択科目
+        /// </summary>
+        private int? buiOutputKamoku { get; set; }
+
+        /// <summary>
+        /// 気軽ツリー最後にクリックした位置
+        /// </summary>
+        private VmTree<UdtKamokuKagamiInf> selectedTreeItem { get; set; }
+
+        /// <summary>
+        /// 統括エリアに変更があれば保存必須とする
+        /// </summary>
+        private bool isChangedData { get; set; }
+
+        /// <summary>
+        /// 科目編集グリッドの各行数量列以外に計算根拠があるか
+        /// </summary>
+        private bool isAppendedKamokuKagami { get; set; }
+
+        /// <summary>
+        /// 計算条件.集計処理改行を科目単位で集計するか判定する
+        /// </summary>
+        private bool doSummaryBrimenixKamoku { get; set; }
+
+        /// <summary>
+        /// 集計方法フラグ
+        /// </summary>
+        private int? shukeiType { get; set; }
+
+        /// <summary>
+        /// 気軽ツリー選択解除フラグ
+        /// </summary>
+        /// <remarks>
+        /// 要素のフォーカスが外れる際に呼び出されるフラグ処理が
+        /// ことらの意図とは異なるタイミングで呼ばれてしまうため、ここで対応する
+        /// つまりClosed後に処理が必要なイベントも Activated後になってしまっているため、
+        /// こちらの意図した順序に制限します。
+        /// </remarks>
+        private bool treeItemSecectionCanceling { get; set; }
+
+        /// <summary>クローズ許可フラグ</summary>
+        private bool canClosing { get; set; }
+
+        /// <summary>
+        /// 画面表示後かどうか判定する
+        /// </summary>
+        /// <remarks>
+        /// スレッド間変数
+        /// </remarks>
+        public bool afterShow { get; set; }
+
+        /// <summary>
+        /// セル値編集判定の除外対象
+        /// </summary>
+        private List<UdtKamokuBetsuShukeiInf> jogaiData { get; set; }
+
+        /// <summary>
+        /// 科目別集計のコンストラクタ
+        /// </summary>
+        private N010_001_KamokubetsuShukei()
+        {
+            InitializeComponent();
+            this.initializeGridManagementData();
+            this.initializeDataContext();
+            this.settingComponent();
+        }
+
+        /// <summary>
+        /// グリッド操作管理のためのデータ初期化
+        /// </summary>
+        private void initializeGridManagementData()
+        {
+            // 列構成情報確保
+            this.reserveColumnConfig();
+
+            // 編集開始時の値格納用
+            this.editStartValues = new Dictionary<string, object>();
+            foreach (var column in this.shukeiEditGrid.MultiRow.Columns)
+            {
+                this.editStartValues.Add(column.Name, null);
+            }
+
+            // undo/redo初期化
+            this.redoUndoBuffer = new RedoUndoStack<DObjKamokuBetsuShukeiRedoUndoItem>(Settings.Default.REDOUNDO_SIZE);
+
+            // 行移動に使用
+            this.moveLineSelectedIndexies = new List<int>();
+
+            // セル値編集ヘルパーにバインド
+            this.cellValueEditorHelper = new CellValueEditorUtility(this.shukeiEditGrid.MultiRow);
+        }
+
+        /// <summary>
+        /// 科目別集計画面を表示する。
+        /// </summary>
+        /// <param name="processMenu">
+        /// メニュー情報クラス
+        /// </param>
+        /// <returns>
+        /// 科目別集計画面
+        /// </returns>
+        /// <remarks>
+        /// 呼出し時は必ずこのメソッドから起動する
+        /// WindowsFormsHostの縮尺をGridと同じ比率にするため、Show()前にRenderSizeプロパティの取得が必要。
+        /// </remarks>
+        public static async Task<N010_001_KamokubetsuShukei> Execute(C010_001_ProcessMenu processMenu)
+        {
+            //------------------------------
+            // 初期化
+            //------------------------------
+            await processMenu.Initialize();
+
+            //------------------------------
+            // 排他チェック
+            //------------------------------
+            UdtHaitaStatus haitaInformation = await Exclusion(LOCK_KBN.SHUKEI);
+            if (!haitaInformation.canLock)
+            {
+                return null;
+            }
+
+            // 他PC、他ユーザー起動済みかチェック
+            bool isOtherUsers = true;
+            isOtherUsers = (await ExclusionOtherUserCheck()).otherUsers;
+            if (isOtherUsers)
+            {
+                return null;
+            }
+
+            //------------------
+            // 新たにウィンドウを生成する
+            //------------------
+            N010_001_KamokubetsuShukei window = new N010_001_KamokubetsuShukei();
+
+            // 初期化処理
+            await window.initialize(processMenu);
+
+            // 画面のRenderSizeプロパティを取得するため、一旦Show()を実行する。
+            window.Opacity = 0;              // ウィンドウを透明にする
+            window.Show();                    // ウィンドウを表示する （必須）
+            window.shukeiEditGrid.Height = 1; // WindowsFormsHostの縮尺サイズ取得時に高さを 1で上書きする
+            window.Hide();                    // ウィンドウを非表示にする
+
+            window.Opacity = 100;            // ウィンドウを不透明にする
+
+            return window;
+        }
+
+        /// <summary>
+        /// 排他チェック
+        /// </summary>
+        /// <returns>排他状態</returns>
+        protected static async Task<UdtHaitaStatus> Exclusion(LOCK_KBN kubun)
+        {
+            string[] args = Environment.GetCommandLineArgs();
+
+            UdtHaitaStatus haitaLockInfo = new UdtHaitaStatus();
+            if (1 < args.Length)
+            {
+                // 呼出し元メニュー：大分類、小分類
+                haitaLockInfo.lockMenuBunrui = args[7].ToString();
+                haitaLockInfo.lockMenuSyobunrui = args[8].ToString();
+                //排他チェック
+                IDictionary conditions = new Hashtable();
+                conditions.Add(JHaitaDtoKey.BUKKEN_NO, SystemProperty.BukkenNo);
+                conditions.Add(JHaitaDtoKey.KOJI_NO, SystemProperty.KojiNo);
+                conditions.Add(JHaitaDtoKey.PC_NAME, Environment.MachineName.ToString());
+                conditions.Add(JHaitaDtoKey.USER_ID, SystemProperty.UserId);
+                conditions.Add(JHaitaDtoKey.LOCK_KBN, kubun);
+
+                conditions.Add("LOCK_MENU_BUNRUI", haitaLockInfo.lockMenuBunrui);
+                conditions.Add("LOCK_MENU_SYOBUNRUI", haitaLockInfo.lockMenuSyobunrui);
+
+                HaitaLockService<UdtHaitaStatus> serviceClient = new HaitaLockService<UdtHaitaStatus>(SystemProperty.ServerPort, SystemProperty.HaitaLockHttpClient);
+                haitaLockInfo = await serviceClient.ExecHaitaLockServiceAsync(HaitaLockService<UdtHaitaStatus>.HAITALOCK_API_TYPE.CheckLockStatusOther, conditions);
+            }
+            return haitaLockInfo;
+        }
+
+        /// <summary>
+        /// 他ユーザー起動チェック
+        /// </summary>
+        /// <returns>Yes：他ユーザー起動済み</returns>
+        protected static async Task<UdtHaitaStatus> ExclusionOtherUserCheck()
+        {
+            UdtHaitaStatus result = new UdtHaitaStatus();
+            string[] args = Environment.GetCommandLineArgs();
+            try
+            {
+                 // 引数チェック
+                if (1 >= args.Length)
+                {
+                    result.otherUsers = false;
+                    return result;
+                }
+
+                // ログインユーザー起動済みチェック
+                result= await new I010_0030_StandardParameterExclusionService(SystemProperty.ServerPort).OtherUsersExecCheckByProcess(SystemProperty.BukkenNo, SystemProperty.KojiNo, args[5].ToString(), new BazaarService().GetProcessID().ToString());
+                if (result.otherUsers)
+                {
+                    return result;
+                }
+
+                // メニューマスタ情報登録
+                await new R010_002_ProcessDetailService(SystemProperty.ServerPort).InsertMenuProcessInformation(SystemProperty.BukkenNo, SystemProperty.KojiNo, args[5].ToString(), new BazaarService().GetProcessID().ToString());
+
+                return result;
+            }
+            catch
+            {
+                return result;
+            }
+        }
+        #endregion
+
+    }
+}

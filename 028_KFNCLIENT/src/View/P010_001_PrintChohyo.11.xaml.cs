@@ -1,0 +1,720 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Threading;
+using System.Xml.Serialization;
+using IG_CLIENT_CUSTOM;
+using IG_CLIENT_CUSTOM.Properties;
+using RALVELOR;
+using BRATEFEN;
+using K_FN_CAD_CLIENT.ViewModel;
+using K_FN_CAD_CLIENT.ViewModel.P010_001_PrintChohyo;
+using K_FN_CAD_CLIENT.ViewModel.P210_001_BuiBetsuSiryo;
+using K_FN_CAD_CLIENT.ViewModel.P310_001_Mokuzai;
+using K_FN_CAD_CLIENT.ViewModel.P510_001_KoujiKeisansho;
+using K_FN_CLIENT.Img;
+using K_FN_CLIENT.Resource;
+using PRINELIX;
+using PRINELIX.P020_001_CopyKoj;
+using PRINELIX.P800_001_User;
+using SOLREMEX;
+using SOLREMEX.XMLUtil;
+using K_FN_FLW_CLIENT.ViewModel;
+using K_FN_KBL_CLIENT.ViewModel;
+using K_FN_FLW_CLIENT.ViewModel.P430_001_BangouIkou;
+using K_FN_FLW_CLIENT.ViewModel.P900_001_TokuchuKakChk;
+using K_FN_FLW_CLIENT.ViewModel.PQ20_002_TokuKoujiIch;
+using K_FN_FLW_CLIENT.ViewModel.PQ20_006_PaneruSet;
+using K_FN_FLW_CLIENT.ViewModel.PQ20_006_PaneruSet.Viewer;
+using K_FN_KBL_CLIENT.ViewModel.P210_001_TanBetsuSeisann;
+using KBL_CLIENT_LIB;
+using KBL_CLIENT_LIB.View;
+using KBL_CLIENT_LIB.ViewModel;
+using KBL_CLIENT_LIB.ViewModel.P200_002_SpanKeisan;
+using KBL_COMMON_LIB;
+using KBL_COMMON_LIB.Model;
+using KBL_CLIENT_LIB.Img;
+using GrapeCity.Win.MultiRow;
+using Infragistics.Windows.Controls.Events;
+using KBL_COMMON_LIB.SekkeiData;
+using GrapeCity.Win.Editors;
+using Infragistics.Controls.Grids;
+using K_BH_CLIENT_LIB.View.P810_001_BasicHouseSchSet;
+using ExcelCreator.Document;
+using ExcelCreator.SpreadSheet;
+using K_BH_CLIENT_LIB.View.P850_001_HouseInformationSet;
+using System.Runtime.CompilerServices;
+using System.Threading.Tasks;
+using System.Windows.Controls.Primitives;
+using System.Net.Http;
+using PRINELIX.View.P000_002_DataConnect;
+using K_BH_CLIENT.View;
+using K_BH_CLIENT_LIB.View;
+using Common = PRINELIX.Common;
+using Message = K_FN_CLIENT.Resource.Message;
+using System.Windows.Input;
+
+
+namespace K_FN_CLIENT.View
+{
+    /// <summary>
+    /// P010_001_PrintChohyo.xaml の相互作用ロジック
+    /// </summary>
+    public partial class P010_001_PrintChohyo : KXamRibbonWindow
+    {
+
+        /// <summary>
+        /// 項目チェック
+        /// </summary>
+        /// <param name="simpleCheck"></param>
+        /// <returns></returns>
+        private bool itemCheck(Boolean? simpleCheck = false)
+        {
+            #region 回指示なし又は回科目集計なしの時
+
+            if (comOption.COM_BRIMENIX_SHIJI_FLG == false || comOption.COM_BRIMENIX_KMK_SHU_UMU_FLG == false)
+            {
+                kaikamokubetsuShukei.IsChecked = false;
+
+            }
+            #endregion 回指示なし又は回科目集計なしの時
+
+
+            #region 帳票が何も選択されていない時
+
+            if (simpleCheck == false
+                && buiBetsuSiryo.IsChecked==false
+                && kamokubetsuShukei.IsChecked == false
+                && kaikamokubetsuShukei.IsChecked == false
+                && buiBetsuShukei.IsChecked == false
+                && shiageKeisansho.IsChecked == false
+                && shiageHeyaSuryoHikaku.IsChecked == false
+                && tateguHontaiShukei.IsChecked == false
+                && tateguShukei.IsChecked == false
+                && tateguKaibetsuShukei.IsChecked == false
+                && tateguKeisansho.IsChecked == false
+                && mokuzaiShukei.IsChecked == false
+                && mokuzaiKeisansho.IsChecked == false
+                && shiageList.IsChecked == false
+                && shiageHyo.IsChecked == false
+                && errorList.IsChecked == false)
+            {
+                MessageBox.Show(Message.EP010_041, this.Title, MessageBoxButton.OK, MessageBoxImage.Error);
+                return false;
+            }
+            #endregion 帳票が何も選択されていない時
+
+            //印刷日付
+            #region 日付種類が選択されていない
+            if (simpleCheck == false && isDatePrint.IsChecked==true && dateTypeSelect.SelectedIndex < 0)
+            {
+                MessageBox.Show(Message.WP010_057, this.Title, MessageBoxButton.OK, MessageBoxImage.Error);
+                return false;
+            }
+            #endregion 日付種類が選択されていない
+
+            //部位別資料①
+            #region 検索条件チェック
+            if (buiBetsuSiryo.IsChecked == true && hani1.IsChecked==true)
+            {
+                if (shiageKbnFrom1.SelectedIndex > shiageKbnTo1.SelectedIndex && shiageKbnTo1.SelectedIndex > 0)
+                {
+                    //fromが大きい
+                    MessageBox.Show(String.Format(Message.EP010_042, buiBetsuSiryo.Content + Display.TXT_COLON + shiageKbn1.Content), this.Title, MessageBoxButton.OK, MessageBoxImage.Error);
+                    return false;
+                }
+            }
+            #endregion 検索条件チェック
+
+            //部位別集計④
+            #region 検索条件チェック
+            if (buiBetsuShukei.IsChecked == true && hani4.IsChecked==true)
+            {
+
+
+                if (shiageKbnFrom2.SelectedIndex > shiageKbnTo2.SelectedIndex && shiageKbnTo2.SelectedIndex > 0)
+                {
+                    //fromが大きい
+                    MessageBox.Show(String.Format(Message.EP010_042, buiBetsuShukei.Content + Display.TXT_COLON + shiageKbn2.Content), this.Title, MessageBoxButton.OK, MessageBoxImage.Error);
+                    return false;
+                }
+                if (buiFrom1.SelectedIndex > buiTo1.SelectedIndex && buiTo1.SelectedIndex > 0)
+                {
+                    //fromが大きい
+                    MessageBox.Show(String.Format(Message.EP010_042, buiBetsuShukei.Content + Display.TXT_COLON + bui1.Content), this.Title, MessageBoxButton.OK, MessageBoxImage.Error);
+                    return false;
+                }
+            }
+            #endregion 検索条件チェック
+
+            //仕上計算書
+            #region 検索条件チェック
+            if (shiageKeisansho.IsChecked == true && hani5.IsChecked == true)
+            {
+
+
+                if (shiageKbnFrom3.SelectedIndex > shiageKbnTo3.SelectedIndex && shiageKbnTo3.SelectedIndex > 0)
+                {
+                    //fromが大きい
+                    MessageBox.Show(String.Format(Message.EP010_042, shiageKeisansho.Content + Display.TXT_COLON + shiageKbn3.Content), this.Title, MessageBoxButton.OK, MessageBoxImage.Error);
+                    return false;
+                }
+                if (brimenixFrom1.SelectedIndex > brimenixTo1.SelectedIndex && brimenixTo1.SelectedIndex > 0)
+                {
+                    //fromが大きい
+                    MessageBox.Show(String.Format(Message.EP010_042, shiageKeisansho.Content + Display.TXT_COLON + brimenix1.Content), this.Title, MessageBoxButton.OK, MessageBoxImage.Error);
+                    return false;
+                }
+                if (heyaNoFrom1.SelectedIndex > heyaNoTo1.SelectedIndex && heyaNoTo1.SelectedIndex > 0)
+                {
+                    //fromが大きい
+                    MessageBox.Show(String.Format(Message.EP010_042, shiageKeisansho.Content + Display.TXT_COLON + heyaNo1.Content), this.Title, MessageBoxButton.OK, MessageBoxImage.Error);
+                    return false;
+                }
+                if (typeFrom.SelectedIndex > typeTo.SelectedIndex && typeTo.SelectedIndex > 0)
+                {
+                    //fromが大きい
+                    MessageBox.Show(String.Format(Message.EP010_042, shiageKeisansho.Content + Display.TXT_COLON + type.Content), this.Title, MessageBoxButton.OK, MessageBoxImage.Error);
+                    return false;
+                }
+                if (heyaNoFrom2.SelectedIndex > heyaNoTo2.SelectedIndex && heyaNoTo2.SelectedIndex > 0)
+                {
+                    //fromが大きい
+                    MessageBox.Show(String.Format(Message.EP010_042, shiageKeisansho.Content + Display.TXT_COLON + heyaNo2.Content), this.Title, MessageBoxButton.OK, MessageBoxImage.Error);
+                    return false;
+                }
+
+            }
+            #endregion 検索条件チェック
+
+            //仕上げ別部屋数量比較表⑥
+            #region 検索条件チェック
+            if (shiageHeyaSuryoHikaku.IsChecked == true && hani6.IsChecked == true)
+            {
+
+
+                if (shiageKbnFrom4.SelectedIndex > shiageKbnTo4.SelectedIndex && shiageKbnTo4.SelectedIndex > 0)
+                {
+                    //fromが大きい
+                    MessageBox.Show(String.Format(Message.EP010_042, shiageHeyaSuryoHikaku.Content + Display.TXT_COLON + shiageKbn4.Content), this.Title, MessageBoxButton.OK, MessageBoxImage.Error);
+                    return false;
+                }
+            }
+            #endregion 検索条件チェック
+
+            //建具本体集計⑩
+            #region 検索条件チェック
+            if (tateguHontaiShukei.IsChecked == true && hani7.IsChecked == true)
+            {
+
+
+                if (shiageKbnFrom5.SelectedIndex > shiageKbnTo5.SelectedIndex && shiageKbnTo5.SelectedIndex > 0)
+                {
+                    //fromが大きい
+                    MessageBox.Show(String.Format(Message.EP010_042, tateguHontaiShukei.Content + Display.TXT_COLON + shiageKbn5.Content), this.Title, MessageBoxButton.OK, MessageBoxImage.Error);
+                    return false;
+                }
+            }
+            #endregion 検索条件チェック
+
+            //建具集計⑫
+            #region 検索条件チェック
+            if (tateguShukei.IsChecked == true && hani8.IsChecked == true)
+            {
+
+
+                if (shiageKbnFrom6.SelectedIndex > shiageKbnTo6.SelectedIndex && shiageKbnTo6.SelectedIndex > 0)
+                {
+                    //fromが大きい
+                    MessageBox.Show(String.Format(Message.EP010_042, tateguShukei.Content + Display.TXT_COLON + shiageKbn6.Content), this.Title, MessageBoxButton.OK, MessageBoxImage.Error);
+                    return false;
+                }
+                if (bunruiFrom.SelectedIndex > bunruiTo.SelectedIndex && bunruiTo.SelectedIndex > 0)
+                {
+                    //fromが大きい
+                    MessageBox.Show(String.Format(Message.EP010_042, tateguShukei.Content + Display.TXT_COLON + bunrui.Content), this.Title, MessageBoxButton.OK, MessageBoxImage.Error);
+                    return false;
+                }
+            }
+            #endregion 検索条件チェック
+
+            //建具回別集計⑭
+            #region 検索条件チェック
+            if (tateguKaibetsuShukei.IsChecked == true && hani9.IsChecked == true)
+            {
+
+
+                if (shiageKbnFrom7.SelectedIndex > shiageKbnTo7.SelectedIndex && shiageKbnTo7.SelectedIndex > 0)
+                {
+                    //fromが大きい
+                    MessageBox.Show(String.Format(Message.EP010_042, tateguKaibetsuShukei.Content + Display.TXT_COLON + shiageKbn7.Content), this.Title, MessageBoxButton.OK, MessageBoxImage.Error);
+                    return false;
+                }
+            }
+            #endregion 検索条件チェック
+
+            //建具計算書⑯
+            #region 検索条件チェック
+            if (tateguKeisansho.IsChecked == true && hani10.IsChecked == true)
+            {
+
+
+                if (shiageKbnFrom8.SelectedIndex > shiageKbnTo8.SelectedIndex && shiageKbnTo8.SelectedIndex > 0)
+                {
+                    //fromが大きい
+                    MessageBox.Show(String.Format(Message.EP010_042, tateguKeisansho.Content + Display.TXT_COLON + shiageKbn8.Content), this.Title, MessageBoxButton.OK, MessageBoxImage.Error);
+                    return false;
+                }
+            }
+            #endregion 検索条件チェック
+
+            //木材集計⑱
+            #region 検索条件チェック
+            if (mokuzaiShukei.IsChecked == true && hani11.IsChecked==true)
+            {
+
+
+                if (shiageKbnFrom9.SelectedIndex > shiageKbnTo9.SelectedIndex && shiageKbnTo9.SelectedIndex > 0)
+                {
+                    //fromが大きい
+                    MessageBox.Show(String.Format(Message.EP010_042, mokuzaiShukei.Content + Display.TXT_COLON + shiageKbn9.Content), this.Title, MessageBoxButton.OK, MessageBoxImage.Error);
+                    return false;
+                }
+
+                if (brimenixFrom2.SelectedIndex > brimenixTo2.SelectedIndex && brimenixTo2.SelectedIndex > 0)
+                {
+                    //fromが大きい
+                    MessageBox.Show(String.Format(Message.EP010_042, mokuzaiShukei.Content + Display.TXT_COLON + brimenix2.Content), this.Title, MessageBoxButton.OK, MessageBoxImage.Error);
+                    return false;
+                }
+            }
+            #endregion 検索条件チェック
+
+            //木材計算書⑳
+            #region 検索条件チェック
+            if (mokuzaiKeisansho.IsChecked == true && hani12.IsChecked == true)
+            {
+
+
+                if (shiageKbnFrom10.SelectedIndex > shiageKbnTo10.SelectedIndex && shiageKbnTo10.SelectedIndex > 0)
+                {
+                    //fromが大きい
+                    MessageBox.Show(String.Format(Message.EP010_042, mokuzaiKeisansho.Content + Display.TXT_COLON + shiageKbn10.Content), this.Title, MessageBoxButton.OK, MessageBoxImage.Error);
+                    return false;
+                }
+
+                if (brimenixFrom3.SelectedIndex > brimenixTo3.SelectedIndex && brimenixTo3.SelectedIndex > 0)
+                {
+                    //fromが大きい
+                    MessageBox.Show(String.Format(Message.EP010_042, mokuzaiKeisansho.Content + Display.TXT_COLON + brimenix3.Content), this.Title, MessageBoxButton.OK, MessageBoxImage.Error);
+                    return false;
+                }
+
+                if (heyaNoFrom3.SelectedIndex > heyaNoTo3.SelectedIndex && heyaNoTo3.SelectedIndex > 0)
+                {
+                    //fromが大きい
+                    MessageBox.Show(String.Format(Message.EP010_042, mokuzaiKeisansho.Content + Display.TXT_COLON + heyaNo3.Content), this.Title, MessageBoxButton.OK, MessageBoxImage.Error);
+                    return false;
+                }
+            }
+            #endregion 検索条件チェック
+
+            //仕上表21
+            #region 検索条件チェック
+            if (shiageList.IsChecked == true && hani13.IsChecked==true)
+            {
+
+
+                if (buiFrom2.SelectedIndex > buiTo2.SelectedIndex && buiTo2.SelectedIndex > 0)
+                {
+                    //fromが大きい
+                    MessageBox.Show(String.Format(Message.EP010_042, shiageList.Content + Display.TXT_COLON + bui2.Content), this.Title, MessageBoxButton.OK, MessageBoxImage.Error);
+                    return false;
+                }
+            }
+            #endregion 検索条件チェック
+
+            #region 帳票：科目別集計が選択されているとき、比較工事名が入力されているかチェック②
+            if(kamokubetsuShukei.IsChecked==true && hikaku1.IsChecked == true)
+            {
+                if (string.IsNullOrEmpty(bukenName1.Text))
+                {
+                    MessageBox.Show(string.Format(Message.EP010_043, kamokubetsuShukei.Content + Display.TXT_COLON), this.Title, MessageBoxButton.OK, MessageBoxImage.Error);
+                    return false;
+                }
+            }
+            #endregion
+            #region 帳票：回科目別集計が選択されているとき、比較工事名が入力されているかチェック③
+            if (kaikamokubetsuShukei.IsChecked == true && hikaku2.IsChecked == true)
+            {
+                if (string.IsNullOrEmpty(bukenName2.Text))
+                {
+                    MessageBox.Show(string.Format(Message.EP010_043, kaikamokubetsuShukei.Content + Display.TXT_COLON), this.Title, MessageBoxButton.OK, MessageBoxImage.Error);
+                    return false;
+                }
+            }
+            #endregion
+            #region 帳票：部位別集計が選択されているとき、比較工事名が入力されているかチェック⑤
+            if (buiBetsuShukei.IsChecked == true && hikaku3.IsChecked == true)
+            {
+                if (string.IsNullOrEmpty(bukenName3.Text))
+                {
+                    MessageBox.Show(string.Format(Message.EP010_043, buiBetsuShukei.Content + Display.TXT_COLON), this.Title, MessageBoxButton.OK, MessageBoxImage.Error);
+                    return false;
+                }
+            }
+            #endregion
+
+            // 印刷日付表記設定
+            #region 「yyyy年MM月dd日」表示用
+            if (this.printDate.SelectedDate == null)
+            {
+                printInf.OUTPUT_HIZUKE = null;
+            }
+            else
+            {
+                DateTime vTime = (DateTime)this.printDate.SelectedDate;
+                printInf.OUTPUT_HIZUKE = vTime.ToString(printInf.HIZUKE_FORMAT);
+            }
+            #endregion
+
+            return true;
+
+        }
+
+
+        /// <summary>
+        /// プレビュー
+        /// </summary>
+        /// <param name="printKbn">作表=true, 再表示=false</param>
+        private async void outPreview(bool printKbn)
+        {
+            var cmd = viewModel.outPutShowCommand;
+
+            // ウィンドウ操作禁止にする
+            this.windowControlArea.IsEnabled = false;
+            Mouse.OverrideCursor = Cursors.Wait;
+
+            //プレビュー用に出力
+            if (itemCheck())
+            {
+
+                var pdfInf = await viewModel.outPutShowCommand.PrintCheckDataSave(this.printKbn.IsChecked == true);
+
+                printInf.setParameters(this.printKbn.IsChecked == true, this.shimeiNd.IsChecked == true);
+                //出力準備
+                //パラメータにセットしたものを各帳票用に変換する
+                printInf.setPdfPreview(pdfInf);
+
+                //出力開始
+                await cmd.StartOutPrint(printInf);
+
+            }
+            // ウィンドウ操作禁止を解除する
+            this.windowControlArea.IsEnabled = true;
+            Mouse.OverrideCursor = null;
+        }
+
+        /// <summary>
+        /// 印刷ボタンを押したときの処理
+        /// </summary>
+        /// <param name="printKbn">作表=true, 再表示=false</param>
+        private async void outPrint(bool printKbn)
+        {
+            var cmd = viewModel.outPutPrintCommand;
+
+            this.isExcelOut.IsChecked = false;
+
+            #region XMLＤＢ紐付け
+            XmlReadWrite xmlCom = new XmlReadWrite();
+            xmlCom.DbsSetting = ChouhyoVModel.commonSetting.SettingInfomation;
+
+
+            #endregion XMLＤＢ紐付け
+
+
+            // ウィンドウ操作禁止にする
+            this.windowControlArea.IsEnabled = false;
+            Mouse.OverrideCursor = Cursors.Wait;
+
+            //項目チェック
+            if (itemCheck())
+            {
+
+                #region PDF場所変更
+                var pdfInf = await viewModel.outPutShowCommand.PrintCheckDataSave(this.printKbn.IsChecked == true, printInf.DB_COMMON_PATH);
+                #endregion PDF場所変更
+
+                printInf.ConfigPath = printInf.DB_COMMON_PATH;
+                printInf.setParameters(this.printKbn.IsChecked == true, this.shimeiNd.IsChecked == true);
+                //出力準備
+                //パラメータにセットしたものを各帳票用に変換する
+                printInf.setPdfPreview(pdfInf);
+
+                //プリンター名入れる
+                printInf.displayOut.PrintoutSetNm = this.printSet.Text;
+                printInf.displayOut.BackGround = KCnst.PrintOut.BackGround_ON;
+                //強制上書き
+                printInf.displayOut.IsOverWrite = KCnst.PrintOut.OverWrite_ON;
+                //印刷部数
+                printInf.displayOut.PrintSuu = this.printSuuPos.Text;
+
+                //出力開始
+                await cmd.StartOutPrint(printInf);
+            }
+            // ウィンドウ操作禁止を解除する
+            this.windowControlArea.IsEnabled = true;
+            Mouse.OverrideCursor = null;
+        }
+
+        /// <summary>
+        /// ファイルを生成する
+        /// </summary>
+        /// <param name="printKbn">作表=true, 再表示=false</param>
+        private async void outFile(bool printKbn)
+        {
+            var cmd = viewModel.outPutFileCommand;
+            #region XMLＤＢ紐付け
+            XmlReadWrite xmlCom = new XmlReadWrite();
+            xmlCom.DbsSetting = ChouhyoVModel.commonSetting.SettingInfomation;
+            #endregion XMLＤＢ紐付け
+
+
+            // ウィンドウ操作禁止にする
+            this.windowControlArea.IsEnabled = false;
+            Mouse.OverrideCursor = Cursors.Wait;
+
+            //項目チェック
+            if (itemCheck())
+            {
+                var pdfInf = await viewModel.outPutShowCommand.PrintCheckDataSave(this.printKbn.IsChecked == true);
+
+                printInf.setParameters(this.printKbn.IsChecked == true, this.shimeiNd.IsChecked == true);
+                //出力準備
+                //パラメータにセットしたものを各帳票用に変換する
+                printInf.setPdfPreview(pdfInf);
+
+                //エクセルだけ変更
+                if (this.isExcelOut.IsChecked == true)
+                {
+                    printInf.displayOut.OutPutKbn = KCnst.PrintOut.OUTPUT_EXCEL;
+                }
+                //バックグラウンド出力しない
+                printInf.displayOut.BackGround = KCnst.PrintOut.BackGround_OFF;
+
+                //出力開始
+                bool retFlg = await cmd.StartOutPrint(printInf);
+
+                if (retFlg)
+                {
+                    await outputExcelFile(printKbn);
+                }
+            }
+            // ウィンドウ操作禁止を解除する
+            this.windowControlArea.IsEnabled = true;
+            Mouse.OverrideCursor = null;
+        }
+
+        /// <summary>
+        /// エクセル出力
+        /// </summary>
+        /// <param name="printKbn">作表=true, 再表示=false</param>
+        private async Task<bool> outputExcelFile(bool printKbn, string outPutFileName =null)
+        {
+            bool uncheck = false;
+            string path = string.Empty;
+            string fileName = string.Empty;
+            int count = 1;
+
+
+            //入力チェックしてるからscriptmodelをここで取得する
+            var preModel = viewModel.outPutShowCommand.GetScriptModel();
+
+            #region 保存前ダイアログ
+
+            //ここでダイアログ
+            Microsoft.Win32.SaveFileDialog sfd = new Microsoft.Win32.SaveFileDialog();
+            string nextAddressPath = (this.fnDrive.Text + this.fnDir.Text).Replace("Project", "Docs").Replace("PRJ", "DOC");
+
+            if (!Directory.Exists(nextAddressPath))
+            {
+                nextAddressPath = "C:" + Common.YEN + "Project" + Common.YEN + "Docs" + Common.YEN;
+            }
+            sfd.InitialDirectory = nextAddressPath;
+
+            if (outPutFileName != null)
+            {
+                fileName = Path.Combine(printInf.outPutPdfPath, outPutFileName, outPutFileName + ".xlsx");
+
+                if (IG_CLIENT_CUSTOM.Properties.Settings.Default.Config_Output_Check == false && (viewModel.outPutShowCommand.GetScriptModel() == null))
+                {
+                    if (File.Exists(fileName))
+                    {
+                        //あった場合
+                        bool break_loop = true;
+                        while (break_loop)
+                        {
+                            fileName = Path.Combine(printInf.outPutPdfPath, outPutFileName + count, outPutFileName + count++ + ".xlsx");
+
+
+                            if (!File.Exists(fileName))
+                            {
+                                //無いからループぬける
+                                break_loop = false;
+                                fileName = Path.Combine(printInf.outPutPdfPath, outPutFileName + (count - 1), outPutFileName + (count - 1) + ".xlsx");
+
+                                #region step1.ファイル名チェック
+                                var result = fileNameCheck(ref uncheck, ref fileName, errFlg: true);
+
+                                if (result == false)
+                                {
+                                    return false;
+                                }
+                                #endregion step1.ファイル名チェック
+                            }
+                        }
+                    }
+                }
+                else
+                {
+
+                    #region 上書き確認チェックボックスが偽の場合もしくは出力済みファイルテーブルが存在しない場合
+
+                    #region step1.ファイル名チェック
+                    int idx = fileName.IndexOf(Common.vbCrLf + Common.vbCrLf);
+                    int idx2 = fileName.IndexOf(Common.vbCrLf + Common.TXT_VBTAB + Common.TXT_VBTAB);
+                    if (idx < 0 && idx2 < 0)
+                    {
+                        var result = fileNameCheck(ref uncheck, ref fileName, errFlg: true);
+
+                        if (result == false)
+                        {
+                            return false;
+                        }
+                    }
+                    #endregion step1.ファイル名チェック
+
+                    #endregion
+                }
+            }
+
+
+
+
+
+            sfd.FileName = Title;
+
+            if (nextAddressPath.Length <= KBL_CLIENT_LIB.Model.NumberConst.IConst.MAX_FILE_LENGTH)
+            {
+                if (printInf.commonData.ChouhyouSetting.GetOptions("DispDialog") == "1")
+                {
+                    if (preModel != null)
+                    {
+                        path = (this.viewModel.outPutShowCommand.GetScriptModel().preCommSave.comSaveModels).First().OutputFileFullName + Common.YEN;
+
+
+
+                        sfd.FileName = this.viewModel.outPutShowCommand.GetScriptModel().preCommSave.baseFileName;
+                    }
+                    else
+                    {
+                        if(outPutFileName!= null)
+                        {
+                            path = Path.Combine(printInf.outPutPdfPath, outPutFileName)+ Common.YEN;
+                            sfd.InitialDirectory = path;
+                            sfd.FileName = outPutFileName;
+
+                        }
+                        else
+                        {
+                            path = nextAddressPath;
+                        }
+                        
+                    }
+                    
+
+                    sfd.DefaultExt = ".xlsx";
+                    sfd.Filter = "Excelファイル(*.xlsx)|*.xlsx";
+                    sfd.RestoreDirectory = true;
+
+                    if (outPutFileName == null)
+                    {
+                        if(sfd.ShowDialog() != true)
+                        {
+                            return false;
+                        }
+
+                        if (sfd.CheckFileExists == true)
+                        {
+                            Tuple<string, string> fileData = fileNameGet(sfd.FileName);
+
+                            if (sfd.FileName.Length > path.Length + KBL_CLIENT_LIB.Model.NumberConst.IConst.MAX_FILE_LENGTH)
+                            {
+                                KeyValuePair<int, string> msgInf = new KeyValuePair<int, string>((path.Length + KBL_CLIENT_LIB.Model.NumberConst.IConst.MAX_FILE_LENGTH), path);
+
+                                string msg = string.Format(Message.MSGW9999, Message.MW9999_006, msgInf.Value, KBL_CLIENT_LIB.Model.NumberConst.IConst.MAX_FILE_LENGTH);
+
+                                Message.OpenMessageWindow(msg, IG_CLIENT_CUSTOM.Properties.Settings.Default.Config_ChouhyouPicture_Disp);
+
+                                return false;
+                            }
+
+                            fnDrive.Text = fileData.Item1;
+                            fnDir.Text = fileData.Item2;
+
+                            fileName = Path.Combine(fileData.Item1 + fileData.Item2, sfd.FileName + ".xlsx");
+                        }
+                    }
+                    else
+                    {
+                        fileName = Path.Combine(path, outPutFileName, outPutFileName + ".xlsx");
+                    }
+
+                }
+            }
+            else
+            {
+                KeyValuePair<int, string> msgInf = new KeyValuePair<int, string>(KBL_CLIENT_LIB.Model.NumberConst.IConst.MAX_FILE_LENGTH, nextAddressPath);
+
+                string msg = string.Format(Message.MSGW9999, Message.MW9999_006, msgInf.Value, msgInf.Key);
+
+                Message.OpenMessageWindow(msg, IG_CLIENT_CUSTOM.Properties.Settings.Default.Config_ChouhyouPicture_Disp);
+            }
+
+            #endregion 保存前ダイアログ
+
+            #region PDF保存ポイント0
+            var pdfInf = await viewModel.outPutShowCommand.PrintCheckDataSave(this.printKbn.IsChecked == true, fileName: fileName);
+            
+            //上書き？に[いいえ]が押されたら
+            //nullしか帰ってこない
+            if (pdfInf == null && preModel == null)
+            {
+                uncheck = true;
+                return true;
+            }
+            #endregion PDF保存ポイント0
+
+            printInf.setParameters(this.printKbn.IsChecked == true, this.shimeiNd.IsChecked == true);
+            //出力準備
+            //パラメータにセットしたものを各帳票用に変換する
+            printInf.setPdfPreview(pdfInf);
+
+            //エクセル出力
+            printInf.displayOut.OutPutKbn = KCnst.PrintOut.OUTPUT_EXCEL;
+            printInf.displayOut.BackGround = KCnst.PrintOut.BackGround_OFF;
+
+            ChouhyoVModel.reportCommSaveModel.reportAry = printInf.ChouhyoKbn;
+
+
+            #region バッチファイル作る前のプレ情報渡し
+            var afterSaveFile = await viewModel.OutputExcelFile2(printInf, pdfInf);
+            #endregion バッチファイル作る前のプレ情報渡し
+
+            return true;
+        }
+    }
+}

@@ -1,0 +1,1678 @@
+#pragma warning disable 1591
+
+namespace K_FN_CLIENT.View
+{
+    using JalvoRia.ExcelCreator;
+    using JalvoRia.ExcelCreator.Xlsx;
+    using GrapeCity.Win.MultiRow;
+    using Infragistics.Windows.Editors;
+    using K_FN_CLIENT.ClientBaseClass;
+    using SOLREMEX.DataObject.DObject;
+    using SOLREMEX.DataObject.UserDataType;
+    using SOLREMEX.DataObject.WebService;
+    using SOLREMEX.Function;
+    using SOLREMEX.ViewEnum;
+    using BRATEFEN;
+    using BRATEFEN.Common;
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.Collections.ObjectModel;
+    using System.Data;
+    using System.Diagnostics;
+    using System.IO;
+    using System.IO.Compression;
+    using System.Linq;
+    using System.Threading.Tasks;
+    using System.Windows;
+    using Image = System.Drawing.Image;
+
+    public partial class P010_002_PrintBuiShukeiHyo
+    {
+        #region - 定数 -
+
+        #region - Excel -
+
+        /// <summary>Excelシート名（固定）</summary>
+        private const string excelSheetPre = "W_";
+
+        /// <summary>帳票区分</summary>
+        private const int printBrimenixTypePos = 0;
+
+        /// <summary>邸名</summary>
+        private const int printHeyaTitlePos = 1;
+
+        /// <summary>部屋届出NO</summary>
+        private const int printHeyaNoPos = 1;
+
+        /// <summary>部屋名称</summary>
+        private const int printHeyaNmPos = 2;
+
+        /// <summary>部屋頁</summary>
+        private const int printHeyaPagePos = 3;
+
+        /// <summary>物件箇所</summary>
+        private const int printKashoPos = 4;
+
+        /// <summary>小計</summary>
+        private const int printSubTotalPos = 2;
+
+        /// <summary>小小計</summary>
+        private const int printSubTotal2Pos = 3;
+
+        /// <summary>種別名称</summary>
+        private const int printTypeNmPos = 2;
+
+        /// <summary>合計</summary>
+        private const int printTotalPos = 3;
+
+        /// <summary>単位</summary>
+        private const int printUnitsPos = 4;
+
+        /// <summary>部位略称コード・仕上コード</summary>
+        private const int printBuiNmShiageCdPos = 4;
+
+        /// <summary>単位名称</summary>
+        private const int printTaniNmPos = 4;
+
+        /// <summary>合計ヘッダ</summary>
+        private const int printTotalTitlePos = 4;
+
+        /// <summary>ページ最大行</summary>
+        private const int pageMaxRow = 52;
+
+        /// <summary>HOPEの入力済みヘッダ行を除外した行数</summary>
+        private const int pageRow = 41;
+
+        /// <summary>ヘッダ最大行</summary>
+        private const int headerMaxRow = 38;
+
+        /// <summary>比較自由欄列1行目セル位置</summary>
+        private const int column6 = 17;
+
+        /// <summary>比較自由欄列2行目セル位置</summary>
+        private const int column8 = 21;
+
+        /// <summary>ヘッダ初期列</summary>
+        private const int headerInitColumn = 6;
+
+        /// <summary>明細初期列</summary>
+        private const int detailInitColumn = 5;
+
+        /// <summary>シート行最深値</summary>
+        private const int SHEET_MAX_ROW_COUNT = 1048576;
+
+        /// <summary>改ページ挿入時のシート行最深値（改ページ時は最深行-512してある）</summary>
+        private const int SHEET_MAX_PAGE_BREAK_HALF = 512;
+
+        #endregion
+
+        #region - ラベル -
+
+        /// <summary>タイトル</summary>
+        private const int printTitlePos = 0;
+
+        /// <summary>内外区分</summary>
+        private const int printNaigaiKbnPos = 0;
+
+        #endregion
+
+        #endregion
+
+        #region - フィールド -
+
+        /// <summary>帳票</summary>
+        private DobjChohyoOutputInf chohyoOutInf;
+
+        /// <summary>出力条件</summary>
+        private WsBuiShukeiOption buiShukeiOption;
+
+        /// <summary>横物件別部位別Mothod横取得用</summary>
+        private IEnumerable<UdtBuiShukeiYokoPrintInf> buiShukeiPrintYokoInfMoto = null;
+
+        /// <summary>横物件別部位別HikakuSaki横取得用</summary>
+        private IEnumerable<UdtBuiShukeiYokoPrintInf> buiShukeiPrintYokoInfSaki = null;
+
+        /// <summary>縦部位別物件別Moto縦取得用</summary>
+        private IEnumerable<UdtBuiShukeiTatePrintInf> buiShukeiPrintTateInfMoto = null;
+
+        /// <summary>縦部位別物件別比較先縦取得用</summary>
+        private IEnumerable<UdtBuiShukeiTatePrintInf> buiShukeiPrintTateInfSaki = null;
+
+        /// <summary>仕上表雛形履歴externalId事前取得用Moto</summary>
+        private IEnumerable<UdtShiageListKikakuInf> shiageListKikakuInfMoto = null;
+
+        /// <summary>仕上表雛形履歴externalId事前取得用Saki</summary>
+        private IEnumerable<UdtShiageListKikakuInf> shiageListKikakuInfSaki = null;
+
+        /// <summary>Yoコレクション列挙子（Loop制御用）Moto</summary>
+        private IEnumerator enumeratorBuiShukeiPrintYokoInfMoto = null;
+
+        /// <summary>Yoコレクション列挙子（Loop制御用）Saki</summary>
+        private IEnumerator enumeratorBuiShukeiPrintYokoInfSaki = null;
+
+        /// <summary>Tyコレクション列挙子（Loop制御用）Moto</summary>
+        private IEnumerator enumeratorBuiShukeiPrintTateInfMoto = null;
+
+        /// <summary>Tyコレクション列挙子（Loop制御用）Saki</summary>
+        private IEnumerator enumeratorBuiShukeiPrintTateInfSaki = null;
+
+        private UdtGaiyo1Inf gaiyo1 = null;
+        private IEnumerable<UdtGaiyo3TypeInf> gaiyo3 = null;
+
+        /// <summary>Excelクリエイター</summary>
+        public XlsxCreator excelCreator = null;
+
+        public bool OutputCsvFlg;
+
+        /// <summary>テンプレート読み込み時のシート名</summary>
+        private string excelTemplateSheetName;
+
+        /// <summary>1頁分のページ幅</summary>
+        private int pageMaxColumn = 0;
+
+        private DObjBuiShukeiPrintSuryoGyoInf hikakuMotoSuryo;
+        private DObjBuiShukeiPrintSuryoGyoInf hikakuSakiSuryo;
+        private DObjBuiShukeiPrintSuryoGyoInf hikakuMotoShukei;
+        private DObjBuiShukeiPrintSuryoGyoInf hikakuSakiShukei;
+
+        private int? naigaiKbnWork;
+        private int? shiageKbnWork;
+        private string brimenixCodeWork;
+
+        private int sidePageNo = 0;
+
+        private RRINT_END_FLG yokoEndFlg = 0;
+        private RRINT_END_FLG tateHikakuMotoEndFlg = 0;
+        private RRINT_END_FLG tateHikakuSakiEndFlg = 0;
+        private RRINT_END_FLG2 tateEndFlg = 0;
+
+        /// <summary>定数以下現在行（要素数）</summary>
+        private int detailCnt = 0;
+
+        /// <summary>定数以下最大行</summary>
+        private int detailMaxRow = 0;
+        private int row = 0;
+        private int column = 0;
+        private SUB_TOTAL_ROW_FLG subTotalFlg;
+
+        private DETAIL_TYPE preDetailRowFlg = 0;
+
+        /// <summary>現在の仕上表Lv1-ルート要素配列</summary>
+        DObjBuiShukeiPrintShiageListInf[] shiageList = null;
+
+        private int sideLeadPageShiageListMaxRow = 0;
+
+        private int sidePageShiageListMaxRow = 0;
+
+        /// <summary>繰越仕上表（Lv1-1〜Lv1-3）フォーカスリスト</summary>
+        private ObservableCollection<DObjBuiShukeiPrintShiageListInf> kurikoshiNmShiageList = null;
+
+        private int kurikoshiShiageListColumn = 0;
+
+        private bool? typeBetsuFlg = null;
+        private bool hikakuFlg = false;
+
+        /// <summary>印刷列数</summary>
+        private int printColumn = 0;
+        private UdtBuiShukeiTatePrintInf tateRec = null;
+
+        /// <summary>仕上表出力順</summary>
+        private int shiageListOutJun = 0;
+
+        private string headerNaigaiNm;
+        private WsQueryBukenBase bukenBase = null;
+        private string chohyoNm;
+        private string currentChohyoNm;
+        private ObservableCollection<DObjBuiKamokuShukeiInf> buiColumnData;
+        private ObservableCollection<DObjBuiKamokuShukeiInf> buiColumnTypeData;
+
+        /// <summary>印刷日位置</summary>
+        private int printDatePos = 0;
+
+        /// <summary>印刷日</summary>
+        private string printDate = "";
+
+        /// <summary>横物件別ファイルEOF判定用</summary>
+        private bool buiYokoMotoEofFlg = false;
+
+        /// <summary>横物件別比較ファイルEOF判定用</summary>
+        private bool buiYokoSakiEofFlg = false;
+
+        /// <summary>縦部位別ファイルEOF判定用</summary>
+        private bool buiTateMotoEofFlg = false;
+
+        /// <summary>縦部位別比較ファイルEOF判定用</summary>
+        private bool buiTateSakiEofFlg = false;
+
+        /// <summary>ページカウント表示用 </summary>
+        private int pageNo = 1;
+
+        /// <summary>プログレスウィンドウ</summary>
+        private Z670_001_PrintProgress PrintProgress = null;
+
+        /// <summary>印刷キャンセルフラグ</summary>
+        private bool printCancelFlg = false;
+
+        /// <summary>初回ブック作成判定用フラグ</summary>
+        private bool initFlg = true;
+
+        /// <summary>小計出力</summary>
+        private bool subTotalOutFlg = false;
+
+        /// <summary>仕上表（Lv1-1〜Lv1-3）表示列</summary>
+        private int sidePage = 1;
+
+        /// <summary>印刷情報</summary>
+        private UdtPrintInf printInf;
+
+        /// <summary>罫線スタイル</summary>
+        private JalvoRia.ExcelCreator.BorderStyle borderStyle = JalvoRia.ExcelCreator.BorderStyle.Thin;
+
+        /// <summary>罫線色</summary>
+        private System.Drawing.Color borderColor = System.Drawing.Color.Black;
+
+        /// <summary>物件箇所ラベル</summary>
+        private string printLabelBuiCd;
+
+        /// <summary>部位別集計ラベル</summary>
+        private string printLabelBuibetsuShukei;
+
+        /// <summary>撥ねラベル</summary>
+        private string printLabelContinue;
+
+        /// <summary>下ラベル</summary>
+        private string printLabelDown;
+
+        /// <summary>外部集計ラベル</summary>
+        private string printLabelGaibuShukei;
+
+        /// <summary>号計ラベル</summary>
+        private string printLabelGo_Kei;
+
+        /// <summary>合計ラベル</summary>
+        private string printLabelGokei;
+
+        /// <summary>部屋ラベル</summary>
+        private string printLabelHeya;
+
+        /// <summary>邸ラベル</summary>
+        private string printLabelHeyaNm;
+
+        /// <summary>部屋頁ラベル</summary>
+        private string printLabelHeyaPage;
+
+        /// <summary>階ラベル</summary>
+        private string printLabelBrimenix;
+
+        /// <summary>物件箇所ラベル</summary>
+        private string printLabelKasho;
+
+        /// <summary>計ラベル</summary>
+        private string printLabelKei;
+
+        /// <summary>呼ラベル</summary>
+        private string printLabelKo;
+
+        /// <summary>内部集計ラベル</summary>
+        private string printLabelNaibuShukei;
+
+        /// <summary>号ラベル</summary>
+        private string printLabelNo;
+
+        /// <summary>目次ページタイトルラベル</summary>
+        private string printLabelPageTitle;
+
+        /// <summary>小計ラベル</summary>
+        private string printLabelSho_Kei;
+
+        /// <summary>目次サイドタイトルラベル</summary>
+        private string printLabelSideTitle;
+
+        /// <summary>空白ラベル</summary>
+        private string printLabelSpace;
+
+        /// <summary>単位ラベル</summary>
+        private string printLabelTani;
+
+        /// <summary>集計終ラベル</summary>
+        private string printLabelTitleEnd;
+
+        /// <summary>集計起ラベル</summary>
+        private string printLabelTitleStart;
+
+        /// <summary>種別（細別）ラベル</summary>
+        private string printLabelType;
+
+        /// <summary>上ラベル</summary>
+        private string printLabelUp;
+
+        /// <summary>目次部屋頁起点ラベル</summary>
+        private string printLabelHeyaPageStart;
+
+        /// <summary>目次部屋頁終点ラベル</summary>
+        private string printLabelHeyaPageEnd;
+
+        private bool newPageFlg;
+
+        /// <summary>内外ラベル</summary>
+        private string printNaigaiKbnNm;
+
+        /// <summary>明細行補正用</summary>
+        private int detailCorrectRow = 0;
+
+        /// <summary>部位別集計共通ヘッダ取得用最終データ</summary>
+        private UdtBuiShukeiYokoPrintInf lastBuiShukeiYoko;
+
+        #endregion
+
+        #region - コンストラクタ -
+
+        /// <summary>
+        /// コンストラクタ
+        /// ラベル文言をリソースから取得する
+        /// </summary>
+        public P010_002_PrintBuiShukeiHyo()
+        {
+            this.printLabelBuiCd = K_FN_CLIENT.Resource.Print.PRT_LBL_BUI_CODE;
+            this.printLabelBuibetsuShukei = K_FN_CLIENT.Resource.Print.PRT_LBL_BUIBETSU_SHUKEI;
+            this.printLabelContinue = K_FN_CLIENT.Resource.Print.PRT_LBL_CONTI;
+            this.printLabelDown = K_FN_CLIENT.Resource.Print.PRT_LBL_DOWN;
+            this.printLabelGaibuShukei = K_FN_CLIENT.Resource.Print.PRT_LBL_GAIBU_SHUKEI;
+            this.printLabelGo_Kei = K_FN_CLIENT.Resource.Print.PRT_LBL_GO_KEI;
+            this.printLabelGokei = K_FN_CLIENT.Resource.Print.PRT_LBL_GOKEI;
+            this.printLabelHeya = K_FN_CLIENT.Resource.Print.PRT_LBL_HEYA;
+            this.printLabelHeyaNm = K_FN_CLIENT.Resource.Print.PRT_LBL_HEYA_NM;
+            this.printLabelHeyaPage = K_FN_CLIENT.Resource.Print.PRT_LBL_HEYA_PAGE;
+            this.printLabelBrimenix = K_FN_CLIENT.Resource.Print.PRT_LBL_BRIMENIX;
+            this.printLabelKasho = K_FN_CLIENT.Resource.Print.PRT_LBL_KASHO;
+            this.printLabelKei = K_FN_CLIENT.Resource.Print.PRT_LBL_KEI;
+            this.printLabelKo = K_FN_CLIENT.Resource.Print.PRT_LBL_KO;
+            this.printLabelNaibuShukei = K_FN_CLIENT.Resource.Print.PRT_LBL_NAIBU_SHUKEI;
+            this.printLabelNo = K_FN_CLIENT.Resource.Print.PRT_LBL_NO;
+            this.printLabelPageTitle = K_FN_CLIENT.Resource.Print.PRT_LBL_PAGE_TITLE;
+            this.printLabelSho_Kei = K_FN_CLIENT.Resource.Print.PRT_LBL_SHO_KEI;
+            this.printLabelSideTitle = K_FN_CLIENT.Resource.Print.PRT_LBL_SIDE_TITLE;
+            this.printLabelSpace = K_FN_CLIENT.Resource.Print.PRT_LBL_SPACE;
+            this.printLabelTani = K_FN_CLIENT.Resource.Print.PRT_LBL_TAN_I;
+            this.printLabelTitleEnd = K_FN_CLIENT.Resource.Print.PRT_LBL_TITLE_END;
+            this.printLabelTitleStart = K_FN_CLIENT.Resource.Print.PRT_LBL_TITLE_START;
+            this.printLabelType = K_FN_CLIENT.Resource.Print.PRT_LBL_TYPE;
+            this.printLabelUp = K_FN_CLIENT.Resource.Print.PRT_LBL_UP;
+            this.printLabelHeyaPageStart = K_FN_CLIENT.Resource.Print.PRT_LBL_KAKO_START + K_FN_CLIENT.Resource.Print.PRT_LBL_PAGE_START;
+            this.printLabelHeyaPageEnd = K_FN_CLIENT.Resource.Print.PRT_LBL_KAKO_END;
+        }
+
+        #endregion
+
+        #region - 印刷ボタン押下時の処理 -
+
+        /// <summary>
+        /// 印刷ボタン押下時の処理
+        /// </summary>
+        /// <param name="owner">親ウィンドウ</param>
+        /// <returns></returns>
+        public async Task<bool> print(Window owner)
+        {
+            this.PrintProgress = new Z670_001_PrintProgress(this.chohyoOutInf);
+
+            this.PrintProgress.Owner = owner;
+            scf.SetCurrentDialog(this.PrintProgress);
+            this.PrintProgress.ShowDialog();
+
+            // ExcelGenerator初期化 
+            this.clearExcelPrintObj();
+
+            this.PrintProgress.BusyContent = "データ取得中";
+            this.PrintProgress.PrintProgressBar.Maximum = 9;
+
+            this.buiShukeiPrintYokoInfMoto = null;
+            this.buiShukeiPrintYokoInfSaki = null;
+            this.buiShukeiPrintTateInfMoto = null;
+            this.buiShukeiPrintTateInfSaki = null;
+
+            // 種別別集計印刷
+            if (this.buiShukeiOption.IsTypeBetsuShukei == true)
+            {
+                this.buiColumnTypeData = new ObservableCollection<DObjBuiKamokuShukeiInf>()
+                    .Concat(this.buiColumnData.Where(mo => mo.KAMOKU_KBN == 1))
+                    .Concat(this.buiColumnData.Where(mo => mo.KAMOKU_KBN == 2))
+                    .ToObservable()
+                    .ToObservableCollection<DObjBuiKamokuShukeiInf>();
+            }
+
+            // 種別別集計印刷
+            if (this.buiShukeiOption.IsTypeBetsuShukei == true && this.buiShukeiOption.TatehyoTategakiFlg == false)
+            {
+                // 仕上コードの表示の場合
+                if (this.buiShukeiOption.TaniOut == 1)
+                {
+                    // 荷重対策
+                    if (this.buiShukeiOption.Setting.IsDesigner == true)
+                    {
+                        this.buiShukeiPrintYokoInfMoto = DateBaseDacFactory.Get<P010_002_PrintBuiShukeiHyoDac>().BuiShukeiPrintYokoCdSettingMotoMax100(this.ws_outputOption, this.buiShukeiOption);
+
+                        Debug.WriteLineIf(this.buiShukeiOption.HikakuFlg, string.Format("横 比較先 start {0}", DateTime.Now.ToString("HH:mm:ss")));
+
+                        if (this.buiShukeiOption.HikakuFlg == true)
+                        {
+                            this.buiShukeiPrintYokoInfSaki = DateBaseDacFactory.Get<P010_002_PrintBuiShukeiHyoDac>().BuiShukeiPrintYokoCdSettingSakiMax100(this.ws_outputOption, this.buiShukeiOption);
+                        }
+
+                        Debug.WriteLineIf(this.buiShukeiOption.HikakuFlg, string.Format("横 比較先 end {0}", DateTime.Now.ToString("HH:mm:ss")));
+                    }
+                    else
+                    {
+                        this.buiShukeiPrintYokoInfMoto = DateBaseDacFactory.Get<P010_002_PrintBuiShukeiHyoDac>().BuiShukeiPrintYokoCdSettingMotoMax200(this.ws_outputOption, this.buiShukeiOption);
+                        Debug.WriteLineIf(this.buiShukeiOption.HikakuFlg, string.Format("横 比較先 start {0}", DateTime.Now.ToString("HH:mm:ss")));
+
+                        if (this.buiShukeiOption.HikakuFlg == true)
+                        {
+                            this.buiShukeiPrintYokoInfSaki = DateBaseDacFactory.Get<P010_002_PrintBuiShukeiHyoDac>().BuiShukeiPrintYokoCdSettingSakiMax200(this.ws_outputOption, this.buiShukeiOption);
+                        }
+
+                        Debug.WriteLineIf(this.buiShukeiOption.HikakuFlg, string.Format("横 比較先 end {0}", DateTime.Now.ToString("HH:mm:ss")));
+                    }
+                }
+                else
+                {
+                    // 荷重対策
+                    if (this.buiShukeiOption.Setting.IsDesigner == true)
+                    {
+                        this.buiShukeiPrintYokoInfMoto = DateBaseDacFactory.Get<P010_002_PrintBuiShukeiHyoDac>().BuiShukeiPrintYokoSettingMotoMax100(this.ws_outputOption, this.buiShukeiOption);
+
+                        Debug.WriteLineIf(this.buiShukeiOption.HikakuFlg, string.Format("横 比較先 start {0}", DateTime.Now.ToString("HH:mm:ss")));
+
+                        if (this.buiShukeiOption.HikakuFlg == true)
+                        {
+                            this.buiShukeiPrintYokoInfSaki = DateBaseDacFactory.Get<P010_002_PrintBuiShukeiHyoDac>().BuiShukeiPrintYokoSettingSakiMax100(this.ws_outputOption, this.buiShukeiOption);
+                        }
+
+                        Debug.WriteLineIf(this.buiShukeiOption.HikakuFlg, string.Format("横 比較先 end {0}", DateTime.Now.ToString("HH:mm:ss")));
+                    }
+                    else
+                    {
+                        this.buiShukeiPrintYokoInfMoto = DateBaseDacFactory.Get<P010_002_PrintBuiShukeiHyoDac>().BuiShukeiPrintYokoSettingMotoMax200(this.ws_outputOption, this.buiShukeiOption);
+                        Debug.WriteLineIf(this.buiShukeiOption.HikakuFlg, string.Format("横 比較先 start {0}", DateTime.Now.ToString("HH:mm:ss")));
+
+                        if (this.buiShukeiOption.HikakuFlg == true)
+                        {
+                            this.buiShukeiPrintYokoInfSaki = DateBaseDacFactory.Get<P010_002_PrintBuiShukeiHyoDac>().BuiShukeiPrintYokoSettingSakiMax200(this.ws_outputOption, this.buiShukeiOption);
+                        }
+
+                        Debug.WriteLineIf(this.buiShukeiOption.HikakuFlg, string.Format("横 比較先 end {0}", DateTime.Now.ToString("HH:mm:ss")));
+                    }
+                }
+
+                // 部位別集計表示の場合
+                if (this.buiShukeiOption.IsBuiBetsuShukei == true &&
+                    this.buiShukeiOption.IsTypeBetsuShukei == true &&
+                    this.buiShukeiOption.TatehyoTategakiFlg == false)
+                {
+                    Debug.WriteLineIf(this.buiShukeiOption.HikakuFlg, string.Format("縦 比較先 start {0}", DateTime.Now.ToString("HH:mm:ss")));
+
+                    this.buiShukeiPrintTateInfMoto = DateBaseDacFactory.Get<P010_002_PrintBuiShukeiHyoDac>().BuiShukeiPrintTateSettingMotoMax500(this.ws_outputOption, this.buiShukeiOption);
+
+                    if (this.buiShukeiOption.HikakuFlg == true)
+                    {
+                        this.buiShukeiPrintTateInfSaki = DateBaseDacFactory.Get<P010_002_PrintBuiShukeiHyoDac>().BuiShukeiPrintTateSettingSakiMax500(this.ws_outputOption, this.buiShukeiOption);
+                    }
+
+                    Debug.WriteLineIf(this.buiShukeiOption.HikakuFlg, string.Format("縦 比較先 end {0}", DateTime.Now.ToString("HH:mm:ss")));
+                }
+
+                // 仕上表別葉出力
+                if (this.buiShukeiOption.ShiageListBetsuBeiOut == true)
+                {
+                    this.shiageListKikakuInfMoto = new List<UdtShiageListKikakuInf>();
+                    this.shiageListKikakuInfSaki = new List<UdtShiageListKikakuInf>();
+
+                    if (this.buiShukeiPrintTateInfMoto != null)
+                    {
+                        // externalId事前取得
+                        this.shiageListKikakuInfMoto = DateBaseDacFactory.Get<P010_002_PrintBuiShukeiHyoDac>()
+                            .BuiShukeiPrintTateSettingShiageListSettingMotoMax500(this.ws_outputOption, this.buiShukeiOption);
+                    }
+
+                    if (this.buiShukeiPrintTateInfSaki != null)
+                    {
+                        // externalId事前取得
+                        this.shiageListKikakuInfSaki = DateBaseDacFactory.Get<P010_002_PrintBuiShukeiHyoDac>()
+                            .BuiShukeiPrintTateSettingShiageListSettingSakiMax500(this.ws_outputOption, this.buiShukeiOption);
+                    }
+                }
+
+            }
+
+            // Yoコレクションのイテレータ取得
+            if (this.buiShukeiPrintYokoInfMoto != null)
+            {
+                var count = this.buiShukeiPrintYokoInfMoto.Count();
+                Debug.WriteLineIf(this.buiShukeiOption.HikakuFlg, string.Format("横 比較先 count {0}", count));
+                this.enumeratorBuiShukeiPrintYokoInfMoto = this.buiShukeiPrintYokoInfMoto.GetEnumerator();
+            }
+
+            // Yoコレクションのイテレータ取得
+            if (this.buiShukeiPrintYokoInfSaki != null)
+            {
+                this.enumeratorBuiShukeiPrintYokoInfSaki = this.buiShukeiPrintYokoInfSaki.GetEnumerator();
+            }
+
+            // Tyコレクションのイテレータ取得
+            if (this.buiShukeiPrintTateInfMoto != null)
+            {
+                var count = this.buiShukeiPrintTateInfMoto.Count();
+                Debug.WriteLineIf(this.buiShukeiOption.HikakuFlg, string.Format("縦 比較先 count {0}", count));
+                this.enumeratorBuiShukeiPrintTateInfMoto = this.buiShukeiPrintTateInfMoto.GetEnumerator();
+            }
+
+            // Tyコレクションのイテレータ取得
+            if (this.buiShukeiPrintTateInfSaki != null)
+            {
+                this.enumeratorBuiShukeiPrintTateInfSaki = this.buiShukeiPrintTateInfSaki.GetEnumerator();
+            }
+
+            if (this.PrintProgress == null)
+            {
+                return true;
+            }
+
+            // 印刷ボタンの場合はプログレスバーのアップ
+            this.PrintProgress.PrintProgressBarValueUp();
+
+            if (this.printCancelFlg == true)
+            {
+                this.PrintProgress.Close();
+                scf.RemoveCurrentDialog();
+                return false;
+            }
+
+            // 印刷情報の取得
+            this.printInf = await DateBaseDacFactory
+                .Get<P010_002_PrintBuiShukeiHyoDac>().GetPrintInfAsync(Cm09Common.ExporterTypeCheck());
+
+            // 印刷ボタンの場合はプログレスバーのアップ
+            this.PrintProgress.PrintProgressBarValueUp();
+
+            if (this.printCancelFlg == true)
+            {
+                this.PrintProgress.Close();
+                scf.RemoveCurrentDialog();
+                return false;
+            }
+
+            // Luminousテンプレートの場合から判定
+            if (this.buiShukeiOption.TemplateType == 1)
+            {
+                if (this.buiShukeiOption.IsBuiBetsuShukei == false)
+                {
+                    this.labelLuminousPrint(this.excelCreator);
+                    this.detailLuminousPrint(this.excelCreator);
+                }
+                else
+                {
+                    this.labelLuminousPrintType(this.excelCreator);
+                    this.detailLuminousPrintType(this.excelCreator);
+                }
+            }
+            else
+            {
+                // 種別別集計の場合
+                if (this.buiShukeiOption.IsTypeBetsuShukei == true)
+                {
+                    // 内外別内訳書の場合
+                    if (this.chohyoOutInf.ExportType == 3 &&
+                        this.chohyoOutInf.GaiNaibuKbn == 3)
+                    {
+                        // 内外区分が内部または外部の場合は数量操作を行わない
+                        if (this.naigaiKbnWork == null || this.naigaiKbnWork == 3)
+                        {
+                            // 実数値を印刷用数量に置き換える
+                            foreach (var yo in this.buiShukeiPrintYokoInfMoto)
+                            {
+                                if (yo.NaigaiKbn == 1)
+                                {
+                                    yo.SuryoMoto = yo.SuryoMotoNai;
+                                    yo.SuryoSaki = yo.SuryoSakiNai;
+
+                                    yo.SumMoto = yo.SumMotoNai;
+                                    yo.SumSaki = yo.SumSakiNai;
+
+                                    yo.HeyaSumMoto = yo.HeyaSumMotoNai;
+                                    yo.HeyaSumSaki = yo.HeyaSumSakiNai;
+
+                                    yo.BrimenixSumMoto = yo.BrimenixSumMotoNai;
+                                    yo.BrimenixSumSaki = yo.BrimenixSumSakiNai;
+
+                                    yo.BuiGroupSumMoto = yo.BuiGroupSumMotoNai;
+                                    yo.BuiGroupSumSaki = yo.BuiGroupSumSakiNai;
+
+
+                                    yo.KeiShukeiSumMoto = yo.KeiShukeiSumMotoNai;
+                                    yo.KeiShukeiSumSaki = yo.KeiShukeiSumSakiNai;
+                                    yo.StShukeiSumMoto = yo.StShukeiSumMotoNai;
+                                    yo.StShukeiSumSaki = yo.StShukeiSumSakiNai;
+                                    yo.JuShukeiSumMoto = yo.JuShukeiSumMotoNai;
+                                    yo.JuShukeiSumSaki = yo.JuShukeiSumSakiNai;
+                                    yo.DaishoMotoShukeiSumMoto = yo.DaishoMotoShukeiSumMotoNai;
+                                    yo.DaishoMotoShukeiSumSaki = yo.DaishoMotoShukeiSumSakiNai;
+                                    yo.DaishoSakiShukeiSumMoto = yo.DaishoSakiShukeiSumMotoNai;
+                                    yo.DaishoSakiShukeiSumSaki = yo.DaishoSakiShukeiSumSakiNai;
+                                    yo.KaishoMotoShukeiSumMoto = yo.KaishoMotoShukeiSumMotoNai;
+                                    yo.KaishoMotoShukeiSumSaki = yo.KaishoMotoShukeiSumSakiNai;
+                                    yo.KaishoSakiShukeiSumSakiMoto = yo.KaishoSakiShukeiSumSakiMotoNai;
+                                    yo.KaishoSakiShukeiSumSakiSaki = yo.KaishoSakiShukeiSumSakiSakiNai;
+                                }
+                                else
+                                {
+                                    yo.SuryoMoto = yo.SuryoMotoGai;
+                                    yo.SuryoSaki = yo.SuryoSakiGai;
+
+                                    yo.SumMoto = yo.SumMotoGai;
+                                    yo.SumSaki = yo.SumSakiGai;
+
+                                    yo.HeyaSumMoto = yo.HeyaSumMotoGai;
+                                    yo.HeyaSumSaki = yo.HeyaSumSakiGai;
+
+                                    yo.BrimenixSumMoto = yo.BrimenixSumMotoGai;
+                                    yo.BrimenixSumSaki = yo.BrimenixSumSakiGai;
+
+                                    yo.BuiGroupSumMoto = yo.BuiGroupSumMotoGai;
+                                    yo.BuiGroupSumSaki = yo.BuiGroupSumSakiGai;
+
+
+                                    yo.KeiShukeiSumMoto = yo.KeiShukeiSumMotoGai;
+                                    yo.KeiShukeiSumSaki = yo.KeiShukeiSumSakiGai;
+                                    yo.StShukeiSumMoto = yo.StShukeiSumMotoGai;
+                                    yo.StShukeiSumSaki = yo.StShukeiSumSakiGai;
+                                    yo.JuShukeiSumMoto = yo.JuShukeiSumMotoGai;
+                                    yo.JuShukeiSumSaki = yo.JuShukeiSumSakiGai;
+                                    yo.DaishoMotoShukeiSumMoto = yo.DaishoMotoShukeiSumMotoGai;
+                                    yo.DaishoMotoShukeiSumSaki = yo.DaishoMotoShukeiSumSakiGai;
+                                    yo.DaishoSakiShukeiSumMoto = yo.DaishoSakiShukeiSumMotoGai;
+                                    yo.DaishoSakiShukeiSumSaki = yo.DaishoSakiShukeiSumSakiGai;
+                                    yo.KaishoMotoShukeiSumMoto = yo.KaishoMotoShukeiSumMotoGai;
+                                    yo.KaishoMotoShukeiSumSaki = yo.KaishoMotoShukeiSumSakiGai;
+                                    yo.KaishoSakiShukeiSumSakiMoto = yo.KaishoSakiShukeiSumSakiMotoGai;
+                                    yo.KaishoSakiShukeiSumSakiSaki = yo.KaishoSakiShukeiSumSakiSakiGai;
+                                }
+                            }
+
+                            if (this.buiShukeiOption.IsBuiBetsuShukei == true)
+                            {
+                                foreach (var tate in this.buiShukeiPrintTateInfMoto)
+                                {
+                                    tate.SuryoMoto = tate.SuryoMotoNai;
+                                    tate.SuryoSaki = tate.SuryoSakiNai;
+                                    tate.SumMoto = tate.SumMotoNai;
+                                    tate.SumSaki = tate.SumSakiNai;
+                                }
+                            }
+                        }
+
+                        this.newPageFlg = true;
+                        this.typeBetsuFlg = false;
+
+                        this.selectChohyo(this.buiShukeiPrintYokoInfMoto);
+                    }
+                    else
+                    {
+                        this.labelTypePrint(this.excelCreator);
+                        this.detailTypePrint(this.excelCreator);
+                    }
+                }
+                else
+                {
+                    this.labelPrint(this.excelCreator);
+                    this.detailPrint(this.excelCreator);
+                }
+            }
+
+            if (this.printCancelFlg == true)
+            {
+                this.PrintProgress.Close();
+                scf.RemoveCurrentDialog();
+
+                return false;
+            }
+
+            // 処理終了後プログレスバーを非表示にして画面を活性化させる処理
+            await Task.Run(() =>
+            {
+                App.Current.Dispatcher.Invoke(() =>
+                {
+                    this.PrintProgress.BusyContent = "ファイル出力中";
+                });
+
+                try
+                {
+                    this.output();
+
+                    // 中間ファイルの出力フォルダの状態を更新する。
+                    KBNC_Console console = null;
+                    if (this.buiShukeiOption.Setting != null)
+                    {
+                        console = this.buiShukeiOption.Setting.GetKonsoleClass();
+                        var path = console.GetSectionKeyValue(ClientManager.Directories.MSeriesTyuukan);
+
+                        console.SetTemporaryCache(path.FolderPath);
+                    }
+                }
+                catch (Exception ex)
+                {
+                    var msg = "予期せぬエラーが発生しました。\r\n" + ex.Message;
+                    Debug.WriteLine(msg);
+                }
+
+                App.Current.Dispatcher.Invoke(() =>
+                {
+                    this.PrintProgress.BusyContent = "";
+                    this.PrintProgress.Visibility = Visibility.Collapsed;
+                    this.PrintProgress.Hide();
+                });
+
+            });
+
+            if (this.PrintProgress.IsLoaded == true)
+            {
+                this.PrintProgress.Close();
+                scf.RemoveCurrentDialog();
+            }
+
+            return true;
+        }
+
+        #endregion
+
+        #region - 出力 -
+
+        /// <summary>
+        /// 印刷完了後処理
+        /// </summary>
+        private async Task<bool> output()
+        {
+            // 印刷ボタンの場合はプログレスバーのアップ
+            this.PrintProgress.PrintProgressBarValueUp();
+
+            if (this.printCancelFlg == true)
+            {
+                return false;
+            }
+
+            // プログレスバーのラベルを進捗率表示からボックスラベルに切り替え
+            this.PrintProgress.BusyContent = "印刷処理中";
+
+            return await Task.Run(() =>
+            {
+                // 印刷セットを行ったエクセルを印刷してファイルを削除
+                int interval = 0;
+
+                // CSVの場合は印刷処理をしない
+                if (this.chohyoOutInf.ExportType != 30 || !this.OutputCsvFlg)
+                {
+                    ExcelUtils.ExportPrintFrom(
+                        excel: this.excelCreator,
+                        InputFiledir: this.PrintProgress.FilePath,
+                        incrementalProc: () =>
+                        {
+                            interval++;
+
+                            if (interval == 50)
+                            {
+                                // プログレスバーのアップ
+                                this.PrintProgress.PrintProgressBarValueUp();
+
+                                interval = 0;
+                            }
+
+                            if (this.printCancelFlg == true)
+                            {
+                                this.tokenSource.Cancel();
+                                this.tokenSource.Token.ThrowIfCancellationRequested();
+                            }
+
+                            if (this.suspendThread)
+                            {
+                                if (this.resetEvent.WaitOne(30000) && this.printCancelFlg == false)
+                                {
+                                    this.PrintProgress.BusyContent = "印刷処理中";
+                                }
+                                return;
+                            }
+                        });
+
+                    // プログレスバーのラベルを進捗率表示からボックスラベルに切り替え
+                    this.PrintProgress.BusyContent = "印刷完了";
+
+                    // プログレスバーを更新
+                    this.PrintProgress.PrintProgressViewModel.Value = this.PrintProgress.PrintProgressBar.Maximum;
+
+                    if (this.printCancelFlg != true)
+                    {
+                        // ユーザー設定更新
+                        UdtUserPrintSetInf data = new UdtUserPrintSetInf();
+
+                        data.Size = this.excelCreator.PrintSettings.PaperSize;
+                        data.Orientation = this.excelCreator.PrintSettings.PaperOrientation;
+                        DateBaseDacFactory.Get<P010_002_PrintBuiShukeiHyoDac>().UpdateUserPrintInf(data);
+                    }
+                }
+
+                if (this.chohyoOutInf.IsBackup == true &&
+                    this.chohyoOutInf.ExportType == 30
+                    && this.OutputCsvFlg)
+                {
+                    // CSV形式の場合
+                    Directory.CreateDirectory(this.chohyoOutInf.BackupFolderPath);
+
+                    foreach (string file in Directory.GetFiles(
+                        this.chohyoOutInf.OutputFolderPath,
+                        string.Format("{0}_{1}{2}*.*", this.chohyoOutInf.OutputListName, this.chohyoOutInf.SekoTeam, this.chohyoOutInf.ShundenNo),
+                        SearchOption.TopDirectoryOnly))
+                    {
+                        try
+                        {
+                            if (File.Exists(Path.Combine(this.chohyoOutInf.BackupFolderPath, Path.GetFileName(file))))
+                            {
+                                File.Delete(Path.Combine(this.chohyoOutInf.BackupFolderPath, Path.GetFileName(file)));
+                            }
+
+                            File.Move(
+                                file,
+                                Path.Combine(this.chohyoOutInf.BackupFolderPath, Path.GetFileName(file)));
+                        }
+                        catch
+                        {
+                        }
+                    }
+                }
+
+                if (this.chohyoOutInf.IsImportQueue == true &&
+                    this.chohyoOutInf.ExportType == 30
+                    && this.OutputCsvFlg)
+                {
+                    // CSV形式の場合
+                    Directory.CreateDirectory(this.chohyoOutInf.ImportQueueFolderPath);
+
+                    foreach (string file in Directory.GetFiles(
+                        this.chohyoOutInf.OutputFolderPath,
+                        string.Format("{0}_{1}{2}*.*", this.chohyoOutInf.OutputListName, this.chohyoOutInf.SekoTeam, this.chohyoOutInf.ShundenNo),
+                        SearchOption.TopDirectoryOnly))
+                    {
+                        // 読込キューにコピー
+                        if (File.Exists(file))
+                        {
+                            try
+                            {
+                                File.Copy(
+                                    file,
+                                    System.IO.Path.Combine(this.chohyoOutInf.ImportQueueFolderPath, Path.GetFileName(file)),
+                                    true);
+                            }
+                            catch
+                            {
+                            }
+                        }
+                    }
+                }
+
+                // DLキューかつCSV形式の場合(マスターインポートで取り込む)
+                if (this.chohyoOutInf.IsImportQueue == true &&
+                    this.chohyoOutInf.ExportType == 30 &&
+                    !this.OutputCsvFlg)
+                {
+                    Directory.CreateDirectory(this.chohyoOutInf.ImportQueueFolderPath);
+
+                    foreach (string file in Directory.GetFiles(
+                        this.PrintProgress.FilePath,
+                        "*",
+                        SearchOption.TopDirectoryOnly))
+                    {
+                        // 読込キューにコピー
+                        if (File.Exists(file))
+                        {
+                            try
+                            {
+                                File.Copy(
+                                    file,
+                                    Path.Combine(this.chohyoOutInf.ImportQueueFolderPath, Path.GetFileName(file)),
+                                    true);
+                            }
+                            catch
+                            {
+                            }
+                        }
+                    }
+                }
+
+                return this.printCancelFlg == false;
+            });
+
+        }
+
+        #endregion
+
+        #region - ヘッダ初期設定 -
+
+        /// <summary>
+        /// ヘッダ初期設定処理
+        /// Excelのヘッダとの関連付けを行い、ページ設定、用紙設定を行う
+        /// </summary>
+        /// <param name="keiFlg">現在シート名に「計」があるときTrue</param>
+        private async Task<bool> outputHeaderInf(bool keiFlg = false)
+        {
+            // 外部集計の値取得
+            if (this.buiShukeiPrintYokoInfMoto.FirstOrDefault() != null)
+            {
+                if (this.buiShukeiPrintYokoInfMoto.FirstOrDefault().NaigaiKbn == 2)
+                {
+                    this.headerNaigaiNm = "外部";
+                }
+                else
+                {
+                    this.headerNaigaiNm = "内部";
+                }
+            }
+
+            // 竣工情報を取得する。
+            this.bukenBase = await DateBaseDacFactory.Get<P010_002_PrintBuiShukeiHyoDac>().QueryShunkoInfoAsync();
+
+            // ExportType,印刷符号の取得
+            int exportType = this.chohyoOutInf.ExportType;
+            string printSign;
+
+            switch (exportType)
+            {
+                case 1:
+                case 10:
+                    printSign = this.chohyoOutInf.PrintSignS;
+                    break;
+
+                case 2:
+                case 20:
+                    printSign = this.chohyoOutInf.PrintSignE;
+                    break;
+
+                default:
+                    printSign = "未取得";
+                    break;
+            }
+
+            // シートの先頭はExcelの関数のための行なので「=」を付加
+            this.excelCreator.Worksheets[0].SetValue("=D5", "");
+            this.excelCreator.Worksheets[0].SetValue("=F5", "");
+            this.excelCreator.Worksheets[0].SetValue("=H5", "");
+            this.excelCreator.Worksheets[0].SetValue("=I5", "");
+            this.excelCreator.Worksheets[0].SetValue("=J5", "");
+            this.excelCreator.Worksheets[0].SetValue("=K5", "");
+            this.excelCreator.Worksheets[0].SetValue("=L5", "");
+            this.excelCreator.Worksheets[0].SetValue("=M5", "");
+            this.excelCreator.Worksheets[0].SetValue("=N5", "");
+            this.excelCreator.Worksheets[0].SetValue("=O5", "");
+            this.excelCreator.Worksheets[0].SetValue("=P5", "");
+            this.excelCreator.Worksheets[0].SetValue("=Q5", "");
+            this.excelCreator.Worksheets[0].SetValue("=T3", "");
+            this.excelCreator.Worksheets[0].SetValue("=H2", "");
+            this.excelCreator.Worksheets[0].SetValue("=H1", "");
+            this.excelCreator.Worksheets[0].SetValue("=P2", "");
+            this.excelCreator.Worksheets[0].SetValue("=P1", "");
+            this.excelCreator.Worksheets[0].SetValue("=T4", "");
+            this.excelCreator.Worksheets[0].SetValue("=F108", "");
+            this.excelCreator.Worksheets[0].SetValue("=F109", "");
+            this.excelCreator.Worksheets[0].SetValue("=F110", "");
+            this.excelCreator.Worksheets[0].SetValue("=F111", "");
+            this.excelCreator.Worksheets[0].SetValue("=F112", "");
+            this.excelCreator.Worksheets[0].SetValue("=F113", "");
+            this.excelCreator.Worksheets[0].SetValue("=F114", "");
+            this.excelCreator.Worksheets[0].SetValue("=F115", "");
+            this.excelCreator.Worksheets[0].SetValue("=F116", "");
+            this.excelCreator.Worksheets[0].SetValue("=F117", "");
+            this.excelCreator.Worksheets[0].SetValue("=F118", "");
+            this.excelCreator.Worksheets[0].SetValue("=F119", "");
+            this.excelCreator.Worksheets[0].SetValue("=B2", this.printDate); //印刷日
+            this.excelCreator.Worksheets[0].SetValue("=H3", "P." + this.pageNo);
+            this.excelCreator.Worksheets[0].SetValue("=P3", chohyoOutInf.GaiNaibuKbn == 3 ? this.headerNaigaiNm : string.Empty);// 外部集計の場合は内外区分をセット
+
+            switch (exportType) // 印刷符号、見積回数
+            {
+                case 10:
+                case 20:
+                    if (printSign == "略")
+                    {
+                        this.excelCreator.Worksheets[0].SetValue("=D108", this.chohyoNm);
+                        this.excelCreator.Worksheets[0].SetValue("=B6", this.chohyoOutInf.SekoKaisya);
+                        this.excelCreator.Worksheets[0].SetValue("=D6", this.chohyoOutInf.SekoTeam);
+                        this.excelCreator.Worksheets[0].SetValue("=E6", "");
+                    }
+                    else
+                    {
+                        this.excelCreator.Worksheets[0].SetValue("=D108", this.chohyoOutInf.SekoKaisya + (this.chohyoOutInf.SekoTeam == null ? "" : "　" + this.chohyoOutInf.SekoTeam) + this.chohyoNm + "（見積回数：第" + this.chohyoOutInf.ShundenNo + "回）");
+                        this.excelCreator.Worksheets[0].SetValue("=B5", "");
+                        this.excelCreator.Worksheets[0].SetValue("=E5", "");
+                        this.excelCreator.Worksheets[0].SetValue("=D6", "");
+                        this.excelCreator.Worksheets[0].SetValue("=E6", "");
+                    }
+                    break;
+                case 30:
+                    this.excelCreator.Worksheets[0].SetValue("=D108", this.chohyoNm);
+                    this.excelCreator.Worksheets[0].SetValue("=B6", this.chohyoOutInf.SekoKaisya);
+                    this.excelCreator.Worksheets[0].SetValue("=D6", this.chohyoOutInf.SekoTeam);
+                    this.excelCreator.Worksheets[0].SetValue("=E6", this.chohyoOutInf.ShundenNo);
+                    break;
+                default:
+                    this.excelCreator.Worksheets[0].SetValue("=D108", this.chohyoNm + "（見積回数：第" + this.chohyoOutInf.ShundenNo + "回）");
+                    this.excelCreator.Worksheets[0].SetValue("=B6", this.chohyoOutInf.SekoKaisya);
+                    this.excelCreator.Worksheets[0].SetValue("=D6", this.chohyoOutInf.SekoTeam);
+                    this.excelCreator.Worksheets[0].SetValue("=E6", "");
+                    break;
+            }
+
+            this.excelCreator.Worksheets[0].SetValue("=B7", "");
+            this.excelCreator.Worksheets[0].SetValue("=B109", "");
+            this.excelCreator.Worksheets[0].SetValue("=F108", this.bukenBase.BukenNo);
+            this.excelCreator.Worksheets[0].SetValue("=F109", this.bukenBase.MadoriType1 + this.bukenBase.MadoriType2 + this.bukenBase.MadoriType3);
+            this.excelCreator.Worksheets[0].SetValue("=F110", this.bukenBase.HeyaSu);
+            this.excelCreator.Worksheets[0].SetValue("=F111", this.bukenBase.KaisuTikamen);
+            this.excelCreator.Worksheets[0].SetValue("=F112", this.bukenBase.KaisuTikamen + this.bukenBase.KaisuTikasou);
+            this.excelCreator.Worksheets[0].SetValue("=F113", this.bukenBase.KenChikuMenseki);
+            this.excelCreator.Worksheets[0].SetValue("=F114", this.bukenBase.KenChikuMenseki + this.bukenBase.KenChikuMensekiKoziAriWariAppend1 + this.bukenBase.KenChikuMensekiKoziAriWariAppend2);
+            this.excelCreator.Worksheets[0].SetValue("=F115", this.bukenBase.KenChikuAppend1 + this.bukenBase.KenChikuAppend2 + this.bukenBase.KenChikuAppend3 + this.bukenBase.KenChikuAppend4 + this.bukenBase.KenChikuAppend5 + this.bukenBase.KenChikuAppend6 + this.bukenBase.KenChikuAppend7 + this.bukenBase.KenChikuAppend8 + this.bukenBase.KenChikuAppend9 + this.bukenBase.KenChikuAppend10);
+            this.excelCreator.Worksheets[0].SetValue("=F117", this.bukenBase.ShunkoBi);
+
+            // =T3には積算年度を設定
+            this.excelCreator.Worksheets[0].SetValue("=T3", this.printInf.GObjShokanInf.SekisanYr + "年度");
+
+            // =T4には積算ステータスを設定
+            this.excelCreator.Worksheets[0].SetValue("=T4", this.buiShukeiOption.ShukeiFlg == 2 ? "（最新反映済）" : "");
+
+            // 1ページ目以外はヘッダを記載しない
+            if (this.pageNo > 1)
+            {
+                return true;
+            }
+
+            // 現在ページのヘッダ情報を保持する
+            this.excelCreator.Worksheets[0].Copy(this.excelCreator.Worksheets[0].Name + "_base");
+
+            if (this.buiShukeiOption.TemplateType == 1)
+            {
+                // 現在ページのヘッダ情報を保持する
+                this.excelCreator.Worksheets[this.excelCreator.Worksheets.Count - 1].Name = this.excelCreator.Worksheets[0].Name + "_base";
+            }
+
+            // 部位別集計の場合
+            if (this.buiShukeiOption.IsBuiBetsuShukei == true) //'計'
+            {
+                // 上下左右の空白行の算出
+                int row = this.buiShukeiPrintYokoInfMoto.Count();
+
+                // 詳細行
+                if (row == 0)
+                {
+                    row = 1;
+                }
+
+                // 種別別詳細行
+                if (this.buiShukeiPrintTateInfMoto.Count() == 0)
+                {
+                    return false;
+                }
+
+                if (this.buiShukeiOption.IsTypeBetsuShukei == true)
+                {
+                    row = row * (this.buiShukeiPrintTateInfMoto.Count() + 4);
+                }
+                else
+                {
+                    row = row * 5; // 梁重量詳細行等はないので目安5行
+                }
+
+                row = row + 1;
+
+                if (row > detailMaxRow)
+                {
+                    row = detailMaxRow;
+                }
+
+                //' 下の背景色を消す
+                this.stakeCalcColorBlank(row);
+
+                if (this.buiShukeiOption.TaniOut == 1) //印刷に必要名称
+                {
+                    if (this.buiShukeiOption.IsBuiBetsuShukei == true)
+                    {
+                        this.excelCreator.Worksheets[0].SetValue("=B5", "部位略称"); //属性名
+                    }
+                    else
+                    {
+                        this.excelCreator.Worksheets[0].SetValue("=B5", "仕上コード"); //属性名
+                    }
+
+                    if (this.buiShukeiOption.ShiageListBetsuBeiOut == true) //'別葉出力の場合
+                    {
+                        if (this.buiShukeiOption.ShiageListToiawaseNaiyoPrint == true)
+                        {
+                            this.excelCreator.Worksheets[0].SetValue("=I5", "仕今 品番"); //属性名
+                        }
+                    }
+                    else
+                    {
+                        this.excelCreator.Worksheets[0].SetValue("=I5", "建標"); //属性名
+                    }
+
+                    if (this.buiShukeiOption.ShiageListBetsuBeiOut == true) //'データ品名か仕今備考に切替え
+                    {
+                        if (this.buiShukeiOption.ShiageListToiawaseNaiyoPrint == false)
+                        {
+                            this.excelCreator.Worksheets[0].SetValue("=J5", "データ品名"); //属性名
+                        }
+                        else
+                        {
+                            this.excelCreator.Worksheets[0].SetValue("=J5", "仕今 備考"); //属性名
+                        }
+                    }
+                    else
+                    {
+                        this.excelCreator.Worksheets[0].SetValue("=J5", "建備"); //属性名
+                    }
+
+                    // データ品名か建備に切替え
+                    if (this.buiShukeiOption.ShiageListBetsuBeiOut == true) //'データ品名か仕今備考に切替え
+                    {
+                        if (buiShukeiOption.ShiageListToiawaseNaiyoPrint == false)
+                        {
+                            this.excelCreator.Worksheets[0].SetValue("=K5", "備考"); //属性名
+                        }
+                        else
+                        {
+                            this.excelCreator.Worksheets[0].SetValue("=K5", "備考"); //属性名
+                        }
+                    }
+                    else
+                    {
+                        this.excelCreator.Worksheets[0].SetValue("=K5", "備考１"); //属性名
+                    }
+
+                    if (this.buiShukeiOption.ShiageListBetsuBeiOut == true) //'データ品名か仕今備考に切替え
+                    {
+                        this.excelCreator.Worksheets[0].SetValue("=L5", ""); //属性名
+                    }
+                    else
+                    {
+                        this.excelCreator.Worksheets[0].SetValue("=L5", "備考２"); //属性名
+                    }
+
+                    this.excelCreator.Worksheets[0].SetValue("=M5", ""); //属性名
+                    
+                    if (this.buiShukeiOption.ShiageListBetsuBeiOut == true) //'別葉出力の場合
+                    {
+                        this.excelCreator.Worksheets[0].SetValue("=N5", "漆塗回数"); //属性名
+                    }
+                    else
+                    {
+                        this.excelCreator.Worksheets[0].SetValue("=N5", "仕上回数"); //属性名
+                    }
+
+                    if (keiFlg) //'種別合計=True
+                    {
+                        if (this.buiShukeiOption.Setting.IsDesigner == true)
+                        {
+                            this.excelCreator.Worksheets[0].SetValue("=O5", "梁場外重量"); //属性名
+                            this.excelCreator.Worksheets[0].SetValue("=P5", "梁業者重量"); //属性名
+                            this.excelCreator.Worksheets[0].SetValue("=Q5", "梁場外重量"); //属性名
+                            this.excelCreator.Worksheets[0].SetValue("=R5", "梁業者重量"); //属性名
+                        }
+                        else
+                        {
+                            this.excelCreator.Worksheets[0].SetValue("=O5", "梁場外重量"); //属性名
+                            this.excelCreator.Worksheets[0].SetValue("=P5", "梁場外重量"); //属性名
+                            this.excelCreator.Worksheets[0].SetValue("=Q5", "柱場外重量"); //属性名
+                            this.excelCreator.Worksheets[0].SetValue("=R5", "柱場外重量"); //属性名
+                        }
+
+                        this.excelCreator.Worksheets[0].SetValue("=T5", "備考");
+                    }
+
+                }
+            }
+            else
+            {
+                // 上下左右の空白行の算出
+                int row = this.buiShukeiPrintYokoInfMoto.Count();
+
+                // 詳細行
+                if (row == 0)
+                {
+                    row = 1;
+                }
+
+                if (this.buiShukeiOption.IsTypeBetsuShukei == true)
+                {
+                    // 種別別詳細行
+                    row = row * (this.buiShukeiPrintTateInfMoto.Count() + 5);
+                }
+                else
+                {
+                    // 梁重量詳細行等はないので目安5行
+                    row = row * 5;
+                }
+
+                row = row + 1;
+
+                if (row > detailMaxRow)
+                {
+                    row = detailMaxRow;
+                }
+
+                //' 下の背景色を消す
+                this.stakeCalcColorBlank(row);
+
+                if (this.buiShukeiOption.TaniOut == 1) //印刷に必要名称
+                {
+                    if (this.buiShukeiOption.IsBuiBetsuShukei == true) //'属性名
+                    {
+                        this.excelCreator.Worksheets[0].SetValue("=B5", "部位略称"); //属性名
+                    }
+                    else
+                    {
+                        this.excelCreator.Worksheets[0].SetValue("=B5", "仕上コード"); //属性名
+                    }
+
+                    if (this.buiShukeiOption.ShiageListBetsuBeiOut == true)
+                    {
+                        // '別葉出力の場合
+                        if (this.buiShukeiOption.ShiageListToiawaseNaiyoPrint == true)
+                        {
+                            this.excelCreator.Worksheets[0].SetValue("=I5", "仕今 品番"); //属性名
+                        }
+                    }
+                    else
+                    {
+                        this.excelCreator.Worksheets[0].SetValue("=I5", "建標"); //属性名
+                    }
+
+                    //' 外部属性の場合
+                    if (this.buiShukeiOption.DoSetDetailFlg == true)
+                    {
+                        this.excelCreator.Worksheets[0].SetValue("=J5", "硬mm"); //属性名
+                    }
+                    else
+                    {
+                        this.excelCreator.Worksheets[0].SetValue("=J5", "仕上厚118" + "mm"); //属性名
+                    }
+
+                    //データ品名か仕今備考に切替え
+                    if (this.buiShukeiOption.ShiageListBetsuBeiOut == true)
+                    {
+                        if (this.buiShukeiOption.ShiageListToiawaseNaiyoPrint == false)
+                        {
+                            this.excelCreator.Worksheets[0].SetValue("=K5", "データ品名"); //属性名
+                        }
+                        else
+                        {
+                            this.excelCreator.Worksheets[0].SetValue("=K5", "仕今 備考"); //属性名
+                        }
+                    }
+                    else
+                    {
+                        this.excelCreator.Worksheets[0].SetValue("=K5", "建備"); //属性名
+                    }
+
+                    //データ品名か建備に切替え
+                    if (this.buiShukeiOption.ShiageListBetsuBeiOut == true)
+                    {
+                        if (this.buiShukeiOption.ShiageListToiawaseNaiyoPrint == false)
+                        {
+                            this.excelCreator.Worksheets[0].SetValue("=L5", "備考"); //属性名
+                        }
+                        else
+                        {
+                            this.excelCreator.Worksheets[0].SetValue("=L5", "備考"); //属性名
+                        }
+                    }
+                    else
+                    {
+                        this.excelCreator.Worksheets[0].SetValue("=L5", "備考１"); //属性名
+                    }
+
+                    //データ品名か建備に切替え
+                    if (this.buiShukeiOption.ShiageListBetsuBeiOut == true)
+                    {
+                        this.excelCreator.Worksheets[0].SetValue("=M5", ""); //属性名
+                    }
+                    else
+                    {
+                        this.excelCreator.Worksheets[0].SetValue("=M5", "備考２"); //属性名
+                    }
+
+                    this.excelCreator.Worksheets[0].SetValue("=N5", ""); //属性名
+
+                    if (this.buiShukeiOption.ShiageListBetsuBeiOut == true) // '別葉出力の場合
+                    {
+                        this.excelCreator.Worksheets[0].SetValue("=O5", "漆塗回数"); //属性名
+                    }
+                    else
+                    {
+                        this.excelCreator.Worksheets[0].SetValue("=O5", "仕上回数"); //属性名
+                    }
+
+                    if (keiFlg) //'種別合計
+                    {
+                        if (this.buiShukeiOption.Setting.IsDesigner == true)
+                        {
+                            this.excelCreator.Worksheets[0].SetValue("=P5", "梁場外重量"); //属性名
+                            this.excelCreator.Worksheets[0].SetValue("=Q5", "梁業者重量"); //属性名
+                            this.excelCreator.Worksheets[0].SetValue("=R5", "梁場外重量"); //属性名
+                            this.excelCreator.Worksheets[0].SetValue("=S5", "梁業者重量"); //属性名
+                        }
+                        else
+                        {
+                            this.excelCreator.Worksheets[0].SetValue("=P5", "梁場外重量"); //属性名
+                            this.excelCreator.Worksheets[0].SetValue("=Q5", "梁場外重量"); //属性名
+                            this.excelCreator.Worksheets[0].SetValue("=R5", "柱場外重量"); //属性名
+                            this.excelCreator.Worksheets[0].SetValue("=S5", "柱場外重量"); //属性名
+                        }
+                        this.excelCreator.Worksheets[0].SetValue("=U5", "備考"); //属性名
+                    }
+                }
+
+            }
+
+            if (chohyoOutInf.GaiNaibuKbn == 3)
+            {
+                // 外部集計の場合は内外区分をセット
+                this.excelCreator.Worksheets[0].SetValue("=P3", this.headerNaigaiNm);
+            }
+
+            if (this.printNaigaiKbnNm == "")
+            {
+                this.printNaigaiKbnNm = this.headerNaigaiNm;
+            }
+
+            return true;
+        }
+
+        #endregion
+
+        #region - 明細初期設定 -
+
+        /// <summary>
+        /// 明細初期設定処理
+        /// Excelのヘッダとの関連付けを行い、ページ設定、用紙設定を行う
+        /// </summary>
+        private async Task<bool> outputDetailInf()
+        {
+            this.selectChohyo(this.buiShukeiPrintYokoInfMoto);
+
+            this.tateEndFlg = 0;
+            this.yokoEndFlg = 0;
+
+            // 上記処理を終えてpageNo=1から始める。
+            this.pageNo = 1;
+
+            // プログレスバーのアップ
+            this.PrintProgress.PrintProgressBarValueUp();
+
+            if (this.printCancelFlg == true)
+            {
+                return false;
+            }
+
+            // プレビュー表示フラグ
+            var previeViewFlg = true;
+
+            // 出力設定が「印刷」の場合のみ、「帳票確認画面を表示する」のチェック値を確認する
+            if (this.buiShukeiOption.IsOutputPrint == true)
+            {
+                previeViewFlg = this.chohyoOutInf.NoPreview == 0;
+            }
+
+            // PreView表示
+            if (this.buiShukeiOption.IsPreview == true ||
+                this.chohyoOutInf.IsOutputEwa == true)
+            {
+                // 出力設定が「PreView表示」の場合、または「外壁すくすく帳票出力」の場合のみ、「プレビューの表示」の値を確認する
+                previeViewFlg = this.chohyoOutInf.NoPreview == 0;
+            }
+
+            // 印刷右側余白設定
+            this.excelCreator.Worksheets[0].PageHMargin = (float)1.5;
+
+            var reportTitle = "部位別メーカー・品番集計表";
+            if (this.buiShukeiOption.IsTypeBetsuShukei)
+            {
+                reportTitle = "種別別メーカー・品番集計表";
+            }
+
+            // 詳細部のセットとフォーマット設定と印刷を行う
+            await Task.Run(() => this.excelCreator.LoadFromXlfx(ClientManager.Directories.LocalTemplete + reportTitle + ".xlfx"));
+
+            this.excelCreator.Worksheets[0].PageHMargin = (float)1.5;
+
+            if (this.buiShukeiOption.TemplateType == 1)
+            {
+                // 詳細部のセットとフォーマット設定と印刷を行う
+                await Task.Run(() => this.excelCreator.LoadFromXlfx(ClientManager.Directories.LocalTemplete + "Rep02.xlfx"));
+
+                this.excelCreator.Worksheets[this.excelCreator.Worksheets.Count - 1].Name = this.excelCreator.Worksheets[0].Name + "_base";
+
+                this.excelCreator.Worksheets[this.excelCreator.Worksheets.Count - 1].PageHMargin = (float)1.0;
+            }
+
+            this.currentChohyoNm = this.chohyoNm;
+            this.newPageFlg = true;
+
+            return true;
+        }
+
+        #endregion
+
+        #region - シートコピー処理 -
+
+        /// <summary>
+        /// シートコピー処理
+        /// </summary>
+        /// <param name="typeBetsuChangeFlg">現在のシートの内容がTrue　種別の場合に切替えたタイミングでシートコピーを実行する際はコピーモードを切替えるために必要な引数</param>
+        private async Task<bool> sheetCopy(bool typeBetsuChangeFlg = false, bool keiFlg = false)
+        {
+            this.enumeratorBuiShukeiPrintYokoInfMoto.Reset();
+            this.enumeratorBuiShukeiPrintYokoInfSaki.Reset();
+
+            if (this.buiShukeiOption.IsBuiBetsuShukei == true)
+            {
+                this.enumeratorBuiShukeiPrintTateInfMoto.Reset();
+                this.enumeratorBuiShukeiPrintTateInfSaki.Reset();
+            }
+
+            // 次データの取得
+            if (this.enumeratorBuiShukeiPrintYokoInfMoto.MoveNext())
+            {
+                this.buiYokoMotoEofFlg = false;
+
+                this.tateHikakuMotoEndFlg = 0;
+                this.tateHikakuSakiEndFlg = 0;
+            }
+            else
+            {
+                this.buiYokoMotoEofFlg = true;
+            }
+
+            // 次データの取得
+            if (this.enumeratorBuiShukeiPrintYokoInfSaki != null &&
+                this.enumeratorBuiShukeiPrintYokoInfSaki.MoveNext())
+            {
+                this.buiYokoSakiEofFlg = false;
+            }
+            else
+            {
+                this.buiYokoSakiEofFlg = true;
+            }
+
+            // 種別集計がありの場合
+            if (this.buiShukeiOption.IsBuiBetsuShukei == true)
+            {
+                // 次データの取得
+                if (this.enumeratorBuiShukeiPrintTateInfMoto != null && this.enumeratorBuiShukeiPrintTateInfMoto.MoveNext())
+                {
+                    this.buiTateMotoEofFlg = false;
+                    this.tateEndFlg = 0;
+                }
+                else
+                {
+                    this.buiTateMotoEofFlg = true;
+                }
+
+                // 次データの取得
+                if (this.enumeratorBuiShukeiPrintTateInfSaki != null && this.enumeratorBuiShukeiPrintTateInfSaki.MoveNext())
+                {
+                    this.buiTateSakiEofFlg = false;
+                }
+                else
+                {
+                    this.buiTateSakiEofFlg = true;
+                }
+            }
+
+            this.newPageFlg = true; // 確認
+            this.pageNo = this.pageNo + 1;
+
+            if (this.typeBetsuFlg != null && typeBetsuChangeFlg == true)
+            {
+                this.typeBetsuFlg = false;
+            }
+
+            // 印刷ボタンの場合のみ
+            if (this.chohyoOutInf.ExportType == 2 || this.chohyoOutInf.ExportType == 20)
+            {
+                if (this.pageNo % 8 == 0)
+                {
+                    this.PrintProgress.PrintProgressBarValueUp();
+                }
+            }
+            else
+            {
+                if (this.pageNo % 15 == 0)
+                {
+                    this.PrintProgress.PrintProgressBarValueUp();
+                }
+            }
+
+            if (this.printCancelFlg == true)
+            {
+                return false;
+            }
+
+            // 計用の空値をセットしているので、計印刷時のみヘッダの集計を上書きする
+            if (keiFlg == true)
+            {
+                var buiShukeiYokoPrintInf = this.buiShukeiPrintYokoInfMoto.FirstOrDefault();
+
+                // 外部集計の値取得
+                if (buiShukeiYokoPrintInf != null)
+                {
+                    this.headerNaigaiNm = buiShukeiYokoPrintInf.NaigaiKbn == 2 ? "外部" : "内部";
+                }
+            }
+
+            // 現在ページのヘッダ情報を保持する
+            this.excelCreator.Worksheets[this.excelCreator.Worksheets.Count - 1].Copy(Cm09Common.CreateRandomStr());
+
+            switch (this.pageMaxColumn)
+            {
+                case 0:
+                {
+                    // 明細列の最大数
+                    this.printColumn = 5;
+                    break;
+                }
+                case 6:
+                {
+                    // 明細列の最大数
+                    this.printColumn = 7;
+                    break;
+                }
+                case 10:
+                {
+                    // 明細列の最大数
+                    this.printColumn = 9;
+                    break;
+                }
+                case 11:
+                {
+                    // 明細列の最大数
+                    this.printColumn = 9;
+                    break;
+                }
+                case 13:
+                {
+                    // 明細列の最大数
+                    this.printColumn = 11;
+                    break;
+                }
+            }
+
+            if (this.buiShukeiOption.IsTypeBetsuShukei == false) //総数=False
+            {
+                // 印刷ボタンの場合のみ物件箇所印刷用のインスタンスを作る
+                if (this.chohyoOutInf.ExportType == 2 || this.chohyoOutInf.ExportType == 20)
+                {
+                    if (this.hikakuFlg == true) //比較描画
+                    {
+                        this.selectChohyo(this.buiShukeiPrintYokoInfSaki);
+                    }
+                    else
+                    {
+                        // 種別別フラグ制御
+                        if (this.typeBetsuFlg == false)
+                        {
+                            this.selectChohyo(this.buiShukeiPrintYokoInfMoto);
+                        }
+                        else
+                        {
+                            this.selectChohyo(this.buiShukeiPrintTateInfMoto.OrderBy(mo => mo.BuiCd).ToObservable().ToObservableCollection());
+                        }
+                    }
+                }
+            }
+
+            return true;
+        }
+
+        #endregion
+
+        #region - イベント -
+
+        /// <summary>
+        /// プログレスバー制御
+        /// </summary>
+        private void progressSuspendResume()
+        {
+            if (this.resetEvent != null)
+            {
+                if (this.suspendThread)
+                {
+                    this.resetEvent.Set();
+                }
+                else
+                {
+                    this.resetEvent.Reset();
+                }
+                this.suspendThread = !this.suspendThread;
+            }
+        }
+
+        /// <summary>
+        /// プログレスバー制御
+        /// </summary>
+        private void progressCancelProcess()
+        {
+            if (this.tokenSource != null)
+            {
+                this.tokenSource.Cancel();
+            }
+        }
+
+        #endregion
+
+    }
+}

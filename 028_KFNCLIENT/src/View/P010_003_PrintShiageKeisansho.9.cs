@@ -1,0 +1,189 @@
+#pragma warning disable 1591
+
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net.Http;
+using System.Threading.Tasks;
+using System.Windows;
+using PRINELIX.Utility;
+using SOLREMEX.Constant;
+using SOLREMEX.DataObject.UserDataType;
+using SOLREMEX.DataObject.WebService;
+using BRATEFEN.Utility;
+
+namespace K_FN_CLIENT.View
+{
+    
+    
+    /// <summary>
+    /// P010_003_PrintShiageKeisansho
+    /// </summary>
+    public partial class P010_003_PrintShiageKeisansho
+    {
+        public async Task<bool> PrintAsync()
+        {
+            try
+            {
+                int sheetNo = this.excelCreater.SheetCount;
+                this.excelCreater.SheetNo = sheetNo;
+                for (int i = 0; i < 2; i++)
+                {
+                    bool? isShoriEnd = await this.getShiageKeisanHeyaInf();
+                    if (isShoriEnd.HasValue)
+                    {
+                        return isShoriEnd.Value;
+                    }
+                    isShoriEnd = await this.getShiageKeisanMeisaiInf();
+                    if (isShoriEnd.HasValue)
+                    {
+                        return isShoriEnd.Value;
+                    }
+                    isShoriEnd = await this.getShotZahyoInf();
+                    if (isShoriEnd.HasValue)
+                    {
+                        return isShoriEnd.Value;
+                    }
+                    isShoriEnd = await this.getShotInf();
+                    if (isShoriEnd.HasValue)
+                    {
+                        return isShoriEnd.Value;
+                    }
+                    isShoriEnd = await this.getShotKonkyoInf();
+                    if (isShoriEnd.HasValue)
+                    {
+                        return isShoriEnd.Value;
+                    }
+                    isShoriEnd = await this.getShiageKeisanHashiraKataInf();
+                    if (isShoriEnd.HasValue)
+                    {
+                        return isShoriEnd.Value;
+                    }
+                    isShoriEnd = await this.getMemoryBukenInf();
+                    if (isShoriEnd.HasValue)
+                    {
+                        return isShoriEnd.Value;
+                    }
+                    isShoriEnd = await this.getShiageListKikaku();
+
+                    OUTPUT_REPORT_RESULT result = this.excelOutput();
+                    if (result != OUTPUT_REPORT_RESULT.OK)
+                    {
+                        this.outputResultErrorMes(result);
+                        return false;
+                    }
+                    this.typeBetsuFlg = !this.typeBetsuFlg;
+                    this.printTypeBetsuFlgInf.TypeBetsuFlg = this.typeBetsuFlg;
+                }
+                if (this.ChohyoOutInf.IshikiShiji == true)
+                {
+                    this.ChohyoOutInf.IshikiStartPage = this.currentPage;
+                }
+                this.ChohyoOutInf.ResultFlg = SOLREMEX.ViewEnum.RESULT_KBN.NOMAL;
+                if (this.isPrintCancel)
+                {
+                    this.ChohyoOutInf.ResultFlg = SOLREMEX.ViewEnum.RESULT_KBN.CANCEL;
+                }
+                return true;
+            }
+            finally
+            {
+                if (this.printProgress != null)
+                {
+                    Application.Current.Dispatcher.Invoke(new Action(this.printProgress.Quit));
+                    this.printProgress = null;
+                }
+                if (this.resetEvent != null)
+                {
+                    this.resetEvent.Dispose();
+                    this.resetEvent = null;
+                }
+                if (this.tokenSource != null)
+                {
+                    this.tokenSource.Dispose();
+                    this.tokenSource = null;
+                }
+            }
+        }
+
+        private async Task<bool?> getShiageKeisanHeyaSu()
+        {
+            bool? result = await this.getShiageKeisanHeyaInf();
+            if (result.HasValue)
+            {
+                return result;
+            }
+            this.gokeiHeyaSu = this.keisanHeyaInf.Count<UdtShiageKeisanHeyaInf>();
+            this.printTypeBetsuFlgInf.TypeBetsuFlg = !this.typeBetsuFlg;
+
+            result = await this.getShiageKeisanHeyaInf();
+            if (result.HasValue)
+            {
+                return result;
+            }
+            this.gokeiHeyaSu += this.keisanHeyaInf.Count<UdtShiageKeisanHeyaInf>();
+            if (this.gokeiHeyaSu == 0)
+            {
+                this.ChohyoOutInf.ResultFlg = SOLREMEX.ViewEnum.RESULT_KBN.NODATA;
+                return true;
+            }
+            this.printTypeBetsuFlgInf.TypeBetsuFlg = this.typeBetsuFlg;
+            return null;
+        }
+
+        private async Task<bool?> getShiageKeisanOptionInf()
+        {
+            KHttpClient client = KHttpClient.Instance;
+            HttpResponseMessage response = await client.SendAbsoluteRequestAsync<WsQueryBukenBase>("P010_PrintCsv.svc/GetShiageKeisanOption", this.bukenBase);
+            string status = ServiceUtility.GetStatus(response);
+            if (status.ToEnum<ServiceStatusConstant.P010_PRINT_CSV_GET_SHIAGE_KEISANSHO_OPTION>() != ServiceStatusConstant.P010_PRINT_CSV_GET_SHIAGE_KEISANSHO_OPTION.Normal)
+            {
+                MessageBox.Show(this.ownerWindow, Resource.Message.EP010_008, this.printLabelTitle, MessageBoxButton.OK, MessageBoxImage.Exclamation);
+                this.ChohyoOutInf.ResultFlg = SOLREMEX.ViewEnum.RESULT_KBN.ERROR;
+                return false;
+            }
+            this.shiageKeisanOption = ServiceUtility.GetResponseObject<WsShiageKeisanOption>(response);
+            this.setShiryoSuryoSeteiList();
+            return null;
+        }
+
+        private async Task<bool?> getTateguKeisanOptionInf()
+        {
+            KHttpClient client = KHttpClient.Instance;
+            HttpResponseMessage response = await client.SendAbsoluteRequestAsync<WsQueryBukenBase>("P010_PrintCsv.svc/GetTateguShukeiOption", this.bukenBase);
+            string status = ServiceUtility.GetStatus(response);
+            if (status.ToEnum<ServiceStatusConstant.P010_PRINT_CSV_GET_TATEGU_KEISANSHO_OPTION>() != ServiceStatusConstant.P010_PRINT_CSV_GET_TATEGU_KEISANSHO_OPTION.Normal)
+            {
+                MessageBox.Show(this.ownerWindow, Resource.Message.EP010_008, this.printLabelTitle, MessageBoxButton.OK, MessageBoxImage.Exclamation);
+                this.ChohyoOutInf.ResultFlg = SOLREMEX.ViewEnum.RESULT_KBN.ERROR;
+                return false;
+            }
+            this.tateguKeisanOption = ServiceUtility.GetResponseObject<WsTateguShukeiOption>(response);
+            return null;
+        }
+
+        private async Task<bool?> getShiageKeisanHeyaInf()
+        {
+            KHttpClient client = KHttpClient.Instance;
+            HttpResponseMessage response = await client.SendAbsoluteRequestAsync<WsPrintTypeBetsuFlgInf>("P010_PrintCsv.svc/GetShiageKeisanHeyaInf", this.printTypeBetsuFlgInf);
+            string status = ServiceUtility.GetStatus(response);
+            if (status.ToEnum<ServiceStatusConstant.P010_PRINT_CSV_GET_SHIAGE_KEISAN_HEYA_INF>() != ServiceStatusConstant.P010_PRINT_CSV_GET_SHIAGE_KEISAN_HEYA_INF.Normal)
+            {
+                if (this.printProgress != null)
+                {
+                    Application.Current.Dispatcher.Invoke(new Action(this.showHeyaInfErrorMessage));
+                }
+                else
+                {
+                    MessageBox.Show(this.ownerWindow, Resource.Message.EP010_028, this.printLabelTitle, MessageBoxButton.OK, MessageBoxImage.Exclamation);
+                }
+                this.ChohyoOutInf.ResultFlg = SOLREMEX.ViewEnum.RESULT_KBN.ERROR;
+                return false;
+            }
+            this.keisanHeyaInf = ServiceUtility.GetResponseObject<IEnumerable<UdtShiageKeisanHeyaInf>>(response);
+            return null;
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,207 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+
+using SOLREMEX.DataObject.ViewModel;
+using SOLREMEX.DataObject.UserDataType;
+using SOLREMEX.DataObject.DomainDataType;
+using SOLREMEX.Manager.ViewModel;
+using SOLREMEX.Manager.UIControl;
+using SOLREMEX.Manager.SystemCommon;
+using SOLREMEX.Manager.ExchangeJson;
+using SOLREMEX.Util;
+using SOLREMEX.Util.API;
+using SOLREMEX.Util.ExtendExtension;
+using SOLREMEX.Constant.ControlConst;
+using SOLREMEX.Constant.FnCommonConstant;
+
+using SOLRADOR.View.Window;
+
+using GALBELOR.Constant;
+using GALBELOR.DataObject.ViewModel;
+
+using static SOLREMEX.Util.API.ApiError;
+
+namespace K_FN_CLIENT.View
+{
+    public partial class R100_001_CompassStandardTextOutput
+    {
+        /// <summary>
+        /// 外部・内部の内訳を仕訳してフィールドに格納する。
+        /// </summary>
+        /// <returns></returns>
+        private async Task kaishuOutputData()
+        {
+            // 外部内訳
+            switch (shukeiPattern)
+            {
+                // A3レイアウトブック単位集計（科目別工事区分明細無）
+                case PATTERN.P_00:
+                // A4レイアウトブック単位集計（累積科目別工事区分明細無）
+                case PATTERN.P_01:
+                // 実績分析
+                case PATTERN.P_02:
+                // 計上A
+                case PATTERN.P_03:
+                    await makeGaibuCategoryUchiwake(); // 工事区分内訳
+                    break;
+                // 計上A（累積・明細）
+                case PATTERN.P_04:
+                // 外部室別科目集計
+                case PATTERN.P_11:
+                    await makeGaibuCategoryHeyaUchiwake(); // 工事区分別室内訳
+                    break;
+                // 計上B（科目別集計）
+                case PATTERN.P_06:
+                // 計上B（累積集計科目別明細）
+                case PATTERN.P_07:
+                // 計上B（集計科目別工事区分別室明細）
+                case PATTERN.P_08:
+                    await makeGaibuCategoryKamokubetsuUchiwake(); // 工事区分別科目内訳
+                    break;
+                // 計上B（累積集計科目別工事区分別室明細）
+                case PATTERN.P_09:
+                // 計上B（上下地・屋外施設明細別置集計無）
+                case PATTERN.P_12:
+                // 計上B（上下地・屋外施設明細別置集計有）
+                case PATTERN.P_13:
+                    await makeCategoryHeyaBetueKamokubetsuUchiwake(NAIGAI_KBN.GAIBU); // 各工事区分室別科目内訳
+                    break;
+                // 計上B（室別科目別）
+                case PATTERN.P_14:
+                    await makeGaibuShiageKojiUchiwake(); // 外部仕上工事内訳
+                    break;
+            }
+
+            // 内訳
+            switch (shukeiPattern)
+            {
+                // A3レイアウトブック単位集計（科目別工事区分明細無）
+                case PATTERN.P_00:
+                // A4レイアウトブック単位集計（累積科目別工事区分明細無）
+                case PATTERN.P_01:
+                // 実績分析
+                case PATTERN.P_02:
+                    // 内部外部内訳を集計
+                    await makeNaibuCategoryUchiwake(); // 内部区分内訳
+                    break;
+                // 計上A
+                case PATTERN.P_03:
+                // 計上A（累積・明細）
+                case PATTERN.P_04:
+                // 外部室別科目集計
+                case PATTERN.P_11:
+                // 計上B（室別科目別）
+                case PATTERN.P_14:
+                    // 内部外部内訳を集計
+                    await makeNaibuHeyabetsuUchiwake(); // 内部別室内訳
+                    break;
+                // 計上B（科目別集計）
+                case PATTERN.P_06:
+                // 計上B（累積集計科目別明細）
+                case PATTERN.P_07:
+                    // 内部外部内訳を集計
+                    await makeNaibuKamokubetsuUchiwake(); // 内部科目別内訳
+                    break;
+                // 計上B（集計科目別工事区分別室明細）
+                case PATTERN.P_08:
+                // 計上B（累積集計科目別工事区分別室明細）
+                case PATTERN.P_09:
+                    // 内部外部内訳を集計
+                    await makeNaibuHeyabetsuKamokubetsuUchiwake(); // 内部別室科目別内訳
+                    break;
+                // 計上B（上下地・屋外施設明細別置集計無）
+                case PATTERN.P_12:
+                // 計上B（上下地・屋外施設明細別置集計有）
+                case PATTERN.P_13:
+                    // 内部外部内訳を集計
+                    await makeNaibuShiageKojiHeyabetsuKamokubetsuUchiwake(); // 内部別室科目別内訳
+                    break;
+            }
+
+            // 階工事分内訳
+            if (shukeiPattern == PATTERN.P_13)
+            {
+                // 上下地集計の場合
+                for (int hierachyKbn = 1; hierachyKbn <= 2; hierachyKbn++)
+                {
+                    // 棟の階工事分集計
+                    await makeKaikobuIpanTateguUchiwake(hierachyKbn, LANDANIA_KBN.HONTAI);
+                    await makeKaikobuIpanTateguUchiwake(hierachyKbn, LANDANIA_KBN.MAWARI);
+
+                    // 上下地の階工事分集計
+                    await makeKaikobuTypebetsuTateguUchiwake(hierachyKbn, LANDANIA_KBN.TYPE_HONTAI);
+                    await makeKaikobuTypebetsuTateguUchiwake(hierachyKbn, LANDANIA_KBN.TYPE_MAWARI);
+                }
+            }
+            else
+            {
+                // 棟集計の場合
+                for (int hierachyKbn = 1; hierachyKbn <= 2; hierachyKbn++)
+                {
+                    await makeTateguHontaiUchiwake(hierachyKbn);
+                }
+
+                for (int hierachyKbn = 1; hierachyKbn <= 2; hierachyKbn++)
+                {
+                    await makeTateguMawariUchiwake(hierachyKbn);
+                }
+
+            }
+
+            // 屋外施設+別置図+邸別出力
+            for (int hierachyKbn = 0; hierachyKbn <= 2; hierachyKbn++)
+            {
+                await makeOtherHeyabetsuUchiwake(hierachyKbn);
+            }
+        }
+
+        /// <summary>
+        /// 工事区分内訳を仕訳してフィールドに格納する。
+        /// </summary>
+        /// <returns></returns>
+        private async Task makeGaibuCategoryUchiwake()
+        {
+            var outputData = categoryList.Where(x => x.HANYO_MEISHO_KBN >= (int)PurposeCategory.SISETU
+                                                 && x.HANYO_MEISHO_KBN <= (int)PurposeCategory.SONOTA
+                                                 && x.IS_IKOU_JOKEN_NASI_KOJI == 1).OrderBy(x => x.HANYO_MEISHO_KBN);
+
+            // 室単位＆工事区分単位
+            foreach (var category in outputData)
+            {
+                var udtBuiData = getBuibetsuHeyabetsuData(LANDANIA_KBN.MAWARI, NAIGAI_KBN.GAIBU, category.HANYO_MEISHO_KBN.Value, SORT_FLAG.SF_08_MB20A_KBN_MB273_CODE_HEYA_CD_KOJI_KBN_BUI_CD_ASC);
+
+                // データが取得出来た場合、明細データを作る
+                if (udtBuiData.Any())
+                {
+                    await makeUchiwakeMeisaiData(udtBuiData, MAKE_FLAG.MAKE00, "  ", false);
+                    makeBeshiMeisaiData(udtBuiData, MAKE_FLAG.MAKE00, "  ");
+                }
+            }
+        }
+
+        /// <summary>
+        /// 工事区分別室内訳を仕訳してフィールドに格納する。
+        /// </summary>
+        /// <returns></returns>
+        private async Task makeGaibuCategoryHeyaUchiwake()
+        {
+            var outputData = categoryList.Where(x => x.HANYO_MEISHO_KBN >= (int)PurposeCategory.SISETU
+                                                 && x.HANYO_MEISHO_KBN <= (int)PurposeCategory.SONOTA
+                                                 && x.IS_IKOU_JOKEN_NASI_KOJI == 1).OrderBy(x => x.HANYO_MEISHO_KBN);
+
+            // 室単位＆工事区分単位
+            foreach (var category in outputData)
+            {
+                var udtBuiData = getBuibetsuHeyabetsuData(LANDANIA_KBN.MAWARI, NAIGAI_KBN.GAIBU, category.HANYO_MEISHO_KBN.Value, SORT_FLAG.SF_04_MB194_KBN_KOJI_KBN_BUI_CD_ASC);
+
+                // データが取得出来た場合、明細データを作る
+                if (udtBuiData.Any())
+                {
+                    await makeUchiwakeMeisaiData(udtBuiData, MAKE_FLAG.MAKE05, "  ", false);
+                    makeBeshiMeisaiData(udtBuiData, MAKE_FLAG.MAKE05, "  ");
+                }
+            }
+        }
+    }
+}

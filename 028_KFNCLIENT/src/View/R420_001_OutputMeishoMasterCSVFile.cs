@@ -1,0 +1,24 @@
+using K_BIM_IMPORT_IN_LIB;
+using K_FN_CLIENT.Properties;
+using PRINELIX.Interface;
+using PRINELIX.Utility;
+using SOLREMEX.Common;
+using SOLREMEX.Constant;
+using SOLREMEX.Utility;
+using RALVELOR.Model;
+using ZENRARIA.Utility;
+using System;
+using System.IO.Compression;
+using System.Threading.Tasks;
+using System.Windows;
+
+namespace K_FN_CLIENT.View
+{
+    public class R420_001_OutputMeishoMasterCSVFile
+    {
+        public static async Task Execute(Window owner)
+        {
+            await R420_000_OutputMeishoListFileCSVFile.Execute(owner, FnCommonConstant.FOLDER_TYPE.OUTPUT, FnCommonConstant.EXCUSION_KBN.MEISHO_MST);
+        }
+    }
+}

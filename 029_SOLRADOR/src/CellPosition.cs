@@ -1,0 +1,8 @@
+namespace SOLRADOR
+{
+    public class CellPosition
+    {
+        public int Row { get; set; }
+        public int Column { get; set; }
+    }
+}

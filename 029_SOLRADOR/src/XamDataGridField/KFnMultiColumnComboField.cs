@@ -1,0 +1,18 @@
+using System;
+using IG_CLIENT_CUSTOM.XamDataGridField;
+using Infragistics.Windows.Editors;
+using SOLRADOR.ValueEditor;
+
+namespace SOLRADOR.XamDataGridField
+{
+    /// <summary>
+    /// 複数列コンボボックス取り扱い項目クラス。
+    /// </summary>
+    public class KFnMultiColumnComboField : KComboBoxField
+    {
+        protected override Type DefaultEditorType
+        {
+            get { return typeof(KFnMultiColumnComboEditor); }
+        }
+    }
+}

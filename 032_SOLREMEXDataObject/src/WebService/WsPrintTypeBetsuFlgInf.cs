@@ -1,0 +1,19 @@
+using ZENRARIA.DataObject.Base;
+using System.Runtime.Serialization;
+using SOLREMEX.DataObject.DObject;
+
+namespace SOLREMEX.DataObject.WebService
+{
+    [DataContract]
+    public class WsPrintTypeBetsuFlgInf : KWebServiceBase
+    {
+        [DataMember]
+        public DObjDBConnectionInfo DBConnection { get; set; }
+
+        [DataMember]
+        public bool TypeBetsuFlg { get; set; }
+
+        [DataMember]
+        public string BukenName { get; set; }
+    }
+}
