@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.DataObject.Extensions;
-using ZENRARIA.DataObject.Utilities;
 
 namespace ZENRARIA.DataObject.UserDataType
 {
