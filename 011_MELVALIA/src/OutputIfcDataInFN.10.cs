@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using SELNORO_COMMON_LIB.DataObject;
+using GALBELOR.DataObject;
 using System.Data;
-using SELNORO_COMMON_LIB.Utility;
+using GALBELOR.Utility;
 using MELVALIA.DataBase;
 using MELVALIA.Base;
 

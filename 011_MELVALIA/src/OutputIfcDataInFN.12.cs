@@ -1,5 +1,5 @@
-using SELNORO_COMMON_LIB.DataObject;
-using SELNORO_COMMON_LIB.Utility;
+using GALBELOR.DataObject;
+using GALBELOR.Utility;
 using MELVALIA.DataBase;
 using MELVALIA.Properties;
 using System;

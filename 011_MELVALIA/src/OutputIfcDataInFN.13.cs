@@ -11,16 +11,7 @@ using System.Collections.Generic;
 using System.Linq;
 using GALBELOR.DataObject;
 using GALBELOR.Utility;
-using MELVALIA.Parameter;
-using NPOI.SS.Util;
-using NPOI.XSSF.UserModel;
-using NPOI.SS.UserModel;
-using GALBELOR.Parameter;
-using BgTr = GALBELOR.DataObject.BgTr;
-using GALBELOR.Const;
 using MELVALIA.Base;
-using GALBELOR.util;
-using GALBELOR.Common.Utility;
 
 namespace MELVALIA
 {

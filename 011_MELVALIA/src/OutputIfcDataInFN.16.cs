@@ -7,7 +7,6 @@ using GALBELOR.Utility;
 using System.Data;
 using MELVALIA.Base;
 using MELVALIA.DataBase;
-using GALBELOR.Log;
 
 namespace MELVALIA
 {
@@ -261,7 +260,7 @@ namespace MELVALIA
                 if (!_tateguKamokuDic.ContainsKey(key))
                 {
                     StringBuilder stb = new StringBuilder(1024);
-                    IniUtility.GetPrivateProfileString("KAMOKU", key, "default", stb, (uint)stb.Clordaria, _iniFileFolderPath + "SELVODOR.ini");
+                    IniUtility.GetPrivateProfileString("KAMOKU", key, "default", stb, (uint)stb.Capacity, _iniFileFolderPath + "SELVODOR.ini");
                     _tateguKamokuDic.Add(key, stb.ToString());
 
                 }
@@ -282,7 +281,7 @@ namespace MELVALIA
                 if (!_tateguShukeiDic.ContainsKey(key))
                 {
                     StringBuilder stb = new StringBuilder(1024);
-                    IniUtility.GetPrivateProfileString("SHUKEI", key, "default", stb, (uint)stb.Clordaria, _iniFileFolderPath + "SELVODOR.ini");
+                    IniUtility.GetPrivateProfileString("SHUKEI", key, "default", stb, (uint)stb.Capacity, _iniFileFolderPath + "SELVODOR.ini");
                     _tateguShukeiDic.Add(key, stb.ToString());
                 }
             }
@@ -302,7 +301,7 @@ namespace MELVALIA
                 if (!_tateguTaniDic.ContainsKey(key))
                 {
                     StringBuilder stb = new StringBuilder(1024);
-                    IniUtility.GetPrivateProfileString("TATEGUTANI", key, "default", stb, (uint)stb.Clordaria, _iniFileFolderPath + "SELVODOR.ini");
+                    IniUtility.GetPrivateProfileString("TATEGUTANI", key, "default", stb, (uint)stb.Capacity, _iniFileFolderPath + "SELVODOR.ini");
                     _tateguTaniDic.Add(key, stb.ToString());
                 }
             }
@@ -322,7 +321,7 @@ namespace MELVALIA
                 if (!_buiTaniDic.ContainsKey(key))
                 {
                     StringBuilder stb = new StringBuilder(1024);
-                    IniUtility.GetPrivateProfileString("BUITANI", key, "default", stb, (uint)stb.Clordaria, _iniFileFolderPath + "SELVODOR.ini");
+                    IniUtility.GetPrivateProfileString("BUITANI", key, "default", stb, (uint)stb.Capacity, _iniFileFolderPath + "SELVODOR.ini");
                     _buiTaniDic.Add(key, stb.ToString());
                 }
             }

@@ -2,8 +2,8 @@ using System;
 using System.Data;
 using System.Collections.Generic;
 using System.Linq;
-using SELNORO_COMMON_LIB.DataObject;
-using SELNORO_COMMON_LIB.Utility;
+using GALBELOR.DataObject;
+using GALBELOR.Utility;
 using MELVALIA.DataBase;
 using MELVALIA.Properties;
 
@@ -104,7 +104,7 @@ namespace MELVALIA
                                                 && StringUtility.ConvertKigo(t.kigo, "") == tateguKigo
                                                 && t.tateguKaikoKbn == v.t.tateguKaikoKbn
                                                 &&
-                                                ((t.tateguKaikoKbn == AuthorTemplate.TIGIRE_KABE_KUGI && t.tpbar == v.t.tpbar) ||
+                                                ((t.tateguKaikoKbn == AuthorTemplate.TIGIRE_KABE_KUGI && t.tateguBango == v.t.tateguBango) ||
                                                     t.tateguKaikoKbn != AuthorTemplate.TIGIRE_KABE_KUGI
                                                 )
                                                 select t;
@@ -122,7 +122,7 @@ namespace MELVALIA
                                                 && StringUtility.ConvertKigo(t.kigo, "") == tateguKigo
                                                 && t.tateguKaikoKbn == v.t.tateguKaikoKbn
                                                 &&
-                                                ((t.tateguKaikoKbn == AuthorTemplate.TIGIRE_KABE_KUGI && t.tpbar == v.t.tpbar) ||
+                                                ((t.tateguKaikoKbn == AuthorTemplate.TIGIRE_KABE_KUGI && t.tateguBango == v.t.tateguBango) ||
                                                     t.tateguKaikoKbn != AuthorTemplate.TIGIRE_KABE_KUGI
                                                 )
                                                 select t;
@@ -298,9 +298,9 @@ namespace MELVALIA
                                     if (!v.t.buzaiCd.Equals(""))
                                     {
                                         var k = from buzai in _sectionList.lBuzaiShiyo
-                                                where buzai.kigo == StringUtility.ConvertKigo(v.t.kigo, "") &&
-                                                NumericUtility.TryPaserDecimalRetDecimal(v.kobj.size, 999999M, 0.0M) == NumericUtility.ConvertMeterM(buzai.shiyoW) &&
-                                                NumericUtility.TryPaserDecimalRetDecimal(v.kobj.naikanH, 999999M, 0.0M) == NumericUtility.ConvertMeterM(buzai.shiyoH)
+                                                where buzai.sekkeiKigo == StringUtility.ConvertKigo(v.t.kigo, "") &&
+                                                NumericUtility.TryPaserDecimalRetDecimal(v.t.lengthW, 999999M, 0.0M) == NumericUtility.ConvertMeterM(buzai.kikakuShiyo1) &&
+                                                NumericUtility.TryPaserDecimalRetDecimal(v.t.lengthH, 999999M, 0.0M) == NumericUtility.ConvertMeterM(buzai.kikakuShiyo2)
                                                 select buzai;
                                         foreach (var kjh in k)
                                         {

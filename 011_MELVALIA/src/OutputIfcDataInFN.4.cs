@@ -4,8 +4,6 @@ using System.Data;
 using System.Linq;
 
 using GALBELOR.Utility;
-using GALBELOR.Const;
-using GALBELOR.ConvertYosun;
 using GALBELOR.DataObject;
 
 using MELVALIA.DataBase;

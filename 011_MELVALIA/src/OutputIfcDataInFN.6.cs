@@ -1,7 +1,6 @@
 using GALBELOR.DataObject;
 using GALBELOR.Utility;
 using MELVALIA.Base;
-using MELVALIA.Factory;
 using System;
 using System.Collections.Generic;
 using System.Linq;

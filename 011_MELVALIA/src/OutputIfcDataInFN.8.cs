@@ -9,11 +9,7 @@
 using System;
 using System.Linq;
 using GALBELOR;
-using GALBELOR.BaseClass;
-using GALBELOR.Const;
-using GALBELOR.CustomException;
 using GALBELOR.DataObject;
-using GALBELOR.DataServices;
 using GALBELOR.Utility;
 using MELVALIA.Base;
 

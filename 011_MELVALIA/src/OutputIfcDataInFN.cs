@@ -8,7 +8,6 @@
 using System.Collections.Generic;
 
 using K_BIM_CMN = GALBELOR.DataObject;
-using K_BIM_HLP = MELVALIA.Helper;
 using MELVALIA.Base;
 
 
@@ -53,7 +52,6 @@ namespace MELVALIA
         /// Filled from BuziShiageMaxByte, whose name differs from this field's.
         /// </summary>
         private int _shiageMaxByte;
-        private bool _tateguMawari; //建具周り廻り
         private bool _heyaLandania; //部位に階部分を登録する
         private bool _zatsuTorikomiFlg; //雑として取り込むフラグ
         private string _iniFileFolderPath;

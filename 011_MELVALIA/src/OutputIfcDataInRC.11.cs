@@ -1,9 +1,9 @@
 using System;
 using System.Data;
 using System.Linq;
-using SELNORO_COMMON_LIB;
-using SELNORO_COMMON_LIB.DataObject;
-using SELNORO_COMMON_LIB.Utility;
+using GALBELOR;
+using GALBELOR.DataObject;
+using GALBELOR.Utility;
 using MELVALIA.Base;
 using MELVALIA.DataBase;
 

@@ -2,7 +2,6 @@ using GALBELOR.DataObject;
 using GALBELOR.Utility;
 using MELVALIA.Base;
 using MELVALIA.DataBase;
-using MELVALIA.OutputData;
 using System;
 using System.Data;
 using System.Linq;

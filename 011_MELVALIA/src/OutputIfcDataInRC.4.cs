@@ -1,5 +1,5 @@
 using System.Data;
-using SELNORO_COMMON_LIB.Utility;
+using GALBELOR.Utility;
 using MELVALIA.Base;
 
 namespace MELVALIA

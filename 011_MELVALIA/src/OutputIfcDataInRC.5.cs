@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using GALBELOR.Configure;
 using GALBELOR.DataObject;
 using GALBELOR.Utility;
 using MELVALIA.Base;

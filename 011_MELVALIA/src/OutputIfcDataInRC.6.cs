@@ -1,5 +1,4 @@
-using SELNORO_COMMON_LIB.DataBase;
-using SELNORO_COMMON_LIB.Utility;
+using GALBELOR.Utility;
 using MELVALIA.Base;
 using System.Data;
 

@@ -1,6 +1,5 @@
 using System.Data;
 using System.Data.OleDb;
-using GALBELOR.Const;
 using GALBELOR.Utility;
 using MELVALIA.Base;
 

@@ -4,6 +4,11 @@ using System.Threading.Tasks;
 using System.Net.Http;
 using System.Web;
 using System.IO;
+using System.Net;
+using System.Net.Security;
+using System.Text;
+using System.Windows;
+using System.Windows.Input;
 
 
 namespace BRATEFEN.Utility
@@ -13,6 +18,40 @@ namespace BRATEFEN.Utility
         static KHttpClient _Instance;
 
         public string BaseUri { get; set; }
+
+        /// <summary>
+        /// 送信データのシリアライザ種別
+        /// </summary>
+        public enum SerializerType
+        {
+            DataContractJsonSerializer,
+            JsonSerializer,
+        }
+
+        /// <summary>
+        /// クラウドモード判定フラグ
+        /// </summary>
+        public static bool IsCloudMode { get; set; }
+
+        /// <summary>
+        /// ワンタイムパスワード(ログイン時にサーバから受け取ったGUID)
+        /// </summary>
+        public static string OneTimePassGuid { get; set; } = string.Empty;
+
+        /// <summary>
+        /// ハッシュ化したログインユーザーID
+        /// </summary>
+        public static string HashedLoginUserName { get; set; } = string.Empty;
+
+        /// <summary>
+        /// コムＩＤ
+        /// </summary>
+        public string ComId { get; set; }
+
+        /// <summary>
+        /// 参照モードフラグ
+        /// </summary>
+        public string RefFlg { get; set; }
 
         #region methods
         public static KHttpClient Instance
@@ -28,7 +67,7 @@ namespace BRATEFEN.Utility
             }
         }
 
-        protected KHttpClient()
+        public KHttpClient()
         {
 
         }
@@ -102,6 +141,80 @@ namespace BRATEFEN.Utility
             response.EnsureSuccessStatusCode();
             return response;
         }
+        public async Task<HttpResponseMessage> SendAbsoluteRequestAsync<Type>(Window win, string baseUri, string requestUri, Type obj)
+        {
+            // 通信中は画面を使用不可にし、待機カーソルを表示する
+            bool isEnable = win != null && win.IsActive && win.IsEnabled;
+            try
+            {
+                if (isEnable)
+                {
+                    Mouse.OverrideCursor = Cursors.Wait;
+                    win.IsEnabled = false;
+                }
+                return await SendAbsoluteRequestAsync<Type>(baseUri, requestUri, obj);
+            }
+            finally
+            {
+                if (isEnable)
+                {
+                    win.IsEnabled = true;
+                    Mouse.OverrideCursor = null;
+                }
+            }
+        }
+
+        /// <summary>
+        /// スタンドアロンサーバへHTTPS通信を行う(クラウド以外はTLS1.2・証明書チェックを一時的に設定)
+        /// </summary>
+        public async Task<HttpResponseMessage> SendAbsoluteStandAloneToHttpsAsync<Type>(string baseUri, string requestUri, Type obj)
+        {
+            var oldProtocol = ServicePointManager.SecurityProtocol;
+            try
+            {
+                if (!IsCloudMode)
+                {
+                    ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
+                    ServicePointManager.ServerCertificateValidationCallback = (sender, certificate, chain, errors) => errors == SslPolicyErrors.None;
+                }
+                return await SendAbsoluteRequestAsync<Type>(baseUri, requestUri, obj);
+            }
+            finally
+            {
+                if (!IsCloudMode)
+                {
+                    ServicePointManager.SecurityProtocol = oldProtocol;
+                    ServicePointManager.ServerCertificateValidationCallback = null;
+                }
+            }
+        }
+
+        /// <summary>
+        /// 指定したシリアライザでオブジェクトをPOSTする
+        /// </summary>
+        public async Task<HttpResponseMessage> PostAsync<Type>(string requestUri, Type obj, SerializerType serializerType)
+        {
+            HttpContent content = ServiceUtility.GetHttpContent<Type>(obj, serializerType);
+
+            //request header
+            content.Headers.Add("x-user-id", "userID");
+            content.Headers.Add("x-program-name", "testPg");
+
+            this.DefaultRequestHeaders.ExpectContinue = false;
+            HttpResponseMessage response = await this.PostAsync(requestUri, content);
+
+            response.EnsureSuccessStatusCode();
+            return response;
+        }
+
+        /// <summary>
+        /// WebAPIのホスト(スキーム・ホスト・ポート)をBaseUriから取得する
+        /// </summary>
+        public string GetWebApiHost()
+        {
+            return new Uri(BaseUri).GetLeftPart(UriPartial.Authority);
+        }
+
         public void DisposeInstance()
         {
             _Instance.Dispose();
@@ -112,7 +225,7 @@ namespace BRATEFEN.Utility
     }
 
 
-    public class ServiceUtility
+    public static class ServiceUtility
     {
 
         private const string CONTENT_TYPE_KEY = "Content-Type";
@@ -134,6 +247,16 @@ namespace BRATEFEN.Utility
             return content;
         }
 
+        public static HttpContent GetHttpContent<Type>(Type obj, KHttpClient.SerializerType serializerType)
+        {
+            if (serializerType == KHttpClient.SerializerType.DataContractJsonSerializer)
+                return GetHttpContent<Type>(obj);
+
+            HttpContent content = new ByteArrayContent(Encoding.UTF8.GetBytes(Newtonsoft.Json.JsonConvert.SerializeObject(obj)));
+            content.Headers.Add(CONTENT_TYPE_KEY, CONTENT_TYPE_VALUE);
+            return content;
+        }
+
         public static HttpContent GetHttpStreamContent(Stream stream)
         {
             HttpContent content = new StreamContent(stream);
@@ -143,10 +266,48 @@ namespace BRATEFEN.Utility
 
 
 
-        public static Type GetResponseObject<Type>(HttpResponseMessage response)
+        public static Type GetResponseObject<Type>(this HttpResponseMessage response)
         {
             string foo = response.Content.ReadAsStringAsync().Result;
             return Newtonsoft.Json.JsonConvert.DeserializeObject<Type>(foo);
+        }
+
+        /// <summary>
+        /// メッセージ本文(JSON)からデータを取得する
+        /// </summary>
+        public static Type GetDataFromMessageBody<Type>(HttpResponseMessage response)
+        {
+            return GetResponseObject<Type>(response);
+        }
+
+        /// <summary>
+        /// 指定したシリアライザでレスポンス本文をデシリアライズする
+        /// </summary>
+        public static async Task<Type> DeserializeContentAsync<Type>(this HttpResponseMessage response, KHttpClient.SerializerType serializerType)
+        {
+            if (serializerType == KHttpClient.SerializerType.JsonSerializer)
+                return Newtonsoft.Json.JsonConvert.DeserializeObject<Type>(await response.Content.ReadAsStringAsync());
+
+            var serializer = new System.Runtime.Serialization.Json.DataContractJsonSerializer(typeof(Type));
+            using (Stream stream = await response.Content.ReadAsStreamAsync())
+                return (Type)serializer.ReadObject(stream);
+        }
+
+        /// <summary>
+        /// ステータス(x-status)が処理の正常終了(ステータス列挙の既定値)かを確認し、
+        /// 正常終了なら本文の結果を、本文が空ならbool型の結果としてtrueを返す。
+        /// 正常終了以外は既定値(boolならfalse)を返す。
+        /// </summary>
+        public static async Task<TResult> CheckStatusExecuted<TResult, TStatus>(HttpResponseMessage response) where TStatus : struct
+        {
+            TStatus status;
+            if (!Enum.TryParse<TStatus>(GetStatus(response), out status) || !status.Equals(default(TStatus)))
+                return default(TResult);
+
+            string body = await response.Content.ReadAsStringAsync();
+            if (string.IsNullOrEmpty(body))
+                return typeof(TResult) == typeof(bool) ? (TResult)(object)true : default(TResult);
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<TResult>(body);
         }
 
         public static System.Data.DataSet GetResponseDataSet(HttpResponseMessage response)
@@ -164,7 +325,7 @@ namespace BRATEFEN.Utility
             return resultSet;
         }
 
-        public static System.IO.MemoryStream GetResponseStream(HttpResponseMessage response)
+        public static System.IO.MemoryStream GetResponseStream(this HttpResponseMessage response)
         {
             System.IO.Stream stream = response.Content.ReadAsStreamAsync().Result;
             if (stream is MemoryStream)
@@ -174,7 +335,7 @@ namespace BRATEFEN.Utility
             return stream as System.IO.MemoryStream;
         }
 
-        public static string GetStatus(HttpResponseMessage response)
+        public static string GetStatus(this HttpResponseMessage response)
         {
             string status = string.Empty;
             foreach (string yippee in response.Headers.GetValues("x-status"))

@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
-using ZENRARIA.DataObject.Base; using QUARIDOR.Helper.Constants; namespace QUARIDOR.DataObject.UserDataType {
+using ZENRARIA.DataObject.Base; namespace QUARIDOR.DataObject.UserDataType {
     public class UdtZatsuLandaniaAll : KUserDataTypeBase {
         private String _UPDATE_CD;
         private Nullable<Int32> _TORI_KEY;

@@ -213,6 +213,11 @@ namespace GALBELOR.DataObject
         public List<InputOption> lInputOption { get; set; }
         public List<TateguKaikoConnInfo> lTateguKaikoConnInfo { get; set; }
 
+        //コンストラクタ(空のリスト)
+        public SectionList() : this(0, "")
+        {
+        }
+
         //コンストラクタ
         public SectionList(int inFileCode, string appName)
         {

@@ -98,7 +98,7 @@ namespace GALBELOR.Utility
         /// </summary>
         /// <param name="val"></param>
         /// <returns></returns>
-        public static int ParseInt(string val)
+        public static int ParseInt(this string val)
         {
             int retInt;
 
@@ -137,6 +137,18 @@ namespace GALBELOR.Utility
             decimal retValue = Math.Round(val / 10, MidpointRounding.AwayFromZero) / 100;
 
             return retValue;
+        }
+
+        /// <summary>
+        ///  仕様文字列の寸法（ミリ単位）を数値に変換（数字以外は除く）
+        /// </summary>
+        /// <param name="val"></param>
+        /// <returns></returns>
+        public static decimal ConvertMeterM(string val)
+        {
+            string st = System.Text.RegularExpressions.Regex.Replace(val, @"[^0-9.]", "");
+
+            return TryPaserDecimalRetDecimal(st, 999999M, 0.0M);
         }
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace GALBELOR.Utility
         /// <param name="val"></param>
         /// <param name="len"></param>
         /// <returns></returns>
-        public static string LeftB(string val, int len)
+        public static string LeftB(this string val, int len)
         {
             string retVal;
             System.Text.Encoding enc = System.Text.Encoding.GetEncoding("shift_jis"); 
@@ -37,7 +37,7 @@ namespace GALBELOR.Utility
         /// <param name="val"></param>
         /// <param name="len"></param>
         /// <returns></returns>
-        public static string PadRightB(string val, int len)
+        public static string PadRightB(this string val, int len)
         {
             string retVal = "";
             string padVal = "";
@@ -59,7 +59,7 @@ namespace GALBELOR.Utility
         /// <param name="start"></param>
         /// <param name="len"></param>
         /// <returns></returns>
-        public static string MidB(string val, int start, int len)
+        public static string MidB(this string val, int start, int len)
         {
             string retVal;
             System.Text.Encoding enc = System.Text.Encoding.GetEncoding("shift_jis"); 
@@ -75,15 +75,16 @@ namespace GALBELOR.Utility
                 {
                     len = vals.Length - (start - 1);
                 }
-                retVal = enc.GetString(vals, start - 1, len);
-                string val2 = enc.GetString(vals, 0, start);
+                // Mono の shift_jis は途中で切れた全角の後に '\0' を付けるため除く
+                retVal = enc.GetString(vals, start - 1, len).TrimEnd('\0');
+                string val2 = enc.GetString(vals, 0, start).TrimEnd('\0');
                 char c2 = val[val2.Length - 1];
                 if (!retVal.Equals("") && !(c2.Equals(retVal[0])))
                 {
                     retVal = retVal.Substring(1);
                 }
 
-                val2 = enc.GetString(vals, 0, start - 1 + len);
+                val2 = enc.GetString(vals, 0, start - 1 + len).TrimEnd('\0');
                 char c = val[val2.Length - 1];
                 if (retVal != "" && !(c == retVal[retVal.Length - 1]))
                 {

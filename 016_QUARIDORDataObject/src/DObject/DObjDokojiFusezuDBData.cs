@@ -36,6 +36,6 @@ namespace QUARIDOR.DataObject.DObject
         /// <summary> 計算条件 </summary>
         public UdtKeisanJoken KeisanJoken { get; set; }
         /// <summary> 土壇図追加図面明細 </summary>
-        public IEnumerable<UdtDokojiTsuikaMeisai> DokojiTsuikaMeisai { get; set; }    // 20080326 add
+        public IEnumerable<UserDataTypeSS.UdtDokojiTsuikaMeisai> DokojiTsuikaMeisai { get; set; }    // 20080326 add
     }
 }

@@ -52,6 +52,6 @@ namespace QUARIDOR.DataObject.DObject
         public IEnumerable<UdtDokojiJigyoZatsuLandania> JigyoZatsuLandania { get; set; }
 
         /// <summary> 上部図追加図面明細 </summary>
-        public IEnumerable<UdtDokojiTsuikaMeisai> DokojiTsuikaMeisai { get; set; }    // 20080326 add
+        public IEnumerable<UserDataTypeSS.UdtDokojiTsuikaMeisai> DokojiTsuikaMeisai { get; set; }    // 20080326 add
     }
 }

@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using ZENRARIA;
 using ZENRARIA.DataObject.Base;
 using ZENRARIA.DataObject.UserDataType;
-using ZENRARIA.Common;
 
 namespace QUARIDOR.DataObject.UserDataType
 {

@@ -1,7 +1,6 @@
 #region Additional Namespaces
 
 using System.Runtime.Serialization;
-using ZENRARIA.Define;
 using ZENRARIA.DataObject.Base;
 
 #endregion Additional Namespaces

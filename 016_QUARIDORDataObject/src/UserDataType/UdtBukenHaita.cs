@@ -3,9 +3,7 @@ using System;
 #region Additional Namespaces
 
 using System.Runtime.Serialization;
-using ZENRARIA.Define;
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.Common;
 
 
 #endregion Additional Namespaces

@@ -3,7 +3,6 @@ using System;
 #region Additional Namespaces
 
 using System.Runtime.Serialization;
-using ZENRARIA.Define;
 using ZENRARIA.DataObject.Base;
 
 #endregion Additional Namespaces

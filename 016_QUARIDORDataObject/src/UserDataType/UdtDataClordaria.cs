@@ -1,9 +1,7 @@
 #region Additional Namespaces
 
 using System.Runtime.Serialization;
-using ZENRARIA.Define;
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.Common;
 
 
 #endregion Additional Namespaces

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.DataUtility;
 
 namespace QUARIDOR.DataObject.UserDataType
 {

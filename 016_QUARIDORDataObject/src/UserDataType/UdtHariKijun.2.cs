@@ -3,10 +3,8 @@ using ZENRARIA.DataObject.Base;
 
 namespace QUARIDOR.DataObject.UserDataType
 {
-    [DataContract()]
-    public class UdtHariKijun : KUserDataTypeBase
+    public partial class UdtHariKijun : KUserDataTypeBase
     {
-        private int? _YKHOKYO_KEI;
         [DataMember()]
         public int? YKHOKYO_KEI
         {
@@ -24,7 +22,6 @@ namespace QUARIDOR.DataObject.UserDataType
         /// <summary>
         /// ピッチ
         /// </summary>
-        private int? _YKHOKYO_PITCH;
         [DataMember()]
         public int? YKHOKYO_PITCH
         {
@@ -39,7 +36,6 @@ namespace QUARIDOR.DataObject.UserDataType
             }
         }
 
-        private bool? _YKHOKYO_ST_FLG;
         [DataMember()]
         public bool? YKHOKYO_ST_FLG
         {
@@ -54,7 +50,6 @@ namespace QUARIDOR.DataObject.UserDataType
             }
         }
 
-        private string _TTHOKYO_1_TEI_LEN_SHIKI;
         [DataMember()]
         public string TTHOKYO_1_TEI_LEN_SHIKI
         {
@@ -69,7 +64,6 @@ namespace QUARIDOR.DataObject.UserDataType
             }
         }
 
-        private int? _TTHOKYO_1_TEI_LEN;
         [DataMember()]
         public int? TTHOKYO_1_TEI_LEN
         {
@@ -84,7 +78,6 @@ namespace QUARIDOR.DataObject.UserDataType
             }
         }
 
-        private string _TTHOKYO_2_TEI_LEN_SHIKI;
         [DataMember()]
         public string TTHOKYO_2_TEI_LEN_SHIKI
         {
@@ -99,7 +92,6 @@ namespace QUARIDOR.DataObject.UserDataType
             }
         }
 
-        private int? _TTHOKYO_2_TEI_LEN;
         [DataMember()]
         public int? TTHOKYO_2_TEI_LEN
         {
@@ -114,7 +106,6 @@ namespace QUARIDOR.DataObject.UserDataType
             }
         }
 
-        private string _YKHOKYO_TEI_LEN_SHIKI;
         [DataMember()]
         public string YKHOKYO_TEI_LEN_SHIKI
         {
@@ -129,7 +120,6 @@ namespace QUARIDOR.DataObject.UserDataType
             }
         }
 
-        private int? _YKHOKYO_TEI_LEN;
         [DataMember()]
         public int? YKHOKYO_TEI_LEN
         {
@@ -144,7 +134,6 @@ namespace QUARIDOR.DataObject.UserDataType
             }
         }
 
-        private string _TTHOKYO_1_TGT_LEN_SHIKI;
         [DataMember()]
         public string TTHOKYO_1_TGT_LEN_SHIKI
         {
@@ -159,7 +148,6 @@ namespace QUARIDOR.DataObject.UserDataType
             }
         }
 
-        private int? _TTHOKYO_1_TGT_LEN;
         [DataMember()]
         public int? TTHOKYO_1_TGT_LEN
         {
@@ -174,7 +162,6 @@ namespace QUARIDOR.DataObject.UserDataType
             }
         }
 
-        private string _TTHOKYO_2_TGT_LEN_SHIKI;
         [DataMember()]
         public string TTHOKYO_2_TGT_LEN_SHIKI
         {
@@ -189,7 +176,6 @@ namespace QUARIDOR.DataObject.UserDataType
             }
         }
 
-        private int? _TTHOKYO_2_TGT_LEN;
         [DataMember()]
         public int? TTHOKYO_2_TGT_LEN
         {
@@ -204,7 +190,6 @@ namespace QUARIDOR.DataObject.UserDataType
             }
         }
 
-        private string _YKHOKYO_TGT_LEN_SHIKI;
         [DataMember()]
         public string YKHOKYO_TGT_LEN_SHIKI
         {
@@ -219,7 +204,6 @@ namespace QUARIDOR.DataObject.UserDataType
             }
         }
 
-        private int? _YKHOKYO_TGT_LEN;
         [DataMember()]
         public int? YKHOKYO_TGT_LEN
         {

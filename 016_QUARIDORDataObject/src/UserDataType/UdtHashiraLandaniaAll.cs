@@ -2,7 +2,6 @@ namespace QUARIDOR.DataObject.UserDataType
 {
     using System;
     using ZENRARIA.DataObject.Base;
-    using ZENRARIA.DataObject.System;
     using System.Runtime.Serialization;
 
     /// <summary>

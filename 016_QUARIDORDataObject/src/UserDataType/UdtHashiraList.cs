@@ -1,7 +1,5 @@
 using System;
-using ZENRARIA.DataObject.Attribute;
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.DataObject.EumTypes;
 
 namespace QUARIDOR.DataObject.UserDataType
 {

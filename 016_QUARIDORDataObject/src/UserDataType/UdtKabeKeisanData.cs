@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using System.ComponentModel;
-using CommonLogic;
 using System.Xml.Serialization;
 
 namespace QUARIDOR.DataObject.UserDataType

@@ -1,5 +1,4 @@
 using ZENRARIA.DataObject.Base;
-using QUARIDOR.DataObject.Factory;
 using System.Windows.Controls;
 using ZENRARIA;
 

@@ -1,8 +1,6 @@
 using System.Runtime.Serialization;
 using ZENRARIA.DataObject;
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.Validation;
-using ZENRARIA.DBAccess;
 
 namespace QUARIDOR.DataObject.UserDataType
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.Utilities;
 
 namespace QUARIDOR.DataObject.UserDataType {
     /// <summary>

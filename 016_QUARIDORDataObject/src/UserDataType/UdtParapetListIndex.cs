@@ -2,7 +2,6 @@ namespace QUARIDOR.DataObject.UserDataType
 {
 	using System.Runtime.Serialization;
 	using ZENRARIA.DataObject.Base;
-	using ZENRARIA.Presentation.Util;
 
 	/// <summary>
 	/// manegrで使用する一覧表示用クラス

@@ -1,4 +1,3 @@
-using QUARIDOR.Util;
 using ZENRARIA.DataObject.Base;
 using System.Runtime.Serialization;
 

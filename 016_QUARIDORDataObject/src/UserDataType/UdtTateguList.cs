@@ -1,6 +1,5 @@
 using System;
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.Attribute;
 using System.Runtime.Serialization;
 
 namespace QUARIDOR.DataObject.UserDataType

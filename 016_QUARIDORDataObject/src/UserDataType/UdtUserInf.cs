@@ -3,7 +3,6 @@ using System;
 using System.Runtime.Serialization;
 
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.DataObject.AttributeObject;
 
 namespace QUARIDOR.DataObject.UserDataType
 {

@@ -1,7 +1,6 @@
 using System.Runtime.Serialization;
 
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.DataObject.AttributeObject;
 
 namespace QUARIDOR.DataObject.UserDataType
 {

@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 
-using ZENRARIA.BaseCls;
 using ZENRARIA.DataObject.Base;
 
 namespace QUARIDOR.DataObject.UserDataType

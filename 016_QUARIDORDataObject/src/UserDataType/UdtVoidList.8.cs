@@ -1,10 +1,6 @@
 using System.Runtime.Serialization;
 using System.Windows;
 
-using ZENRARIA.Base;
-using ZENRARIA.Func;
-using ZENRARIA.Log;
-using ZENRARIA.Message;
 using ZENRARIA.DataObject.Base;
 
 namespace QUARIDOR.DataObject.UserDataType

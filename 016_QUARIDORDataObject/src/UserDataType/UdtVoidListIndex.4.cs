@@ -1,7 +1,5 @@
 using ZENRARIA.DataObject.Base;
 using System.Runtime.Serialization;
-using ZENRARIA.User;
-using ZENRARIA.Function;
 
 namespace QUARIDOR.DataObject.UserDataType
 {

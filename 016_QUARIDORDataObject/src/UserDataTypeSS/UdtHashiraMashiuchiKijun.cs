@@ -2,8 +2,6 @@ using System;
 
 namespace QUARIDOR.DataObject.UserDataTypeSS
 {
-  using ZENRARIA.DataObject.Common;
-  using ZENRARIA.DataUtility;
   using System;
   using System.Runtime.Serialization;
 

@@ -1,7 +1,5 @@
 namespace QUARIDOR.DataObject.UserDataTypeSS
 {
-  using ZENRARIA.DataObject.Common;
-  using ZENRARIA.DataUtility;
   using System;
   using System.Runtime.Serialization;
 

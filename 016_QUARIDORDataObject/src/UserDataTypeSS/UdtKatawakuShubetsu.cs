@@ -3,19 +3,9 @@ using System.Xml.Serialization;
 //----インポート----------------------------------
 using System.Runtime.Serialization;
 using QUARIDOR.Utility;
-using QUARIDOR.Const;
-using QUARIDOR.Common;
-using QUARIDOR.DataAccess;
-using QUARIDOR.Validate;
 using QUARIDOR.DataObject;
 using ZENRARIA.DataObject.Base;
-using QUARIDOR.DataObject.UserDataTypeBrSA;
-using QUARIDOR.DataObject.UserDataTypeSA;
-using QUARIDOR.DataObject.UserDataTypeCm;
 using QUARIDOR.DataObject.UserDataType;
-using QUARIDOR.DataObject.TableWrapperSA;
-using QUARIDOR.DataObject.TableWrapperCm;
-using QUARIDOR.DataObject.TableWrapper;
 
 namespace QUARIDOR.DataObject.UserDataTypeSS
 {

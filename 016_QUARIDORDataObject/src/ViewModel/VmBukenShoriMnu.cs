@@ -2,8 +2,6 @@ using System.ComponentModel;
 using System.Windows;
 using System.Windows.Input;
 using System.Runtime.Serialization;
-using ZENRARIA.Common;
-using ZENRARIA.Interface;
 
 namespace QUARIDOR.DataObject.ViewModel
 {

@@ -310,9 +310,9 @@ namespace QUARIDOR.DataObject.ViewModel
         /// <summary>
         /// 躯体区分　コンボ
         /// </summary>
-        private IEnumerable<UdtKutaiKbnNm> _BuiCmbItem;
+        private IEnumerable<UserDataTypeSS.UdtKutaiKbnNm> _BuiCmbItem;
         [DataMember()]
-        public IEnumerable<UdtKutaiKbnNm> KutaiCmbItem
+        public IEnumerable<UserDataTypeSS.UdtKutaiKbnNm> KutaiCmbItem
         {
             get { return _BuiCmbItem; }
             set

@@ -25,7 +25,7 @@ namespace QUARIDOR.DataObject.ViewModel
         /// <summary>
         /// 用途区分コンボボックス情報
         /// </summary>
-        private IEnumerable<UdtKutaiKbnNm> _BuiCmbItem;
+        private IEnumerable<UserDataTypeSS.UdtKutaiKbnNm> _BuiCmbItem;
         #endregion
 
         #region プロパティ(パブリック)
@@ -75,7 +75,7 @@ namespace QUARIDOR.DataObject.ViewModel
         /// 工区コンボボックスDataを取得または設定します。
         /// </summary>
         [DataMemberAttribute]
-        public IEnumerable<UdtKutaiKbnNm> KutaiCmbItem
+        public IEnumerable<UserDataTypeSS.UdtKutaiKbnNm> KutaiCmbItem
         {
             get
             {

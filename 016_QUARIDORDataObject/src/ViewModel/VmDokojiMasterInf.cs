@@ -26,7 +26,7 @@ namespace QUARIDOR.DataObject.ViewModel
         /// <summary>
         /// 現地追加メニューDataGridItemSource
         /// </summary>
-        private ObservableCollection<UdtDokojiTsuikaMeisai> _DokojiTsuikaMeisaiData;
+        private ObservableCollection<UserDataTypeSS.UdtDokojiTsuikaMeisai> _DokojiTsuikaMeisaiData;
        
         #endregion
 
@@ -77,7 +77,7 @@ namespace QUARIDOR.DataObject.ViewModel
         /// 現地追加メニューDataGridItemSourceを取得または設定します。
         /// </summary>
         [DataMemberAttribute]
-        public ObservableCollection<UdtDokojiTsuikaMeisai> DokojiTsuikaMeisaiData
+        public ObservableCollection<UserDataTypeSS.UdtDokojiTsuikaMeisai> DokojiTsuikaMeisaiData
         {
             get
             {

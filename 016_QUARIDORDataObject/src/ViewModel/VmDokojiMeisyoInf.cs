@@ -14,7 +14,7 @@ namespace QUARIDOR.DataObject.ViewModel
         /// <summary>
         /// 現地材料名称Data
         /// </summary>
-        private ObservableCollection<UdtDokojiZairyoNm> _DokojiZairyoNmData;
+        private ObservableCollection<UserDataTypeSS.UdtDokojiZairyoNm> _DokojiZairyoNmData;
 
         /// <summary>
         /// 現地規格名称Data
@@ -27,7 +27,7 @@ namespace QUARIDOR.DataObject.ViewModel
         /// 現地材料名称Dataを取得または設定します。
         /// </summary>
         [DataMemberAttribute]
-        public ObservableCollection<UdtDokojiZairyoNm> DokojiZairyoNmData
+        public ObservableCollection<UserDataTypeSS.UdtDokojiZairyoNm> DokojiZairyoNmData
         {
             get
             {

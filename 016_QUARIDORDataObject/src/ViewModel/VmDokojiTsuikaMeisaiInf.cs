@@ -17,7 +17,7 @@ namespace QUARIDOR.DataObject.ViewModel
         /// <summary>
         /// 現地追加メニューデータ
         /// </summary>
-        private IEnumerable<UdtDokojiTsuikaMeisai> _DokojiTsuikaMeisaiData;
+        private IEnumerable<UserDataTypeSS.UdtDokojiTsuikaMeisai> _DokojiTsuikaMeisaiData;
         #endregion
 
         /// <summary>
@@ -28,7 +28,7 @@ namespace QUARIDOR.DataObject.ViewModel
         /// 現地追加メニューデータを取得または設定します。
         /// </summary>
         [DataMemberAttribute]
-        public IEnumerable<UdtDokojiTsuikaMeisai> DokojiTsuikaMeisaiData
+        public IEnumerable<UserDataTypeSS.UdtDokojiTsuikaMeisai> DokojiTsuikaMeisaiData
         {
             get
             {

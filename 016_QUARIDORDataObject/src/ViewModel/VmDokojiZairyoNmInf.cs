@@ -14,7 +14,7 @@ namespace QUARIDOR.DataObject.ViewModel
         /// <summary>
         /// 現地材料名称
         /// </summary>
-        private IEnumerable<UdtDokojiZairyoNm> _DokojiZairyoNmData;
+        private IEnumerable<UserDataTypeSS.UdtDokojiZairyoNm> _DokojiZairyoNmData;
         #endregion
 
         #region プロパティ(パブリック)
@@ -22,7 +22,7 @@ namespace QUARIDOR.DataObject.ViewModel
         /// 現地材料名称Dataを取得または設定します。
         /// </summary>
         [DataMemberAttribute]
-        public IEnumerable<UdtDokojiZairyoNm> DokojiZairyoNmData
+        public IEnumerable<UserDataTypeSS.UdtDokojiZairyoNm> DokojiZairyoNmData
         {
             get
             {

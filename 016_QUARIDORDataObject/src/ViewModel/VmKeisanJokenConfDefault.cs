@@ -2,10 +2,8 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using system = System;
 
-using QUARIDOR.DataObject.Module;
 using QUARIDOR.DataObject.UserDataType;
 using QUARIDOR.DataObject.ViewModel;
-using QUARIDOR.DataObject.ConstantValues;
 
 namespace QUARIDOR.DataObject.ViewModel
 {

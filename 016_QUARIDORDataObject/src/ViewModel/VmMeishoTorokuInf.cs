@@ -38,7 +38,7 @@ namespace QUARIDOR.DataObject.ViewModel
         /// <summary>
         /// 躯体区分名称リスト
         /// </summary>
-        private IEnumerable<UdtKutaiKbnNm> _KutaiKbnNm;
+        private IEnumerable<UserDataTypeSS.UdtKutaiKbnNm> _KutaiKbnNm;
 
         /// <summary>
         /// 部位リスト
@@ -134,7 +134,7 @@ namespace QUARIDOR.DataObject.ViewModel
         /// 躯体区分名称リスト
         /// </summary>
         [DataMember]
-        public IEnumerable<UdtKutaiKbnNm> KutaiKbnNm
+        public IEnumerable<UserDataTypeSS.UdtKutaiKbnNm> KutaiKbnNm
         {
             get { return _KutaiKbnNm; }
             set

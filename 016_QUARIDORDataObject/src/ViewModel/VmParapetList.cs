@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using QUARIDOR.DataObject.DObject;
 using QUARIDOR.DataObject.UserDataType;
 using QUARIDOR.DataObject.ViewModel;
-using QUARIDOR.Function;
 
 namespace QUARIDOR.DataObject.ViewModel
 {

@@ -14,7 +14,7 @@ namespace QUARIDOR.DataObject.ViewModel
         // 出力帳票情報
         private int _PrintToolFlg;
         // 工区区分名称情報
-        private IEnumerable<UdtKutaiKbnNm> _KutaiKbnNm;
+        private IEnumerable<UserDataTypeSS.UdtKutaiKbnNm> _KutaiKbnNm;
         // 部位名称情報
         private IEnumerable<UdtBuiNm> _BuiNm;
         // 外呼名称情報
@@ -24,7 +24,7 @@ namespace QUARIDOR.DataObject.ViewModel
         // 単位重量情報
         private IEnumerable<UdtTaniJuryo> _TaniJuryo;
         // ロス率情報
-        private IEnumerable<UdtLossRt> _LossRt;
+        private IEnumerable<UserDataTypeSS.UdtLossRt> _LossRt;
         // ｺﾝ供同情報
         private IEnumerable<UdtConKyodo> _ConKyodo;
         // 型枠種別情報
@@ -102,7 +102,7 @@ namespace QUARIDOR.DataObject.ViewModel
         }
         // 工区区分名称情報
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public IEnumerable<UdtKutaiKbnNm> KutaiKbnNm
+        public IEnumerable<UserDataTypeSS.UdtKutaiKbnNm> KutaiKbnNm
         {
             get
             {
@@ -181,7 +181,7 @@ namespace QUARIDOR.DataObject.ViewModel
         }
         // ロス率情報
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public IEnumerable<UdtLossRt> LossRt
+        public IEnumerable<UserDataTypeSS.UdtLossRt> LossRt
         {
             get { return _LossRt; }
             set

@@ -745,7 +745,7 @@ namespace QUARIDOR.DataObject.ViewModel
         public IEnumerable<UdtTekinZaishu> motoTekinZaishu { get; set; }
 
         [DataMember]
-        public IEnumerable<UdtLossRt> motoLossRt { get; set; }
+        public IEnumerable<UserDataTypeSS.UdtLossRt> motoLossRt { get; set; }
 
         [DataMember]
         public IEnumerable<UdtFook> motoFook { get; set; }
@@ -766,7 +766,7 @@ namespace QUARIDOR.DataObject.ViewModel
         public IEnumerable<UdtYosetsuZaishu> motoYosetsuZaishu { get; set; }
 
         [DataMember]
-        public IEnumerable<UdtKutaiKbnNm> motoKutaiKbnNm { get; set; }
+        public IEnumerable<UserDataTypeSS.UdtKutaiKbnNm> motoKutaiKbnNm { get; set; }
 
         [DataMember]
         public IEnumerable<UdtGaikoNm> motoGaikoNm { get; set; }

@@ -5,8 +5,6 @@ using System.Windows;
 using System.Runtime.Serialization;
 
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.DataObject.DObject;
-using ZENRARIA.DataObject.Exceptions;
 using ZENRARIA.DataObject.UserDataType;
 
 using QUARIDOR.DataObject.UserDataType;

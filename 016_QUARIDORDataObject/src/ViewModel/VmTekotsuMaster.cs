@@ -1,10 +1,7 @@
 using System.Windows;
 using System.Runtime.Serialization;
 
-using ZENRARIA.OpeLib;
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.DataObject.DObject;
-using ZENRARIA.DataObject.Exceptions;
 using ZENRARIA.DataObject.UserDataType;
 
 using System.Collections.ObjectModel;

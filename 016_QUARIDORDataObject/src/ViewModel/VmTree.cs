@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows;
 using System.Runtime.Serialization;
 
-using ZENRARIA.DataObject.Exceptions;
 using ZENRARIA.DataObject.Base;
 
 namespace QUARIDOR.DataObject.ViewModel {

@@ -9,7 +9,6 @@ using System.Runtime.Serialization;
 using QUARIDOR.DataObject.UserDataType;
 using QUARIDOR.DataObject;
 using QUARIDOR.DataObject.DObject;
-using QUARIDOR.DataObject.UserDataTypeSS;
 
 namespace QUARIDOR.DataObject.WebService
 {

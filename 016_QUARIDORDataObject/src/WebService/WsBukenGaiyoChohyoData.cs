@@ -9,7 +9,6 @@ using System.Runtime.Serialization;
 using QUARIDOR.DataObject.UserDataType;
 using QUARIDOR.DataObject;
 using QUARIDOR.DataObject.DObject;
-using QUARIDOR.DataObject.UserDataTypeSS;
 
 namespace QUARIDOR.DataObject.WebService
 {
@@ -48,7 +47,7 @@ namespace QUARIDOR.DataObject.WebService
         public IEnumerable<UdtFook> Fook { get; set; }
 
         [DataMember]
-        public IEnumerable<UdtLossRt> LossRt { get; set; }
+        public IEnumerable<QUARIDOR.DataObject.UserDataTypeSS.UdtLossRt> LossRt { get; set; }
 
         [DataMember]
         public IEnumerable<UdtTeiChakuHyo> TeiChakuHyo { get; set; }

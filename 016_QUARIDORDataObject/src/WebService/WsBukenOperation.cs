@@ -9,7 +9,6 @@ using System.Data.Common;
 using System.Runtime.Serialization;
 using QUARIDOR.DataObject.DObject;
 using QUARIDOR.DataObject.UserDataType;
-using ZENRARIA.Methods;
 
 namespace QUARIDOR.DataObject.WebService
 {

@@ -50,7 +50,7 @@ namespace QUARIDOR.DataObject.WebService
         /// 区間区分
         /// </summary>
         [DataMember]
-        public IEnumerable<UdtKutaiKbnNm> KutaiKbn { get; set; }
+        public IEnumerable<UserDataTypeSS.UdtKutaiKbnNm> KutaiKbn { get; set; }
 
         /// <summary>
         /// 外ケー部材集計リスト

@@ -34,7 +34,7 @@ namespace QUARIDOR.DataObject.WebService
         /// 区間区分名称
         /// </summary>
         [DataMember]
-        public IEnumerable<UdtKutaiKbnNm> KutaiKbnNmList { get; set; }
+        public IEnumerable<UserDataTypeSS.UdtKutaiKbnNm> KutaiKbnNmList { get; set; }
         #endregion
         #endregion
 

@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using QUARIDOR.DataObject.DObject;
 using QUARIDOR.DataObject.UserDataType;
 using System.Data.Common;
-using ZENRARIA.Methods;
 using QUARIDOR.Constant;
 
 namespace QUARIDOR.DataObject.WebService

@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using QUARIDOR.DataObject.DObject;
 using QUARIDOR.DataObject.UserDataType;
 using System.Data.Common;
-using ZENRARIA.Methods;
 using QUARIDOR.Constant;
 
 namespace QUARIDOR.DataObject.WebService
@@ -31,7 +30,7 @@ namespace QUARIDOR.DataObject.WebService
         /// 堤戸高追加明細
         /// </summary>
         [DataMember]
-        public IEnumerable<UdtDokojiTsuikaMeisai> DokojiTsuikaMeisaiFileInf { get; set; }
+        public IEnumerable<UserDataTypeSS.UdtDokojiTsuikaMeisai> DokojiTsuikaMeisaiFileInf { get; set; }
         #endregion
         #endregion
     }

@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using QUARIDOR.DataObject.DObject;
 using QUARIDOR.DataObject.UserDataType;
 using System.Data.Common;
-using ZENRARIA.Methods;
 using QUARIDOR.Constant;
 
 namespace QUARIDOR.DataObject.WebService
@@ -25,7 +24,7 @@ namespace QUARIDOR.DataObject.WebService
         /// 堤戸高材料名称マスタ
         /// </summary>
         [DataMember]
-        public IEnumerable<UdtDokojiZairyoNm> DokojiZairyoNmFileInf { get; set; }
+        public IEnumerable<UserDataTypeSS.UdtDokojiZairyoNm> DokojiZairyoNmFileInf { get; set; }
         #endregion
         #endregion
     }

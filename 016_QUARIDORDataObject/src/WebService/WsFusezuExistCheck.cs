@@ -5,7 +5,6 @@
 using QUARIDOR.DataObject.DObject;
 using System.Runtime.Serialization;
 using QUARIDOR.DataObject.ViewModel;
-using QUARIDOR.Methods.DBManage;
 using QUARIDOR.Constant;
 
 namespace QUARIDOR.DataObject.WebService

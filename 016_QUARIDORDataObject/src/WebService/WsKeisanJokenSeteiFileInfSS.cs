@@ -17,15 +17,15 @@ namespace QUARIDOR.DataObject.WebService
 
         /// <summary>計算条件設定 データ項目プロパティ</summary>
         [DataMember()]
-        public IEnumerable<UdtKeisanJoken> KeisanJokenFileInf { get; set; }
+        public IEnumerable<UserDataType.UdtKeisanJoken> KeisanJokenFileInf { get; set; }
 
         /// <summary>計算条件設定 鉄筋名プロパティ</summary>
         [DataMember()]
-        public IEnumerable<UdtKeisanShoTekinNm> KeisanShoTekinNmFileInf { get; set; }
+        public IEnumerable<UserDataType.UdtKeisanShoTekinNm> KeisanShoTekinNmFileInf { get; set; }
 
         /// <summary>計算条件設定 雑鉄筋名プロパティ</summary>
         [DataMember()]
-        public IEnumerable<UdtKeisanShoZatsuTekinNm> KeisanShoZatsuTekinNmFileInf { get; set; }
+        public IEnumerable<UserDataType.UdtKeisanShoZatsuTekinNm> KeisanShoZatsuTekinNmFileInf { get; set; }
 
         /// <summary>計算条件設定 柱内法寸法基準プロパティ</summary>
         [DataMember()]
@@ -37,7 +37,7 @@ namespace QUARIDOR.DataObject.WebService
 
         /// <summary>計算条件設定 床内法寸法基準プロパティ</summary>
         [DataMember()]
-        public IEnumerable<UdtYukaMashiuchiKijun> YukaMashiuchiKijunFileInf { get; set; }
+        public IEnumerable<UserDataType.UdtYukaMashiuchiKijun> YukaMashiuchiKijunFileInf { get; set; }
 
         /// <summary>計算条件設定 壁内法寸法基準プロパティ</summary>
         [DataMember()]

@@ -10,7 +10,6 @@ using System.Collections.Generic;
 using System.Data.Common;
 using System.Runtime.Serialization;
 using QUARIDOR.DataObject.DObject;
-using ZENRARIA.Methods;
 using QUARIDOR.DataObject.UserDataTypeSS;
 using QUARIDOR.Constant;
 
@@ -29,7 +28,7 @@ namespace QUARIDOR.DataObject.WebService
         /// 基礎配筋
         /// </summary>
         [DataMember]
-        public IEnumerable<UdtKisoKijun> KisoKijunFileInf
+        public IEnumerable<UserDataType.UdtKisoKijun> KisoKijunFileInf
         {
             get;
             // The setter has to stay, because the serializer assigns each deserialized collection
@@ -40,7 +39,7 @@ namespace QUARIDOR.DataObject.WebService
         /// 柱
         /// </summary>
         [DataMember]
-        public IEnumerable<UdtHashiraKijun> HashiraKijunFileInf
+        public IEnumerable<UserDataType.UdtHashiraKijun> HashiraKijunFileInf
         {
             get;
             set;
@@ -58,7 +57,7 @@ namespace QUARIDOR.DataObject.WebService
         /// 床
         /// </summary>
         [DataMember]
-        public IEnumerable<UdtYukaKijun> YukaKijunFileInf
+        public IEnumerable<UserDataType.UdtYukaKijun> YukaKijunFileInf
         {
             get;
             set;
@@ -68,7 +67,7 @@ namespace QUARIDOR.DataObject.WebService
         /// ボイド
         /// </summary>
         [DataMember]
-        public IEnumerable<UdtVoidKijun> VoidKijunFileInf
+        public IEnumerable<UserDataType.UdtVoidKijun> VoidKijunFileInf
         {
             get;
             set;
@@ -78,7 +77,7 @@ namespace QUARIDOR.DataObject.WebService
         /// 壁
         /// </summary>
         [DataMember]
-        public IEnumerable<UdtKabeKijun> KabeKijunFileInf
+        public IEnumerable<UserDataType.UdtKabeKijun> KabeKijunFileInf
         {
             get;
             set;
@@ -88,7 +87,7 @@ namespace QUARIDOR.DataObject.WebService
         /// 階段
         /// </summary>
         [DataMember]
-        public IEnumerable<UdtKaidanKijun> KaidanKijunFileInf
+        public IEnumerable<UserDataType.UdtKaidanKijun> KaidanKijunFileInf
         {
             get;
             set;
@@ -98,7 +97,7 @@ namespace QUARIDOR.DataObject.WebService
         /// 雑構造物
         /// </summary>
         [DataMember]
-        public IEnumerable<UdtZatsuKijun> ZatsuKijunFileInf
+        public IEnumerable<UserDataType.UdtZatsuKijun> ZatsuKijunFileInf
         {
             get;
             set;

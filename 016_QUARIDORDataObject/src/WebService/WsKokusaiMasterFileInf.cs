@@ -20,6 +20,6 @@ namespace QUARIDOR.DataObject.WebService
         public IEnumerable<UdtTekinKeiBetsuZaishu> TekinKeiBetsuZaishuFileInf { get; set; }
 
         [DataMember]
-        public IEnumerable<UdtLossRt> LossRtFileInf { get; set; }
+        public IEnumerable<UserDataTypeSS.UdtLossRt> LossRtFileInf { get; set; }
     }
 }

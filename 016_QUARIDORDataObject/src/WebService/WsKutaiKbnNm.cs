@@ -6,6 +6,6 @@ namespace QUARIDOR.DataObject.WebService
     public class WsKutaiKbnNm : RcWsBase
     {
         [DataMember]
-        public System.Collections.Generic.IEnumerable<UserDataType.UdtKutaiKbnNm> KutaiKbnNm { get; set; }
+        public System.Collections.Generic.IEnumerable<UserDataTypeSS.UdtKutaiKbnNm> KutaiKbnNm { get; set; }
     }
 }

@@ -8,6 +8,6 @@ namespace QUARIDOR.DataObject.WebService
     public class WsLossRtInf : RcWsBase
     {
         [DataMember]
-        public List<UdtLossRt> LossRTdata { get; set; }
+        public List<UserDataTypeSS.UdtLossRt> LossRTdata { get; set; }
     }
 }

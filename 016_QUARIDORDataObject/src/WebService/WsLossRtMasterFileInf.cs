@@ -8,6 +8,6 @@ namespace QUARIDOR.DataObject.WebService
     public class WsLossRtMasterFileInf : RcWsBase
     {
         [DataMember]
-        public IEnumerable<UdtLossRt> LossRtFileInf { get; set; }
+        public IEnumerable<UserDataTypeSS.UdtLossRt> LossRtFileInf { get; set; }
     }
 }

@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Data.Common;
 using System.Runtime.Serialization;
 using QUARIDOR.DataObject.DObject;
-using ZENRARIA.Methods;
 using QUARIDOR.DataObject.UserDataTypeSS;
 using QUARIDOR.Constant;
 

@@ -32,7 +32,7 @@ namespace QUARIDOR.DataObject.WebService
         public IEnumerable<UdtGaikoNm> GaikoNmFileInf { get; set; }
 
         [DataMember]
-        public IEnumerable<UdtKutaiKbnNm> KutaiKbnNmFileInf { get; set; }
+        public IEnumerable<UserDataTypeSS.UdtKutaiKbnNm> KutaiKbnNmFileInf { get; set; }
 
         [DataMember]
         public IEnumerable<UdtCalcKijunNm> CalcKijunNmFileInf { get; set; }

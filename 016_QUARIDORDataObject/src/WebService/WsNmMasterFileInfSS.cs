@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using System.Data.Common;
 using System.Runtime.Serialization;
 using QUARIDOR.DataObject.DObject;
-using ZENRARIA.Methods;
 using QUARIDOR.DataObject.UserDataTypeSS;
 using QUARIDOR.Constant;
 
@@ -56,7 +55,7 @@ namespace QUARIDOR.DataObject.WebService
         /// ワイヤー材種
         /// </summary>
         [DataMember]
-        public IEnumerable<UdtWireZaishu> WireZaishuFileInf
+        public IEnumerable<UserDataType.UdtWireZaishu> WireZaishuFileInf
         {
             get;
             set;
@@ -65,7 +64,7 @@ namespace QUARIDOR.DataObject.WebService
         /// 溶接材種
         /// </summary>
         [DataMember]
-        public IEnumerable<UdtYosetsuZaishu> YosetsuZaishuFileInf
+        public IEnumerable<UserDataType.UdtYosetsuZaishu> YosetsuZaishuFileInf
         {
             get;
             set;
@@ -74,7 +73,7 @@ namespace QUARIDOR.DataObject.WebService
         /// 用途名
         /// </summary>
         [DataMember]
-        public IEnumerable<UdtYoutoNm> YoutoNmFileInf
+        public IEnumerable<UserDataType.UdtYoutoNm> YoutoNmFileInf
         {
             get;
             set;
@@ -83,7 +82,7 @@ namespace QUARIDOR.DataObject.WebService
         /// 構造名
         /// </summary>
         [DataMember]
-        public IEnumerable<UdtKozoNm> KozoNmFileInf
+        public IEnumerable<UserDataType.UdtKozoNm> KozoNmFileInf
         {
             get;
             set;

@@ -21,7 +21,7 @@ namespace QUARIDOR.DataObject.WebService
 
         [DataMember] public IEnumerable<UdtWireZaishu> WireZaishu { get; set; }
 
-        [DataMember] public IEnumerable<UdtKutaiKbnNm> KutaiKbnNm { get; set; }
+        [DataMember] public IEnumerable<UserDataTypeSS.UdtKutaiKbnNm> KutaiKbnNm { get; set; }
 
         [DataMember] public IEnumerable<UdtDokuritsuKisoList> DokuritsuKisoList { get; set; }
 

@@ -2,10 +2,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Runtime.Serialization;
 
-using QUARIDOR.Common;
-using QUARIDOR.DataObject.Base;
 using QUARIDOR.DataObject.DObject;
-using QUARIDOR.DataObject.Exception;
 using QUARIDOR.DataObject.ViewModel;
 using QUARIDOR.DataObject.UserDataType;
 

@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using QUARIDOR.Common;
-using QUARIDOR.DataObject.Base;
-using QUARIDOR.DataObject.Exception;
 using QUARIDOR.DataObject.UserDataType;
 
 namespace QUARIDOR.DataObject.WebService

@@ -1,10 +1,7 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 
-using QUARIDOR.Common;
-using QUARIDOR.DataObject.Base;
 using QUARIDOR.DataObject.DObject;
-using QUARIDOR.DataObject.Exception;
 using QUARIDOR.DataObject.UserDataType;
 
 namespace QUARIDOR.DataObject.WebService

@@ -353,7 +353,7 @@ namespace ZENRARIA.Utility
         /// <param name="digit">有効桁数</param>
         /// <param name="type">有効桁数の調整方式を指定する</param>
         /// <returns></returns>
-        public static decimal? EffectiveDigit(decimal? target, int digit, EFFECTIVE_TYPE type)
+        public static decimal? EffectiveDigit(decimal? target, int digit, EFFECTIVE_TYPE type = EFFECTIVE_TYPE.ROUND)
         {
             // Rounds to digit places after the decimal point, working on the magnitude and
             // restoring the sign at the end. ROUND adds 0.5 before flooring, which rounds halves

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using ZENRARIA.DataObject.Attribute;
 using ZENRARIA.DataObject.Base;
 
 

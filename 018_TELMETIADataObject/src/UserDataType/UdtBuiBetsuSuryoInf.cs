@@ -1,11 +1,7 @@
 using System;
-using System.Transactions;
 using ZENRARIA;
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.DataObject.Table;
-using ZENRARIA.DataObject.CustomDataType;
 using ZENRARIA.DataObject.UserDataType;
-using ZENRARIA.DataAccess;
 
 namespace TELMETIA.DataObject.UserDataType {
     [global::System.Runtime.Serialization.DataContractAttribute()]

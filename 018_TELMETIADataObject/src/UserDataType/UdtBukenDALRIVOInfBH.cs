@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using ZENRARIA.DataObject.Base;
-using JALNOLIO.DataObject.UserDataType.COMPASS.Revision2_0_1;
 
 namespace TELMETIA.DataObject.UserDataType
 {

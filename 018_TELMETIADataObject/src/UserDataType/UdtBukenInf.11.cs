@@ -1,14 +1,11 @@
 using System;
 using System.Runtime.Serialization;
 
-using ZENRARIA.Config;
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.DataProvidder;
 using ZENRARIA.Utility;
 using JALNOLIO;
 using JALNOLIO.DataObject;
 
-using TELMETIA.DataProvidder;
 
 namespace TELMETIA.DataObject.UserDataType {
 	/// <summary>物件情報 クラス</summary>

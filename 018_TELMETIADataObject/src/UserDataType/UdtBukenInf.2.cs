@@ -1,5 +1,4 @@
 using ZENRARIA.DataObject.Base;
-using JALNOLIO.DataObject.UserDataType.COMPASS.Revision2_0_1;
 
     namespace TELMETIA.DataObject.UserDataType
     {

@@ -1,8 +1,4 @@
-using TELMETIA.KintoreController;
-using JALNOLIO.Operations;
-using JALNOLIO.Security;
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.Exceptions;
 
 namespace TELMETIA.DataObject.UserDataType
 {

@@ -1,6 +1,5 @@
 using ZENRARIA.DataObject.Base;
 using System.Runtime.Serialization;
-using JALNOLIO.Collections;
 
 namespace TELMETIA.DataObject.UserDataType
  {

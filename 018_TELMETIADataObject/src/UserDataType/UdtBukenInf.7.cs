@@ -4,7 +4,6 @@ using ZENRARIA.DataObject.Base;
 namespace TELMETIA.DataObject.UserDataType
 {
     #region 物件情報
-    [DataContract]
     public partial class UdtBukenInf : KUserDataTypeBase
     {
         #region 総括

@@ -8,7 +8,6 @@ namespace TELMETIA.DataObject.UserDataType
     /// <summary>
     /// 物件情報　表示用
     /// </summary>
-    [DataContract]
     public partial class UdtBukenInfDisp : KUserDataTypeBase
     {
         /// <summary>

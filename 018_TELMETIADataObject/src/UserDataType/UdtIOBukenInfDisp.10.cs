@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 
-using ZENRARIA.DB.DAC;
-using ZENRARIA.DB.DAL;
 using ZENRARIA.DataObject.Base;
 
 

@@ -1,7 +1,5 @@
 namespace TELMETIA.DataObject.UserDataType
 {
-    using TELMETIA.ToolSymetec;
-    using TELMETIA.DataSource;
     using ZENRARIA.DataObject.Base;
 
 
@@ -9,7 +7,6 @@ namespace TELMETIA.DataObject.UserDataType
     /// 工事基礎情報テーブルのユーザ　データ型クラス
     /// 　テーブル自体のデータ型を定義するURD使用。
     /// </summary>
-    [System.Runtime.Serialization.DataContract]
     public partial class UdtIOBukenInfDisp : KUserDataTypeBase
     {
         #region    プロパティ

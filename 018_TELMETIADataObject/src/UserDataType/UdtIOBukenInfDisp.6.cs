@@ -1,11 +1,6 @@
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.ExceptionManagement;
-using JALNOLIO.Collections;
-using ZENRARIA.DataAccess.Base;
-using ZENRARIA.DataObject.DataObject;
 using System.Runtime.Serialization;
 using System.ComponentModel;
-using ZENRARIA.CommonUtilities;
 
 namespace TELMETIA.DataObject.UserDataType
 {

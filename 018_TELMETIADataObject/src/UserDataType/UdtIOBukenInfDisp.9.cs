@@ -1,14 +1,7 @@
 using System.Runtime.Serialization;
 
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.L001_GlobalSetting.Resource;
-using ZENRARIA.L002_DataAccess;
-using ZENRARIA.L003_Exception;
-using ZENRARIA.L004_SystemAccess;
-using ZENRARIA.L006_String;
-using ZENRARIA.L007_Format;
 
-using JALNOLIO.L001_System.Command;
 
 // 表示用
 namespace TELMETIA.DataObject.UserDataType {

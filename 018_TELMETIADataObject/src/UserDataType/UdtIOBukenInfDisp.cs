@@ -718,121 +718,67 @@ namespace TELMETIA.DataObject.UserDataType
 
 		private decimal? _SOKATSU_CONCRETE_TANKA_1;
 
-		private string _SOKATSU_CONCRETE_KOMOKU_2;
 
-		private decimal? _SOKATSU_CONCRETE_TANKA_2;
 
-		private string _SOKATSU_KATAWAKU_KOMOKU_1;
 
-		private decimal? _SOKATSU_KATAWAKU_TANKA_1;
 
-		private string _SOKATSU_KATAWAKU_KOMOKU_2;
 
-		private decimal? _SOKATSU_KATAWAKU_TANKA_2;
 
-		private string _SOKATSU_TEKIN_KOMOKU_1;
 
-		private decimal? _SOKATSU_TEKIN_TANKA_1;
 
-		private string _SOKATSU_TEKIN_KOMOKU_2;
 
-		private decimal? _SOKATSU_TEKIN_TANKA_2;
 
-		private string _SOKATSU_TEKOTSU_KOMOKU_1;
 
-		private decimal? _SOKATSU_TEKOTSU_TANKA_1;
 
-		private string _SOKATSU_TEKOTSU_KOMOKU_2;
 
-		private decimal? _SOKATSU_TEKOTSU_TANKA_2;
 
-		private string _SOKATSU_YAMADOME_KOMOKU_1;
 
-		private decimal? _SOKATSU_YAMADOME_TANKA_1;
 
-		private string _SOKATSU_YAMADOME_KOMOKU_2;
 
-		private decimal? _SOKATSU_YAMADOME_TANKA_2;
 
-		private string _SOKATSU_TATEGU_KOMOKU_1;
 
-		private decimal? _SOKATSU_TATEGU_TANKA_1;
 
-		private string _SOKATSU_TATEGU_KOMOKU_2;
 
-		private decimal? _SOKATSU_TATEGU_TANKA_2;
 
-		private string _SOKATSU_YANE_KOMOKU_1;
 
-		private decimal? _SOKATSU_YANE_TANKA_1;
 
-		private string _SOKATSU_YANE_KOMOKU_2;
 
-		private decimal? _SOKATSU_YANE_TANKA_2;
 
-		private string _SOKATSU_GAIHEKI_KOMOKU_1;
 
-		private decimal? _SOKATSU_GAIHEKI_TANKA_1;
 
-		private string _SOKATSU_GAIHEKI_KOMOKU_2;
 
-		private decimal? _SOKATSU_GAIHEKI_TANKA_2;
 
 		/// <summary>
 		/// Unlike the series above, the _TATEGUYOBI_ fields are grouped by slot: MIDASHI, NAIYO and
 		/// TANI for slot 1, then slot 2, and so on to 4.
 		/// </summary>
-		private string _SOKATSU_TATEGUYOBI_MIDASHI_1;
 
-		private string _SOKATSU_TATEGUYOBI_NAIYO_1;
 
-		private string _SOKATSU_TATEGUYOBI_TANI_1;
 
-		private string _SOKATSU_TATEGUYOBI_MIDASHI_2;
 
-		private string _SOKATSU_TATEGUYOBI_NAIYO_2;
 
-		private string _SOKATSU_TATEGUYOBI_TANI_2;
 
-		private string _SOKATSU_TATEGUYOBI_MIDASHI_3;
 
-		private string _SOKATSU_TATEGUYOBI_NAIYO_3;
 
-		private string _SOKATSU_TATEGUYOBI_TANI_3;
 
-		private string _SOKATSU_TATEGUYOBI_MIDASHI_4;
 
-		private string _SOKATSU_TATEGUYOBI_NAIYO_4;
 
-		private string _SOKATSU_TATEGUYOBI_TANI_4;
 
 		/// <summary>
 		/// Second calculation set. Its layout mirrors set 1 field for field, so a change to one
 		/// set's layout has to be repeated in the other to keep the suffixes aligned.
 		/// </summary>
-		private decimal? _SOKATSU_KEISANMENSEKI_2;
 
-		private decimal? _SOKATSU_KEISANCHIKAMENSEKI_2;
 
-		private decimal? _SOKATSU_KEISANCHIJOMENSEKI_2;
 
-		private string _SOKATSU_KEISANYOBIMENSEKI_MIDASHI_2;
 
-		private decimal? _SOKATSU_KEISANYOBIMENSEKI_VALUE_2;
 
-		private string _SOKATSU_KEISANYOBIMENSEKI_TANI_2;
 
-		private decimal? _SOKATSU_ZENTAI_SURYO_NEGIRI_2;
 
-		private decimal? _SOKATSU_ZENTAI_SURYO_CONCRETE_2;
 
-		private decimal? _SOKATSU_ZENTAI_SURYO_KATAWAKU_2;
 
-		private decimal? _SOKATSU_ZENTAI_SURYO_TEKIN_2;
 
-		private decimal? _SOKATSU_ZENTAI_SURYO_TEKOTSU_2;
 
-		private decimal? _SOKATSU_ZENTAI_CONCRETE_PERMENSEKI_2;
 
 		private decimal? _SOKATSU_ZENTAI_KATAWAKU_PERMENSEKI_2;
 

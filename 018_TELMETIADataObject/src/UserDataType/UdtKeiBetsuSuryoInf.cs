@@ -1,9 +1,7 @@
 using System.Runtime.Serialization;
 using System.Windows;
 
-using ZENRARIA.Common;
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.DataObject.Collection;
 
 namespace TELMETIA.DataObject.UserDataType
 {

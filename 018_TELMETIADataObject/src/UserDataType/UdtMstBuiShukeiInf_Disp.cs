@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.CommonUtilities;
 using System.ComponentModel.DataAnnotations;
 
 namespace TELMETIA.DataObject.UserDataType

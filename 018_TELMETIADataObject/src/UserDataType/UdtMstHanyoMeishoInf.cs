@@ -5,7 +5,6 @@
 using System;
 using System.Runtime.Serialization;
 using ZENRARIA.DataObject.Base;
-using JALNOLIO.CollectionObject.KOneDimensionalArray;
 
 namespace TELMETIA.DataObject.UserDataType
 {

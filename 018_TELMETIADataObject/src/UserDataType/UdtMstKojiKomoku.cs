@@ -4,7 +4,6 @@
 
 using System.Runtime.Serialization;
 using ZENRARIA.DataObject.Base;
-using JALNOLIO.CollectionObject.KOneDimensionalArray;
 using TELMETIA.DataObject.ViewModel;
 
 namespace TELMETIA.DataObject.UserDataType

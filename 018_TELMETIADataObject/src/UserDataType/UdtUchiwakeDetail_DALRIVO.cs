@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using JALNOLIO.DataObject.UserDataType.COMPASS.Revision2_0_1;
 using ZENRARIA.DataObject.Base;
 using System.Diagnostics.CodeAnalysis;
 
@@ -32,7 +31,7 @@ namespace TELMETIA.DataObject.UserDataType
         /// コンストラクタ
         /// </summary>
         /// <param name="prm">内訳内訳データ</param>
-        public UdtUchiwakeDetail_DALRIVO(UdtUchiwakeDetail_Brinetro prm)
+        public UdtUchiwakeDetail_DALRIVO(UdtUchiwakeDetail_DALRIVO prm)
         {
             this.BUKEN_NO = prm.BUKEN_NO;
             this.UCHIWAKE_NO = prm.UCHIWAKE_NO;

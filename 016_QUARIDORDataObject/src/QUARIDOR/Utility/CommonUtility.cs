@@ -1084,7 +1084,7 @@ namespace QUARIDOR.Utility
                     DataTable table = new DataTable();
                     try
                     {
-                        return (decimal)(double)table.Compute(sShiki, "");
+                        return (decimal)Convert.ToDouble(table.Compute(sShiki, ""));
                     }
                     catch (Exception ex)
                     {

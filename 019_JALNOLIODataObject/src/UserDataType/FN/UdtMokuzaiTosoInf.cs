@@ -1,0 +1,13 @@
+using ZENRARIA.DataObject.Base;
+using System.Runtime.Serialization;
+
+namespace JALNOLIO.DataObject.UserDataType.FN
+{
+    /// <summary>
+    /// ユーザーデータタイプ／木材塗装情報を定義する
+    /// </summary>
+    [DataContract]
+    public class UdtMokuzaiTosoInf : KUserDataTypeBase
+    {
+    }
+}
