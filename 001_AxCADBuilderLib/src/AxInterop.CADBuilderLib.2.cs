@@ -484,7 +484,7 @@ namespace AxCADBuilderLib
         /// The result is an untyped object straight from the control, and this wrapper does not
         /// cast it.
         /// </summary>
-        public virtual object QueryElements(string cQuery) {
+        public virtual CADBuilderLib.DrawElements QueryElements(string cQuery) {
             if ((this.wrappedControl == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("QueryElements", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }

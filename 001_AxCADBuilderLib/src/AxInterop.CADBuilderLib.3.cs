@@ -556,22 +556,22 @@ namespace AxCADBuilderLib
         /// <summary>
         /// Returns an object, which callers must cast to whatever the control actually returns.
         /// </summary>
-        public virtual object GroupElements(string cGroupName) {
+        public virtual CADBuilderLib.DrawElements GroupElements(string cGroupName) {
             if ((this.wrappedControl == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GroupElements", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object retVal = this.wrappedControl.GroupElements(cGroupName);
+            CADBuilderLib.DrawElements retVal = this.wrappedControl.GroupElements(cGroupName);
             return retVal;
         }
         
         /// <summary>
         /// The element number goes in and an object comes out unchanged.
         /// </summary>
-        public virtual object DrawElement(int nElmNo) {
+        public virtual CADBuilderLib.DrawElement DrawElement(int nElmNo) {
             if ((this.wrappedControl == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DrawElement", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object retVal = this.wrappedControl.DrawElement(nElmNo);
+            CADBuilderLib.DrawElement retVal = this.wrappedControl.DrawElement(nElmNo);
             return retVal;
         }
         
@@ -727,11 +727,11 @@ namespace AxCADBuilderLib
         /// <summary>
         /// Returns an object for the given layer number, which the caller must cast.
         /// </summary>
-        public virtual object LayerElements(short nLayerNo) {
+        public virtual CADBuilderLib.DrawElements LayerElements(short nLayerNo) {
             if ((this.wrappedControl == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LayerElements", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object retVal = this.wrappedControl.LayerElements(nLayerNo);
+            CADBuilderLib.DrawElements retVal = this.wrappedControl.LayerElements(nLayerNo);
             return retVal;
         }
         
@@ -794,11 +794,11 @@ namespace AxCADBuilderLib
         /// <summary>
         /// Returns an object that the caller must cast.
         /// </summary>
-        public virtual object MaskedElements() {
+        public virtual CADBuilderLib.DrawElements MaskedElements() {
             if ((this.wrappedControl == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MaskedElements", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object retVal = this.wrappedControl.MaskedElements();
+            CADBuilderLib.DrawElements retVal = this.wrappedControl.MaskedElements();
             return retVal;
         }
         
@@ -841,22 +841,22 @@ namespace AxCADBuilderLib
         /// <summary>
         /// No arguments. It returns an object that the caller must cast.
         /// </summary>
-        public virtual object DrawElements() {
+        public virtual CADBuilderLib.DrawElements DrawElements() {
             if ((this.wrappedControl == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DrawElements", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object retVal = this.wrappedControl.DrawElements();
+            CADBuilderLib.DrawElements retVal = this.wrappedControl.DrawElements();
             return retVal;
         }
         
         /// <summary>
         /// Same shape as DrawElements: no input and an object result.
         /// </summary>
-        public virtual object SelectElements() {
+        public virtual CADBuilderLib.DrawElements SelectElements() {
             if ((this.wrappedControl == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SelectElements", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object retVal = this.wrappedControl.SelectElements();
+            CADBuilderLib.DrawElements retVal = this.wrappedControl.SelectElements();
             return retVal;
         }
         

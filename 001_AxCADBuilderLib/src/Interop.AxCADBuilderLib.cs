@@ -506,13 +506,13 @@ namespace AxCADBuilderLib
         /// TagsElements returns object, so the caller must cast it to whatever the control hands
         /// back. A null result is passed on as it is.
         /// </summary>
-        public virtual object TagsElements(int nTag)
+        public virtual CADBuilderLib.DrawElements TagsElements(int nTag)
         {
             if ((this.wrappedControl == null))
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TagsElements", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object retVal = this.wrappedControl.TagsElements(nTag);
+            CADBuilderLib.DrawElements retVal = this.wrappedControl.TagsElements(nTag);
             return retVal;
         }
         

@@ -10,6 +10,18 @@ namespace DalviTix
     [Guid("2B594E32-2982-4711-9D82-81ACFDC547B5")]
     public interface _DKS3DCtrl
     {
+        [DispId(1)]
+        double DataFactor { get; set; }
+
+        [DispId(46)]
+        bool TextDrawMode { get; set; }
+
+        [DispId(49)]
+        bool AntiAlias { get; set; }
+
+        [DispId(54)]
+        bool SelectAppendMode { get; set; }
+
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(2)]
         int AddPlane(

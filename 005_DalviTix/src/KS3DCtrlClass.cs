@@ -5,7 +5,7 @@ namespace DalviTix
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("DalviTix._DKS3DCtrlEvents\0\0")]
     [global::System.Runtime.InteropServices.GuidAttribute("13A7AD88-A9A2-4E15-8230-816D7E182EBA")]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    public class KS3DCtrlClass :
+    public partial class KS3DCtrlClass :
         KS3DCtrl,
         _DKS3DCtrl,
         _DKS3DCtrlEvents_Event

@@ -10,7 +10,7 @@
  * lock.
  */
 namespace DalviTix {
-    internal sealed partial class _DZenteMexEvents_EventProvider : DalviTix._DZenteMexEvents_Event, System.IDisposable {
+    internal sealed partial class _DKS3DCtrlEvents_EventProvider : DalviTix._DKS3DCtrlEvents_Event, System.IDisposable {
         /// <summary>
         /// Set once by the constructor and kept for the provider's lifetime; Init asks it for the
         /// connection point each time the connection is rebuilt.
@@ -68,8 +68,8 @@ namespace DalviTix {
         /// instead of combining delegates. Adding the same handler twice creates two sinks with two
         /// cookies, and each needs its own remove_KeyPress call.
         /// </summary>
-        public void add_KeyPress(DalviTix._DZenteMexEvents_KeyPressEventHandler value) {
-            DalviTix._DZenteMexEvents_SinkHelper eventSink;
+        public void add_KeyPress(DalviTix._DKS3DCtrlEvents_KeyPressEventHandler value) {
+            DalviTix._DKS3DCtrlEvents_SinkHelper eventSink;
             int cookie;
             bool unadvise = false;
             try {
@@ -81,7 +81,7 @@ namespace DalviTix {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                eventSink = new DalviTix._DZenteMexEvents_SinkHelper();
+                eventSink = new DalviTix._DKS3DCtrlEvents_SinkHelper();
                 cookie = 0;
                 // Advise hands the sink to the control and returns the cookie that identifies this
                 // connection. If it throws, the sink is never added to the list and nothing is
@@ -107,8 +107,8 @@ namespace DalviTix {
         /// which compares target and method rather than instance. A value that was never added, or
         /// a call when no sink exists, changes nothing.
         /// </summary>
-        public void remove_KeyPress(DalviTix._DZenteMexEvents_KeyPressEventHandler value) {
-            DalviTix._DZenteMexEvents_SinkHelper eventSink;
+        public void remove_KeyPress(DalviTix._DKS3DCtrlEvents_KeyPressEventHandler value) {
+            DalviTix._DKS3DCtrlEvents_SinkHelper eventSink;
             bool unadvise = false;
             try {
                 System.Threading.Monitor.Enter(this, ref unadvise);
@@ -121,7 +121,7 @@ namespace DalviTix {
                     int index = 0;
                     if ((0 < count)) {
                         do  {
-                            eventSink = ((DalviTix._DZenteMexEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                            eventSink = ((DalviTix._DKS3DCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             // Sinks for other events have a null key-press field and are skipped.
                             if (((eventSink.m_KeyPressDelegate != null) 
                                         && eventSink.m_KeyPressDelegate.Equals(value))) {
@@ -162,8 +162,8 @@ namespace DalviTix {
         /// Uses the same pattern as add_KeyPress for the key-down event: one new sink and one
         /// connection per handler, with only m_KeyDownDelegate set.
         /// </summary>
-        public void add_KeyDown(DalviTix._DZenteMexEvents_KeyDownEventHandler value) {
-            DalviTix._DZenteMexEvents_SinkHelper eventSink;
+        public void add_KeyDown(DalviTix._DKS3DCtrlEvents_KeyDownEventHandler value) {
+            DalviTix._DKS3DCtrlEvents_SinkHelper eventSink;
             int cookie;
             bool unadvise = false;
             try {
@@ -173,7 +173,7 @@ namespace DalviTix {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                eventSink = new DalviTix._DZenteMexEvents_SinkHelper();
+                eventSink = new DalviTix._DKS3DCtrlEvents_SinkHelper();
                 cookie = 0;
                 this.m_ConnectionPoint.Advise(eventSink, out cookie);
                 eventSink.m_dwCookie = cookie;
@@ -193,8 +193,8 @@ namespace DalviTix {
         /// Removes the first sink whose key-down delegate equals value. A key-down handler added
         /// twice needs two calls, each removing the earliest remaining match.
         /// </summary>
-        public void remove_KeyDown(DalviTix._DZenteMexEvents_KeyDownEventHandler value) {
-            DalviTix._DZenteMexEvents_SinkHelper eventSink;
+        public void remove_KeyDown(DalviTix._DKS3DCtrlEvents_KeyDownEventHandler value) {
+            DalviTix._DKS3DCtrlEvents_SinkHelper eventSink;
             bool unadvise = false;
             try {
                 System.Threading.Monitor.Enter(this, ref unadvise);
@@ -203,7 +203,7 @@ namespace DalviTix {
                     int index = 0;
                     if ((0 < count)) {
                         do  {
-                            eventSink = ((DalviTix._DZenteMexEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                            eventSink = ((DalviTix._DKS3DCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             // Only the key-down field is compared, so sinks added through other
                             // add_ methods never match here.
                             if (((eventSink.m_KeyDownDelegate != null) 
@@ -240,8 +240,8 @@ namespace DalviTix {
         /// Subscribes a key-up handler with a new sink that carries only m_KeyUpDelegate, advised
         /// on the shared connection point under the provider lock.
         /// </summary>
-        public void add_KeyUp(DalviTix._DZenteMexEvents_KeyUpEventHandler value) {
-            DalviTix._DZenteMexEvents_SinkHelper eventSink;
+        public void add_KeyUp(DalviTix._DKS3DCtrlEvents_KeyUpEventHandler value) {
+            DalviTix._DKS3DCtrlEvents_SinkHelper eventSink;
             int cookie;
             bool unadvise = false;
             try {
@@ -249,7 +249,7 @@ namespace DalviTix {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                eventSink = new DalviTix._DZenteMexEvents_SinkHelper();
+                eventSink = new DalviTix._DKS3DCtrlEvents_SinkHelper();
                 cookie = 0;
                 this.m_ConnectionPoint.Advise(eventSink, out cookie);
                 eventSink.m_dwCookie = cookie;
@@ -267,8 +267,8 @@ namespace DalviTix {
         /// Key-up counterpart of remove_KeyPress: it finds the first equal key-up delegate,
         /// unadvises its cookie, and disconnects fully when that was the last sink.
         /// </summary>
-        public void remove_KeyUp(DalviTix._DZenteMexEvents_KeyUpEventHandler value) {
-            DalviTix._DZenteMexEvents_SinkHelper eventSink;
+        public void remove_KeyUp(DalviTix._DKS3DCtrlEvents_KeyUpEventHandler value) {
+            DalviTix._DKS3DCtrlEvents_SinkHelper eventSink;
             bool unadvise = false;
             try {
                 System.Threading.Monitor.Enter(this, ref unadvise);
@@ -277,7 +277,7 @@ namespace DalviTix {
                     int index = 0;
                     if ((0 < count)) {
                         do  {
-                            eventSink = ((DalviTix._DZenteMexEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                            eventSink = ((DalviTix._DKS3DCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((eventSink.m_KeyUpDelegate != null) 
                                         && eventSink.m_KeyUpDelegate.Equals(value))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
@@ -310,8 +310,8 @@ namespace DalviTix {
         /// Double-click subscription. Like the other add_ methods, it locks on this, so it cannot
         /// interleave with a remove_ call on another thread.
         /// </summary>
-        public void add_DblClick(DalviTix._DZenteMexEvents_DblClickEventHandler value) {
-            DalviTix._DZenteMexEvents_SinkHelper eventSink;
+        public void add_DblClick(DalviTix._DKS3DCtrlEvents_DblClickEventHandler value) {
+            DalviTix._DKS3DCtrlEvents_SinkHelper eventSink;
             int cookie;
             bool unadvise = false;
             try {
@@ -319,7 +319,7 @@ namespace DalviTix {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                eventSink = new DalviTix._DZenteMexEvents_SinkHelper();
+                eventSink = new DalviTix._DKS3DCtrlEvents_SinkHelper();
                 cookie = 0;
                 // Each Advise opens a separate connection, so the number of live connections
                 // equals the number of entries in m_aEventSinkHelpers.
@@ -339,8 +339,8 @@ namespace DalviTix {
         /// Double-click removal. If a handler was added twice, two calls remove both sinks; if it
         /// was added once, the second call finds no match and does nothing.
         /// </summary>
-        public void remove_DblClick(DalviTix._DZenteMexEvents_DblClickEventHandler value) {
-            DalviTix._DZenteMexEvents_SinkHelper eventSink;
+        public void remove_DblClick(DalviTix._DKS3DCtrlEvents_DblClickEventHandler value) {
+            DalviTix._DKS3DCtrlEvents_SinkHelper eventSink;
             bool unadvise = false;
             try {
                 System.Threading.Monitor.Enter(this, ref unadvise);
@@ -349,7 +349,7 @@ namespace DalviTix {
                     int index = 0;
                     if ((0 < count)) {
                         do  {
-                            eventSink = ((DalviTix._DZenteMexEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                            eventSink = ((DalviTix._DKS3DCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((eventSink.m_DblClickDelegate != null) 
                                         && eventSink.m_DblClickDelegate.Equals(value))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
@@ -378,8 +378,8 @@ namespace DalviTix {
         /// <summary>
         /// Button-down subscription, storing the handler in m_OnButtonDownDelegate on a fresh sink.
         /// </summary>
-        public void add_OnButtonDown(DalviTix._DZenteMexEvents_OnButtonDownEventHandler value) {
-            DalviTix._DZenteMexEvents_SinkHelper eventSink;
+        public void add_OnButtonDown(DalviTix._DKS3DCtrlEvents_OnButtonDownEventHandler value) {
+            DalviTix._DKS3DCtrlEvents_SinkHelper eventSink;
             int cookie;
             bool unadvise = false;
             try {
@@ -387,7 +387,7 @@ namespace DalviTix {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                eventSink = new DalviTix._DZenteMexEvents_SinkHelper();
+                eventSink = new DalviTix._DKS3DCtrlEvents_SinkHelper();
                 cookie = 0;
                 this.m_ConnectionPoint.Advise(eventSink, out cookie);
                 eventSink.m_dwCookie = cookie;
@@ -405,8 +405,8 @@ namespace DalviTix {
         /// Button-down removal. A handler that was never added leaves the list and connection
         /// untouched, because the loop finds no match and runs to count.
         /// </summary>
-        public void remove_OnButtonDown(DalviTix._DZenteMexEvents_OnButtonDownEventHandler value) {
-            DalviTix._DZenteMexEvents_SinkHelper eventSink;
+        public void remove_OnButtonDown(DalviTix._DKS3DCtrlEvents_OnButtonDownEventHandler value) {
+            DalviTix._DKS3DCtrlEvents_SinkHelper eventSink;
             bool unadvise = false;
             try {
                 System.Threading.Monitor.Enter(this, ref unadvise);
@@ -415,7 +415,7 @@ namespace DalviTix {
                     int index = 0;
                     if ((0 < count)) {
                         do  {
-                            eventSink = ((DalviTix._DZenteMexEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                            eventSink = ((DalviTix._DKS3DCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((eventSink.m_OnButtonDownDelegate != null) 
                                         && eventSink.m_OnButtonDownDelegate.Equals(value))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
@@ -448,8 +448,8 @@ namespace DalviTix {
         /// Mouse-move subscription following the shared add pattern; a failing Advise still
         /// releases the lock through the finally block.
         /// </summary>
-        public void add_OnMouseMove(DalviTix._DZenteMexEvents_OnMouseMoveEventHandler value) {
-            DalviTix._DZenteMexEvents_SinkHelper eventSink;
+        public void add_OnMouseMove(DalviTix._DKS3DCtrlEvents_OnMouseMoveEventHandler value) {
+            DalviTix._DKS3DCtrlEvents_SinkHelper eventSink;
             int cookie;
             bool unadvise = false;
             try {
@@ -457,7 +457,7 @@ namespace DalviTix {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                eventSink = new DalviTix._DZenteMexEvents_SinkHelper();
+                eventSink = new DalviTix._DKS3DCtrlEvents_SinkHelper();
                 cookie = 0;
                 this.m_ConnectionPoint.Advise(eventSink, out cookie);
                 eventSink.m_dwCookie = cookie;
@@ -474,8 +474,8 @@ namespace DalviTix {
         /// <summary>
         /// Mouse-move removal by delegate equality, taking out the first match only.
         /// </summary>
-        public void remove_OnMouseMove(DalviTix._DZenteMexEvents_OnMouseMoveEventHandler value) {
-            DalviTix._DZenteMexEvents_SinkHelper eventSink;
+        public void remove_OnMouseMove(DalviTix._DKS3DCtrlEvents_OnMouseMoveEventHandler value) {
+            DalviTix._DKS3DCtrlEvents_SinkHelper eventSink;
             bool unadvise = false;
             try {
                 System.Threading.Monitor.Enter(this, ref unadvise);
@@ -484,7 +484,7 @@ namespace DalviTix {
                     int index = 0;
                     if ((0 < count)) {
                         do  {
-                            eventSink = ((DalviTix._DZenteMexEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                            eventSink = ((DalviTix._DKS3DCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((eventSink.m_OnMouseMoveDelegate != null) 
                                         && eventSink.m_OnMouseMoveDelegate.Equals(value))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
@@ -513,8 +513,8 @@ namespace DalviTix {
         /// <summary>
         /// Button-up subscription with its own sink and cookie.
         /// </summary>
-        public void add_OnButtonUp(DalviTix._DZenteMexEvents_OnButtonUpEventHandler value) {
-            DalviTix._DZenteMexEvents_SinkHelper eventSink;
+        public void add_OnButtonUp(DalviTix._DKS3DCtrlEvents_OnButtonUpEventHandler value) {
+            DalviTix._DKS3DCtrlEvents_SinkHelper eventSink;
             int cookie;
             bool unadvise = false;
             try {
@@ -522,7 +522,7 @@ namespace DalviTix {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                eventSink = new DalviTix._DZenteMexEvents_SinkHelper();
+                eventSink = new DalviTix._DKS3DCtrlEvents_SinkHelper();
                 cookie = 0;
                 this.m_ConnectionPoint.Advise(eventSink, out cookie);
                 eventSink.m_dwCookie = cookie;
@@ -540,8 +540,8 @@ namespace DalviTix {
         /// Button-up removal. When the connection point is released here, no handlers of other
         /// kinds remain, since the list held nothing else.
         /// </summary>
-        public void remove_OnButtonUp(DalviTix._DZenteMexEvents_OnButtonUpEventHandler value) {
-            DalviTix._DZenteMexEvents_SinkHelper eventSink;
+        public void remove_OnButtonUp(DalviTix._DKS3DCtrlEvents_OnButtonUpEventHandler value) {
+            DalviTix._DKS3DCtrlEvents_SinkHelper eventSink;
             bool unadvise = false;
             try {
                 System.Threading.Monitor.Enter(this, ref unadvise);
@@ -550,7 +550,7 @@ namespace DalviTix {
                     int index = 0;
                     if ((0 < count)) {
                         do  {
-                            eventSink = ((DalviTix._DZenteMexEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                            eventSink = ((DalviTix._DKS3DCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((eventSink.m_OnButtonUpDelegate != null) 
                                         && eventSink.m_OnButtonUpDelegate.Equals(value))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
@@ -580,8 +580,8 @@ namespace DalviTix {
         /// Mouse-wheel subscription; after a full disconnect it triggers Init like any other add_
         /// method.
         /// </summary>
-        public void add_OnMouseWheel(DalviTix._DZenteMexEvents_OnMouseWheelEventHandler value) {
-            DalviTix._DZenteMexEvents_SinkHelper eventSink;
+        public void add_OnMouseWheel(DalviTix._DKS3DCtrlEvents_OnMouseWheelEventHandler value) {
+            DalviTix._DKS3DCtrlEvents_SinkHelper eventSink;
             int cookie;
             bool unadvise = false;
             try {
@@ -589,7 +589,7 @@ namespace DalviTix {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                eventSink = new DalviTix._DZenteMexEvents_SinkHelper();
+                eventSink = new DalviTix._DKS3DCtrlEvents_SinkHelper();
                 cookie = 0;
                 this.m_ConnectionPoint.Advise(eventSink, out cookie);
                 eventSink.m_dwCookie = cookie;
@@ -607,8 +607,8 @@ namespace DalviTix {
         /// Mouse-wheel removal, ending the same way as the others: unadvise the matched cookie, and
         /// disconnect when no sink is left.
         /// </summary>
-        public void remove_OnMouseWheel(DalviTix._DZenteMexEvents_OnMouseWheelEventHandler value) {
-            DalviTix._DZenteMexEvents_SinkHelper eventSink;
+        public void remove_OnMouseWheel(DalviTix._DKS3DCtrlEvents_OnMouseWheelEventHandler value) {
+            DalviTix._DKS3DCtrlEvents_SinkHelper eventSink;
             bool unadvise = false;
             try {
                 System.Threading.Monitor.Enter(this, ref unadvise);
@@ -617,7 +617,7 @@ namespace DalviTix {
                     int index = 0;
                     if ((0 < count)) {
                         do  {
-                            eventSink = ((DalviTix._DZenteMexEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                            eventSink = ((DalviTix._DKS3DCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((eventSink.m_OnMouseWheelDelegate != null) 
                                         && eventSink.m_OnMouseWheelDelegate.Equals(value))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
@@ -648,7 +648,7 @@ namespace DalviTix {
         /// The cast throws InvalidCastException if container does not implement
         /// IConnectionPointContainer.
         /// </summary>
-        public _DZenteMexEvents_EventProvider(object container) {
+        public _DKS3DCtrlEvents_EventProvider(object container) {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
         

@@ -18,7 +18,7 @@ namespace AxZenriRa
 	///Provides direct access to all SELVODOR3DCtrl members.
 	///</summary>
 	[AxHost.ClsidAttribute("{b93aff95-0366-4276-8603-ead1442f6eac}"), DesignTimeVisible(true), DefaultEvent("OnButtonDown")]
-	public class AxSELVODOR3DCtrlEx : AxHost
+	public partial class AxSELVODOR3DCtrlEx : AxHost
 	{
 		/// <summary>
 		/// Typed reference to the hosted component, null until AttachInterfaces succeeds. Every

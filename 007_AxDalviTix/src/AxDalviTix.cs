@@ -1,7 +1,7 @@
 /*
  * Carries input events from a COM 3D control into .NET code. The control calls the multicaster's
  * interface methods, and each one packs its arguments into a small event object. It then hands
- * that object, with the parent AxMILALINCtrl as sender, to one of the parent's Raise methods. For
+ * that object, with the parent AxKS3DCtrl as sender, to one of the parent's Raise methods. For
  * the three key events, the multicaster then copies the key value, which handlers may have
  * changed, from the event object back into the control's by-reference argument. Handlers therefore
  * finish before the control's call returns. The delegates at the end give each event object its
@@ -134,14 +134,14 @@ namespace AxDalviTix
     /// interface it implements, and that interface is where the control finds the methods to call.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
-    public class AxMILALINCtrlEventMulticaster : DalviTix._DKS3DCtrlEvents
+    public class AxKS3DCtrlEventMulticaster : DalviTix._DKS3DCtrlEvents
     {
         /// <summary>
         /// Every event is raised on this control and names it as the sender.
         /// </summary>
-        private AxMILALINCtrl parent;
+        private AxKS3DCtrl parent;
 
-        public AxMILALINCtrlEventMulticaster(AxMILALINCtrl parent)
+        public AxKS3DCtrlEventMulticaster(AxKS3DCtrl parent)
         {
             this.parent = parent;
         }

@@ -542,7 +542,7 @@ namespace ZenriRa
     [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("ZenriRa._DFKS3DCtrlExEvents\0\0")]
-    public class SELVODOR3DCtrlExClass : _DFKS3DCtrlEx, SELVODOR3DCtrlEx, _DFKS3DCtrlExEvents_Event
+    public partial class SELVODOR3DCtrlExClass : _DFKS3DCtrlEx, SELVODOR3DCtrlEx, _DFKS3DCtrlExEvents_Event
     {
         /// <summary>
         /// Calls reach the control by DispId, so each number must match the control's own. Colours

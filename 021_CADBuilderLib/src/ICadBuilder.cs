@@ -5,7 +5,7 @@
  * by the DispIdAttribute numbers. Arguments cross as automation types: string as BSTR, object as
  * VARIANT, bool as VARIANT_BOOL, short as a 16-bit integer and int as a 32-bit integer. Point
  * lists and element-number lists travel inside VARIANTs next to a separate count. Several members
- * return IDispatch objects for late-bound use. Many members come in Set/Get, Add/Edit or Set/Reset
+ * return IDispatch objects: the DrawElement and DrawElements element objects. Many members come in Set/Get, Add/Edit or Set/Reset
  * pairs that act on state kept inside the one control instance behind this interface.
  */
 namespace CADBuilderLib {
@@ -13,7 +13,7 @@ namespace CADBuilderLib {
     
     /// <summary>
     /// ComImportAttribute plus the GUID marks this interface as defined by COM rather than by .NET.
-    /// Casting a runtime callable wrapper to ICadBuilder makes the runtime call QueryInterface with
+    /// Casting a runtime callable wrapper to _DCADBuilder makes the runtime call QueryInterface with
     /// that GUID, and the cast throws InvalidCastException when the native object does not answer
     /// to it. InterfaceIsDual tells the runtime that the native object serves both the vtable and
     /// IDispatch paths, so early-bound C# calls use the vtable while script clients use the
@@ -23,7 +23,7 @@ namespace CADBuilderLib {
     [System.Runtime.InteropServices.GuidAttribute("C2E1592F-6B55-4D9F-9CE3-4BC21D9D8B00")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4112)))]
-    public interface ICadBuilder {
+    public partial interface _DCADBuilder {
         
         /// <summary>
         /// Members are laid out in vtable order. After the three IUnknown slots and the four
@@ -36,18 +36,18 @@ namespace CADBuilderLib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
         [System.Runtime.InteropServices.DispIdAttribute(24)]
-        object DrawElements();
+        DrawElements DrawElements();
         
         /// <summary>
-        /// Returns a bare IDispatch object with no typed interface declared for it, so a C# caller
-        /// reaches its members through dynamic or reflection calls. Each returned wrapper holds a
+        /// Returns the selected elements as an IDispatch object typed as the DrawElements
+        /// collection declared in DrawElement.cs. Each returned wrapper holds a
         /// COM reference until it is released or collected, so callers that fetch many of these in
         /// a loop can use Marshal.ReleaseComObject to free them sooner.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
         [System.Runtime.InteropServices.DispIdAttribute(25)]
-        object SelectElements();
+        DrawElements SelectElements();
         
         /// <summary>
         /// Declared void, so the caller gets no status back from this slot. ReDrawView further down
@@ -1050,7 +1050,7 @@ namespace CADBuilderLib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
         [System.Runtime.InteropServices.DispIdAttribute(192)]
-        object GroupElements([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string cGroupName);
+        DrawElements GroupElements([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string cGroupName);
         
         /// <summary>
         /// Takes a single element number and returns an IDispatch object, where DrawElements takes
@@ -1059,7 +1059,7 @@ namespace CADBuilderLib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
         [System.Runtime.InteropServices.DispIdAttribute(193)]
-        object DrawElement(int nElmNo);
+        DrawElement DrawElement(int nElmNo);
         
         /// <summary>
         /// Adds one element number, the counterpart of RemoveSelect.
@@ -1161,7 +1161,7 @@ namespace CADBuilderLib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
         [System.Runtime.InteropServices.DispIdAttribute(210)]
-        object LayerElements(short nLayerNo);
+        DrawElements LayerElements(short nLayerNo);
         
         /// <summary>
         /// Colour, line type and width as shorts. DispElementEx adds a bColorNumber flag and an int
@@ -1208,7 +1208,7 @@ namespace CADBuilderLib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
         [System.Runtime.InteropServices.DispIdAttribute(217)]
-        object MaskedElements();
+        DrawElements MaskedElements();
         
         /// <summary>
         /// Same ref outputs and short result as GetOnPoint, but the first two points are replaced
@@ -1261,7 +1261,7 @@ namespace CADBuilderLib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
         [System.Runtime.InteropServices.DispIdAttribute(224)]
-        object GroupElement([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string cGroupName);
+        DrawElement GroupElement([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string cGroupName);
         
         /// <summary>
         /// Takes an existing element number, a short count and two coordinate VARIANTs, the same
@@ -1691,7 +1691,7 @@ namespace CADBuilderLib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
         [System.Runtime.InteropServices.DispIdAttribute(290)]
-        object TagsElements(int nTag);
+        DrawElements TagsElements(int nTag);
         
         /// <summary>
         /// Three ref shorts, while GetVersion fills four.
@@ -2146,7 +2146,7 @@ namespace CADBuilderLib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
         [System.Runtime.InteropServices.DispIdAttribute(381)]
-        object QueryElements([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string cQuery);
+        DrawElements QueryElements([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string cQuery);
         
         /// <summary>
         /// Returns an int for a file. AddImageEx and AddImage3 take an int nFrame of the same type.

@@ -1,0 +1,274 @@
+/*
+ * スタンドイン (代替実装): CADBuilder ActiveX CAD コントロール (CLSID 269764e3-6338-42a7-85da-2be4a9690376)
+ * が内部に持つ図面データの代わり。COM コントロールを作れない環境 (Mono など) で AxCADBuilder が
+ * CADBuilderControl を使うときの状態置き場です。CAD システムそのものは作り直していません:
+ * プログラムが追加した図形 (種類・座標・属性・ユーザーエリア・タグ・グループ)、レイヤ、グループを
+ * 保持し、このスタンドイン独自のファイル形式で保存・読込します。
+ */
+namespace CADBuilderStandIn
+{
+    using System;
+    using System.Collections.Generic;
+    using System.IO;
+    using System.Linq;
+
+    /// <summary>
+    /// 図形エレメント 1 件。種類ごとの形状は座標列 X/Y と数値列 V、文字列 Str/Name で持ちます。
+    /// </summary>
+    [Serializable]
+    internal sealed class Element
+    {
+        public int No;
+        public short Type;
+        public bool Deleted;
+        public bool Visible = true;
+        public short Color;
+        public short LType;
+        public short LWidth;
+        public short Layer;
+        public double LFactor = 1.0;
+        public int Tag;
+        public string Group = "";
+        public short ZOrder;
+        public List<double> X = new List<double>();
+        public List<double> Y = new List<double>();
+        /// <summary>折線の円弧フラグ、寸法の補助点個数など、種類ごとの整数データ</summary>
+        public List<short> N = new List<short>();
+        /// <summary>半径・角度・倍率など、種類ごとの実数データ</summary>
+        public List<double> V = new List<double>();
+        public string Str = "";
+        public string Name = "";
+        public List<int> Refs = new List<int>();
+        public uint PaintColor;
+        public short PaintType;
+        public short ColorCount;
+        public int Gradient1, Gradient2, Gradient3;
+        public int Alpha = 255;
+        public byte[] User = new byte[0];
+
+        public Element Clone()
+        {
+            Element e = (Element)MemberwiseClone();
+            e.X = new List<double>(X);
+            e.Y = new List<double>(Y);
+            e.N = new List<short>(N);
+            e.V = new List<double>(V);
+            e.Refs = new List<int>(Refs);
+            e.User = (byte[])User.Clone();
+            return e;
+        }
+
+        /// <summary>外接矩形。円・円弧は中心と半径 (V[0]) から求めます。</summary>
+        public bool GetBounds(out double x1, out double y1, out double x2, out double y2)
+        {
+            x1 = y1 = x2 = y2 = 0;
+            if (X.Count == 0) return false;
+            x1 = X.Min(); y1 = Y.Min(); x2 = X.Max(); y2 = Y.Max();
+            if ((Type == ElementType.Circle || Type == ElementType.Arc || Type == ElementType.Ellips || Type == ElementType.EllipsArc) && V.Count > 0)
+            {
+                double r = Type == ElementType.Ellips || Type == ElementType.EllipsArc ? Math.Max(V[0], V.Count > 1 ? V[1] : 0) : V[0];
+                x1 = X[0] - r; y1 = Y[0] - r; x2 = X[0] + r; y2 = Y[0] + r;
+            }
+            return true;
+        }
+    }
+
+    /// <summary>エレメント種類 (K-PDF の ELEMENT 列挙と同じ番号)</summary>
+    internal static class ElementType
+    {
+        public const short Point = 1, Line = 2, Circle = 3, Arc = 4, Poly = 5, Ellips = 6, EllipsArc = 7, Bezier = 8,
+            Dim = 9, Text = 10, TextString = 11, Part = 12, PartDef = 13, Bitmap = 14, Hatch = 15, Group = 16, Paint = 17;
+    }
+
+    [Serializable]
+    internal sealed class Layer
+    {
+        public string Name = "";
+        public bool Active;
+        public bool Visible = true;
+        public bool Select = true;
+    }
+
+    /// <summary>
+    /// 図面 1 枚分の状態 (エレメント・レイヤ・グループ)。Undo 用に丸ごと複製できます。
+    /// </summary>
+    internal sealed class Document
+    {
+        public const int LayerCount = 256;
+        const string Header = "CADBuilderStandIn/1";
+
+        public List<Element> Elements = new List<Element>();
+        public Layer[] Layers = NewLayers();
+        public List<string> Groups = new List<string>();
+        /// <summary>図面全体のユーザーエリア (コントロールの SetUserArea* が書く)</summary>
+        public byte[] User = new byte[0];
+
+        static Layer[] NewLayers()
+        {
+            Layer[] l = new Layer[LayerCount];
+            for (int i = 0; i < l.Length; i++) l[i] = new Layer();
+            l[0].Active = true;
+            return l;
+        }
+
+        public Document Clone()
+        {
+            Document d = new Document();
+            d.Elements = Elements.Select(e => e.Clone()).ToList();
+            d.Layers = Layers.Select(l => new Layer { Name = l.Name, Active = l.Active, Visible = l.Visible, Select = l.Select }).ToArray();
+            d.Groups = new List<string>(Groups);
+            d.User = (byte[])User.Clone();
+            return d;
+        }
+
+        public Element Find(int no)
+        {
+            int i = Elements.BinarySearch(new Element { No = no }, Comparer<Element>.Create((a, b) => a.No.CompareTo(b.No)));
+            return i >= 0 ? Elements[i] : null;
+        }
+
+        public int NextNo { get { return Elements.Count == 0 ? 1 : Elements[Elements.Count - 1].No + 1; } }
+
+        public short ActiveLayer
+        {
+            get
+            {
+                for (short i = 0; i < Layers.Length; i++) if (Layers[i].Active) return i;
+                return 0;
+            }
+        }
+
+        /// <summary>独自形式で保存します。</summary>
+        public void Save(string fileName)
+        {
+            using (BinaryWriter w = new BinaryWriter(File.Create(fileName), System.Text.Encoding.UTF8))
+            {
+                w.Write(Header);
+                w.Write(Layers.Length);
+                foreach (Layer l in Layers) { w.Write(l.Name ?? ""); w.Write(l.Active); w.Write(l.Visible); w.Write(l.Select); }
+                w.Write(Groups.Count);
+                foreach (string g in Groups) w.Write(g);
+                w.Write(User.Length); w.Write(User);
+                w.Write(Elements.Count);
+                foreach (Element e in Elements)
+                {
+                    w.Write(e.No); w.Write(e.Type); w.Write(e.Deleted); w.Write(e.Visible);
+                    w.Write(e.Color); w.Write(e.LType); w.Write(e.LWidth); w.Write(e.Layer); w.Write(e.LFactor);
+                    w.Write(e.Tag); w.Write(e.Group ?? ""); w.Write(e.ZOrder);
+                    w.Write(e.X.Count); for (int i = 0; i < e.X.Count; i++) { w.Write(e.X[i]); w.Write(e.Y[i]); }
+                    w.Write(e.N.Count); foreach (short s in e.N) w.Write(s);
+                    w.Write(e.V.Count); foreach (double v in e.V) w.Write(v);
+                    w.Write(e.Str ?? ""); w.Write(e.Name ?? "");
+                    w.Write(e.Refs.Count); foreach (int r in e.Refs) w.Write(r);
+                    w.Write(e.PaintColor); w.Write(e.PaintType); w.Write(e.ColorCount);
+                    w.Write(e.Gradient1); w.Write(e.Gradient2); w.Write(e.Gradient3); w.Write(e.Alpha);
+                    w.Write(e.User.Length); w.Write(e.User);
+                }
+            }
+        }
+
+        /// <summary>独自形式のファイルを読みます。形式が違えば null を返します。</summary>
+        public static Document Load(string fileName)
+        {
+            using (BinaryReader r = new BinaryReader(File.OpenRead(fileName), System.Text.Encoding.UTF8))
+            {
+                try
+                {
+                    if (r.ReadString() != Header) return null;
+                }
+                catch (Exception)
+                {
+                    return null;
+                }
+                Document d = new Document();
+                int nl = r.ReadInt32();
+                d.Layers = new Layer[nl];
+                for (int i = 0; i < nl; i++) d.Layers[i] = new Layer { Name = r.ReadString(), Active = r.ReadBoolean(), Visible = r.ReadBoolean(), Select = r.ReadBoolean() };
+                int ng = r.ReadInt32();
+                for (int i = 0; i < ng; i++) d.Groups.Add(r.ReadString());
+                d.User = r.ReadBytes(r.ReadInt32());
+                int ne = r.ReadInt32();
+                for (int k = 0; k < ne; k++)
+                {
+                    Element e = new Element();
+                    e.No = r.ReadInt32(); e.Type = r.ReadInt16(); e.Deleted = r.ReadBoolean(); e.Visible = r.ReadBoolean();
+                    e.Color = r.ReadInt16(); e.LType = r.ReadInt16(); e.LWidth = r.ReadInt16(); e.Layer = r.ReadInt16(); e.LFactor = r.ReadDouble();
+                    e.Tag = r.ReadInt32(); e.Group = r.ReadString(); e.ZOrder = r.ReadInt16();
+                    int np = r.ReadInt32(); for (int i = 0; i < np; i++) { e.X.Add(r.ReadDouble()); e.Y.Add(r.ReadDouble()); }
+                    int nn = r.ReadInt32(); for (int i = 0; i < nn; i++) e.N.Add(r.ReadInt16());
+                    int nv = r.ReadInt32(); for (int i = 0; i < nv; i++) e.V.Add(r.ReadDouble());
+                    e.Str = r.ReadString(); e.Name = r.ReadString();
+                    int nr = r.ReadInt32(); for (int i = 0; i < nr; i++) e.Refs.Add(r.ReadInt32());
+                    e.PaintColor = r.ReadUInt32(); e.PaintType = r.ReadInt16(); e.ColorCount = r.ReadInt16();
+                    e.Gradient1 = r.ReadInt32(); e.Gradient2 = r.ReadInt32(); e.Gradient3 = r.ReadInt32(); e.Alpha = r.ReadInt32();
+                    e.User = r.ReadBytes(r.ReadInt32());
+                    d.Elements.Add(e);
+                }
+                return d;
+            }
+        }
+    }
+
+    /// <summary>
+    /// ユーザーエリア (エレメントやコントロールが持つバイト列) の読み書き。位置はバイト単位で、
+    /// 文字列はシフト JIS のバイト列と終端 0 で置かれます。
+    /// </summary>
+    internal static class UserArea
+    {
+        static readonly System.Text.Encoding Sjis = GetSjis();
+
+        static System.Text.Encoding GetSjis()
+        {
+            try { return System.Text.Encoding.GetEncoding(932); }
+            catch (Exception) { return System.Text.Encoding.UTF8; }
+        }
+
+        static byte[] Ensure(byte[] buf, int size)
+        {
+            if (buf.Length >= size) return buf;
+            byte[] b = new byte[size];
+            Buffer.BlockCopy(buf, 0, b, 0, buf.Length);
+            return b;
+        }
+
+        public static bool Write(ref byte[] buf, int pos, byte[] data)
+        {
+            if (pos < 0) return false;
+            buf = Ensure(buf, pos + data.Length);
+            Buffer.BlockCopy(data, 0, buf, pos, data.Length);
+            return true;
+        }
+
+        static byte[] Read(byte[] buf, int pos, int len)
+        {
+            byte[] b = new byte[len];
+            if (pos >= 0 && pos < buf.Length) Buffer.BlockCopy(buf, pos, b, 0, Math.Min(len, buf.Length - pos));
+            return b;
+        }
+
+        public static bool SetShort(ref byte[] buf, int pos, short v) { return Write(ref buf, pos, BitConverter.GetBytes(v)); }
+        public static bool SetInt(ref byte[] buf, int pos, int v) { return Write(ref buf, pos, BitConverter.GetBytes(v)); }
+        public static bool SetSingle(ref byte[] buf, int pos, float v) { return Write(ref buf, pos, BitConverter.GetBytes(v)); }
+        public static bool SetDouble(ref byte[] buf, int pos, double v) { return Write(ref buf, pos, BitConverter.GetBytes(v)); }
+        public static bool SetStr(ref byte[] buf, int pos, string v)
+        {
+            byte[] s = Sjis.GetBytes(v ?? "");
+            byte[] d = new byte[s.Length + 1];
+            Buffer.BlockCopy(s, 0, d, 0, s.Length);
+            return Write(ref buf, pos, d);
+        }
+
+        public static short GetShort(byte[] buf, int pos) { return BitConverter.ToInt16(Read(buf, pos, 2), 0); }
+        public static int GetInt(byte[] buf, int pos) { return BitConverter.ToInt32(Read(buf, pos, 4), 0); }
+        public static float GetSingle(byte[] buf, int pos) { return BitConverter.ToSingle(Read(buf, pos, 4), 0); }
+        public static double GetDouble(byte[] buf, int pos) { return BitConverter.ToDouble(Read(buf, pos, 8), 0); }
+        public static string GetStr(byte[] buf, int pos)
+        {
+            if (pos < 0 || pos >= buf.Length) return "";
+            int end = pos;
+            while (end < buf.Length && buf[end] != 0) end++;
+            return Sjis.GetString(buf, pos, end - pos);
+        }
+        public static int StrSize(string v) { return Sjis.GetByteCount(v ?? "") + 1; }
+    }
+}
