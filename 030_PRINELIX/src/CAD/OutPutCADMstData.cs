@@ -8,10 +8,10 @@ using System.Xml.Serialization;
 using System.IO;
 using System.IO.Compression;
 using System.Net.Http;
-using LANRENEX_COMMON_LIB.DataObject.WebService;
-using LANRENEX_COMMON_LIB.DataObject.UserDataType;
-using LANRENEX_COMMON_LIB.DataObject.DObject;
-using LANRENEX_COMMON_LIB.Constant;
+using SOLREMEX.DataObject.WebService;
+using SOLREMEX.DataObject.UserDataType;
+using SOLREMEX.DataObject.DObject;
+using SOLREMEX.Constant;
 using PRINELIX.Utility;
 
 namespace PRINELIX.CAD
@@ -750,9 +750,9 @@ namespace PRINELIX.CAD
                 }
 
                 //バイナリ送信
-                UdtBukenInf ta_bn = new UdtBukenInf();
+                UdtBukenKanri ta_bn = new UdtBukenKanri();
                 ta_bn.BUKEN_NM = bukenName;
-                UdtBukenInf topAsyukuInf = ta_bn;
+                UdtBukenKanri topAsyukuInf = ta_bn;
 
                 //送ったバイナリファイルがcompleteかどうか
                 bool completeFlg = false;
@@ -929,10 +929,10 @@ namespace PRINELIX.CAD
                 WsQueryBukenBase bukenBase = wsQuery;                
 
                 //バイナリ受信
-                UdtBukenInf ta_bn = new UdtBukenInf();
+                UdtBukenKanri ta_bn = new UdtBukenKanri();
                 ta_bn.BUKEN_NM = bukenBase.BukenName;
                 ta_bn.BIKO = HeyaName;
-                UdtBukenInf topAsyukuInf = ta_bn;
+                UdtBukenKanri topAsyukuInf = ta_bn;
 
                 //受信したバイナリファイルがcompleteかどうか
                 dir = true;

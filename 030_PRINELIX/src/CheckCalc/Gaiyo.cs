@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using SOLREMEX.Common;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 

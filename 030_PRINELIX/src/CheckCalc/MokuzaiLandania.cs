@@ -1,6 +1,5 @@
 using System.Collections;
 using System.Collections.Generic;
-using SOLREMEX.Common;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 

@@ -76,7 +76,7 @@ namespace SOLREMEX.DataObject.DObject
         /// <summary>
         /// 選択中の物件
         /// </summary>
-        public UdtBukenInf SelectedBuken { get; set; }
+        public UdtBukenKanri SelectedBuken { get; set; }
 
         /// <summary>
         /// BD作成支援用の物件名プレフィックス

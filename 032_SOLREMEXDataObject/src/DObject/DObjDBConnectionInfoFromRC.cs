@@ -1,4 +1,3 @@
-using ZENRARIA.CommonUtil;
 using ZENRARIA.DataObject.Base;
 using System;
 

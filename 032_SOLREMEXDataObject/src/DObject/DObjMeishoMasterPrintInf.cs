@@ -1,4 +1,3 @@
-using SOLREMEX.Const;
 using ZENRARIA.DataObject.Base;
 
 namespace SOLREMEX.DataObject.DObject

@@ -1,9 +1,6 @@
-using ZENRARIA.CommonUtil;
 using ZENRARIA.DataObject.Base;
-using SOLREMEX.CommonUtil;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.ViewEnum;
-using SOLREMEX.Const;
 using System.Collections.Generic;
 
 namespace SOLREMEX.DataObject.DObject

@@ -1,9 +1,7 @@
 using ZENRARIA.DataObject.Base;
-using SOLREMEX.CommonUtil;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.ViewEnum;
-using SOLREMEX.Const;
 using System.Collections.Generic;
 
 namespace SOLREMEX.DataObject.DObject

@@ -7,7 +7,6 @@
  * the workbook being built. The class has no logic and creates no collections, so each starts
  * null.
  */
-using ZENRARIA.CommonUtil;
 using ZENRARIA.DataObject.Base;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;

@@ -1,6 +1,4 @@
-using ZENRARIA.DataObject.Attribute;
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.DataObject.Interface;
 using System.Runtime.Serialization;
 
 namespace SOLREMEX.DataObject.UserDataType

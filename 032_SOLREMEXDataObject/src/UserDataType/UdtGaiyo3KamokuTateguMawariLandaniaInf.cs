@@ -1,12 +1,10 @@
 using System.Runtime.Serialization;
 
-using IG_CLIENT_CUSTOM.Base;
 #region using IGLibByInfragistics
 
 #endregion
 
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.Util;
 
 namespace SOLREMEX.DataObject.UserDataType
 {

@@ -2,10 +2,8 @@ using System.Runtime.Serialization;
 using System.Runtime.ExceptionServices;
 
 
-using IG_CLIENT_CUSTOM.Base;
 
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.Util;
 
 namespace SOLREMEX.DataObject.UserDataType
 {

@@ -1,9 +1,7 @@
 using System.Runtime.Serialization;
 
-using IG_CLIENT_CUSTOM.Base;
 
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.Util;
 
 
 namespace SOLREMEX.DataObject.UserDataType

@@ -47,8 +47,8 @@ namespace SOLREMEX.DataObject.UserDataType
                         tmpDr = dtTemp.NewRow();
 
                         // フィールド値の設定
-                        tmpDr["TYPE_BETSU_FLG"] = tmpDat.TYPE_BETSU_FLG.GetDbNullValue();
-                        tmpDr["SHIAGE_HEYA_NO"] = tmpDat.SHIAGE_HEYA_NO.GetDbNullValue();
+                        tmpDr["TYPE_BETSU_FLG"] = UdtCommonUtility.GetDbNullValue(tmpDat.TYPE_BETSU_FLG);
+                        tmpDr["SHIAGE_HEYA_NO"] = UdtCommonUtility.GetDbNullValue(tmpDat.SHIAGE_HEYA_NO);
 
                         dtTemp.Rows.Add(tmpDr);
                     }

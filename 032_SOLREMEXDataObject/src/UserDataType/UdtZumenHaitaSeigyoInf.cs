@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.Databese;
 
 namespace SOLREMEX.DataObject.UserDataType
 {

@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.Databese;
 using SOLREMEX.DataObject.UserDataType;
 
 namespace SOLREMEX.DataObject.ViewModel

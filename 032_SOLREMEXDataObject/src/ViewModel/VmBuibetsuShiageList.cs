@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using ZENRARIA.DataObject.Base;
 using System.ComponentModel;
 
-using Infragistics.Calculations.Engine;
-using Infragistics.Calculations.CalcManager;
 using System.Runtime.Serialization;
 using System.Windows;
 using SOLREMEX.DataObject.UserDataType;

@@ -1,6 +1,5 @@
 namespace SOLREMEX.DataObject.ViewModel
 {
-    using SOLREMEX.DataObject.Enum;
     using SOLREMEX.DataObject.UserDataType;
     using ZENRARIA.DataObject.Base;
     using ZENRARIA.DataObject.UserDataType;

@@ -4,7 +4,6 @@ using System.Windows.Input;
 using System.Runtime.Serialization;
 using ZENRARIA.DataObject.ViewModel;
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.Commands;
 using SOLREMEX.DataObject.UserDataType;
 
 

@@ -2,7 +2,6 @@ using ZENRARIA.DataObject.Base;
 using ZENRARIA.DataObject.ViewModel;
 using System.Runtime.Serialization;
 using SOLREMEX.DataObject.UserDataType;
-using ZENRARIA.Commands;
 
 namespace SOLREMEX.DataObject.ViewModel
 {

@@ -3,7 +3,6 @@ using ZENRARIA.DataObject.Base;
 using ZENRARIA.DataObject.ViewModel;
 using System.Runtime.Serialization;
 using SOLREMEX.DataObject.UserDataType;
-using ZENRARIA.Commands;
 using System.Windows.Input;
 using System.Windows.Media;
 

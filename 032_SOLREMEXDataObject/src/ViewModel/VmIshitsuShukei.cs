@@ -1,4 +1,3 @@
-using ZENRARIA.Base;
 using ZENRARIA.DataObject.Base;
 using SOLREMEX.DataObject.UserDataType;
 using System.Collections.ObjectModel;

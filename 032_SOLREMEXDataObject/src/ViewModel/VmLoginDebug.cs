@@ -33,7 +33,7 @@ namespace SOLREMEX.DataObject.ViewModel
             { info.DBConnection = new DObjDBConnectionInfo(); }
 
             info.SystemUserInfo = new UdtMstUserInf();
-            info.SelectedBuken = new UdtBukenInf();
+            info.SelectedBuken = new UdtBukenKanri();
         }
         #endregion
 
@@ -130,7 +130,7 @@ namespace SOLREMEX.DataObject.ViewModel
 
         public UdtMstUserInf SystemUserInfo { get { return info.SystemUserInfo; } }
 
-        public UdtBukenInf SelectedBuken { get { return info.SelectedBuken; } set { info.SelectedBuken = value; } }
+        public UdtBukenKanri SelectedBuken { get { return info.SelectedBuken; } set { info.SelectedBuken = value; } }
         #endregion
     }
 }

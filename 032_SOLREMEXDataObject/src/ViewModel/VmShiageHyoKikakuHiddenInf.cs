@@ -1,7 +1,6 @@
 using System.Runtime.Serialization;
 using SOLREMEX.DataObject.UserDataType;
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.DataObject.DataType;
 
 namespace SOLREMEX.DataObject.ViewModel
 {

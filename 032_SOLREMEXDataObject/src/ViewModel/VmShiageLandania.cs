@@ -5,14 +5,11 @@ using ZENRARIA.DataObject.Base;
 using SOLREMEX.DataObject.UserDataType;
 using ZENRARIA.DataObject.ViewModel;
 using System.Collections.ObjectModel;
-using ZENRARIA.UtilClass;
 using SOLREMEX.ViewEnum;
 using System.Windows.Input;
 using System.Windows.Media;
 using System.ComponentModel;
 using System.Windows;
-using ZENRARIA.CommonEnum;
-using SOLREMEX.UtilClass;
 using SOLREMEX.DataObject.WebService;
 using ZENRARIA.DataObject.UserDataType;
 namespace SOLREMEX.DataObject.ViewModel

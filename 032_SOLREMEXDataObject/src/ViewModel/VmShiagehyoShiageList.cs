@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using SOLREMEX.DataObject.UserDataType;
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.DataObject.DataType;
-using ZENRARIA.CommonModule;
 
 namespace SOLREMEX.DataObject.ViewModel
 {

@@ -3,11 +3,9 @@
 using System.Runtime.Serialization;
 using ZENRARIA.DataObject.Base;
 using System.Collections.Generic;
-using IG_CLIENT_CUSTOM.BusinessLogic.ExceptionHandling;
 using System.Windows.Media;
 using SOLREMEX.DataObject.UserDataType;
 using System.Windows.Input;
-using IG_CLIENT_CUSTOM.Utility.Tools;
 
 #endregion using
 

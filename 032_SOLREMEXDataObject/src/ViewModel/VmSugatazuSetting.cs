@@ -1,13 +1,10 @@
-using ZENRARIA.BlackBoard;
 using ZENRARIA.DataObject.Base;
 using SOLREMEX.ViewEnum;
-using SOLREMEX.Needle;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Windows.Input;
 using System.Windows.Media;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.DataObject.UserDataCollection;
 using System.Collections.ObjectModel;
 
 namespace SOLREMEX.DataObject.ViewModel

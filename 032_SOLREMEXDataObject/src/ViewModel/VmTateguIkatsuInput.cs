@@ -7,12 +7,8 @@ using System.Runtime.Serialization;
 using System.Windows;
 using System.Windows.Media;
 using System.Windows.Input;
-using IG_CLIENT_CUSTOM.DataObject;
 using ZENRARIA.DataObject.Base;
 using ZENRARIA.DataObject.UserDataType;
-using ZENRARIA.User_Interface.Base;
-using SOLREMEX.Helper;
-using SOLREMEX.Table;
 
 namespace SOLREMEX.DataObject.ViewModel
 {

@@ -6,13 +6,10 @@ using System.Windows.Media;
 using System.Runtime.Serialization;
 using System.ComponentModel;
 
-using ZENRARIA.BlackBoard;
 using ZENRARIA.DataObject.Base;
 
 using SOLREMEX.ViewEnum;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.Needle;
-using SOLREMEX.DataObject.UserDataCollection;
 
 
 namespace SOLREMEX.DataObject.ViewModel

@@ -24,7 +24,7 @@ namespace SOLREMEX.DataObject.WebService
         /// 対象物件情報
         /// </summary>
         [DataMember()]
-        public UdtBukenInf TaishoBukenInf { get; set; }
+        public UdtBukenKanri TaishoBukenInf { get; set; }
 
         /// <summary>
         /// 物件フォルダパス

@@ -20,7 +20,7 @@ namespace SOLREMEX.DataObject.WebService
         /// 2:対象建物情報
         /// </summary>
         [DataMember()]
-        public UdtBukenInf TaishoBukenInf { get; set; }
+        public UdtBukenKanri TaishoBukenInf { get; set; }
 
         /// <summary>
         /// 3:建物格納場所 

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.Common;
 using ZENRARIA.DataObject.Base;
 
 namespace SOLREMEX.DataObject.WebService

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 using ZENRARIA.DataObject.Base;
-using SOLREMEX.Common;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 
@@ -115,7 +114,7 @@ namespace SOLREMEX.DataObject.WebService
 		/// 読込対象建物情報
 		/// </summary>
 		[DataMember]
-		public UdtBukenInf TaishoBukenInf { get; set; }
+		public UdtBukenKanri TaishoBukenInf { get; set; }
 
 		/// <summary>
 		/// DB接続情報

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.DObject;
-using SOLREMEX.Common;
 
 
 namespace SOLREMEX.DataObject.WebService

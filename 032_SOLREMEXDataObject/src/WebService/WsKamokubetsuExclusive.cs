@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Runtime.Serialization;
-using SOLREMEX.Common;
 using SOLREMEX.DataObject.UserDataType;
 using System.Collections.Generic;
 

@@ -1,7 +1,6 @@
 using SOLREMEX.DataObject.DObject;
 using System.Runtime.Serialization;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.DataObject.ProgramInfo;
 
 namespace SOLREMEX.DataObject.WebService
 {

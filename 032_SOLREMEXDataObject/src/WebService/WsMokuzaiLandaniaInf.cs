@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using SOLREMEX.DataObject.DObject;
 using System.Runtime.Serialization;
-using SOLREMEX.DataObject.ProgramInfo;
 using SOLREMEX.DataObject.UserDataType;
 
 namespace SOLREMEX.DataObject.WebService

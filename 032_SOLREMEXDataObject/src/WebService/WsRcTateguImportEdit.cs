@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using SOLREMEX.DataObject.UserDataType;
+using QUARIDOR.DataObject.UserDataType;
 
 
 namespace SOLREMEX.DataObject.WebService

@@ -1,4 +1,3 @@
-using SOLREMEX.Common;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 

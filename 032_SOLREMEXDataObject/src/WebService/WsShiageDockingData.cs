@@ -1,4 +1,3 @@
-using SOLREMEX.Common;
 using SOLREMEX.DataObject.UserDataType;
 using System.Collections.Generic;
 using System.ComponentModel;

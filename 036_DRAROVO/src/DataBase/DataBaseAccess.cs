@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Collections.Generic;
 using SOLREMEX.DataObject.UserDataType;
-using ZENRARIA.DataObject.BusinessObject;
 using ZENRARIA.DataObject.Base;
 using ZENRARIA.Utility;
 using ZENRARIA.DataObject.UserDataType;

@@ -7,10 +7,9 @@ using SOLREMEX;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.ViewEnum;
-using ZENRARIA.Data;
 using ZENRARIA.Utility;
-using Infragistics.Calculations.Engine;
 using SOLREMEX.DataObject.ViewModel;
+using Infragistics.Calculations.Engine;
 using IG_CLIENT_CUSTOM;
 
 namespace SOLREMEX.CheckCalc

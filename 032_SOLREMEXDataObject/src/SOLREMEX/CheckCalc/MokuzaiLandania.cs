@@ -4,21 +4,12 @@ using System.Linq;
 using System.Data;
 using System.Collections;
 
-using ZENRARIA.Const;
-using ZENRARIA.Exceptions;
-using ZENRARIA.Log;
 using ZENRARIA.Utility;
 using SOLREMEX.Constant;
 using SOLREMEX.ViewEnum;
-using SOLREMEX.AppLogic;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.QueryFacade;
 using SOLREMEX.Modeler;
-using IG_CLIENT_CUSTOM.Exceptions;
-using SOLREMEX.DataObject.CompareModel;
-using SOLREMEX.DataObject.QueryParameter;
-using SOLREMEX.DataObject.UserDataType.PopupParameter;
 
 namespace SOLREMEX.CheckCalc
 {
@@ -1494,23 +1485,23 @@ namespace SOLREMEX.CheckCalc
 
                     // 寸法(長さ)をm単位に換算する(未入力は1000)
                     decimal? toso_sunpoChoKasho
-                           = CommonUtility.EffectiveDigit((toso.HontaiInfo.SUNPO_CHO ?? 1000) / 1000, 3, ZENRARIA.Utility.CommonUtility.EFFECTIVE_TYPE.ROUND_OFF);
+                           = CommonUtility.EffectiveDigit((toso.HontaiInfo.SUNPO_CHO ?? 1000) / 1000, 3, ZENRARIA.Utility.CommonUtility.EFFECTIVE_TYPE.ROUND);
 
                     // 寸法(縦)をm単位に換算する(未入力は1000)
                     decimal? toso_sunpoTak
-                           = CommonUtility.EffectiveDigit((toso.HontaiInfo.SUNPO_TATE ?? 1000) / 1000, 3, ZENRARIA.Utility.CommonUtility.EFFECTIVE_TYPE.ROUND_OFF);
+                           = CommonUtility.EffectiveDigit((toso.HontaiInfo.SUNPO_TATE ?? 1000) / 1000, 3, ZENRARIA.Utility.CommonUtility.EFFECTIVE_TYPE.ROUND);
 
                     // 寸法(横)をm単位に換算する(未入力は1000)
                     decimal? toso_sunpoYok
-                           = CommonUtility.EffectiveDigit((toso.HontaiInfo.SUNPO_YOKO ?? 1000) / 1000, 3, ZENRARIA.Utility.CommonUtility.EFFECTIVE_TYPE.ROUND_OFF);
+                           = CommonUtility.EffectiveDigit((toso.HontaiInfo.SUNPO_YOKO ?? 1000) / 1000, 3, ZENRARIA.Utility.CommonUtility.EFFECTIVE_TYPE.ROUND);
 
                     // 塗装寸法(長さ)(未入力は0)
                     decimal? toso_sunpoCho
-                           = CommonUtility.EffectiveDigit(toso.TosoInfo.TOSO_SUNPO_CHO ?? 0, 3, ZENRARIA.Utility.CommonUtility.EFFECTIVE_TYPE.ROUND_OFF);
+                           = CommonUtility.EffectiveDigit(toso.TosoInfo.TOSO_SUNPO_CHO ?? 0, 3, ZENRARIA.Utility.CommonUtility.EFFECTIVE_TYPE.ROUND);
 
                     // 塗装寸法(高さ)(未入力は0)
                     decimal? toso_sunpoTaka
-                           = CommonUtility.EffectiveDigit(toso.TosoInfo.TOSO_SUNPO_TAKA ?? 0, 3, ZENRARIA.Utility.CommonUtility.EFFECTIVE_TYPE.ROUND_OFF);
+                           = CommonUtility.EffectiveDigit(toso.TosoInfo.TOSO_SUNPO_TAKA ?? 0, 3, ZENRARIA.Utility.CommonUtility.EFFECTIVE_TYPE.ROUND);
 
                     // 箇所が未入力の場合の係数
                     int ks = 1;
@@ -1579,7 +1570,7 @@ namespace SOLREMEX.CheckCalc
                         // 塗装数量 = 周長 x 長さ x 箇所
                         toso.TosoInfo.TOSO_SU = CommonUtility.EffectiveDigit(
                                                shucho * toso_sunpoChoKasho * (toso.HontaiInfo.KASHO ?? ks)
-                                               , 2, ZENRARIA.Utility.CommonUtility.EFFECTIVE_TYPE.ROUND_OFF);
+                                               , 2, ZENRARIA.Utility.CommonUtility.EFFECTIVE_TYPE.ROUND);
 
                         // 計算結果を変更
                         toso.CalcResult = true;
@@ -1592,7 +1583,7 @@ namespace SOLREMEX.CheckCalc
                         {
                             toso.TosoInfo.TOSO_SU = CommonUtility.EffectiveDigit(
                                                   toso_sunpoCho * toso_sunpoTaka * (toso.HontaiInfo.KASHO ?? ks)
-                                                  , 2, ZENRARIA.Utility.CommonUtility.EFFECTIVE_TYPE.ROUND_OFF);
+                                                  , 2, ZENRARIA.Utility.CommonUtility.EFFECTIVE_TYPE.ROUND);
 
                             // 計算結果を変更
                             toso.CalcResult = true;
@@ -1603,7 +1594,7 @@ namespace SOLREMEX.CheckCalc
                         {
                             toso.TosoInfo.TOSO_SU = CommonUtility.EffectiveDigit(
                                                   toso_sunpoCho * (toso.HontaiInfo.KASHO ?? ks)
-                                                  , 2, ZENRARIA.Utility.CommonUtility.EFFECTIVE_TYPE.ROUND_OFF);
+                                                  , 2, ZENRARIA.Utility.CommonUtility.EFFECTIVE_TYPE.ROUND);
 
                             // 計算結果を変更
                             toso.CalcResult = true;

@@ -1,7 +1,6 @@
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.ViewEnum;
-using Infragistics.Calculations.Engine;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -446,7 +445,7 @@ namespace SOLREMEX.CheckCalc
                             else
                             {
                                 // 全て計算できるので計算結果を入力し、計算判定のフラグを立てる
-                                keisanKei = CommonUtility.EffectiveDigit(KeisanKei.ToDecimal(), 2, CommonUtility.EFFECTIVE_TYPE.ROUND_OFF);
+                                keisanKei = CommonUtility.EffectiveDigit(KeisanKei.ToDecimal(), 2, CommonUtility.EFFECTIVE_TYPE.ROUND);
                                 item.MemoryBukenInf.KEISAN_KEI = keisanKei;
                                 item.ResultSumRow = true;
                             }
@@ -533,7 +532,7 @@ namespace SOLREMEX.CheckCalc
                         else
                         {
                             // 全て計算できるので計算結果を入力し、計算判定のフラグを立てる
-                            keisanKei = CommonUtility.EffectiveDigit(KeisanKei.ToDecimal(), 2, CommonUtility.EFFECTIVE_TYPE.ROUND_OFF);
+                            keisanKei = CommonUtility.EffectiveDigit(KeisanKei.ToDecimal(), 2, CommonUtility.EFFECTIVE_TYPE.ROUND);
                             calc.Code.MemoryBukenInf.KEISAN_KEI = keisanKei;
                             calc.Code.ResultSumRow = true;
                         }

@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 
-using ExternalFileIO.BL;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.DataObject.LogDataType;
-using SOLREMEX.DataObject.CommonDataType;
 
 using System.Linq;
 

@@ -1,7 +1,6 @@
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject;
 using DObject = SOLREMEX.DataObject.DObject;                //DataObjectフォルダ以下にあるDObjectクラス
-using DObjLabel = SOLREMEX.DataObject.DObject.DObjLabel;    //DataObjectフォルダ以下にあるDObjectクラス
 
 namespace SOLREMEX.CheckCalc
 {

@@ -10,7 +10,7 @@ using SOLREMEX.ViewEnum;
 
 namespace SOLREMEX.CheckCalc
 {
-    public class ShiageLandania
+    public partial class ShiageLandania
     {
 
         #region MakeErrorInf

@@ -34,7 +34,9 @@ namespace SOLREMEX.CheckCalc
         {
             BUI_BETSU = 0, //コード部別一覧表・工事費内訳書で参照
             SHIAGE_LANDANIA = 1, // 拾い出し集計画面で参照
-            CALC = 2 // 面積集計・工事費内訳書・型枠チェックリストで参照
+            CALC = 2, // 面積集計・工事費内訳書・型枠チェックリストで参照
+            SHUKEI_KUBUN = 3,
+            CHK = 4
         }
 
         /// <summary>

@@ -2,11 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using SOLREMEX.CheckCalc;
-using SOLREMEX.Common.CommonFunction;
 using SOLREMEX.DataObject.ViewModel;
-using ZENRARIA.Output;
 using SOLREMEX.ViewEnum;
-using ZENRARIA.Common.CommonFunction;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.Modeler;
 

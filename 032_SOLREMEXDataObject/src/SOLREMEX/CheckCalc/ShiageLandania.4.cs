@@ -1,12 +1,8 @@
 using System;
 using System.Linq;
 using System.Collections.Generic;
-using KCL = K_COMMON_LIB.DataAccess.KnjCommonLib;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.DataObject.DataSet;
-using SOLREMEX.DataAccess;
 using SOLREMEX.Utility;
-using SOLREMEX.DataObject.DataTable;
 
 namespace SOLREMEX.CheckCalc
 {

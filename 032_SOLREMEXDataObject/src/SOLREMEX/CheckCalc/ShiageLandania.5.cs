@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using SOLREMEX.Code;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
@@ -250,7 +249,7 @@ namespace SOLREMEX.CheckCalc
                     }
                     else
                     {
-                        rowKei = CommonUtility.EffectiveDigit(new Decimal?(rowValue.ToDecimal()), 2, CommonUtility.EFFECTIVE_TYPE.ROUNDING_UP);
+                        rowKei = CommonUtility.EffectiveDigit(new Decimal?(rowValue.ToDecimal()), 2, CommonUtility.EFFECTIVE_TYPE.CEILING);
                         item.MeisaiInfo.GYO_KEI = rowKei;
                         if (!blockKei.HasValue && rowKei != 0M)
                             blockKei = rowKei;
@@ -270,7 +269,7 @@ namespace SOLREMEX.CheckCalc
                         minusKei = new Decimal?();
                     var minusValue = CheckCommon.calculateString(currentShikiStr5);
                     if (minusValue != null)
-                        minusKei = CommonUtility.EffectiveDigit(new Decimal?(minusValue.ToDecimal()), 2, CommonUtility.EFFECTIVE_TYPE.ROUNDING_UP);
+                        minusKei = CommonUtility.EffectiveDigit(new Decimal?(minusValue.ToDecimal()), 2, CommonUtility.EFFECTIVE_TYPE.CEILING);
                     IEnumerable<VmShiageLandaniaInf> minusTargets = aliveList.Where<VmShiageLandaniaInf>(x => ShiageLandania.MatchShiageBuiCd(x, item));
                     foreach (var group in minusTargets.GroupBy(x => new
                     {
@@ -316,7 +315,7 @@ namespace SOLREMEX.CheckCalc
                         {
                             var autoEnzanValue = CheckCommon.calculateString(autoEnzanShiki);
                             if (autoEnzanValue != null)
-                                autoEnzanKei = CommonUtility.EffectiveDigit(new Decimal?(autoEnzanValue.ToDecimal()), 2, CommonUtility.EFFECTIVE_TYPE.ROUNDING_UP);
+                                autoEnzanKei = CommonUtility.EffectiveDigit(new Decimal?(autoEnzanValue.ToDecimal()), 2, CommonUtility.EFFECTIVE_TYPE.CEILING);
                         }
                     }
                 }
@@ -350,7 +349,7 @@ namespace SOLREMEX.CheckCalc
                                     {
                                         var memoryValue = CheckCommon.calculateString(currentShikiStr1);
                                         if (memoryValue != null)
-                                            memoryKei = CommonUtility.EffectiveDigit(new Decimal?(memoryValue.ToDecimal()), 2, CommonUtility.EFFECTIVE_TYPE.ROUNDING_UP);
+                                            memoryKei = CommonUtility.EffectiveDigit(new Decimal?(memoryValue.ToDecimal()), 2, CommonUtility.EFFECTIVE_TYPE.CEILING);
                                     }
                                     if (memoryKei.HasValue)
                                     {
@@ -378,7 +377,7 @@ namespace SOLREMEX.CheckCalc
                                         {
                                             var memoryValue = CheckCommon.calculateString(currentShikiStr1);
                                             if (memoryValue != null)
-                                                memoryKei = CommonUtility.EffectiveDigit(new Decimal?(memoryValue.ToDecimal()), 2, CommonUtility.EFFECTIVE_TYPE.ROUNDING_UP);
+                                                memoryKei = CommonUtility.EffectiveDigit(new Decimal?(memoryValue.ToDecimal()), 2, CommonUtility.EFFECTIVE_TYPE.CEILING);
                                         }
                                         if (memoryKigo != null)
                                             memoryKigo.Name = memoryKigo.Name + ((memoryKei ?? 0M) + (autoEnzanKei ?? 0M));
@@ -402,7 +401,7 @@ namespace SOLREMEX.CheckCalc
                                     {
                                         var memoryValue = CheckCommon.calculateString(currentShikiStr1);
                                         if (memoryValue != null)
-                                            memoryKei = CommonUtility.EffectiveDigit(new Decimal?(memoryValue.ToDecimal()), 2, CommonUtility.EFFECTIVE_TYPE.ROUNDING_UP);
+                                            memoryKei = CommonUtility.EffectiveDigit(new Decimal?(memoryValue.ToDecimal()), 2, CommonUtility.EFFECTIVE_TYPE.CEILING);
                                     }
                                     if (memoryKigo != null)
                                         memoryKigo.Name = memoryKigo.Name + (memoryKei ?? 0M);
@@ -552,7 +551,7 @@ namespace SOLREMEX.CheckCalc
             shiageRoom.YUKA_SU = shiageSum;
             try
             {
-                shiageRoom.YUKA_YUKA_MENSEKI_ATARI = CommonUtility.EffectiveDigit(shiageSum / shiageRoom.YUKA_MENSEKI, 2, CommonUtility.EFFECTIVE_TYPE.ROUNDING_UP);
+                shiageRoom.YUKA_YUKA_MENSEKI_ATARI = CommonUtility.EffectiveDigit(shiageSum / shiageRoom.YUKA_MENSEKI, 2, CommonUtility.EFFECTIVE_TYPE.CEILING);
             }
             catch
             {
@@ -561,7 +560,7 @@ namespace SOLREMEX.CheckCalc
             shiageRoom.HABAKI_SU = habakiSum;
             try
             {
-                shiageRoom.HABAKI_SHUCHO_ATARI = CommonUtility.EffectiveDigit(habakiSum / shiageRoom.SHUCHO, 2, CommonUtility.EFFECTIVE_TYPE.ROUNDING_UP);
+                shiageRoom.HABAKI_SHUCHO_ATARI = CommonUtility.EffectiveDigit(habakiSum / shiageRoom.SHUCHO, 2, CommonUtility.EFFECTIVE_TYPE.CEILING);
             }
             catch
             {
@@ -570,7 +569,7 @@ namespace SOLREMEX.CheckCalc
             shiageRoom.MAWARIBUCHI_SU = mawaribuchiSum;
             try
             {
-                shiageRoom.MAWARIBUCHI_SHUCHO_ATARI = CommonUtility.EffectiveDigit(mawaribuchiSum / shiageRoom.SHUCHO, 2, CommonUtility.EFFECTIVE_TYPE.ROUNDING_UP);
+                shiageRoom.MAWARIBUCHI_SHUCHO_ATARI = CommonUtility.EffectiveDigit(mawaribuchiSum / shiageRoom.SHUCHO, 2, CommonUtility.EFFECTIVE_TYPE.CEILING);
             }
             catch
             {
@@ -579,7 +578,7 @@ namespace SOLREMEX.CheckCalc
             shiageRoom.TENJO_SU = tenjoSum;
             try
             {
-                shiageRoom.TENJO_YUKA_MENSEKI_ATARI = CommonUtility.EffectiveDigit(tenjoSum / shiageRoom.YUKA_MENSEKI, 2, CommonUtility.EFFECTIVE_TYPE.ROUNDING_UP);
+                shiageRoom.TENJO_YUKA_MENSEKI_ATARI = CommonUtility.EffectiveDigit(tenjoSum / shiageRoom.YUKA_MENSEKI, 2, CommonUtility.EFFECTIVE_TYPE.CEILING);
             }
             catch
             {
@@ -588,7 +587,7 @@ namespace SOLREMEX.CheckCalc
             shiageRoom.KABE_SU = kabeSum;
             try
             {
-                shiageRoom.KABE_YUKA_MENSEKI_ATARI = CommonUtility.EffectiveDigit(kabeSum / shiageRoom.YUKA_MENSEKI, 2, CommonUtility.EFFECTIVE_TYPE.ROUNDING_UP);
+                shiageRoom.KABE_YUKA_MENSEKI_ATARI = CommonUtility.EffectiveDigit(kabeSum / shiageRoom.YUKA_MENSEKI, 2, CommonUtility.EFFECTIVE_TYPE.CEILING);
             }
             catch
             {
@@ -596,7 +595,7 @@ namespace SOLREMEX.CheckCalc
             }
             try
             {
-                shiageRoom.KABE_KABE_MENSEKI_ATARI = CommonUtility.EffectiveDigit(kabeSum / shiageRoom.KABE_MENSEKI_HABAKI_GEN, 2, CommonUtility.EFFECTIVE_TYPE.ROUNDING_UP);
+                shiageRoom.KABE_KABE_MENSEKI_ATARI = CommonUtility.EffectiveDigit(kabeSum / shiageRoom.KABE_MENSEKI_HABAKI_GEN, 2, CommonUtility.EFFECTIVE_TYPE.CEILING);
             }
             catch
             {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using SOLREMEX.Model.SLC;
 using SOLREMEX.ViewEnum;
 
 namespace SOLREMEX.CheckCalc

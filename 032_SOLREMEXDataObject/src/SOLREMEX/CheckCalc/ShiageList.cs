@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 
-using SOLREMEX.SprInit;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject;
 using SOLREMEX.Modeler;

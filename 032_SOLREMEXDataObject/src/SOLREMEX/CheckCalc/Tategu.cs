@@ -4,8 +4,6 @@ using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
 using ZENRARIA.Utility;
-using ZENRARIA.ViewItem;
-using SOLREMEX.DataAccessHelper;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
@@ -164,19 +162,19 @@ namespace SOLREMEX.CheckCalc
 
 
                 // 躯記号記号禁止文字チェック
-                if (CheckCommon.CheckShotKigo(item.HontaiInfo.TATEGU_KIGO_CD) == 1)
+                if (CheckCommon.CheckShotKigo(item.HontaiInfo.TATEGU_KIGO_CD, 0, null) == 1)
                 {
                     errorList.Add(createProofError(item, L010_ERROR_CD.C10004.ToString()));
                 }
 
                 // 躯記号使用禁止文字チェック
-                if (CheckCommon.CheckUsageProhibitedStr(item.HontaiInfo.TATEGU_KIGO_CD) == 1)
+                if (CheckCommon.CheckUsageProhibitedStr(item.HontaiInfo.TATEGU_KIGO_CD, 0) == 1)
                 {
                     errorList.Add(createProofError(item, L010_ERROR_CD.C10005.ToString()));
                 }
 
                 // 階入力チェック
-                int checkBrimenix = CheckCommon.CheckFloorConfiguration(item.HontaiInfo.BRIMENIX_CD_S, brimenix, tateguKaibetuFlg);
+                int checkBrimenix = CheckCommon.CheckFloorConfiguration(item.HontaiInfo.BRIMENIX_CD_S, brimenix, tateguKaibetuFlg, null);
 
                 if (checkBrimenix == 1)
                 {

@@ -1,15 +1,6 @@
-using DataBinding;
-using DataBinding.Util;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.Logger;
 using ZENRARIA.DataObject;
-using ZENRARIA.DataUtil;
-using ZENRARIA.File;
-using ZENRARIA.Logger;
-using ZENRARIA.Settings;
-using ZENRARIA.Workbook;
-using ZENRARIA.WpfUtil;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;

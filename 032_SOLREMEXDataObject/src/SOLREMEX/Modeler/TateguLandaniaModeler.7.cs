@@ -6,7 +6,6 @@ using System.Text.RegularExpressions;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.DObject;
-using SOLREMEX.DataObject.Constant;
 using ZENRARIA.Utility;
 
 using System.Collections.ObjectModel;
@@ -22,28 +21,50 @@ namespace SOLREMEX.Modeler
         [Obsolete("未使用")]
         private enum EXCEL_TSV_MAWARI_FIELDS
         {
-            /// <summary>区分</summary>                  BUNRUI_KBN = 0,
-            /// <summary>勘定科目CD</summary>            SHIAGE_NM_CD_KBN_KAMOKU,
-            /// <summary>仕上CD</summary>                SHIAGE_NM_CD_KBN_SHIAGE,
-            /// <summary>仕上名上段</summary>            SHIAGE_NM_JODAN,
-            /// <summary>仕上名下段</summary>            SHIAGE_NM_GEDAN,
-            /// <summary>企画名CD</summary>              KIKAKU_NM_CD_KBN_KAMOKU,
-            /// <summary>仕上CD</summary>                KIKAKU_NM_CD_KBN_KIKAKU,
-            /// <summary>企画名上段</summary>            KIKAKU_NM_JODAN,
-            /// <summary>企画名下段</summary>            KIKAKU_NM_GEDAN,
-            /// <summary>単位CD</summary>                TANI_CD,
-            /// <summary>単位名</summary>                TANI_CD_NM,
-            /// <summary>科目CD</summary>                KAMOKU_CD_KBN,
-            /// <summary>科目名</summary>                KAMOKU_CD_KBN_NM,
-            /// <summary>集計名</summary>                SHUKEI_CD_KBN,
-            /// <summary>集計名</summary>                SHUKEI_CD_KBN_NM,
-            /// <summary>計算式</summary>                KEISAN_SHIKI,
-            /// <summary>立具倍数</summary>              TATEGU_BAISU,
-            /// <summary>数</summary>                    SU,
-            /// <summary>箇所</summary>                  KASHO,
-            /// <summary>合計数</summary>                GOKEI_SU,
-            /// <summary>メモ</summary>                  MEMO,
-            /// <summary>行番号</summary>                GYO_NO,
+            /// <summary>区分</summary>
+            BUNRUI_KBN = 0,
+            /// <summary>勘定科目CD</summary>
+            SHIAGE_NM_CD_KBN_KAMOKU,
+            /// <summary>仕上CD</summary>
+            SHIAGE_NM_CD_KBN_SHIAGE,
+            /// <summary>仕上名上段</summary>
+            SHIAGE_NM_JODAN,
+            /// <summary>仕上名下段</summary>
+            SHIAGE_NM_GEDAN,
+            /// <summary>企画名CD</summary>
+            KIKAKU_NM_CD_KBN_KAMOKU,
+            /// <summary>仕上CD</summary>
+            KIKAKU_NM_CD_KBN_KIKAKU,
+            /// <summary>企画名上段</summary>
+            KIKAKU_NM_JODAN,
+            /// <summary>企画名下段</summary>
+            KIKAKU_NM_GEDAN,
+            /// <summary>単位CD</summary>
+            TANI_CD,
+            /// <summary>単位名</summary>
+            TANI_CD_NM,
+            /// <summary>科目CD</summary>
+            KAMOKU_CD_KBN,
+            /// <summary>科目名</summary>
+            KAMOKU_CD_KBN_NM,
+            /// <summary>集計名</summary>
+            SHUKEI_CD_KBN,
+            /// <summary>集計名</summary>
+            SHUKEI_CD_KBN_NM,
+            /// <summary>計算式</summary>
+            KEISAN_SHIKI,
+            /// <summary>立具倍数</summary>
+            TATEGU_BAISU,
+            /// <summary>数</summary>
+            SU,
+            /// <summary>箇所</summary>
+            KASHO,
+            /// <summary>合計数</summary>
+            GOKEI_SU,
+            /// <summary>メモ</summary>
+            MEMO,
+            /// <summary>行番号</summary>
+            GYO_NO,
             _END
         }
 
@@ -53,32 +74,58 @@ namespace SOLREMEX.Modeler
         [Obsolete("未使用")]
         private enum EXCEL_TSV_HONTAI_FIELDS
         {
-            /// <summary>立具記号CD</summary>            TATEGU_KIGO_CD = 0,
-            /// <summary>立具形状種別CD</summary>        TATEGU_KEIJO_TYPE_CD,
-            /// <summary>幅</summary>                    HABA,
-            /// <summary>高さ</summary>                  TAKASA,
-            /// <summary>増減幅</summary>                ZOGEN_HABA,
-            /// <summary>増減高さ</summary>              ZOGEN_TAKASA,
-            /// <summary>仕上区分</summary>              SHIAGE_KBN,
-            /// <summary>寒暖区分</summary>              BRIMENIX_CD,
-            /// <summary>タイプ</summary>                TYPE_CD,
-            /// <summary>内外区分</summary>              NAIGAI_KBN,
-            /// <summary>箇所</summary>                  KASHO,
-            /// <summary>仕上名称上段</summary>          SHIAGE_NM_JODAN,
-            /// <summary>仕上名称下段</summary>          SHIAGE_NM_GEDAN,
-            /// <summary>企画名称上段</summary>          KIKAKU_NM_JODAN,
-            /// <summary>企画名称下段</summary>          KIKAKU_NM_GEDAN,
-            /// <summary>科目CD区分</summary>            KAMOKU_CD_KBN,
-            /// <summary>科目CD区分名</summary>          KAMOKU_CD_KBN_NM,
-            /// <summary>集計CD区分</summary>            SHUKEI_CD_KBN,
-            /// <summary>集計CD区分名</summary>          SHUKEI_CD_KBN_NM,
-            /// <summary>轫抜区分</summary>              HABAKI_KETSUJO_FLG,
-            /// <summary>表示計算式</summary>            HYOJI_KEISAN_SHIKI,
-            /// <summary>計算式</summary>                KEISAN_SHIKI,
-            /// <summary>立具面積</summary>              TATEGU_MENSEKI,
-            /// <summary>合計数</summary>                GOKEI_SU,
-            /// <summary>行番号</summary>                GYO_NO,
-            /// <summary>登録者</summary>                USER_NM,
+            /// <summary>立具記号CD</summary>
+            TATEGU_KIGO_CD = 0,
+            /// <summary>立具形状種別CD</summary>
+            TATEGU_KEIJO_TYPE_CD,
+            /// <summary>幅</summary>
+            HABA,
+            /// <summary>高さ</summary>
+            TAKASA,
+            /// <summary>増減幅</summary>
+            ZOGEN_HABA,
+            /// <summary>増減高さ</summary>
+            ZOGEN_TAKASA,
+            /// <summary>仕上区分</summary>
+            SHIAGE_KBN,
+            /// <summary>寒暖区分</summary>
+            BRIMENIX_CD,
+            /// <summary>タイプ</summary>
+            TYPE_CD,
+            /// <summary>内外区分</summary>
+            NAIGAI_KBN,
+            /// <summary>箇所</summary>
+            KASHO,
+            /// <summary>仕上名称上段</summary>
+            SHIAGE_NM_JODAN,
+            /// <summary>仕上名称下段</summary>
+            SHIAGE_NM_GEDAN,
+            /// <summary>企画名称上段</summary>
+            KIKAKU_NM_JODAN,
+            /// <summary>企画名称下段</summary>
+            KIKAKU_NM_GEDAN,
+            /// <summary>科目CD区分</summary>
+            KAMOKU_CD_KBN,
+            /// <summary>科目CD区分名</summary>
+            KAMOKU_CD_KBN_NM,
+            /// <summary>集計CD区分</summary>
+            SHUKEI_CD_KBN,
+            /// <summary>集計CD区分名</summary>
+            SHUKEI_CD_KBN_NM,
+            /// <summary>轫抜区分</summary>
+            HABAKI_KETSUJO_FLG,
+            /// <summary>表示計算式</summary>
+            HYOJI_KEISAN_SHIKI,
+            /// <summary>計算式</summary>
+            KEISAN_SHIKI,
+            /// <summary>立具面積</summary>
+            TATEGU_MENSEKI,
+            /// <summary>合計数</summary>
+            GOKEI_SU,
+            /// <summary>行番号</summary>
+            GYO_NO,
+            /// <summary>登録者</summary>
+            USER_NM,
             _END
         }
 

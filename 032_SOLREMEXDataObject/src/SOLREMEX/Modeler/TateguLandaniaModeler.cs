@@ -1,9 +1,7 @@
 using ZENRARIA.Utility;
 using SOLREMEX.DataObject.DObject;
-using SOLREMEX.DataObject.Logic;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.Lib.Component;
 using SOLREMEX.ViewEnum;
 using System;
 using System.Collections;

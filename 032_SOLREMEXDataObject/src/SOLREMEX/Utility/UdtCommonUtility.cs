@@ -2,7 +2,7 @@ using System;
 
 namespace SOLREMEX.Utility
 {
-    public class UdtCommonUtility
+    public partial class UdtCommonUtility
     {
         /// <summary>
         /// Null許容型に変換

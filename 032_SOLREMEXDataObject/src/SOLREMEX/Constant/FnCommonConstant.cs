@@ -1,0 +1,1791 @@
+namespace SOLREMEX.Constant
+{
+    /// <summary>
+    /// FN共通定数
+    /// </summary>
+    public static class FnCommonConstant
+    {
+        /// <summary>ADD_CALIB_SYUBETSU</summary>
+        public enum ADD_CALIB_SYUBETSU
+        {
+            KOBAIUCHIWAKE = 0,
+        }
+
+        /// <summary>BAIKA_FINAL_SERCH_KBN</summary>
+        public enum BAIKA_FINAL_SERCH_KBN
+        {
+            BAIKA_FINAL_SERCH = 0,
+        }
+
+        /// <summary>BRIMENIX_KAMOKU_TYPE_KBN</summary>
+        public enum BRIMENIX_KAMOKU_TYPE_KBN
+        {
+            SHIMM = 0,
+            SHIYY = 1,
+        }
+
+        /// <summary>BUI_SHUKEI_BUNRUI</summary>
+        public enum BUI_SHUKEI_BUNRUI
+        {
+            EV車椅子 = 0,
+            HABAKI_SHUCHO = 1,
+            KABE = 2,
+            KOHYO_KSMB_HONKO = 3,
+            KOHYO_KSMB_MAIN = 4,
+            KOHYO_KSMB_SHITAGAMI = 5,
+            KOHYO_KSMB_SONOTA = 6,
+            KOHYO_KSMB_SUB = 7,
+            KOHYO_KSMB_UWAGAMI = 8,
+            MAWARI_FUCHI = 9,
+            TENJO = 10,
+            YUKA_YANE = 11,
+            ZATSU_SONOTA = 12,
+            _3D集計 = 13,
+            その他 = 14,
+            上段窓台 = 15,
+            下段窓台 = 16,
+            先付 = 17,
+            手摺子 = 18,
+            横手 = 19,
+            登躓 = 20,
+            笠木 = 21,
+            雑 = 22,
+        }
+
+        /// <summary>BUKEN_FUNCTION_TYPE</summary>
+        public enum BUKEN_FUNCTION_TYPE
+        {
+            A020_000 = 0,
+            ASHUKU_BUKEN = 1,
+            ASHUKU_READ = 2,
+            BCP_ASHUKU_HOZON_BUKEN = 3,
+            BCP_IMPORT = 4,
+            BUKEN_SETUP = 5,
+            CAD出力 = 6,
+            COMPRESS_FILE_SAVE = 7,
+            Copy = 8,
+            DELETE = 9,
+            EDIT = 10,
+            FN20Import = 11,
+            FNSS_ASHUKU_READ_BUKEN = 12,
+            FNSS_INPORT = 13,
+            FNSStoFN20_BUKEN_Preview = 14,
+            KEIKAKU_BUKEN = 15,
+            MOVE = 16,
+            UPDATE = 17,
+            一括圧縮保存 = 18,
+        }
+
+        /// <summary>CAD_HAITA_KBN</summary>
+        public enum CAD_HAITA_KBN
+        {
+            ADD_BASEFILE = 0,
+            CAD起動解除 = 1,
+            DELETE_FUSEZU = 2,
+            FUSEN = 3,
+            FUSEZU_MOVEDOWN = 4,
+            FUZU = 5,
+            ToMyself = 6,
+            WF = 7,
+            WF_DRAW = 8,
+            WF_DRAW_SAVE_EXIT = 9,
+            WF_KOJO_SAVE_AS = 10,
+            WF_KOJO_SAVE_EXIT = 11,
+            WF_SAVE_AS = 12,
+            _0_CHANGE = 13,
+        }
+
+        /// <summary>CAD_HAITA_SEIGYO_KBN</summary>
+        public enum CAD_HAITA_SEIGYO_KBN
+        {
+            ADD_TRUE = 0,
+            ALL_KAIHO = 1,
+            CREATE = 2,
+            DELETE = 3,
+            DELETE_FALSE = 4,
+            IFC図面を起動 = 5,
+            KAIDOKU_NO_KAIHO = 6,
+            LOCK = 7,
+            NO_KAIJO = 8,
+            UNLOCK = 9,
+            _1_ROCK = 10,
+            図面新規作成抜け = 11,
+            通常 = 12,
+        }
+
+        /// <summary>CALC_RET_INF</summary>
+        public enum CALC_RET_INF
+        {
+            RET_NORMAL_CONFIRM = 0,
+        }
+
+        /// <summary>CALLER_EDIT_SHORT_CUT</summary>
+        public enum CALLER_EDIT_SHORT_CUT
+        {
+            KAMOKUBETSU = 0,
+            MOKUZAI = 1,
+            SHIAGE_LANDANIA = 2,
+            SHIAGE_LIST = 3,
+            SPREAD_REIKAI = 4,
+            TATEGU_LANDANIA = 5,
+        }
+
+        /// <summary>CALL_KBN</summary>
+        public enum CALL_KBN
+        {
+            ADD_ROW = 0,
+            B003_MENKYO_DETAIL = 1,
+            BOSHU = 2,
+            BUIBETU = 3,
+            BUI_CD_CHANGE = 4,
+            BUKEN_MENU = 5,
+            BUNPAI_KAISEI = 6,
+            CALLPROC = 7,
+            CALL_COPY_INSERT = 8,
+            CALL_DISP_D041 = 9,
+            CALL_DISP_D120 = 10,
+            CALL_MENU_IN = 11,
+            COMMON = 12,
+            COMMON_REF = 13,
+            CONFIGURATOR_IMPORT = 14,
+            E020 = 15,
+            E030_BROWSER = 16,
+            FIX_IMPORT = 17,
+            FN0010 = 18,
+            FN0010_Kiki = 19,
+            FN0010_Resize = 20,
+            FN0020 = 21,
+            FROM_BUKEN_IN = 22,
+            FROM_BUKEN_REFER = 23,
+            FROM_LANDANIA = 24,
+            FROM_NO_PARENT = 25,
+            FROM_OTHER_BUKEN = 26,
+            FROM_WORKSET = 27,
+            G100_SHIAGE_LANDANIA = 28,
+            IKKATSU = 29,
+            IMPORT = 30,
+            INPUT = 31,
+            ITEM = 32,
+            JIDORENDO_BIM = 33,
+            KAMOKU_HENKO = 34,
+            KANSERI_DOC_INSKENJIROHYO_OYAKO_FROM_KANSERIEXCEL = 35,
+            KETSUGO_ALIGN = 36,
+            KISYU_MENU = 37,
+            KOKUJI = 38,
+            KOUTEI_CHECK = 39,
+            LANDANIA_RECOVER_TEMP = 40,
+            LANDANIA_TEMP = 41,
+            MEISHO_TEMP = 42,
+            MENU = 43,
+            MENU_REFERENCE = 44,
+            MODAL = 45,
+            MOKUROKU_FILTER = 46,
+            MOKURO_TEMP = 47,
+            NEW = 48,
+            OTHERBUKEN = 49,
+            OUTSIDE = 50,
+            RENDO_KAIJO = 51,
+            SANSHO = 52,
+            SANSHO_ICHIRAN = 53,
+            SANSHO_SEIKYU = 54,
+            SANSYO = 55,
+            SHIAGE_COPY = 56,
+            SHIAGE_FILE = 57,
+            SHIAGE_FILE_CLOSED = 58,
+            SHIAGE_HYO_SHUTURYOKU = 59,
+            SHIAGE_LIST_REF = 60,
+            SHIAGE_REF = 61,
+            SHIAGE_REF_CLOSED = 62,
+            SHIAGE_SAN = 63,
+            SHIAGE_SAN_B = 64,
+            SHIAGE_SAVE_AS_KEEP = 65,
+            SHUCHIN_CHECK = 66,
+            SUMMARY = 67,
+            SanshoPop = 68,
+            ShiageLandania = 69,
+            TANKA_HYOJI = 70,
+            TOP = 71,
+            UC = 72,
+            VIEW_OYAKOZUFUROHYO_FROM_KANSERIEXCEL = 73,
+            ZAIKOSETTEI_BIM = 74,
+            _0 = 75,
+            _1 = 76,
+            _2 = 77,
+            _4 = 78,
+            _5 = 79,
+            原価出力工区毎原価出力 = 80,
+            原価書き出し工区毎書出し = 81,
+            通常 = 82,
+        }
+
+        /// <summary>CAL_OPTION_BRIMENIX_SHUKEI</summary>
+        public enum CAL_OPTION_BRIMENIX_SHUKEI
+        {
+            TATEGU_NYURYOKU = 0,
+        }
+
+        /// <summary>CAL_OPTION_BRIMENIX_SHUKEI_TATEGU_NYURYOKU</summary>
+        public enum CAL_OPTION_BRIMENIX_SHUKEI_TATEGU_NYURYOKU
+        {
+            KIGO_BRIMENIX_TYPE = 0,
+            KIGO_HENKAN_KYOKA_FLG = 1,
+        }
+
+        /// <summary>CAL_OPTION_COMMON_GROUP</summary>
+        public enum CAL_OPTION_COMMON_GROUP
+        {
+            Shiagelist_HyoujiJyun = 0,
+        }
+
+        /// <summary>CAL_OPTION_COMMON_PARA</summary>
+        public enum CAL_OPTION_COMMON_PARA
+        {
+            Shiagelist_HyoujiJyun = 0,
+        }
+
+        /// <summary>CAL_OPTION_KMK_NO</summary>
+        public enum CAL_OPTION_KMK_NO
+        {
+            KYOTSU_TENKAI = 0,
+            TYPEKAI_TENKAI = 1,
+        }
+
+        /// <summary>CAL_OPTION_SBT</summary>
+        public enum CAL_OPTION_SBT
+        {
+            SBT_CHO_CHO = 0,
+        }
+
+        /// <summary>CAL_OPTION_SETTING</summary>
+        public enum CAL_OPTION_SETTING
+        {
+            BRIMENIX_TAIP_SUMANAI_OKUKAI = 0,
+            NAIGAI_KUBUN = 1,
+        }
+
+        /// <summary>CAL_OPTION_SHORI_KBN</summary>
+        public enum CAL_OPTION_SHORI_KBN
+        {
+            BRIMENIX_SHUKEI = 0,
+            BUI_SHUKEI = 1,
+            BUI_TO_FAMILY_MAP = 2,
+            CALCULATE = 3,
+            COMPASS = 4,
+            CalcSpec = 5,
+            Common = 6,
+            FN = 7,
+            FNK_100 = 8,
+            INPUT_SHIAGE_RORDER = 9,
+            JOGEDAN = 10,
+            KAMOKU_SHUKEI = 11,
+            KBN_TSUTAJOSHIKI = 12,
+            KENZO_SYUKEI = 13,
+            KIHON = 14,
+            KOBAIKANRI = 15,
+            LOAD = 16,
+            M010_BUIBETSUKEI = 17,
+            MK = 18,
+            MOKUZAI_LANDANIA = 19,
+            MORUTARU = 20,
+            PRINT_SETUBI_KIKI_SETTEI = 21,
+            SEIHIN_ETC = 22,
+            SETTING = 23,
+            TATEGU = 24,
+            TATEGU_LANDANIA = 25,
+            YOSANSHO = 26,
+            料金算出モード = 27,
+            画面表示用 = 28,
+        }
+
+        /// <summary>CELL_NAME</summary>
+        public enum CELL_NAME
+        {
+            FN010_M002 = 0,
+        }
+
+        /// <summary>CLOUD_CONVERT_KBN</summary>
+        public enum CLOUD_CONVERT_KBN
+        {
+            CONVERT_FNSS_TO_FN = 0,
+            CONVERT_FN_TO_FNSS = 1,
+            DOWNLOAD_BUKEN_TO_P2000 = 2,
+            DOWNLOAD_FN20_TO_BUKEN_FORM = 3,
+            UPLOAD_BUKEN_FORM_TO_FN20 = 4,
+            UPLOAD_P2000_TO_BUKEN = 5,
+        }
+
+        /// <summary>CLOUD_SERVER_SHORI_KBN</summary>
+        public enum CLOUD_SERVER_SHORI_KBN
+        {
+            UPDATE_TABLE = 0,
+        }
+
+        /// <summary>COM_SHUKEI_KBN</summary>
+        public enum COM_SHUKEI_KBN
+        {
+            NAKANUKI = 0,
+        }
+
+        /// <summary>COM_USE_KBN</summary>
+        public enum COM_USE_KBN
+        {
+            YO = 0,
+        }
+
+        /// <summary>DATA_EDIT_KEY_ASSIGN</summary>
+        public enum DATA_EDIT_KEY_ASSIGN
+        {
+            NONE = 0,
+            APPEND = 1,
+            APPEND_ROW = 2,
+            APPEND_ROWS = 3,
+            Add = 4,
+            AddRecord = 5,
+            AssignF9 = 6,
+            BUI_CD = 7,
+            CLEAR = 8,
+            COMMAND_CLEAR = 9,
+            COMMAND_COPY = 10,
+            COMMAND_CUT = 11,
+            COMMAND_KICK_OVERWRITE = 12,
+            COMMAND_PASTE = 13,
+            COMMAND_REDO = 14,
+            COMMAND_UNDO = 15,
+            COPY = 16,
+            CTRL_ENTER = 17,
+            CUT = 18,
+            Clear = 19,
+            Copy = 20,
+            CopyCell = 21,
+            CtrlB = 22,
+            CtrlC = 23,
+            CtrlD = 24,
+            CtrlF = 25,
+            CtrlH = 26,
+            CtrlI = 27,
+            CtrlK = 28,
+            CtrlR = 29,
+            CtrlS = 30,
+            CtrlT = 31,
+            CtrlU = 32,
+            CtrlV = 33,
+            CtrlX = 34,
+            CtrlY = 35,
+            CtrlZ = 36,
+            Cut = 37,
+            DELETE = 38,
+            DELETE2 = 39,
+            DELETE_ROW = 40,
+            DELETE_ROWS = 41,
+            DEL_ROW = 42,
+            DeleteRows = 43,
+            EDIT_REDO = 44,
+            EDIT_UNDO = 45,
+            ENTER = 46,
+            INSERT_COPIED_ROWS = 47,
+            INSERT_COPY_ROWS = 48,
+            INSERT_PASTE = 49,
+            INSERT_ROW = 50,
+            INSERT_ROWS = 51,
+            INSERT_ROW_COPIED_ROW = 52,
+            INSERT_ROW_COPY = 53,
+            INS_BLANK_ROW = 54,
+            INS_COPIED_ROW = 55,
+            InsertCopy = 56,
+            KEY_DELETE = 57,
+            None = 58,
+            OVER_WRITE = 59,
+            Overwrite = 60,
+            PASTE = 61,
+            Paste = 62,
+            PasteCell = 63,
+            REDO = 64,
+            REPLACE_LOAD = 65,
+            RESET_GRIDFIELD_WIDTH = 66,
+            RESET_GRID_FIELD_WIDTH = 67,
+            RESET_HYOJUN_WIDTH = 68,
+            RESET_INITAL_WIDTH = 69,
+            ResetCell = 70,
+            ResetGridFieldWidth = 71,
+            SHORT_CUT = 72,
+            TByouTokkiRESET = 73,
+            UNDO = 74,
+            UPDATE = 75,
+            VK_DELETE = 76,
+            VK_R = 77,
+            VK_V = 78,
+            VK_X = 79,
+            VK_Y = 80,
+            VK_Z = 81,
+            コピー = 82,
+            デフォルト = 83,
+            保存 = 84,
+            切り取り = 85,
+            列幅リセット = 86,
+            印刷 = 87,
+            行削除 = 88,
+            行追加 = 89,
+            貼り付け = 90,
+        }
+
+        /// <summary>DATA_EDIT_RESULT_MODE</summary>
+        public enum DATA_EDIT_RESULT_MODE
+        {
+            DATA_EDIT_MODE = 0,
+        }
+
+        /// <summary>DaibuiTsukeCd</summary>
+        public enum DaibuiTsukeCd
+        {
+            KAIKOU = 0,
+            TATEGU = 1,
+        }
+
+        /// <summary>EDIT_SHUKEI_MODE</summary>
+        public enum EDIT_SHUKEI_MODE
+        {
+            REGIST = 0,
+        }
+
+        /// <summary>ERROR_STATUS</summary>
+        public enum ERROR_STATUS
+        {
+            ALREADY_ATTACHED_EXIST_DATABASE = 0,
+            ALREADY_EXIST_SAME_FOLDER_IN_DATABASE_FOLDER = 1,
+            ATTACH = 2,
+            COMMON_ERROR = 3,
+            HAS_ANOTHER_USER_READ_OR_READ_WRITE_FILE = 4,
+            IS_DELETED_OR_DENIED_FOLDER_WHERE_DATBASE_DELETER = 5,
+            IS_PROHIBITED_CREATE_OLD_DATABASE = 6,
+        }
+
+        /// <summary>EXCLUSION_ERROR_STATUS</summary>
+        public enum EXCLUSION_ERROR_STATUS
+        {
+            NONE = 0,
+            IS_OTHER = 1,
+            OTHER_E = 2,
+            OTHER_U_R = 3,
+        }
+
+        /// <summary>EXCLUSION_STATUS_KBN</summary>
+        public static class EXCLUSION_STATUS_KBN
+        {
+            public const int CHECKING = 0;
+            public const int EDITABLE = 1;
+            public const int EDITING = 2;
+        }
+
+        /// <summary>EXCULUSION_STATUS</summary>
+        public static class EXCULUSION_STATUS
+        {
+            public const int EXCEPTION_ERROR = 0;
+            public const int EXCLUSION_ERROR = 1;
+            public const int NO_EXCULUSION = 2;
+            public const int OTHER_LOCK = 3;
+            public const int SAME_USER = 4;
+        }
+
+        /// <summary>EXCUSION_KBN</summary>
+        public enum EXCUSION_KBN
+        {
+            NONE = 0,
+            B = 1,
+            B501_OPTION = 2,
+            BUKEN = 3,
+            BUKEN_CSV_FILE_SAKUSEI = 4,
+            BUKEN_INF = 5,
+            BUKEN_MASTER = 6,
+            BUKEN_MEISHO_MASTER = 7,
+            BUKEN_OPERATION = 8,
+            BUKEN_UPDATE_BIKO = 9,
+            BUKEN_UPDATE_COLOR = 10,
+            BUKKEN = 11,
+            BukenDataBaseUpdate = 12,
+            BukenMenuExcuse = 13,
+            Buken_Specification = 14,
+            C01_BUKEN_MENU = 15,
+            CALL_WS_FN_MEISHO_MASTER_UPDATE = 16,
+            CMN209 = 17,
+            CSV_OUTPUT_EXCUSION_KBN = 18,
+            D010_004_RC_BUKEN_SANSHO = 19,
+            EXCLU_SEI_G100_LIST = 20,
+            EXCUSION_GR = 21,
+            EXCUSION_KBN_SETTING_CONDITION = 22,
+            EXCUSION_KBN_SETTING_CONDITION_BUKEN = 23,
+            EXC_H100_MOKUZAI_LANDANIA_EDIT = 24,
+            EdittingAgeList = 25,
+            EdittingComOption = 26,
+            EdittingMeisho = 27,
+            ExclusionKBN0206 = 28,
+            F010_005_TATEGU_IKATSU_UPDATE = 29,
+            F301_MOKUZAI_HINODE = 30,
+            FN = 31,
+            FOLDER_DELETE = 32,
+            FullScreenStart = 33,
+            GAKUSHU_MST = 34,
+            H100_001_MokuzaiLandania = 35,
+            HAITA = 36,
+            HAITA_CLEAR = 37,
+            HEYA_DATA_ID = 38,
+            KAIJYO = 39,
+            KAITAI_SHINSHO = 40,
+            KANSEISEKI_CALC = 41,
+            KASHIKINI = 42,
+            KENSAKU = 43,
+            L170_LOGIN = 44,
+            LIST = 45,
+            LOGOUT = 46,
+            M010_BUIBETSU_SHUKEI = 47,
+            MASTER_FILE = 48,
+            MASTER_HOKEN_SHIAGE = 49,
+            MASTER_OUTPUT = 50,
+            MASTER_TAKING_MEISHO_V8 = 51,
+            MASTER_TAKING_SHIAGE_V8 = 52,
+            MEISHO_MASTER = 53,
+            MEISHO_MST = 54,
+            METSUKE = 55,
+            MOKUZAIHEYA_EDIT = 56,
+            MOKUZAI_LANDANIA = 57,
+            MOKUZAI_LANDANIA_HEYA = 58,
+            Mokuzaihiroi = 59,
+            MstBuki = 60,
+            N0400_K_FN_OPTION_SETTING_KANKYO = 61,
+            N2300_K_FN_OPTION_SETTING_BUKEN = 62,
+            NOMAL_0 = 63,
+            OPTION = 64,
+            OTHER_BUKKEN_TIMBER_DOCKING_SAKI = 65,
+            OYAFILE = 66,
+            R540_入力システムマスタファイル = 67,
+            RENZOKU_KAITO_YOKYU = 68,
+            R_TATEGU_TORIKOMI = 69,
+            S110_074_SHIAGE_KIKAKU_KANRENZUKE_MASTER = 70,
+            S400 = 71,
+            S500 = 72,
+            SEISAKU_TOSO_JOHO = 73,
+            SHIAGE = 74,
+            SHIAGE_GROUP_MASTER = 75,
+            SHIAGE_ICHIRAN = 76,
+            SHIAGE_KIKAKU = 77,
+            SHIAGE_LANDANIA = 78,
+            SHIIDE_TSUUHAN = 79,
+            SHUKEI_PATTERN = 80,
+            ShukeiPattern = 81,
+            SugatazuMaster = 82,
+            TATEGU = 83,
+            TATEGU_IKATSU_INPUT = 84,
+            TATEGU_KANREN_MASTER = 85,
+            TATEGU_KIGO = 86,
+            Tateguhiroi = 87,
+            UCHIWAKE_SHITAKI_LIST = 88,
+            UDT500 = 89,
+            Z02_001_MITSUMORI_SAKUSEI = 90,
+            ファミリ請求書出力 = 91,
+            画面開く = 92,
+        }
+
+        /// <summary>EXCUSION_STATUS</summary>
+        public static class EXCUSION_STATUS
+        {
+            public const int SUCCESS = 0;
+            public const int ADD = 1;
+            public const int ALREADY_DELETED = 2;
+            public const int AN_USER_IS_USING_TARGET = 3;
+            public const int CONTROLLING = 4;
+            public const int ERROR = 5;
+            public const int EXECUTION_NOW = 6;
+            public const int Haita = 7;
+            public const int MAXIMUN = 8;
+            public const int Mitori = 9;
+            public const int NonLocked = 10;
+            public const int TERMINATING = 11;
+            public const int UPDATE = 12;
+        }
+
+        /// <summary>EXCUSION_STATUS_CODE</summary>
+        public enum EXCUSION_STATUS_CODE
+        {
+            ERROR = 0,
+            LOCK = 1,
+            LOCK_MASTER = 2,
+        }
+
+        /// <summary>EXCUSION_STATUS_KBN</summary>
+        public enum EXCUSION_STATUS_KBN
+        {
+            BUKEN_IN_USE = 0,
+            BUKEN_MODOSHI_IN_USE = 1,
+            OTHERS = 2,
+        }
+
+        /// <summary>EXCUSION_STAUS</summary>
+        public enum EXCUSION_STAUS
+        {
+            DISABLE = 0,
+            LOCK1 = 1,
+            LOCK2 = 2,
+        }
+
+        /// <summary>EXE_S_SHORI_KBN_CHECK_API</summary>
+        public enum EXE_S_SHORI_KBN_CHECK_API
+        {
+            DataUsedCheck = 0,
+        }
+
+        /// <summary>ExclusionControlStatus</summary>
+        public enum ExclusionControlStatus
+        {
+            ACQUISITION_LOCK = 0,
+            ETC_USER_ERROR = 1,
+            SYSTEM_LOCK = 2,
+        }
+
+        /// <summary>F010_EDIT_MODE</summary>
+        public enum F010_EDIT_MODE
+        {
+            ALLOW_EDIT = 0,
+            ALLOW_NEW_FILE = 1,
+            ALLOW_OTHER_USER = 2,
+            NOT_ALLOW_OTHER_USER = 3,
+        }
+
+        /// <summary>FOLDER_AUTHORITY</summary>
+        public enum FOLDER_AUTHORITY
+        {
+            CLOSED_AUTHORITY = 0,
+        }
+
+        /// <summary>FOLDER_COMP_TYPE</summary>
+        public enum FOLDER_COMP_TYPE
+        {
+            FUKUGEN = 0,
+            SHUFUKU = 1,
+        }
+
+        /// <summary>FOLDER_TYPE</summary>
+        public enum FOLDER_TYPE
+        {
+            DATA = 0,
+            FNKDATA = 1,
+            LISTDB = 2,
+            MEIDB = 3,
+            MSTDB = 4,
+            MeishoMasterList = 5,
+            NEWDB = 6,
+            OUTPUT = 7,
+            OUTSIDE_MEISHO_MASTER = 8,
+            OUTSIDE_SHIAGE_MASTER = 9,
+            ShiageListFile = 10,
+            TEMP = 11,
+            ZIP = 12,
+        }
+
+        /// <summary>FUSEZU_DIFFERENT_CHECK</summary>
+        public enum FUSEZU_DIFFERENT_CHECK
+        {
+            DIFFERENT = 0,
+            Differe = 1,
+            ERROR = 2,
+            Error = 3,
+            FALSE = 4,
+            NO_CHECK = 5,
+            NO_SAME = 6,
+            UPDATE = 7,
+            チェックエラー = 8,
+            差異あり = 9,
+        }
+
+        /// <summary>GAIYO_RET</summary>
+        public enum GAIYO_RET
+        {
+            CONF_STATUS_CANCEL = 0,
+            CONF_STATUS_CANCEL_FILECLOSE = 1,
+            PROC_SUCCESS = 2,
+        }
+
+        /// <summary>GAMEN_SETTING_TYPE</summary>
+        public enum GAMEN_SETTING_TYPE
+        {
+            KAMOKUBETSU_SHUKEI = 0,
+            MERIHARI_1 = 1,
+            SHIAGEHIROI = 2,
+            SHIAGEHYO_SETTING = 3,
+            TATEGU_LANDANIA_SETTING = 4,
+        }
+
+        /// <summary>HAITA</summary>
+        public enum HAITA
+        {
+            HOKA_SOFT = 0,
+            HOKA_USE = 1,
+            ONAJI_SOFT = 2,
+        }
+
+        /// <summary>HAITASTATUS</summary>
+        public enum HAITASTATUS
+        {
+            CSVOUTPUT = 0,
+            EDIT = 1,
+            LOCK = 2,
+        }
+
+        /// <summary>HAITA_STATUS</summary>
+        public enum HAITA_STATUS
+        {
+            NORMAL_END = 0,
+            ADD = 1,
+            CAN_NOT = 2,
+            CAN_USE = 3,
+            DELETED = 4,
+            DIFFERENCE_PROC_ID = 5,
+            DUMPLICATED = 6,
+            ERROR = 7,
+            ETC_ERROR = 8,
+            EXISTED_BY_HERE = 9,
+            EXISTED_BY_OTHER = 10,
+            HAITA = 11,
+            HAITA_CLOSE_ERROR = 12,
+            HAITA_END_ERROR = 13,
+            HAITA_START_ERROR = 14,
+            HAITA_TABLE_OPEN_ERROR = 15,
+            HAITA_T_DELETE_ERROR = 16,
+            HAITA_T_INSERT_ERROR = 17,
+            LOCKED = 18,
+            OTHER_PERSON = 19,
+            OTHER_USER_HAITA_EXIST = 20,
+            SELECTED = 21,
+            UPDATE = 22,
+        }
+
+        /// <summary>HALF_FULL_REPLACE_KBN</summary>
+        public enum HALF_FULL_REPLACE_KBN
+        {
+            NONE = 0,
+            EM_TO_EN = 1,
+            EN_TO_EM = 2,
+            HALF_TO_FULL = 3,
+            HANKAKU = 4,
+            OFF = 5,
+            ZENKAKU = 6,
+        }
+
+        /// <summary>HENSHU_KUBUN</summary>
+        public enum HENSHU_KUBUN
+        {
+            BUKEN_KANRI_INF_HENKO = 0,
+        }
+
+        /// <summary>INPUT_TYPE</summary>
+        public enum INPUT_TYPE
+        {
+            JISSEKI = 0,
+            SEKKEI_MITSUMORI = 1,
+        }
+
+        /// <summary>KAIKOU_KBN</summary>
+        public enum KAIKOU_KBN
+        {
+            KAIKO_IPAN = 0,
+        }
+
+        /// <summary>KAISO_DIRECTION</summary>
+        public enum KAISO_DIRECTION
+        {
+            KAIBETSU = 0,
+        }
+
+        /// <summary>KAISO_KBN</summary>
+        public enum KAISO_KBN
+        {
+            ICHIBU = 0,
+            JUTAKU = 1,
+        }
+
+        /// <summary>KAMOKU_TYPE_KBN</summary>
+        public enum KAMOKU_TYPE_KBN
+        {
+            KAMOKU_BRIMENIX = 0,
+            KAMOKU_BRIMENIX_2 = 1,
+            KAMOKU_BUI_CD = 2,
+            KAMOKU_BUI_NO = 3,
+            KAMOKU_CD = 4,
+            KAMOKU_KOZO_CD = 5,
+        }
+
+        /// <summary>KAMOKU_TYPE_KBN_SHUKEI_OPTION</summary>
+        public enum KAMOKU_TYPE_KBN_SHUKEI_OPTION
+        {
+            HENSEI_BUI = 0,
+            HENSEI_HIRO = 1,
+            SHUKEI_BRIMENIX = 2,
+            SHUKEI_SHS = 3,
+        }
+
+        /// <summary>KANJO_KBN</summary>
+        public enum KANJO_KBN
+        {
+            KANJO = 0,
+        }
+
+        /// <summary>KBN_TEIGISHURUI</summary>
+        public enum KBN_TEIGISHURUI
+        {
+            Shiage = 0,
+        }
+
+        /// <summary>KUBUN_FNC005</summary>
+        public enum KUBUN_FNC005
+        {
+            NAIGAISHUBETSU_GAI = 0,
+            NAIGAISHUBETSU_NAI = 1,
+        }
+
+        /// <summary>LOADER_KBN</summary>
+        public enum LOADER_KBN
+        {
+            None = 0,
+        }
+
+        /// <summary>LOCK_KBN</summary>
+        public enum LOCK_KBN
+        {
+            NONE = 0,
+            A = 1,
+            ADD = 2,
+            ALLOW = 3,
+            ALL_LOCK = 4,
+            Appendmeisho = 5,
+            B = 6,
+            CATEGORY_LOCK = 7,
+            CHECK = 8,
+            CHECK_AND_LOCK = 9,
+            CLOSE = 10,
+            CONTROL = 11,
+            DELETE = 12,
+            DbLock = 13,
+            DbUnlock = 14,
+            EDIT = 15,
+            EDIT_LOCK = 16,
+            EDIT_UNLOCK = 17,
+            F010_003 = 18,
+            FLOOR_FINISH = 19,
+            Gaiyo = 20,
+            HAITAKAIJYO = 21,
+            IKKATSU_TORIKOMI = 22,
+            INFO_ALL_DELETE = 23,
+            KAIJO = 24,
+            KAIKEI = 25,
+            KAKUTEI_IRAI_TORIKOMI = 26,
+            KAKUTEI_IRAI_TORIKOMI_SEIJO = 27,
+            KYOTEN_CD = 28,
+            LOCK = 29,
+            LOCK_GET = 30,
+            LOCK_RELEASE = 31,
+            Lock = 32,
+            LockBeforeUse = 33,
+            Mokuzaihiroi = 34,
+            None = 35,
+            OFF = 36,
+            ON = 37,
+            OPEN = 38,
+            READ = 39,
+            READ_CANCEL = 40,
+            RECORD_LOCK = 41,
+            RELEASE = 42,
+            ReleaseMeishoLock = 43,
+            SAKUSEI = 44,
+            SHARED = 45,
+            SHIAGE = 46,
+            SHIAGE_SHINKI = 47,
+            SHOSAISEKKEI = 48,
+            SHUKEI = 49,
+            SHUSEI = 50,
+            SREACH = 51,
+            Shukei = 52,
+            ShukeiPattern = 53,
+            TATEGU_KANREN = 54,
+            TATEGU_KIGO_EXCLUSION_KBN = 55,
+            Tateguhiroi = 56,
+            UNLOCK = 57,
+            UN_LOCK = 58,
+            UPDATE = 59,
+            UPDATE_LOCK = 60,
+            UPDATE_UNLOCK = 61,
+            USE_FOR_OTHER_SYSTEM = 62,
+            UnLock = 63,
+            UnLockAfterUse = 64,
+            Unlock = 65,
+            UpLoadW_Query = 66,
+            UpLoad_Bukken_Data = 67,
+            V1LOCK = 68,
+            V2UNLOCK = 69,
+            _2 = 70,
+            ロック = 71,
+            客先保存用ファイル書込中のロック = 72,
+            客先保存用ファイル読込中のロック = 73,
+            解除 = 74,
+            集計科目設定 = 75,
+        }
+
+        /// <summary>MASTER_KETSUGO_KBN</summary>
+        public enum MASTER_KETSUGO_KBN
+        {
+            OK = 0,
+            ALL = 1,
+            BASHO_MST = 2,
+            BUI_MST = 3,
+            BUKEN = 4,
+            BUKKEN_MASTER = 5,
+            CHOSEI = 6,
+            CLIENT = 7,
+            COMMON = 8,
+            Congou = 9,
+            DSの値 = 10,
+            FNK_SEG = 11,
+            FROM_ALL_TABLE = 12,
+            GET_STANDARD_MASTER = 13,
+            GROUP_MST = 14,
+            HEYA_MST = 15,
+            HEYA_TYPE_MST = 16,
+            HONBAN = 17,
+            IMPORT = 18,
+            JIKKOU = 19,
+            KAMOKU_MST = 20,
+            KBN_MST = 21,
+            KESSOU = 22,
+            KETSUGO = 23,
+            KETSUGO_DEFAULT = 24,
+            KETSUGO_KBN_ALL = 25,
+            KETSUGO_KBN_KESSAN = 26,
+            KETSUGO_OFF = 27,
+            KETSUGO_ON = 28,
+            KIHON = 29,
+            MasterAndBuken = 30,
+            MasterOnly = 31,
+            MeishoGRP = 32,
+            NAIGAI_MST = 33,
+            NASHI = 34,
+            NONE = 35,
+            RESULT = 36,
+            SHIAGE = 37,
+            SHIKICHOSAKEN = 38,
+            SHOW_HIDE = 39,
+            SHUBETSU = 40,
+            SHUJUTEI = 41,
+            SHUKEI_MST = 42,
+            SHUMOKU_MST = 43,
+            SYSTEM_MASTER = 44,
+            SYSTEM_ONLY = 45,
+            TA_KETSUGO = 46,
+            TEN_HONSYA = 47,
+            TOROKU = 48,
+        }
+
+        /// <summary>MASTER_SHORT_KEY_KINOU</summary>
+        public enum MASTER_SHORT_KEY_KINOU
+        {
+            CHANGE_DISP_COL_CODE = 0,
+            CHANGE_DISP_COL_KAMOKU = 1,
+            CHANGE_DISP_COL_MEISHO = 2,
+            CHANGE_DISP_COL_ZOUGEN = 3,
+            CHANGE_ENTER_SETTING_ROW = 4,
+            CHANGE_ENTER_SETTING_ROW_AND_CELL = 5,
+            EDIT_TAG_COLOR_CHANGE = 6,
+        }
+
+        /// <summary>MASTER_SHUBETSU (0:種目 1:科目 2:部位 3:集計 4:部屋タイプ 5:部屋 6:場所 7:仕上 8:内外)</summary>
+        public enum MASTER_SHUBETSU
+        {
+            SHUMOKU = 0,
+            KAMOKU = 1,
+            BUI = 2,
+            SHUKEI = 3,
+            HEYA_TYPE = 4,
+            HEYA = 5,
+            BASHO = 6,
+            SHIAGE = 7,
+            NAIGAI = 8,
+            A5_HEYA_MEISHO = 9,
+            APPEND_MEISHO = 10,
+            ASSY_MASTER = 11,
+            ATUGAMI_MST = 12,
+            BASHO_EDIT = 13,
+            BASHO_NM = 14,
+            BOUISARYOU_MST = 15,
+            BUI_EDIT = 16,
+            BUI_SHIAGEKIKAKU = 17,
+            BUKKENGOE_NM = 18,
+            BUKKEN_DETAIL_A = 19,
+            BUKKEN_DETAIL_B = 20,
+            BUKKEN_DETAIL_C = 21,
+            BUKKEN_DETAIL_D = 22,
+            BUKKEN_DETAIL_E = 23,
+            BUKKEN_DETAIL_F = 24,
+            BUKKEN_DETAIL_I = 25,
+            BUKKEN_DETAIL_J = 26,
+            BUKKEN_KAMOKU = 27,
+            BUKKEN_MEISHO = 28,
+            BUKKEN_SHUUKEI = 29,
+            BUKKEN_TANI = 30,
+            BUKKEN_YOE = 31,
+            BUNRUI = 32,
+            BUNRUI_KBN = 33,
+            Basho = 34,
+            BashoKbn = 35,
+            Bui = 36,
+            CDKBN = 37,
+            COMBINE_MASTER = 38,
+            DAI_SEIHIN_MST = 39,
+            E5_BASHO_MEISHO = 40,
+            EIGYO_TANTOSHA = 41,
+            ENCHANGE_RATE = 42,
+            E_GAIKO = 43,
+            Empty = 44,
+            F00 = 45,
+            FUTAI_SETSUBI_MASTER = 46,
+            GAIKUKAN = 47,
+            GAIREN_MEISHO_MST = 48,
+            GAIYO_COMMIT = 49,
+            HAIZOKUSU_MST = 50,
+            HANPU = 51,
+            HANYO_MEISHO = 52,
+            HEYANM = 53,
+            HEYATYPE = 54,
+            HEYA_EDIT = 55,
+            HEYA_J = 56,
+            HEYA_KAISEN_KIKAKU = 57,
+            HEYA_NM = 58,
+            HEYA_TYPE_EDIT = 59,
+            HEYO_KAISEN_KIKAKU = 60,
+            Heya = 61,
+            HeyaType = 62,
+            K00 = 63,
+            KAMOKU_EDIT = 64,
+            KAMOKU_KBN = 65,
+            KAMOKU_MASTER = 66,
+            KAMOKU_NAME = 67,
+            KATASHIKI = 68,
+            KIKAKU_MASTER = 69,
+            KIKAKU_NM = 70,
+            KMK_CD = 71,
+            KOJI_KBN = 72,
+            KOMON = 73,
+            KOTEI_RYAKUSHO_MST = 74,
+            KOUZOU = 75,
+            KOZO = 76,
+            KUMI = 77,
+            KYGK_MENSEKI = 78,
+            KYGK_MENSEKI_MATSURI = 79,
+            Kamoku = 80,
+            Kosho = 81,
+            MAWARI_YOKO_KAN_MST = 82,
+            MESHO = 83,
+            MG_BUZAI = 84,
+            MITSUMORI = 85,
+            MK_Z = 86,
+            MOKUKI_MASTER = 87,
+            MOKUZAI_BASHO = 88,
+            MOKUZAI_HEYA_RYAKU = 89,
+            MOKUZAI_MASTER = 90,
+            M_SHIAGE = 91,
+            NAIGAI_EDIT = 92,
+            NAIGAI_KBN = 93,
+            NAIGAI_KUBUN = 94,
+            NAIGAI_SHIAGE_CLASS = 95,
+            NAIGAI_SHIAGE_KBN = 96,
+            NAISHI = 97,
+            NAME = 98,
+            NEWKAMOKU = 99,
+            NM_N = 100,
+            NONE = 101,
+            NON_ONSHITSU_MST = 102,
+            NOT_DEFINED = 103,
+            NOW_EDIT = 104,
+            NULL = 105,
+            NaigaiKbn = 106,
+            NaigaiShiageMEISHOKbn_EDIT = 107,
+            None = 108,
+            OTHER = 109,
+            RINK_KOJI_MEISHO_MASTER = 110,
+            SANNYUKEIRO = 111,
+            SEIKYUSHO_TOLEDE_EDIT = 112,
+            SEKO_KBN = 113,
+            SHIAGEKBN = 114,
+            SHIAGE_EDIT = 115,
+            SHIAGE_KBN = 116,
+            SHIAGE_KIKAKU_MST = 117,
+            SHIAGE_KUBUN = 118,
+            SHIAGE_MEISHO = 119,
+            SHIAGE_NAME = 120,
+            SHIAGE_NM = 121,
+            SHIAGE_SHURUI = 122,
+            SHIHARAI_MEISHO_MST = 123,
+            SHIYOU_KIKAKU = 124,
+            SHUBETSU_12 = 125,
+            SHUKEI_EDIT = 126,
+            SHUKEI_KBN = 127,
+            SHUKEI_NAME = 128,
+            SHUMOKU_EDIT = 129,
+            SM_TATEGUKANRENMASTER = 130,
+            START_POINT = 131,
+            SUGATAZU = 132,
+            Shiage = 133,
+            ShiageKbn = 134,
+            ShiageMeishoGrp = 135,
+            Shukei = 136,
+            ShukeiKanren = 137,
+            Shumoku = 138,
+            TANI = 139,
+            TANITANKA = 140,
+            TANI_MST = 141,
+            TANI_NAME = 142,
+            TATEGU = 143,
+            TATEGU_ERECTTION = 144,
+            TATEGU_MIN_NM_KBN = 145,
+            TATEGU_NM_CD_KBN = 146,
+            TENJI_MASTER = 147,
+            TENJO_SHIAGE = 148,
+            TENJO_UNIT_TSUKUCHIKATA = 149,
+            TENJYO_UNIT_SHURUI = 150,
+            TNJO_RUKI = 151,
+            TYPE = 152,
+            T_MST_KAMOKU = 153,
+            T_MST_SHIAGE = 154,
+            T_MST_SHUKEI = 155,
+            T_MST_TANI = 156,
+            Tani = 157,
+            TaniKbn = 158,
+            UNCHIN_SUTESUTOKEI = 159,
+            URIAGE_KMK = 160,
+            YOSHIKI_3_JUTSUGO = 161,
+            YOSO = 162,
+            YOTO = 163,
+            YUSO_GAKUHO_MEISHO_MST = 164,
+            ZOGEN_SHIKI = 165,
+            仕上区分名称 = 166,
+            品目名称 = 167,
+            場所名称 = 168,
+            局管線オーバーコスト区分名称 = 169,
+            男函内外区分名称 = 170,
+            科目名称 = 171,
+            部位名称 = 172,
+            部屋タイプ名称 = 173,
+            部屋名称 = 174,
+            集計表示名称 = 175,
+        }
+
+        /// <summary>MEISHO_MASTER_HANYO_MEISHO_KBN_VAL</summary>
+        public enum MEISHO_MASTER_HANYO_MEISHO_KBN_VAL
+        {
+            KETTEI_MAE_BRIMENIX_1 = 0,
+            KETTEI_MAE_BRIMENIX_2 = 1,
+            NAIGAI_KUBUN = 2,
+            TYPE_BRIMENIX_BRIMENIX_SUMI = 3,
+        }
+
+        /// <summary>MEISHO_MASTER_KBN</summary>
+        public enum MEISHO_MASTER_KBN
+        {
+            APPEND_MEISHO = 0,
+            ATSUAKU_SONOTA_KASHO = 1,
+            BASHO = 2,
+            BUI = 3,
+            Basho = 4,
+            CAD_FILE_CNT = 5,
+            HEYA = 6,
+            HIYOU_OSAME_NIIRU_MONO = 7,
+            Jigyoshotaiseigyo = 8,
+            KAMOKU = 9,
+            KAMOKU_MEISHO = 10,
+            KAMOKU_SEIKYU_MEISHO = 11,
+            KIKAKU = 12,
+            KIKAKU_MEISHO = 13,
+            Kikaku = 14,
+            Kobetsu = 15,
+            NAIGAI = 16,
+            SEIKYU_MEISHO = 17,
+            SHIAGE = 18,
+            SHIAGE_GROUP = 19,
+            SHIAGE_MEISHO = 20,
+            SHORI_KIKAKU_SU = 21,
+            SHUKEI = 22,
+            SHUMOKU = 23,
+            SIAGE_KBN = 24,
+            Shiage = 25,
+            TYPE = 26,
+            YOTEI_TAIJO = 27,
+        }
+
+        /// <summary>MEISHO_TABLE_KBN</summary>
+        public enum MEISHO_TABLE_KBN
+        {
+            MstShiageMeisho = 0,
+        }
+
+        /// <summary>MOKUZAI_RET</summary>
+        public enum MOKUZAI_RET
+        {
+            SPECIAL_SCALE_NUM_3_ERR = 0,
+        }
+
+        /// <summary>MOVE_CELL_KEY_ASSIGN</summary>
+        public enum MOVE_CELL_KEY_ASSIGN
+        {
+            NONE = 0,
+            ACTIVE_DOWN = 1,
+            ACTIVE_LEFT = 2,
+            ACTIVE_RIGHT = 3,
+            ACTIVE_UP = 4,
+            BACKTAB = 5,
+            BOTTOM_RIGHT = 6,
+            BackSameRowCell = 7,
+            CELL_MEXT_NEXT = 8,
+            CELL_MOVE_DOWN = 9,
+            CELL_MOVE_PREV = 10,
+            CELL_MOVE_UP = 11,
+            COMBOBOX_OPEN_DOWN = 12,
+            COMBOBOX_OPEN_UP = 13,
+            COMMAND_END = 14,
+            COMMAND_HOME = 15,
+            CTRLEND = 16,
+            CTRLHOME = 17,
+            CTRL_A = 18,
+            CTRL_DOWN = 19,
+            CTRL_LEFT = 20,
+            CTRL_PAGE_DOWN = 21,
+            CTRL_PAGE_UP = 22,
+            CTRL_RIGHT = 23,
+            CTRL_UP = 24,
+            CTRL_Z = 25,
+            ControlEnd = 26,
+            ControlHome = 27,
+            DOWN = 28,
+            DOWN2 = 29,
+            DOWN_ARROW = 30,
+            DOWN_ARROW_KEY = 31,
+            DownArrow = 32,
+            DownOneCell = 33,
+            END = 34,
+            END_KEY = 35,
+            ENTER = 36,
+            End = 37,
+            FIRST = 38,
+            FooterRowCell = 39,
+            HEAD = 40,
+            HOME = 41,
+            HOME_KEY = 42,
+            HeadRowCell = 43,
+            Home = 44,
+            LAST = 45,
+            LAST_GRID_LEFT_CELL_POSITION = 46,
+            LAST_GRID_RIGHT_CELL_POSITION = 47,
+            LAST_ROW_CELL_POSITION = 48,
+            LEFT = 49,
+            LEFT_ARROW = 50,
+            LEFT_ARROW_KEY = 51,
+            LEFT_END = 52,
+            LEFT_HALF_TAB = 53,
+            LEFT_MOST = 54,
+            LEFT_TOP = 55,
+            LeftArrow = 56,
+            LeftOneCell = 57,
+            MOVE_BACKWARD = 58,
+            MOVE_DOWN = 59,
+            MOVE_END = 60,
+            MOVE_FORWARD = 61,
+            MOVE_HOME = 62,
+            MOVE_LEFT = 63,
+            MOVE_RIGHT = 64,
+            MOVE_TO_DOWN = 65,
+            MOVE_TO_FIRST = 66,
+            MOVE_TO_LAST = 67,
+            MOVE_TO_LEFT = 68,
+            MOVE_TO_RIGHT = 69,
+            MOVE_TO_UP = 70,
+            MOVE_TO_UP_LEFT = 71,
+            MOVE_TO_UP_RIGHT = 72,
+            MOVE_UP = 73,
+            NA = 74,
+            NO_ASSIGN = 75,
+            NULL = 76,
+            NextSameRowCell = 77,
+            None = 78,
+            PAGE_DOWN = 79,
+            PAGE_UP = 80,
+            P_DOWN = 81,
+            P_UP = 82,
+            RETURN = 83,
+            RIGHT = 84,
+            RIGHT_ARROW = 85,
+            RIGHT_ARROW_KEY = 86,
+            RIGHT_BOTTOM = 87,
+            RIGHT_END = 88,
+            RIGHT_HALF_TAB = 89,
+            RIGHT_INPUT_LEFT = 90,
+            RIGHT_MOST = 91,
+            RightArrow = 92,
+            RightOneCell = 93,
+            SHIFT_ENTER = 94,
+            SHIFT_RETURN = 95,
+            SHIFT_TAB = 96,
+            SHIFT_TAB_KEY = 97,
+            S_TAB = 98,
+            TAB = 99,
+            TAB_KEY = 100,
+            TAIL = 101,
+            TOP_LEFT = 102,
+            TOP_ROW_CELL_POSITION = 103,
+            TO_LEFT = 104,
+            TO_RIGHT = 105,
+            UP = 106,
+            UP2 = 107,
+            UPPER = 108,
+            UP_ARROW = 109,
+            UP_ARROW_KEY = 110,
+            Unknown = 111,
+            UpArrow = 112,
+            UpOneCell = 113,
+            VK_CTRL_END = 114,
+            VK_CTRL_HOME = 115,
+            VK_CTRL_LEFT = 116,
+            VK_CTRL_RIGHT = 117,
+            VK_DOWN = 118,
+            VK_NON = 119,
+            VK_UP = 120,
+            無し = 121,
+        }
+
+        /// <summary>NAIGAI_KBN (1:外部 2:内部 3:雑)</summary>
+        public enum NAIGAI_KBN
+        {
+            NAIGAI = 0,
+            GAI = 1,
+            GAIBU = 1,
+            GAISO = 1,
+            NAIKBN_GAI = 1,
+            OKUGAI = 1,
+            SOTO = 1,
+            NAI = 2,
+            NAIBU = 2,
+            NAIKBN_NAI = 2,
+            NAISO = 2,
+            ZASSHU = 3,
+            ZATSU = 3,
+            BOTH = 4,
+            FURITAIGAI = 5,
+            FURITAIKANAI = 6,
+            KBN_1 = 7,
+            NASHI = 8,
+            OTHER = 9,
+            SOTOKAKARI = 10,
+            UCHIKAKARI = 11,
+        }
+
+        /// <summary>NAIGAI_KBN_CD</summary>
+        public enum NAIGAI_KBN_CD
+        {
+            NAIGAI = 0,
+        }
+
+        /// <summary>OPT_CODE</summary>
+        public enum OPT_CODE
+        {
+            PLUS = 0,
+        }
+
+        /// <summary>OUTSIDE_MASTER_SHUBETSU</summary>
+        public enum OUTSIDE_MASTER_SHUBETSU
+        {
+            MEISHO_MASTER = 0,
+            SHIAGE_LIST = 1,
+            SHIAGE_MEISHO = 2,
+        }
+
+        /// <summary>PRINT_KBN</summary>
+        public enum PRINT_KBN
+        {
+            PRINT_COST = 0,
+            PRINT_NORMAL = 1,
+        }
+
+        /// <summary>PUNCH_B_FLG</summary>
+        public enum PUNCH_B_FLG
+        {
+            NOTHING = 0,
+        }
+
+        /// <summary>PUNCH_DAT_DOREFKBN</summary>
+        public enum PUNCH_DAT_DOREFKBN
+        {
+            KOBETSU_CONNECT = 0,
+        }
+
+        /// <summary>PUNCH_SEPARATOR</summary>
+        public enum PUNCH_SEPARATOR
+        {
+            COMMA = 0,
+            SPACE = 1,
+        }
+
+        /// <summary>PUNCH_TARGET</summary>
+        public enum PUNCH_TARGET
+        {
+            CHECK_TIMEOUT = 0,
+            EXEC_ERROR = 1,
+            EXEC_FAILURE = 2,
+            FILE_IN_USE = 3,
+            FILE_NOT_EXIST = 4,
+            USE_SET_FILE = 5,
+        }
+
+        /// <summary>RESULT_STATUS</summary>
+        public enum RESULT_STATUS
+        {
+            NORMAL_END = 0,
+        }
+
+        /// <summary>SAIMOKU_COPY_KICKER_TYPE</summary>
+        public enum SAIMOKU_COPY_KICKER_TYPE
+        {
+            MOKUZAI = 0,
+            SAIMOKU_KANRI = 1,
+            SELF_CHANGE = 2,
+            SHUKEI = 3,
+            TATEGU = 4,
+        }
+
+        /// <summary>SAIMOKU_COPY_TATEGU_OPTION</summary>
+        public enum SAIMOKU_COPY_TATEGU_OPTION
+        {
+            TATEGU_HONTAI = 0,
+            TATEGU_MAWARI = 1,
+        }
+
+        /// <summary>SEARCH_LIST</summary>
+        public enum SEARCH_LIST
+        {
+            BUKEN = 0,
+        }
+
+        /// <summary>SEARCH_REPLACE_FLAG</summary>
+        public enum SEARCH_REPLACE_FLAG
+        {
+            REPLACE = 0,
+            SEARCH = 1,
+            SEARCH_ONLY = 2,
+            SEARCH_READONLY = 3,
+        }
+
+        /// <summary>SEARCH_REPLACE_RETURN_FLAG</summary>
+        public enum SEARCH_REPLACE_RETURN_FLAG
+        {
+            ALL_RELPLACE = 0,
+            ALL_RELPLACE_ETC = 1,
+            ALL_REPLACE_SEARCH = 2,
+            ALL_SEARCH_REPLACE = 3,
+            CANCEL = 4,
+            CLOSE = 5,
+            HANDF_REPLACE_SEARCH = 6,
+            NO_PROCESSING = 7,
+            REPLACE = 8,
+            REPLACE_ETC = 9,
+            REPLACE_SEARCH = 10,
+            SEARCH = 11,
+            SEARCH_ETC = 12,
+            SEARCH_FORWARD = 13,
+            SEARCH_FORWARD_BY_PATTERN = 14,
+            SEARCH_REPLACE = 15,
+            VALUE_REPLACE_ALL = 16,
+            VALUE_REPLACE_ALL_BY_PATTERN = 17,
+            VALUE_REPLACE_ONCE = 18,
+            VALUE_REPLACE_ONCE_BY_PATTERN = 19,
+        }
+
+        /// <summary>SEARCH_REPLACE_TARGET_ITEM</summary>
+        public enum SEARCH_REPLACE_TARGET_ITEM
+        {
+            BASHO = 0,
+            BASHO_NM = 1,
+            BUI = 2,
+            BUILDING_MEMBER = 3,
+            FINISH = 4,
+            KIKAKU = 5,
+            KIKAKU_MESHO_NM = 6,
+            NO_TARGET = 7,
+            PLACE = 8,
+            SHIAGE = 9,
+            SHIAGE_MESHO_NM = 10,
+            STANDARDS = 11,
+            仕上区分 = 12,
+            場所 = 13,
+            規格区分 = 14,
+            部位 = 15,
+        }
+
+        /// <summary>SEARCH_REPLACE_TYPE</summary>
+        public enum SEARCH_REPLACE_TYPE
+        {
+            KBH = 0,
+            科目別集計_構造 = 1,
+        }
+
+        /// <summary>SHIAGE_CD_SHIAGE_CD_NARABIJUN</summary>
+        public enum SHIAGE_CD_SHIAGE_CD_NARABIJUN
+        {
+            UWALA_MOJIN = 0,
+        }
+
+        /// <summary>SHIAGE_KBN</summary>
+        public enum SHIAGE_KBN
+        {
+            HOSHO = 0,
+            M504_01U_3 = 1,
+            MUSHI = 2,
+        }
+
+        /// <summary>SHIAGE_LIST_SHORI_KBN</summary>
+        public enum SHIAGE_LIST_SHORI_KBN
+        {
+            A = 0,
+            BUKEN_DB = 1,
+            INIT = 2,
+            KAIJYO = 3,
+            LAOD = 4,
+            SHIAGE_DATA = 5,
+            UCHIWAKE = 6,
+            _算根拠一括編集 = 7,
+            kendo = 8,
+            積上計算用 = 9,
+        }
+
+        /// <summary>SHORI_METHOD_FLG</summary>
+        public enum SHORI_METHOD_FLG
+        {
+            NO_UPDATE = 0,
+            UPDATE = 1,
+            UPDATE_BETSU = 2,
+        }
+
+        /// <summary>SHORI_MODE</summary>
+        public enum SHORI_MODE
+        {
+            TOVIEWFROMEXPORT = 0,
+            TOVIEWFROMHINBAN = 1,
+        }
+
+        /// <summary>SHOW_ERROR_LIST_LANDANIA_TYPE</summary>
+        public enum SHOW_ERROR_LIST_LANDANIA_TYPE
+        {
+            ALL = 0,
+            CHECK = 1,
+            JIKU = 2,
+            Kind_4 = 3,
+            MATERIAL = 4,
+            MOKUZAI = 5,
+            MokuzaiLandania = 6,
+            NO_MERGE = 7,
+            SAVE = 8,
+            TATEGU = 9,
+        }
+
+        /// <summary>SYS_PROGRAM_EXEC_MODE</summary>
+        public enum SYS_PROGRAM_EXEC_MODE
+        {
+            LOCAL = 0,
+        }
+
+        /// <summary>S_SHORI_KBN</summary>
+        public enum S_SHORI_KBN
+        {
+            ASHUKU_HOZON_FNSS_LIST = 0,
+            ASHUKU_HOZON_FNSS_MEISHO = 1,
+            ASHUKU_HOZON_FNSS_SYSTEM = 2,
+            ASHUKU_HOZON_SHIAGE_LIST = 3,
+            ASHUKU_HOZON_SHIAGE_MEISHO = 4,
+            ASHUKU_HOZON_SYSTEM = 5,
+            ASHUKU_READ_FNSS_LIST = 6,
+            ASHUKU_READ_FNSS_MEISHO = 7,
+            ASHUKU_READ_FNSS_SYSTEM = 8,
+            ASHUKU_READ_SHIAGE_LIST = 9,
+            ASHUKU_READ_SHIAGE_MEISHO = 10,
+            ASHUKU_READ_SYSTEM = 11,
+            BUKKEN_COPY = 12,
+            BUKKEN_DELETE = 13,
+            BUKKEN_READ = 14,
+            BUKKEN_RENAME = 15,
+            BUKKEN_SAVE = 16,
+            DOCKING_SAVE = 17,
+            EXPORT = 18,
+            FNSS_IMPORT = 19,
+            FNSS_KESHIKI = 20,
+            IMPORT = 21,
+            RENAME_SHIAGE_LIST = 22,
+            SEISAKU_SAKUSEI_AGE = 23,
+            SEISAKU_SAKUSEI_MEISHO = 24,
+            SEISAKU_TORIKOMI_AGE = 25,
+            SEISAKU_TORIKOMI_MEISHO = 26,
+            SHIAGE_MASTA_KOMOKU_COPY = 27,
+            SHIAGE_MASTA_KOMOKU_DEL = 28,
+            SHIAGE_MASTA_KOMOKU_RENAME = 29,
+            SHIAGE_MASTER_LIST_COPY = 30,
+            SHIAGE_MASTER_LIST_DEL = 31,
+        }
+
+        /// <summary>TANI_SHORI_MODE</summary>
+        public enum TANI_SHORI_MODE
+        {
+            EDIT = 0,
+            GET_DATA_READ_ONLY = 1,
+            HASUN_JISSHOKU_SEISAN = 2,
+            HYOJI = 3,
+            KANRI = 4,
+            ReadWrite = 5,
+            VIEW = 6,
+        }
+
+        /// <summary>USER_INFO_SHORI_KBN</summary>
+        public enum USER_INFO_SHORI_KBN
+        {
+            APPEND = 0,
+            DELETE = 1,
+            PASSWORD_CHANGE = 2,
+            Ref = 3,
+            Reg = 4,
+        }
+
+        /// <summary>YOBIDASHI_MODE</summary>
+        public enum YOBIDASHI_MODE
+        {
+            NORMAL = 0,
+            ADD = 1,
+            CHOICE = 2,
+            CSV_IN = 3,
+            EDIT = 4,
+            FORM = 5,
+            HBC = 6,
+            HYOJI = 7,
+            I1 = 8,
+            I2 = 9,
+            ICHIRAN = 10,
+            INSERT = 11,
+            KAMOKUBETSU_SHUKEI = 12,
+            KAMOKUBETSU_SHUKEI_ANCHOR_SUNPO = 13,
+            KAMOKUBETSU_SHUKEI_PARENT_JOBKEN = 14,
+            KANRI = 15,
+            MANUAL = 16,
+            MASTER = 17,
+            MEISHO_ADD = 18,
+            MENU = 19,
+            MITSUMORI = 20,
+            MODE_1 = 21,
+            MODE_READ = 22,
+            NONE = 23,
+            NORMAL_EN = 24,
+            NULL = 25,
+            Other = 26,
+            P010_001 = 27,
+            REFER = 28,
+            SAFETY_FACEUP = 29,
+            SANSHO = 30,
+            SELECT = 31,
+            SENTAKU = 32,
+            SHIAGE = 33,
+            START = 34,
+            STEP_COMPLETION = 35,
+            TOROKU = 36,
+            UPDATE = 37,
+            VIEW = 38,
+        }
+
+        /// <summary>YOBIDASHI_SHUBETSU</summary>
+        public enum YOBIDASHI_SHUBETSU
+        {
+            MEISHO_MASTER = 0,
+            SHIAGE_MASTER = 1,
+        }
+
+        /// <summary>Z010_EXCLUSION_CONTROL_CHECKKAIHO_KBN</summary>
+        public enum Z010_EXCLUSION_CONTROL_CHECKKAIHO_KBN
+        {
+            WithoutRelease = 0,
+        }
+
+        /// <summary>Z010_EXCLUSION_CONTROL_HAITA_KBN</summary>
+        public enum Z010_EXCLUSION_CONTROL_HAITA_KBN
+        {
+            KamokuKanri = 0,
+        }
+
+        /// <summary>Z010_EXCLUSION_HAITA</summary>
+        public enum Z010_EXCLUSION_HAITA
+        {
+            ManualSetting = 0,
+            TargetExKousei = 1,
+        }
+
+        /// <summary>SYUKEI_KBN</summary>
+        public enum SYUKEI_KBN
+        {
+        }
+
+        /// <summary>CHECK_DB_SHUBETSU</summary>
+        public enum CHECK_DB_SHUBETSU
+        {
+        }
+
+        /// <summary>WINDOW_DATA</summary>
+        public enum WINDOW_DATA
+        {
+        }
+
+        /// <summary>CATEGORY_LIST_MEISHO_HANYO</summary>
+        public enum CATEGORY_LIST_MEISHO_HANYO
+        {
+        }
+
+        /// <summary>フラグON</summary>
+        public const int FLAG_ON = 1;
+        /// <summary>フラグOFF</summary>
+        public const int FLAG_OFF = 0;
+        /// <summary>業務エラーあり</summary>
+        public const int BUSINESS_FLAG_YES = 1;
+        /// <summary>業務エラーなし(正常)</summary>
+        public const int BUSINESS_FLAG_NO = 0;
+        /// <summary>処理成功</summary>
+        public const int OPERATION_SUCCESS = 0;
+        /// <summary>更新区分.更新</summary>
+        public const int KOSHIN_KBN_UPDATE = 1;
+        /// <summary>入数.入数あり</summary>
+        public const int JP_IRISU_IRISU = 1;
+        /// <summary>入数.入数なし</summary>
+        public const int JP_IRISU_IRISU_NASHI = 0;
+        /// <summary>添字</summary>
+        public const int INDEX_0 = 0;
+        public const int INDEX_1 = 1;
+        public const int INDEX_2 = 2;
+        public const int INDEX_3 = 3;
+        public const int INDEX_4 = 4;
+        /// <summary>組部材(科目コード先頭)</summary>
+        public const string KUMIBUZAI = "KUMIBUZAI";
+        /// <summary>更新区分の値.更新</summary>
+        public const string RESULT_CODE_UPDATE = "U";
+        /// <summary>G002 FN情報APIのパス</summary>
+        public const string G002_FN_INF_API = "G002_FnInf.svc/";
+        /// <summary>拾い書式の基本文言(拾い区分ごと)</summary>
+        public static readonly string[] LANDANIA_SYOMEI_BASE = { "{0}仕上", "{0}建具", "{0}木材" };
+
+        /// <summary>
+        /// 内外区分の名称を返す(1:外部 2:内部 3:雑)
+        /// </summary>
+        public static string NaigaiNm(int naigaiKbn)
+        {
+            switch (naigaiKbn)
+            {
+                case 1: return "外部";
+                case 2: return "内部";
+                case 3: return "雑";
+                default: return string.Empty;
+            }
+        }
+    }
+}

@@ -1,0 +1,2054 @@
+namespace SOLREMEX.ViewEnum
+{
+    /// <summary>BASHO_NM_OUT</summary>
+    public enum BASHO_NM_OUT
+    {
+        OUT = 0,
+    }
+
+    /// <summary>D010_003_BUKEN_INFO_TAB_MODE</summary>
+    public enum D010_003_BUKEN_INFO_TAB_MODE
+    {
+        DETAIL_INPUT = 0,
+        NULL = 1,
+        SELF_INF = 2,
+        SIMPLE_INPUT = 3,
+    }
+
+    /// <summary>D010_DATAGRID_KIND</summary>
+    public enum D010_DATAGRID_KIND
+    {
+        GAIYO_COMMENT = 0,
+        GaiyoCommentGrid = 1,
+        SHIAGE_KUBUN = 2,
+        ShiageKubunGrid = 3,
+        ShiageKubunUnCodedGrid = 4,
+        TYPE = 5,
+        TypeGrid = 6,
+    }
+
+    /// <summary>D010_MASTER_SHUBETSU</summary>
+    public enum D010_MASTER_SHUBETSU
+    {
+        NORMAL = 0,
+        BASHO = 1,
+        JIIN = 2,
+        KIKAKU = 3,
+        OTHER = 4,
+        SHIAGE = 5,
+    }
+
+    /// <summary>DGYOHANI_D</summary>
+    public enum DGYOHANI_D
+    {
+        KOJO = 0,
+    }
+
+    /// <summary>E010_BSK_FILTER</summary>
+    public enum E010_BSK_FILTER
+    {
+        FILTER_KIKAKU = 0,
+        FILTER_SHIAGE = 1,
+        FILTER_SHIAGE_AND_ZAISHITSU = 2,
+        SENTAKUTEI = 3,
+    }
+
+    /// <summary>E010_DISPLAY_MODE</summary>
+    public enum E010_DISPLAY_MODE
+    {
+        NORMAL = 0,
+        ALL = 1,
+        CHECKLIST = 2,
+        CODE = 3,
+        COST = 4,
+        COSTBIM = 5,
+        COSTBIM_DEFAULT = 6,
+        CREATE_PRICE = 7,
+        CUSTOM1 = 8,
+        CUSTOM2 = 9,
+        Code = 10,
+        CodeList = 11,
+        CostBIMList = 12,
+        CostBim = 13,
+        Custom = 14,
+        CustomBase = 15,
+        CustomList1 = 16,
+        CustomList2 = 17,
+        KIKAKU = 18,
+        MEISHO = 19,
+        NONE = 20,
+        Name = 21,
+        NameList = 22,
+        None = 23,
+        QTO = 24,
+        REFERENCE_MODE = 25,
+        SAIMOKU = 26,
+        SHIAGE = 27,
+        SINGLE_EDIT = 28,
+        Saimoku = 29,
+        SaimokuList = 30,
+        SyncList = 31,
+        TANKA = 32,
+        Tanka = 33,
+        TankaList = 34,
+    }
+
+    /// <summary>E010_MASTER_SHUBETSU</summary>
+    public enum E010_MASTER_SHUBETSU
+    {
+        BASHO = 0,
+        BUI = 1,
+        KAMOKU = 2,
+        KIKAKU = 3,
+        KIKAKU_MESHO = 4,
+        KOJI_KBN = 5,
+        SHIAGE = 6,
+        SHIAGE_MESHO = 7,
+        SHUKEI = 8,
+        SHUKEI_BUI = 9,
+        SHUKEI_SAKI_BUI = 10,
+        SHUKEI_TAISHO_BUI = 11,
+        TANI = 12,
+        URIAGE_KMK = 13,
+    }
+
+    /// <summary>E010_OPERATION</summary>
+    public enum E010_OPERATION
+    {
+        CELL_UPDATE = 0,
+        CELL_VALUE_CHANGED = 1,
+        DELETE_INSERT_CUT_PASTE = 2,
+        EditCell = 3,
+        Insert = 4,
+        KEY_PASTE = 5,
+        OPERATION_COPY = 6,
+        OPERATION_DELETE = 7,
+        OPERATION_INPUT = 8,
+        Remove = 9,
+        Replace = 10,
+        UNDO_REDO_NOT_USE = 11,
+    }
+
+    /// <summary>E010_SWITCH_MOVE_ENTER_MODE</summary>
+    public enum E010_SWITCH_MOVE_ENTER_MODE
+    {
+        GRID_MODE = 0,
+        VERTICAL = 1,
+        列移動_改行移動 = 2,
+        行移動_改列移動 = 3,
+    }
+
+    /// <summary>EDIT_STATUS</summary>
+    public enum EDIT_STATUS
+    {
+        DELETE = 0,
+        NEW = 1,
+        NOT_EDIT = 2,
+        UPDATE1 = 3,
+        UPDATE2 = 4,
+        UPDATE3 = 5,
+    }
+
+    /// <summary>F010_ACTIVE_GRID</summary>
+    public enum F010_ACTIVE_GRID
+    {
+        F010_TATEGU_MAWARI_GRID = 0,
+    }
+
+    /// <summary>F010_ACTIVE_RECORD_MODE</summary>
+    public enum F010_ACTIVE_RECORD_MODE
+    {
+        ALL = 0,
+        SELECTED_ROWS = 1,
+    }
+
+    /// <summary>F010_BATCH_INPUT_WRITE_MAWARI</summary>
+    public enum F010_BATCH_INPUT_WRITE_MAWARI
+    {
+        NONE = 0,
+    }
+
+    /// <summary>F010_BRIMENIX_TYPE_KUBUN</summary>
+    public enum F010_BRIMENIX_TYPE_KUBUN
+    {
+        CONFIRMED = 0,
+        OUTER_FRAME = 1,
+        TYPE = 2,
+        TYPE_BETSU = 3,
+    }
+
+    /// <summary>F010_BUNRUI_KBN</summary>
+    public enum F010_BUNRUI_KBN
+    {
+        BUNRUI_1_TOSO_PAINT = 0,
+        BUNRUI_2_GLASS = 1,
+        BUNRUI_3_MORTAR = 2,
+        BUNRUI_4_CAULKING = 3,
+        BUNRUI_5_KANAMONO = 4,
+        BUNRUI_6_NAISO = 5,
+        BUNRUI_9_ETC = 6,
+    }
+
+    /// <summary>F010_CLEAR_TATEGU_SAIMOKU</summary>
+    public enum F010_CLEAR_TATEGU_SAIMOKU
+    {
+        SUCCESS = 0,
+    }
+
+    /// <summary>F010_DISPLAY_MODE</summary>
+    public enum F010_DISPLAY_MODE
+    {
+        Normal = 0,
+        ALL = 1,
+        CODE = 2,
+        CODE_2022 = 3,
+        CUSTOM1 = 4,
+        CUSTOM2 = 5,
+        Code = 6,
+        Custom1 = 7,
+        Custom2 = 8,
+        Dynamic1 = 9,
+        Dynamic2 = 10,
+        EMPTY = 11,
+        G2G3 = 12,
+        G2G3G6G7 = 13,
+        Hajitsume = 14,
+        Hontai = 15,
+        MEISHO = 16,
+        Mawari = 17,
+        Meisho = 18,
+        NONE = 19,
+        NULL = 20,
+        NULL_VALUE = 21,
+        NoName = 22,
+        None = 23,
+        Quantity = 24,
+        QuantityInline = 25,
+        SHIAGEKIKAKU = 26,
+        STANDARD_2024 = 27,
+        Split = 28,
+        UNKNOWN = 29,
+        USER = 30,
+        USER2 = 31,
+    }
+
+    /// <summary>F010_GET_TATEGU_HONTAI_MAWARI_KIKAKU</summary>
+    public enum F010_GET_TATEGU_HONTAI_MAWARI_KIKAKU
+    {
+        Success = 0,
+    }
+
+    /// <summary>F010_LOGICAL_FOCUS</summary>
+    public enum F010_LOGICAL_FOCUS
+    {
+        NONE = 0,
+        ATACHIKANA = 1,
+        F010_FOCUS_TATEGU_HONTAI = 2,
+        F010_FOCUS_TATEGU_KIKAKU = 3,
+        F010_FOCUS_TATEGU_MAWARI = 4,
+        FOCUS_HONTAI = 5,
+        FOCUS_MAWARI = 6,
+        HONTAI = 7,
+        HONTAI_GRID = 8,
+        Hontai = 9,
+        MAWARI = 10,
+        MAWARI_GRID = 11,
+        Mawari = 12,
+        TATEGU_HONTAI = 13,
+        TATEGU_MAWARI = 14,
+        WK = 15,
+        tateguHontaiGrid = 16,
+        tateguMawariGrid = 17,
+        建具巻き = 18,
+        建具本体 = 19,
+    }
+
+    /// <summary>F010_MASTER_SHUBETSU</summary>
+    public enum F010_MASTER_SHUBETSU
+    {
+        EigyoTantosha = 0,
+        HANPU = 1,
+        KAMOKU = 2,
+        KIKAKU = 3,
+        KUMI = 4,
+        SHIAGE = 5,
+        SHIAGE_KUBUN = 6,
+        SHUKEI = 7,
+        Seko = 8,
+        Shukei = 9,
+        TANI = 10,
+        TYPE = 11,
+        Tani = 12,
+        TateguKikakuMaster = 13,
+        TateguMawariBunrui = 14,
+        TateguMawariKamoku = 15,
+        TateguMawariKikaku = 16,
+        TateguMawariShiage = 17,
+        TateguMinNm = 18,
+        TateguShiageMaster = 19,
+        UnitPriceMaster = 20,
+        仕上 = 21,
+        単位 = 22,
+        科目 = 23,
+        規格 = 24,
+        間取詳細 = 25,
+        集計 = 26,
+    }
+
+    /// <summary>F010_MOVE_DIRECTION</summary>
+    public enum F010_MOVE_DIRECTION
+    {
+        GO_TO_BUNRUI = 0,
+        GoBackPrev = 1,
+        GoNextTabStop = 2,
+        NEXT = 3,
+        PREVIOUS = 4,
+        TO_EDIT_MENU = 5,
+        TO_LEFT = 6,
+    }
+
+    /// <summary>F010_NAIGAI_KUBUN</summary>
+    public enum F010_NAIGAI_KUBUN
+    {
+        ALL = 0,
+        GAIBU = 1,
+        KYOYO = 2,
+        NAIBU = 3,
+    }
+
+    /// <summary>F010_SHORTCUT_KEY</summary>
+    public enum F010_SHORTCUT_KEY
+    {
+        EDIT_MODE_ALL = 0,
+        EDIT_MODE_NOMAL = 1,
+        FUSEN_ATTACH = 2,
+        FUSEN_DETACH = 3,
+        HYOUJI_CODE = 4,
+        HYOUJI_ENTER_RIGHT = 5,
+        HYOUJI_ENTER_UNDER = 6,
+        HYOUJI_NAME = 7,
+        INSERT_ROW = 8,
+        KAIBETSU_INPUT = 9,
+        KIGOU_INPUT = 10,
+        KIKAKU_MULTIROW = 11,
+        MASTER_REFERENCE = 12,
+        MAWARI_IKATSU_HENKO = 13,
+        MAWARI_IKATSU_INPUT = 14,
+        MAWARI_REFERENCE = 15,
+        SAIMOKU_CLEAR = 16,
+        SAIMOKU_COPY = 17,
+        SHORTCUT_EDIT = 18,
+        SUGATAZU_MASTER_REFERENCE = 19,
+        TATEGU_RENBAN = 20,
+    }
+
+    /// <summary>F010_SWITCH_MOVE_ENTER_MODE</summary>
+    public enum F010_SWITCH_MOVE_ENTER_MODE
+    {
+        ACTIVE_ENTER_KEY = 0,
+        DOWN = 1,
+        HORIZONTAL = 2,
+        IGNORED_ENTER_KEY = 3,
+        KeyInput = 4,
+        KeyMove = 5,
+        RIGHT = 6,
+    }
+
+    /// <summary>F010_TATEGUKEIJO_CATEGORY</summary>
+    public enum F010_TATEGUKEIJO_CATEGORY
+    {
+        Normal = 0,
+        CIRCLE = 1,
+        EE = 2,
+        F = 3,
+        Fuzai = 4,
+        H_SAIZU = 5,
+        K = 6,
+        KenGata = 7,
+        Kikaku = 8,
+        ONE_SAIZU = 9,
+        OTHER = 10,
+        SEIZUZUKURI = 11,
+        SQUARE = 12,
+        Tategu = 13,
+        UNEVEN = 14,
+        WH_SAIZU = 15,
+        WidthOnly = 16,
+        Ziku = 17,
+        一体型 = 18,
+        整形 = 19,
+        親子型 = 20,
+    }
+
+    /// <summary>F010_UPDATE_TATEGU_LANDANIA_HONTAI_FUSEN</summary>
+    public enum F010_UPDATE_TATEGU_LANDANIA_HONTAI_FUSEN
+    {
+        SUCCESS = 0,
+    }
+
+    /// <summary>G010_IO_MODULE</summary>
+    public enum G010_IO_MODULE
+    {
+        G_BRIMENIX_RENDOU = 0,
+        G_COST_RENDOU = 1,
+        G_RENKADATA_TATEBUI_SHIRYO_TANKA_NAIGAI = 2,
+        G_TATEBUI_SHIRYO = 3,
+    }
+
+    /// <summary>G010_SHIRYO_KBN</summary>
+    public enum G010_SHIRYO_KBN
+    {
+        OUT = 0,
+    }
+
+    /// <summary>G100_BUI_CATEGORY</summary>
+    public enum G100_BUI_CATEGORY
+    {
+        EV車椅子 = 0,
+        HABAKI = 1,
+        KABE = 2,
+        MAWARIBUCHI = 3,
+        SONOTA = 4,
+        TENJO = 5,
+        YUKA = 6,
+        ZATSU = 7,
+        _3D集計 = 8,
+        その他 = 9,
+        その他を含む = 10,
+        上段窓台 = 11,
+        下段窓台 = 12,
+        笠木 = 13,
+        雑 = 14,
+    }
+
+    /// <summary>G100_CLOSE_TIMING</summary>
+    public enum G100_CLOSE_TIMING
+    {
+        None = 0,
+        AddRoom = 1,
+        AddSpace = 2,
+        CLOSING = 3,
+        ExpressionHide = 4,
+        ExpressionSet = 5,
+        ExpressionView = 6,
+        Expressionother = 7,
+        G100_EXPANSION = 8,
+        HEYA_TSUIKA = 9,
+        LeftMoveHeyaListCommand = 10,
+        NO_SAVE = 11,
+        SHIAGE_LANDANIA = 12,
+        roomMove = 13,
+    }
+
+    /// <summary>G100_COL_DISP</summary>
+    public enum G100_COL_DISP
+    {
+        BASE = 0,
+        CODE = 1,
+        COMPKBN_CODE = 2,
+        COMPKBN_NAME = 3,
+        CUSTOM1 = 4,
+        CUSTOM1_COLLECTION = 5,
+        CUSTOM2 = 6,
+        CUSTOM2_COLLECTION = 7,
+        CUSTOM_VIEW1 = 8,
+        CUSTOM_VIEW2 = 9,
+        DEFAULT = 10,
+        GAIBU = 11,
+        GROUPING = 12,
+        KAMOKU_CD = 13,
+        KAMOKU_KBN = 14,
+        NAIGAI_KBN = 15,
+        NAIKB = 16,
+        NAME = 17,
+        SERCH = 18,
+        SPECIAL_VISIBLE_COLUMNS_CUSTOM = 19,
+        STANDARD_ITAKU_COLUMNS = 20,
+        STANDARD_SHIAGE_COLUMNS = 21,
+        STANDARD_STANDARD_COLUMNS = 22,
+        STANDARD_TATEGU_COLUMNS = 23,
+        USER = 24,
+        ZATSU = 25,
+        ZOGEN = 26,
+        ZOGEN_SHIKI = 27,
+    }
+
+    /// <summary>G100_DATA_KAISO_KBN</summary>
+    public enum G100_DATA_KAISO_KBN
+    {
+        All = 0,
+        Brimenix = 1,
+        Heya = 2,
+        TypeGroup = 3,
+    }
+
+    /// <summary>G100_DISP_INF_SUCH</summary>
+    public enum G100_DISP_INF_SUCH
+    {
+        NONE = 0,
+        DISP_INF_UMU_NASHI = 1,
+        EDIT = 2,
+        G100_SHIAGE_SORA = 3,
+        HEYAINFO_SHURUI = 4,
+        HURIKAE = 5,
+        InfSearch = 6,
+        LANDANIA = 7,
+        LandaniaMeisaiInfo = 8,
+        MEISAI = 9,
+        MITSUMORI = 10,
+        NO_DATA = 11,
+        READ_ONLY = 12,
+        ROOM = 13,
+        RoomListInfo = 14,
+        SEKISAN = 15,
+        SHIAGE_HEYA = 16,
+        SINGLE = 17,
+        SUCH = 18,
+        Search = 19,
+        TAISHO_AREA_SELECTION = 20,
+        対象の部屋のみ = 21,
+        部屋に関連する開口 = 22,
+    }
+
+    /// <summary>G100_FLOOR</summary>
+    public static class G100_FLOOR
+    {
+        public const int HEYA_LIST = 0;
+        public const int LANDANIA_MEISAI = 1;
+        public const int SHIAGE_HEYA = 2;
+        public const int TREE = 3;
+    }
+
+    /// <summary>G100_FOCUS_POSITION</summary>
+    public enum G100_FOCUS_POSITION
+    {
+        NONE = 0,
+        Area = 1,
+        COLORLIST_MAIN = 2,
+        Common = 3,
+        DETAIL = 4,
+        EXTERNAL = 5,
+        G100_FOCUS_POSITION_LANDANIA_MEISAI = 6,
+        G100_FOCUS_POSITION_ORDER_TEMPLATE = 7,
+        G100_FOCUS_POSITION_ROOM_LIST = 8,
+        G100_FOCUS_POSITION_SIZE_LIST = 9,
+        G100_FOCUS_POSITION_TEMPLATE_LIST = 10,
+        G100_FOCUS_POSITION_TEMPLATE_MEISAI = 11,
+        HEADER = 12,
+        HEYALIST = 13,
+        HEYA_INF_KANTAN_LANDANIA_SIZE_VALUE = 14,
+        HEYA_LIST = 15,
+        HEYA_MEISAI = 16,
+        HEYA_SIZE = 17,
+        HeyaList = 18,
+        HeyaListData = 19,
+        HeyaListGrid = 20,
+        HeyaSizeInfGrid = 21,
+        InputData_LANDANIA_MEISAI = 22,
+        KabeMeisaiData = 23,
+        KumitsukeBukken = 24,
+        LANDANIA_IP = 25,
+        LANDANIA_LIST = 26,
+        LANDANIA_LIST_ANAWAKU = 27,
+        LANDANIA_LIST_OTHER_GROUP = 28,
+        LANDANIA_LIST_ROOM_GROUP = 29,
+        LANDANIA_LIST_SUNPO = 30,
+        LANDANIA_MEISAI = 31,
+        LANDANIA_MEISAI_DATA = 32,
+        LandaniaDetail = 33,
+        LandaniaMeisaiData = 34,
+        MEISAI = 35,
+        MIDASHI = 36,
+        Meisai = 37,
+        NOW_BUI_INFO = 38,
+        NOW_ITEM_CODE = 39,
+        Others = 40,
+        RIGHT = 41,
+        ROOMLIST_EDIT = 42,
+        ROOMLIST_TRANCITION = 43,
+        ROOMSET_ROW = 44,
+        RightFoundation = 45,
+        Room = 46,
+        SHIAGE_HEYA = 47,
+        Sunpo = 48,
+        TREE_VIEW = 49,
+        TenjyoMeisaiData = 50,
+        ZOGEN_SHIKI = 51,
+        ZogenShiki = 52,
+        landaniaMeisaiData = 53,
+        yukaMeisaiData = 54,
+    }
+
+    /// <summary>G100_FUNC_ACTIV_POSITION</summary>
+    public enum G100_FUNC_ACTIV_POSITION
+    {
+        KabeFocus = 0,
+        Others = 1,
+        SyokeiFocus = 2,
+        TenjyoFocus = 3,
+        YukaFocus = 4,
+    }
+
+    /// <summary>G100_FUNC_MODE</summary>
+    public enum G100_FUNC_MODE
+    {
+        NORMAL = 0,
+        CHANGE = 1,
+        EDIT = 2,
+        FuncModeRef = 3,
+        INS_SHIAGE = 4,
+        KAKUTEI = 5,
+        KEIZOKURYO = 6,
+        KOSHIN = 7,
+        KYORYOKU_READ = 8,
+        LIST_REFERENCE = 9,
+        List = 10,
+        MODE2_SYOUSAI = 11,
+        Meisai = 12,
+        ModeEdit = 13,
+        ModeNew = 14,
+        PRINT = 15,
+        READ = 16,
+        READ_ONLY = 17,
+        REFER = 18,
+        REFERENCE = 19,
+        RENEW = 20,
+        SANSHO = 21,
+        SYOKI = 22,
+        TAMA_EXCEL_TORIKOMI = 23,
+        参照モード = 24,
+    }
+
+    /// <summary>G100_GAIBU_KEIJO_CHANGE_KBN</summary>
+    public enum G100_GAIBU_KEIJO_CHANGE_KBN
+    {
+        NORMAL = 0,
+        DEFAULT = 1,
+        DETAIL_SET = 2,
+        PillarShapeChange = 3,
+        READ_DATA_LOAD_SET = 4,
+        型から = 5,
+    }
+
+    /// <summary>G100_GAIBU_KEIJO_TYPE</summary>
+    public enum G100_GAIBU_KEIJO_TYPE
+    {
+        DXF = 0,
+        ModelPreview = 1,
+    }
+
+    /// <summary>G100_GAMEN_KATASHIKI</summary>
+    public enum G100_GAMEN_KATASHIKI
+    {
+        TEIBETU_A = 0,
+        TEIBETU_B = 1,
+        TEIBETU_C = 2,
+        TEIBETU_D = 3,
+        TEIBETU_N = 4,
+    }
+
+    /// <summary>G100_ILACE</summary>
+    public enum G100_ILACE
+    {
+        WARNING_HEYA_DELETE = 0,
+    }
+
+    /// <summary>G100_KINOU</summary>
+    public enum G100_KINOU
+    {
+        ATTACH_TAG_COLOR_PICKER = 0,
+        BUI_SELECT = 1,
+        CODE_DISP = 2,
+        DETACH_TAG = 3,
+        EDIT_SHORT_CUT_KEY = 4,
+        HEYA_CALC = 5,
+        HEYA_SORTING = 6,
+        INSERT_BLANK_LINE = 7,
+        KAMOKU_COD_DISP = 8,
+        MASTER_REFERENCE = 9,
+        MEISHO_DISP = 10,
+        MEMORY_SHIKI_EDIT = 11,
+        OTHER_ROOM_REFERENCE = 12,
+        RIGHT_ENTER_MOVE = 13,
+        ROOM_ADD = 14,
+        ROOM_AGGREGATE = 15,
+        ROOM_DELETE = 16,
+        SEARCH_HEYA_NAME = 17,
+        SELECT_LIST = 18,
+        SET_BASHO_MEISHO = 19,
+        SHIAGE_LIST_ADD = 20,
+        SHIAGE_LIST_CODE_SEARCH = 21,
+        SHIAGE_LIST_REFERENCE = 22,
+        SHIAGE_LIST_SAVE_READ = 23,
+        SHOT_INF_COPY = 24,
+        TATEGU_KIGO_REPLACE = 25,
+        TATEGU_REFERENCE = 26,
+        TATEGU_REFORM = 27,
+        UNDER_ENTER_MOVE = 28,
+        UPDATE_HEYA_INF = 29,
+        ZOGEN_DISP = 30,
+    }
+
+    /// <summary>G100_LIST_MODE</summary>
+    public enum G100_LIST_MODE
+    {
+        None = 0,
+        ALL = 1,
+        AREA = 2,
+        EDIT_MODE = 3,
+        Edit = 4,
+        REFER_MODE = 5,
+        ROOM = 6,
+        SANSHO = 7,
+        SEMI_AUTO = 8,
+        TREE = 9,
+    }
+
+    /// <summary>G100_MENU_SCREEN</summary>
+    public enum G100_MENU_SCREEN
+    {
+        MITSUMORI_KENGU_HYOUJIJOUKYOU = 0,
+    }
+
+    /// <summary>G100_MESSAGE_NO</summary>
+    public enum G100_MESSAGE_NO
+    {
+        CAD_DATA_EXPORT_ERROR = 0,
+        CAD_QUIT_CONFIRM = 1,
+        DELETE_FAIL = 2,
+        DMP_NOT_FOUND = 3,
+        EXP_END = 4,
+        KONSAMI_CANCEL = 5,
+        NO_DISP_ZUMEN = 6,
+        ZUMEN_BUKKEN_KANRYO = 7,
+        ZUMEN_REGIST_ERROR = 8,
+    }
+
+    /// <summary>G100_MOVE_DIRECTION</summary>
+    public enum G100_MOVE_DIRECTION
+    {
+        AFTER = 0,
+        BACK = 1,
+        BACKWARD = 2,
+        BEFOR = 3,
+        FORWARD = 4,
+    }
+
+    /// <summary>G100_MOVE_TYPE</summary>
+    public enum G100_MOVE_TYPE
+    {
+        AddRoom = 0,
+        AddSpace = 1,
+        HeyaToLandania = 2,
+        Other = 3,
+    }
+
+    /// <summary>G100_NAIGAI_KBN</summary>
+    public enum G100_NAIGAI_KBN
+    {
+        ALL483 = 0,
+        GAIBU = 1,
+        NAIBU = 2,
+        ZATSU = 3,
+        BIHIN = 4,
+        Callsing = 5,
+        G100_GAIBU_TYPE = 6,
+        G100_NAIKB_TYPE = 7,
+        GAIBU_SHIAGE = 8,
+        GAIHEKI = 9,
+        GAIKAN = 10,
+        GAIKOKUSAN = 11,
+        GAINKBN_NAI = 12,
+        GAIZO = 13,
+        GEZO = 14,
+        Gaibu = 15,
+        HEYA = 16,
+        KANKYO = 17,
+        KOMON = 18,
+        MITUMORI = 19,
+        NAIBU_SHIAGE = 20,
+        NAIGAI = 21,
+        NAIGAI_KBN_GAIBU = 22,
+        NAIGAI_KBN_ZATSU = 23,
+        NAIKAKU = 24,
+        NAIKAN = 25,
+        NAIKOKUSAN = 26,
+        NAIZO = 27,
+        Naibu = 28,
+        Naiki = 29,
+        Naisho = 30,
+        S = 31,
+        SOTOHEKI = 32,
+        SYOHIN = 33,
+        Soto = 34,
+        TATEGU = 35,
+        TENJO = 36,
+        Uchi = 37,
+        ZAISHITSU = 38,
+        ZATSU_SHIAGE = 39,
+        Zatsu = 40,
+        _00_SYOSOKAI = 41,
+        _10_GAIBU = 42,
+        _20_NAIBU = 43,
+    }
+
+    /// <summary>G100_OPERATION</summary>
+    public enum G100_OPERATION
+    {
+        NONE = 0,
+        ADD = 1,
+        CALC = 2,
+        CELL_CHANGE_MOD = 3,
+        CELL_EDIT = 4,
+        CHANGE = 5,
+        Clear = 6,
+        DATE_INPUT = 7,
+        DEL = 8,
+        DELETE = 9,
+        EDIT = 10,
+        EDIT_KANTAN_LANDANIA_SIZE = 11,
+        G100_OPERATION_CopyRows = 12,
+        G100_OPERATION_DeleteRows = 13,
+        G100_OPERATION_InsertRows = 14,
+        G100_OPERATION_ModifyRow = 15,
+        G100_OPERATION_MultiCellUpdate = 16,
+        HENKO = 17,
+        INIT = 18,
+        INS = 19,
+        MEISAI_SANSHO_ADD = 20,
+        MOD = 21,
+        PASTE = 22,
+        Paste = 23,
+        REP = 24,
+        REPLACE = 25,
+        RES = 26,
+        ROW_ADD = 27,
+        ROW_CLEAR = 28,
+        SPECIAL_DIM2 = 29,
+        SquareCopyPaste = 30,
+        UPD = 31,
+        UPDATE = 32,
+        VALUE_CHANGE = 33,
+    }
+
+    /// <summary>G100_REF_MST_SYUBETU</summary>
+    public enum G100_REF_MST_SYUBETU
+    {
+        NONE = 0,
+        BASHO = 1,
+        BASHO_MESHO = 2,
+        BASHO_NM = 3,
+        BASYO_SCHEDULE_MOYORIHENKOJIYU_MST = 4,
+        BUI = 5,
+        CDKBN = 6,
+        GAIBU_NYUURYOKU_TORIKOMI_MST = 7,
+        HEYA_MESHO = 8,
+        HEYA_NM = 9,
+        HEYA_TYPE_NM = 10,
+        IKO_NYUURYOKU_TORIKOMI_MST = 11,
+        KAISYAJORIN_MST = 12,
+        KAKAKU_HOUSIKI_MST = 13,
+        KAKAKU_TEIKEI_MST = 14,
+        KAMOKU = 15,
+        KAMOKU_NM = 16,
+        KIKAKU = 17,
+        NON = 18,
+        SHIAGE = 19,
+        SHIAGE_KUBUN_MST = 20,
+        SHIAGE_LANDANIA_MST = 21,
+        SHUKEI = 22,
+        SHUUKEI = 23,
+        TANI = 24,
+        TYPE_CODE = 25,
+        USER2_MST = 26,
+        USER3_MST = 27,
+    }
+
+    /// <summary>G100_ROOM_SHAPE</summary>
+    public enum G100_ROOM_SHAPE
+    {
+        C_SHAPE = 0,
+        L_ABCD = 1,
+        L_HA1SHAKU = 2,
+        L_SHAPE = 3,
+        RALDAVAN = 4,
+        TATE = 5,
+        WELSATEC = 6,
+    }
+
+    /// <summary>G100_SAVE_CONFIG_TYPE</summary>
+    public enum G100_SAVE_CONFIG_TYPE
+    {
+        ALL = 0,
+        ALLNOW = 1,
+        Close = 2,
+        SAVE_MEM_INFO = 3,
+        SAVE_VIRTUALIZING_INFO = 4,
+    }
+
+    /// <summary>G100_SCRIPT_TYPE</summary>
+    public enum G100_SCRIPT_TYPE
+    {
+        SYOKI_UP_KEISHN = 0,
+    }
+
+    /// <summary>G100_SHIBORIKOMI_KBN</summary>
+    public enum G100_SHIBORIKOMI_KBN
+    {
+        NORMAL = 0,
+        FULL = 1,
+        KOMI = 2,
+        NONE = 3,
+        NO_APPLICABLE = 4,
+    }
+
+    /// <summary>G100_SWITCH_MOVE_ENTER_MODE</summary>
+    public enum G100_SWITCH_MOVE_ENTER_MODE
+    {
+        BOTTOM = 0,
+        CONDITION = 1,
+        ENTER_RIGHT_UNDER_ALLOW = 2,
+        MULTRIROE = 3,
+        ONLY_ROW = 4,
+        RIGHT = 5,
+        ROW_AND_CELL = 6,
+        TABUAL = 7,
+    }
+
+    /// <summary>G100_TREE_SYUTOKU_KBN</summary>
+    public enum G100_TREE_SYUTOKU_KBN
+    {
+        ALL = 0,
+        ERABI = 1,
+        ERROR_CORRECT = 2,
+        FULL = 3,
+        HEYAGATA = 4,
+        HEYA_GROUP = 5,
+        HEYA_MEI = 6,
+        KENCHIKUBUTSU_SHITEI = 7,
+        OTHERROOM_SELECTED = 8,
+        ROOM_LIST = 9,
+        ROOM_TREE = 10,
+        SELECTED_ROOM = 11,
+        SYOKI = 12,
+        TREE = 13,
+        _3_KENSIN = 14,
+    }
+
+    /// <summary>G100_VISIBLE_CONTROL_MODE</summary>
+    public enum G100_VISIBLE_CONTROL_MODE
+    {
+        VISIBLE = 0,
+    }
+
+    /// <summary>G100_VISIBLE_CONTROL_TARGET</summary>
+    public enum G100_VISIBLE_CONTROL_TARGET
+    {
+        VISIBLESTATUS = 0,
+    }
+
+    /// <summary>H100_CONCLUDE_TYPE</summary>
+    public enum H100_CONCLUDE_TYPE
+    {
+        NONE = 0,
+    }
+
+    /// <summary>H100_DATA_KAISO_TYPE</summary>
+    public enum H100_DATA_KAISO_TYPE
+    {
+        All = 0,
+        Brimenix = 1,
+        Heya = 2,
+        TypeGroup = 3,
+    }
+
+    /// <summary>H100_DISPLAY_MODE</summary>
+    public enum H100_DISPLAY_MODE
+    {
+        NORMAL = 0,
+        ALL_OFF = 1,
+        BASE_CUSTOM = 2,
+        CODE = 3,
+        CUSTOM = 4,
+        CUSTOM1 = 5,
+        CUSTOM2 = 6,
+        Code = 7,
+        Custom1 = 8,
+        Custom2 = 9,
+        DUCT = 10,
+        HENSEI_MODE = 11,
+        MEISHO = 12,
+        MOKUZAI_LANDANIA = 13,
+        Name = 14,
+        PAPE = 15,
+        PatternMode1 = 16,
+        PatternMode2 = 17,
+        PatternShowMode = 18,
+        SAIMOKU_MODE = 19,
+        STANDARD = 20,
+        ShowMode = 21,
+        Undefined = 22,
+    }
+
+    /// <summary>H100_HONTAI_KIND</summary>
+    public enum H100_HONTAI_KIND
+    {
+        NONE = 0,
+        HONTAI = 1,
+        ONLY_KIKAKU = 2,
+        ONLY_TOSO = 3,
+        SHIAGE = 4,
+    }
+
+    /// <summary>H100_LOGICAL_FOCUS</summary>
+    public enum H100_LOGICAL_FOCUS
+    {
+        DELETE_MEISAI = 0,
+        GRID_LANDANIA_MEISAI = 1,
+        H100_002_MOKUZAI_TOSO = 2,
+        HEYA = 3,
+        HEYALIST = 4,
+        HEYA_GRID = 5,
+        HEYA_INF = 6,
+        HEYA_INF_LIST = 7,
+        HEYA_LIST = 8,
+        HEYA_PANEL = 9,
+        Heya = 10,
+        LANDANIA = 11,
+        LANDANIA_LIST = 12,
+        LIST = 13,
+        Landania = 14,
+        MASTER = 15,
+        MEISAI = 16,
+        MEISAI_GRID = 17,
+        MEISAI_LIST = 18,
+        MOKUZAI_TOSO_GRID_FOCUS = 19,
+        Meisai = 20,
+        TEKKIN = 21,
+        TOSO = 22,
+        TOSO_GRID = 23,
+        TOSO_LIST = 24,
+        TREE = 25,
+        Toso = 26,
+    }
+
+    /// <summary>H100_MASTER_SHUBETSU</summary>
+    public enum H100_MASTER_SHUBETSU
+    {
+        ASSY = 0,
+        BASHO_CD = 1,
+        BASHO_MEISHO = 2,
+        BashoMei = 3,
+        HANNYU_KEIRO = 4,
+        HEYA = 5,
+        HEYA_CD = 6,
+        HEYA_J = 7,
+        HEYA_MEISHO = 8,
+        KAMOKU_CD = 9,
+        KIKAKU = 10,
+        KIKAKU_CD = 11,
+        KOMON_SHUBETSU = 12,
+        Kamoku = 13,
+        KikakuMei = 14,
+        MOKUGAI = 15,
+        SHIAGE = 16,
+        SHIAGE_CD = 17,
+        SHIAGE_KUBUN = 18,
+        SHUKEI_CD = 19,
+        ShiageMei = 20,
+        Shukei = 21,
+        TANI = 22,
+        TANI_CD = 23,
+        TENJI_CD = 24,
+        TOSO_KEIRO = 25,
+        TOSO_OUTPUT_KAMOKU = 26,
+        TOSO_OUTPUT_SHUKEI = 27,
+        Tani = 28,
+        UNCHIN = 29,
+    }
+
+    /// <summary>H100_MOVE_DIRECTION</summary>
+    public enum H100_MOVE_DIRECTION
+    {
+        BACKWARD = 0,
+        FORWARD = 1,
+        LEFT = 2,
+        RIGHT = 3,
+    }
+
+    /// <summary>H100_NAIGAI_KBN</summary>
+    public enum H100_NAIGAI_KBN
+    {
+        NONE = 0,
+        GAIBU = 1,
+        NAIBU = 2,
+        ZATSU = 3,
+        ALL483 = 4,
+        BIHIN = 5,
+        BOTH = 6,
+        GAI = 7,
+        KYOTSU = 8,
+        NAI = 9,
+        NAIGAI = 10,
+        NaibuB4 = 11,
+        SOTO = 12,
+        SOTOKAKARI = 13,
+        Shikida = 14,
+        UCHIKAKARI = 15,
+        ZATU = 16,
+        ZATUBAN = 17,
+    }
+
+    /// <summary>H100_OPERATION</summary>
+    public enum H100_OPERATION
+    {
+        CELL_EDIT = 0,
+        CLEAR_CELLS_VALUE = 1,
+        COPY_HEYA_ROWS = 2,
+        COPY_LANDANIA_ROWS = 3,
+        DELETE_HEYA_ROWS = 4,
+        DELETE_LANDANIA_ROWS = 5,
+        DELETE_TOSO_ROWS = 6,
+        EDIT = 7,
+        GRID_PASTE = 8,
+        INSERT_BLANK_ROWS = 9,
+        LANDANIA_TOSO_QUANTITY_UPDATE = 10,
+        LOV_SELECT = 11,
+        PARSE = 12,
+        PASTE = 13,
+    }
+
+    /// <summary>H100_READ_HEYA_DATA_TYPE</summary>
+    public enum H100_READ_HEYA_DATA_TYPE
+    {
+        ALL = 0,
+        EDIT_DATA = 1,
+        HEYA_CHANGE = 2,
+        MASTER_DATA = 3,
+        Update_Tree = 4,
+    }
+
+    /// <summary>H100_SWITCH_MOVE_ENTER_MODE</summary>
+    public enum H100_SWITCH_MOVE_ENTER_MODE
+    {
+        NORMAL = 0,
+        CELL_DWON = 1,
+        COL_MOVE = 2,
+        DEFAULT = 3,
+        DIRECTIONAL = 4,
+        DOWN = 5,
+        EX = 6,
+        PARALLEL = 7,
+        RIGHT = 8,
+        ROW_MOVE = 9,
+        VERTICAL = 10,
+    }
+
+    /// <summary>H100_UPDATE_HEYA_NARABI_JUN</summary>
+    public enum H100_UPDATE_HEYA_NARABI_JUN
+    {
+        H100_UPDATE_HEYA_NARABI_JUN_OK = 0,
+    }
+
+    /// <summary>HIKAKU_STATUS</summary>
+    public enum HIKAKU_STATUS
+    {
+        NONE = 0,
+        AITSU_MOTO_KOTO = 1,
+        AKI = 2,
+        MOTO = 3,
+        MOTO_SAKI_SYMMETRY = 4,
+        NAME_CHANGE_PULL = 5,
+        NAME_CHANGE_RETURN = 6,
+        NON = 7,
+        SAKI = 8,
+        SAME = 9,
+        TASHA = 10,
+    }
+
+    /// <summary>I090_CODE_HANI_JUDGE</summary>
+    public enum I090_CODE_HANI_JUDGE
+    {
+        HANI_REV = 0,
+        NO_EXIST = 1,
+        NO_INPUT = 2,
+        TYPE_BETSU = 3,
+    }
+
+    /// <summary>I090_GAIYO3_TYPE_JUDGE</summary>
+    public enum I090_GAIYO3_TYPE_JUDGE
+    {
+        NO_EXIST = 0,
+    }
+
+    /// <summary>I100_LANDANIA_SHIAGE_KBN_JUDGE</summary>
+    public enum I100_LANDANIA_SHIAGE_KBN_JUDGE
+    {
+        NG = 0,
+    }
+
+    /// <summary>J010_NAIGAI_TYPE_KBN</summary>
+    public enum J010_NAIGAI_TYPE_KBN
+    {
+        BRIMENIX = 0,
+        GAIBU = 1,
+        GAIBU_LANDANIA = 2,
+        Gaiso = 3,
+        NAIBU = 4,
+        NAIGAIWARI = 5,
+        Naiso = 6,
+        TMP = 7,
+        TYPE = 8,
+    }
+
+    /// <summary>J010_SWITCH_MOVE_ENTER_MODE</summary>
+    public enum J010_SWITCH_MOVE_ENTER_MODE
+    {
+        EDIT_RIGHT_UNDER_ALLOW = 0,
+        LIST_REGISTER_MODE = 1,
+        MOVE_RIGHT_ONLY = 2,
+    }
+
+    /// <summary>KAKO_TYPE</summary>
+    public enum KAKO_TYPE
+    {
+    }
+
+    /// <summary>KAMOKU_SHUKEI_PROGRAM_KBN</summary>
+    public enum KAMOKU_SHUKEI_PROGRAM_KBN
+    {
+        KAMOKU_BRIMENIX_SHUKEI = 0,
+        KAMOKU_SHUKEI = 1,
+        KAMOKU_SHUKEI_KICHO = 2,
+        KOKUTAI = 3,
+        NAIRYO_MEISAI = 4,
+    }
+
+    /// <summary>K_FN_APPROVE_FLG (1:承認)</summary>
+    public enum K_FN_APPROVE_FLG
+    {
+        APPROVE = 1,
+    }
+
+    /// <summary>L010_BRIMENIX_CHECK_RESULT</summary>
+    public enum L010_BRIMENIX_CHECK_RESULT
+    {
+        SUCCESS = 0,
+        GENERAL = 1,
+        PH = 2,
+        UNDER = 3,
+    }
+
+    /// <summary>L010_BRIMENIX_TYPE</summary>
+    public enum L010_BRIMENIX_TYPE
+    {
+        GROUND = 0,
+        PH = 1,
+        UNDER = 2,
+    }
+
+    /// <summary>L010_CALC_MODE</summary>
+    public enum L010_CALC_MODE
+    {
+        BRIMENIX_INF = 0,
+        COST_INF = 1,
+        DAN_INF = 2,
+        HEYA_INF = 3,
+        ROOM_INF = 4,
+    }
+
+    /// <summary>L010_CAL_ERROR</summary>
+    public enum L010_CAL_ERROR
+    {
+        AUTO_ENZAN_ERROR = 0,
+        AUTO_ENZAN_HEYA_SUNPO_ERROR = 1,
+        AUTO_ENZAN_SHIKI_ERROR = 2,
+        DAN_CODE_ERROR = 3,
+        DAN_CODE_WK_ERROR = 4,
+        DENATE_CODE_ERROR = 5,
+        DENATE_CODE_WK_ERROR = 6,
+        EQUAL_ERROR = 7,
+        FOUR_OPERATIONS_OPERATOR_ERROR = 8,
+        FOUR_OPERATIONS_OPERATOR_ERROR_M = 9,
+        GEN_BUI_NOT_REGIST_WORNING = 10,
+        HASHIRAGATA_ERROR = 11,
+        HASHIRAGATA_ERROR_M = 12,
+        HEYA_KEIJYO_ERROR = 13,
+        HEYA_KEIJYO_ERROR_M = 14,
+        HEYA_SUNPO_ERROR = 15,
+        HEYA_SUNPO_ERROR_M = 16,
+        HOSO_TANKA_ERROR = 17,
+        KAIJO_MAKETE_FUSEI_ERROR = 18,
+        KAIJO_MAKETE_HUKUSU_ERROR = 19,
+        KUTU_CODE_ERROR = 20,
+        KUTU_CODE_WK_ERROR = 21,
+        KUTU_NO_ERROR = 22,
+        MEMORY_KIGO_ERROR = 23,
+        MEMORY_SHIKI_CIRCULATION_ERROR = 24,
+        MEMORY_SHIKI_CIRCULATION_ERROR_M = 25,
+        MEMORY_SHIKI_KIGO_ERROR = 26,
+        MEMORY_SHIKI_KIGO_ERROR_M = 27,
+        MEMORY_SHIZI_AUTO_ERROR = 28,
+        MEMORY_SHIZI_ERROR = 29,
+        NOT_MEMORY_TATEGU_KIGO_ERROR = 30,
+        NOT_MEMORY_TATEGU_KIGO_ERROR_M = 31,
+        PARE_KIGO_ERROR = 32,
+        PARE_KIGO_ERROR_M = 33,
+        RET_CALC_WARNING = 34,
+        SHIKI_KIGO_ERROR = 35,
+        SHIKI_KIGO_ERROR_M = 36,
+        SHOT_ERROR = 37,
+        SHOT_ERROR_M = 38,
+        SIKI_OVER_WARNING = 39,
+        TATEGU_KIGO_ERROR = 40,
+        TATEGU_SUNPOU_KIGO_ERRO = 41,
+        TATEGU_SUNPO_ERROR = 42,
+        TATEGU_SUNPO_KEIJO_ERROR = 43,
+        TATEGU_SUNPO_ZOUGEN_HABA_ERROR = 44,
+        TATEGU_SUNPO_ZOUGEN_TAKASA_ERROR = 45,
+        ZOGEN_SHIKI_ERROR = 46,
+        ZOGEN_SIKI_PAPE = 47,
+    }
+
+    /// <summary>L010_DATA_ID</summary>
+    public enum L010_DATA_ID
+    {
+        B1 = 0,
+        C1 = 1,
+        C9 = 2,
+        D1 = 3,
+        D9 = 4,
+        E1 = 5,
+        E5 = 6,
+        E9 = 7,
+        HEYA_TSUIKA = 8,
+        LANDANIA = 9,
+        S205_SHIAGE_LANDANIA = 10,
+        SAGHEYA = 11,
+        SAGMEISAI = 12,
+        SHIAGE_MEISAI = 13,
+    }
+
+    /// <summary>L010_ERROR_CD</summary>
+    public enum L010_ERROR_CD
+    {
+        A10001 = 0,
+        A10002 = 1,
+        A10003 = 2,
+        A30001 = 3,
+        A30002 = 4,
+        A30003 = 5,
+        A30004 = 6,
+        A30005 = 7,
+        A30006 = 8,
+        A30007 = 9,
+        A30008 = 10,
+        A30009 = 11,
+        A30010 = 12,
+        A30011 = 13,
+        A30012 = 14,
+        A30020 = 15,
+        A30021 = 16,
+        A30022 = 17,
+        A40001 = 18,
+        A40002 = 19,
+        A40003 = 20,
+        B10001 = 21,
+        B10002 = 22,
+        B10003 = 23,
+        B10004 = 24,
+        B10005 = 25,
+        B10006 = 26,
+        B10007 = 27,
+        B10008 = 28,
+        B10009 = 29,
+        B10010 = 30,
+        B10011 = 31,
+        B10013 = 32,
+        B10014 = 33,
+        B10015 = 34,
+        B10016 = 35,
+        B10017 = 36,
+        B10022 = 37,
+        B10023 = 38,
+        B10024 = 39,
+        B10026 = 40,
+        C10001 = 41,
+        C10002 = 42,
+        C10003 = 43,
+        C10004 = 44,
+        C10005 = 45,
+        C10006 = 46,
+        C10007 = 47,
+        C10008 = 48,
+        C10009 = 49,
+        C10010 = 50,
+        C10011 = 51,
+        C10012 = 52,
+        C10013 = 53,
+        C10014 = 54,
+        C10015 = 55,
+        C10016 = 56,
+        C10017 = 57,
+        C10018 = 58,
+        C10019 = 59,
+        C10020 = 60,
+        C10022 = 61,
+        C10023 = 62,
+        C10030 = 63,
+        C10031 = 64,
+        C90001 = 65,
+        C90002 = 66,
+        C90004 = 67,
+        C90005 = 68,
+        C90006 = 69,
+        C90007 = 70,
+        C90008 = 71,
+        C90009 = 72,
+        C90010 = 73,
+        C90011 = 74,
+        D10001 = 75,
+        D10002 = 76,
+        D10005 = 77,
+        D10006 = 78,
+        D10008 = 79,
+        D10018 = 80,
+        D11001 = 81,
+        D11002 = 82,
+        D11003 = 83,
+        D11004 = 84,
+        D11005 = 85,
+        D11006 = 86,
+        D11007 = 87,
+        D11008 = 88,
+        D11018 = 89,
+        D11019 = 90,
+        D11020 = 91,
+        D15001 = 92,
+        D15002 = 93,
+        D15006 = 94,
+        D90001 = 95,
+        D90002 = 96,
+        D90003 = 97,
+        D90004 = 98,
+        D90005 = 99,
+        D90006 = 100,
+        D90007 = 101,
+        D90008 = 102,
+        D90009 = 103,
+        D90010 = 104,
+        D90012 = 105,
+        D90013 = 106,
+        D90014 = 107,
+        D90015 = 108,
+        D90016 = 109,
+        D90020 = 110,
+        D90021 = 111,
+        D90022 = 112,
+        D90023 = 113,
+        D90024 = 114,
+        D90025 = 115,
+        D90026 = 116,
+        D90027 = 117,
+        D90030 = 118,
+        D90031 = 119,
+        D90032 = 120,
+        D90033 = 121,
+        D90034 = 122,
+        D90035 = 123,
+        D90036 = 124,
+        D90037 = 125,
+        D90038 = 126,
+        D90039 = 127,
+        D90040 = 128,
+        D90041 = 129,
+        D90042 = 130,
+        D90043 = 131,
+        D90044 = 132,
+        D90045 = 133,
+        D90046 = 134,
+        D90047 = 135,
+        D90048 = 136,
+        D90049 = 137,
+        D90050 = 138,
+        D90051 = 139,
+        D90052 = 140,
+        D90053 = 141,
+        D90054 = 142,
+        D90055 = 143,
+        D90056 = 144,
+        D90057 = 145,
+        D90058 = 146,
+        D90059 = 147,
+        D90060 = 148,
+        D90061 = 149,
+        D90062 = 150,
+        D90063 = 151,
+        D90064 = 152,
+        D90065 = 153,
+        D90066 = 154,
+        D90070 = 155,
+        D91001 = 156,
+        D91002 = 157,
+        D91003 = 158,
+        D91004 = 159,
+        D91005 = 160,
+        D91006 = 161,
+        D91007 = 162,
+        D91008 = 163,
+        D91009 = 164,
+        D91010 = 165,
+        D91012 = 166,
+        D91013 = 167,
+        D91014 = 168,
+        D91015 = 169,
+        D91016 = 170,
+        D91020 = 171,
+        D91021 = 172,
+        D91022 = 173,
+        D91023 = 174,
+        D91024 = 175,
+        D91025 = 176,
+        D91026 = 177,
+        D91027 = 178,
+        D91030 = 179,
+        D91031 = 180,
+        D91032 = 181,
+        D91033 = 182,
+        D91034 = 183,
+        D91035 = 184,
+        D91036 = 185,
+        D91037 = 186,
+        D91038 = 187,
+        D91039 = 188,
+        D91040 = 189,
+        D91041 = 190,
+        D91042 = 191,
+        D91043 = 192,
+        D91044 = 193,
+        D91045 = 194,
+        D91046 = 195,
+        D91047 = 196,
+        D91048 = 197,
+        D91049 = 198,
+        D91050 = 199,
+        D91051 = 200,
+        D91052 = 201,
+        D91053 = 202,
+        D91054 = 203,
+        D91055 = 204,
+        D91056 = 205,
+        D91057 = 206,
+        D91058 = 207,
+        D91059 = 208,
+        D91060 = 209,
+        D91061 = 210,
+        D91062 = 211,
+        D91063 = 212,
+        D91064 = 213,
+        D91065 = 214,
+        D91066 = 215,
+        D91070 = 216,
+        D95001 = 217,
+        D95002 = 218,
+        D95003 = 219,
+        D95004 = 220,
+        D95005 = 221,
+        D95006 = 222,
+        D95007 = 223,
+        D95008 = 224,
+        D95009 = 225,
+        D95010 = 226,
+        D95012 = 227,
+        D95013 = 228,
+        D95014 = 229,
+        D95015 = 230,
+        D95016 = 231,
+        D95021 = 232,
+        D95022 = 233,
+        D95023 = 234,
+        D95024 = 235,
+        D95025 = 236,
+        D95026 = 237,
+        D95027 = 238,
+        D95028 = 239,
+        D95029 = 240,
+        D95030 = 241,
+        D95031 = 242,
+        D95032 = 243,
+        D95033 = 244,
+        D95034 = 245,
+        D95035 = 246,
+        D95036 = 247,
+        D95037 = 248,
+        D95038 = 249,
+        D95039 = 250,
+        D95040 = 251,
+        D95041 = 252,
+        D95042 = 253,
+        D95043 = 254,
+        D95044 = 255,
+        D95045 = 256,
+        D95046 = 257,
+        D95047 = 258,
+        D95048 = 259,
+        D95049 = 260,
+        D95050 = 261,
+        D95051 = 262,
+        D95052 = 263,
+        D95053 = 264,
+        D95054 = 265,
+        D95055 = 266,
+        D95056 = 267,
+        D95057 = 268,
+        D95070 = 269,
+        E0160 = 270,
+        E0163 = 271,
+        E0168 = 272,
+        E0169 = 273,
+        E0170 = 274,
+        E0171 = 275,
+        E0172 = 276,
+        E0173 = 277,
+        E0174 = 278,
+        E0175 = 279,
+        E0230 = 280,
+        E0233 = 281,
+        E0238 = 282,
+        E0239 = 283,
+        E0240 = 284,
+        E0241 = 285,
+        E0242 = 286,
+        E0243 = 287,
+        E0244 = 288,
+        E0245 = 289,
+        E0300 = 290,
+        E0303 = 291,
+        E10001 = 292,
+        E10002 = 293,
+        E10006 = 294,
+        E11001 = 295,
+        E11002 = 296,
+        E11003 = 297,
+        E11004 = 298,
+        E11005 = 299,
+        E11006 = 300,
+        E11007 = 301,
+        E11011 = 302,
+        E11012 = 303,
+        E15001 = 304,
+        E15002 = 305,
+        E15006 = 306,
+        E50002 = 307,
+        E50003 = 308,
+        E50004 = 309,
+        E50005 = 310,
+        E50006 = 311,
+        E50007 = 312,
+        E50008 = 313,
+        E50009 = 314,
+        E50010 = 315,
+        E50011 = 316,
+        E50016 = 317,
+        E51002 = 318,
+        E51003 = 319,
+        E51004 = 320,
+        E51005 = 321,
+        E51006 = 322,
+        E51007 = 323,
+        E51008 = 324,
+        E51009 = 325,
+        E51010 = 326,
+        E51011 = 327,
+        E51016 = 328,
+        E55002 = 329,
+        E55003 = 330,
+        E55004 = 331,
+        E55005 = 332,
+        E55006 = 333,
+        E55007 = 334,
+        E55008 = 335,
+        E55009 = 336,
+        E55010 = 337,
+        E55011 = 338,
+        E55016 = 339,
+        E90001 = 340,
+        E90002 = 341,
+        E90003 = 342,
+        E90004 = 343,
+        E90005 = 344,
+        E90006 = 345,
+        E90007 = 346,
+        E90008 = 347,
+        E90009 = 348,
+        E90010 = 349,
+        E90011 = 350,
+        E90012 = 351,
+        E90013 = 352,
+        E91001 = 353,
+        E91002 = 354,
+        E91003 = 355,
+        E91004 = 356,
+        E91005 = 357,
+        E91006 = 358,
+        E91007 = 359,
+        E91008 = 360,
+        E91009 = 361,
+        E91010 = 362,
+        E91011 = 363,
+        E91012 = 364,
+        E91013 = 365,
+        E95001 = 366,
+        E95002 = 367,
+        E95003 = 368,
+        E95004 = 369,
+        E95005 = 370,
+        E95006 = 371,
+        E95007 = 372,
+        E95008 = 373,
+        E95009 = 374,
+        E95010 = 375,
+        E95011 = 376,
+        E95012 = 377,
+        E95013 = 378,
+        ERR54969 = 379,
+        ERR54970 = 380,
+        ERR54971 = 381,
+        ERR54972 = 382,
+        ERR54973 = 383,
+        ERR54974 = 384,
+        ERR54975 = 385,
+        ERR54976 = 386,
+        ERR54977 = 387,
+        ERR54978 = 388,
+        ERR54979 = 389,
+        ERR54980 = 390,
+        ERR54981 = 391,
+        ERR54982 = 392,
+        ERR54983 = 393,
+        ERR54984 = 394,
+        ERR54985 = 395,
+        ERR54986 = 396,
+        ERR54987 = 397,
+        ERR54994 = 398,
+        ERR55002 = 399,
+        ERR55003 = 400,
+        ERR55004 = 401,
+        ERR55005 = 402,
+        ERR55006 = 403,
+        ERR55007 = 404,
+        ERR55008 = 405,
+        ERR55009 = 406,
+        ERR55010 = 407,
+        ERR55015 = 408,
+        KEY_215_MIT_HIR_BUICD_NONE = 409,
+        KEY_216_MIT_HIR_PARTSHIAGELIST_DUP = 410,
+        KEY_217_MIT_HIR_SHIAGEMEISAI_DUP = 411,
+        KEY_285_TAT_HIR_BUICD_NONE = 412,
+        KEY_286_TAT_HIR_PARTSHIAGELIST_DUP = 413,
+        KEY_287_TAT_HIR_SHIAGEMEISAI_DUP = 414,
+        KEY_346_KOM_HIR_PARTSHIAGELIST_DUP = 415,
+        KEY_347_KOM_HIR_SHIAGEMEISAI_DUP = 416,
+    }
+
+    /// <summary>L010_MODULE_NO</summary>
+    public static class L010_MODULE_NO
+    {
+        public const string BK = "BK";
+        public const string CO = "CO";
+        public const string KI = "KI";
+    }
+
+    /// <summary>L010_TOSO_KEIJO</summary>
+    public enum L010_TOSO_KEIJO
+    {
+        A = 0,
+        B = 1,
+        C = 2,
+        D = 3,
+        E = 4,
+        F = 5,
+        G = 6,
+        H = 7,
+    }
+
+    /// <summary>L010_YOBIDASI_KBN</summary>
+    public enum L010_YOBIDASI_KBN
+    {
+        ALL = 0,
+        BRIMENIX_KAMOKU_SHUKEI = 1,
+        BUIBETSU_SHUKEI = 2,
+        COST_BIM = 3,
+        COST_BIM_Z = 4,
+        KAMOKUBETSU_SHUKEI = 5,
+        KAMOKU_SHUKEI = 6,
+        KIHON = 7,
+        L010ALL = 8,
+        LK_BRIMENIX_KOSEI = 9,
+        LK_HEYA = 10,
+        LK_JSS = 11,
+        LK_KAMOKU_KAIBETSU = 12,
+        LK_TATE = 13,
+        PROOF_ERROR = 14,
+        Print = 15,
+        導壁 = 16,
+    }
+
+    /// <summary>LOCK_REASON</summary>
+    public enum LOCK_REASON
+    {
+        ERROR = 0,
+        LOCKED = 1,
+        LOCKED_BY_SELF = 2,
+    }
+
+    /// <summary>M010_004_LOGICAL_FOCUS</summary>
+    public enum M010_004_LOGICAL_FOCUS
+    {
+        Grid = 0,
+        HEYA_INFO_GRID = 1,
+        HEYA_SIZE_GRID = 2,
+        LIST_ZOGENSHIKI = 3,
+    }
+
+    /// <summary>M010_004_MOVE_DIRECTION</summary>
+    public enum M010_004_MOVE_DIRECTION
+    {
+        RIGHT = 0,
+    }
+
+    /// <summary>M010_LOGICAL_FOCUS</summary>
+    public enum M010_LOGICAL_FOCUS
+    {
+        HEYA_LIST = 0,
+        HEYA_LIST_MEISHO = 1,
+        M010_CELLFOCUS = 2,
+        M010_LISTFOCUS = 3,
+        MATERIAL_LIST_HINMEI = 4,
+        SHIAGE_LIST = 5,
+        SHIAGE_LIST_MEISHO = 6,
+        SHIAGE_LIST_SYURYO = 7,
+    }
+
+    /// <summary>M010_MASTER_SHUBETSU</summary>
+    public enum M010_MASTER_SHUBETSU
+    {
+        BASHO = 0,
+        HEYA = 1,
+        KIKAKU = 2,
+        SHIAGE = 3,
+    }
+
+    /// <summary>M010_MODE</summary>
+    public enum M010_MODE
+    {
+        READ_8_KISO = 0,
+        TAISHO_DATA_ZERO = 1,
+        YOHAN_GETTEN_ZUMEN = 2,
+    }
+
+    /// <summary>M010_NEW_KBN</summary>
+    public enum M010_NEW_KBN
+    {
+        SAISHIN = 0,
+    }
+
+    /// <summary>M010_ROOMEDIT_KBN</summary>
+    public enum M010_ROOMEDIT_KBN
+    {
+        SAKUJO = 0,
+        SAKUJO_KAKKO = 1,
+    }
+
+    /// <summary>M010_SANKOKU_KBN</summary>
+    public enum M010_SANKOKU_KBN
+    {
+        NORMAL = 0,
+    }
+
+    /// <summary>M010_SWITCH_MOVE_ENTER_MODE</summary>
+    public enum M010_SWITCH_MOVE_ENTER_MODE
+    {
+        BILATERAL = 0,
+        HORIZONTAL_MOVE = 1,
+    }
+
+    /// <summary>MEISHO_TYPE</summary>
+    public enum MEISHO_TYPE
+    {
+        BLANK = 0,
+        FOOTER = 1,
+        KIKAKU = 2,
+        KIKAKU_MEI = 3,
+        KOUJYOU_MEI = 4,
+        SHIAGE = 5,
+        SHIAGE_MEI = 6,
+    }
+
+    /// <summary>N010_DISPLAY_MODE</summary>
+    public enum N010_DISPLAY_MODE
+    {
+        DEFAULT = 0,
+        DISP_ARARIA_SUM = 1,
+        DISP_KAMOKU_CD = 2,
+        DISP_SAIMOKU_NM = 3,
+        DISP_TANKA = 4,
+        MEISHO = 5,
+        SHUKEI2 = 6,
+        SHUKEI3 = 7,
+        SHUKEI_DISPLAY_COLUMN_SWITCH = 8,
+        SHUKEI_DISPLAY_CUSTOM1 = 9,
+        SHUKEI_DISPLAY_CUSTOM2 = 10,
+        SHUKEI_DISPLAY_KAMOKU_CD = 11,
+        SHUKEI_DISPLAY_KAMOKU_NAME = 12,
+        SHUKEI_DISPLAY_SURYO = 13,
+        SHUKEI_DISPLAY_TANKA_KINGAKU = 14,
+        SHUKEI_DISPLAY_TEKIYO_KOSU = 15,
+    }
+
+    /// <summary>N010_LANDANIA_TYPE</summary>
+    public enum N010_LANDANIA_TYPE
+    {
+        NONE = 0,
+        ALL = 1,
+        BUI_MEISHO = 2,
+        KIKAKU = 3,
+        KOUIKI = 4,
+        KOUIKI_SHIAGE = 5,
+        ONLY_HIROUI = 6,
+        TATEGU_KIGO = 7,
+        TATEGU_MEISHO = 8,
+        _2_KINGAKU = 9,
+        鉄筋ありの廣井 = 10,
+    }
+
+    /// <summary>N010_MASTER_SHUBETSU</summary>
+    public enum N010_MASTER_SHUBETSU
+    {
+        BASHO_NM = 0,
+        KIKAKU_NM = 1,
+        SHIAGE_NM = 2,
+    }
+
+    /// <summary>N010_SWITCH_MOVE_ENTER_MODE</summary>
+    public enum N010_SWITCH_MOVE_ENTER_MODE
+    {
+        COLUMN_DIRECTION = 0,
+        CURSORL_RIGHT_MOVE = 1,
+        CURSORL_UNDER_MOVE = 2,
+        DEFAULT = 3,
+        MOVE_MODE_B = 4,
+    }
+
+    /// <summary>N030_MEISHO_SHUBETSU</summary>
+    public enum N030_MEISHO_SHUBETSU
+    {
+        KENMEI_FURIGANA = 0,
+        SONOTA_KENMEI = 1,
+    }
+
+    /// <summary>P010_PRINT_CSV_READ_SHIAGE_LIST</summary>
+    public enum P010_PRINT_CSV_READ_SHIAGE_LIST
+    {
+        ERROR = 0,
+    }
+
+    /// <summary>REPORT_PDF_NAME</summary>
+    public enum REPORT_PDF_NAME
+    {
+        KAMOKU_SHUKEI_KICHO = 0,
+    }
+
+    /// <summary>REPORT_SIZE</summary>
+    public enum REPORT_SIZE
+    {
+        A4_TATE = 0,
+    }
+
+    /// <summary>RESULT_KBN</summary>
+    public enum RESULT_KBN
+    {
+        SUCCESS = 0,
+        ABORT = 1,
+        CANCEL = 2,
+        CANCELED = 3,
+        CANCEL_RETURN = 4,
+        CHOHYO_ERROR = 5,
+        CHUSHI = 6,
+        EOF = 7,
+        ERR = 8,
+        ERROR = 9,
+        EXCEPTION = 10,
+        Error = 11,
+        Exception = 12,
+        FAILURE = 13,
+        KENSAKU_KEKKA_NASHI = 14,
+        NG = 15,
+        NODATA = 16,
+        NOMAL = 17,
+        NONE = 18,
+        NORMAL = 19,
+        NO_DATA = 20,
+        Normal = 21,
+        OK = 22,
+        RESULT_NG = 23,
+        RESULT_OK = 24,
+        THERE = 25,
+        USER_CANCEL = 26,
+        WAR = 27,
+    }
+
+    /// <summary>RETSU_KBN</summary>
+    public enum RETSU_KBN
+    {
+        BLANK = 0,
+        FUKUSU_HENKO_RETU = 1,
+        TANPIN_RETU = 2,
+    }
+
+    /// <summary>RRINT_END_FLG</summary>
+    public enum RRINT_END_FLG
+    {
+        CONTINUE = 0,
+        END = 1,
+        END_FLG_OFF = 2,
+        NOT = 3,
+    }
+
+    /// <summary>RRINT_END_FLG2</summary>
+    public enum RRINT_END_FLG2
+    {
+        CONTINUE = 0,
+        END = 1,
+        NOT = 2,
+    }
+
+    /// <summary>SHUKEI_KIJUN_KAMOKU</summary>
+    public static class SHUKEI_KIJUN_KAMOKU
+    {
+        public const int FUTSUU_KAMOKU = 0;
+    }
+
+    /// <summary>SUB_TOTAL_ROW_FLG</summary>
+    public enum SUB_TOTAL_ROW_FLG
+    {
+        NODISP = 0,
+    }
+
+    /// <summary>TATEGU_GENCHI_KBN</summary>
+    public static class TATEGU_GENCHI_KBN
+    {
+        public const int Genichi = 0;
+    }
+
+    /// <summary>Z660_SHORI_KINO</summary>
+    public enum Z660_SHORI_KINO
+    {
+        KAMOKU_SHUKEI = 0,
+        MOKUZAI_LANDANIA = 1,
+        SHIAGE_HYO = 2,
+        SHIAGE_LANDANIA = 3,
+        SHIAGE_LIST = 4,
+        TATEGU_LANDANIA = 5,
+    }
+}
