@@ -82,6 +82,23 @@ namespace RALVELOR
         /// <summary>
         /// キャンセルさせます
         /// </summary>
+        /// <summary>
+        /// Enter キー押下時の処理（すべての KComboBox に共通）を取得または設定する
+        /// </summary>
+        public static KKeyNavigation EnterKeyNavigation { get; set; }
+
+        /// <summary>
+        /// Enter キーを Tab として扱う設定の場合、ドロップダウンが閉じていればフォーカスを移動します。
+        /// </summary>
+        protected override void OnKeyDown(System.Windows.Input.KeyEventArgs e)
+        {
+            if (EnterKeyNavigation == KKeyNavigation.Tab && !this.IsDropDownOpen && KKeyNavigationAction.MoveFocusByEnter(this, e))
+            {
+                return;
+            }
+            base.OnKeyDown(e);
+        }
+
         public bool SelectedCancelItem(object item)
         {
             isSelectCancel = true;

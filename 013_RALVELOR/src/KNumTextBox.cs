@@ -18,6 +18,40 @@ namespace RALVELOR
             this.TextAlignment = System.Windows.TextAlignment.Right;
             this.VerticalContentAlignment = System.Windows.VerticalAlignment.Center;
         }
+
+        /// <summary>
+        /// <see cref="Value"/> を表す<see cref="DependencyProperty"/>
+        /// </summary>
+        public static readonly DependencyProperty ValueProperty =
+            DependencyProperty.Register("Value", typeof(decimal?), typeof(KNumTextBox),
+                new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault, OnValueChanged));
+
+        /// <summary>入力された数値を取得または設定する（未入力・数値以外は null）</summary>
+        public decimal? Value
+        {
+            get { return (decimal?)GetValue(ValueProperty); }
+            set { SetValue(ValueProperty, value); }
+        }
+
+        /// <summary>値の変更を入力文字列に反映します。</summary>
+        private static void OnValueChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+        {
+            var textBox = (KNumTextBox)d;
+            decimal current;
+            var newValue = (decimal?)e.NewValue;
+            if (decimal.TryParse(textBox.Text, out current) ? newValue != current : newValue != null)
+            {
+                textBox.Text = newValue.HasValue ? newValue.Value.ToString() : string.Empty;
+            }
+        }
+
+        /// <summary>入力文字列の変更を値に反映します。</summary>
+        protected override void OnTextChanged(TextChangedEventArgs e)
+        {
+            base.OnTextChanged(e);
+            decimal val;
+            this.Value = decimal.TryParse(this.Text, out val) ? val : (decimal?)null;
+        }
         /// <summary>
         /// フォーカスが外れる前にイベントが起こります。
         /// </summary>

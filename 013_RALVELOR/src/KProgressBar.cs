@@ -1,5 +1,6 @@
 namespace RALVELOR
 {
+    using System.Windows;
     using System.Windows.Controls;
     using BRATEFEN.Utility;
 
@@ -9,6 +10,27 @@ namespace RALVELOR
         /// <summary>デフォルトコンストラクタ</summary>
         public KProgressBar()
         {
+        }
+
+        /// <summary>進捗値を取得または設定する</summary>
+        public double ProgressValue
+        {
+            get { return this.Value; }
+            set { this.Value = value; }
+        }
+
+        /// <summary>進捗の最大値を取得または設定する</summary>
+        public double ProgressMax
+        {
+            get { return this.Maximum; }
+            set { this.Maximum = value; }
+        }
+
+        /// <summary>進捗バーの表示状態を取得または設定する</summary>
+        public Visibility ProgressBarVisibility
+        {
+            get { return this.Visibility; }
+            set { this.Visibility = value; }
         }
     }
 }

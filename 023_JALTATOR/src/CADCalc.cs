@@ -619,5 +619,104 @@ namespace JALTATOR
             dMtrx3[8] = dMat1[2] * dMat2[6] + dMat1[5] * dMat2[7] + dMat1[8] * dMat2[8];
 
         }
+
+        /// <summary>
+        /// 多角形の面積（頂点の座標配列から、閉じていなくてもよい）
+        /// </summary>
+        /// <param name="dPosX">位置X配列</param>
+        /// <param name="dPosY">位置Y配列</param>
+        /// <returns>面積（常に正）</returns>
+        public static double GetAreaSize(double[] dPosX, double[] dPosY)
+        {
+            int nCount = Math.Min(dPosX.Length, dPosY.Length);
+            double d = 0;
+            for (int nLoop = 0; nLoop < nCount; nLoop++)
+            {
+                int nNext = (nLoop + 1) % nCount;
+                d += dPosX[nLoop] * dPosY[nNext] - dPosX[nNext] * dPosY[nLoop];
+            }
+            return Math.Abs(d) / 2;
+        }
+
+        /// <summary>
+        /// 折れ線の各辺の長さ（始点と終点が離れていれば終点→始点の辺も含める）
+        /// </summary>
+        /// <param name="dPosX">位置X配列</param>
+        /// <param name="dPosY">位置Y配列</param>
+        /// <returns>辺の長さの配列</returns>
+        public static double[] MtGetPolyLineSegLength(double[] dPosX, double[] dPosY)
+        {
+            int nCount = Math.Min(dPosX.Length, dPosY.Length);
+            if (nCount < 2)
+            {
+                return new double[0];
+            }
+            System.Collections.Generic.List<double> lengths = new System.Collections.Generic.List<double>();
+            for (int nLoop = 0; nLoop < nCount - 1; nLoop++)
+            {
+                lengths.Add(MtDist(dPosX[nLoop], dPosY[nLoop], dPosX[nLoop + 1], dPosY[nLoop + 1]));
+            }
+            double dClose = MtDist(dPosX[nCount - 1], dPosY[nCount - 1], dPosX[0], dPosY[0]);
+            if (dClose > FLT_EPSILON)
+            {
+                lengths.Add(dClose);
+            }
+            return lengths.ToArray();
+        }
+
+        /// <summary>
+        /// 円形柱の多角形（円周上の頂点列）から中心と半径を求める
+        /// </summary>
+        /// <param name="nCount">頂点数</param>
+        /// <param name="dPosX">位置X配列</param>
+        /// <param name="dPosY">位置Y配列</param>
+        /// <param name="dCx">中心X</param>
+        /// <param name="dCy">中心Y</param>
+        /// <param name="dR">半径</param>
+        /// <returns>[true] 円形（全頂点が中心から等距離）　[false] 円形ではない</returns>
+        public static bool GetCircleColumnPoly(int nCount, double[] dPosX, double[] dPosY, ref double dCx, ref double dCy, ref double dR)
+        {
+            // 閉じた多角形の重複する終点は除く
+            int n = nCount;
+            if (n > 1 && MtDist(dPosX[0], dPosY[0], dPosX[n - 1], dPosY[n - 1]) < FLT_EPSILON)
+            {
+                n--;
+            }
+            // 円の近似には少なくとも8頂点が要る
+            if (n < 8)
+            {
+                return false;
+            }
+            double cx = 0, cy = 0;
+            for (int nLoop = 0; nLoop < n; nLoop++)
+            {
+                cx += dPosX[nLoop];
+                cy += dPosY[nLoop];
+            }
+            cx /= n;
+            cy /= n;
+            double r = 0;
+            for (int nLoop = 0; nLoop < n; nLoop++)
+            {
+                r += MtDist(cx, cy, dPosX[nLoop], dPosY[nLoop]);
+            }
+            r /= n;
+            if (r < FLT_EPSILON)
+            {
+                return false;
+            }
+            // 全頂点が平均半径の1%以内
+            for (int nLoop = 0; nLoop < n; nLoop++)
+            {
+                if (Math.Abs(MtDist(cx, cy, dPosX[nLoop], dPosY[nLoop]) - r) > r * 0.01)
+                {
+                    return false;
+                }
+            }
+            dCx = cx;
+            dCy = cy;
+            dR = r;
+            return true;
+        }
     }
 }

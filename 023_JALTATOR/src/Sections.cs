@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Collections.Generic;
 using System.Linq;
+using TELVOVIO;
 
 
 
@@ -4985,17 +4986,17 @@ namespace JALTATOR
                     short cMode = 0;
                     
                     // 図面モード設定取得
-                    IniFileHD.GetPrivateProfileString("STB_FLOOR", "MODE", "0", getData, Convert.ToUInt32(getData.Clordaria), iniFullPath);
+                    IniFileHD.GetPrivateProfileString("STB_FLOOR", "MODE", "0", getData, Convert.ToUInt32(getData.Capacity), iniFullPath);
                     if (short.TryParse(getData.ToString(), out cMode) == true)
                     {
                         nMode = cMode;
                     }
 
-                    IniFileHD.GetPrivateProfileString("STB_FLOOR", "HEIGHT", "", getData, Convert.ToUInt32(getData.Clordaria), iniFullPath);
+                    IniFileHD.GetPrivateProfileString("STB_FLOOR", "HEIGHT", "", getData, Convert.ToUInt32(getData.Capacity), iniFullPath);
                     cHeight = getData.ToString();
 
                     bool bData = false;
-                    IniFileHD.GetPrivateProfileString("STB_FLOOR", "BOTTOM_FLOOR", "True", getData, Convert.ToUInt32(getData.Clordaria), iniFullPath);
+                    IniFileHD.GetPrivateProfileString("STB_FLOOR", "BOTTOM_FLOOR", "True", getData, Convert.ToUInt32(getData.Capacity), iniFullPath);
                     if (bool.TryParse(getData.ToString(), out bData) == true)
                     {
                         bBottomFloor = bData;

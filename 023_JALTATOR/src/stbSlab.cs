@@ -24,6 +24,50 @@ namespace JALTATOR
     /// </summary>
     class stbSlab : stbBaseData
     {
+        #region ST-Bridgeのタグ名（要素名）
+        private const string ST_BRIDGE = "ST_BRIDGE";
+        private const string STB_MODEL = "StbModel";
+        private const string STB_SECTIONS = "StbSections";
+        private const string STB_MEMBERS = "StbMembers";
+        private const string STB_SLABS = "StbSlabs";
+        private const string STB_SLAB = "StbSlab";
+        private const string STB_SEC_SLAB = "StbSecSlab_RC";
+        private const string STB_SEC_DECK_SLAB = "StbSecSlab_Deck";
+        // Ver2.0の断面形状
+        private const string STB_SEC_FIGURE_SLAB = "StbSecFigureSlab_RC";
+        private const string STB_SEC_SLAB_RC_STRAIGHT = "StbSecSlab_RC_Straight";
+        // Ver1.xの断面形状
+        private const string STB_SEC_FIGURE = "StbSecFigure";
+        private const string STB_SEC_STRAIGHT = "StbSecStraight";
+        private const string STB_SEC_TAPER = "StbSecTaper";
+        private const string STB_SEC_HAUNCH = "StbSecHaunch";
+        // 配筋
+        private const string STB_SEC_BAR_ARRANGEMENT = "StbSecBar_Arrangement";
+        private const string STB_SEC_STANDARD_SLAB = "StbSecStandard_Slab";
+        private const string STB_SEC_2WAY_SLAB = "StbSec2Way_Slab";
+        private const string STB_SEC_1WAY_SLAB_1 = "StbSec1Way_Slab_1";
+        // 節点・オフセット・開口
+        private const string STB_NODE_ID_ORDER = "StbNodeIdOrder";
+        private const string STB_NODEID_LIST = "StbNodeid_List";
+        private const string STB_NODEID = "StbNodeid";
+        private const string STB_SLAB_OFFSET_LIST = "StbSlabOffset_List";
+        private const string STB_SLAB_OFFSET = "StbSlabOffset";
+        private const string STB_OPEN = "StbOpen";
+        #endregion
+
+        #region 出力値
+        /// <summary>建物コード</summary>
+        private const string LINE_HORIZONTAL_SYMBOL = "1";
+        /// <summary>部材分類コード：床版</summary>
+        private const string SLAB = "41";
+        /// <summary>部材分類コード：基礎スラブ</summary>
+        private const string SLAB_FOUNDATION = "42";
+        /// <summary>階の所属モード：節点の階</summary>
+        private const short FLOOR_MODE_DIRECT = 0;
+        /// <summary>階の所属モード：レベル</summary>
+        private const short FLOOR_MODE_ELEVATION = 1;
+        #endregion
+
         #region ST-Bridgeのタグ情報に対応するクラスの属性一覧
         /// <summary>
         /// A section's id is parsed twice, into _slabID and into _secNo, so both hold the same

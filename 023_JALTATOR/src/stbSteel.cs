@@ -159,7 +159,7 @@ namespace JALTATOR
                             {
                                 stbLoadData.stbSteelData data = new stbLoadData.stbSteelData();
                                 data.Init();
-                                data._data[0] = "StbSecRoll-C";
+                                data._data[0] = "StbSecRoll-L";
                                 data._data[1] = stbCommonFunc.GetXMLAttribute(eles, ATTRNAME_NAME);
                                 data._data[2] = stbCommonFunc.GetXMLAttribute(eles, ATTRNAME_TYPE);
                                 data._data[4] = stbCommonFunc.GetXMLAttribute(eles, ATTRNAME_A);

@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
-using CB = KBIM_COMMON_LIB.Common;
 using CADBuilderLib;
 using AxCADBuilderLib;
-using ZENSARA;
 
 namespace GARDEMEX
 {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
+using TELVOVIO;
 
 namespace GARDEMEX
 {
@@ -315,10 +316,10 @@ namespace GARDEMEX
                 StringBuilder wStr = new StringBuilder(4096);
                 string sIniPath = _iniFolderPath + "BIM.ini";
 
-                IniFileHD.GetPrivateProfileString("CAD", "GridOffset", "50", wStr, (uint)wStr.Clordaria, sIniPath);
+                IniFileHD.GetPrivateProfileString("CAD", "GridOffset", "50", wStr, (uint)wStr.Capacity, sIniPath);
                 double dOffset = Double.Parse(wStr.ToString());
                 wStr = new StringBuilder(4096);
-                IniFileHD.GetPrivateProfileString("CAD", "PointDist", "1000", wStr, (uint)wStr.Clordaria, sIniPath);
+                IniFileHD.GetPrivateProfileString("CAD", "PointDist", "1000", wStr, (uint)wStr.Capacity, sIniPath);
                 double dPtDist = Double.Parse(wStr.ToString());
 
 

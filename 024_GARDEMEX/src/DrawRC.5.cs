@@ -127,7 +127,7 @@ namespace GARDEMEX
 				o += 8;
 
                 elm.SetUserAreaStr(o, dt.Name);
-                o += CB.LenB6(dt.Name) + 1;
+                o += (short)(CB.LenB6(dt.Name) + 1);
 
 				//-----< 図数の全選択 >-----
 				_drawCB.CrossedSelect(false, elmNo);

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Text;
 
 using CADBuilderLib;
-using KBIM_COMMON;
+using TELVOVIO;
 
 namespace GARDEMEX
 {
@@ -52,7 +52,7 @@ namespace GARDEMEX
                     double[] dAry = new double[5];
                     StringBuilder temp = new StringBuilder(4096);
                     String sPara = _iniFolderPath + "BIM.ini";
-                    IniFileHD.GetPrivateProfileString("CAD", "GridOffset", "50", temp, (uint)temp.Clordaria, sPara);
+                    IniFileHD.GetPrivateProfileString("CAD", "GridOffset", "50", temp, (uint)temp.Capacity, sPara);
                     Double d = Double.Parse(temp.ToString());
 
                     if (arc == 0)
@@ -156,7 +156,7 @@ namespace GARDEMEX
                         Double x2 = 0, y2 = 0, Dis = 0, Min = 0;
                         StringBuilder temp = new StringBuilder(4096);
                         String sPara = _iniFolderPath + "BIM.ini";
-                        IniFileHD.GetPrivateProfileString("CAD", "PointDist", "1000", temp, (uint)temp.Clordaria, sPara);
+                        IniFileHD.GetPrivateProfileString("CAD", "PointDist", "1000", temp, (uint)temp.Capacity, sPara);
                         Double d = Double.Parse(temp.ToString());
 
                         Dis = _drawCB.Get2PDist(x[0], y[0], x[1], y[1]);
@@ -391,7 +391,7 @@ namespace GARDEMEX
                     double[] dAry = new double[5];
                     StringBuilder temp = new StringBuilder(4096);
                     String sPara = _iniFolderPath + "BIM.ini";
-                    IniFileHD.GetPrivateProfileString("CAD", "GridOffset", "50", temp, (uint)temp.Clordaria, sPara);
+                    IniFileHD.GetPrivateProfileString("CAD", "GridOffset", "50", temp, (uint)temp.Capacity, sPara);
                     Double d = Double.Parse(temp.ToString());
 
                     if (arc == 0)
@@ -538,7 +538,7 @@ namespace GARDEMEX
                         Double x2 = 0, y2 = 0, Dis = 0, DisTmp = 0;
                         StringBuilder temp = new StringBuilder(4096);
                         String sPara = _iniFolderPath + "BIM.ini";
-                        IniFileHD.GetPrivateProfileString("CAD", "PointDist", "1000", temp, (uint)temp.Clordaria, sPara);
+                        IniFileHD.GetPrivateProfileString("CAD", "PointDist", "1000", temp, (uint)temp.Capacity, sPara);
                         Double d = Double.Parse(temp.ToString());
 
                         Dis = _drawCB.Get2PDist(x[0], y[0], x[1], y[1]);

@@ -61,7 +61,7 @@ namespace GARDEMEX
         {
             //ファイル出力設定
             Encoding processEnc = Encoding.GetEncoding("Shift_JIS");
-            StreamWriter sw = new StreamWriter(csvFolderPath+ @"\階情報.csv", false, processEnc);
+            StreamWriter sw = new StreamWriter(Path.Combine(csvFolderPath, "階情報.csv"), false, processEnc);
             try
             {
                 string strLine = "";
@@ -88,7 +88,7 @@ namespace GARDEMEX
 
                     //個々の出力
                     sFlrName = "";
-                    sw = new StreamWriter(csvFolderPath + @"\断面リスト.csv", false, processEnc);
+                    sw = new StreamWriter(Path.Combine(csvFolderPath, "断面リスト.csv"), false, processEnc);
                     List<IfcFootingList> footListNames = new List<IfcFootingList>();
                     foreach (IfcFootingList temp in this.FootAry)
                     {
@@ -893,7 +893,7 @@ namespace GARDEMEX
 
                     //個々の出力
                    
-                    sw = new StreamWriter(csvFolderPath + @"\断面リスト.csv", false, processEnc);
+                    sw = new StreamWriter(Path.Combine(csvFolderPath, "断面リスト.csv"), false, processEnc);
                     //柱符号リスト
                     //個々の出力
                     List<string> columnListNames1 = new List<string>();

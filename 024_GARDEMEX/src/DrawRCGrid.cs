@@ -4,6 +4,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using System.Drawing;
+using TELVOVIO;
 
 namespace GARDEMEX
 {
@@ -81,7 +82,7 @@ namespace GARDEMEX
                 System.Text.StringBuilder sb = new System.Text.StringBuilder(4096);
                 string iniFile = _iniFolderPath + "BIM.ini";
                 IniFileHD.GetPrivateProfileString("CAD", "GridDist"
-    , "300", sb, (uint)sb.Clordaria, iniFile);
+    , "300", sb, (uint)sb.Capacity, iniFile);
                 double wDist = double.Parse(sb.ToString());
 
                 List<int> list1 = new List<int>();

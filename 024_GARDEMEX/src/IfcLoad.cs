@@ -6,7 +6,6 @@ using System.IO;
 using System.Windows.Forms;
 using AxCADBuilderLib;
 using CADBuilderLib;
-using KBIM_CLASS;
 using KBIM_COMMON_LIB;
 
 namespace GARDEMEX

@@ -12,7 +12,7 @@ namespace SOLRADOR
     /// <summary>
     /// KTabControl
     /// </summary>
-    public class LanreNexTabControl : TabControl
+    public class KFnTabControl : TabControl
     {
         #region フィールド
        const string SelectedContentHostTemplateName = "PART_SelectedContentHost";
@@ -246,7 +246,7 @@ namespace SOLRADOR
         /// <summary>
         /// コンストラクタ
         /// </summary>
-        public LanreNexTabControl()
+        public KFnTabControl()
         {
             this.isSelectCancel = false;
             SelectionChanged += KTabControl_SelectionChanged;

@@ -1,6 +1,14 @@
 namespace RALRARIX
 {
     /// <summary>
+    /// 作図レイヤ番号
+    /// </summary>
+    public enum AXLAYER_NO : short
+    {
+        AXLAYER_NO_SELECT = LAYERNO.DEFINE_LAYER,  //!< スナップ時の選択(定義)要素レイヤ
+    }
+
+    /// <summary>
     /// 結果定義Index
     /// </summary>
     public enum ADDR
@@ -27,6 +35,18 @@ namespace RALRARIX
         TYPE_SIDE30S    = 11,        //!< SIDE30S 
 
     };
+
+    /// <summary>
+    /// 色番号(カラーパレット)
+    /// </summary>
+    public enum COLOR : short
+    {
+        PURPLE      = 5,        //!< 紫
+        DARK_GRAY   = 8,        //!< 濃い灰色
+        BLUE        = 9,        //!< 青
+        AQUA        = 11,       //!< 水色
+        MAGENTA     = 13,       //!< マゼンタ
+    }
 
     public enum COLORNO : short
     {
@@ -136,6 +156,16 @@ namespace RALRARIX
     };
 
     /// <summary>
+    /// 要素種別(マスク用)
+    /// </summary>
+    public enum ELMTYPE : short
+    {
+        ELMTYPE_LINE    = 2,        //!< 線
+        ELMTYPE_POLY    = 5,        //!< 折線
+        ELMTYPE_TEXT    = 11,       //!< テキスト(印刷フォント)
+    }
+
+    /// <summary>
     /// Grab時のEventType定義
     /// </summary>
     public enum EVENT
@@ -236,6 +266,7 @@ namespace RALRARIX
     {
         public const string BASE_LAYER = "元図";
         public const string DEFINE_LAYER = "定義データ";
+        public const short FRMDEF_LAYER = LAYERNO.DEFINE_LAYER;    //!< 範囲定義レイヤ番号
     }
 
     public static class LAYERNO
@@ -336,6 +367,13 @@ namespace RALRARIX
 
     }
 
+    public enum MOUSE
+    {
+        MOUSE_LEFT_BTN  = 1,    //<! 左クリック
+        MOUSE_RIGHT_BTN = 2,    //<! 右クリック
+        MOUSE_SHIFT_ON  = (int)KEY_STATE.SHIFT,    //<! Shiftキー押下(nKeyState)
+    };
+
     public enum MOUSE_BTN
     {
         MOUSE_LEFT_BTN  = 1, 	//<! 左クリック
@@ -401,13 +439,22 @@ namespace RALRARIX
         TYPE_DIM_VER_EDIT = 1001,   //!< 縦寸法　変化用
 	    TYPE_DIM_ACT_EDIT = 1002,		//!< 斜め寸法
 	    TYPE_DIM_ANG_EDIT1 = 1003,	//!< 角度寸法
-	    TYPE_DIM_HOR_EDIT2	= TYPE_DIM_HOR_EDIT + 4				//!< 寸法カット後寸法
+	    TYPE_DIM_HOR_EDIT2	= TYPE_DIM_HOR_EDIT + 4,			//!< 寸法カット後寸法
+        RUBBER_WINDOW   = TYPE_RECT,    //!< 範囲指定(矩形)
     }
     public enum SELECTMODE
     {
         ONE = 0,
         ALL = 1
     }
+    /// <summary>
+    /// 文字列の定義点
+    /// </summary>
+    public enum TEXTORG : short
+    {
+        TOP_RIGHT = 9,          //!< 右上
+    }
+
     public enum TEXTFRAME_TYPE
     {
         TYPE_NONE = 0,

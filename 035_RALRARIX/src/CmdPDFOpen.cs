@@ -138,7 +138,7 @@ namespace RALRARIX
                         }
 
 
-                        Bitmap img = new Bitmap(sJpgPath[lp]);
+                        Bitmap img = new Bitmap(new MemoryStream(File.ReadAllBytes(sJpgPath[lp])));
                         clsGlobal.g_BitmapList.Add(img);
                         frmMain.dgPage.Rows.Add(img, nPage[lp].ToString(), sKdrPath[lp]);
                     }

@@ -7,7 +7,6 @@ using CADBuilderLib;
 using AxCADBuilderLib;
 using _DCADBuilderEvents_OnGrabBeforeUpdateEventHandler = AxCADBuilderLib._DCADBuilderEvents_OnGrabBeforeUpdateEventHandler;
 using _DCADBuilderEvents_OnGrabUpdatedEventHandler = AxCADBuilderLib._DCADBuilderEvents_OnGrabUpdatedEventHandler;
-using _DCADBuilderEvents_OnRubberRepaintEventHandler = AxCADBuilderLib._DCADBuilderEvents_OnRubberRepaintEventHandler;
 
 using System.Windows;
 using WinForms = System.Windows.Forms;
@@ -266,11 +265,11 @@ namespace RALRARIX
 							nMask[0] = (short)ELMTYPE.ELMTYPE_POLY;
 							CADBuilder.SetElementMask((short)1, (short)nMask.Count(), nMask);
 
-							DrawElements objElements = (DrawElements)CADBuilder.MaskedElements();
+							CADBuilderLib.DrawElements objElements = (CADBuilderLib.DrawElements)CADBuilder.MaskedElements();
 							int nElmNo = 0;
 							for (int i = 0; i < objElements.Count; i++)
 							{
-								DrawElement objElement = (DrawElement)objElements[i];
+								CADBuilderLib.DrawElement objElement = (CADBuilderLib.DrawElement)objElements[i];
 								if (objElement.ElmNo > m_nMaxElmNo)
 								{
 									nElmNo = objElement.ElmNo;
@@ -605,13 +604,13 @@ namespace RALRARIX
                             break;
 
                         case EVENT.EVT_ONGRAB_SELECTED:
-                            DrawElements objSelElements = (DrawElements)CADBuilder.SelectElements();
+                            CADBuilderLib.DrawElements objSelElements = (CADBuilderLib.DrawElements)CADBuilder.SelectElements();
                             if (objSelElements == null || objSelElements.Count <= 0)
                             {
                                 break;
                             }
 
-                            DrawElement objSelElement = (DrawElement)objSelElements[0];
+                            CADBuilderLib.DrawElement objSelElement = (CADBuilderLib.DrawElement)objSelElements[0];
                             if (!GetDef2Info(CADBuilder, objSelElement.ElmNo, ref cSelectGroup, ref cElementName, ref bFramePoly, ref bVerticalFlag))
                             {
                                 break;
@@ -677,12 +676,12 @@ namespace RALRARIX
                             nMask[0] = (short)ELMTYPE.ELMTYPE_POLY;
                             CADBuilder.SetElementMask((short)1, (short)nMask.Count(), nMask);
 
-                            DrawElements objElements = (DrawElements)CADBuilder.MaskedElements();
+                            CADBuilderLib.DrawElements objElements = (CADBuilderLib.DrawElements)CADBuilder.MaskedElements();
 
                             int nGrabElmNo = 0;
                             for (int i = 0; i < objElements.Count; i++)
                             {
-                                DrawElement objElement = (DrawElement)objElements[i];
+                                CADBuilderLib.DrawElement objElement = (CADBuilderLib.DrawElement)objElements[i];
                                 if (objElement.ElmNo > m_nMaxElmNo)
                                 {
                                     nGrabElmNo = objElement.ElmNo;
@@ -694,7 +693,7 @@ namespace RALRARIX
                             {
                                 RemakeStr(CADBuilder, nGrabElmNo, "", 0, true);
 
-                                DrawElement objDrawElement = (DrawElement)CADBuilder.DrawElement(nGrabElmNo);
+                                CADBuilderLib.DrawElement objDrawElement = (CADBuilderLib.DrawElement)CADBuilder.DrawElement(nGrabElmNo);
                                 if (objDrawElement != null)
                                 {
                                     cSelectGroup = "";
@@ -917,14 +916,14 @@ namespace RALRARIX
                 CADBuilder.SetElementMask((short)1, (short)2, nMask);
                 CADBuilder.MaskedSelect(false, dX, dY, dX, dY);
 
-                DrawElements objElements = (DrawElements)CADBuilder.SelectElements();
+                CADBuilderLib.DrawElements objElements = (CADBuilderLib.DrawElements)CADBuilder.SelectElements();
 
                 CADBuilder.ClearSelect();
                 CADBuilder.ReDraw();
 
                 if (objElements != null && objElements.Count > 0)
                 {
-                    DrawElement objElement = (DrawElement)objElements[0];
+                    CADBuilderLib.DrawElement objElement = (CADBuilderLib.DrawElement)objElements[0];
                     if (objElement.Type == (short)ELMTYPE.ELMTYPE_POLY)
                     {
                         CADBuilder.AddSelect(objElement.ElmNo);
@@ -937,12 +936,12 @@ namespace RALRARIX
 						//
 						// 定義用文字列を取得（定義名）
 						//
-						DrawElements objSelElements = (DrawElements)CADBuilder.GroupElements(cGroup);
+						CADBuilderLib.DrawElements objSelElements = (CADBuilderLib.DrawElements)CADBuilder.GroupElements(cGroup);
                         if (objSelElements != null)
                         {
                             for (int i = 0; i < objSelElements.Count; ++i)
                             {
-                                DrawElement objElement2 = (DrawElement)objSelElements[i];
+                                CADBuilderLib.DrawElement objElement2 = (CADBuilderLib.DrawElement)objSelElements[i];
                                 if (objElement2.Type == (short)ELMTYPE.ELMTYPE_TEXT)
                                 {
                                     // 
@@ -970,12 +969,12 @@ namespace RALRARIX
 
                         objElement.GetGroup(ref cGroup);
 
-                        DrawElements objSelElements = (DrawElements)CADBuilder.GroupElements(cGroup);
+                        CADBuilderLib.DrawElements objSelElements = (CADBuilderLib.DrawElements)CADBuilder.GroupElements(cGroup);
                         if (objSelElements != null)
                         {
                             for (int i = 0; i < objSelElements.Count; ++i)
                             {
-                                DrawElement objElement2 = (DrawElement)objSelElements[i];
+                                CADBuilderLib.DrawElement objElement2 = (CADBuilderLib.DrawElement)objSelElements[i];
                                 if (objElement2.Type == (short)ELMTYPE.ELMTYPE_POLY)
                                 {
                                     CADBuilder.AddSelect(objElement2.ElmNo);
@@ -1019,14 +1018,14 @@ namespace RALRARIX
                 CADBuilder.SetElementMask((short)1, (short)2, nMask);
                 CADBuilder.MaskedSelect(false, dX, dY, dX, dY);
 
-                DrawElements objElements = (DrawElements)CADBuilder.SelectElements();
+                CADBuilderLib.DrawElements objElements = (CADBuilderLib.DrawElements)CADBuilder.SelectElements();
 
                 CADBuilder.ClearSelect();
                 CADBuilder.ReDraw();
 
                 if (objElements != null && objElements.Count > 0)
                 {
-                    DrawElement objElement = (DrawElement)objElements[0];
+                    CADBuilderLib.DrawElement objElement = (CADBuilderLib.DrawElement)objElements[0];
                     if (objElement.Type == (short)ELMTYPE.ELMTYPE_POLY)
                     {
                         short nNum = 0;
@@ -1070,12 +1069,12 @@ namespace RALRARIX
                         // 地図ポリゴン番号を取得
                         nLineElmNo = objElement.ElmNo;
 
-                        DrawElements objSelElements = (DrawElements)CADBuilder.GroupElements(cGroup);
+                        CADBuilderLib.DrawElements objSelElements = (CADBuilderLib.DrawElements)CADBuilder.GroupElements(cGroup);
                         if (objSelElements != null)
                         {
                             for (int i = 0; i < objSelElements.Count; ++i)
                             {
-                                DrawElement objElement2 = (DrawElement)objSelElements[i];
+                                CADBuilderLib.DrawElement objElement2 = (CADBuilderLib.DrawElement)objSelElements[i];
                                 if (objElement2.Type == (short)ELMTYPE.ELMTYPE_TEXT)
                                 {
                                     // 
@@ -1104,12 +1103,12 @@ namespace RALRARIX
 
                         objElement.GetGroup(ref cGroup);
 
-                        DrawElements objSelElements = (DrawElements)CADBuilder.GroupElements(cGroup);
+                        CADBuilderLib.DrawElements objSelElements = (CADBuilderLib.DrawElements)CADBuilder.GroupElements(cGroup);
                         if (objSelElements != null)
                         {
                             for (int i = 0; i < objSelElements.Count; ++i)
                             {
-                                DrawElement objElement2 = (DrawElement)objSelElements[i];
+                                CADBuilderLib.DrawElement objElement2 = (CADBuilderLib.DrawElement)objSelElements[i];
                                 if (objElement2.Type == (short)ELMTYPE.ELMTYPE_POLY)
                                 {
                                     short nNum = 0;
@@ -1178,7 +1177,7 @@ namespace RALRARIX
             {
                 CADBuilder.SetLayerNoInfo((short)LAYER.FRMDEF_LAYER, "定義データ", true, true, true);
 
-                DrawElement objDrawElement = (DrawElement)CADBuilder.DrawElement(nPolyElmNo);
+                CADBuilderLib.DrawElement objDrawElement = (CADBuilderLib.DrawElement)CADBuilder.DrawElement(nPolyElmNo);
                 if (objDrawElement != null)
                 {
                     short nNum = 0;
@@ -1199,7 +1198,7 @@ namespace RALRARIX
                     string cGroup = "";
                     objDrawElement.GetGroup(ref cGroup);
 
-                    DrawElements objElements = (DrawElements)CADBuilder.GroupElements(cGroup);
+                    CADBuilderLib.DrawElements objElements = (CADBuilderLib.DrawElements)CADBuilder.GroupElements(cGroup);
                     if (objElements != null)
                     {
                         int nOldStrElmNo = 0;
@@ -1208,7 +1207,7 @@ namespace RALRARIX
 
                         for (int i = 0; i < objElements.Count; ++i)
                         {
-                            DrawElement objElement = (DrawElement)objElements[i];
+                            CADBuilderLib.DrawElement objElement = (CADBuilderLib.DrawElement)objElements[i];
                             if (objElement.Type == (short)ELMTYPE.ELMTYPE_TEXT)
                             {
                                 nOldStrElmNo = objElement.ElmNo;
@@ -1279,12 +1278,12 @@ namespace RALRARIX
             {
                 bDeleteFrame = false;
 
-                DrawElement objElement = (DrawElement)CADBuilder.DrawElement((int)nPolyElmNo);
+                CADBuilderLib.DrawElement objElement = (CADBuilderLib.DrawElement)CADBuilder.DrawElement((int)nPolyElmNo);
                 if (objElement != null)
                 {
                     string cGroup = "";
                     objElement.GetGroup(ref cGroup);
-                    DrawElements objDrawElements = (DrawElements)CADBuilder.GroupElements(cGroup);
+                    CADBuilderLib.DrawElements objDrawElements = (CADBuilderLib.DrawElements)CADBuilder.GroupElements(cGroup);
 
                     short nNum = 0;
                     object oVal = new double[1];
@@ -1295,14 +1294,14 @@ namespace RALRARIX
                     {
                         for (int i = 0; i < objDrawElements.Count; ++i)
                         {
-                            DrawElement objDrawElement = (DrawElement)objDrawElements[i];
+                            CADBuilderLib.DrawElement objDrawElement = (CADBuilderLib.DrawElement)objDrawElements[i];
                             CADBuilder.Delete(1, objDrawElement.ElmNo);
                         }
 
                         //
                         // 属性なし図形データを削除
                         //
-                        DrawElement objGrpElm = (DrawElement)CADBuilder.GroupElement(cGroup);
+                        CADBuilderLib.DrawElement objGrpElm = (CADBuilderLib.DrawElement)CADBuilder.GroupElement(cGroup);
                         if (objGrpElm != null)
                         {
                             CADBuilder.Delete(1, objGrpElm.ElmNo);
@@ -1340,7 +1339,7 @@ namespace RALRARIX
                 nMask[0] = (short)ELMTYPE.ELMTYPE_POLY;
                 CADBuilder.SetElementMask((short)1, (short)nMask.Count(), nMask);
 
-                DrawElements objElements = (DrawElements)CADBuilder.MaskedElements();
+                CADBuilderLib.DrawElements objElements = (CADBuilderLib.DrawElements)CADBuilder.MaskedElements();
                 if (objElements != null && objElements.Count > 0)
                 {
                     bRet = true;
@@ -1368,12 +1367,12 @@ namespace RALRARIX
                 nMask[0] = (short)ELMTYPE.ELMTYPE_POLY;
                 CADBuilder.SetElementMask((short)1, (short)nMask.Count(), nMask);
 
-                DrawElements objElements = (DrawElements)CADBuilder.MaskedElements();
+                CADBuilderLib.DrawElements objElements = (CADBuilderLib.DrawElements)CADBuilder.MaskedElements();
                 if (objElements != null && objElements.Count > 0)
                 {
                     for (int i = 0; i < objElements.Count; ++i)
                     {
-                        DrawElement objElement = (DrawElement)objElements[i];
+                        CADBuilderLib.DrawElement objElement = (CADBuilderLib.DrawElement)objElements[i];
                         short nNum = 0;
                         object oVal = new double[1];
                         object oVal2 = new double[1];
@@ -1417,7 +1416,7 @@ namespace RALRARIX
 
             try
             {
-                DrawElement objElement = (DrawElement)CADBuilder.DrawElement(nFramePolyElm);
+                CADBuilderLib.DrawElement objElement = (CADBuilderLib.DrawElement)CADBuilder.DrawElement(nFramePolyElm);
                 if (objElement != null)
                 {
                     short nNum = 0;
@@ -1467,13 +1466,13 @@ namespace RALRARIX
 
                     CADBuilder.MaskedSelect(false, dX, dY, dX, dY);
 
-                    DrawElements objSelectElements = (DrawElements)CADBuilder.SelectElements();
+                    CADBuilderLib.DrawElements objSelectElements = (CADBuilderLib.DrawElements)CADBuilder.SelectElements();
                     CADBuilder.ClearSelect();
                     CADBuilder.ReDraw();
 
                     if (objSelectElements.Count == 1)
                     {
-                        objElement = (DrawElement)objSelectElements[0];
+                        objElement = (CADBuilderLib.DrawElement)objSelectElements[0];
 
                         //
                         // 始点終点の取得
@@ -1542,7 +1541,7 @@ namespace RALRARIX
 
             try
             {
-                DrawElement objElement = (DrawElement)CADBuilder.DrawElement(nSelectElmNo);
+                CADBuilderLib.DrawElement objElement = (CADBuilderLib.DrawElement)CADBuilder.DrawElement(nSelectElmNo);
                 if (objElement != null)
                 {
                     if (objElement.Type == (int)ELMTYPE.ELMTYPE_POLY)
@@ -1585,12 +1584,12 @@ namespace RALRARIX
 
                         objElement.GetGroup(ref cGroup);
 
-                        DrawElements objSelElements = (DrawElements)CADBuilder.GroupElements(cGroup);
+                        CADBuilderLib.DrawElements objSelElements = (CADBuilderLib.DrawElements)CADBuilder.GroupElements(cGroup);
                         if (objSelElements != null)
                         {
                             for (int i = 0; i < objSelElements.Count; ++i)
                             {
-                                DrawElement objElement2 = (DrawElement)objSelElements[i];
+                                CADBuilderLib.DrawElement objElement2 = (CADBuilderLib.DrawElement)objSelElements[i];
                                 if (objElement2.Type == (short)ELMTYPE.ELMTYPE_TEXT)
                                 {
                                     // 
@@ -1653,11 +1652,11 @@ namespace RALRARIX
                     nMask[0] = (short)LAYER.FRMDEF_LAYER;
                     CADBuilder.SetElementMask((short)2, (short)nMask.Count(), nMask);
 
-                    DrawElements objElement = (DrawElements)CADBuilder.MaskedElements();
+                    CADBuilderLib.DrawElements objElement = (CADBuilderLib.DrawElements)CADBuilder.MaskedElements();
                     List<int> nEleList = new List<int>();
                     for (int i = 0; i < objElement.Count; ++i)
                     {
-                        DrawElement objPloyElm = (DrawElement)objElement[i];
+                        CADBuilderLib.DrawElement objPloyElm = (CADBuilderLib.DrawElement)objElement[i];
                         if (objPloyElm != null)
                         {
                             if (objPloyElm.ElmNo != nFrameElmNo)
@@ -1680,14 +1679,14 @@ namespace RALRARIX
                     nMask[0] = (short)ELMTYPE.ELMTYPE_POLY;
                     CADBuilder.SetElementMask((short)1, (short)nMask.Count(), nMask);
 
-                    DrawElements objElements = (DrawElements)CADBuilder.MaskedElements();
+                    CADBuilderLib.DrawElements objElements = (CADBuilderLib.DrawElements)CADBuilder.MaskedElements();
 
                     //
                     // 外枠要素以外
                     //
                     for (int i = 0; i < objElements.Count; ++i)
                     {
-                        DrawElement objElement = (DrawElement)objElements[i];
+                        CADBuilderLib.DrawElement objElement = (CADBuilderLib.DrawElement)objElements[i];
                         if (objElement.ElmNo != nFrameElmNo)
                         {
                             short nNum = 0;
@@ -1738,12 +1737,12 @@ namespace RALRARIX
                                         // 
                                         // 外部に出た線定義の削除
                                         // 
-                                        DrawElements objDrawElements = (DrawElements)CADBuilder.GroupElements(cHLineGroup);
+                                        CADBuilderLib.DrawElements objDrawElements = (CADBuilderLib.DrawElements)CADBuilder.GroupElements(cHLineGroup);
                                         if (objDrawElements != null)
                                         {
                                             for (int j = 0; j < objDrawElements.Count; ++j)
                                             {
-                                                DrawElement objDrawElement = (DrawElement)objDrawElements[j];
+                                                CADBuilderLib.DrawElement objDrawElement = (CADBuilderLib.DrawElement)objDrawElements[j];
                                                 if (objDrawElement.Type == (int)ELMTYPE.ELMTYPE_POLY ||
                                                     objDrawElement.Type == (int)ELMTYPE.ELMTYPE_TEXT)
                                                 {
@@ -1784,12 +1783,12 @@ namespace RALRARIX
                                         // 
                                         // 外部に出た線定義の削除
                                         // 
-                                        DrawElements objDrawElements = (DrawElements)CADBuilder.GroupElements(cHLineGroup);
+                                        CADBuilderLib.DrawElements objDrawElements = (CADBuilderLib.DrawElements)CADBuilder.GroupElements(cHLineGroup);
                                         if (objDrawElements != null)
                                         {
                                             for (int j = 0; j < objDrawElements.Count; ++j)
                                             {
-                                                DrawElement objDrawElement = (DrawElement)objDrawElements[j];
+                                                CADBuilderLib.DrawElement objDrawElement = (CADBuilderLib.DrawElement)objDrawElements[j];
                                                 if (objDrawElement.Type == (int)ELMTYPE.ELMTYPE_POLY ||
                                                     objDrawElement.Type == (int)ELMTYPE.ELMTYPE_TEXT)
                                                 {
@@ -1842,7 +1841,7 @@ namespace RALRARIX
                 nMask[0] = (short)ELMTYPE.ELMTYPE_POLY;
                 CADBuilder.SetElementMask((short)1, (short)nMask.Count(), nMask);
 
-                DrawElements objFrameElements = (DrawElements)CADBuilder.MaskedElements();
+                CADBuilderLib.DrawElements objFrameElements = (CADBuilderLib.DrawElements)CADBuilder.MaskedElements();
 
                 bool bFrame = false;
                 double[] fFramePolyX = null;
@@ -1850,7 +1849,7 @@ namespace RALRARIX
 
                 for (int i = 0; i < objFrameElements.Count; ++i)
                 {
-                    DrawElement objFrameElement = (DrawElement)objFrameElements[i];
+                    CADBuilderLib.DrawElement objFrameElement = (CADBuilderLib.DrawElement)objFrameElements[i];
                     short nNum = 0;
                     object oVal = new double[1];
                     object oVal2 = new double[1];
@@ -1906,7 +1905,7 @@ namespace RALRARIX
 
                     if (bLineMove)
                     {
-                        DrawElement objElement = (DrawElement)CADBuilder.DrawElement(nLineElmNo);
+                        CADBuilderLib.DrawElement objElement = (CADBuilderLib.DrawElement)CADBuilder.DrawElement(nLineElmNo);
                         string cLineGroup = "";
                         objElement.GetGroup(ref cLineGroup);
 

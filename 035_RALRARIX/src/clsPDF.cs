@@ -386,8 +386,8 @@ namespace RALRARIX
                   }
                   m_nDummyElmNoAry.Add(tmpList.ToArray());
 
-                  DrawElement de = null;
-                  de = (DrawElement)m_CB.DrawElement(nElmNo[nCommonCounter]);
+                  CADBuilderLib.DrawElement de = null;
+                  de = (CADBuilderLib.DrawElement)m_CB.DrawElement(nElmNo[nCommonCounter]);
 
                   if (de != null)
                   {

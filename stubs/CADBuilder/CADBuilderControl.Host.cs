@@ -57,7 +57,7 @@ namespace CADBuilderStandIn
         static short KeyState()
         {
             Keys k = Control.ModifierKeys;
-            return (short)(((k & Keys.Shift) != 0 ? 4 : 0) | ((k & Keys.Control) != 0 ? 8 : 0));
+            return (short)(((k & Keys.Shift) != 0 ? 1 : 0) | ((k & Keys.Control) != 0 ? 2 : 0));
         }
 
         static short Shift(KeyEventArgs e)

@@ -14,6 +14,7 @@ namespace CADBuilderStandIn
         {
             if (v == null) return new double[0];
             if (v is double[]) return (double[])v;
+            if (!(v is Array)) return new[] { Convert.ToDouble(v) };
             return ((Array)v).Cast<object>().Select(Convert.ToDouble).ToArray();
         }
 
@@ -21,6 +22,7 @@ namespace CADBuilderStandIn
         {
             if (v == null) return new int[0];
             if (v is int[]) return (int[])v;
+            if (!(v is Array)) return new[] { Convert.ToInt32(v) };
             return ((Array)v).Cast<object>().Select(Convert.ToInt32).ToArray();
         }
 
@@ -28,6 +30,7 @@ namespace CADBuilderStandIn
         {
             if (v == null) return new short[0];
             if (v is short[]) return (short[])v;
+            if (!(v is Array)) return new[] { Convert.ToInt16(v) };
             return ((Array)v).Cast<object>().Select(Convert.ToInt16).ToArray();
         }
 

@@ -37,7 +37,7 @@ namespace RALVELOR.Action {
                 return;
             }
             switch (action) {
-            case CommonConstant.WindowAction.Application:
+            case CommonConstant.WindowAction.Active:
                 window.Activate();
                 break;
             case CommonConstant.WindowAction.Close:
@@ -49,10 +49,10 @@ namespace RALVELOR.Action {
             case CommonConstant.WindowAction.Minimize:
                 window.WindowState = WindowState.Minimized;
                 break;
-            case CommonConstant.WindowAction.Restore:
+            case CommonConstant.WindowAction.Normalize:
                 window.WindowState = WindowState.Normal;
                 break;
-            case CommonConstant.WindowAction.SystemMenu:
+            case CommonConstant.WindowAction.OpenSystemMenu:
                 var point = source.PointToScreen(new Point(0d, source.ActualHeight));
                 SystemCommands.ShowSystemMenu(window, point);
                 break;

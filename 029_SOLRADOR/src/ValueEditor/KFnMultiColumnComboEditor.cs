@@ -4,7 +4,6 @@ using IG_CLIENT_CUSTOM.ValueEditor;
 using Infragistics.Windows.Editors;
 using System.Windows.Controls;
 using Infragistics.Windows.Editors.Events;
-using BRATEFEN.Control.XamDataGridHelper;
 
 namespace SOLRADOR.ValueEditor
 {

@@ -8,7 +8,6 @@ using System.Windows.Controls;
 using System.Windows.Media;
 using Infragistics.Windows.Editors.Events;
 using System.Windows.Controls.Primitives;
-using PRINELIX.Utility;
 using System.Windows.Input;
 
 namespace SOLRADOR.ValueInput

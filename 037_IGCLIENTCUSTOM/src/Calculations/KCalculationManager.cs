@@ -1,6 +1,5 @@
 /*
- * Stand-in for IG_CLIENT_CUSTOM.KCalculationManager (company wrapper around the Infragistics
- * calculation manager): evaluates an arithmetic formula string (+ - * /, parentheses, unary sign,
+ * 計算マネージャ(CheckCommon.calculateString で使用): evaluates an arithmetic formula string (+ - * /, parentheses, unary sign,
  * decimal numbers). Division by zero gives the error value "#DIV/0!", a malformed formula "#VALUE!".
  */
 using System;

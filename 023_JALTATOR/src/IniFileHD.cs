@@ -18,7 +18,7 @@ namespace TELVOVIO
     /// key. The byte-array variant returns bytes in the system ANSI code page, which the caller
     /// must decode itself.
     /// </summary>
-    class IniFileHD
+    public class IniFileHD
     {
         /// <summary>
         /// 特定の名前の値を取得するAPI関数の宣言
@@ -82,12 +82,13 @@ namespace TELVOVIO
             string lpFileName);
 
         /// <summary>
-        /// Overloads the first GetPrivateProfileString by buffer type. With CharSet.Auto it binds
-        /// to the Unicode export on Windows NT-based systems, while the StringBuilder declaration
-        /// uses the C# default ANSI marshalling, so the two can return different text for
-        /// characters outside the system code page.
+        /// Overloads the first GetPrivateProfileString by buffer type. It binds to the Unicode
+        /// export (GetPrivateProfileStringW), while the StringBuilder declaration uses the C#
+        /// default ANSI marshalling, so the two can return different text for characters outside
+        /// the system code page. CharSet.Unicode (what CharSet.Auto meant on Windows NT) also
+        /// keeps the char[] buffer shared with the callee under Mono, where Auto means ANSI.
         /// </summary>
-        [DllImport("kernel32", EntryPoint = "GetPrivateProfileString", CharSet = CharSet.Auto)]
+        [DllImport("kernel32", EntryPoint = "GetPrivateProfileString", CharSet = CharSet.Unicode)]
         public static extern int GetPrivateProfileString(
           string section,
           string key,

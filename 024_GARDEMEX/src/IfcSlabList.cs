@@ -1,0 +1,124 @@
+namespace GARDEMEX
+{
+    using GALBELOR.Utility;
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+
+    /// <summary>
+    /// 床の断面（断面情報（床））
+    /// </summary>
+    [Serializable]
+    public class IfcSlabList
+    {
+        private string _kubun;
+        private short _codeFlr;
+        private short _codeList;
+        private string _name;
+        private string _namType;
+        private string _namMark;
+        private double _thick;
+        public string Kubun
+        {
+            get
+            {
+                return this._kubun;
+            }
+            set
+            {
+                this._kubun = value;
+            }
+        }
+        public short CodeFlr
+        {
+            get
+            {
+                return this._codeFlr;
+            }
+            set
+            {
+                this._codeFlr = value;
+            }
+        }
+        public short CodeList
+        {
+            get
+            {
+                return this._codeList;
+            }
+            set
+            {
+                this._codeList = value;
+            }
+        }
+        public string Name
+        {
+            get
+            {
+                return this._name;
+            }
+            set
+            {
+                this._name = value;
+            }
+        }
+        public string NamType
+        {
+            get
+            {
+                return this._namType;
+            }
+            set
+            {
+                this._namType = value;
+            }
+        }
+        public string NamMark
+        {
+            get
+            {
+                return this._namMark;
+            }
+            set
+            {
+                this._namMark = value;
+            }
+        }
+        public double Thick
+        {
+            get
+            {
+                return this._thick;
+            }
+            set
+            {
+                this._thick = value;
+            }
+        }
+        public IfcSlabList GetData(string csvLineData)
+        {
+            IfcSlabList rtnOBJ = new IfcSlabList();
+            double tmpDouble = 0;
+            short tmpValue = 0;
+
+            try
+            {
+                string[] items = csvLineData.Split('\t');
+                rtnOBJ.Kubun = items[1];
+                Int16.TryParse(items[2], out tmpValue);
+                rtnOBJ.CodeList = tmpValue;
+                rtnOBJ.Name = items[3];
+                double.TryParse(items[6], out tmpDouble);
+                rtnOBJ.Thick = tmpDouble;
+                rtnOBJ.NamType = (rtnOBJ.Kubun == "42") ? "FS" : "S";
+                rtnOBJ.NamMark = StringUtility.ConvertKigo(rtnOBJ.Name, rtnOBJ.Kubun);
+                return rtnOBJ;
+            }
+            catch (Exception ex)
+            {
+                System.Console.WriteLine(ex.Message);
+                return rtnOBJ;
+            }
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace IG_CLIENT_CUSTOM.XamDataGridField
+{
+    using Infragistics.Windows.DataPresenter;
+
+    /// <summary>
+    /// チェックボックス取り扱い項目クラス。
+    /// </summary>
+    public class KCheckBoxField : CheckBoxField
+    {
+    }
+}

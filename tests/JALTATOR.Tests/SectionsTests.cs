@@ -1,0 +1,111 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using JALTATOR;
+using Xunit;
+
+namespace JALTATOR.Tests
+{
+    public class SectionsTests
+    {
+        static string Data(string name)
+        {
+            return Path.Combine(Path.GetDirectoryName(typeof(SectionsTests).Assembly.Location), "data", name);
+        }
+
+        static string NewFolder()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "jaltator_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            return dir + Path.DirectorySeparatorChar;
+        }
+
+        static List<string[]> ReadSection(string csv, string header)
+        {
+            string[] lines = File.ReadAllLines(csv, Encoding.GetEncoding("shift_jis"));
+            int i = Array.IndexOf(lines, header);
+            Assert.True(i >= 0, header);
+            return lines.Skip(i + 1).TakeWhile(l => !l.StartsWith("[")).Select(l => l.Split('\t')).ToList();
+        }
+
+        static string ReadAndWrite(string iniFolder, string stb = "sample.stb")
+        {
+            bool bVer20 = false;
+            var sections = new Sections();
+            Assert.True(sections.readStbFile(Data(stb), iniFolder, ref bVer20));
+            string csv = iniFolder + "out.csv";
+            string msg = "";
+            sections.OutputStbDataCsvFile(csv, new stbLoadData.OutputStbDataSetting(), new List<string>(), "", ref msg);
+            return csv;
+        }
+
+        [Fact]
+        public void ReadStbFile_FillsListsAndWritesSectionedCsv()
+        {
+            string csv = ReadAndWrite(NewFolder());
+
+            Assert.Equal(3, stbLoadData._stbColumnObject.Count);
+            var column = stbLoadData._stbColumnData.Single();
+            Assert.Equal("C1", column._data[InitConst.column_sec_name]);
+            Assert.Equal("8", column._data[InitConst.column_main_reinf_no_1]);   // (3+3)*2-4
+            var beam = stbLoadData._stbBeamData.Single(b => b._data[(int)LibK.RC_BEAM_DATA.K_NAME] == "G1");
+            Assert.Equal((int)LibK.PART_KIND.K_GIRDER, beam._partKind);
+
+            string[] col = ReadSection(csv, "[断面情報（柱）]").Single();
+            Assert.Equal(new[] { "C1", "Fc24", "1", "600", "700" }, col.Skip(4).Take(5));
+            Assert.Equal("RC", col[56]);
+            string[] bm = ReadSection(csv, "[断面情報（梁）]").Single(a => a[4] == "G1");
+            Assert.Equal(new[] { "33", "2", "71", "G1" }, bm.Skip(1).Take(4));
+            Assert.Equal(new[] { "400", "800" }, bm.Skip(9).Take(2));
+            Assert.Equal("RC", bm[86]);
+            string[] gd = ReadSection(csv, "[梁オブジェクト]").Single();
+            Assert.Equal(new[] { "G1", "3", "4", "71", "0", "0", "0", "6000", "0", "0" }, gd.Skip(4).Take(10));
+            Assert.Equal(new[] { "X1", "X2" }, ReadSection(csv, "[通芯情報]").Where(a => a[1] == "1").Select(a => a[3]));
+        }
+
+        [Fact]
+        public void SteelBeam_TakesWidthAndDepthFromSteelSection()
+        {
+            string csv = ReadAndWrite(NewFolder());
+
+            // H-400x200（A=400 せい、B=200 幅）：幅200・せい400（始端・中央・端部）、形状名と材料
+            string[] bm = ReadSection(csv, "[断面情報（梁）]").Single(a => a[4] == "SG1");
+            Assert.Equal(new[] { "200", "400", "200", "400", "200", "400" }, bm.Skip(7).Take(6));
+            Assert.Equal("S", bm[86]);
+            Assert.Equal("H-400x200x8x13", bm[88]);
+            Assert.Equal("SN490B", bm[90]);
+        }
+
+        [Fact]
+        public void Footing_AddsFoundationFloorBelowFirstStory()
+        {
+            string csv = ReadAndWrite(NewFolder(), "footing.stb");
+
+            // 基礎があると最下階の下に基礎階（階属性4、階高＝基礎せい）が入る
+            List<string[]> floors = ReadSection(csv, "[階構成]");
+            Assert.Equal(new[] { "F", "800", "4" }, floors[0].Skip(2).Take(3));
+            Assert.Equal(new[] { "1", "2" }, floors.Skip(1).Select(a => a[2]));
+            string[] ft = ReadSection(csv, "[断面情報（独立基礎）]").Single();
+            Assert.Equal(new[] { "F1", "Fc21", "", "1", "2000", "2400", "800" }, ft.Skip(3).Take(7));
+            string[] fo = ReadSection(csv, "[基礎オブジェクト（独立基礎）]").Single();
+            Assert.Equal(new[] { "F1", "1" }, fo.Skip(3).Take(2));
+            Assert.Equal("-1500", fo[10]);
+        }
+
+        [Fact]
+        public void FloorModeFromIni_PutsColumnOnStoryAboveItsBottom()
+        {
+            // 節点の階（既定）：下端 z=1000 の柱は1階
+            ReadAndWrite(NewFolder());
+            Assert.Equal("1", stbLoadData._stbColumnObject.Single(o => o._Name == "C2")._Object[2]);
+
+            // BIM.INI の [STB_FLOOR] MODE=1（レベル）：下端より上の最初の階（2階）
+            string dir = NewFolder();
+            File.WriteAllText(dir + "BIM.INI", "[STB_FLOOR]\r\nMODE=1\r\n", Encoding.ASCII);
+            ReadAndWrite(dir);
+            Assert.Equal("2", stbLoadData._stbColumnObject.Single(o => o._Name == "C2")._Object[2]);
+        }
+    }
+}
