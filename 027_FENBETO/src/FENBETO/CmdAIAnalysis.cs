@@ -5,9 +5,9 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using Newtonsoft.Json;
-using FENBETO.Resource;
+using K_FN_CAD_CLIENT.Resource;
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
 
     /// <summary>

@@ -1,7 +1,7 @@
 using System;
 using ZENRARIA;
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
     /// <summary>
     /// ／部屋展開図表示コマンド

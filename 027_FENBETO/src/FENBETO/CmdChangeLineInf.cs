@@ -1,12 +1,8 @@
-using SymetecSystem.Application.Windows;
-using SymetecSystem.Framework.CAD;
-using SymetecSystem.Framework.Windows.Forms;
-using SymetecSystem.Library.Windows.Forms;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
 	/// <summary>
 	/// 線情報変更コマンドクラス

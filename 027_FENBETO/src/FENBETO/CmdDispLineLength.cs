@@ -1,7 +1,5 @@
-using SymetecSystem.Framework.CAD;
-using SymetecSystem.Framework.Windows.Forms;
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
 	/// <summary>
 	/// 線長表示コマンドクラス

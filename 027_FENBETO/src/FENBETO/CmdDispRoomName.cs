@@ -1,8 +1,6 @@
-using SymetecSystem.Framework.CAD;
-using SymetecSystem.Framework.Windows.Forms;
 using System;
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
 	/// <summary>
 	/// 室名称表示コマンドクラス

@@ -1,9 +1,7 @@
-using SymetecSystem.Framework.CAD;
-using SymetecSystem.Framework.Windows.Forms;
 using System;
 using System.Windows.Forms;
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
 	/// <summary>
 	/// 図面G作図コマンドクラス

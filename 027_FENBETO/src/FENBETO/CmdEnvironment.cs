@@ -1,8 +1,6 @@
-using SymetecSystem.Framework.CAD;
-using SymetecSystem.Framework.Windows.Forms;
 using System.Windows.Forms;
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
 	/// <summary>
 	/// 環境設定クラス

@@ -1,11 +1,8 @@
-using SymetecSystem.Framework.CAD;
-using SymetecSystem.Framework.Common;
-using SymetecSystem.Framework.Windows.Forms;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
 	/// <summary>
 	/// エラー要素検索コマンドクラス

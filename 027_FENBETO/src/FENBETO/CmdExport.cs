@@ -1,10 +1,7 @@
-using SymetecSystem.Framework.CAD;
-using SymetecSystem.Framework.Windows.Forms;
-using SymetecSystem.Library.Windows.Forms;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
 	/// <summary>
 	/// ファイルエクスポートクラス

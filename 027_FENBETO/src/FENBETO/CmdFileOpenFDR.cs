@@ -1,12 +1,9 @@
-using SymetecSystem.App.Plan.Client.FloorPlan.CAD.CMD;
-using SymetecSystem.Framework.CAD;
-using SymetecSystem.Framework.Windows.Forms;
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
 	/// <summary>
 	/// フォルダCAD編集ファイルオープンコマンドクラス

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
     /// <summary>
     /// 意匠配置登録コマンドクラスです。

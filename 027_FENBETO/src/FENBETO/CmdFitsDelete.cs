@@ -1,13 +1,9 @@
 using System;
 using System.Windows.Forms;
-using CoopDrawMain;
-using CoopDrawApp2000;
-using DalviTix;
-using KS3DCallBackCtrl;
 using CADBuilderLib;
-using FENBETO.Resource;
+using K_FN_CAD_CLIENT.Resource;
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
     class CmdFitsDelete:CmdBase
     {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
     /// <summary>
     /// 集計リスト

@@ -1,10 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using DalviTix;
 using System.Windows.Forms;
-using FENBETO.Resource;
-namespace FENBETO
+using K_FN_CAD_CLIENT.Resource;
+namespace K_FN_CAD_CLIENT
 {
     /// <summary>
     /// ハッチ編集コマンドクラス

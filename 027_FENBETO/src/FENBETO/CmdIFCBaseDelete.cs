@@ -1,9 +1,8 @@
 using System.Collections.Generic;
-using DalviTix;
 using System.Windows.Forms;
-using FENBETO.Resource;
+using K_FN_CAD_CLIENT.Resource;
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
     class CmdIFCBaseDelete : CmdBase
     {

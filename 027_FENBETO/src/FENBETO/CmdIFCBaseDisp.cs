@@ -1,8 +1,7 @@
-using DalviTix;
 using System.Windows.Forms;
-using FENBETO.Resource;
+using K_FN_CAD_CLIENT.Resource;
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
     class CmdIFCBaseDisp : CmdBase
     {

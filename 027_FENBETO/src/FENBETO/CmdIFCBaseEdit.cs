@@ -1,8 +1,7 @@
 using System;
-using DalviTix;
 using System.Windows.Forms;
-using FENBETO.Resource;
-namespace FENBETO
+using K_FN_CAD_CLIENT.Resource;
+namespace K_FN_CAD_CLIENT
 {
     class CmdIFCBaseEdit : CmdBase
     {

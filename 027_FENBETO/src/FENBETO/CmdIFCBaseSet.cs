@@ -1,7 +1,6 @@
-using DalviTix;
 using System.Windows.Forms;
-using FENBETO.Resource;
-namespace FENBETO
+using K_FN_CAD_CLIENT.Resource;
+namespace K_FN_CAD_CLIENT
 {
     /// <summary>
     /// ＩＦＣ基準線生成コマンドクラス

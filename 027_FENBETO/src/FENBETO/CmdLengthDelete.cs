@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
     class CmdLengthDelete : CmdBase
     {

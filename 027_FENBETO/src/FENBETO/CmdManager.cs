@@ -7,7 +7,7 @@ using System.Windows.Forms;
  * 作成日：2016.12.27
  */
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
     static class CmdManager
     {

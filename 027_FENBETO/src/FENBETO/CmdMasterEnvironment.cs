@@ -1,6 +1,6 @@
 using ZENRARIA;
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
 	/// <summary>
 	/// ／Koueiマスター環境設定表示処理クラス。

@@ -2,11 +2,10 @@
  * Execute hands the project folder path to CommonFunc.MakeFNMasterData and decides which message
  * box to show only from whether a task came back. It does not wait for that task.
  */
-using SYMETEC_CAD_COMN;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
     class CmdMasterReload : CmdBase
     {

@@ -1,10 +1,10 @@
 using System;
 
-using FENBETO.Resource;
+using K_FN_CAD_CLIENT.Resource;
 using ZENRARIA;
 using System.Windows.Forms;
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
     /// <summary>
     /// ／Kouei追加変更：採寸画面のダイアログオーブン表示コマンドを追加処理クラス。

@@ -1,12 +1,10 @@
-using Interop.CADBuilderLib;
-using FENBETO.Model;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using ZENRARIA;
 
-namespace FENBETO {
+namespace K_FN_CAD_CLIENT {
     internal class CmdPillarAdd : CmdBase {
         private DrawObjController _drawObjCtrl;
 

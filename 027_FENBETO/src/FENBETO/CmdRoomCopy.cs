@@ -1,4 +1,5 @@
-using FENBETO.Resource;
+using SOLREMEX.Constant;
+using K_FN_CAD_CLIENT.Resource;
 using System;
 /*
  * ファイル名　：CmdRoomCopy.cs
@@ -6,9 +7,8 @@ using System;
  * 作　成　日　：2015/01/13
  */
 using System.Collections.Generic;
-using LANRENEX_COMMON_LIB.Constant;
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
     /// <summary>
     /// 室コピーコマンドクラスです。
@@ -169,7 +169,7 @@ namespace FENBETO
                             {
                                 Elements = _drawObjCtrl.SelectElements();
                                 elm = Elements[0];
-                                int elmType = elm.Type;
+                                ELEMENT elmType = elm.Type;
 
                                 if (elmType == ELEMENT.TYPE_ARC || elmType == ELEMENT.TYPE_LINE || elmType == ELEMENT.TYPE_TEXTSTRING ||
                                     elmType == ELEMENT.TYPE_HATCH || elmType == ELEMENT.TYPE_PAINT)

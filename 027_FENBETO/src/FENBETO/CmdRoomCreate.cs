@@ -1,8 +1,7 @@
 using System;
-using Common;
 using System.Collections.Generic;
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
 	/// <summary>
 	/// 部屋作図コマンド

@@ -1,17 +1,7 @@
 using System;
 using System.Collections.Generic;
-using CndOperate;
-using CndMng;
-using ConstSetting;
-using CmdDefine;
-using EleDraws;
-using ButtonEvent;
-using ShowCtrlFuncs;
-using CADFeildGatherSettingsClassLibrary;
-using ButtonEvents;
-using ElmStructs;
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
 	/// <summary> 室移動 </summary>
 	class CmdRoomMove : CmdBase

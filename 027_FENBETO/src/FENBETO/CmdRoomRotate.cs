@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using FENBETO.Resource;
+using K_FN_CAD_CLIENT.Resource;
 using System.Windows.Forms;
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
     /// <summary>
     /// 『部屋・平面図の向き変更』を行うコマンドクラス

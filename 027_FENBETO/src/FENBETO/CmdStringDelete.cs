@@ -1,9 +1,9 @@
 using System;
 using System.Windows.Forms;
-using FENBETO.Resource;
+using K_FN_CAD_CLIENT.Resource;
 using CADBuilderLib;
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
     /// <summary>
     /// 文字列削除

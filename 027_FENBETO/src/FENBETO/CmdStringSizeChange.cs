@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using CADBuilderLib;
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
     /// <summary>
     /// 文字サイズ変更

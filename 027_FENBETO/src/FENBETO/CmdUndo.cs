@@ -1,4 +1,4 @@
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
     /// <summary>
     /// Undoコマンド

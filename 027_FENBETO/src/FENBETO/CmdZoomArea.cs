@@ -1,12 +1,11 @@
 using System;
 using System.Windows.Forms;
-using LANRENEX_COMMON_LIB.MOD_MASTER;
 
 /* 説　明：エリアズーム処理
  * 作成日：2016.12.28
  */
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
     class CmdZoomArea : CmdBase
     {

@@ -1,7 +1,7 @@
 using System;
-using FENBETO.Resource;
+using K_FN_CAD_CLIENT.Resource;
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
 	/// <summary>
 	/// 図面ワークのズーム

@@ -1,4 +1,4 @@
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
 	using System;
 
@@ -350,7 +350,7 @@ namespace FENBETO
                             //カウンタがChange
                             if (words[6] == "1")
                             {
-                                if (ObjectGroup.GetObjectType(_roomGroup) == Common.enmRoomObject)
+                                if (ObjectGroup.GetObjectType(_roomGroup) == Common.CommonConstant.enmRoomObject)
                                 {
                                     RoomObject room = new RoomObject(DrawObjCtrl);
 

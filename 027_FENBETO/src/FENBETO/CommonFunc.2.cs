@@ -8,14 +8,9 @@ using System.IO;
 using System.Reflection;
 using System.Xml;
 using System.Xml.Serialization;
-using ZENRARIA.Excel.Base;
-using ZENRARIA.Static;
 using ZENRARIA.DataObject.Base;
-using LANRENEX_COMMON_LIB.DataObject.AllFastenerInf;
-using static ZENRARIA.Static.ConstKeys;
-using static LANRENEX_COMMON_LIB.Static.ConstKeys;
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
     /// <summary>
     /// 共通関数クラス

@@ -3,9 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Windows;
-using SolreMex;
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
     public partial class ConverterIFC
     {

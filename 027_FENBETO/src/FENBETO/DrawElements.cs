@@ -1,6 +1,6 @@
 using CADBuilderLib;
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
 	/// <summary>
 	/// DrawElements class of CAD Interface 

@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 using CADBuilderLib;
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
     ///<summary>
     ///図面独自の属性値

@@ -5,9 +5,9 @@ using System.IO;
 
 
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
-    public class DrawFileInfo
+    public partial class DrawFileInfo
     {
         // 外部定義
         string _fileName = "";

@@ -5,7 +5,7 @@ using System.IO;
 using System.Xml.Serialization;
 using System.Text;
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
     // 図面のフォルダを管理するクラス
     public class DrawFolderManager

@@ -2,16 +2,14 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 
-using SymetecSystem.Library.Cad.Client;
-using SymetecSystem.Library;
 
 using AxCADBuilderLib;
 using CADBuilderLib;
 
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
-    public class DrawObjController
+    public partial class DrawObjController
     {
         private AxCADBuilderLib.AxCADBuilder m_CADBuilder;
 

@@ -9,7 +9,7 @@ using System.Windows.Forms;
 /// 環境設定ファイル管理クラス
 /// 
 /// </summary>
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
     public class EnvironmentManager
     {

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
     class Environments
     {

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using System.Drawing;
 using Color = System.Drawing.Color;
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
     /// <summary>
     /// ファイルI/O

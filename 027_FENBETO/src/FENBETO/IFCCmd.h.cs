@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
     class CBaseID
     {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
     static class IGeometry
     {

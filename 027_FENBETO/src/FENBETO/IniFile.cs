@@ -2,7 +2,7 @@ using System;
 using System.Text;
 using System.Runtime.InteropServices;
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
     public class IniFile
     {
@@ -45,7 +45,7 @@ namespace FENBETO
                                                    Key,
                                                                "",
                                                    retVal,
-                                            (uint)retVal.Clordaria,
+                                            (uint)retVal.Capacity,
                                                    _iniFileName);
             return retVal.ToString();
         }

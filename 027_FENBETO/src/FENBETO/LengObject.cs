@@ -4,7 +4,7 @@ using System.Linq;
 using CADBuilderLib;
 using System.Windows.Forms;
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
     /// <summary>
     /// 図枠オブジェクトクラス

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
     /// <summary>
     /// 数値入力用テキストボックス(整数のみ,範囲指定可能)

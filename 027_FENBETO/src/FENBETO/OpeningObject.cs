@@ -1,7 +1,7 @@
 using System;
 using System.Text;
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
     /// <summary>
     /// 開口図形情報

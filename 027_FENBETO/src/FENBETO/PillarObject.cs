@@ -2,7 +2,7 @@ using System;
 using CADBuilderLib;
 using System.Windows.Forms;
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
     /// <summary>
     /// 図枠柱オブジェクトクラス

@@ -1,3 +1,7 @@
+using PRINELIX.CAD;
+using SOLREMEX.Constant;
+using SOLREMEX.DataObject;
+using SOLREMEX.DataObject.WebService;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -7,14 +11,8 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 
 using CADBuilderLib;
-using LANRENEX_CLIENT_LIB.CAD;
-using LANRENEX_CLIENT_LIB.Component;
-using LANRENEX_CLIENT_LIB.Ribbon;
-using LANRENEX_COMMON_LIB.Constant;
-using LANRENEX_COMMON_LIB.DataObject;
-using LANRENEX_COMMON_LIB.DataObject.WebService;
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
     /// <summary>
     /// ファイル一覧画面

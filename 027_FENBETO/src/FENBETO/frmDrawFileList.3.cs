@@ -1,16 +1,13 @@
+using PRINELIX.CAD;
+using SOLREMEX.Constant;
+using SOLREMEX.DataObject;
+using SOLREMEX.DataObject.WebService;
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
-using LANRENEX_CLIENT_LIB;
-using LANRENEX_CLIENT_LIB.CAD;
-using LANRENEX_CLIENT_LIB.CommonLib;
-using LANRENEX_COMMON_LIB;
-using LANRENEX_COMMON_LIB.Constant;
-using LANRENEX_COMMON_LIB.DataObject;
-using LANRENEX_COMMON_LIB.DataObject.WebService;
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
     /// <summary>
     /// 図面一覧画面
@@ -41,14 +38,14 @@ namespace FENBETO
                     if (ret == FnCommonConstant.FUSEZU_DIFFERENT_CHECK.ERROR)
                     {
                         // エラー時はその旨表示
-                        string msg = FENBETO.Resource.Message.ID_DRAWFILELIST_ERROR_SERVER_CHECK;
+                        string msg = K_FN_CAD_CLIENT.Resource.Message.ID_DRAWFILELIST_ERROR_SERVER_CHECK;
                         MessageBox.Show(msg);
                         return;
                     }
                     else if (ret == FnCommonConstant.FUSEZU_DIFFERENT_CHECK.DIFFERENT)
                     {
                         // サーバーにあるmanagementデータと違う場合は、managementデータを取得し直して再表示
-                        string msg = FENBETO.Resource.Message.ID_DRAWFILELIST_WARNING_SERVER_DIFFERENT;
+                        string msg = K_FN_CAD_CLIENT.Resource.Message.ID_DRAWFILELIST_WARNING_SERVER_DIFFERENT;
                         MessageBox.Show(msg);
 
                         // 図面一覧の情報を読み込みなおす
@@ -80,7 +77,7 @@ namespace FENBETO
                 if (bIsNotExistFile)
                 {
                     // 図面削除ならメッセージをだす
-                    DialogResult res = MessageBox.Show(FENBETO.Resource.Message.ID_DRAWFILELIST_WARNING_NOTEXIST, this.GetType().Assembly.GetName().Name, MessageBoxButtons.YesNo);
+                    DialogResult res = MessageBox.Show(K_FN_CAD_CLIENT.Resource.Message.ID_DRAWFILELIST_WARNING_NOTEXIST, this.GetType().Assembly.GetName().Name, MessageBoxButtons.YesNo);
                     if (res == DialogResult.Yes)
                     {
                         // OKなら、その時点の図面データを保存。
@@ -207,7 +204,7 @@ namespace FENBETO
                                     else
                                     {
                                         // 変更したファイル名が既に存在していたらリネーム行わずエラーメッセージ
-                                        MessageBox.Show(FENBETO.Resource.Message.ID_FILELIST_NEW_FILE_ERROR_EXIST, this.GetType().Assembly.GetName().Name);
+                                        MessageBox.Show(K_FN_CAD_CLIENT.Resource.Message.ID_FILELIST_NEW_FILE_ERROR_EXIST, this.GetType().Assembly.GetName().Name);
                                     }
                                 }
 
@@ -273,7 +270,7 @@ namespace FENBETO
                     {
                         // すでに編集中
                         string tmpMsg = "[" + Path.GetFileNameWithoutExtension(this._drawFolderManager.DrawFileInfoAry[selIdx].FileName) + "]";
-                        tmpMsg = tmpMsg + FENBETO.Resource.Message.ID_DRAWFILELIST_WARNING_EXCLUSION2;
+                        tmpMsg = tmpMsg + K_FN_CAD_CLIENT.Resource.Message.ID_DRAWFILELIST_WARNING_EXCLUSION2;
                         MessageBox.Show(tmpMsg);
                     }
                 }

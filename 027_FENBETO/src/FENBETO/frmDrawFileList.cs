@@ -18,7 +18,7 @@ using System.Windows.Forms;
 using Hashtable = System.Collections.Hashtable;
 using Windows = System.Windows;
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
     public partial class frmDrawFileList : Form
     {
@@ -49,7 +49,7 @@ namespace FENBETO
             int.TryParse(GlobalVar.Id, out var inJyutyuId);
             if (inJyutyuId == 0 || strFileName == "") { return; }
             // 登録ファイル、キー種別名
-            string strValue = CommonFunc.GetMachineValueOne(GlobalVar.Id, Common.ID_MVT_KENMEI, Common.ID_KEN_KENMEI);
+            string strValue = CommonFunc.GetMachineValueOne(GlobalVar.Id, Common.CommonConstant.ID_MVT_KENMEI, Common.CommonConstant.ID_KEN_KENMEI);
             // Without this machine value there is no cache key, so no drawing is opened and no
             // images are generated.
             if (strValue == null || strValue == "") { return; }
@@ -144,7 +144,7 @@ namespace FENBETO
                 if (dtg != null)
                 {
                     dtg.ItemsSource = null;
-                    fn.SetDgColorComment(dtg, "DgCmtLite", true);
+                    Fn.SetDgColorComment(dtg, "DgCmtLite", true);
                 }
                 UtilImage.ImageCheckRecInit(_drawFolderManager.DrawFileInfoAry, FileList.Rows.Count);
                 // `Show` is modeless, so this form stays usable while the check list is open.
@@ -250,13 +250,13 @@ namespace FENBETO
             // default output name.
             var client = new ClientData().CreateDispClientData(GlobalVar.Id);
             // IFCファイル保存
-            string outfilePath = CommonFunc.GetIFCPath() + "\\" + GlobalVar.Id + "_" + client.seiban + "_" + client.kaisibi + Common.IFC_FILE_EXTENSION;
+            string outfilePath = CommonFunc.GetIFCPath() + "\\" + GlobalVar.Id + "_" + client.seiban + "_" + client.kaisibi + Common.CommonConstant.IFC_FILE_EXTENSION;
             // The default name is Id_seiban_kaisibi plus the IFC extension (for example Id "123"
             // with seiban "S1" gives "123_S1_…"); a non-empty SEIBAN title in the drawing replaces
             // that whole name.
             if (!WinAppCAD.CadBuilderOcx.RetTitleText(CommonFunc.DrawFilePath + "\\" + strFileName + ".FDS", "SEIBAN").Equals(""))
             {
-               outfilePath = CommonFunc.GetIFCPath() + "\\" + WinAppCAD.CadBuilderOcx.RetTitleText(CommonFunc.DrawFilePath + "\\" + strFileName + ".FDS", "SEIBAN") + Common.IFC_FILE_EXTENSION;
+               outfilePath = CommonFunc.GetIFCPath() + "\\" + WinAppCAD.CadBuilderOcx.RetTitleText(CommonFunc.DrawFilePath + "\\" + strFileName + ".FDS", "SEIBAN") + Common.CommonConstant.IFC_FILE_EXTENSION;
             }
 
             // The IFC folder is created if it is absent, so the save has somewhere to write.
@@ -538,7 +538,7 @@ namespace FENBETO
             this.InsertFile.TabIndex = 1;
             this.InsertFile.Text = Resource.Display.ID_DRAWFILELIST_INSERT;
             this.InsertFile.UseVisualStyleBackColor = true;
-            this.InsertFile.Click += new System.EventHandler(this.InsertFile_Click);
+            this.InsertFile.Click += new System.EventHandler(this.btnNew2_Click);
             // 
             // CreateFile
             // 
@@ -548,7 +548,7 @@ namespace FENBETO
             this.CreateFile.TabIndex = 0;
             this.CreateFile.Text = Resource.Display.ID_DRAWFILELIST_NEW;
             this.CreateFile.UseVisualStyleBackColor = true;
-            this.CreateFile.Click += new System.EventHandler(this.CreateFile_Click);
+            this.CreateFile.Click += new System.EventHandler(this.btnNew_Click);
             // 
             // HeaderPanel
             // 
@@ -588,7 +588,7 @@ namespace FENBETO
             this.DeleteFile.TabIndex = 4;
             this.DeleteFile.Text = Resource.Display.ID_DRAWFILELIST_DEL;
             this.DeleteFile.UseVisualStyleBackColor = false;
-            this.DeleteFile.Click += new System.EventHandler(this.DeleteFile_Click);
+            this.DeleteFile.Click += new System.EventHandler(this.btnDeleteFile_Click);
             // 
             // ClipBoard
             // 
@@ -614,7 +614,7 @@ namespace FENBETO
             this.EditFile.TabIndex = 3;
             this.EditFile.Text = Resource.Display.ID_DRAWFILELIST_EDIT;
             this.EditFile.UseVisualStyleBackColor = false;
-            this.EditFile.Click += new System.EventHandler(this.EditFile_Click);
+            this.EditFile.Click += new System.EventHandler(this.btnEdit_Click);
             // 
             // Down
             // 
@@ -629,7 +629,7 @@ namespace FENBETO
             this.Down.TabIndex = 7;
             this.Down.Text = "↓";
             this.Down.UseVisualStyleBackColor = true;
-            this.Down.Click += new System.EventHandler(this.Down_Click);
+            this.Down.Click += new System.EventHandler(this.btnDown_Click);
             // 
             // Up
             // 
@@ -644,7 +644,7 @@ namespace FENBETO
             this.Up.TabIndex = 6;
             this.Up.Text = "↑";
             this.Up.UseVisualStyleBackColor = true;
-            this.Up.Click += new System.EventHandler(this.Up_Click);
+            this.Up.Click += new System.EventHandler(this.btnUp_Click);
             // 
             // splitContainer
             // 
@@ -818,7 +818,7 @@ namespace FENBETO
             this.stateUpdate.TabIndex = 0;
             this.stateUpdate.Text = "図面使用状況更新";
             this.stateUpdate.UseVisualStyleBackColor = true;
-            this.stateUpdate.Click += new System.EventHandler(this.stateUpdate_Click);
+            this.stateUpdate.Click += new System.EventHandler(this.btnChangeChip_Click);
             // 
             // FileOpen
             // 
@@ -877,7 +877,7 @@ namespace FENBETO
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "図面ファイルリスト";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.DrawFileList_FormClosing);
-            this.Load += new System.EventHandler(this.DrawFileList_Load);
+            this.Load += new System.EventHandler(this.frmDrawFileList_Load);
             this.HeaderPanel.ResumeLayout(false);
             this.splitContainer.Panel1.ResumeLayout(false);
             this.splitContainer.Panel2.ResumeLayout(false);

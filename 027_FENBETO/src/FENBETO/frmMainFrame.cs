@@ -15,12 +15,9 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Linq;
-using KYOEI_CUST_CTRL;
-using ExcelCreator.Shared;
 
-using CANDY_LIB;
 
-namespace FENBETO
+namespace K_FN_CAD_CLIENT
 {
     /// <summary>
     /// Every MDI child must be a frmDrawWindow: the handlers cast each child and ActiveMdiChild

@@ -1,5 +1,4 @@
 using System;
-using K_FN_LIB;
 using System.Windows.Forms;
 using static K_FN_CAD_CLIENT.Common.CommonConstant;
 

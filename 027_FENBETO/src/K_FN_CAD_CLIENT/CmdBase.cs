@@ -1,4 +1,3 @@
-using K_FN_LIB;
 using System;
 using static K_FN_CAD_CLIENT.Common.CommonConstant;
 

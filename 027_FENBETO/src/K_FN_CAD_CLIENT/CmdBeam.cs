@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.IO.Ports;
 using System.Windows.Forms;
-using KCC_CLIENT_LIB;
-using COMMON;
 
 namespace K_FN_CAD_CLIENT
 {
@@ -236,8 +234,8 @@ namespace K_FN_CAD_CLIENT
                                             count = mulGroupElmList.Count;
                                             newArry = mulGroupElmList.ToArray();
 
-                                            SetGroupSelection(count, newArry, ELEMENT.TYPE_ARC, GroupSelectionType.SelectElementAction,
-                                                ELEMENT.TYPE_LINE, GroupSelectionType.SelectElementAction);
+                                            SetGroupSelection(count, newArry, (int)ELEMENT.TYPE_ARC, GroupSelectionType.SelectElementAction,
+                                                (int)ELEMENT.TYPE_LINE, GroupSelectionType.SelectElementAction);
 
                                             //選択選択ガイダンス
                                             CmdManager.GuidMessage(

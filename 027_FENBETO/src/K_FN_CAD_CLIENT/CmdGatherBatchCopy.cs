@@ -2,12 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using K_FN_CAD_CLIENT.Common.KizuFunc;
-using K_FN_CAD_CLIENT.Common.WinAPI;
 
-using K_FN_CAD_CLIENT.Dlg.Room;
 
-using Ks3dCtrl;
 
 namespace K_FN_CAD_CLIENT {
     /// <summary>

@@ -1,12 +1,8 @@
 using System.Collections.Generic;
 using System.Linq;
 
-using K_FN_CAD_CLIENT.Common.KizuFunc;
-using K_FN_CAD_CLIENT.Common.WinAPI;
 
-using K_FN_CAD_CLIENT.Dlg.Room;
 
-using Ks3dCtrl;
 
 namespace K_FN_CAD_CLIENT {
     /// <summary>

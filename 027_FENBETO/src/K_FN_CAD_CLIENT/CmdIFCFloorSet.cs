@@ -1,5 +1,4 @@
 using ZENRARIA;
-using ZENRARIA.COMM;
 using K_FN_CAD_CLIENT.Common;
 using System.Collections.Generic;
 

@@ -40,7 +40,7 @@ namespace K_FN_CAD_CLIENT
         /// </summary>
         /// <param name="activeDrawWindow"></param>
         /// <returns></returns>
-        public override bool Execute(DrawObjControllerLib.frmDrawWindow activeDrawWindow)
+        public override bool Execute(frmDrawWindow activeDrawWindow)
         {
             _ptCnt = 0;
             _ptType = new List<int>();
@@ -78,7 +78,7 @@ namespace K_FN_CAD_CLIENT
         /// <param name="cValue">文字値</param>
         /// <param name="mouseBtn">マウスボタン</param>
         /// <returns>true…コマンド終了 ／ false…コマンド継続</returns>
-        public override bool EventAction(DrawObjControllerLib.frmDrawWindow activeDrawWindow, EVENT evtID, double xCoord, double yCoord, int nValue, double dValue, string cValue, MOUSE_BTN mouseBtn)
+        public override bool EventAction(frmDrawWindow activeDrawWindow, EVENT evtID, double xCoord, double yCoord, int nValue, double dValue, string cValue, MOUSE_BTN mouseBtn)
         {
             bool ret = false;
             int[] currentPtType = null;
@@ -189,7 +189,7 @@ namespace K_FN_CAD_CLIENT
 
                         //作図環境情報を取得
                         EnvironmentManager envMgr = null;
-                        frmMainFrame.GetEnvironmentSetting(out envMgr);
+                        frmMainFrame.GetEnvironmentSetting(ref envMgr);
 
                         int resElmCnt = 0;
                         int[] resElmNoAry = null;
@@ -228,7 +228,7 @@ namespace K_FN_CAD_CLIENT
                                 }
 
                                 //図面情報から天井高さ取得
-                                if (CommonFunc.GetCurrentDrawFileInfo(out drawFileInfo))
+                                if (CommonFunc.GetCurrentDrawFileInfo(ref drawFileInfo))
                                 {
                                     VrtLengObj.CeilingHeight = drawFileInfo.StoryHeight;
                                 }
@@ -252,7 +252,7 @@ namespace K_FN_CAD_CLIENT
                                 if (pLengthDefine.DlgResult == 0)
                                 {
                                     //ダイアログへ設定したデータを取得
-                                    pLengthDefine.GetLengthInf(out VrtLengObj);
+                                    pLengthDefine.GetLengthInf(ref VrtLengObj);
 
                                     //入力したデータを初期値に設定
                                     SetLastDefineValue(VrtLengObj);
@@ -264,7 +264,7 @@ namespace K_FN_CAD_CLIENT
                                     MakeLengLineInf(CurrentPintLayer, VrtLengObj.ColorNo);
 
                                     //姿図の長さ取り線部の線色、線種、線太を変更
-                                    ObjectGroup.GetGroupElm(_drawObjCtrl, CurrentPintLayer, out resElmCnt, out resElmNoAry);
+                                    ObjectGroup.GetGroupElm(_drawObjCtrl, CurrentPintLayer, ref resElmCnt, ref resElmNoAry);
                                     ChangeElmAttr(resElmCnt, resElmNoAry, VrtLengObj.ColorNo, VrtLengObj.LineType, VrtLengObj.LineWidth);
 
                                     //初期値を戻す
@@ -286,7 +286,7 @@ namespace K_FN_CAD_CLIENT
                                 else if (pLengthDefine.DlgResult == 1)
                                 {
                                     //ダイアログへ設定したデータを取得
-                                    pLengthDefine.GetLengthInf(out VrtLengObj);
+                                    pLengthDefine.GetLengthInf(ref VrtLengObj);
 
                                     //データをファイルに出力
                                     VrtLengObj.SaveData();
@@ -295,7 +295,7 @@ namespace K_FN_CAD_CLIENT
                                     MakeLengLineInf(CurrentPintLayer, VrtLengObj.ColorNo);
 
                                     //姿図の長さ取り線部の線色、線種、線太を変更
-                                    ObjectGroup.GetGroupElm(_drawObjCtrl, CurrentPintLayer, out resElmCnt, out resElmNoAry);
+                                    ObjectGroup.GetGroupElm(_drawObjCtrl, CurrentPintLayer, ref resElmCnt, ref resElmNoAry);
                                     ChangeElmAttr(resElmCnt, resElmNoAry, VrtLengObj.ColorNo, VrtLengObj.LineType, VrtLengObj.LineWidth);
 
                                     //初期値を戻す
@@ -401,7 +401,7 @@ namespace K_FN_CAD_CLIENT
         {
             //作図環境情報を取得
             EnvironmentManager envMgr = null;
-            frmMainFrame.GetEnvironmentSetting(out envMgr);
+            frmMainFrame.GetEnvironmentSetting(ref envMgr);
 
             int rubberColor = 14;
 
@@ -459,7 +459,7 @@ namespace K_FN_CAD_CLIENT
                                 double ptRadius = 0;
                                 double ptStartAngle = 0;
                                 double ptEndAngle = 0;
-                                arcEle.GetArcData(out ptCenterX, out ptCenterY, out ptRadius, out ptStartAngle, out ptEndAngle);
+                                arcEle.GetArcData(ref ptCenterX, ref ptCenterY, ref ptRadius, ref ptStartAngle, ref ptEndAngle);
 
                                 arcEle = null;
 
@@ -556,7 +556,8 @@ namespace K_FN_CAD_CLIENT
 
                 LineEle = null;
             }
-            CommonCalc.GetCalcValue(_drawObjCtrl, szLeng, 0, 0, "", out Length);
+            Length = 0;
+            CommonCalc.GetCalcValue(_drawObjCtrl, szLeng, 0, 0, "", ref Length);
             Length = double.Parse(CommonFunc.FormatNumberString(Length, 2));
 
             return true;
@@ -582,7 +583,7 @@ namespace K_FN_CAD_CLIENT
             bool OldTextDimDraw = false;
             string OldTextLayerName = "";
             EnvironmentManager envMgr = null;
-            frmMainFrame.GetEnvironmentSetting(out envMgr);
+            frmMainFrame.GetEnvironmentSetting(ref envMgr);
 
             int addElmNo = 0;
             ElmCnt = 0;
@@ -592,7 +593,7 @@ namespace K_FN_CAD_CLIENT
             _drawObjCtrl.PushAttr();
 
             //室名ラインレイヤの描画状態取得
-            _drawObjCtrl.GetLayerNoInfo(130, out OldTextLayerName, out OldTextFrameDraw, out OldTextBaseDraw, out OldTextDimDraw);
+            _drawObjCtrl.GetLayerNoInfo(130, ref OldTextLayerName, ref OldTextFrameDraw, ref OldTextBaseDraw, ref OldTextDimDraw);
             _drawObjCtrl.SetLayerNoInfo(130, OldTextLayerName, true, true, true);      //---表示ON
 
             _drawObjCtrl.MarkClear();       //---現在表示中のマーキングをクリア
@@ -679,7 +680,7 @@ namespace K_FN_CAD_CLIENT
                 int temp5 = 0;
                 double temp4 = 0;
 
-                LineEle.GetAttr(out temp1, out temp2, out temp3, out temp4, out temp5);
+                LineEle.GetAttr(ref temp1, ref temp2, ref temp3, ref temp4, ref temp5);
                 _drawObjCtrl.AttrChange(LineEle.ElmNo, LineColor, LineType, LineWidth, temp5);
 
                 LineEle = null;
@@ -713,7 +714,7 @@ namespace K_FN_CAD_CLIENT
             List<int> DeleteElmAry = new List<int>();           // 削除配列
 
             //指定グループの図形要素を取得
-            ObjectGroup.GetGroupElm(_drawObjCtrl, LengthGroup, out ObjectElmCnt, out ObjectElmAryTemp);
+            ObjectGroup.GetGroupElm(_drawObjCtrl, LengthGroup, ref ObjectElmCnt, ref ObjectElmAryTemp);
 
             //図形グループ要素に含まれる元の文字は削除する。
             for (int n = 0; n < ObjectElmCnt; n++)
@@ -728,7 +729,7 @@ namespace K_FN_CAD_CLIENT
 
             //作図環境情報を取得
             EnvironmentManager envMgr = null;
-            frmMainFrame.GetEnvironmentSetting(out envMgr);
+            frmMainFrame.GetEnvironmentSetting(ref envMgr);
 
             //文字の高さを算出し、その半分を線との距離とする
             double strHeight = GetStringHeight();
@@ -755,7 +756,7 @@ namespace K_FN_CAD_CLIENT
                 if (LineEle.Type == ELEMENT.TYPE_LINE)
                 {
                     double[] LinePos = new double[4];
-                    LineEle.GetLineData(out LinePos[0], out LinePos[1], out LinePos[2], out LinePos[3]);     // 線の始点X 線の始点Y 終点X 終点Y
+                    LineEle.GetLineData(ref LinePos[0], ref LinePos[1], ref LinePos[2], ref LinePos[3]);     // 線の始点X 線の始点Y 終点X 終点Y
                     double LinePointX = (LinePos[0] + LinePos[2]) / 2.0f;                                   // 線の中心X
                     double LinePointY = (LinePos[1] + LinePos[3]) / 2.0f;                                   // 線の中心Y
 
@@ -877,7 +878,7 @@ namespace K_FN_CAD_CLIENT
                     double ArcStart = 0;
                     double ArcEnd = 0;
 
-                    LineEle.GetArcData(out ArcCenterX, out ArcCenterY, out ArcRadius, out ArcStart, out ArcEnd);
+                    LineEle.GetArcData(ref ArcCenterX, ref ArcCenterY, ref ArcRadius, ref ArcStart, ref ArcEnd);
                     if (ArcStart > ArcEnd)
                     {
                         ArcEnd = ArcEnd + 360;
@@ -1051,7 +1052,7 @@ namespace K_FN_CAD_CLIENT
 
             //作図環境情報を取得
             EnvironmentManager envMgr = null;
-            frmMainFrame.GetEnvironmentSetting(out envMgr);
+            frmMainFrame.GetEnvironmentSetting(ref envMgr);
 
             _drawObjCtrl.TextHeight = envMgr.LengDimSize;
             _drawObjCtrl.TextWidth = envMgr.LengDimSize;
@@ -1064,7 +1065,7 @@ namespace K_FN_CAD_CLIENT
             {
                 //作成した姿図部位図形を取得
                 DrawElement addElement = _drawObjCtrl.DrawElement(addElmNo);
-                addElement.GetArea(out area[0], out area[1], out area[2], out area[3]);
+                addElement.GetArea(ref area[0], ref area[1], ref area[2], ref area[3]);
                 addElement = null;
 
                 strHeight = Math.Abs(area[3] - area[1]);
@@ -1145,7 +1146,7 @@ namespace K_FN_CAD_CLIENT
             }
 
             double nTotalLength = 0.0;
-            if (!CommonCalc.GetCalcValue(_drawObjCtrl, LengFormula, 0, 0, "", out nTotalLength))
+            if (!CommonCalc.GetCalcValue(_drawObjCtrl, LengFormula, 0, 0, "", ref nTotalLength))
             {
                 return false;
             }

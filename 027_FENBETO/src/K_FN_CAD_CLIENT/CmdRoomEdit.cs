@@ -4,10 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using K_FN_CAD_CLIENT.Common;
 using K_FN_CAD_CLIENT.Resource;
-using K_FN_CAD_CLIENT.Database;
-using K_FN_CAD_CLIENT.Dic;
-using PRINELIX.CadInterface;
-using K_FN_LIB.CadInterface;
 
 namespace K_FN_CAD_CLIENT
 {

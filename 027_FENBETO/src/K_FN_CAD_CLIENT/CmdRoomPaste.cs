@@ -2,11 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using KCAD2D;
-using KCAD2DDrawSystem;
-using KCAD2DDrawEntity;
-using SPRITE_COMP_LIB;
-using KCADCtrl.KIOSK;
 
 using K_FN_CAD_CLIENT.Resource;
 

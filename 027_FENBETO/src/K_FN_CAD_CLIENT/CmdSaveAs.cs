@@ -11,12 +11,9 @@
 using System;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX;
-using ZENRARIA.Ks3Ctrl;
 using K_FN_CAD_CLIENT.Properties;
 using System.Collections.Generic;
 using SOLREMEX.Constant;
-using K_FN_CAD_CLIENT.Operation;
-using PRINELIX.OutPutCAD;
 using PRINELIX.CAD;
 using System.Threading.Tasks;
 using PRINELIX;
@@ -93,7 +90,7 @@ namespace K_FN_CAD_CLIENT
 
             // Each masked element's group data is read into strGroup; only groups containing the
             // "#IB_" marker are treated as IFC base elements.
-            DataObject.DrawElements maskedElements = _drawObjController.MaskedElements();
+            DrawElements maskedElements = _drawObjController.MaskedElements();
             string strGroup = "";
             for (int i = 0; i < maskedElements.Count; i++)
             {

@@ -4,10 +4,6 @@ using CADBuilderLib;
 using K_FN_CAD_CLIENT.Properties;
 using SOLREMEX.DataObject.UserDataType;
 using ZENRARIA.Utility;
-using K_FN_CAD_CLIENT.CreateDocument;
-using DalviTix;
-using ZENRARIA.Common;
-using ZENRARIA.Helper;
 
 namespace K_FN_CAD_CLIENT
 {

@@ -4,7 +4,6 @@ using System.IO;
 using System.Windows.Forms;
 
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.DrawNode;
 
 namespace K_FN_CAD_CLIENT
 {
@@ -80,7 +79,7 @@ namespace K_FN_CAD_CLIENT
 			int[] GrpElm = null;
 			ObjectGroup.GetGroupElm(DrawObjCtrl, RoomGroup, ref GrpCount, ref GrpElm);
 
-			DrawCad.DrawElement wDrawElm = null;
+			DrawElement wDrawElm = null;
 			RoomObject wRoomObj;
 
 			int ElmNo = ObjectGroup.GetGroupElmNo(DrawObjCtrl, RoomGroup);
@@ -117,7 +116,7 @@ namespace K_FN_CAD_CLIENT
 			System.Collections.Generic.List<int> AreaElm = new System.Collections.Generic.List<int>();
 			System.Collections.Generic.List<double> DimX = new System.Collections.Generic.List<double>();
 			int[] wMask = new int[3];
-			DrawCad.DrawElement wElm = null;
+			DrawElement wElm = null;
 			double[] wMaskArea1 = new double[4];
 			double BaseAngle1 = 0.0;
 
@@ -804,7 +803,7 @@ namespace K_FN_CAD_CLIENT
 
 			List<double> ipX = new List<double>();
 			List<double> ipY = new List<double>();
-			DrawCad.DrawElement elm;		//CADの描画オブジェクト
+			DrawElement elm;		//CADの描画オブジェクト
 			int[] wItem = null;
 			int wItemCount = 0;
 			//配置のパーツを求める

@@ -4,8 +4,6 @@ using System.Linq;
 using System.Xml.Serialization;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
-using ExcelLib;
-using Newtonsoft.Json;
 
 using XBDOC_TYPE_MANAGE = System.Int32;
 

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Linq;
 
-using KCAxSK3DLib;
-using CADBUILDERLib;
 
 
 namespace K_FN_CAD_CLIENT

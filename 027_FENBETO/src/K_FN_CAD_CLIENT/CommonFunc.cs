@@ -3,7 +3,7 @@ using System.IO;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using ELEMENT = DalviTix.Element;
+using ELEMENT = K_FN_CAD_CLIENT.Common.CommonConstant.ELEMENT;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -220,7 +220,7 @@ namespace K_FN_CAD_CLIENT
             try
             {
                 double[] pos = new double[4];
-                DalviTix.DrawElement Elm = DrawObjCtrl.DrawElement(ElmNo);
+                DrawElement Elm = DrawObjCtrl.DrawElement(ElmNo);
                 Elm.GetLineData(ref pos[0], ref pos[1], ref pos[2], ref pos[3]);
                 Elm = null;
                 return DrawObjCtrl.Get2PDist(pos[0], pos[1], pos[2], pos[3]);
@@ -237,7 +237,7 @@ namespace K_FN_CAD_CLIENT
             try
             {
                 double cx = 0, cy = 0, radius = 0, startAngle = 0, endAngle = 0;
-                DalviTix.DrawElement Elm = DrawObjCtrl.DrawElement(ElmNo);
+                DrawElement Elm = DrawObjCtrl.DrawElement(ElmNo);
                 Elm.GetArcData(ref cx, ref cy, ref radius, ref startAngle, ref endAngle);
                 Elm = null;
                 if (endAngle < startAngle)
@@ -262,8 +262,8 @@ namespace K_FN_CAD_CLIENT
                 // I-137
                 DrawObjCtrl.DrawLock = true;
 
-                DalviTix.DrawElements Elements = DrawObjCtrl.SelectElements();
-                DalviTix.DrawElement Elm = null;
+                DrawElements Elements = DrawObjCtrl.SelectElements();
+                DrawElement Elm = null;
                 int ElmCnt = 0;
                 List<int> oldNoList = new List<int>();
                 List<int> oldSelList = new List<int>();
@@ -520,7 +520,7 @@ namespace K_FN_CAD_CLIENT
             try
             {
                 int cnt = 0;
-                DalviTix.DrawElements Elements = DrawObjCtrl.DrawElements();
+                DrawElements Elements = DrawObjCtrl.DrawElements();
                 int[] ElmNoAry = new int[Elements.Count];
                 Elements.GetElmNo(ref cnt, ElmNoAry);
                 List<int> sortList = new List<int>(ElmNoAry);
@@ -623,14 +623,14 @@ namespace K_FN_CAD_CLIENT
                 int[] setItems = new int[1];
                 setItems[0] = 16;
                 DrawObjCtrl.SetElementMask(1, 1, setItems);
-                DalviTix.DrawElements elm = DrawObjCtrl.MaskedElements();
+                DrawElements elm = DrawObjCtrl.MaskedElements();
                 List<int> defineColorList = new List<int>();
                 int colorNo = 0;
                 int lineType = 0;
                 int lineWeight = 0;
                 int layerNo = 0;
                 double lineWeight2 = 0;
-                DalviTix.DrawElement DrawElm = null;
+                DrawElement DrawElm = null;
                 int objType = 0;
                 string groupName = "";
                 for (int iLoop = 0; iLoop < elm.Count; iLoop++)
@@ -1133,7 +1133,7 @@ namespace K_FN_CAD_CLIENT
             ObjectGroup.GetGroupElm(DrawObjCtrl, RoomObj.GroupName, ref elmCount, ref elmNoList);
             for (int iLoop = 0; iLoop < elmCount; iLoop++)
             {
-                DalviTix.DrawElement DrawElm = DrawObjCtrl.DrawElement(elmNoList[iLoop]);
+                DrawElement DrawElm = DrawObjCtrl.DrawElement(elmNoList[iLoop]);
                 if (DrawElm.Type == ELEMENT.TYPE_TEXTSTRING)
                 {
                     double[] PosX = new double[10];
@@ -1204,8 +1204,8 @@ namespace K_FN_CAD_CLIENT
             OutLineCnt = 0;
             OutLineElm = null;
             // 構成図形の取得
-            DalviTix.DrawElements Elements = DrawObjCtrl.DrawElement(HatchElm).CompElements();
-            DalviTix.DrawElement DrawElm = null;
+            DrawElements Elements = DrawObjCtrl.DrawElement(HatchElm).CompElements();
+            DrawElement DrawElm = null;
             List<int> elmList = new List<int>();
             int colorNo = 0;
             int lineType = 0;
@@ -1260,8 +1260,8 @@ namespace K_FN_CAD_CLIENT
             DrawObjCtrl.SetElementMask(1, 1, setItems);
             setItems[0] = 100;
             DrawObjCtrl.SetElementMask(2, 1, setItems);
-            DalviTix.DrawElements elm = DrawObjCtrl.MaskedElements();
-            DalviTix.DrawElement DrawElm = null;
+            DrawElements elm = DrawObjCtrl.MaskedElements();
+            DrawElement DrawElm = null;
             if ( elm.Count > 0)
             {
                 DrawElm = elm[0];

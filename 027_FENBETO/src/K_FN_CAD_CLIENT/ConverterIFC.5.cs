@@ -4,23 +4,8 @@ using System.Linq;
 
 
 //----------
-using SymetecSystem.Application.WPF.Control;
-using SymetecSystem.Framework.Common;
-using SymetecSystem.Framework.Control;
-using SymetecSystem.Framework.File;
-using SymetecSystem.Framework.ExcelAccess;
-using SymetecSystem.Application.Windows.Forms.Control;
-using CadDataTypes;
-using SymetecSystem.Framework.CAD.Data;
-using SymetecSystem.Framework.CAD.Exception;
-using SymetecSystem.Framework.CAD.Data.Painter;
-using SymetecSystem.Application.Windows.Forms;
-using SymetecSystem.Framework.Data;
 using K_FN_CAD_CLIENT;
-using SymetecSystem.Framework.Jig.Base;
-using SymetecSystem.Framework.Jig.CollectRedLine;
 using CADBuilderLib;
-using CADBuilderCommonTypes;
 using System.Xml.Serialization;
 using System.Windows.Documents;
 using System.IO.Packaging;

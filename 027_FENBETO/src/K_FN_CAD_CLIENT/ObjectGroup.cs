@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace K_FN_CAD_CLIENT
 {
-    class ObjectGroup
+    partial class ObjectGroup
     {
         //*************************************************************************
         //機　　能： 図面上の要素群に割り当てられたグループ名の最大値を取得する
@@ -504,7 +504,7 @@ namespace K_FN_CAD_CLIENT
             {
                 Ele = De[iIdx];
 
-                if (Ele.Type == (int)ELEMENT.TYPE_ARC || Ele.Type == (int)ELEMENT.TYPE_LINE)
+                if (Ele.Type == ELEMENT.TYPE_ARC || Ele.Type == ELEMENT.TYPE_LINE)
                 {
                     int iAtttrLayerNo = 0;
                     int iAtttrColor = 0;
@@ -516,7 +516,7 @@ namespace K_FN_CAD_CLIENT
 
                     Ele.SetAttr2(iColor, iAtttrColor, iAtttrLineType, dAtttrLnScale, iAtttrLineWidth);
                 }
-                else if (Ele.Type == (int)ELEMENT.TYPE_TEXTSTRING)
+                else if (Ele.Type == ELEMENT.TYPE_TEXTSTRING)
                 {
                     int[] iaAtr = new int[4];
                     double attrAngle = 0;
@@ -592,7 +592,7 @@ namespace K_FN_CAD_CLIENT
                     }
 
                 }
-                else if (Ele.Type == (int)ELEMENT.TYPE_HATCH || Ele.Type == (int)ELEMENT.TYPE_PAINT)
+                else if (Ele.Type == ELEMENT.TYPE_HATCH || Ele.Type == ELEMENT.TYPE_PAINT)
                 {
                     int[] iHatch = new int[1];
 
@@ -609,11 +609,11 @@ namespace K_FN_CAD_CLIENT
                     {
                         WK = DrawObjCtrl.DrawElement(iElmAry[iLoop]);
 
-                        if (WK.Type != (int)ELEMENT.TYPE_GROUP && WK.Type != (int)ELEMENT.TYPE_TEXTSTRING)
+                        if (WK.Type != ELEMENT.TYPE_GROUP && WK.Type != ELEMENT.TYPE_TEXTSTRING)
                         {
                             Gather.Add(iElmAry[iLoop]);
 
-                            if (WK.Type == (int)ELEMENT.TYPE_LINE)
+                            if (WK.Type == ELEMENT.TYPE_LINE)
                             {
                                 double[] dLine = new double[4];
                                 WK.GetLineData(ref dLine[0], ref dLine[1], ref dLine[2], ref dLine[3]);
@@ -647,7 +647,7 @@ namespace K_FN_CAD_CLIENT
                 {
                     WK = DrawObjCtrl.DrawElement(iElmAry[iLoop]);
 
-                    if (WK.Type != (int)ELEMENT.TYPE_GROUP && WK.Type != (int)ELEMENT.TYPE_TEXTSTRING)
+                    if (WK.Type != ELEMENT.TYPE_GROUP && WK.Type != ELEMENT.TYPE_TEXTSTRING)
                     {
                         Gather.Add(iElmAry[iLoop]);
                     }
@@ -829,7 +829,7 @@ namespace K_FN_CAD_CLIENT
 
                 Ele = De[iIdx];
 
-                if (Ele.Type == (int)ELEMENT.TYPE_GROUP)  // グループ
+                if (Ele.Type == ELEMENT.TYPE_GROUP)  // グループ
                 {
                     Ele.GetGroupData(ref sGrp);
 
@@ -903,7 +903,7 @@ namespace K_FN_CAD_CLIENT
 
                 GroupElmAry[iIdx] = Ele.ElmNo;
 
-                if (Ele.Type == (int)ELEMENT.TYPE_LINE)
+                if (Ele.Type == ELEMENT.TYPE_LINE)
                 {
                     double[] dLine = new double[4];
                     Ele.GetLineData(ref dLine[0], ref dLine[1], ref dLine[2], ref dLine[3]);                
@@ -1087,7 +1087,7 @@ namespace K_FN_CAD_CLIENT
             {
                 Ele = A[iIdx];
 
-                if (Ele.Type == (int)ELEMENT.TYPE_ARC || Ele.Type == (int)ELEMENT.TYPE_LINE)
+                if (Ele.Type == ELEMENT.TYPE_ARC || Ele.Type == ELEMENT.TYPE_LINE)
                 {
                     int iAtttrLayerNo = 0;
                     int iAtttrColor = 0;
@@ -1099,7 +1099,7 @@ namespace K_FN_CAD_CLIENT
 
                     DrawObjCtrl.AttrChange2(Ele.ElmNo, LineColor, LineType, LineWidth, iAtttrLineWidth);
                 }
-                else if (Ele.Type == (int)ELEMENT.TYPE_TEXTSTRING)
+                else if (Ele.Type == ELEMENT.TYPE_TEXTSTRING)
                 {
                     double[] dbSlits = new double[10];
                     double[] dbSectKs = new double[10];
@@ -1183,7 +1183,7 @@ namespace K_FN_CAD_CLIENT
             {
                 Ele = DrawObjCtrl.DrawElement(iElmAry[iIdx]);
 
-                if (Ele.Type == (int)ELEMENT.TYPE_PART)
+                if (Ele.Type == ELEMENT.TYPE_PART)
                 {
 
                     Ele.GetPartData(ref str, ref iType, ref iSubType, dbPosX, dbPosY, ref dSize, ref dAlert, ref bFlag);
@@ -1524,7 +1524,7 @@ namespace K_FN_CAD_CLIENT
             {
                 Ele = De[iIdx];
 
-                if (Ele.Type == (int) ELEMENT.TYPE_GROUP)  // グループ
+                if (Ele.Type == ELEMENT.TYPE_GROUP)  // グループ
                 {
                     Ele.GetGroupData(ref sGrp);
 
@@ -1612,7 +1612,7 @@ namespace K_FN_CAD_CLIENT
             {
                 Ele = De[iIdx];
 
-                if (Ele.Type == (int)ELEMENT.TYPE_GROUP)  // グループ
+                if (Ele.Type == ELEMENT.TYPE_GROUP)  // グループ
                 {
                     Ele.GetGroupData(ref sGrp);
 
@@ -1895,7 +1895,7 @@ namespace K_FN_CAD_CLIENT
                 Ele = De[iIdx];
 
 
-                if (Ele.Type == (int)ELEMENT.TYPE_POLY || Ele.Type == (int)ELEMENT.TYPE_HATCH)
+                if (Ele.Type == ELEMENT.TYPE_POLY || Ele.Type == ELEMENT.TYPE_HATCH)
                 {
                     Ele.GetAttr(ref iColor, ref iLayerNo, ref iWidth, ref dLnScale, ref iType);
 
@@ -1947,7 +1947,7 @@ namespace K_FN_CAD_CLIENT
                 Ele = De[iIdx];
 
 
-                if (Ele.Type == (int)ELEMENT.TYPE_POLY || Ele.Type == (int)ELEMENT.TYPE_PAINT)
+                if (Ele.Type == ELEMENT.TYPE_POLY || Ele.Type == ELEMENT.TYPE_PAINT)
                 {
                     Ele.GetAttr(ref iColor, ref iLayerNo, ref iWidth, ref dLnScale, ref iType);
 
@@ -2015,7 +2015,7 @@ namespace K_FN_CAD_CLIENT
 
                 Ele = DrawObjCtrl.DrawElement(GroupElmAry[iIdx]);
 
-                if (Ele.Type == (int)ELEMENT.TYPE_ARC)
+                if (Ele.Type == ELEMENT.TYPE_ARC)
                 {
                     Ele.GetArcData(ref CenterX, ref CenterY, ref Radius, ref StAngle, ref EdAngle);
 
@@ -2025,7 +2025,7 @@ namespace K_FN_CAD_CLIENT
                     Ele.GetGroup(ref sElmGroup);
 
                 }
-                else if (Ele.Type == (int)ELEMENT.TYPE_LINE)
+                else if (Ele.Type == ELEMENT.TYPE_LINE)
                 {
                     Ele.GetLineData(ref StaPosX, ref StaPosY, ref EndPosX, ref EndPosY);
 
@@ -2078,7 +2078,7 @@ namespace K_FN_CAD_CLIENT
                 for (int iLop = 0; iLop < GroupElmAry.Length; iLop++)
                 {
                     Ele = DrawObjCtrl.DrawElement(GroupElmAry[iLop]);
-                    if (Ele.Type == (int)ELEMENT.TYPE_ARC)
+                    if (Ele.Type == ELEMENT.TYPE_ARC)
                     {
                         Ele.GetArcData(ref CenterX, ref CenterY, ref Radius, ref StAngle, ref EdAngle);
 
@@ -2091,7 +2091,7 @@ namespace K_FN_CAD_CLIENT
                         break;
 
                     }
-                    else if (Ele.Type == (int)ELEMENT.TYPE_LINE)
+                    else if (Ele.Type == ELEMENT.TYPE_LINE)
                     {
                         Ele.GetLineData(ref StaPosX, ref StaPosY, ref EndPosX, ref EndPosY);
 
@@ -2122,7 +2122,7 @@ namespace K_FN_CAD_CLIENT
 
                             boRtn = false;
 
-                            if (Ele.Type == (int)ELEMENT.TYPE_ARC)
+                            if (Ele.Type == ELEMENT.TYPE_ARC)
                             {
                                 Ele.GetArcData(ref CenterX, ref CenterY, ref Radius, ref StAngle, ref EdAngle);
 
@@ -2158,7 +2158,7 @@ namespace K_FN_CAD_CLIENT
                                 }
 
                             }
-                            else if (Ele.Type == (int)ELEMENT.TYPE_LINE)
+                            else if (Ele.Type == ELEMENT.TYPE_LINE)
                             {
                                 Ele.GetLineData(ref wkStaX, ref wkStaY, ref wkEndX, ref wkEndY);
 
@@ -2277,7 +2277,7 @@ namespace K_FN_CAD_CLIENT
             {
                 Ele = De[iIdx];
 
-                if (Ele.Type == (int)ELEMENT.TYPE_GROUP)  // グループ
+                if (Ele.Type == ELEMENT.TYPE_GROUP)  // グループ
                 {
                     Ele.GetGroupData(ref sGroup);
 

@@ -6,14 +6,14 @@ using System.Windows.Forms;
 using System.Reflection;
 using System.IO;
 using ZENRARIA;
-using ExcelCreator.Xlsx.Creator;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject;
-using K_FN_CAD_CLIENT.Menu;
 using K_FN_CAD_CLIENT.Resource;
 using SOLREMEX.DataObject.WebService;
 using PRINELIX.CAD;
 using System.Data.SqlTypes;
+
+using Message = K_FN_CAD_CLIENT.Resource.Message;
 
 namespace K_FN_CAD_CLIENT
 {

@@ -1,24 +1,18 @@
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.WebService;
-using ZENRARIA.CAD;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using K_FN_CAD_CLIENT.Resource;
-using DalviTix;
-using ZENRARIA.DataObject.Table;
 using PRINELIX.CAD;
 using ZENRARIA;
 using System.IO;
 using System.Linq;
-using KCD;
 using System.Xml.Serialization;
 using static SOLREMEX.Constant.FnCommonConstant;
-using static ZENRARIA.Const.CADConstant;
-using ZENRARIA.Helper;
-using ZENRARIA.Geometry;
 using Analytics = System.Collections.Generic.Dictionary<string, object>;
-using static ZENRARIA.Const.KyoeiCommonConst;
+
+using Message = K_FN_CAD_CLIENT.Resource.Message;
 
 namespace K_FN_CAD_CLIENT
 {
@@ -63,7 +57,7 @@ namespace K_FN_CAD_CLIENT
 
                         DrawFolderManager drawFolderManager = null;
                         var pathAry = CommonFunc.PathSplit(GlobalVar.ProjectFolder2);
-                        LoadTempManagementData(GlobalVar.ProjectFolder, pathAry[pathAry.Length - 1], out drawFolderManager);
+                        LoadTempManagementData(GlobalVar.ProjectFolder, pathAry[pathAry.Length - 1], ref drawFolderManager);
                         _drawFolderManager.DrawFileInfoAry = drawFolderManager.DrawFileInfoAry;
                         await SetupFileList();
                         return;

@@ -2,15 +2,11 @@ using System;
 using System.Windows.Forms;
 using System.Security.Cryptography;
 using System.Runtime.Serialization.Json;
-using Excel = ExcelCreator.Xlsx.Creator;
 using PRINELIX.Constant;
-using PRINELIX.DataObject;
 using PRINELIX.CAD;
 using SOLREMEX.Constant;
 using Constant = PRINELIX.Constant;
 using Message = K_FN_CAD_CLIENT.Resource.Message;
-using Newtonsoft.Json;
-using Newtonsoft.Json.Converters;
 using SOLREMEX.DataObject.WebService;
 
 namespace K_FN_CAD_CLIENT
