@@ -382,7 +382,7 @@ namespace TORLEFEN
         /// MACアドレス取得
         /// </summary>
         /// <returns>MACアドレス（補正前）</returns>
-        private string getMacAddress()
+        internal static string getMacAddress()
         {
             string ret = String.Empty;
 
@@ -416,7 +416,7 @@ namespace TORLEFEN
         /// </summary>
         /// <param name="target">文字列</param>
         /// <returns>SHA-1ハッシュ値</returns>
-        private String encryptToSha1(String target)
+        internal static String encryptToSha1(String target)
         {
             // 文字列をbyte型配列に変換
             byte[] data = Encoding.UTF8.GetBytes(target);

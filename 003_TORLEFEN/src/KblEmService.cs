@@ -3,7 +3,7 @@ using System.Net;
 
 namespace TORLEFEN
 {
-    public class KblEmService
+    public partial class KblEmService
     {
         #region [定数定義]
 

@@ -1,5 +1,4 @@
 using Microsoft.Win32;
-using Prism.Events;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -9,22 +8,17 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Threading;
-using K_BH_CLIENT.Common.Message;
 using K_BH_CLIENT.Common.Utility;
 using K_BH_CLIENT.Resource;
 using K_BH_CLIENT.View;
 using TELMETIA.Constant;
+using ServiceStatusConstant = SOLREMEX.Constant.ServiceStatusConstant;
 using TELMETIA.DataObject;
 using TELMETIA.DataObject.UserDataType;
 using TELMETIA.DataObject.WebService;
-using BRATEFEN.Constant;
 using BRATEFEN.Utility;
 using ZENRARIA.DataObject;
 using ZENRARIA.Utility;
-using BRATEFEN.Common.Component.DialogBoxFull;
-using K_BH_CLIENT.Common.Component.DialogBox;
-
-
 using System.IO;
 using System.IO.Compression;
 using System.Net.Mail;
@@ -35,7 +29,6 @@ using System.Windows.Controls.Primitives;
 
 using TELMETIA.DataObject.UserDataType;
 using TELMETIA.DataObject.WebService;
-using BRATEFEN.Constant;
 using ZENRARIA.Utility;
 
 namespace K_BH_CLIENT.Model
@@ -261,7 +254,7 @@ namespace K_BH_CLIENT.Model
             var status = ServiceUtility.GetStatus(response);
 
             // 該当なしの場合
-            if (ServiceStatusConstant.A010_GET_EXPORT_BUKEN_DATA.A010_NODATA == (ServiceStatusConstant.A010_GET_EXPORT_BUKEN_DATA)Enum.Parse(typeof(ServiceStatusConstant.Z010_GET_HANYO_NAME_LIST), status))
+            if (SOLREMEX.Constant.ServiceStatusConstant.A010_GET_EXPORT_BUKEN_DATA.A010_NODATA == (SOLREMEX.Constant.ServiceStatusConstant.A010_GET_EXPORT_BUKEN_DATA)Enum.Parse(typeof(SOLREMEX.Constant.ServiceStatusConstant.A010_GET_EXPORT_BUKEN_DATA), status))
             {
                 return null;
             }

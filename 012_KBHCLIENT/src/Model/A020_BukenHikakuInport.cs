@@ -15,12 +15,10 @@ using System.Xml.Serialization;
 using Microsoft.Win32;
 
 using K_BH_CLIENT.Common.Utility;
-using K_BH_CLIENT.Model.DataSet;
 using K_BH_CLIENT.Resource;
 using K_BH_CLIENT.View;
-using K_BH_CLIENT.ViewModel;
-
 using TELMETIA.Constant;
+using ServiceStatusConstant = SOLREMEX.Constant.ServiceStatusConstant;
 using TELMETIA.DataObject.DObject;
 using TELMETIA.DataObject.UserDataType;
 using TELMETIA.DataObject.WebService;
@@ -337,7 +335,7 @@ namespace K_BH_CLIENT.Model
 
             // ステータス取得
             string status = ServiceUtility.GetStatus(msg);
-            if ((ServiceStatusConstant.A010_GET_EXPORT_BUKEN_DATA)Enum.Parse(typeof(ServiceStatusConstant.A010_GET_EXPORT_BUKEN_DATA), status) == ServiceStatusConstant.A010_GET_EXPORT_BUKEN_DATA.ERROR)
+            if ((SOLREMEX.Constant.ServiceStatusConstant.A010_GET_EXPORT_BUKEN_DATA)Enum.Parse(typeof(SOLREMEX.Constant.ServiceStatusConstant.A010_GET_EXPORT_BUKEN_DATA), status) == SOLREMEX.Constant.ServiceStatusConstant.A010_GET_EXPORT_BUKEN_DATA.ERROR)
             {
                 return false;
             }

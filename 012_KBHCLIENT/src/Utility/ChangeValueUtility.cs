@@ -24,7 +24,7 @@ namespace K_BH_CLIENT.Utility
                 decimal? changeArea = area / decimal.Parse(Resource.Values.CHANGE_AREA_RATE);
 
                 // 小数点第３位を四捨五入（端数処理は全て四捨五入を使用する）
-                retData = changeArea.EffectiveDigit(2, CommonUtility.EFFECTIVE_TYPE.ROUND);
+                retData = CommonUtility.EffectiveDigit(changeArea, 2, CommonUtility.EFFECTIVE_TYPE.ROUND);
             }
 
             return retData;

@@ -9,31 +9,22 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using GC_CLIENT_CUSTOM;
 using GrapeCity.Windows.SpreadGrid;
-using GrapeCity.Windows.SpreadGrid.Excel;
 using IG_CLIENT_CUSTOM;
 using K_BH_CLIENT.Common.Utility;
 using K_BH_CLIENT.Resource;
-using TELMETIA.DataObject.DataMapper;
 using TELMETIA.DataObject.DObject;
 using TELMETIA.DataObject.UserDataType;
 using TELMETIA.DataObject.WebService;
-using BRATEFEN.Common.Constant;
-using BRATEFEN.Common.Utility;
 using K_BH_CLIENT;
 using System.Windows.Markup;
 using System.Windows.Threading;
 using K_BH_CLIENT.Model;
 using BRATEFEN.Utility;
 using TELMETIA.Constant;
+using ServiceStatusConstant = SOLREMEX.Constant.ServiceStatusConstant;
 using K_BH_CLIENT.Utility;
 using K_BH_CLIENT.View.FN;
-using GrapeCity.Windows.SpreadGrid.Designer;
 using System.Collections;
-using ExcelCreator;
-using GrapeCity.Enterprise.Data.Serialization.Excel;
-using BRATEFEN.Common.UdtType;
-
-
 namespace K_BH_CLIENT.View
 {
     /// <summary>
@@ -160,7 +151,7 @@ namespace K_BH_CLIENT.View
                 return;
             }
 
-            await this.execBukenGaiyo(B010_001_BukenGaiyo.NEW_FLG.UPDATE);
+            await this.CreateNewBukken_Click(B010_001_BukenGaiyo.NEW_FLG.UPDATE);
         }
         #endregion
         #region 建物検索・項目設定

@@ -9,14 +9,10 @@ using System.Windows.Documents;
 
 using BRATEFEN.Utility;
 using K_BH_CLIENT.Common.Utility;
-using Infragistics.Windows.Ribbon.Events;
-using Infragistics.Windows.Helpers;
 using TELMETIA.DataObject.UserDataType;
 using DObjClientUserInfo = TELMETIA.DataObject.DObject.DObjClientUserInfo;
 using System.Net.Http;
-using Infragistics.Documents.Excel;
 using Infragistics.Windows.DataPresenter;
-using Infragistics.Windows.DataPresenter.ExcelExporter;
 using System.Windows.Ink;
 using K_BH_CLIENT.Model;
 #endregion
@@ -26,7 +22,7 @@ namespace K_BH_CLIENT.View
     /// <summary>
     /// A010_001_BukenHikakuList.xaml の相互作用ロジック
     /// </summary>
-    public partial class A010_001_BukenHikakuList : KXamRibbonWindow
+    public partial class A010_001_BukenHikakuList : IG_CLIENT_CUSTOM.KXamRibbonWindow
     {
         /// <summary>
         /// 表示列情報の取得
@@ -46,7 +42,7 @@ namespace K_BH_CLIENT.View
             var response = await bhw.SendRequestAsync(this, "F010_HyojiretsuPattern.svc/GetHyojiHenshuMst", prm);
             string status = ServiceUtility.GetStatus(response);
 
-            if ((TELMETIA.Constant.ServiceStatusConstant.STATUS_OK_NG)Enum.Parse(typeof(TELMETIA.Constant.ServiceStatusConstant.STATUS_OK_NG), status) == (TELMETIA.Constant.ServiceStatusConstant.STATUS_OK_NG.NG))
+            if ((SOLREMEX.Constant.ServiceStatusConstant.STATUS_OK_NG)Enum.Parse(typeof(SOLREMEX.Constant.ServiceStatusConstant.STATUS_OK_NG), status) == (SOLREMEX.Constant.ServiceStatusConstant.STATUS_OK_NG.NG))
             {
                 return null;
             }
@@ -167,7 +163,7 @@ namespace K_BH_CLIENT.View
         /// <returns></returns>
         async Task<bool> Button_OutputExcel()
         {
-            IEnumerable<TELMETIA.DataObject.UserDataType.UdtIOBukenInfDisp> outPutBukenData = await getBukenExcelData(SYSTEM_KBN, LOGIN_ID);
+            IEnumerable<TELMETIA.DataObject.UserDataType.UdtIOBukenInfDisp> outPutBukenData = await ChoboImportExportButton_Click();
             if (outPutBukenData == null)
             {
                 MessageBox.Show(this, Resource.Message.EZ999_011, Resource.Display.DLG_ERROR, MessageBoxButton.OK, MessageBoxImage.Error);
@@ -195,7 +191,7 @@ namespace K_BH_CLIENT.View
             TELMETIA.DataObject.WebService.WsDispColPatternPrm prm = new TELMETIA.DataObject.WebService.WsDispColPatternPrm();
             prm.LoginId = DObjClientUserInfo.Instance.UserId;
 
-            bool getResult = await getMstHyojiHenshuData(SYSTEM_KBN, LOGIN_ID);
+            bool getResult = await GetMstHyojiHenshuInf(SYSTEM_KBN, LOGIN_ID);
             if (!getResult)
             {
                 MessageBox.Show(this, Resource.Message.EZ999_011, Resource.Display.DLG_ERROR, MessageBoxButton.OK, MessageBoxImage.Error);
@@ -224,7 +220,7 @@ namespace K_BH_CLIENT.View
             var response = await fnw.SendAbsoluteRequestAsync(null, DObjClientUserInfo.Instance.WebServiceProvider, "Z010_BukenUtility.svc/GetBukenKanriInf", ws.DBConnection);
             string status = ServiceUtility.GetStatus(response);
 
-            if ((TELMETIA.Constant.ServiceStatusConstant.STATUS_OK_NG)Enum.Parse(typeof(TELMETIA.Constant.ServiceStatusConstant.STATUS_OK_NG), status) == (TELMETIA.Constant.ServiceStatusConstant.STATUS_OK_NG.NG))
+            if ((SOLREMEX.Constant.ServiceStatusConstant.STATUS_OK_NG)Enum.Parse(typeof(SOLREMEX.Constant.ServiceStatusConstant.STATUS_OK_NG), status) == (SOLREMEX.Constant.ServiceStatusConstant.STATUS_OK_NG.NG))
             {
                 MessageBox.Show(this, Resource.Message.EZ999_003, Resource.Display.DLG_ERROR, MessageBoxButton.OK, MessageBoxImage.Warning);
                 return null;
@@ -267,7 +263,7 @@ namespace K_BH_CLIENT.View
             var response = await bhw.SendRequestAsync(this, "M010_ShukeiBuiCdMaster.svc/GetShukeiBuiCdList", prm);
             string status = ServiceUtility.GetStatus(response);
 
-            if ((TELMETIA.Constant.ServiceStatusConstant.M010_ShukeiBuiCdMaster)Enum.Parse(typeof(TELMETIA.Constant.ServiceStatusConstant.M010_ShukeiBuiCdMaster), status) == (TELMETIA.Constant.ServiceStatusConstant.M010_ShukeiBuiCdMaster.NG))
+            if ((SOLREMEX.Constant.ServiceStatusConstant.M010_ShukeiBuiCdMaster)Enum.Parse(typeof(SOLREMEX.Constant.ServiceStatusConstant.M010_ShukeiBuiCdMaster), status) == (SOLREMEX.Constant.ServiceStatusConstant.M010_ShukeiBuiCdMaster.NG))
             {
                 return null;
             }

@@ -1,6 +1,6 @@
 using IG_CLIENT_CUSTOM;
-using BRATEFEN.Controls;
 using TELMETIA.Constant;
+using ServiceStatusConstant = SOLREMEX.Constant.ServiceStatusConstant;
 using TELMETIA.DataObject.UserDataType;
 using TELMETIA.DataObject.WebService;
 using System;
@@ -12,23 +12,15 @@ using System.Data;
 using System.Linq;
 using System.ComponentModel;
 using QUARIDOR.DataObject.WebService;
-using NORTEVEX.KYOEI_WAKUTI_VB_CLIENT_LIB;
 using TELMETIA.DataObject.DObject;
 using BRATEFEN.Utility;
 using K_BH_CLIENT.Common.Utility;
 using System.Collections;
-using ZENRARIA.DataObject.WebService.General;
-using Infragistics.Controls.Grids;
-using Newtonsoft.Json;
 using GrapeCity.Windows.SpreadGrid;
 using Infragistics.Controls.Editors;
 using System.Windows.Controls;
 using Microsoft.Win32;
 using System.Windows.Documents;
-using RawPrint.NetStandard;
-using BRATEFEN.KyoeiValueConverter;
-using K_BH_CLIENT.Security;
-
 namespace K_BH_CLIENT.View
 {
     /// <summary>
@@ -68,9 +60,9 @@ namespace K_BH_CLIENT.View
             var status = ServiceUtility.GetStatus(response);
 
             // 処理状態判定
-            if ((TELMETIA.Constant.ServiceStatusConstant.STATUS_OK_NG)Enum.Parse(
-                    typeof(TELMETIA.Constant.ServiceStatusConstant.STATUS_OK_NG), status)
-                == TELMETIA.Constant.ServiceStatusConstant.STATUS_OK_NG.NG)
+            if ((SOLREMEX.Constant.ServiceStatusConstant.STATUS_OK_NG)Enum.Parse(
+                    typeof(SOLREMEX.Constant.ServiceStatusConstant.STATUS_OK_NG), status)
+                == SOLREMEX.Constant.ServiceStatusConstant.STATUS_OK_NG.NG)
             {
                 return null;
             }
@@ -266,9 +258,9 @@ namespace K_BH_CLIENT.View
             var status = ServiceUtility.GetStatus(response);
 
             // 処理状態判定
-            if ((TELMETIA.Constant.ServiceStatusConstant.A010_GET_EXPORT_BUKEN_DATA)Enum.Parse(
-                    typeof(TELMETIA.Constant.ServiceStatusConstant.Z010_GET_HANYO_NAME_LIST), status)
-                == TELMETIA.Constant.ServiceStatusConstant.A010_GET_EXPORT_BUKEN_DATA.NG)
+            if ((SOLREMEX.Constant.ServiceStatusConstant.A010_GET_EXPORT_BUKEN_DATA)Enum.Parse(
+                    typeof(SOLREMEX.Constant.ServiceStatusConstant.A010_GET_EXPORT_BUKEN_DATA), status)
+                == SOLREMEX.Constant.ServiceStatusConstant.A010_GET_EXPORT_BUKEN_DATA.NG)
             {
                 return null;
             }
@@ -312,9 +304,9 @@ namespace K_BH_CLIENT.View
             var status = ServiceUtility.GetStatus(response);
 
             // 処理状態判定
-            if ((TELMETIA.Constant.ServiceStatusConstant.A010_GET_EXPORT_BUKEN_DATA)Enum.Parse(
-                    typeof(TELMETIA.Constant.ServiceStatusConstant.A010_GET_EXPORT_BUKEN_DATA), status)
-                == TELMETIA.Constant.ServiceStatusConstant.A010_GET_EXPORT_BUKEN_DATA.NG)
+            if ((SOLREMEX.Constant.ServiceStatusConstant.A010_GET_EXPORT_BUKEN_DATA)Enum.Parse(
+                    typeof(SOLREMEX.Constant.ServiceStatusConstant.A010_GET_EXPORT_BUKEN_DATA), status)
+                == SOLREMEX.Constant.ServiceStatusConstant.A010_GET_EXPORT_BUKEN_DATA.NG)
             {
                 return false;
             }
@@ -480,7 +472,7 @@ namespace K_BH_CLIENT.View
             // 処理状態取得
             var status = ServiceUtility.GetStatus(response);
             // 処理状態判定
-            if (TELMETIA.Constant.ServiceStatusConstant.A007_GET_INFO.OK.ToString().Equals(status) == false)
+            if (SOLREMEX.Constant.ServiceStatusConstant.A007_GET_INFO.OK.ToString().Equals(status) == false)
             {
                 return null;
             }

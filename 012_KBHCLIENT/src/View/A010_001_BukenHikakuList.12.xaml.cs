@@ -2,21 +2,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using BRATEFEN.View.Base;
-using TELMETIA.Const;
 using TELMETIA.DataObject.WebService;
-using TELMETIA.DataObject.WebService.COMPASS.Rev1_0;
-using TELMETIA.DataObject.WebService.EXCEED.Rev1_1;
-using TELMETIA.Inf;
-using TELMETIA.Util.Base;
-using JALNOLIO.Const;
 using JALNOLIO.DataObject.UserDataType.COMPASS.Revision2_0_1;
-using JALNOLIO.DataObject.UserDataType.EXCEED.Revision1_1;
-using JALNOLIO.Inf.Revision2_0_1;
-using K_BH_CLIENT.Control.Util;
-using K_BH_CLIENT_LIB.Control.Service;
-using TELMETIA.DataObject.WebService.EXCEED.Rev1_2;
-using TELMETIA.DataObject.WebService.EXCEED;
 #endregion
 
 namespace K_BH_CLIENT.View
@@ -50,7 +37,7 @@ namespace K_BH_CLIENT.View
                     //ハッチとの比較結果を表示
 
                     //物件情報取得
-                    WsBukenGaiyo exceedBuken = await this.getBukenInfAsync(compassBuken.SENTAKU_BUKEN_NO);
+                    WsBukenGaiyo exceedBuken = await this.GetBukenGaiyoData(compassBuken.SENTAKU_BUKEN_NO);
                     if (exceedBuken != null && exceedBuken.BukenInf != null)
                     {
                         UdtBukenInf setComaprase = new UdtBukenInf();

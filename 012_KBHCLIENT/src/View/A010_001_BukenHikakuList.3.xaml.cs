@@ -8,22 +8,16 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Xml.Serialization;
-using K_BH_CLIENT.Properties;
 using K_BH_CLIENT.Resource;
 using BRATEFEN.Utility;
 using GrapeCity.Windows.SpreadGrid;
 using IG_CLIENT_CUSTOM;
-using IG_CLIENT_CUSTOM.Utility;
-using BELRAVO.Utility;
-using TELMETIA.DataObject.Collection;
-using TELMETIA.DataObject.ExcelCreator;
 using TELMETIA.DataObject.UserDataType;
-using TELMETIA.Utility;
 using ZENRARIA.Utility;
 using JALNOLIO.DataObject;
-using K_ESCOMPASS_COMMON_LIB.Utility;
 using SOLREMEX.Utility;
 using QUARIDOR.Utility;
+using CommonUtility = ZENRARIA.Utility.CommonUtility;
 using Microsoft.Win32;
 
 

@@ -12,39 +12,21 @@ namespace K_BH_CLIENT.View
     using System.Windows;
     using System.Windows.Controls;
 
-    using ExcelCreator.Xlsx;
-
     using GrapeCity.Windows.SpreadGrid;
 
     using IG_CLIENT_CUSTOM;
 
     using K_BH_CLIENT.Common.Utility;
-    using K_BH_CLIENT.Constant;
-
     using TELMETIA.DataObject.DObject;
     using TELMETIA.DataObject.UserDataType;
     using TELMETIA.DataObject.WebService;
-    using TELMETIA.Utility;
-
-    using JALNOLIO.DataObject.Constant;
     using JALNOLIO.DataObject.WebService.COMPASS.Revision2_0_1;
-
-    using K_ESCOMPASS_COMMON_LIB.Constant;
 
     using SOLREMEX.DataObject.WebService;
 
-    using QUARIDOR.DataObject.Constant;
-
-    using RALVELOR.Controls.Triggers;
-    using RALVELOR.Control.Trigger.Argument;
-
-    using SYMETEC_CLIENT_DAL.Service;
-
     using BRATEFEN.Utility;
 
-    using ZENRARIA.DataObject.DObject;
     using ZENRARIA.DataObject.UserDataType;
-    using ZENRARIA.DataObject.WebService;
     using ZENRARIA.Utility;
 
     using Infragistics.Windows.Ribbon;
@@ -183,7 +165,7 @@ namespace K_BH_CLIENT.View
             viewGrid = new RALVELOR.KGrid();
 
             bukenHikakuSpread = new GC_CLIENT_CUSTOM.KSpreadGrid();
-            bukenHikakuSpread.MouseDoubleClick += spread_MouseDoubleClick;
+            bukenHikakuSpread.MouseDoubleClick += bukenHikakuSpread_MouseDoubleClick;
             bukenHikakuSpread.PreviewMouseDown += bukenSpread_PreviewMouseDown;
             bukenHikakuSpread.PreviewKeyDown += bukenSpread_PreviewKeyDown;
             bukenHikakuSpread.MouseRightButtonUp += pjBukenSpread_MouseRightButtonUp;
@@ -246,7 +228,7 @@ namespace K_BH_CLIENT.View
         /// </summary>
         /// <param name="bukenInf">物件情報</param>
         /// <returns>取得結果(NG時はnull)</returns>
-        private async Task<JALNOLIO.DataObject.WebService.FN.Revision2_0_1.WsFNCollection> ReadCollectionBukenRecordsAsync(SOLREMEX.DataObject.UserDataType.UdtBukenInf bukenInf)
+        private async Task<JALNOLIO.DataObject.WebService.FN.WsFNCollection> ReadCollectionBukenRecordsAsync(TELMETIA.DataObject.UserDataType.UdtBukenInf bukenInf)
         {
             SOLREMEX.DataObject.WebService.WsBukenOperationInf serviceRequest = new SOLREMEX.DataObject.WebService.WsBukenOperationInf();
             serviceRequest.DBConnection = new SOLREMEX.DataObject.DObject.DObjDBConnectionInfo
@@ -255,7 +237,7 @@ namespace K_BH_CLIENT.View
                 Password = TELMETIA.DataObject.DObject.DObjClientUserInfo.Instance.Password, //パスワード取得
                 UserName = TELMETIA.DataObject.DObject.DObjClientUserInfo.Instance.UserName //ユーザー名の取得
             };
-            serviceRequest.TaishoBukenInf = bukenInf;
+            serviceRequest.TaishoBukenInf = new SOLREMEX.DataObject.UserDataType.UdtBukenKanri { BUKEN_NO = bukenInf.BUKEN_NO, BUKEN_NM = bukenInf.BUKEN_NM_1 };
 
             Common.Utility.FnHttpClient fnHttpClient = Common.Utility.FnHttpClient.Instance;
             var response = await fnHttpClient.SendAbsoluteRequestAsync(
@@ -263,12 +245,12 @@ namespace K_BH_CLIENT.View
                 TELMETIA.DataObject.DObject.DObjClientUserInfo.Instance.WebServiceProvider,
                 "B010_BukenMenu.svc/ReadCollectionBukenRecords", serviceRequest);
             var status = BRATEFEN.Utility.ServiceUtility.GetStatus(response);
-            if ((TELMETIA.Constant.ServiceStatusConstant.STATUS_OK_NG)Enum.Parse(typeof(TELMETIA.Constant.ServiceStatusConstant.STATUS_OK_NG), status) == TELMETIA.Constant.ServiceStatusConstant.STATUS_OK_NG.NG)
+            if ((SOLREMEX.Constant.ServiceStatusConstant.STATUS_OK_NG)Enum.Parse(typeof(SOLREMEX.Constant.ServiceStatusConstant.STATUS_OK_NG), status) == SOLREMEX.Constant.ServiceStatusConstant.STATUS_OK_NG.NG)
             {
                 return null;
             }
 
-            return BRATEFEN.Utility.ServiceUtility.GetResponseObject<JALNOLIO.DataObject.WebService.FN.Revision2_0_1.WsFNCollection>(response);
+            return BRATEFEN.Utility.ServiceUtility.GetResponseObject<JALNOLIO.DataObject.WebService.FN.WsFNCollection>(response);
         }
 
         /// <summary>
@@ -310,7 +292,7 @@ namespace K_BH_CLIENT.View
             /***** 貼付け明細の再計算 *****/
             for (int i = 0; i <= inf.Count - 1; i++)
             {
-                SOLREMEX.DataObject.UserDataType.UdtBukenInf paramInf = new SOLREMEX.DataObject.UserDataType.UdtBukenInf();
+                TELMETIA.DataObject.UserDataType.UdtBukenInf paramInf = new TELMETIA.DataObject.UserDataType.UdtBukenInf();
                 paramInf.BUKEN_NO = inf[i].BUKEN_NO;
                 paramInf.CP_SAI_PROJECT_NO = inf[i].CP_SAI_PROJECT_NO;
                 paramInf.FN_SHIME_DATE = inf[i].FN_SHIME_DATE;
@@ -386,31 +368,6 @@ namespace K_BH_CLIENT.View
             }
 
             return true;
-        }
-
-        /// <summary>
-        /// 集計部位コードマスタの取得
-        /// </summary>
-        /// <returns></returns>
-        private async Task<IEnumerable<UdtMstBuiShukeiInf>> getSyukeiBuiCdMst()
-        {
-            IEnumerable<UdtMstBuiShukeiInf> retList = new List<UdtMstBuiShukeiInf>();
-            var serviceRequest = new WsSendParam();
-            serviceRequest.PrimaryKey = null;
-            serviceRequest.DbConnect = new ZENRARIA.DataObject.DObject.DObjDBConnectionInfo
-            {
-                InstanceName = DObjClientUserInfo.Instance.InstanceName,  //インスタンス名の取得
-                Password = DObjClientUserInfo.Instance.Password, //パスワード取得
-                UserName = DObjClientUserInfo.Instance.UserName //ユーザー名の取得
-            };
-
-            serviceRequest.DataBaseKind = DbOperations.MST_SHUKEI_BUI_CD;
-
-            WsCommonGet wsCommonGetService = new WsCommonGet(GetWebServiceConnector(gateway: "Common.svc")) { ThrowBusinessExceptionIfErrorOccured = true };
-            var response = (await wsCommonGetService.ReadDataList(serviceRequest)) as List<UdtMstBuiShukeiInf>;
-
-            retList = response;
-            return retList;
         }
 
         private bool GetSelectData()
@@ -1074,29 +1031,6 @@ namespace K_BH_CLIENT.View
         }
 
         #endregion
-
-        /// <summary>
-        /// バックアップ作成
-        /// </summary>
-        /// <param name="webServiceParameter"></param>
-        /// <returns></returns>
-        private async Task<WsExportBuken> GetCopyData(WsExportBuken webServiceParameter)
-        {
-            WsExportBuken source = new WsExportBuken();
-            source = new WsExportBuken();
-            var serviceRequest = new WsExportBuken();
-
-            serviceRequest.BukenNo = webServiceParameter.Bukenbase.BUKEN_NO;
-
-            var response = (new WsBukenInfoDac(GetWebServiceConnector()) { ThrowBusinessExceptionIfErrorOccured = true }.Export(serviceRequest));
-
-
-            var wsBukenInfoDac = new WsBukenInfoDac(GetWebServiceConnector());
-            source = (new WsBukenInfoDac(GetWebServiceConnector()) { ThrowBusinessExceptionIfErrorOccured = true }.Export(serviceRequest));
-            source.Bukenbase.BUKEN_NO = null;
-
-            return source;
-        }
 
         /// <summary>
         /// データ登録処理

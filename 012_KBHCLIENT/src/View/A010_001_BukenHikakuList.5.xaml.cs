@@ -7,22 +7,21 @@ using Infragistics.Windows.Controls;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.Editors;
 using K_BH_CLIENT.Common.Utility;
-using JALNOLIO.DataObject.WebService.FN.Revision2_0_1;
-using JALNOLIO.DataObject.WebService.RC.Revision2_0_1;
+using JALNOLIO.DataObject.WebService.FN;
+using JALNOLIO.DataObject.WebService.RC;
 using QUARIDOR.DataObject.DObject;
 using QUARIDOR.DataObject.UserDataType;
 using QUARIDOR.DataObject.WebService;
 using BRATEFEN.Utility;
-using K_BH_CLIENT_LIB.Data_Class.SelectionCondition;
 using K_BH_CLIENT.View;
 using TELMETIA.DataObject.DObject;
+using DObjClientUserInfo = TELMETIA.DataObject.DObject.DObjClientUserInfo;
 using TELMETIA.DataObject.UserDataType;
 using TELMETIA.DataObject.WebService;
 using Infragistics.Windows.DataPresenter.Events;
 using TELMETIA.Constant;
 using K_BH_CLIENT.Common;
-using JALNOLIO.DataObject.WebService.KOJI.Revision2_0_1;
-using static TELMETIA.Constant.ServiceStatusConstant;
+using static SOLREMEX.Constant.ServiceStatusConstant;
 
 namespace K_BH_CLIENT.View
 {
@@ -79,23 +78,23 @@ namespace K_BH_CLIENT.View
             {
                 //物件新規作成
                 case EXEC_TYPE.TYPE_NEW:
-                    await execBukenGaiyo(B010_001_BukenGaiyo.NEW_FLG.INSERT);
+                    await CreateNewBukken_Click(B010_001_BukenGaiyo.NEW_FLG.INSERT);
                     break;
                 //物件概要の編集
                 case EXEC_TYPE.TYPE_BUKEN_GAIYO:
-                    await execBukenGaiyo(B010_001_BukenGaiyo.NEW_FLG.UPDATE);
+                    await CreateNewBukken_Click(B010_001_BukenGaiyo.NEW_FLG.UPDATE);
                     break;
                 //COMPASS物件取込
                 case EXEC_TYPE.TYPE_CP_TORIKOMI:
-                    await compassBukenTorikomi();
+                    await showGaiyoTorikomi();
                     break;
                 //COMPASS テキスト取込
                 case EXEC_TYPE.TYPE_CP_TXT_INPUT:
-                    await cpTxtTorikomi();
+                    await showCompassShokai();
                     break;
                 //工事価格計算書
                 case EXEC_TYPE.TYPE_KOJI_KG:
-                    await execKojiKg();
+                    await showCompassLink();
                     break;
                 //工事項目マスタ
                 case EXEC_TYPE.TYPE_KOJI_KOMOKU_MASTER:
@@ -108,39 +107,39 @@ namespace K_BH_CLIENT.View
 
                 // 物件取込(FN)
                 case EXEC_TYPE.TYPE_BUKEN_TORIKOMI_FN:
-                    await BukenTorikomi_FN_Click();
+                    await ExecuteTraConPanel();
                     break;
                 // 物件取込(RC)
                 case EXEC_TYPE.TYPE_BUKEN_TORIKOMI_RC:
-                    await BukenTorikomi_RC_Click();
+                    await ExecuteExtraTraConPanel();
                     break;
                 // 一括削除
                 case EXEC_TYPE.TYPE_BUKEN_DELETE:
-                    await Buken_Delete_Click();
+                    await execBukenDeleate();
                     break;
                 // 一括Export
                 case EXEC_TYPE.TYPE_BUKEN_EXPORT:
-                    await Buken_Export_Click();
+                    await exportBuken();
                     break;
                 // 一括Import
                 case EXEC_TYPE.TYPE_BUKEN_IMPORT:
-                    await Buken_Import_Click();
+                    await importBuken();
                     break;
                 // 検索結果一覧の表示パターン
                 case EXEC_TYPE.TYPE_BUKEN_HYOJI_PATTERN:
-                    await Buken_List_Pattern_Click();
+                    await fildSetting();
                     break;
                 // 物件検索条件
                 case EXEC_TYPE.TYPE_BUKEN_KENSAKU_JOUKEN:
-                    await Buken_Search_Parameters_Click();
+                    await searchCondition();
                     break;
                 // 仕上数量出力ボタン
                 case EXEC_TYPE.TYPE_BUKEN_SHIAGE_SURYO:
-                    await ShiageSuryo_Click();
+                    await shiageSuryo();
                     break;
                 // 一括出力
                 case EXEC_TYPE.TYPE_BUKEN_IKKATSU_EXCEL_OUTPUT:
-                    await ListExcelOutPut_Click();
+                    await Button_OutputExcel();
                     break;
                 // 汎用名称マスタ
                 case EXEC_TYPE.TYPE_HANYO_MEOSHO_MST:

@@ -13,6 +13,8 @@ using K_BH_CLIENT.Common.Utility;
 using K_BH_CLIENT.Resource;
 
 using TELMETIA.Constant;
+
+using ServiceStatusConstant = SOLREMEX.Constant.ServiceStatusConstant;
 using TELMETIA.DataObject.DObject;
 using TELMETIA.DataObject.UserDataType;
 using TELMETIA.DataObject.WebService;
@@ -88,7 +90,7 @@ namespace K_BH_CLIENT.View
         /// <param name="flg">新規作成区分</param>
         public async Task<bool> CreateNewBukken_Click(B010_001_BukenGaiyo.NEW_FLG flg)
         {
-            if (flg != B010_001_BukenGaiyo.NEW_FLG.NEW)
+            if (flg != B010_001_BukenGaiyo.NEW_FLG.INSERT)
             {
                 GetSelectData();
                 if (SelectBukenInfDisp.Count() >= 1)

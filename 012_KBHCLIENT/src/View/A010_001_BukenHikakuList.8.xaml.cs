@@ -7,7 +7,6 @@ using System.Windows.Documents;
 using System.Windows.Input;
 using System.Linq;
 
-using Infragistics.Controls.Grids;
 using Infragistics.Windows.Controls;
 
 using GrapeCity.Windows.SpreadGrid;
@@ -18,20 +17,13 @@ using K_BH_CLIENT.Common;
 using K_BH_CLIENT.Common.Utility;
 using K_BH_CLIENT.Resource;
 
-using TELMETIA.Common.Logger;
-using TELMETIA.Common.Contract.CommonFunction;
-using TELMETIA.Common.Contract.SpreadAttributeSetting;
 using TELMETIA.DataObject;
-using TELMETIA.DataObject.Client;
 using TELMETIA.DataObject.DObject;
-using TELMETIA.DataObject.ReportDObject;
 using TELMETIA.DataObject.UserDataType;
 using TELMETIA.DataObject.WebService;
-using TELMETIA.ServiceProcess;
-
-using WsFNCollection = JALNOLIO.DataObject.WebService.FN.Revision2_0_1.WsFNCollection;
-using WsRCCollection = JALNOLIO.DataObject.WebService.RC.Revision2_0_1.WsRCCollection;
-using UdtBukenInf = SOLREMEX.DataObject.UserDataType.UdtBukenInf;
+using WsFNCollection = JALNOLIO.DataObject.WebService.FN.WsFNCollection;
+using WsRCCollection = JALNOLIO.DataObject.WebService.RC.WsRCCollection;
+using UdtBukenInf = TELMETIA.DataObject.UserDataType.UdtBukenInf;
 using UdtBukenKanri = QUARIDOR.DataObject.UserDataType.UdtBukenKanri;
 
 
@@ -82,7 +74,7 @@ namespace K_BH_CLIENT.View
 
                     var udtBukenInf = new UdtBukenInf()
                     {
-                        BUKEN_NM = registeredBukenList.Select(x => x.BUKEN_NM_1).First(),
+                        BUKEN_NM_1 = registeredBukenList.Select(x => x.BUKEN_NM_1).First(),
                         BUKEN_NO = registeredBukenList.Select(x => x.BUKEN_NO).First()
                     };
 

@@ -1,25 +1,19 @@
 // 共通ライブラリ
 using JALNOLIO.DataObject.UserDataType;
-using JALNOLIO.DataObject.WebService.FN.Revision2_0_1;
-using JALNOLIO.DataObject.WebService.RC.Revision2_0_1;
+using JALNOLIO.DataObject.WebService.FN;
+using JALNOLIO.DataObject.WebService.RC;
 using TELMETIA.DataObject.DObject;
 using TELMETIA.DataObject.UserDataType;
 using TELMETIA.DataObject.WebService;
-using TELMETIA.Util;
 using ZENRARIA.DataObject.UserDataType;
-using ZENRARIA.Util;
 using SOLREMEX.DataObject.UserDataType;
 using QUARIDOR.DataObject.UserDataType;
+using UdtBukenKanri = QUARIDOR.DataObject.UserDataType.UdtBukenKanri;
 
 // 固有ライブラリ
 using K_BH_CLIENT.Common;
-using K_BH_CLIENT.Common.Util;
 using K_BH_CLIENT.Common.Utility;
-using K_BH_CLIENT.common;
 using System.Net.Http;
-using K_BH_CLIENT.Common.Exceptions;
-using UT = TELMETIA.Util.MethodUtil;
-using DI = TELMETIA.DataObject.DObject.DObjHandler;
 using K_BH_CLIENT.Resource;
 
 // システム
@@ -37,7 +31,6 @@ using IGW = Infragistics.Windows;
 using RALVELOR;
 using GC_CLIENT_CUSTOM;
 using System.Windows;
-using K_BH_CLIENT.Common.Property;
 using System.IO;
 using System.Linq.Expressions;
 
@@ -333,9 +326,9 @@ namespace K_BH_CLIENT.View
         }
 
         /// <summary>fn集計ファイルを情報を取得する</summary>
-        private async Task<WsFNCollection> getFNCollectionData(SOLREMEX.DataObject.UserDataType.UdtBukenInf bukenInf)
+        private async Task<WsFNCollection> getFNCollectionData(TELMETIA.DataObject.UserDataType.UdtBukenInf bukenInf)
         {
-            var w_result = await FnHttpClient.Instance.getFNCollection(bukenInf);
+            var w_result = await this.ReadCollectionBukenRecordsAsync(bukenInf);
             return w_result;
         }
 
@@ -343,7 +336,7 @@ namespace K_BH_CLIENT.View
         private async Task<WsRCCollection> getRCCollectionData(UdtBukenKanri buken)
         {
 
-            var w_result = await RcHttpClient.Instance.getRCCollection(buken);
+            var w_result = await this._execReadBukkenRecordBH(buken);
             return w_result;
 
         }

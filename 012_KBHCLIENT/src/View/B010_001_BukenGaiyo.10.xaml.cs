@@ -5,29 +5,20 @@ using System.Threading.Tasks;
 
 using System.Windows.Input;
 
-using ZENRARIA.Common.ExtMessageBox;
 using IG_CLIENT_CUSTOM;
-using IG_CLIENT_CUSTOM.Controls;
-using IG_CLIENT_CUSTOM.Common.Ribbon;
-
 using ZENRARIA.DataObject.Base;
 using ZENRARIA.DataObject.UserDataType;
 
-using BRATEFEN.Common.ProgressControl;
-using K_BH_CLIENT_LIB.Common.DataConverter;
+using JALNOLIO.DataObject.WebService.FN;
+using JALNOLIO.DataObject.UserDataType.FN;
 
-using JALNOLIO.DataObject.WebService.FN.Revision2_0_1;
-using JALNOLIO.DataObject.UserDataType.FN.Revision2_0_1;
-
-using JALNOLIO.DataObject.WebService.RC.Revision2_0_1;
-using JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1;
+using JALNOLIO.DataObject.WebService.RC;
+using QUARIDOR.DataObject.UserDataType;
 
 using TELMETIA.DataObject.WebService;
 
 using TELMETIA.DataObject.DObject;
 using TELMETIA.DataObject.UserDataType;
-
-using BELRAVO.Common.InputLimitedControl;
 
 namespace K_BH_CLIENT.View
 {

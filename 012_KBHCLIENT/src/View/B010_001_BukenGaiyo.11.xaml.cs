@@ -1,12 +1,8 @@
-using Infragistics.Windows.Ribbon.Events;
 using IG_CLIENT_CUSTOM;
 using K_BH_CLIENT.Common;
-using BELRAVO.View.B010_Bukken;
 using TELMETIA.DataObject.UserDataType;
 using BRATEFEN.Utility;
 using ZENRARIA.DataObject.UserDataType;
-using RALVELOR.Common;
-using BRATEFEN.Component;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -17,6 +17,7 @@ namespace K_BH_CLIENT.View
 
     using K_BH_CLIENT.Common.Utility;
     using TELMETIA.Constant;
+    using ServiceStatusConstant = SOLREMEX.Constant.ServiceStatusConstant;
     using TELMETIA.DataObject.UserDataType;
     using TELMETIA.DataObject.WebService;
 

@@ -8,6 +8,7 @@ using K_BH_CLIENT.Common.Utility;
 using K_BH_CLIENT.View.RC;
 using K_BH_CLIENT.View.FN;
 using TELMETIA.Constant;
+using ServiceStatusConstant = SOLREMEX.Constant.ServiceStatusConstant;
 using TELMETIA.DataObject;
 using TELMETIA.DataObject.WebService;
 using TELMETIA.DataObject.UserDataType;

@@ -1,27 +1,14 @@
 using IG_CLIENT_CUSTOM;
 using K_BH_CLIENT.Resource;
-using K_BH_CLIENT_LIB.Class.Handler.Common;
 using TELMETIA;
-using TELMETIA.CommonDataSet;
-using TELMETIA.DataObject.DatabaseDataType.Record.BH_BKN;
-using TELMETIA.DataObject.DatabaseDataType.Record.BH_DALRIVO;
 using TELMETIA.DataObject.UserDataType;
-using TELMETIA.Ini;
-using JALNOLIO.DataObject.WebService.FN.Revision2_0_1;
-using JALNOLIO.DataObject.WebService.RC.Revision2_0_1;
-using BRATEFEN.Class.Handler;
-using ZENRARIA.CommonDataSet;
+using JALNOLIO.DataObject.WebService.FN;
+using JALNOLIO.DataObject.WebService.RC;
 using ZENRARIA.DataObject.UserDataType;
-using ZENRARIA.DataObject.Database.Table.SEISAN.Key;
-using TELMETIA.DataObject.DatabaseDataType.Record.BH_KEI;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
-using K_BH_CLIENT_LIB.Class.Handler.Takohika;
-using TELMETIA.Ini.TakoSys.Record;
-using K_BH_CLIENT_LIB;
-using TELMETIA.DataObject.DatabaseDataType.Table;
 using System;
 using System.Net.Http;
 using System.Net.Http.Headers;
@@ -29,23 +16,8 @@ using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.Controls;
 using System.Transactions;
 using Infragistics.Windows.Editors;
-using ZENRARIA.LogInfo;
-using K_BH_CLIENT_LIB.Class.Handler.Kentyo;
-using TELMETIA.DataObject.DatabaseDataType.Record.BH_BKN_MCHI;
-using ZENRARIA.DataObject.Database.Table.COM;
 using TELMETIA.DataObject.WebService;
-using TELMETIA.DataObject.DatabaseDataType.Record.BH_TCHK;
-using SOLREMEX.DataObject.WebService.Revision2_0_1;
 using System.Dynamic;
-using kenchiku;
-using TELMETIA.Ini.Kashi.Record;
-using TELMETIA.DataObject.DatabaseDataType.Record.BH_OPTION;
-using K_BH_CLIENT_LIB.Class.Handler.Kashi;
-using TELMETIA.AppConstant;
-using TELMETIA.DataObject.DatabaseDataType.Record.BH_EPC;
-using K_BH_CLIENT_LIB.Class.Handler.EPC;
-using K_BH_CLIENT_LIB.Resource;
-
 namespace K_BH_CLIENT.View
 {
     /// <summary>
@@ -167,12 +139,6 @@ namespace K_BH_CLIENT.View
 
         private bool hasEdited { get; set; }
 
-        private WsFNCollection fnData { get; set; }
-
-        private WsRCCollection rcData { get; set; }
-
-        private bool brimenixKijunSakuseiFlg { get; set; }
-
         private string sysName { get; set; }
 
         private IEnumerable<UdtHanyoNameRet> daibunrui { get; set; }
@@ -211,7 +177,7 @@ namespace K_BH_CLIENT.View
         /// このオブジェクトのインスタンスを作成して返す。
         /// </summary>
         /// <returns></returns>
-        public static async Task<B010_001_BukenGaiyo> GetInstance(string sysName, string loginId, NEW_FLG flg, int? bukenNo, WsFNCollection fnData,
+        public static async Task<B010_001_BukenGaiyo> GetInstance(string sysName, string loginId, NEW_FLG flg, int? bukenNo, WsFNCollection fnData = null,
                                                                   WsUserInfList retUserList = null)
         {
             var src = new B010_001_BukenGaiyo();
@@ -220,7 +186,7 @@ namespace K_BH_CLIENT.View
             return src;
         }
 
-        public static async Task<B010_001_BukenGaiyo> GetInstance_RC(string sysName, string loginId, NEW_FLG flg, int? bukenNo, WsRCCollection rcData)
+        public static async Task<B010_001_BukenGaiyo> GetInstance_RC(string sysName, string loginId, NEW_FLG flg, int? bukenNo, WsRCCollection rcData = null)
         {
             var src = new B010_001_BukenGaiyo();
             await src.setData_RC(sysName, flg, bukenNo, rcData);

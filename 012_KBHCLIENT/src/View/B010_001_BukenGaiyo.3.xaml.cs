@@ -4,31 +4,10 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using IG_CLIENT_CUSTOM;
-using K_BH_CLIENT.DataManager;
-using K_BH_CLIENT.Lib;
-using TELMETIA.DataAccess;
-using TELMETIA.DataObject.ComFuncSlip;
-using TELMETIA.DataObject.Setting.BHSetting;
 using TELMETIA.DataObject.UserDataType;
-using TELMETIA.DataObjectCommon;
-using TELMETIA.FunctionCommon;
-using TELMETIA.Manager;
-using TELMETIA.SettingManager;
-using JALNOLIO.DataObject.WebService.FN.Revision2_0_1;
-using JALNOLIO.DataObjectCustom;
-using JALNOLIO.FunctionCommon;
-using JALNOLIO.GeneralResourceManager;
-using JALNOLIO.SettingManager;
-using KY_ESCOM_CLIENT.CommonLib.DataObject;
-using KY_ESCOM_COMMON_LIB.GeneralResourceManager;
-using KY_ESCOM_COMMON_LIB.GeneralSettingManager;
-using RALVELOR.Control;
-using ZENRARIA.GeneralResourceManager;
+using JALNOLIO.DataObject.WebService.FN;
 using ZENRARIA.DataObject;
-using ZENRARIA.DataObjectCustom;
-using ZENRARIA.Manager;
-using ZENRARIA.SettingManager;
-using JALNOLIO.DataObject.WebService.RC.Revision2_0_1;
+using JALNOLIO.DataObject.WebService.RC;
 
 namespace K_BH_CLIENT.View
 {
@@ -351,24 +330,6 @@ namespace K_BH_CLIENT.View
                 bukenInf.SONOTA_TANTO_NM = null;
             }
 
-        }
-        /// <summary>
-        /// 「基本」タブにて、入力した値を
-        /// インスタンス(bukenInf)もしくは
-        /// dbに返す。
-        /// </summary>
-        /// <returns></returns>
-        private async Task<bool> save()
-        {
-            B010_001_BukenGaiyoFunc func = new B010_001_BukenGaiyoFunc(bukenInf);
-
-            // データチェック＆保存
-            if (!func.SaveData(true, mainWindow.MsgControl))
-            {
-                return false;
-            }
-
-            return true;
         }
 
         /// <summary>

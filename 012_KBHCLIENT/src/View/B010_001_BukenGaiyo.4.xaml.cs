@@ -13,20 +13,10 @@ using IG_CLIENT_CUSTOM;
 using ZENRARIA;
 using ZENRARIA.DataObject.UserDataType;
 using BRATEFEN;
-using BRATEFEN.SharedMemory;
-
 using TELMETIA;
-using BELRAVO;
-using K_BH_CLIENT_LIB;
-
 using TELMETIA.DataObject;
 using TELMETIA.DataObject.DObject;
-using K_BH_CLIENT_LIB.DataObject;
 using TELMETIA.DataObject.UserDataType;
-using TELMETIA.DataObject.ParamResult;
-using TELMETIA.DataObject.DbCreate;
-
-
 using RALVELOR;
 using GC_CLIENT_CUSTOM;
 

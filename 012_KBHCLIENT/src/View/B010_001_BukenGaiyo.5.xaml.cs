@@ -1,11 +1,8 @@
 using System.Collections.Generic;
 using System.Windows.Controls;
-using GrapeCity.Win.Editors;
 using System.Windows;
 using ZENRARIA.Utility;
-using RALVELOR.Utility;
 using IG_CLIENT_CUSTOM;
-using K_BH_CLIENT.ViewModel;
 using K_BH_CLIENT.Common;
 using Infragistics.Controls.Editors;
 using Infragistics.Windows.DataPresenter;
@@ -13,12 +10,7 @@ using ZENRARIA.DataObject;
 using K_BH_CLIENT.Utility;
 using BRATEFEN;
 using BRATEFEN.Utility;
-using ZENRARIA.Action;
-using K_BH_CLIENT.Action;
-using TELMETIA.Common;
-using TELMETIA.Dao;
 using ZENRARIA.DataObject.UserDataType;
-using ZENRARIA.Dao;
 using TELMETIA.DataObject.UserDataType;
 
 namespace K_BH_CLIENT.View

@@ -10,30 +10,16 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 
-using TELMETIA.Const;
 using TELMETIA.DataObject;
 using TELMETIA.DataObject.DObject;
 using TELMETIA.DataObject.UserDataType;
 using TELMETIA.DataObject.WebService;
-using K_BH_CLIENT_LIB.WebService;
-using JALNOLIO.DataObject.WebService.SG.Revision2_1_1;
-using JALNOLIO.DataObject.UserDataType.SG.Revision2_1_1;
-using JALNOLIO.DataObject.WebService.FN.Revision2_0_1;
-using JALNOLIO.DataObject.UserDataType.FN.Revision2_0_1;
-using JALNOLIO.DataObject.CodeOrName;
-using ZENRARIA.Const;
+using JALNOLIO.DataObject.WebService.FN;
+using JALNOLIO.DataObject.UserDataType.FN;
 using ZENRARIA.DataObject;
-using ZENRARIA.DataObject.WebService;
-using RALVELOR.Popup;
 using RALVELOR;
-using BRATEFEN.Common;
-using BRATEFEN.WebService;
 using IG_CLIENT_CUSTOM;
 using GC_CLIENT_CUSTOM;
-using SOLREMEX.DataObject.WebService.FN.Revision2_0_1;
-using K_ESCOMPASS_COMMON_LIB;
-using K_ESCOMPASS_COMMON_LIB.Const;
-
 namespace K_BH_CLIENT.View
 {
     /// <summary>
@@ -165,22 +151,6 @@ namespace K_BH_CLIENT.View
             }
 
             this.brimenixKijunSakuseiFlg = false;
-        }
-
-        /// <summary>
-        /// 仕上げ数量情報取得
-        /// </summary>
-        /// <param name="BUKEN_NO"></param>
-        /// <returns></returns>
-        private async Task<WsShiageSuryo> searchShiageSuryoData(int? BUKEN_NO)
-        {
-            UdcShiageSuryo udcShiageSuryo = new UdcShiageSuryo();
-            {
-                udcShiageSuryo.BUKEN_NO = BUKEN_NO;
-            }
-
-            var client = new CClient(this.UserAuthority, this.loadLog, this.exceptionLog);
-            return await client.SearchWsShiageSuryoAsync(udcShiageSuryo);
         }
 
         /// <summary>
@@ -326,14 +296,5 @@ namespace K_BH_CLIENT.View
             var res_S = await getSyukeiBuiCdMst();
         }
 
-        /// <summary>
-        /// 部位集計コード設定
-        /// </summary>
-        /// <returns></returns>
-        private async Task<IEnumerable<UdtMstBuiShukeiInf>> getSyukeiBuiCdMst()
-        {
-            var client = new CClient(this.UserAuthority, this.loadLog, this.exceptionLog);
-            return await client.SearchBuiShukeiCdOrNameAsync(new UdcBuiShukeiCodeOrName());
-        }
     }
 }

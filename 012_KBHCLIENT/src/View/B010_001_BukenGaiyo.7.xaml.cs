@@ -5,26 +5,13 @@ using System.Threading.Tasks;
 using System.Windows;
 using IG_CLIENT_CUSTOM;
 using Infragistics.Windows.Ribbon;
-using BRATEFEN.Function;
-using BRATEFEN.UserInfStore;
-using ZENRARIA.DataObject.DObject;
 using ZENRARIA.DataObject.UserDataType;
-using BRATEFEN.Constants;
-using BRATEFEN.UserInfStore.Entity;
 using TELMETIA.DataObject.DObject;
 using TELMETIA.DataObject.UserDataType;
 using TELMETIA.DataObject.WebService;
-using ZENRARIA.DataObject.Base.KWebService;
-using ZENRARIA.Constants;
-using K_ESCOMPASS_COMMON_LIB.DataObject.WebService.Revision3_0_1;
-using ZENRARIA.ViewModel.Bases;
-using TELMETIA.UILogic;
-using BELRAVO.UILogic.Document.RC2_0_1.B010_001_BUKEN_GAIYO;
-using JALNOLIO.DataObject.WebService.RC.Revision2_0_1;
-using JALNOLIO.DataObject.WebService.FN.Revision2_0_1;
-using JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1;
-using TELMETIA.UILogic.Document.RC2_0_1.S010_011_IWAKU_BETSU_KUIKI;
-
+using JALNOLIO.DataObject.WebService.RC;
+using JALNOLIO.DataObject.WebService.FN;
+using QUARIDOR.DataObject.UserDataType;
 namespace K_BH_CLIENT.View
 {
     /// <summary>
@@ -32,38 +19,6 @@ namespace K_BH_CLIENT.View
     /// </summary>
     public partial class B010_001_BukenGaiyo : KXamRibbonWindow
     {
-        /// <summary>
-        /// 新規フラグ(デフォルト=新規作成モード)
-        /// </summary>
-        private NEW_FLG newFlg { get; set; }
-        /// <summary>
-        /// 子画面モードフラグ
-        /// </summary>
-        private int? childNo { get; set; }
-        /// <summary>
-        /// 図面情報
-        /// </summary>
-        private UdtBukenInf bukenInf { get; set; }
-        /// <summary>
-        /// 階基準情報
-        /// </summary>
-        private List<UdtBrimenixKijunInf> brimenixKijunInf { get; set; }
-        /// <summary>
-        /// 部位集計マスタ情報
-        /// </summary>
-        private IEnumerable<UdtMstBuiShukeiInf> MstBuiShukeiData { get; set; }
-        /// <summary>
-        /// 階別部材情報
-        /// </summary>
-        private List<UdtBrimenixBuiBetsuInf> BrimenixBuiBetsuInf { get; set; }
-        /// <summary>
-        /// 鉄骨階別部材情報
-        /// </summary>
-        private List<UdtTekotsuBrimenixBuiBetsuInf> TekotsuBrimenixBuiBetsuInf { get; set; }
-        /// <summary>
-        /// 版名称情報
-        /// </summary>
-        private IEnumerable<UdtHanyoNameRet> retHanyoNameList { get; set; }
         /// <summary>
         /// FNデータ情報
         /// </summary>

@@ -6,53 +6,26 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using IG_CLIENT_CUSTOM;
 using RALVELOR;
-using BRATEFEN.DataObject.WebService.Base;
-using ZENRARIA.Database;
 using ZENRARIA.DataObject.UserDataType;
-using ZENRARIA.DataObject.WebService.Base;
-using TELMETIA.DataObject.ResultReport;
-using TELMETIA.DataObject.UserDataType.Select;
 using TELMETIA.DataObject.WebService;
-using TELMETIA.DatabaseUtility;
-using TELMETIA.GridInformation;
 using K_BH_CLIENT.Resource;
-using K_BH_CLIENT.Service;
-using TELMETIA.DataObject.WebService.B010;
 using TELMETIA.DataObject.UserDataType;
 using System.ComponentModel;
 using System.Text.RegularExpressions;
 
-using TELMETIA.DataObject.UserDataType.Select;
-
-using BRATEFEN.DataObject.WebService.Base;
-using ZENRARIA.Base;
-using ZENRARIA.Database;
 using ZENRARIA.DataObject.UserDataType;
-using ZENRARIA.DataObject.WebService.Base;
-using TELMETIA.DataObject.ResultReport;
-using TELMETIA.DataObject.UserDataType.Select;
 using TELMETIA.DataObject.WebService;
-using TELMETIA.DatabaseUtility;
-using TELMETIA.GridInformation;
-using TELMETIA.LaunchChargeInfo;
 using K_BH_CLIENT.Resource;
-using TELMETIA.DataControl;
 using ZENRARIA.Utility;
 using System.Threading.Tasks;
 using Microsoft.Win32;
 using TELMETIA.DataObject.UserDataType;
-using JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1;
-using JALNOLIO.DataObject.WebService.RC.Revision2_0_1;
-using ZENRARIA.DataObject.WebService.Base;
-using ZENRARIA.DataObject.CommonProperty;
+using QUARIDOR.DataObject.UserDataType;
+using JALNOLIO.DataObject.WebService.RC;
 using System.Net.Http;
-using K_BH_CLIENT.Service;
 using System.IO.Compression;
 using System.Net.Http.Headers;
 using System.Windows;
-using ZENRARIA.DataObject.UserDataType.Select;
-using ZENRARIA.DataObject.WebService.Base;
-
 namespace K_BH_CLIENT.View
 {
     /// <summary>

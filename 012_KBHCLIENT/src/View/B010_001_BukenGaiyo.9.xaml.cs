@@ -7,14 +7,8 @@ using System.Windows;
 using System.Windows.Controls;
 using Microsoft.Win32;
 using TELMETIA.DataObject.UserDataType;
-using K_BH_CLIENT_LIB;
-using K_BH_CLIENT_LIB.Utility;
 using TELMETIA.DataObject.WebService;
 using K_BH_CLIENT.Resource;
-using K_BH_CLIENT_LIB.BusinessLogic;
-using TELMETIA.Utility;
-using K_BH_CLIENT.BH.Excel;
-
 namespace K_BH_CLIENT.View
 {
 	/// <summary>

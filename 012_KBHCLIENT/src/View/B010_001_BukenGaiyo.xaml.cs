@@ -1,18 +1,11 @@
 using System.Windows;
 using Microsoft.Win32;
 using ZENRARIA.DataObject;
-using ZENRARIA.DataObject.UserControlType;
 using ZENRARIA.DataObject.UserDataType;
-using ZENRARIA.CommonFunction;
-using ZENRARIA.ExcelOutputUtils;
-using ZENRARIA.CheckInputUtils;
-using ZENRARIA.HTTPUtils;
-using JALNOLIO.DataObject.UserDataType.FN.Revision2_0_1;
-using JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1;
-using JALNOLIO.DataObject.UserDataType.FN.REVISION2_0_0;
+using JALNOLIO.DataObject.UserDataType.FN;
+using QUARIDOR.DataObject.UserDataType;
+using JALNOLIO.DataObject.UserDataType.FN;
 using System.Windows.Controls;
-using ZENRARIA.DataAccess;
-
 namespace K_BH_CLIENT.View
 {
     /// <summary>

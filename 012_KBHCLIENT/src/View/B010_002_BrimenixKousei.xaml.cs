@@ -5,39 +5,18 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Media.Animation;
 using System.Windows.Controls;
-using Infragistics.Controls.Interactions;
-using Infragistics.Controls.Layouts;
-using Infragistics.Controls.Charts;
 using Infragistics.Controls.Editors;
 using GrapeCity.Windows.SpreadGrid;
-using GrapeCity.Windows.SpreadGrid.Summary;
 using Infragistics.Windows.Controls;
-using Infragistics.Windows.DockManager;
-using Infragistics.Windows.DockManager.Events;
 using Infragistics.Windows.Editors;
 using Infragistics.Windows.Editors.Events;
-using Infragistics.Windows.Scheduler;
-using Infragistics.Windows.OutlookBar;
 using Infragistics.Windows.Ribbon;
 
 using RALVELOR;
 
-using K_BH_CLIENT.Logic;
 using K_BH_CLIENT.Resource;
-using K_BH_CLIENT.Logic.Common;
-using K_BH_CLIENT.Logic.Report;
-using K_BH_CLIENT.Logic.DataAccess.UserRelationType;
-using K_BH_CLIENT.Logic.DataAccess.SystemRelationType;
-
 using TELMETIA.DataObject;
 using TELMETIA.DataObject.UserDataType;
-using TELMETIA.DataObject.SystemDataType;
-using TELMETIA.DataObject.GridDataType;
-using ZENRARIA.DataObject.SystemDataType;
-using ZENRARIA.DataObject.GridDataType;
-
-using K_BH_CLIENT_LIB;
-
 using IG_CLIENT_CUSTOM;
 
 namespace K_BH_CLIENT.View

@@ -1,13 +1,8 @@
 using GrapeCity.Windows.SpreadGrid;
-using GrapeCity.Windows.SpreadGrid.Data;
 using IG_CLIENT_CUSTOM;
 using K_BH_CLIENT.Resource;
 using K_BH_CLIENT.Utility;
 using TELMETIA.DataObject.UserDataType;
-using TELMETIA.Dictionary.DictInf;
-using TELMETIA.Utility;
-using ZENRARIA.Dictionary.DictInf;
-using ZENRARIA.Dictionary.Master;
 using ZENRARIA.Utility;
 using System;
 using System.Linq;

@@ -1,23 +1,14 @@
 using GC_CLIENT_CUSTOM;
 using GrapeCity.Windows.SpreadGrid;
 using IG_CLIENT_CUSTOM;
-using K_BH_CLIENT.Business;
-using K_BH_CLIENT.Presenter.Global;
-using K_BH_CLIENT.Presenter.View;
 using K_BH_CLIENT.Resource;
 using K_BH_CLIENT.Utility;
-using BELRAVO.Output;
-using TELMETIA.DataAccess;
 using TELMETIA.DataObject.UserDataType;
-using TELMETIA.Utility;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using System.Windows.Media;
-using static K_BH_CLIENT.Presenter.Global.C020_KojiKingakuHikaku_Glb;
-using static K_BH_CLIENT.Presenter.Notification.C020_KojiKingakuHikaku_Ntf;
-using static K_BH_CLIENT.Presenter.Proc.C020_KojiKingakuHikaku_Prc;
 
 namespace K_BH_CLIENT.View
 {
@@ -176,8 +167,8 @@ namespace K_BH_CLIENT.View
                         {
                             bukenList.Cells[k, 0].BorderLeft = bold;
                             bukenList.Cells[k, (int)COLUMN_HEADER_COL_INF.PERCENT].BorderLeft = dot;
-                            bukenList.Cells[k, (int)COLUMN_HEADER_COL_INF.ONE_SQUARE_METER].BorderLeft = dot;
-                            bukenList.Cells[k, (int)COLUMN_HEADER_COL_INF.TSUBO_UNIT_PRICE].BorderLeft = dot;
+                            bukenList.Cells[k, (int)COLUMN_HEADER_COL_INF.TANKA].BorderLeft = dot;
+                            bukenList.Cells[k, (int)COLUMN_HEADER_COL_INF.TSUBO_TANKA].BorderLeft = dot;
                         }
                         else if(k == 8)
                         {
@@ -297,11 +288,11 @@ namespace K_BH_CLIENT.View
                     .Where(t => (t.Item2[i].UCHIWAKE_KG ?? 0) != 0)
                     .Average(t => t.Item2[i].UCHIWAKE_KG) ?? 0;
 
-                bukenList.Cells[rowAvr + i, (int)COLUMN_HEADER_COL_INF.CONSTRUCT].Value = String.Format(FORMAT_F0, per_avr_avr);
-                bukenList.Cells[rowAvr + i, (int)COLUMN_HEADER_COL_INF.ONE_SQUARE_METER].Value = String.Format(FORMAT_F0, (wagaisha.NOBEYUKA_MENSEKI ?? 0) == 0 ? 0 : per_avr_avr / wagaisha.NOBEYUKA_MENSEKI);
+                bukenList.Cells[rowAvr + i, (int)COLUMN_HEADER_COL_INF.KOJI_KG].Value = String.Format(FORMAT_F0, per_avr_avr);
+                bukenList.Cells[rowAvr + i, (int)COLUMN_HEADER_COL_INF.TANKA].Value = String.Format(FORMAT_F0, (wagaisha.NOBEYUKA_MENSEKI ?? 0) == 0 ? 0 : per_avr_avr / wagaisha.NOBEYUKA_MENSEKI);
 
                 var avr_avr_tsubo = ChangeValueUtility.ChangeArea(wagaisha.NOBEYUKA_MENSEKI ?? 0);
-                bukenList.Cells[rowAvr + i, (int)COLUMN_HEADER_COL_INF.TSUBO_UNIT_PRICE].Value = String.Format(FORMAT_F0, avr_avr_tsubo == 0 ? 0 : per_avr_avr / avr_avr_tsubo);
+                bukenList.Cells[rowAvr + i, (int)COLUMN_HEADER_COL_INF.TSUBO_TANKA].Value = String.Format(FORMAT_F0, avr_avr_tsubo == 0 ? 0 : per_avr_avr / avr_avr_tsubo);
 
                 bukenList.Cells[rowAvr + i, (int)COLUMN_HEADER_COL_INF.PERCENT].Value = String.Format(FORMAT_F2, 100.00m);
             }        
@@ -310,16 +301,16 @@ namespace K_BH_CLIENT.View
             if (avr_dim.Any())
             {
                 decimal avr = avr_dim.Average();
-                bukenList.Cells[9, (int)COLUMN_HEADER_COL_INF.CONSTRUCT].Value = String.Format(FORMAT_F0, avr);
-                bukenList.Cells[9, (int)COLUMN_HEADER_COL_INF.ONE_SQUARE_METER].Value = String.Format(FORMAT_F0, (wagaisha.NOBEYUKA_MENSEKI ?? 0) == 0 ? 0 : avr / wagaisha.NOBEYUKA_MENSEKI);
+                bukenList.Cells[9, (int)COLUMN_HEADER_COL_INF.KOJI_KG].Value = String.Format(FORMAT_F0, avr);
+                bukenList.Cells[9, (int)COLUMN_HEADER_COL_INF.TANKA].Value = String.Format(FORMAT_F0, (wagaisha.NOBEYUKA_MENSEKI ?? 0) == 0 ? 0 : avr / wagaisha.NOBEYUKA_MENSEKI);
 
                 var avr_tsubo = ChangeValueUtility.ChangeArea(wagaisha.NOBEYUKA_MENSEKI ?? 0);
-                bukenList.Cells[9, (int)COLUMN_HEADER_COL_INF.TSUBO_UNIT_PRICE].Value = String.Format(FORMAT_F0, avr_tsubo == 0 ? 0 : avr / avr_tsubo);                
+                bukenList.Cells[9, (int)COLUMN_HEADER_COL_INF.TSUBO_TANKA].Value = String.Format(FORMAT_F0, avr_tsubo == 0 ? 0 : avr / avr_tsubo);                
             }
 
             //セルの外枠線
             bukenList.Cells[9, (int)COLUMN_HEADER_COL_INF.PERCENT].Value = String.Format(FORMAT_F2, 100.00m);
-            bukenList.Columns[(int)COLUMN_HEADER_COL_INF.CONSTRUCT].BorderLeft = new GrapeCity.Windows.SpreadGrid.BorderLine(Colors.Black, GrapeCity.Windows.SpreadGrid.BorderLineStyle.Double);
+            bukenList.Columns[(int)COLUMN_HEADER_COL_INF.KOJI_KG].BorderLeft = new GrapeCity.Windows.SpreadGrid.BorderLine(Colors.Black, GrapeCity.Windows.SpreadGrid.BorderLineStyle.Double);
             bukenList.Rows[8].BorderTop = new GrapeCity.Windows.SpreadGrid.BorderLine(Colors.Black, GrapeCity.Windows.SpreadGrid.BorderLineStyle.Double);
             bukenList.Rows[8].BorderBottom = new GrapeCity.Windows.SpreadGrid.BorderLine(Colors.Black, GrapeCity.Windows.SpreadGrid.BorderLineStyle.Double);
 

@@ -5,18 +5,11 @@ using System.Reflection;
 using System.Windows;
 using GrapeCity.Windows.SpreadGrid;
 using GrapeCity.Windows.SpreadGrid.Editors;
-using JalvoRia.ExcelCreator.Shared.Base.Constants;
 using JalvoRia.ExcelCreator.Xlsx;
 
 using K_BH_CLIENT.Resource;
-using K_BH_CLIENT.Service;
 using K_BH_CLIENT.Utility;
-using K_BH_CLIENT_LIB.Template;
-using TELMETIA.Common.Constants;
-using TELMETIA.Dao;
 using TELMETIA.DataObject;
-using TELMETIA.Template;
-using TELMETIA.Utility;
 using TELMETIA.DataObject.UserDataType;
 using TELMETIA.DataObject.WebService;
 using BRATEFEN.Utility;
@@ -33,7 +26,7 @@ namespace K_BH_CLIENT.View
         {
             DALRIVO,
             INT,
-            DECIMAL
+            DEC
         }
 
 

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Net.Http;
 using IG_CLIENT_CUSTOM;
 using TELMETIA.Constant;
+using ServiceStatusConstant = SOLREMEX.Constant.ServiceStatusConstant;
 using TELMETIA.DataObject.UserDataType;
 using TELMETIA.DataObject.WebService;
 using K_BH_CLIENT.Common.Utility;
@@ -57,11 +58,6 @@ namespace K_BH_CLIENT.View
             PERCENT=3,
         }
 
-        private enum NUMBER_CELL_TYPE
-        {
-            DEC = 0,
-            INT = 1,
-        }
         #endregion
 
         private struct LabelContent_DALRIVO

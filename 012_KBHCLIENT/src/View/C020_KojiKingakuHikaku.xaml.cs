@@ -7,12 +7,9 @@ using System.Windows;
 using System.Windows.Media;
 using GrapeCity.Windows.SpreadGrid;
 using IG_CLIENT_CUSTOM;
-using K_BH_CLIENT.Common.Util;
 using K_BH_CLIENT.Resource;
 using K_BH_CLIENT.Utility;
 using TELMETIA.DataObject.UserDataType;
-using RALVELOR.Common;
-
 namespace K_BH_CLIENT.View
 {
     public partial class C020_001_KojiKingakuHikaku : KXamRibbonWindow

@@ -6,8 +6,8 @@ using System.Threading.Tasks;
 using System.Windows;
 using K_BH_CLIENT.Common.Utility;
 using K_BH_CLIENT.Resource;
-using K_BH_CLIENT_LIB.Utility;
 using TELMETIA.Constant;
+using ServiceStatusConstant = SOLREMEX.Constant.ServiceStatusConstant;
 using TELMETIA.DataObject.UserDataType;
 using TELMETIA.DataObject.WebService;
 using Microsoft.Win32;
@@ -18,7 +18,6 @@ using System.Net.Http.Headers;
 using ZENRARIA.Utility;
 using System.Windows.Input;
 using System.Diagnostics;
-using TELMETIA.Utility;
 using K_BH_CLIENT.Common;
 using System.Reflection;
 
@@ -223,7 +222,7 @@ namespace K_BH_CLIENT.View
             row++;
 
             //工期
-            datasheetexcel.Pos(col, row).Value = K_BH_CLIENT_LIB.Utility.DALRIVO_common.calcKoki(bukeninf.NENGAPI_1, bukeninf.NENGAPI_2);
+            datasheetexcel.Pos(col, row).Value = K_BH_CLIENT.Utility.DALRIVO_common.calcKoki(bukeninf.NENGAPI_1, bukeninf.NENGAPI_2);
             row++;
             //建築主
             datasheetexcel.Pos(col, row).Value = bukeninf.KENCHIKUNUSHI_NM;

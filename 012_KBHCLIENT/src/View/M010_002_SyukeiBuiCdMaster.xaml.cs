@@ -10,6 +10,7 @@ using RALVELOR;
 using BRATEFEN.Utility;
 using ZENRARIA.DataObject.UserDataType;
 using TELMETIA.Constant;
+using ServiceStatusConstant = SOLREMEX.Constant.ServiceStatusConstant;
 using TELMETIA.DataObject.UserDataType;
 using TELMETIA.DataObject.WebService;
 using K_BH_CLIENT.Common.Utility;

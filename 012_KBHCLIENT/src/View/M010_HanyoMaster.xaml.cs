@@ -12,9 +12,9 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using GrapeCity.Windows.SpreadGrid;
 using IG_CLIENT_CUSTOM;
-using K_BH_CLIENT.Command;
 using K_BH_CLIENT.Common.Utility;
 using TELMETIA.Constant;
+using ServiceStatusConstant = SOLREMEX.Constant.ServiceStatusConstant;
 using TELMETIA.DataObject.WebService;
 using GC_CLIENT_CUSTOM;
 using BRATEFEN.Utility;
@@ -522,7 +522,7 @@ namespace K_BH_CLIENT.View
         {
             this.undo.IsEnabled = true;
             //undoListの最大値を超えたら、一番過去の情報をundoListから破棄する
-            if (this.UndoList.Count == this.UndoList.Clordaria)
+            if (this.UndoList.Count == this.UndoList.Capacity)
             {
                 this.UndoList.Remove(this.UndoList[maxClordaria-1]);
                 this.undoFlg = true;
@@ -558,7 +558,7 @@ namespace K_BH_CLIENT.View
             this.redo.IsEnabled = true;
             //redoListの最大値を超えたら、
             //一番過去の情報をredoListから破棄する
-            if (this.RedoList.Count == this.RedoList.Clordaria)
+            if (this.RedoList.Count == this.RedoList.Capacity)
             {
                 this.RedoList.Remove(this.RedoList[maxClordaria-1]);
             }

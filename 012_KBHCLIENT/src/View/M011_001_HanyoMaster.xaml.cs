@@ -7,6 +7,7 @@ using System.Windows.Data;
 using K_BH_CLIENT.Common.Utility;
 using K_BH_CLIENT.Resource;
 using TELMETIA.Constant;
+using ServiceStatusConstant = SOLREMEX.Constant.ServiceStatusConstant;
 using TELMETIA.DataObject.DObject;
 using TELMETIA.DataObject.UserDataType;
 using TELMETIA.DataObject.WebService;
@@ -134,9 +135,9 @@ namespace K_BH_CLIENT.View
             var response = await hmClient.SendRequestAsync(this, "M010_HanyoMaster.svc/GetHanyoNameList", param);
             var statusStr = ServiceUtility.GetStatus(response);
             if (
-                (TELMETIA.Constant.ServiceStatusConstant.Z010_GET_HANYO_NAME_LIST)
-                    Enum.Parse(typeof(TELMETIA.Constant.ServiceStatusConstant.Z010_GET_HANYO_NAME_LIST), statusStr)
-                == TELMETIA.Constant.ServiceStatusConstant.Z010_GET_HANYO_NAME_LIST.ERROR)
+                (SOLREMEX.Constant.ServiceStatusConstant.Z010_GET_HANYO_NAME_LIST)
+                    Enum.Parse(typeof(SOLREMEX.Constant.ServiceStatusConstant.Z010_GET_HANYO_NAME_LIST), statusStr)
+                == SOLREMEX.Constant.ServiceStatusConstant.Z010_GET_HANYO_NAME_LIST.ERROR)
             {
                 MessageBox.Show(this, Message.EZ999_003, Display.DLG_GET_MASTER_ERROR, MessageBoxButton.OK, MessageBoxImage.Error);
                 return null;
@@ -1132,9 +1133,9 @@ namespace K_BH_CLIENT.View
             var response = await bhClient.SendRequestAsync(this, "M010_HanyoMaster.svc/WriteHanyoNameList", param);
             var statusStr = ServiceUtility.GetStatus(response);
 
-            if ((TELMETIA.Constant.ServiceStatusConstant.M010_GET_Hanyo_Master)
-                                   Enum.Parse(typeof(TELMETIA.Constant.ServiceStatusConstant.M010_GET_Hanyo_Master), statusStr)
-                               == TELMETIA.Constant.ServiceStatusConstant.M010_GET_Hanyo_Master.ERROR)
+            if ((SOLREMEX.Constant.ServiceStatusConstant.M010_GET_Hanyo_Master)
+                                   Enum.Parse(typeof(SOLREMEX.Constant.ServiceStatusConstant.M010_GET_Hanyo_Master), statusStr)
+                               == SOLREMEX.Constant.ServiceStatusConstant.M010_GET_Hanyo_Master.ERROR)
             {
                 return false;
             }
@@ -1318,7 +1319,7 @@ namespace K_BH_CLIENT.View
             // 前の状態に戻す
             if (this.UndoList.Count > 0)
             {
-                this.MyRedoPush(this.mstHanyoMeishoDetailListEdit);
+                this.MyRedoPush<ObservableCollection<UdtMstHanyoMeishoInf>>(this.mstHanyoMeishoDetailListEdit);
                 this.mstHanyoMeishoDetailListEdit = (ObservableCollection<UdtMstHanyoMeishoInf>)this.MyUndoPop();
                 foreach (var x in this.mstHanyoMeishoDetailListEdit)
                 {
@@ -1472,7 +1473,7 @@ namespace K_BH_CLIENT.View
         /// </summary>
         protected override void MakingUndoList()
         {
-            this.MyUndoPush(this.mstHanyoMeishoDetailListEdit);
+            this.MyUndoPush<ObservableCollection<UdtMstHanyoMeishoInf>>(this.mstHanyoMeishoDetailListEdit);
         }
 
         /// <summary>

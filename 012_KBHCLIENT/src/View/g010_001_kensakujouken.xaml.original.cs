@@ -13,7 +13,7 @@ using TELMETIA.DataObject.DObject;
 using TELMETIA.DataObject.UserDataType;
 using TELMETIA.DataObject.WebService;
 using TELMETIA.Constant;
-using ServiceStatusConstant = TELMETIA.Constant.ServiceStatusConstant;
+using ServiceStatusConstant = SOLREMEX.Constant.ServiceStatusConstant;
 using K_BH_CLIENT.Common.Utility;
 using ZENRARIA.DataObject.UserDataType;
 using ZENRARIA.Utility;

@@ -11,6 +11,7 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Input;
 using TELMETIA.Constant;
+using ServiceStatusConstant = SOLREMEX.Constant.ServiceStatusConstant;
 using BRATEFEN.Utility;
 
 namespace K_BH_CLIENT.Common.Utility
@@ -133,7 +134,7 @@ namespace K_BH_CLIENT.Common.Utility
                 response.EnsureSuccessStatusCode();
             }
 
-            var isOneTimePassError = (ServiceStatusConstant.ONE_TIME_PASS_ERROR)Enum.Parse(typeof(ServiceStatusConstant.ONE_TIME_PASS_ERROR), ServiceUtility.GetStatus(response)) == ServiceStatusConstant.ONE_TIME_PASS_ERROR.同一ユーザーでログインが行われた;
+            var isOneTimePassError = (SOLREMEX.Constant.ServiceStatusConstant.ONE_TIME_PASS_ERROR)Enum.Parse(typeof(SOLREMEX.Constant.ServiceStatusConstant.ONE_TIME_PASS_ERROR), ServiceUtility.GetStatus(response)) == SOLREMEX.Constant.ServiceStatusConstant.ONE_TIME_PASS_ERROR.同一ユーザーでログインが行われた;
             if (containsKey)
             {
                 if (isOneTimePassError)

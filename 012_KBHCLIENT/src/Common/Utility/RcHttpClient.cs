@@ -18,9 +18,9 @@ using System.Windows.Input;
 using System.Diagnostics;
 using System.Reflection;
 using BRATEFEN.Utility;
-using ZENRARIA.Security;
 using System.Security.Cryptography;
 using TELMETIA.Constant;
+using ServiceStatusConstant = SOLREMEX.Constant.ServiceStatusConstant;
 using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
 
@@ -342,7 +342,7 @@ namespace K_BH_CLIENT.Common.Utility {
             bool hasStatus = response.Headers.Any(x => x.Key == "x-status");
             if (hasStatus) {
                 // otp error status
-                if (ServiceStatusConstant.ONE_TIME_PASS_ERROR.INCORRECT == (ServiceStatusConstant.ONE_TIME_PASS_ERROR)Enum.Parse(typeof(ServiceStatusConstant.ONE_TIME_PASS_ERROR), ServiceUtility.GetStatus(response))) {
+                if (SOLREMEX.Constant.ServiceStatusConstant.ONE_TIME_PASS_ERROR.INCORRECT == (SOLREMEX.Constant.ServiceStatusConstant.ONE_TIME_PASS_ERROR)Enum.Parse(typeof(SOLREMEX.Constant.ServiceStatusConstant.ONE_TIME_PASS_ERROR), ServiceUtility.GetStatus(response))) {
 
                     // Source is set so the caller can show where the lost session came from.
                     throw new Exception("同一ユーザーでログインされたため、接続が切れました。\n再起動してください。") { Source = "ﾜﾝﾀｲﾑﾊﾟｽﾜｰﾄﾞ認証" };

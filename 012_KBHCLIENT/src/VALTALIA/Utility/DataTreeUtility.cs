@@ -3,12 +3,11 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Net.Http;
 using BRATEFEN.Utility;
-using VALTALIA.Common.Utility;
-using ZALREVEL_COMMON_LIB.Constant;
-using ZALREVEL_COMMON_LIB.DataObject.DObject;
-using ZALREVEL_COMMON_LIB.DataObject.ViewModel;
-using ZALREVEL_COMMON_LIB.DataObject.WebService;
-
+using K_BH_CLIENT.Common.Utility;
+using SOLREMEX.Constant;
+using TELMETIA.DataObject.DObject;
+using TELMETIA.DataObject.ViewModel;
+using TELMETIA.DataObject.WebService;
 namespace VALTALIA.Utility
 {
     /// <summary>

@@ -2,33 +2,16 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Input;
 using Infragistics.Windows.Ribbon;
-using BRATEFEN.Control;
 using IG_CLIENT_CUSTOM;  
 using QUARIDOR.DataObject;
 using System.Collections.ObjectModel;
 using Microsoft.Win32;
-using K_ESCOMPASS_COMMON_LIB;
-using K_ESCOMPASS_COMMON_LIB.UserDataType;
-using K_ESCOMPASS_CLIENT_LIB.Service;
 using System.Net.Http;
 using Infragistics.Windows.Editors;
 using System.Collections.Generic;
-using Infragistics.Controls.Menus;
-using IG_CLIENT_CUSTOM.Editors;
 using Infragistics.Windows.DataPresenter;
-using K_BH_CLIENT_LIB.Util;
-using K_BH_CLIENT_LIB.Dao;
-using K_BH_CLIENT_LIB.Service;
-using K_BH_CLIENT_LIB.Common;
-using K_ESCOMPASS_COMMON_LIB.DataObject.UserControlViewModel;
-using ZENRARIA.MVVM;
-using TaxCalculation;
-using K_BH_CLIENT_LIB.Dao.Sql;
 using TELMETIA.DataObject.ViewModel;
 using TELMETIA.DataObject.UserDataType;
-using K_BH_CLIENT.Properties;
-using K_BH_CLIENT_LIB.Messages;
-
 namespace K_BH_CLIENT.View.ESCOMPASS
 {
     /// <summary>

@@ -6,16 +6,12 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Media;
 using GrapeCity.Windows.SpreadGrid;
-using K_BH_CLIENT.Helper;
 using K_BH_CLIENT.Resource;
 using TELMETIA.DataObject.UserDataType;
 using TELMETIA.DataObject.ViewModel;
 using TELMETIA.DataObject.WebService;
-using TELMETIA.Logic;
 using ZENRARIA.DataObject.UserDataType;
 using BRATEFEN;
-using ToolAppendix;
-
 #endregion
 
 // ReSharper disable CatchAllClause

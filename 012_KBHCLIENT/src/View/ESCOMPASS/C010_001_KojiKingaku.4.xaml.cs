@@ -1,26 +1,10 @@
-using K_BH_CLIENT.TELMETIA.Common;
-using K_BH_CLIENT.TELMETIA.util;
-using K_BH_CLIENT.ViewModel;
-using K_COLLECTION_CLIENT.common.util;
-using JALNOLIO.constants;
-using JALNOLIO.DataObject.Model;
-using JALNOLIO.DataObject.ViewModel;
-using RALVELOR.common;
-using RALVELOR.common.util;
-using RALVELOR.exceptions;
-using BRATEFEN.EXCEPTIONS;
-using ZENRARIA.DataObject.Model;
-using ZENRARIA.DataObject.Search;
-using ZENRARIA.extensions;
 using Microsoft.CSharp.RuntimeBinder;
 using System.Data;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using K_COLLECTION_CLIENT.common.constants;
 using GrapeCity.Windows.SpreadGrid;
 using Infragistics.Controls.Editors;
-using TELMETIA.DataObject.Model;
 using TELMETIA.DataObject.ViewModel;
 
 namespace K_BH_CLIENT.View.ESCOMPASS
@@ -28,7 +12,7 @@ namespace K_BH_CLIENT.View.ESCOMPASS
     /// <summary>
     /// 工事代金入力
     /// </summary>
-    public partial class C010_001_KojiKingaku : KXamRibbonWindow
+    public partial class C010_001_KojiKingaku : IG_CLIENT_CUSTOM.KXamRibbonWindow
     {
 
 

@@ -1,13 +1,10 @@
 using System.Collections.ObjectModel;
 using System.Linq;
-using K_BH_CLIENT_LIB.Class;
 using TELMETIA;
 using TELMETIA.DataObject.ViewModel;
 using TELMETIA.DataObject.WebService;
 using IG_CLIENT_CUSTOM;
 using RALVELOR;
-using BRATEFEN.Enum;
-using TELMETIA.Component;
 using BRATEFEN;
 
 namespace K_BH_CLIENT.View.ESCOMPASS
@@ -17,15 +14,6 @@ namespace K_BH_CLIENT.View.ESCOMPASS
     /// </summary>
     public partial class C010_001_KojiKingaku : KXamRibbonWindow
     {
-        /// <summary>
-        /// 見出一覧
-        /// </summary>
-        private ObservableCollection<VmKojiKingakuSet> vmKoji { get; set; }
-
-        /// <summary>
-        /// 物件集計
-        /// </summary>
-        private WsKojiKingakuSet wsKojikingaku { get; set; }
 
         /// <summary>
         /// 合計計算
@@ -36,7 +24,7 @@ namespace K_BH_CLIENT.View.ESCOMPASS
             foreach (var item in vmKoji.Skip(1))
             {
                 item.PERCENTAGE = hyo.UCHIWAKE_KG == 0 ? null : (item.UCHIWAKE_KG ?? 0) / hyo.UCHIWAKE_KG * 100;
-                if (App.OptionCode == (int)E_OPT.opt_BH0026)
+                if (App.OptionCode == (int)App.SettingOption.KAO)
                 {
                     item.TANKA = (wsKojikingaku.TorikomiBukenInf.SEKO_MENSEKI ?? 0) == 0 ? 0 : (item.UCHIWAKE_KG ?? 0) / wsKojikingaku.TorikomiBukenInf.SEKO_MENSEKI;
                 }

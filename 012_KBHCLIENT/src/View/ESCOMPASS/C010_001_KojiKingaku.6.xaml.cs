@@ -1,20 +1,13 @@
 using System.Windows;
 using System.Windows.Controls;
 using IG_CLIENT_CUSTOM;
-using K_BH_CLIENT.Common.ControlEvent;
-using K_BH_CLIENT.ControlEvent.ControlEventESCOMPASS;
-using K_BH_CLIENT.ControlManager;
-using K_BH_CLIENT.View.Screen.ULK;
-using K_BH_CLIENT_LIB;
 using TELMETIA;
 using TELMETIA.DataObject.ViewModel;
-using BRATEFEN.Log;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.IO.Compression;
 using GrapeCity.Windows.SpreadGrid;
-using GrapeCity.APD;
 using System.Web;
 
 namespace K_BH_CLIENT.View.ESCOMPASS
@@ -24,10 +17,6 @@ namespace K_BH_CLIENT.View.ESCOMPASS
     /// </summary>
     public partial class C010_001_KojiKingaku : KXamRibbonWindow
     {
-        /// <summary>
-        /// 工事原価詳細情報
-        /// </summary>
-        private ObservableCollection<VmKojiKingakuSet> vmKoji { get; set; }
 
         /// <summary>
         /// 工事金額を再計算

@@ -6,21 +6,16 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using K_BH_CLIENT.Common.EventCommon;
 using K_BH_CLIENT.Common.Utility;
-using TELMETIA.CommonConst;
-using TELMETIA.DataObject.DataEntity;
-using TELMETIA.Util;
 using TELMETIA.DataObject.ViewModel;
 using K_BH_CLIENT.Resource;
-using TELMETIA.Constant.ServiceStatusConstant;
-using K_BH_CLIENT.Common.Constant;
 using System.Net.Http;
 using System.Collections.ObjectModel;
 using TELMETIA.DataObject.WebService;
 using BRATEFEN.Utility;
 using TELMETIA.DataObject.UserDataType;
 using GrapeCity.Windows.SpreadGrid;
+using static SOLREMEX.Constant.ServiceStatusConstant;
 
 #endregion
 
@@ -32,9 +27,9 @@ namespace K_BH_CLIENT.View.ESCOMPASS
     public partial class C010_001_KojiKingaku : IG_CLIENT_CUSTOM.KXamRibbonWindow
     {
         /// <summary>
-        /// 元請施工金額書の内容を保存する
+        /// 元請施工金額書の内容を取得する
         /// </summary>
-        private async Task<bool> writeKojiKomoku()
+        private async Task<bool> getKojiKingaku()
         {
             HttpResponseMessage ResponseMessage;
 

@@ -7,11 +7,11 @@ using GrapeCity.Windows.SpreadGrid;
 using TELMETIA.DataObject.ViewModel;
 using System.Windows.Input;
 using TELMETIA.Constant;
+using ServiceStatusConstant = SOLREMEX.Constant.ServiceStatusConstant;
 using TELMETIA.DataObject.WebService;
 using System.Net.Http;
 using K_BH_CLIENT.Common.Utility;
 using K_BH_CLIENT.Resource;
-using K_BH_CLIENT.Common.Constant;
 using Infragistics.Windows.Ribbon;
 using System.Linq;
 using System.ComponentModel;
@@ -39,7 +39,7 @@ namespace K_BH_CLIENT.View.ESCOMPASS
 
             BhHttpClient bhClient = BhHttpClient.Instance;
             var result = await bhClient.SendRequestAsync(this,"C010_KojiKg.svc/WriteKojiKomoku",wsKojiKingakuSet);
-            if (App.OptionCode == OptionConstant.OptionConstantCode.Brinetro_BIM)
+            if (App.OptionCode == (int)App.SettingOption.KAO)
             {
                 foreach (var koji in vmKoji)
                 {

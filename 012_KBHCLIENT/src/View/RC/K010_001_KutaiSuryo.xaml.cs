@@ -650,7 +650,7 @@ namespace K_BH_CLIENT.View.RC
             var client = Common.Utility.BhHttpClient.Instance;
             var result = await client.SendRequestAsync(this, "K010_KutaiSuryo.svc/getKutaiSuryoData", data);
             var status = BRATEFEN.Utility.ServiceUtility.GetStatus(result);
-            if ((TELMETIA.Constant.ServiceStatusConstant.K010_KUTAISURYO)Enum.Parse(typeof(TELMETIA.Constant.ServiceStatusConstant.K010_KUTAISURYO), status) == TELMETIA.Constant.ServiceStatusConstant.K010_KUTAISURYO.Error)
+            if ((SOLREMEX.Constant.ServiceStatusConstant.K010_KUTAISURYO)Enum.Parse(typeof(SOLREMEX.Constant.ServiceStatusConstant.K010_KUTAISURYO), status) == SOLREMEX.Constant.ServiceStatusConstant.K010_KUTAISURYO.Error)
             {
                 return null;
             }

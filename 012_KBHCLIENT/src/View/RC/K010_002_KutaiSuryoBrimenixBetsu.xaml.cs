@@ -11,22 +11,18 @@ using System.Collections.ObjectModel;
 
 using IG_CLIENT_CUSTOM;
 using GC_CLIENT_CUSTOM;
-using BRATEFEN.Common.Constant;
 using BRATEFEN.Utility;
 using ZENRARIA.DataObject.UserDataType;
 using ZENRARIA.Utility;
-using ZENRARIA.Extension;
 using ZENRARIA.DataObject.Base;
 using K_BH_CLIENT.Resource;
 using K_BH_CLIENT.Common;
 using K_BH_CLIENT.Common.Utility;
-using TELMETIA.DataObject.Base;
 using TELMETIA.DataObject.UserDataType;
 using TELMETIA.Constant;
-using TELMETIA.Extension;
+using ServiceStatusConstant = SOLREMEX.Constant.ServiceStatusConstant;
 using TELMETIA.DataObject.WebService;
 using TELMETIA.DataObject.ViewModel;
-using TELMETIA.Utility;
 using GrapeCity.Windows.SpreadGrid;
 
 namespace K_BH_CLIENT.View.RC
@@ -723,7 +719,7 @@ namespace K_BH_CLIENT.View.RC
         {
             if (this.UndoList.Count > 0)
             {
-                if (this.UndoList.Count == this.UndoList.Clordaria)
+                if (this.UndoList.Count == this.UndoList.Capacity)
                 {
                     this.UndoList.Remove(UndoList[this.maxClordaria - 1]);
                 }

@@ -8,19 +8,15 @@ using System;
 using IG_CLIENT_CUSTOM;
 
 using BRATEFEN;
-using BRATEFEN.Common;
 using BRATEFEN.Utility;
-using BRATEFEN.Common.Events;
-using BRATEFEN.DataObject.Constant;
 using ZENRARIA.DataObject.UserDataType;
-using ZENRARIA.DataObject.WebService;
-
 using TELMETIA;
 using K_BH_CLIENT;
 using K_BH_CLIENT.Common;
 using K_BH_CLIENT.Common.Utility;
 using K_BH_CLIENT.Model;
 using TELMETIA.Constant;
+using ServiceStatusConstant = SOLREMEX.Constant.ServiceStatusConstant;
 using TELMETIA.DataObject.UserDataType;
 using TELMETIA.DataObject.WebService;
 using GrapeCity.Windows.SpreadGrid;
