@@ -5,10 +5,8 @@ using System.Linq;
 
 namespace ZENSARA
 {
-    public class Elements
+    public partial class Elements
     {
-        private AxCADBuilderLib.AxCADBuilder _cadBuilder;
-
         private Building setIfcSpaceBoundaryDataByCordinates(Building buildingData, ArrayList ifcDataAry, int[] ifcDataAryIndex)
         {
             try

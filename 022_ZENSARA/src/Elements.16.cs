@@ -441,7 +441,7 @@ namespace ZENSARA
                         if (ifcDataAry[ifcDataAryIndex[j]] != null)
                         {
                             IfcBaseData ibi = (IfcBaseData)ifcDataAry[ifcDataAryIndex[j]];
-                            if (ibi.Type == IfcBaseData.IfcType.IfcMaterialLayerSet)
+                            if (ibi.Type == (int)IfcType.IfcMaterialLayerSet)
                             {
                                 MaterialSet result = new MaterialSet();
                                 IfcMaterialLayerSet iass = (IfcMaterialLayerSet)ifcDataAry[ifcDataAryIndex[ibi.GlobalId]];
@@ -452,7 +452,7 @@ namespace ZENSARA
                                 foreach (int k in iass.MaterialLayersIDAry)
                                 {
                                     ibi = (IfcBaseData)ifcDataAry[ifcDataAryIndex[k]];
-                                    if (ibi.Type == IfcBaseData.IfcType.IfcMaterialLayer)
+                                    if (ibi.Type == (int)IfcType.IfcMaterialLayer)
                                     {
                                         Material r1 = new Material();
                                         IfcMaterialLayer iml = (IfcMaterialLayer)ifcDataAry[ifcDataAryIndex[ibi.GlobalId]];
@@ -466,7 +466,7 @@ namespace ZENSARA
                                 }
                                 retVal.Wall.MaterialSetAry.Add(result);
                             }
-                            else if (ibi.Type == IfcBaseData.IfcType.IfcMaterial)
+                            else if (ibi.Type == (int)IfcType.IfcMaterial)
                             {
                                 MaterialSet result = new MaterialSet();
                                 IfcMaterial iass = (IfcMaterial)ifcDataAry[ifcDataAryIndex[ibi.GlobalId]];
@@ -549,7 +549,7 @@ namespace ZENSARA
                         if (ifcDataAry[ifcDataAryIndex[j]] != null)
                         {
                             IfcBaseData ibi = (IfcBaseData)ifcDataAry[ifcDataAryIndex[j]];
-                            if (ibi.Type == IfcBaseData.IfcType.IfcMaterialLayerSet)
+                            if (ibi.Type == (int)IfcType.IfcMaterialLayerSet)
                             {
                                 MaterialSet result = new MaterialSet();
                                 IfcMaterialLayerSet iass = (IfcMaterialLayerSet)ifcDataAry[ifcDataAryIndex[ibi.GlobalId]];
@@ -560,7 +560,7 @@ namespace ZENSARA
                                 foreach (int k in iass.MaterialLayersIDAry)
                                 {
                                     ibi = (IfcBaseData)ifcDataAry[ifcDataAryIndex[k]];
-                                    if (ibi.Type == IfcBaseData.IfcType.IfcMaterialLayer)
+                                    if (ibi.Type == (int)IfcType.IfcMaterialLayer)
                                     {
                                         Material r1 = new Material();
                                         IfcMaterialLayer iml = (IfcMaterialLayer)ifcDataAry[ifcDataAryIndex[ibi.GlobalId]];
@@ -639,7 +639,7 @@ namespace ZENSARA
                         if (ifcDataAry[ifcDataAryIndex[j]] != null)
                         {
                             IfcBaseData ibi = (IfcBaseData)ifcDataAry[ifcDataAryIndex[j]];
-                            if (ibi.Type == IfcBaseData.IfcType.IfcMaterialLayerSet)
+                            if (ibi.Type == (int)IfcType.IfcMaterialLayerSet)
                             {
                                 MaterialSet result = new MaterialSet();
                                 IfcMaterialLayerSet iass = (IfcMaterialLayerSet)ifcDataAry[ifcDataAryIndex[ibi.GlobalId]];
@@ -650,7 +650,7 @@ namespace ZENSARA
                                 foreach (int k in iass.MaterialLayersIDAry)
                                 {
                                     ibi = (IfcBaseData)ifcDataAry[ifcDataAryIndex[k]];
-                                    if (ibi.Type == IfcBaseData.IfcType.IfcMaterialLayer)
+                                    if (ibi.Type == (int)IfcType.IfcMaterialLayer)
                                     {
                                         Material r1 = new Material();
                                         IfcMaterialLayer iml = (IfcMaterialLayer)ifcDataAry[ifcDataAryIndex[ibi.GlobalId]];

@@ -10,8 +10,6 @@ namespace ZENSARA
 {
     public partial class Elements
     {
-        private Building _building;
-
         /// <summary>
         /// IFCファイル内のEntity：IfcStairにより、Stairデータを取得する
         /// </summary>

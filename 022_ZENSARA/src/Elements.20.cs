@@ -206,7 +206,7 @@ namespace ZENSARA
                             useData.ExtrudedDirection.DirY = 0;
                             useData.ExtrudedDirection.DirZ = 0;
 
-                            if (cordinatsType == (int)IfcCordinatsType.CordinatesType3D)
+                            if (cordinatsType == (int)CordinatsType.長さ物)
                             {
                                 if (cordX < cordY)
                                 {
@@ -229,7 +229,7 @@ namespace ZENSARA
                                 useData.Depth = cordY;
                                 useData.ExtrudedDirection.DirY = 1.0d;
                             }
-                            else if (cordinatsType == (int)IfcCordinatsType.CordinatesType2D)
+                            else if (cordinatsType == (int)CordinatsType.梁)
                             {
                                 if (Math.Abs(cordX) < Math.Abs(cordY))
                                 {
@@ -429,7 +429,7 @@ namespace ZENSARA
                             useData.CordinatesPoly.PointAry = new Point[5];
                             useData.ExtrudedDirection = new Direction();
 
-                            if (cordinatsType == (int)IfcCordinatsType.CordinatesType3D)
+                            if (cordinatsType == (int)CordinatsType.長さ物)
                             {
                                 PolyPoint = new Point();
                                 PolyPoint.X = 0;
@@ -445,7 +445,7 @@ namespace ZENSARA
                                 useData.CordinatesPoly.PointAry[4] = PolyPoint;
                                 useData.Depth = cordY;
                             }
-                            else if (cordinatsType == (int)IfcCordinatsType.CordinatesType2D)
+                            else if (cordinatsType == (int)CordinatsType.梁)
                             {
                                 if (Math.Abs(cordX) < Math.Abs(cordY))
                                 {

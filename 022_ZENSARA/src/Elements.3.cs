@@ -353,7 +353,7 @@ namespace ZENSARA
         /// <param name="delimiter">区切りフラグ</param>
         /// <param name="csvData"></param>
         /// <returns></returns>
-        private static string connectCsvTextInt(bool delimiter, int csvData)
+        private string connectCsvTextInt(bool delimiter, int csvData)
         {
             string retData = "";
             try
@@ -372,7 +372,7 @@ namespace ZENSARA
             return retData;
         }
 
-        private static string connectCsvTextInt(bool delimiter, string csvData)
+        private string connectCsvTextInt(bool delimiter, string csvData)
         {
             string retData = "";
             try
@@ -400,7 +400,7 @@ namespace ZENSARA
         /// <param name="mmFlg">長さ単位がmmかどうか?(true=MM false=M)</param>
         /// <param name="csvData"></param>
         /// <returns></returns>
-        private static string connectCsvTextDouble(bool delimiter, bool mmFlg, double csvData)
+        private string connectCsvTextDouble(bool delimiter, bool mmFlg, double csvData)
         {
             string retData = "";
             try
@@ -439,7 +439,7 @@ namespace ZENSARA
         /// <param name="mmFlg">長さ単位がmmかどうか?(true=MM false=M)</param>
         /// <param name="csvData"></param>
         /// <returns></returns>
-        private static string connectCsvTextDouble(bool delimiter, bool mmFlg, string csvData)
+        private string connectCsvTextDouble(bool delimiter, bool mmFlg, string csvData)
         {
             string retData = "";
             try
@@ -470,7 +470,7 @@ namespace ZENSARA
         /// <param name="byteLeng"></param>
         /// <param name="csvData"></param>
         /// <returns></returns>
-        private static string connectCsvTextString(bool delimiter, int byteLeng, string csvData)
+        private string connectCsvTextString(bool delimiter, int byteLeng, string csvData)
         {
             string retData = "";
             try

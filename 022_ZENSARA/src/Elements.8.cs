@@ -743,7 +743,7 @@ namespace ZENSARA
                             {
                                 if (roofTopBuildingStorey.WallAry == null || roofTopBuildingStorey.WallAry.Length < 1)
                                 {
-                                    roofTopBuildingStorey.FloorType = (int)FloorType.Roof;
+                                    roofTopBuildingStorey.FloorType = (int)FloorType.屋上;
                                 }
                             }
                         }

@@ -488,7 +488,7 @@ namespace ZENSARA
             List<int> propertyIdAry = null;
             List<int> materialLayerSetIdAry = null;
 
-            if (ifcData.Type == IfcType.IfcWallStandardCase)
+            if (ifcData.Type == (int)IfcType.IfcWallStandardCase)
             {
                 IfcWallStandardCase wall = (IfcWallStandardCase)ifcData;
                 if (propertyIniFile.IsPertition(wall.Name)) ret = true;
@@ -504,7 +504,7 @@ namespace ZENSARA
                     if (ifcDataAry[ifcDataAryIndex[id]] != null)
                     {
                         IfcBaseData tempData = (IfcBaseData)ifcDataAry[ifcDataAryIndex[id]];
-                        if (tempData.Type == IfcType.IfcMaterialLayerSet)
+                        if (tempData.Type == (int)IfcType.IfcMaterialLayerSet)
                         {
                             IfcMaterialLayerSet materialLayerSet = (IfcMaterialLayerSet)tempData;
                             foreach (int id2 in materialLayerSet.MaterialLayersIDAry)
@@ -512,7 +512,7 @@ namespace ZENSARA
                                 if (ifcDataAry[ifcDataAryIndex[id2]] != null)
                                 {
                                     tempData = (IfcBaseData)ifcDataAry[ifcDataAryIndex[id2]];
-                                    if (tempData.Type == IfcType.IfcMaterialLayer)
+                                    if (tempData.Type == (int)IfcType.IfcMaterialLayer)
                                     {
                                         IfcMaterialLayer materialLayer = (IfcMaterialLayer)tempData;
 
@@ -545,7 +545,7 @@ namespace ZENSARA
 
                         IfcBaseData tempData = (IfcBaseData)ifcDataAry[ifcDataAryIndex[id]];
 
-                        if (tempData.Type == IfcType.IfcComplexProperty)
+                        if (tempData.Type == (int)IfcType.IfcComplexProperty)
                         {
                             IfcComplexProperty complexProperty = (IfcComplexProperty)tempData;
                             foreach (int id2 in complexProperty.HasPropertiesIDAry)
@@ -553,7 +553,7 @@ namespace ZENSARA
                                 if (ifcDataAry[ifcDataAryIndex[id2]] != null)
                                 {
                                     tempData = (IfcBaseData)ifcDataAry[ifcDataAryIndex[id2]];
-                                    if (tempData.Type == IfcType.IfcPropertySingleValue)
+                                    if (tempData.Type == (int)IfcType.IfcPropertySingleValue)
                                     {
                                         propery = (IfcPropertySingleValue)tempData;
                                         if (propertyIniFile.IsPertitionStructure(propery.Name) && propertyIniFile.IsPertition(propery.Value))
@@ -565,7 +565,7 @@ namespace ZENSARA
                                 }
                             }
                         }
-                        else if (tempData.Type == IfcType.IfcPropertySingleValue)
+                        else if (tempData.Type == (int)IfcType.IfcPropertySingleValue)
                         {
                             propery = (IfcPropertySingleValue)tempData;
                             if (propertyIniFile.IsPertitionStructure(propery.Name) && propertyIniFile.IsPertition(propery.Value))

@@ -3762,7 +3762,7 @@ namespace ZENSARA
         public static string ReadIniFile(string cIniFileName, string cSection, string cKey)
         {
             System.Text.StringBuilder sPathName = new System.Text.StringBuilder(1024);
-            GetPrivateProfileString(cSection, cKey, "", sPathName, Convert.ToUInt32(sPathName.Clordaria), cIniFileName);
+            GetPrivateProfileString(cSection, cKey, "", sPathName, Convert.ToUInt32(sPathName.Capacity), cIniFileName);
             return sPathName.ToString();
         }
         #endregion

@@ -6,14 +6,8 @@ using System.Linq;
 
 namespace ZENSARA
 {
-    public class Elements
+    public partial class Elements
     {
-        private ReadIfcDataSetting _readIfcDataSetting = null;
-
-        private Building _building = null;
-
-        private string _iniFolderPath;
-
         /// <summary>
         /// ï¿½ï¿½ï¿½ï¿½ï¿½Ì‹ï¿½ï¿½ï¿½ï¿½lï¿½ï¿½ï¿½ï¿½
         /// </summary>

@@ -888,10 +888,4 @@ namespace ZENSARA
         Gloobe,
 		Other
     }
-
-    //'add v1.4.004 梁・小梁の分割
-    public enum BeamType
-    {
-        大梁 = 0, 小梁, 基礎大梁, 基礎小梁
-    }
 }

@@ -117,7 +117,7 @@ namespace TELVOVIO
                         strKey = data.Split('\0');//キーにはNULLをセパレータにしたキー名が含まれる
                         foreach (string key in strKey)
                         {
-                            IniFileHD.GetPrivateProfileString(section, key, " ", strBuffer, (uint)strBuffer.Clordaria, iniPath);
+                            IniFileHD.GetPrivateProfileString(section, key, " ", strBuffer, (uint)strBuffer.Capacity, iniPath);
                             string strValueAll = strBuffer.ToString();
                             string[] arrStr = strValueAll.Split('■');
 
@@ -476,7 +476,7 @@ namespace TELVOVIO
             StringBuilder s = new StringBuilder(1024);
             IniFileHD.GetPrivateProfileString(cSection,
                               cKey, "",
-                              s, Convert.ToUInt32(s.Clordaria),
+                              s, Convert.ToUInt32(s.Capacity),
                               cIniFileName);
             return s.ToString();
         }

@@ -20,6 +20,7 @@ namespace TELVOVIO
             public const string RC8 = "FKSRC80";
             public const string RC9 = "FKSRC90";
             public const string FN = "FKSFN70";
+            public const string FN8 = "FKSFN80";
             public const string FNSS = "FNSS";
             public const string FNSS2 = "FNSS2";
             public const string ST = "FKSST";

@@ -116,7 +116,7 @@ namespace TELVOVIO
                 // 0, 1 and 3 only 0 and 1 are read. Values are stored untrimmed.
                 do
                 {
-                    IniFileHD.GetPrivateProfileString("SLAB", i.ToString(), "", status, (uint)status.Clordaria, iniFile);
+                    IniFileHD.GetPrivateProfileString("SLAB", i.ToString(), "", status, (uint)status.Capacity, iniFile);
                     line = status.ToString();
                     if (line.Trim().Length > 0)
                         ifcSetting.UnReadStringSlab.Add(line);
@@ -127,7 +127,7 @@ namespace TELVOVIO
                 i = 0;
                 do
                 {
-                    IniFileHD.GetPrivateProfileString("WALL", i.ToString(), "", status, (uint)status.Clordaria, iniFile);
+                    IniFileHD.GetPrivateProfileString("WALL", i.ToString(), "", status, (uint)status.Capacity, iniFile);
                     line = status.ToString();
                     if (line.Trim().Length > 0)
                         ifcSetting.UnReadStringWall.Add(line);
@@ -136,7 +136,7 @@ namespace TELVOVIO
                 i = 0;
                 do
                 {
-                    IniFileHD.GetPrivateProfileString("BEAM", i.ToString(), "", status, (uint)status.Clordaria, iniFile);
+                    IniFileHD.GetPrivateProfileString("BEAM", i.ToString(), "", status, (uint)status.Capacity, iniFile);
                     line = status.ToString();
                     if (line.Trim().Length > 0)
                         ifcSetting.UnReadStringBeam.Add(line);
@@ -145,7 +145,7 @@ namespace TELVOVIO
                 i = 0;
                 do
                 {
-                    IniFileHD.GetPrivateProfileString("COLUMN", i.ToString(), "", status, (uint)status.Clordaria, iniFile);
+                    IniFileHD.GetPrivateProfileString("COLUMN", i.ToString(), "", status, (uint)status.Capacity, iniFile);
                     line = status.ToString();
                     if (line.Trim().Length > 0)
                         ifcSetting.UnReadStringColumn.Add(line);
@@ -154,7 +154,7 @@ namespace TELVOVIO
                 i = 0;
                 do
                 {
-                    IniFileHD.GetPrivateProfileString("FOOTING", i.ToString(), "", status, (uint)status.Clordaria, iniFile);
+                    IniFileHD.GetPrivateProfileString("FOOTING", i.ToString(), "", status, (uint)status.Capacity, iniFile);
                     line = status.ToString();
                     if (line.Trim().Length > 0)
                         ifcSetting.UnReadStringFooting.Add(line);
@@ -163,7 +163,7 @@ namespace TELVOVIO
                 i = 0;
                 do
                 {
-                    IniFileHD.GetPrivateProfileString("SPACE", i.ToString(), "", status, (uint)status.Clordaria, iniFile);
+                    IniFileHD.GetPrivateProfileString("SPACE", i.ToString(), "", status, (uint)status.Capacity, iniFile);
                     line = status.ToString();
                     if (line.Trim().Length > 0)
                         ifcSetting.UnReadStringSpace.Add(line);
@@ -172,7 +172,7 @@ namespace TELVOVIO
                 i = 0;
                 do
                 {
-                    IniFileHD.GetPrivateProfileString("SHIAGE", i.ToString(), "", status, (uint)status.Clordaria, iniFile);
+                    IniFileHD.GetPrivateProfileString("SHIAGE", i.ToString(), "", status, (uint)status.Capacity, iniFile);
                     line = status.ToString();
                     if (line.Trim().Length > 0)
                         ifcSetting.UnReadStringShiage.Add(line);

@@ -18,7 +18,7 @@ using JALTATOR;
 
 namespace TELVOVIO
 {
-    public partial class MainWindow : Window
+    public partial class MainWindow : System.Windows.Window
     {
         private const int FILEFORMAT_IFC = 1;
         private const int FILEFORMAT_STB = 2;
@@ -60,23 +60,23 @@ namespace TELVOVIO
             // ファイル形式
             this.fileFormat.Items.Clear();
             // 積算用コンポーネント
-            if (_cmdLine.SysName.CompareTo(CommandLine.SYSNAME_FNSS) == 0
-                || _cmdLine.SysName.CompareTo(CommandLine.SYSNAME_FKSRC80) == 0
-                || _cmdLine.SysName.CompareTo(CommandLine.SYSNAME_FKSRC90) == 0
-                || _cmdLine.SysName.CompareTo(CommandLine.SYSNAME_FKSFN70) == 0
-                || _cmdLine.SysName.CompareTo(CommandLine.SYSNAME_FKSFN80) == 0)
+            if (_cmdLine.SysName.CompareTo(CommandLine.SYSNAME.FNSS) == 0
+                || _cmdLine.SysName.CompareTo(CommandLine.SYSNAME.RC8) == 0
+                || _cmdLine.SysName.CompareTo(CommandLine.SYSNAME.RC9) == 0
+                || _cmdLine.SysName.CompareTo(CommandLine.SYSNAME.FN) == 0
+                || _cmdLine.SysName.CompareTo(CommandLine.SYSNAME.FN8) == 0)
             {
                 this.fileFormat.Items.Add("IFC");
                 this.fileFormat.SelectedIndex = 0;
 
             }
-            else if (_cmdLine.SysName.CompareTo(CommandLine.SYSNAME_FKSST4) == 0)
+            else if (_cmdLine.SysName.CompareTo(CommandLine.SYSNAME.ST4) == 0)
             {
                 this.fileFormat.Items.Add("ST-BRIDGE");
                 this.fileFormat.SelectedIndex = 0;
             }
             // 積算製品
-            else if (_cmdLine.SysName.CompareTo(CommandLine.SYSNAME_RCSS) == 0)
+            else if (_cmdLine.SysName.CompareTo(CommandLine.SYSNAME.RCSS) == 0)
             {
                 // 鉄骨・RCはIFC・ST-BRIDGEを選択
                 this.fileFormat.Items.Add("IFC");
@@ -85,7 +85,7 @@ namespace TELVOVIO
                 this.fileFormat.SelectedIndex = 0;
             }
             // ユニット版積算製品
-            else if (_cmdLine.SysName.CompareTo(CommandLine.SYSNAME_FNSS2) == 0)
+            else if (_cmdLine.SysName.CompareTo(CommandLine.SYSNAME.FNSS2) == 0)
             {
                 this.fileFormat.Items.Add("IFC");
                 this.fileFormat.Items.Add(revitComboItem);
@@ -93,7 +93,7 @@ namespace TELVOVIO
                 this.fileFormat.SelectedIndex = 0;
             }
             // ユニット版積算製品
-            else if (_cmdLine.SysName.CompareTo(CommandLine.SYSNAME_RCSS2) == 0)
+            else if (_cmdLine.SysName.CompareTo(CommandLine.SYSNAME.RCSS2) == 0)
             {
                 // 鉄骨・RCはIFC・ST-BRIDGEを選択
                 this.fileFormat.Items.Add("IFC");
@@ -103,18 +103,18 @@ namespace TELVOVIO
                 this.fileFormat.SelectedIndex = 0;
             }
 
-            if (_cmdLine.SysName.CompareTo(CommandLine.SYSNAME_FKSFN70) == 0)
+            if (_cmdLine.SysName.CompareTo(CommandLine.SYSNAME.FN) == 0)
             {
                 drawOptionFN.IsSelected = true;
             }
-            else if (_cmdLine.SysName.CompareTo(CommandLine.SYSNAME_FNSS) == 0
-             || _cmdLine.SysName.CompareTo(CommandLine.SYSNAME_FNSS2) == 0)      // 積算製品
+            else if (_cmdLine.SysName.CompareTo(CommandLine.SYSNAME.FNSS) == 0
+             || _cmdLine.SysName.CompareTo(CommandLine.SYSNAME.FNSS2) == 0)      // 積算製品
             {
                 drawOptionFN.IsSelected = true;
                 optionFnDataMode1.Content = Properties.Resources.A001_010_SHIAGEHYO;
-                _cmdLine.SysName = CommandLine.SYSNAME_FKSFN70;
+                _cmdLine.SysName = CommandLine.SYSNAME.FN;
             }
-            else if (_cmdLine.SysName.IndexOf(CommandLine.SYSNAME_FKSST) >= 0)
+            else if (_cmdLine.SysName.IndexOf(CommandLine.SYSNAME.ST) >= 0)
             {
                 drawOptionST.IsSelected = true;
                 fileFormat.SelectedIndex = 1;   // 自動的にstbオプションを表示するように
@@ -133,39 +133,39 @@ namespace TELVOVIO
 
             // RC図生成処理
             IniFileHD.GetPrivateProfileString("OPTIONRC", "AREAFOOTING", "連続基礎", bufResult
-                                            , (uint)bufResult.Clordaria, fileName);
+                                            , (uint)bufResult.Capacity, fileName);
             optionRcAFooting.Text = bufResult.ToString();
 
             IniFileHD.GetPrivateProfileString("OPTIONRC", "PILE", "pile", bufResult
-                                            , (uint)bufResult.Clordaria, fileName);
+                                            , (uint)bufResult.Capacity, fileName);
             optionRcPile.Text = bufResult.ToString();
 
             IniFileHD.GetPrivateProfileString("OPTIONRC", "FOUNDATIONSLAB", "基礎スラブ", bufResult
-                                            , (uint)bufResult.Clordaria, fileName);
+                                            , (uint)bufResult.Capacity, fileName);
             optionRcBaseFloor.Text = bufResult.ToString();
 
             IniFileHD.GetPrivateProfileString("OPTIONRC", "PARAPET", "パラペット", bufResult
-                                            , (uint)bufResult.Clordaria, fileName);
+                                            , (uint)bufResult.Capacity, fileName);
             optionRcParapet.Text = bufResult.ToString();
 
             // RC図生成処理(その他2)
             IniFileHD.GetPrivateProfileString("OPTION_OTHER2", "SPACENAME1", "", bufResult
-                                            , (uint)bufResult.Clordaria, fileName);
+                                            , (uint)bufResult.Capacity, fileName);
             txtOtherSpaceName1.Text = bufResult.ToString();
 
             IniFileHD.GetPrivateProfileString("OPTION_OTHER2", "SPACENAME2", "", bufResult
-                                            , (uint)bufResult.Clordaria, fileName);
+                                            , (uint)bufResult.Capacity, fileName);
             txtOtherSpaceName2.Text = bufResult.ToString();
 
             bool check = false;
             IniFileHD.GetPrivateProfileString("OPTION_OTHER2", "SPACECHECK1", "", bufResult
-                                            , (uint)bufResult.Clordaria, fileName);
+                                            , (uint)bufResult.Capacity, fileName);
             Boolean.TryParse(bufResult.ToString(), out check);
             ckOtherSpaceName1.IsChecked = check;
 
             check = false;
             IniFileHD.GetPrivateProfileString("OPTION_OTHER2", "SPACECHECK2", "", bufResult
-                                            , (uint)bufResult.Clordaria, fileName);
+                                            , (uint)bufResult.Capacity, fileName);
             Boolean.TryParse(bufResult.ToString(), out check);
             ckOtherSpaceName2.IsChecked = check;
 
@@ -180,7 +180,7 @@ namespace TELVOVIO
 
             check = false;
             IniFileHD.GetPrivateProfileString("OPTION_OTHER2", "SPACECHECK3", "", bufResult
-                                            , (uint)bufResult.Clordaria, fileName);
+                                            , (uint)bufResult.Capacity, fileName);
             Boolean.TryParse(bufResult.ToString(), out check);
             ckOtherSpaceName3.IsChecked = check;
 
@@ -194,11 +194,11 @@ namespace TELVOVIO
             }
 
             IniFileHD.GetPrivateProfileString("OPTION_OTHER2", "PROPNAME1", "", bufResult
-                                            , (uint)bufResult.Clordaria, fileName);
+                                            , (uint)bufResult.Capacity, fileName);
             txtOtherPropName1.Text = bufResult.ToString();
 
             IniFileHD.GetPrivateProfileString("OPTION_OTHER2", "PROPNAME2", "", bufResult
-                                            , (uint)bufResult.Clordaria, fileName);
+                                            , (uint)bufResult.Capacity, fileName);
             txtOtherPropName2.Text = bufResult.ToString();
 
             AddPropertySection(_cmdLine.IniFolderPath);
@@ -862,10 +862,10 @@ namespace TELVOVIO
                 if (_fileFormat == FILEFORMAT_IFC ||_fileFormat == FILEFORMAT_FKSLINK)
                 {
                     string msg = "";
-                    if (_cmdLine.SysName.CompareTo(CommandLine.SYSNAME_FKSRC80) == 0
-                     || _cmdLine.SysName.CompareTo(CommandLine.SYSNAME_FKSRC90) == 0
-                     || _cmdLine.SysName.CompareTo(CommandLine.SYSNAME_RCSS) == 0
-                     || _cmdLine.SysName.CompareTo(CommandLine.SYSNAME_RCSS2) == 0)      // RⅭ図生成
+                    if (_cmdLine.SysName.CompareTo(CommandLine.SYSNAME.RC8) == 0
+                     || _cmdLine.SysName.CompareTo(CommandLine.SYSNAME.RC9) == 0
+                     || _cmdLine.SysName.CompareTo(CommandLine.SYSNAME.RCSS) == 0
+                     || _cmdLine.SysName.CompareTo(CommandLine.SYSNAME.RCSS2) == 0)      // RⅭ図生成
                     {
                         msg = Properties.Resources.A001_010_MSG_RCDATAIN;
                     }
@@ -1005,15 +1005,15 @@ namespace TELVOVIO
 
                     // RC
                     String outMsg = "";
-                    if (_cmdLine.SysName.CompareTo(CommandLine.SYSNAME_FKSRC80) == 0
-                     || _cmdLine.SysName.CompareTo(CommandLine.SYSNAME_FKSRC90) == 0
-                     || _cmdLine.SysName.CompareTo(CommandLine.SYSNAME_RCSS) == 0
-                     || _cmdLine.SysName.CompareTo(CommandLine.SYSNAME_RCSS2) == 0)      // RⅭ図生成
+                    if (_cmdLine.SysName.CompareTo(CommandLine.SYSNAME.RC8) == 0
+                     || _cmdLine.SysName.CompareTo(CommandLine.SYSNAME.RC9) == 0
+                     || _cmdLine.SysName.CompareTo(CommandLine.SYSNAME.RCSS) == 0
+                     || _cmdLine.SysName.CompareTo(CommandLine.SYSNAME.RCSS2) == 0)      // RⅭ図生成
                     {
                         string cInpV8iCmdExt = ".k8r";
-                        if (_cmdLine.SysName.CompareTo(CommandLine.SYSNAME_FKSRC90) == 0
-                         || _cmdLine.SysName.CompareTo(CommandLine.SYSNAME_RCSS) == 0
-                         || _cmdLine.SysName.CompareTo(CommandLine.SYSNAME_RCSS2) == 0)      // RⅭ図生成
+                        if (_cmdLine.SysName.CompareTo(CommandLine.SYSNAME.RC9) == 0
+                         || _cmdLine.SysName.CompareTo(CommandLine.SYSNAME.RCSS) == 0
+                         || _cmdLine.SysName.CompareTo(CommandLine.SYSNAME.RCSS2) == 0)      // RⅭ図生成
                         {
                             cInpV8iCmdExt = ".k9r";
                         }
@@ -1176,17 +1176,17 @@ namespace TELVOVIO
                         }
                     }
 
-                    if ( _cmdLine.SysName.CompareTo(CommandLine.SYSNAME_FKSRC80) == 0
-                      || _cmdLine.SysName.CompareTo(CommandLine.SYSNAME_FKSRC90) == 0
-                      || _cmdLine.SysName.CompareTo(CommandLine.SYSNAME_FKSST4) == 0
-                      || _cmdLine.SysName.CompareTo(CommandLine.SYSNAME_RCSS) == 0
-                      || _cmdLine.SysName.CompareTo(CommandLine.SYSNAME_RCSS2) == 0)      // RⅭ図生成
+                    if ( _cmdLine.SysName.CompareTo(CommandLine.SYSNAME.RC8) == 0
+                      || _cmdLine.SysName.CompareTo(CommandLine.SYSNAME.RC9) == 0
+                      || _cmdLine.SysName.CompareTo(CommandLine.SYSNAME.ST4) == 0
+                      || _cmdLine.SysName.CompareTo(CommandLine.SYSNAME.RCSS) == 0
+                      || _cmdLine.SysName.CompareTo(CommandLine.SYSNAME.RCSS2) == 0)      // RⅭ図生成
                     {
                         string cInpV8iCmdExt = ".k8r";
-                        if (_cmdLine.SysName.CompareTo(CommandLine.SYSNAME_FKSRC90) == 0
-                         || _cmdLine.SysName.CompareTo(CommandLine.SYSNAME_FKSST4) == 0
-                         || _cmdLine.SysName.CompareTo(CommandLine.SYSNAME_RCSS) == 0
-                         || _cmdLine.SysName.CompareTo(CommandLine.SYSNAME_RCSS2) == 0)      // RⅭ図生成
+                        if (_cmdLine.SysName.CompareTo(CommandLine.SYSNAME.RC9) == 0
+                         || _cmdLine.SysName.CompareTo(CommandLine.SYSNAME.ST4) == 0
+                         || _cmdLine.SysName.CompareTo(CommandLine.SYSNAME.RCSS) == 0
+                         || _cmdLine.SysName.CompareTo(CommandLine.SYSNAME.RCSS2) == 0)      // RⅭ図生成
                         {
                             cInpV8iCmdExt = ".k9r";
                         }
@@ -2335,7 +2335,7 @@ namespace TELVOVIO
         private string ReadIniFile(string cIniFileName, string cSection, string cKey)
         {
             StringBuilder bufResult = new StringBuilder(1024);
-            IniFileHD.GetPrivateProfileString(cSection, cKey, "", bufResult, System.Convert.ToUInt32(bufResult.Clordaria), cIniFileName);
+            IniFileHD.GetPrivateProfileString(cSection, cKey, "", bufResult, System.Convert.ToUInt32(bufResult.Capacity), cIniFileName);
             return bufResult.ToString();
         }
 

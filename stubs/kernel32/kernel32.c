@@ -99,11 +99,21 @@ static int is_utf8_with_non_ascii(const unsigned char *s, size_t n)
     return non_ascii;
 }
 
+/* Opens a file by its Windows path: '\\' is a folder separator as on Windows. */
+static FILE *open_path(const char *path, const char *mode)
+{
+    char buf[4096];
+    size_t i;
+    for (i = 0; i + 1 < sizeof(buf) && path[i]; i++) buf[i] = path[i] == '\\' ? '/' : path[i];
+    buf[i] = '\0';
+    return fopen(buf, mode);
+}
+
 /* Reads the file into lines. A missing file gives no lines (returns 0), else 1. */
 static int ini_load(ini_t *ini, const char *path)
 {
     memset(ini, 0, sizeof(*ini));
-    FILE *f = fopen(path, "rb");
+    FILE *f = open_path(path, "rb");
     if (!f) return 0;
     fseek(f, 0, SEEK_END);
     long n = ftell(f);
@@ -163,7 +173,7 @@ static int ini_save(ini_t *ini, const char *path)
         if (conv) out = conv;
         else len = p - text; /* not expressible in Shift-JIS: kept in UTF-8 */
     }
-    FILE *f = fopen(path, "wb");
+    FILE *f = open_path(path, "wb");
     int ok = 0;
     if (f) {
         ok = 1;

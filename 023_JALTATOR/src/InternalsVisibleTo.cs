@@ -1,0 +1,4 @@
+using System.Runtime.CompilerServices;
+
+// Function・DeepCopyUtils は IFC 読込(ZENSARA)も使う
+[assembly: InternalsVisibleTo("ZENSARA")]
