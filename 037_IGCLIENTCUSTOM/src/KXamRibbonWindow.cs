@@ -1,5 +1,6 @@
 namespace IG_CLIENT_CUSTOM
 {
+    using System.Threading.Tasks;
     using System.Windows;
     using System.Windows.Controls;
     using System.Windows.Input;
@@ -23,6 +24,38 @@ namespace IG_CLIENT_CUSTOM
         /// <summary>デフォルトコンストラクタ</summary>
         public KXamRibbonWindow()
         {
+            // 画面表示時にウィンドウ機能名（タイトル・ラベル）を設定する
+            this.Loaded += (sender, e) => this.setWindowText();
+        }
+
+        /// <summary>
+        /// 更新フラグ（画面の内容が変更され、未更新のデータがあるかどうか）
+        /// </summary>
+        protected bool updateFlg;
+
+        /// <summary>
+        /// ウィンドウ機能名（タイトル・各ラベルの表示文字列）を設定します。派生クラスで画面ごとに実装します。
+        /// </summary>
+        public virtual void setWindowText()
+        {
+        }
+
+        /// <summary>
+        /// 更新フラグを設定します。
+        /// </summary>
+        /// <param name="flg">未更新のデータがあるかどうか</param>
+        public void SetUpdateFlg(bool flg)
+        {
+            this.updateFlg = flg;
+        }
+
+        /// <summary>
+        /// 画面のデータを更新します。派生クラスで画面ごとの更新処理を実装します。
+        /// </summary>
+        /// <returns>処理結果（更新するデータがなければ正常）</returns>
+        protected virtual Task<ZENRARIA.Constant.CommonConstant.RESULT> updateData()
+        {
+            return Task.FromResult(ZENRARIA.Constant.CommonConstant.RESULT.NORMAL);
         }
 
         /// <summary>

@@ -172,7 +172,10 @@ namespace GrapeCity.Windows.SpreadGrid
     public class SelectionChangingEventArgs : EventArgs
     {
         public SelectionChangingEventArgs(IList<CellRange> activeSelection) { this.ActiveSelection = new ReadOnlyCollection<CellRange>(activeSelection); }
+        /// <summary>The new selection and the selection it replaces.</summary>
+        public SelectionChangingEventArgs(IList<CellRange> activeSelection, IList<CellRange> oldSelection) : this(activeSelection) { this.OldSelection = new ReadOnlyCollection<CellRange>(oldSelection); }
         public ReadOnlyCollection<CellRange> ActiveSelection { get; }
+        public ReadOnlyCollection<CellRange> OldSelection { get; }
         public bool Cancel { get; set; }
     }
     public class DateTimeCellType : CellType { }
@@ -230,6 +233,8 @@ namespace GrapeCity.Windows.SpreadGrid
         public bool IsLocked { get; set; }
         public bool Locked { get { return this.IsLocked; } set { this.IsLocked = value; } }
         public Brush Background { get; set; }
+        public BorderLine BorderLeft { get; set; }
+        public BorderLine BorderRight { get; set; }
         public int Index { get; internal set; }
 
         internal string Path
@@ -251,6 +256,8 @@ namespace GrapeCity.Windows.SpreadGrid
             base.OnCollectionChanged(e);
         }
         public Column this[string name] { get { return this.FirstOrDefault(c => c.Name == name || c.Path == name); } }
+        /// <summary>Adds count new columns at the end.</summary>
+        public void Add(int count) { for (int i = 0; i < count; i++) this.Add(new Column()); }
     }
 
     /// <summary>A row; DataItem is the bound item, if any.</summary>
@@ -263,7 +270,10 @@ namespace GrapeCity.Windows.SpreadGrid
         public object Header { get; set; }
         public Brush Background { get; set; }
         public Brush Foreground { get; set; }
-        public bool Locked { get; set; }
+        /// <summary>Locked state (null: taken from the column).</summary>
+        public bool? Locked { get; set; }
+        public BorderLine BorderTop { get; set; }
+        public BorderLine BorderBottom { get; set; }
         internal GcSpreadGrid Owner { get; set; }
         /// <summary>The row's cells (by column index).</summary>
         public RowCellCollection Cells { get { return new RowCellCollection(this.Owner, this.Index); } }
@@ -277,7 +287,16 @@ namespace GrapeCity.Windows.SpreadGrid
         public int Count { get { return this.owner.ColumnCount; } }
     }
 
-    public class RowCollection : Collection<Row> { }
+    public class RowCollection : Collection<Row>
+    {
+        internal GcSpreadGrid Owner { get; set; }
+
+        /// <summary>Removes count rows from index: the bound items from the ItemsSource list, or the unbound rows with their values.</summary>
+        public void Remove(int index, int count)
+        {
+            if (this.Owner != null) this.Owner.RemoveRows(index, count);
+        }
+    }
 
     /// <summary>A cell: reads/writes the bound item's property, else its own stored value.</summary>
     public class Cell
@@ -288,13 +307,21 @@ namespace GrapeCity.Windows.SpreadGrid
         public int ColumnIndex { get; }
         public Column Column { get { return this.owner.Columns[this.ColumnIndex]; } }
         public object Value { get { return this.owner.GetCellValue(this.RowIndex, this.ColumnIndex); } set { this.owner.SetCellValue(this.RowIndex, this.ColumnIndex, value); } }
-        public string Text { get { return Convert.ToString(this.Value); } }
+        /// <summary>The value as text; setting it stores the text as the cell's value.</summary>
+        public string Text { get { return Convert.ToString(this.Value); } set { this.Value = value; } }
         public CellType CellType { get { return this.owner.GetCellType(this.RowIndex, this.ColumnIndex); } set { this.owner.SetCellType(this.RowIndex, this.ColumnIndex, value); } }
         public CellType InheritedCellType { get { return this.CellType ?? this.Column.CellType ?? new TextCellType(); } }
-        public bool Locked { get; set; }
+        /// <summary>Locked state (null: taken from the row, then the column).</summary>
+        public bool? Locked { get; set; }
+        /// <summary>Whether the cell is locked, its own state first, then its row's, then its column's.</summary>
+        internal bool IsLockedInherited { get { return this.Locked ?? this.owner.Rows[this.RowIndex].Locked ?? this.Column.IsLocked; } }
         public Brush Background { get; set; }
         public Brush Foreground { get; set; }
         public BorderLine BorderLine { get; set; }
+        public BorderLine BorderLeft { get; set; }
+        public BorderLine BorderRight { get; set; }
+        public BorderLine BorderTop { get; set; }
+        public BorderLine BorderBottom { get; set; }
         public BorderLineStyle BorderLineStyle { get; set; }
         public int RowSpan { get; set; } = 1;
         public int ColumnSpan { get; set; } = 1;
@@ -362,11 +389,38 @@ namespace GrapeCity.Windows.SpreadGrid
         public int Column { get; }
     }
 
-    public class RowCollectionChangedEventArgs : EventArgs
+    public class RowCollectionChangedEventArgs : SpreadCollectionChangedEventArgs
     {
-        public RowCollectionChangedEventArgs(NotifyCollectionChangedAction action) { this.Action = action; }
-        public NotifyCollectionChangedAction Action { get; }
+        public RowCollectionChangedEventArgs(NotifyCollectionChangedAction action) : base(ToSpreadAction(action), -1, -1, 0) { this.Action = action; }
+        internal RowCollectionChangedEventArgs(NotifyCollectionChangedEventArgs e)
+            : base(e.Action == NotifyCollectionChangedAction.Move ? CollectionChangedAction.Reset : ToSpreadAction(e.Action), e.OldStartingIndex, e.NewStartingIndex,
+                   Math.Max(e.NewItems == null ? 0 : e.NewItems.Count, e.OldItems == null ? 0 : e.OldItems.Count))
+        { this.Action = e.Action; }
+        public new NotifyCollectionChangedAction Action { get; }
+        // 元データ側の並べ替え（Move）は、グリッドが行を組み直したこと（Reset）として伝える（グリッド上の行移動ではないため）
+        private static CollectionChangedAction ToSpreadAction(NotifyCollectionChangedAction a) { return a == NotifyCollectionChangedAction.Move ? CollectionChangedAction.Move : (CollectionChangedAction)(int)a; }
     }
+
+    /// <summary>Action of a change of the grid's rows or columns.</summary>
+    public enum CollectionChangedAction { Add = 0, Remove = 1, Replace = 2, Move = 3, Reset = 4 }
+
+    /// <summary>A change of the grid's rows or columns: action, old/new starting index and the number of rows moved/added/removed.</summary>
+    public class SpreadCollectionChangedEventArgs : EventArgs
+    {
+        public SpreadCollectionChangedEventArgs(CollectionChangedAction action, int oldStartingIndex, int newStartingIndex, int count)
+        { this.Action = action; this.OldStartingIndex = oldStartingIndex; this.NewStartingIndex = newStartingIndex; this.Count = count; }
+        public CollectionChangedAction Action { get; }
+        public int OldStartingIndex { get; }
+        public int NewStartingIndex { get; }
+        public int Count { get; }
+    }
+
+    /// <summary>What ClearRange empties.</summary>
+    public enum ClipboardCopyOptions { None, All }
+
+    /// <summary>Where ShowCell brings a cell into view.</summary>
+    public enum VerticalPosition { Top, Center, Bottom, Nearest }
+    public enum HorizontalPosition { Left, Center, Right, Nearest }
 
     /// <summary>The grid.</summary>
     public class GcSpreadGrid : Control
@@ -382,7 +436,7 @@ namespace GrapeCity.Windows.SpreadGrid
         public GcSpreadGrid()
         {
             this.Columns = new ColumnCollection();
-            this.Rows = new RowCollection();
+            this.Rows = new RowCollection { Owner = this };
             this.Cells = new CellCollection(this);
             this.AlternatingRows = new ObservableCollection<AlternatingRow>();
             this.selectedRanges = new List<CellRange>();
@@ -403,6 +457,10 @@ namespace GrapeCity.Windows.SpreadGrid
         public ReadOnlyCollection<CellRange> SelectedRanges { get { return new ReadOnlyCollection<CellRange>(this.selectedRanges); } }
         public HeaderCellCollection ColumnHeader { get; }
         public HeaderCellCollection RowHeader { get; }
+        /// <summary>Header cells of the top-left corner.</summary>
+        public HeaderCellCollection CornerHeader { get; } = new HeaderCellCollection();
+        /// <summary>The cell at [row, column].</summary>
+        public Cell this[int row, int column] { get { return this.Cells[row, column]; } }
         public SpreadEditCommands EditCommands { get; }
         public SpreadNavigationCommands NavigationCommands { get; }
         public int FrozenColumnCount { get; set; }
@@ -456,7 +514,45 @@ namespace GrapeCity.Windows.SpreadGrid
         {
             for (int r = Math.Max(0, row); r < Math.Min(this.RowCount, row < 0 ? this.RowCount : row + rowCount); r++)
                 for (int c = Math.Max(0, column); c < Math.Min(this.ColumnCount, column < 0 ? this.ColumnCount : column + columnCount); c++)
-                    if (!this.Cells[r, c].Locked) this.Cells[r, c].Value = null;
+                    if (!this.Cells[r, c].IsLockedInherited) this.Cells[r, c].Value = null;
+        }
+
+        /// <summary>Empties the cells of a range (All: their values and their own colours).</summary>
+        public void ClearRange(int row, int column, int rowCount, int columnCount, ClipboardCopyOptions options)
+        {
+            if (options == ClipboardCopyOptions.None) return;
+            this.ClearRange(row, column, rowCount, columnCount);
+            for (int r = Math.Max(0, row); r < Math.Min(this.RowCount, row < 0 ? this.RowCount : row + rowCount); r++)
+                for (int c = Math.Max(0, column); c < Math.Min(this.ColumnCount, column < 0 ? this.ColumnCount : column + columnCount); c++)
+                    if (!this.Cells[r, c].IsLockedInherited) { this.Cells[r, c].Background = null; this.Cells[r, c].Foreground = null; }
+        }
+
+        /// <summary>Removes rows: bound items from the ItemsSource list, else unbound rows (later rows move up with their values).</summary>
+        internal void RemoveRows(int index, int count)
+        {
+            if (index < 0 || count <= 0 || index >= this.RowCount) return;
+            count = Math.Min(count, this.RowCount - index);
+            var list = this.ItemsSource as IList;
+            if (this.ItemsSource != null)
+            {
+                if (list == null || list.IsFixedSize || list.IsReadOnly) return;
+                for (int i = 0; i < count; i++) list.RemoveAt(index);
+                if (!(list is INotifyCollectionChanged)) this.RebuildRows();
+                return;
+            }
+            foreach (var d in new IDictionary[] { this.values, this.cellTypes })
+            {
+                var moved = new Dictionary<long, object>();
+                foreach (DictionaryEntry kv in d)
+                {
+                    var key = (long)kv.Key; int r = (int)(key >> 32); int c = (int)(uint)key;
+                    if (r < index) moved[key] = kv.Value; else if (r >= index + count) moved[Key(r - count, c)] = kv.Value;
+                }
+                d.Clear();
+                foreach (var kv in moved) d[kv.Key] = kv.Value;
+            }
+            this.unboundRowCount -= count;
+            this.RebuildRows();
         }
 
         /// <summary>Tab/line separated text of a range, as copied to the clipboard.</summary>
@@ -489,7 +585,7 @@ namespace GrapeCity.Windows.SpreadGrid
             {
                 var parts = lines[i].Split('\t');
                 for (int j = 0; j < parts.Length && p.Column + j < this.ColumnCount; j++)
-                    if (!this.Cells[p.Row + i, p.Column + j].Locked) this.Cells[p.Row + i, p.Column + j].Value = parts[j];
+                    if (!this.Cells[p.Row + i, p.Column + j].IsLockedInherited) this.Cells[p.Row + i, p.Column + j].Value = parts[j];
             }
         }
 
@@ -561,7 +657,7 @@ namespace GrapeCity.Windows.SpreadGrid
         {
             this.RebuildRows();
             var h = this.RowCollectionChanged;
-            if (h != null) h(this, new RowCollectionChangedEventArgs(e.Action));
+            if (h != null) h(this, new RowCollectionChangedEventArgs(e));
         }
 
         internal void RebuildRows()
@@ -623,7 +719,7 @@ namespace GrapeCity.Windows.SpreadGrid
         public bool BeginEdit()
         {
             var cell = this.ActiveCell;
-            if (cell == null || cell.Locked || cell.IsReadOnly) return false;
+            if (cell == null || cell.IsLockedInherited || cell.IsReadOnly) return false;
             var type = cell.InheritedCellType;
             FrameworkElement element;
             if (type is CheckBoxCellType) element = new CheckBoxEditElement { IsChecked = cell.Value as bool? };
@@ -672,6 +768,7 @@ namespace GrapeCity.Windows.SpreadGrid
 
         /// <summary>Scrolls a cell into view (nothing to scroll in the stand-in).</summary>
         public void ShowCell(int row, int column) { }
+        public void ShowCell(int row, int column, VerticalPosition verticalPosition, HorizontalPosition horizontalPosition) { this.ShowCell(row, column); }
         public void Refresh() { this.InvalidateVisual(); }
         public void RefreshCellValue() { this.InvalidateVisual(); }
 

@@ -1,5 +1,6 @@
 using IG_CLIENT_CUSTOM;
 using K_BH_CLIENT.Common;
+using K_BH_CLIENT.Common.Utility;
 using TELMETIA.DataObject.UserDataType;
 using BRATEFEN.Utility;
 using ZENRARIA.DataObject.UserDataType;

@@ -42,7 +42,7 @@ namespace K_BH_CLIENT.View
             entityData.FUKUGO_FLG = getValueIfEmpty(entityData.FUKUGO_FLG, false);
             entityData.HAITA_MODE_KBN = getValueIfEmpty(entityData.HAITA_MODE_KBN, 0);
 
-            if (this.newFlg == NEW_FLG.NEW)
+            if (this.newFlg == NEW_FLG.INSERT)
             {
                 entityData.CREATE_LOGIN_ID = DObjClientUserInfo.Instance.UserId;
                 entityData.CREATE_PG = DObjClientUserInfo.Instance.SysName;
@@ -69,7 +69,7 @@ namespace K_BH_CLIENT.View
             entityData.FUKUGO_FLG = getValueIfEmpty(entityData.FUKUGO_FLG, false);
             entityData.HAITA_MODE_KBN = getValueIfEmpty(entityData.HAITA_MODE_KBN, 0);
 
-            if (this.newFlg == NEW_FLG.NEW)
+            if (this.newFlg == NEW_FLG.INSERT)
             {
                 entityData.CREATE_LOGIN_ID = DObjClientUserInfo.Instance.UserId;
                 entityData.CREATE_PG = DObjClientUserInfo.Instance.SysName;

@@ -82,24 +82,8 @@ namespace K_BH_CLIENT.View
         /// <returns>正常終了/エラー終了</returns>
         public async Task<bool> GetBukenData(IEnumerable<UdtBukenInf> bukenList)
         {
-            var result = await this.ws.execMethod((client) => { return client.GetKojiKingakuHikakuBukenData(bukenList); });
-
-            if (!result.IsSuccess)
-            {
-                // 取得失敗
-                return false;
-            }
-            SelectedBukenList = result.Result;
-
-            // 工事項目合計1値を集計毎の最小合計行に加算
-            calcAllRow(SelectedBukenList.SelectMany(x => x.Item2));
-
-            SelectedBukenListFJ = result.Result1;
-
-            SelectedBukenListFJ2 = result.Result2;
-            
-
-            return true;
+            // 物件データの取得・表の作成はサーバーからのロード処理で行う
+            return await this.LoadKojiKingakuDataFromServer(bukenList);
         }
 
         /// <summary>

@@ -199,7 +199,7 @@ namespace K_BH_CLIENT.View
             }
 
             var update = await updateData();
-            if (update == CommonConstant.RESULT.SUCCESS)
+            if (update == CommonConstant.RESULT.NORMAL)
             {
                 Close();
             }
@@ -239,7 +239,7 @@ namespace K_BH_CLIENT.View
                 if (updateFlg)
                 {
                     var result2 = await updateData();
-                    if (result2 != CommonConstant.RESULT.SUCCESS)
+                    if (result2 != CommonConstant.RESULT.NORMAL)
                     {
                         MessageBox.Show(this, Resource.Message.EZ999_006, Resource.Display.DLG_UPDATE_ERROR, MessageBoxButton.OK, MessageBoxImage.Hand);
                     }
@@ -373,7 +373,7 @@ namespace K_BH_CLIENT.View
             )
         {
             RefleshFlg = true;
-            var Return = CommonConstant.RESULT.SUCCESS;
+            var Return = CommonConstant.RESULT.NORMAL;
             // BhHttpClientオブジェクトのインスタンスを取得します
             var client = BhHttpClient.Instance;
             WsHyojiHenshu prm;

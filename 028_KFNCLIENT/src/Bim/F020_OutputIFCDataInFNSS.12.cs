@@ -2,15 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;
-using ZENRARIA.Managers;
 using BRATEFEN;
 using GALBELOR.Utility;
 using GALBELOR.DataObject;
-using GALBELOR.DataObject.Xml;
 using TORLEFEN;
-using GALBELOR.Converter;
-using ExcelCreator;
-using GALBELOR.Common;
 
 namespace K_FN_CLIENT.Bim {
     public partial class F020_OutputIFCDataInFNSS {

@@ -102,7 +102,7 @@ namespace K_FN_CLIENT.Bim
                 if (!_tateguKamokuDic.ContainsKey(key))
                 {
                     StringBuilder sb = new StringBuilder(1024);
-                    IniUtility.GetPrivateProfileString("KAMOKU", key, "default", sb, (uint)sb.Clordaria, _iniFileFolderPath + System.IO.Path.DirectorySeparatorChar + "SELVODOR.ini");
+                    IniUtility.GetPrivateProfileString("KAMOKU", key, "default", sb, (uint)sb.Capacity, _iniFileFolderPath + System.IO.Path.DirectorySeparatorChar + "SELVODOR.ini");
                     _tateguKamokuDic.Add(key, sb.ToString());
                 }
             }
@@ -124,7 +124,7 @@ namespace K_FN_CLIENT.Bim
                 if (!_tateguShukeiDic.ContainsKey(key))
                 {
                     StringBuilder sb = new StringBuilder(1024);
-                    IniUtility.GetPrivateProfileString("SHUKEI", key, "default", sb, (uint)sb.Clordaria, _iniFileFolderPath + System.IO.Path.DirectorySeparatorChar + "SELVODOR.ini");
+                    IniUtility.GetPrivateProfileString("SHUKEI", key, "default", sb, (uint)sb.Capacity, _iniFileFolderPath + System.IO.Path.DirectorySeparatorChar + "SELVODOR.ini");
                     _tateguShukeiDic.Add(key, sb.ToString());
                 }
             }
@@ -146,7 +146,7 @@ namespace K_FN_CLIENT.Bim
                 if (!_tateguTaniDic.ContainsKey(key))
                 {
                     StringBuilder sb = new StringBuilder(1024);
-                    IniUtility.GetPrivateProfileString("TATEGUTANI", key, "default", sb, (uint)sb.Clordaria, _iniFileFolderPath + System.IO.Path.DirectorySeparatorChar + "SELVODOR.ini");
+                    IniUtility.GetPrivateProfileString("TATEGUTANI", key, "default", sb, (uint)sb.Capacity, _iniFileFolderPath + System.IO.Path.DirectorySeparatorChar + "SELVODOR.ini");
                     _tateguTaniDic.Add(key, sb.ToString());
                 }
             }
@@ -170,7 +170,7 @@ namespace K_FN_CLIENT.Bim
                 if (!_buiTaniDic.ContainsKey(key))
                 {
                     StringBuilder sb = new StringBuilder(1024);
-                    IniUtility.GetPrivateProfileString("BUITANI", key, "default", sb, (uint)sb.Clordaria, _iniFileFolderPath + System.IO.Path.DirectorySeparatorChar + "SELVODOR.ini");
+                    IniUtility.GetPrivateProfileString("BUITANI", key, "default", sb, (uint)sb.Capacity, _iniFileFolderPath + System.IO.Path.DirectorySeparatorChar + "SELVODOR.ini");
                     _buiTaniDic.Add(key, sb.ToString());
                 }
             }

@@ -109,7 +109,7 @@ namespace K_FN_CLIENT.Bim
                 ifcRegist.ShotInf = new List<UdtShotInf>();
                 ifcRegist.ShotZahyoBimInf = new List<UdtShotZahyoBimInf>();
                 ifcRegist.ShotZahyoInf = new List<UdtShotZahyoInf>();
-                ifcRegist.TaishoBukenInf = new UdtBukenInf();
+                ifcRegist.TaishoBukenInf = new UdtBukenKanri();
                 ifcRegist.TateguHontaiInf = new List<UdtTateguHontaiInf>();
                 ifcRegist.TateguHontaiKikakuInf = new List<UdtTateguHontaiKikakuInf>();
                 ifcRegist.TateguKaikoBimInf = new List<UdtTateguKaikoBimInf>();

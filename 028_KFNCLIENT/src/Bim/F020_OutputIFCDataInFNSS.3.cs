@@ -1,40 +1,23 @@
 namespace K_FN_CLIENT.Bim
 {
-    using AxCADBUILDERLib;
     using GALBELOR.Constant;
     using GALBELOR.DataObject;
-    using GALBELOR.Service;
     using GALBELOR.Utility;
-    using SOLREMEX.Common;
     using SOLREMEX.Constant;
     using SOLREMEX.DataObject;
     using SOLREMEX.DataObject.UserDataType;
-    using SOLREMEX.DataObject.Parameter;
     using SOLREMEX.DataObject.WebService;
-    using SOLREMEX.DataObject.XmlData;
-    using SOLREMEX.Service;
     using SOLREMEX.Utility;
     using K_FN_CLIENT.Resource;
-    using RALVELOR.Common;
-    using BRATEFEN.Constant;
-    using BRATEFEN.DataObject.Parameter;
-    using BRATEFEN.DataObject.UserDataType;
-    using ZENRARIA.Common;
     using ZENRARIA.Constant;
     using ZENRARIA.DataObject;
-    using ZENRARIA.DataObject.Parameter;
     using ZENRARIA.DataObject.UserDataType;
-    using ZENRARIA.Securities;
-    using ZENRARIA.Service;
     using ZENRARIA.Utility;
     using RALVELOR;
-    using K_FN_CLIENT_USER.User;
     using K_FN_CAD_CLIENT.Common;
     using PRINELIX;
-    using PRINELIX.Window;
     using PRINELIX.Utility;
     using SOLRADOR;
-    using K_BIM_IMPORT_IN_LIB.Utility;
     using System;
     using System.Collections.Generic;
     using System.Data;
@@ -50,13 +33,7 @@ namespace K_FN_CLIENT.Bim
 
     public partial class F020_OutputIFCDataInFNSS
     {
-        private SectionList _sectionList;
-        private bool _heyaLandania;
 
-        private List<kabeHen> kabeHenList;
-        public WsIFCRegist ifcRegist { get; set; }
-        private UdtTateguMawariInf TateguMawariWork { get; set; }
-        private UdtTateguMawariKikakuInf TateguMawariKikakuWork { get; set; }
         ///<summary>
         ///建具まわりデータ作成処理
         ///</summary>

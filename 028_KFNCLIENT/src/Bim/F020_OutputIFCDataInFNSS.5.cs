@@ -62,7 +62,7 @@ namespace K_FN_CLIENT.Bim
                         {
                             TateguKaikoBimWork.TATEGU_KAIKO_KBN = NumericUtility.ParseInt(val.t.tateguKaikoKbn);   //建具開口区分                 INT		3		
                         }
-                        TateguKaikoBimWork.TATEGU_KIGO_CD = StringUtility.ConvertKigo(val.t.kigo);           //建具記号コード                VARCHAR(10)4	
+                        TateguKaikoBimWork.TATEGU_KIGO_CD = StringUtility.ConvertKigo(val.t.kigo, "");           //建具記号コード                VARCHAR(10)4	
                         TateguKaikoBimWork.TATEGU_KEIJO_KBN = 1;            //建具形状区分                  INT		5		
 
                         decimal numHaba = 0;
@@ -114,7 +114,7 @@ namespace K_FN_CLIENT.Bim
                             numZogenTakasa = Math.Round(numZogenTakasa, MidpointRounding.AwayFromZero);
                             TateguKaikoBimWork.ZOGEN_TAKASA = numZogenTakasa;
                         }
-                        if (val.t.tateguKaikoKbn == "1" || (val.t.tateguKaikoKbn == "12" && StringUtility.ConvertKigo(val.t.kigo) != string.Empty) || val.t.tateguKaikoKbn == "9")
+                        if (val.t.tateguKaikoKbn == "1" || (val.t.tateguKaikoKbn == "12" && StringUtility.ConvertKigo(val.t.kigo, "") != string.Empty) || val.t.tateguKaikoKbn == "9")
                         {
                             //建具壁位置
                             //壁開口情報抽出

@@ -48,6 +48,11 @@ namespace K_FN_CLIENT.Bim
         /// <summary>構成部材基本に指定されている達栄シアゲ項目配列の最大値(Byte計算)</summary>
         private int _shiageMaxByte;
 
+        /// <summary>仕上・規格名称の入力半角最大数(32Byte)</summary>
+        private const int INPUT_HAN_SAIDAI_KAZU_32 = 32;
+        /// <summary>仕上・規格名称の入力半角最大数(64Byte)</summary>
+        private const int INPUT_HAN_SAIDAI_KAZU_64 = 64;
+
         /// <summary>建具周りがオンかどうか</summary>
         private bool _tateguMawari;
 

@@ -6,20 +6,11 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using GALBELOR.Utility;
-using ZENRARIA.Client.Control;
-using ZENRARIA.Common;
-using ZENRARIA.Common.LocationCalculation;
 using System.Windows.Forms.Integration;
 using K_FN_CLIENT.Resource;
 using GALBELOR.DataObject;
 using System.Windows.Threading;
-using GALBELOR.Define;
 using JALNOLIO.DataObject;
-using SOLREMEX.Symetec;
-using SOLREMEX.Asimov;
-using K_FN_CLIENT.Asimov;
-using K_FN_CAD_CLIENT.DataObject;
-using SOLRADOR.Bim;
 using SOLREMEX.DataObject.UserDataType;
 
 

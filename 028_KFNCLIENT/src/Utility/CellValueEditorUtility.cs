@@ -1,5 +1,6 @@
 using SOLRADOR;
 using SOLRADOR.Extention;
+using TextBoxExtent = SOLRADOR.Extention.TextBoxExtent;
 using BRATEFEN.Utility;
 using System;
 using System.Collections.Generic;

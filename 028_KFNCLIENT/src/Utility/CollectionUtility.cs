@@ -1,10 +1,9 @@
 using BRATEFEN.Utility;
-using JALNOLIO.Constant;
-using JALNOLIO.DataObject.WebService.FN.Revision2_0_1;
-using SOLREMEX.DataObject.DataType;
+using SOLREMEX.Constant;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
+using JALNOLIO.DataObject.WebService.FN;
 using System;
 using System.Net.Http;
 using System.Threading.Tasks;
@@ -22,7 +21,7 @@ namespace K_FN_CLIENT.Utility
         /// </summary>
         /// <param name="buken"></param>
         /// <returns></returns>
-        public async Task<WsFNCollection> getBukenDataForCollect(UdtBukenInf buken)
+        public async Task<WsFNCollection> getBukenDataForCollect(UdtBukenKanri buken)
         {
             WsBukenOperationInf bukenOperationInf = new WsBukenOperationInf()
             {

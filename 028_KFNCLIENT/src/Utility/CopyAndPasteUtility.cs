@@ -6,13 +6,9 @@ using Forms = System.Windows.Forms;
 using System.IO;
 using System.Runtime.Serialization;
 using System.Xml;
-using Entity = ZENRARIA.Entity;
-using Server = DRAROVO;
 using ZENRARIA.Utility;
 using Forum = System.Windows.Forms;
 using FnLibConstant = SOLREMEX.Constant.FnCommonConstant;
-using TORLEFEN.Manage;
-using TORLEFEN.Entity;
 using SOLRADOR.Extention.TextBoxExtent;
 using SOLREMEX.Constant;
 

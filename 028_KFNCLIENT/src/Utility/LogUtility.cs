@@ -3,6 +3,7 @@
  * replace.
  */
 using SOLREMEX.DataObject;
+using DObject = SOLREMEX.DataObject.DObject;
 using System.Runtime.CompilerServices; 
 
 namespace K_FN_CLIENT.Utility

@@ -39,7 +39,7 @@ namespace K_FN_CLIENT.View
                 Color? pickedColor = e.PickedColor;
                 int newColor = ColorUtility.ColorToInt24(pickedColor.Value);
 
-                UdtBukenInf activeBukenTmp = this.activeBuken;
+                UdtBukenKanri activeBukenTmp = this.activeBuken;
                 if (activeBukenTmp != null && newColor != activeBukenTmp.BUKEN_COLOR)
                 {
                     // 排他制御処理
@@ -161,7 +161,7 @@ namespace K_FN_CLIENT.View
         {
             // activeBukenがあって、備考の更新予定の文字列と同じ文字列を持たなければ
             string newBiko = this.biko.Text;
-            UdtBukenInf activeBukenTmp = this.activeBuken;
+            UdtBukenKanri activeBukenTmp = this.activeBuken;
             if (activeBukenTmp != null && newBiko != activeBukenTmp.BIKO)
             {
                 // 排他制御処理

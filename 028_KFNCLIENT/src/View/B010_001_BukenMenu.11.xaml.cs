@@ -1,36 +1,16 @@
 using IG_CLIENT_CUSTOM;
 using Infragistics.Windows.Controls;
 using Infragistics.Windows.DataPresenter;
-using Infragistics.Windows.OutlookBar;
-using Infragistics.Windows.Utilities;
-using GALBELOR.DataObject.DataType;
-using GALBELOR.DataObject.Detail;
-using GALBELOR.DataObject.Entity;
-using GALBELOR.DataObject.Others;
-using GALBELOR.DataObject.Others.BukenExport;
-using GALBELOR.DataObject.Others.CAD;
-using JALNOLIO.DataObject.Others.SanpuUtility;
 using K_FN_CAD_CLIENT;
-using K_FN_CLIENT.View.Action;
-using K_FN_CLIENT.View.Action.CAD;
-using K_FN_CLIENT.View.Action.Menu;
-using K_FN_CLIENT.View.FnDesign;
 using PRINELIX;
 using PRINELIX.Utility;
-using PRINELIX.Utility.NW456;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.DObject;
-using SOLREMEX.DataObject.Other.CAD;
-using SOLREMEX.DataObject.Other.PDF;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
 using BRATEFEN.Utility;
 using ZENRARIA.Constant;
-using ZENRARIA.Exceptions;
-using ZENRARIA.Util;
-using ZENRARIA.Util.XML;
-using DRAROVO.EntityDLL.EntFn;
 using Microsoft.Win32;
 using System;
 using System.Collections;
@@ -43,7 +23,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Forms.Integration;
 using System.Windows.Input;
-using System.Windows.Interactivity;
 using System.Windows.Threading;
 
 using System.Linq;
@@ -178,7 +157,7 @@ namespace K_FN_CLIENT.View
                 this.bukenGrid.SelectedItems.Records.Clear();
                 this.bukenGrid.SelectedItems.Records.Add(target);
 
-                this.activeBuken = bukenGrid.ActiveDataItem as UdtBukenInf;
+                this.activeBuken = bukenGrid.ActiveDataItem as UdtBukenKanri;
                 break;
             }
 
@@ -224,7 +203,7 @@ namespace K_FN_CLIENT.View
             else
             {
                 //物件一覧取得
-                this.bukenList = ServiceUtility.GetResponseObject< IEnumerable < UdtBukenInf>>(response);
+                this.bukenList = ServiceUtility.GetResponseObject< IEnumerable < UdtBukenKanri>>(response);
             }
 
             //BindListに物件一覧を挿入(物件一覧を更新するときはBindList(一覧)に対して更新する)
@@ -235,7 +214,7 @@ namespace K_FN_CLIENT.View
                 var mibukenList = this.bukenList
                                     .Where(c => c.USER_NM != null)
                                     .Select(c =>
-                                    new UdtBukenInf
+                                    new UdtBukenKanri
                                     {
                                         BUKEN_KANRI_NO = c.BUKEN_KANRI_NO,
                                         BUKEN_NM = c.BUKEN_NM,
@@ -249,7 +228,7 @@ namespace K_FN_CLIENT.View
                                     });
 
                 //編集中の物件リストと編集中でない物件リストをバインドリストに格納する。
-                this.bindList = new ObservableCollection< UdtBukenInf>(
+                this.bindList = new ObservableCollection< UdtBukenKanri>(
                                 mibukenList.Concat( 
                                     this.bukenList.Where(c => c.USER_NM == null)
                                 ));
@@ -269,7 +248,7 @@ namespace K_FN_CLIENT.View
                 
                 this.bukenGrid.SelectedItems.Records.Clear();
                 this.bukenGrid.SelectedItems.Records.Add(row);
-                this.activeBuken = bukenGrid.ActiveDataItem as UdtBukenInf;
+                this.activeBuken = bukenGrid.ActiveDataItem as UdtBukenKanri;
             }
             else
             {

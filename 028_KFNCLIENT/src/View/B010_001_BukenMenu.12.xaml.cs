@@ -2,7 +2,6 @@ using IG_CLIENT_CUSTOM;
 using K_FN_CLIENT.Utility;
 using K_FN_CLIENT.View;
 using SOLREMEX.Constant;
-using SOLREMEX.DataGridBase;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
@@ -109,7 +108,7 @@ namespace K_FN_CLIENT.View
 
             // 物件移動先確認ダイアログに表示するためのファイル名を生成
             StringBuilder sb = new StringBuilder();
-            foreach (UdtBukenInf moveBuken in this.selectMoveBukenList)
+            foreach (UdtBukenKanri moveBuken in this.selectMoveBukenList)
             {
                 sb.Append(Resource.Display.TXT_CHUTEN);
                 sb.Append(moveBuken.BUKEN_NM);

@@ -149,7 +149,7 @@ namespace K_FN_CLIENT.View
         /// <param name="e"></param>
         private async void BukenEdit_Click(object sender, EventArgs e)
         {
-            var list = new List<UdtBukenInf>();
+            var list = new List<UdtBukenKanri>();
             list.Add(this.activeBuken);
             await BukenUtility.BukenOperation(FnCommonConstant.BUKEN_FUNCTION_TYPE.EDIT, list, null, null, null, null, null);
         }

@@ -2,29 +2,20 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using IG_CLIENT_CUSTOM;
-using Infragistics.Windows.Ribbon.Events;
 using BRATEFEN.Utility;
-using K_FN_CLIENT.ViewModel;
 using K_FN_CLIENT.Resource;
 using PRINELIX.Utility;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
-using SOLREMEX.UserInfo;
 using SOLREMEX.Constant;
-using ZENRARIA.Dialog.Messagebox.MessageUtility;
 using Infragistics.Windows.Ribbon;
 
-using K_FN_CLIENT.CommonKanriHoshu;
 using Infragistics.Windows.DataPresenter.Events;
-using K_FN_CLIENT.ShinchikuMokuhyou;
-using PRINELIX.Utility.KBPrint;
 using System.Threading.Tasks;
 using System.Net.Http;
-using K_FN_CLIENT.View.Dialog;
-using SOLREMEX.Constant.ServiceConstant;
-using SOLREMEX.Constant.ServiceStatusConstant;
+using static SOLREMEX.Constant.ServiceStatusConstant;
 
 #pragma warning disable CS0618 // 型またはメンバーが旧型式です
 

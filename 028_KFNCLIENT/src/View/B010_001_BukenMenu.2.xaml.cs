@@ -2,24 +2,11 @@ using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
 using IG_CLIENT_CUSTOM;
 using RALVELOR;
-using K_FN_CLIENT.Common.Page1;
 using K_FN_CLIENT.Command;
 using K_FN_CLIENT.Resource;
-using SOLREMEX.Common;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.DBAccess;
-using SOLREMEX.DBAccess.GetData;
-using SOLREMEX.DBAccess.Infra;
-using SOLREMEX.DBAccess.Infra.KFnKojiKeihi;
-using SOLREMEX.DBAccess.SetData;
-using SOLREMEX.DBAccess.SetData.Kbl;
-using SOLREMEX.DBAccess.SetData.KFnKojiKeihi;
-using SOLREMEX.DMObject;
-using SOLREMEX.DMObject.KBL;
-using SOLREMEX.DMObject.KFnKojiKeihi;
-using SOLREMEX.Helper;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.IO;
@@ -69,8 +56,8 @@ namespace K_FN_CLIENT.View
             // ユーザ情報をバインド
             this.loginName.Text = DObjClientUserInfo.Instance.SystemUserInfo.USER_NM;
 
-            this.bindList = new ObservableCollection<UdtBukenInf>();
-            this.selectMoveBukenList = new List<UdtBukenInf>();
+            this.bindList = new ObservableCollection<UdtBukenKanri>();
+            this.selectMoveBukenList = new List<UdtBukenKanri>();
             this.bukenGrid.DataContext = this.bindList;
 
             this.createBukenFlag = false;

@@ -619,46 +619,6 @@ namespace K_FN_CLIENT.View
         #endregion
 
         /// <summary>
-        /// イニシャライザ処理
-        /// </summary>
-        /// <param name="sender"> object </param>
-        /// <param name="e"> RoutedEventArgs</param>
-        private async void KXamRibbonWindow_Loaded(object sender, RoutedEventArgs e)
-        {
-            // ログイン情報の出力
-            SystemLoginInfo_Executed(null, null);
-
-            // FN mdbに格納されたサーバー側モジュールのバージョンを表示
-            if (!SYMETEC.Common.Collection.isUseAPIServer())
-            {
-                var f = KFnDObject.DObject.DObjDBConnectionInfo.ActiveServerDBName;
-                this.serverVersion = KFnDObject.DObject.DObjDBConnectionInfo.GetServerVersion(f);
-            }
-            else
-            {
-                // API接続
-                string url = SYMETEC.Common.Collection.getAPIBaseURL() + KFnSetting.API_SERVER_VERSION;
-                this.serverVersion = await KJsonHandler.GetFnServerVersion(url);
-            }
-
-            // clientのアセンブリに記載されているバージョンを用いて、APIServer / fn.serverが同一バージョンであるか確認する。
-            this.compareClienServerVersion();
-
-            // 初期ウィンドウサイズ：元データの表示切替
-            bool bInitSize = K_FN_CLIENT.Properties.Settings.Default.BUKEN_MENU_INIT_SIZE;
-            if (bInitSize == true)
-            {
-                // フルスクリーンサイズ
-                this.WindowState = WindowState.Maximized;
-            }
-            else
-            {
-                // 標準サイズ
-                this.WindowState = WindowState.Normal;
-            }
-        }
-
-        /// <summary>
         /// 自身が保持しているアセンブリのバージョンとサーバー側のバージョンを比較し、不一致の場合は通知する。
         /// </summary>
         private void compareClienServerVersion() 

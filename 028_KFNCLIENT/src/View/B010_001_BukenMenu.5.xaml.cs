@@ -2,27 +2,16 @@ using IG_CLIENT_CUSTOM;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
 using Infragistics.Windows.Editors;
-using Infragistics.Windows.Helpers;
 using K_FN_CLIENT.Resource;
 using K_FN_CLIENT.View;
-using K_FN_CLIENT.ViewModel;
-using K_FN_CLIENT.ViewModel.ViewModelBase;
 using K_FN_CLIENT_USER;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.Excel;
-using SOLREMEX.Json;
-using SOLREMEX.Umu;
 using SOLREMEX.Utility;
-using ZENRARIA.Common;
 using ZENRARIA.Constant;
 using ZENRARIA.DataObject.UserDataType;
 using ZENRARIA.DataObject.ViewModel;
-using ZENRARIA.Helper;
-using ZENRARIA.Json;
-using ZENRARIA.Logger;
-using ZENRARIA.Server;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -62,17 +51,6 @@ namespace K_FN_CLIENT.View
         #endregion メニュー操作時処理
 
         #region 画面コントロール操作時処理
-
-        /// <summary>
-        /// 物件一覧画面のクローズ時の処理
-        /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
-        private async void KXamRibbonWindow_Closing(object sender, CancelEventArgs e)
-        {
-            //指定ブラウザを保持
-            bool result = await ScreenCommon.SetOpenWebBrowser(activeBuken);
-        }
 
         /// <summary>
         /// 配色セレクタ状態が変更された場合の処理
@@ -163,31 +141,6 @@ namespace K_FN_CLIENT.View
         }
 
         /// <summary>
-        /// 排他制御 結果ダイアログ表示
-        /// </summary>
-        /// <param name="owner">オーナー画面</param>
-        /// <param name="haitaKbn">排他区分：EX</param>
-        /// <param name="lockKbn">ロック区分：EDIT</param>
-        /// <param name="bukenName">処理対象の物件名</param>
-        /// <returns>処理成功時true、失敗時false</returns>
-        private async Task<bool> callHaiaControl(Window owner, FnCommonConstant.EXCUSION_KBN haitaKbn, FnCommonConstant.LOCK_KBN lockKbn, string bukenName)
-        {
-            //指定ブラウザを保持
-            bool result = await ScreenCommon.SetOpenWebBrowser(activeBuken);
-            return result;
-        }
-
-        /// <summary>
-        /// 物件リストの変更時の処理
-        /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
-        private async void dataTree_SelectedItemChanged(object sender, RoutedPropertyChangedEventArgs<object> e)
-        {
-            await treeSelectKaiteiFlag();
-        }
-
-        /// <summary>
         /// 最近使用済み物件押下時処理
         /// </summary>
         /// <param name="sender"></param>
@@ -201,17 +154,6 @@ namespace K_FN_CLIENT.View
             string errMsg = string.Empty;
 
             bool result = await ScreenCommon.SetOpenWebBrowser(activeBuken);
-        }
-
-        /// <summary>
-        /// 物件リストで物件の選択行が変更された時の処理
-        /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
-        private void bukenGrid_SelectedItemsChanged(object sender, SelectedItemsChangedEventArgs e)
-        {
-            activeBuken = bukenGrid.ActiveDataItem as UdtBukenInf;
-            biko.Text = activeBuken.BIKO;
         }
 
         /// <summary>
@@ -265,25 +207,6 @@ namespace K_FN_CLIENT.View
         #endregion 画面コントロール操作時処理
 
         #region 画面表示制御処理
-
-        /// <summary>
-        /// 物件リストをリフレッシュする
-        /// </summary>
-        /// <returns></returns>
-        public async Task<bool> refreshBukenList()
-        {
-            bukenList = await RefreshBukenList(yhdRegistFlag, HeadOfficeSyncFFlg, sysDataFolderPath, serverList);
-
-            if (bukenList != null)
-            {
-                refreshBukenTree();
-                return true;
-            }
-            else
-            {
-                return false;
-            }
-        }
 
         /// <summary>
         /// マスター管理画面全てを閉じます
@@ -529,7 +452,7 @@ namespace K_FN_CLIENT.View
         public void SelectMoveBuken_Executed()
         {
             //移動先物件選択画面を呼出す
-            IEnumerable<UdtBukenInf> selectBukenList = B113_001_SelectMoveBuken.Execute(this, bukenList);
+            IEnumerable<UdtBukenKanri> selectBukenList = B113_001_SelectMoveBuken.Execute(this, bukenList);
             if (selectBukenList != null)
             {
                 selectMoveBukenList = selectBukenList.ToList();

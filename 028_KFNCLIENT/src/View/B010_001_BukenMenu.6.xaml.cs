@@ -16,15 +16,8 @@ using SOLREMEX;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.DObject;
-using SOLREMEX.DataObject.NotBindObject;
-using SOLREMEX.DataObject.ShuboManager;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.ExceptionManagement;
-using SOLREMEX.Util;
-using K_KFN_CLIENT_CUSTOM.ErrorManager;
 using RALVELOR;
-using RALVELOR.DebugMonitor;
-using RALVELOR.DebugMonitor.DebugErrorChecker;
 using BRATEFEN.Utility;
 
 namespace K_FN_CLIENT.View
@@ -96,7 +89,7 @@ namespace K_FN_CLIENT.View
         private async void ShufukuMaster_Executed(object sender, ExecutedRoutedEventArgs e)
         {
             // DObject のチューニング実装対応
-            IEnumerable<UdtBukenInf> bList = await DbTableAccessManager.NetUdtBukenInfQuerySelectByPk(ModelUtil.GetRoUdtBukenInf(new UdtBukenInf()), DObjAdminInfo.ReferenceMode);
+            IEnumerable<UdtBukenKanri> bList = await DbTableAccessManager.NetUdtBukenInfQuerySelectByPk(ModelUtil.GetRoUdtBukenInf(new UdtBukenKanri()), DObjAdminInfo.ReferenceMode);
 
             R550_001_ShufukuMaster.Execute(this, bList);
         }
@@ -107,7 +100,7 @@ namespace K_FN_CLIENT.View
         private async void ClearMasterHaita_Executed(object sender, ExecutedRoutedEventArgs e)
         {
             // DObject のチューニング実装対応
-            IEnumerable<UdtBukenInf> bList = await DbTableAccessManager.NetUdtBukenInfQuerySelectByPk(ModelUtil.GetRoUdtBukenInf(new UdtBukenInf()), DObjAdminInfo.ReferenceMode);
+            IEnumerable<UdtBukenKanri> bList = await DbTableAccessManager.NetUdtBukenInfQuerySelectByPk(ModelUtil.GetRoUdtBukenInf(new UdtBukenKanri()), DObjAdminInfo.ReferenceMode);
 
             R555_001_ClearMasterHaita.Execute(this, bList);
         }
@@ -118,7 +111,7 @@ namespace K_FN_CLIENT.View
         private async void InputIfc_Executed(object sender, ExecutedRoutedEventArgs e)
         {
             // DObject のチューニング実装対応
-            IEnumerable<UdtBukenInf> bList = await DbTableAccessManager.NetUdtBukenInfQuerySelectByPk(ModelUtil.GetRoUdtBukenInf(new UdtBukenInf()), DObjAdminInfo.ReferenceMode);
+            IEnumerable<UdtBukenKanri> bList = await DbTableAccessManager.NetUdtBukenInfQuerySelectByPk(ModelUtil.GetRoUdtBukenInf(new UdtBukenKanri()), DObjAdminInfo.ReferenceMode);
 
             B130_001_InputIfc.Execute(this, bList, activeBuken);
         }
@@ -129,7 +122,7 @@ namespace K_FN_CLIENT.View
         private async void DirectBuken_Executed(object sender, ExecutedRoutedEventArgs e)
         {
             // DObject のチューニング実装対応
-            IEnumerable<UdtBukenInf> bList = await DbTableAccessManager.NetUdtBukenInfQuerySelectByPk(ModelUtil.GetRoUdtBukenInf(new UdtBukenInf()), DObjAdminInfo.ReferenceMode);
+            IEnumerable<UdtBukenKanri> bList = await DbTableAccessManager.NetUdtBukenInfQuerySelectByPk(ModelUtil.GetRoUdtBukenInf(new UdtBukenKanri()), DObjAdminInfo.ReferenceMode);
 
             R510_001_DirectBuken.Execute(this, bList);
         }
@@ -164,7 +157,7 @@ namespace K_FN_CLIENT.View
         private async void ReadAshukuBuken_Executed(object sender, ExecutedRoutedEventArgs e)
         {
             // DObject のチューニング実装対応
-            IEnumerable<UdtBukenInf> bList = await DbTableAccessManager.NetUdtBukenInfQuerySelectByPk(ModelUtil.GetRoUdtBukenInf(new UdtBukenInf()), DObjAdminInfo.ReferenceMode);
+            IEnumerable<UdtBukenKanri> bList = await DbTableAccessManager.NetUdtBukenInfQuerySelectByPk(ModelUtil.GetRoUdtBukenInf(new UdtBukenKanri()), DObjAdminInfo.ReferenceMode);
 
             R590_001_InputAshukuBuken.Execute(this, bList);
         }
@@ -199,7 +192,7 @@ namespace K_FN_CLIENT.View
         private async void OutputBuken_Executed(object sender, ExecutedRoutedEventArgs e)
         {
             // DObject のチューニング実装対応
-            IEnumerable<UdtBukenInf> bList = await DbTableAccessManager.NetUdtBukenInfQuerySelectByPk(ModelUtil.GetRoUdtBukenInf(new UdtBukenInf()), DObjAdminInfo.ReferenceMode);
+            IEnumerable<UdtBukenKanri> bList = await DbTableAccessManager.NetUdtBukenInfQuerySelectByPk(ModelUtil.GetRoUdtBukenInf(new UdtBukenKanri()), DObjAdminInfo.ReferenceMode);
 
             R620_001_OutputBukenFile.Execute(this, bList);
         }
@@ -210,7 +203,7 @@ namespace K_FN_CLIENT.View
         private async void OutputMeisho_Executed(object sender, ExecutedRoutedEventArgs e)
         {
             // DObject のチューニング実装対応
-            IEnumerable<UdtBukenInf> bList = await DbTableAccessManager.NetUdtBukenInfQuerySelectByPk(ModelUtil.GetRoUdtBukenInf(new UdtBukenInf()), DObjAdminInfo.ReferenceMode);
+            IEnumerable<UdtBukenKanri> bList = await DbTableAccessManager.NetUdtBukenInfQuerySelectByPk(ModelUtil.GetRoUdtBukenInf(new UdtBukenKanri()), DObjAdminInfo.ReferenceMode);
 
             R545_001_OutputMeishoMasterFile.Execute(this, bList);
         }
@@ -221,7 +214,7 @@ namespace K_FN_CLIENT.View
         private async void OutputListFile_Executed(object sender, ExecutedRoutedEventArgs e)
         {
             // DObject のチューニング実装対応
-            IEnumerable<UdtBukenInf> bList = await DbTableAccessManager.NetUdtBukenInfQuerySelectByPk(ModelUtil.GetRoUdtBukenInf(new UdtBukenInf()), DObjAdminInfo.ReferenceMode);
+            IEnumerable<UdtBukenKanri> bList = await DbTableAccessManager.NetUdtBukenInfQuerySelectByPk(ModelUtil.GetRoUdtBukenInf(new UdtBukenKanri()), DObjAdminInfo.ReferenceMode);
 
             R535_001_OutputShiageListFile.Execute(this, bList);
         }
@@ -232,7 +225,7 @@ namespace K_FN_CLIENT.View
         private async void OutputSystem_Executed(object sender, ExecutedRoutedEventArgs e)
         {
             // DObject のチューニング実装対応
-            IEnumerable<UdtBukenInf> bList = await DbTableAccessManager.NetUdtBukenInfQuerySelectByPk(ModelUtil.GetRoUdtBukenInf(new UdtBukenInf()), DObjAdminInfo.ReferenceMode);
+            IEnumerable<UdtBukenKanri> bList = await DbTableAccessManager.NetUdtBukenInfQuerySelectByPk(ModelUtil.GetRoUdtBukenInf(new UdtBukenKanri()), DObjAdminInfo.ReferenceMode);
 
             R550_002_OutputSystemMasterFile.Execute(this, bList);
         }
@@ -259,7 +252,7 @@ namespace K_FN_CLIENT.View
         private async void SeteiKeisanJoken_Executed(object sender, ExecutedRoutedEventArgs e)
         {
             // DObject のチューニング実装対応
-            IEnumerable<UdtBukenInf> bList = await DbTableAccessManager.NetUdtBukenInfQuerySelectByPk(ModelUtil.GetRoUdtBukenInf(new UdtBukenInf()), DObjAdminInfo.ReferenceMode);
+            IEnumerable<UdtBukenKanri> bList = await DbTableAccessManager.NetUdtBukenInfQuerySelectByPk(ModelUtil.GetRoUdtBukenInf(new UdtBukenKanri()), DObjAdminInfo.ReferenceMode);
 
             W030_001_SettingKeisanJoken.Execute(this, bList);
         }
@@ -310,7 +303,7 @@ namespace K_FN_CLIENT.View
         private async void CheckFuseigo_Executed(object sender, ExecutedRoutedEventArgs e)
         {
             // DObject のチューニング実装対応
-            IEnumerable<UdtBukenInf> bList = await DbTableAccessManager.NetUdtBukenInfQuerySelectByPk(ModelUtil.GetRoUdtBukenInf(new UdtBukenInf()), DObjAdminInfo.ReferenceMode);
+            IEnumerable<UdtBukenKanri> bList = await DbTableAccessManager.NetUdtBukenInfQuerySelectByPk(ModelUtil.GetRoUdtBukenInf(new UdtBukenKanri()), DObjAdminInfo.ReferenceMode);
 
             R595_001_CheckFuseigo.Execute(this, bList, activeBuken);
         }
@@ -369,7 +362,7 @@ namespace K_FN_CLIENT.View
         private async void DataUsedCheck_Executed(object sender, ExecutedRoutedEventArgs e)
         {
             // DObject のチューニング実装対応
-            IEnumerable<UdtBukenInf> bList = await DbTableAccessManager.NetUdtBukenInfQuerySelectByPk(ModelUtil.GetRoUdtBukenInf(new UdtBukenInf()), DObjAdminInfo.ReferenceMode);
+            IEnumerable<UdtBukenKanri> bList = await DbTableAccessManager.NetUdtBukenInfQuerySelectByPk(ModelUtil.GetRoUdtBukenInf(new UdtBukenKanri()), DObjAdminInfo.ReferenceMode);
 
             R300_001_DataUsedCheck.Execute(this, bList, FnCommonConstant.EXE_S_SHORI_KBN_CHECK_API.DataUsedCheck);
         }
@@ -490,7 +483,7 @@ namespace K_FN_CLIENT.View
         private async void AshukuReadFNSSBuken_Executed(object sender, ExecutedRoutedEventArgs e)
         {
             // DObject のチューニング実装対応
-            var checkBukenList = await DbTableAccessManager.NetUdtBukenInfQuerySelectOrderBy(new WSCriteria(new UdtBukenInf()), string.Join(",", PK_BukenInf.CNM_BUKEN_NO, PK_BukenInf.CNM_FUNC_KBN), DObjAdminInfo.ReferenceMode);
+            var checkBukenList = await DbTableAccessManager.NetUdtBukenInfQuerySelectOrderBy(new WSCriteria(new UdtBukenKanri()), string.Join(",", PK_BukenInf.CNM_BUKEN_NO, PK_BukenInf.CNM_FUNC_KBN), DObjAdminInfo.ReferenceMode);
             // ユーザセッティング選択チェック
             if (bukenList.Count() > 0 || checkBukenList.Count() > 0)
             {
@@ -528,7 +521,7 @@ namespace K_FN_CLIENT.View
         private async void DirectReadFNSSBuken_Executed(object sender, ExecutedRoutedEventArgs e)
         {
             // DObject のチューニング実装対応
-            var bukenFNSSList = await DbTableAccessManager.NetUdtBukenInfQuerySelectOrderBy(new WSCriteria(new UdtBukenInf()), string.Join(",", PK_BukenInf.CNM_BUKEN_NO, PK_BukenInf.CNM_FUNC_KBN), DObjAdminInfo.ReferenceMode);
+            var bukenFNSSList = await DbTableAccessManager.NetUdtBukenInfQuerySelectOrderBy(new WSCriteria(new UdtBukenKanri()), string.Join(",", PK_BukenInf.CNM_BUKEN_NO, PK_BukenInf.CNM_FUNC_KBN), DObjAdminInfo.ReferenceMode);
             R600_004_DirectFNSSBuken.Execute(bukenFNSSList, this);
         }
 
@@ -635,7 +628,7 @@ namespace K_FN_CLIENT.View
 
             // DObject のチューニング実装対応 -- 開始
             // 物件情報一覧を取得
-            var bukenFnList = await DbTableAccessManager.NetUdtBukenInfQuerySelectByPk(new UdtBukenInf());
+            var bukenFnList = await DbTableAccessManager.NetUdtBukenInfQuerySelectByPk(new UdtBukenKanri());
             var bukenHikakuList = bukenFnList.Select(x => x.TranslateToUdtBukenHikakuInfList()).ToList();
 
             var tasks = new List<Task>();
@@ -688,7 +681,7 @@ namespace K_FN_CLIENT.View
 
             // 物件情報一覧を取得する。
             // DObject のチューニング実装対応
-            var bList = await DbTableAccessManager.NetUdtBukenInfQuerySelectByPk(ModelUtil.GetRoUdtBukenInf(new UdtBukenInf()), DObjAdminInfo.ReferenceMode);
+            var bList = await DbTableAccessManager.NetUdtBukenInfQuerySelectByPk(ModelUtil.GetRoUdtBukenInf(new UdtBukenKanri()), DObjAdminInfo.ReferenceMode);
 
             // ユーザセッティング選択チェック
             if (bList.Count() <= 0)

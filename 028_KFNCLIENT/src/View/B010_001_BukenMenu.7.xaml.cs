@@ -15,34 +15,17 @@ using System.Threading;
 using System.Net.Mail;
 using Microsoft.VisualBasic;
 using System.Xml.Serialization;
-using K_FN_CLIENT.DataAccess;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
-using Infragistics.Windows.Controls.Events;
 using Infragistics.Windows.Ribbon;
 using Microsoft.VisualBasic.Devices;
 using BRATEFEN.Utility;
 using IG_CLIENT_CUSTOM;
 using RALVELOR;
 using SOLRADOR;
-using ZENRARIA.Consts;
-using ZENRARIA.Resources;
-using TORLEFEN.Kbl;
-using DRAROVO.DataAccess.StoredProcedure;
-using DRAROVO.DataAccess;
-using DRAROVO.Database.ConcreteAdapter;
-using DRAROVO.Resources;
-using DRAROVO.Service;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.Constants;
-using SOLREMEX.Resources;
 using GrapeCity.Win.MultiRow;
-using Excel = ExcelCreator.Xlsx;
-using K_FN_CLIENT.Logic;
-using SOLREMEX.Controller;
 using K_FN_CLIENT_USER;
-using GALBELOR.Constants;
-using SOLREMEX.DataObject.Service.FnFileIoControlService;
 
 namespace K_FN_CLIENT.View
 {
@@ -738,14 +721,6 @@ namespace K_FN_CLIENT.View
 
         #region コンストラクタ
 
-        /// <summary>
-        /// コンストラクタ
-        /// </summary>
-        public B010_001_BukenMenu() : base(true)
-        {
-            InitializeComponent();
-        }
-
         #endregion
 
         #region イベント
@@ -821,25 +796,6 @@ namespace K_FN_CLIENT.View
         }
 
         /// <summary>
-        /// 背景色選択時の処理
-        /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
-        private void cp_ColorSelected(object sender, ColorPickedEventArgs e)
-        {
-            //NACCSで使用する色(FGDColor.RED)
-            //NACCS対応０６_チェック画面で使用する色非表示の対応
-            if (e.Color != CommonConst.FGDColor.RED)
-            {
-                UpTypeUser ut = new UpTypeUser();
-                ut.SetColor(this.previousBukenDataViewModel, e.Color);
-                this.bukenGrid.Records[this.bukenGrid.ActiveRecord.Index].Cells["EB9FNBNHENYOD_0"].Activate();
-                bukenGrid.Refresh(RefreshOptions.InvalidateAllSorting);
-            }
-
-        }
-
-        /// <summary>
         /// FSSデータツリー内の見出し名を選択時の処理
         /// </summary>
         /// <param name="sender"></param>
@@ -884,69 +840,6 @@ namespace K_FN_CLIENT.View
         #endregion
 
         #region メニュー
-
-        /// <summary>
-        /// メニュー履歴クリック処理(物件一覧用)
-        /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
-        private void menuRecent_Click(object sender, RoutedEventArgs e)
-        {
-            ReadBukenRireki(((ApplicationMenu2010Item)sender).ToolTip.ToString());
-        }
-
-        /// <summary>
-        /// メニューテスト処理
-        /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
-        private void test_click(object sender, RoutedEventArgs e)
-        {
-            var factory = SOLREMEX.Controller.FnExportExcel.GetFactory((int)FnExportController.ExcelType.SeijiShimag);
-            ((SeijiShimagExportControler)factory.Controller).Export();
-        }
-
-        /// <summary>
-        /// 備考からフォーカスが外れた時の処理
-        /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
-        void biko_LostFocus(object sender, System.Windows.RoutedEventArgs e)
-        {
-            // フォーカスが移動したら選択しているものを格納する。
-            if (previousBukenDataViewModel != null)
-            {
-                // 改訂チェック
-                if (previousBukenDataViewModel.BIKO != biko.Text)
-                {
-                    // 更新区分 「1：上書き」をセットする
-                    previousBukenDataViewModel.UPD_MD = (int)CommonConstants.UPD_MD.Overwrite;
-                }
-
-                // 備考を編集する
-                previousBukenDataViewModel.BIKO = biko.Text;
-            }
-        }
-
-        /// <summary>
-        /// grid内ダブルクリック時の処理
-        /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
-        private void bukenGrid_MouseDoubleClick(object sender, MouseButtonEventArgs e)
-        {
-            // 物件を開く
-            this.openBuken.RaiseToolClick();
-        }
-
-        /// <summary>
-        /// grid内キーが押された時の処理
-        /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
-        private void bukenGrid_PreviewKeyDown(object sender, System.Windows.Input.KeyEventArgs e)
-        {
-        }
 
         /// <summary>
         /// grid行選択が 変更された時の処理

@@ -13,11 +13,7 @@ using SOLREMEX.DataObject.WebService;
 using SOLREMEX.Utility;
 using BRATEFEN.Utility;
 using ZENRARIA.DataObject;
-using ZENRARIA.DataObject.WebService;
 using ZENRARIA.Utility;
-using TORLEFEN.DataObject.Input;
-using TORLEFEN.Utility;
-using DRAROVO.Utility;
 using System;
 using System.IO;
 using System.Linq;
@@ -25,7 +21,6 @@ using System.Net.Http;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using System.Windows.Interactivity;
 using Window = System.Windows.Window;
 
 namespace K_FN_CLIENT.View

@@ -12,9 +12,7 @@ using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using static SOLREMEX.Constant.FnCommonConstant;
-using static BRATEFEN.ClientCommon.ShCommon;
 using SOLRADOR;
-using BRATEFEN.ClientCommon;
 
 
 
@@ -46,7 +44,7 @@ namespace K_FN_CLIENT.View
 
         /// <summary>
         ///     物件情報キー変数</summary>
-        private ObservableCollection<UdtBukenInf> bindList { set; get; }
+        private ObservableCollection<UdtBukenKanri> bindList { set; get; }
 
         /// <summary>
         ///     物件管理ツリー選択情報</summary>
@@ -54,7 +52,7 @@ namespace K_FN_CLIENT.View
 
         /// <summary>
         ///     フォルダ移動時 移動対象物件リスト</summary>
-        private IList<UdtBukenInf> selectMoveBukenList { set; get; }
+        private IList<UdtBukenKanri> selectMoveBukenList { set; get; }
 
         /// <summary>
         ///     表示しているマスタ名</summary>
@@ -66,7 +64,7 @@ namespace K_FN_CLIENT.View
 
         /// <summary>
         /// 読出し物件リスト</summary>
-        private IEnumerable<UdtBukenInf> bukenList { set; get; }
+        private IEnumerable<UdtBukenKanri> bukenList { set; get; }
 
         /// <summary>
         /// モードレス管理辞書</summary>
@@ -77,7 +75,7 @@ namespace K_FN_CLIENT.View
         public VmBoolValue IsBikoVisible { get; set; }
 
         /// <summary>アクティブ状態表示物件情報</summary>
-        private UdtBukenInf activeBuken { get; set; }
+        private UdtBukenKanri activeBuken { get; set; }
 
         /// <summary>アクティブ状態ウィンドウ</summary>
         private Window activeWindow { get; set; }

@@ -40,7 +40,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// 物件情報
         /// </summary>
-        private UdtBukenInf bukenInf { get; set; }
+        private UdtBukenKanri bukenInf { get; set; }
 
         /// <summary>
         /// IFC登録情報取得
@@ -70,7 +70,7 @@ namespace K_FN_CLIENT.View
             {
                 window = new B020_002_CreateBuken();
 
-                window.bukenInf = new UdtBukenInf() { BUKEN_FOLDER = bukenFolder };
+                window.bukenInf = new UdtBukenKanri() { BUKEN_FOLDER = bukenFolder };
             }
             else
             {
@@ -123,7 +123,7 @@ namespace K_FN_CLIENT.View
 
             this.initCommandBindings();
 
-            this.bukenInf = new UdtBukenInf() { BUKEN_FOLDER = bukenFolder };
+            this.bukenInf = new UdtBukenKanri() { BUKEN_FOLDER = bukenFolder };
 
             this.bukenInf.BUKEN_NM = defaultBukenNm;
 
@@ -262,7 +262,7 @@ namespace K_FN_CLIENT.View
                         return;
                 }
 
-                var bukenInfs = new List<UdtBukenInf>();
+                var bukenInfs = new List<UdtBukenKanri>();
 
                 bukenInfs.Add(this.bukenInf);
 

@@ -1,7 +1,6 @@
 using K_FN_CLIENT.Utility;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.UserDataType;
-using ZENRARIA.Common;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -27,7 +26,7 @@ namespace K_FN_CLIENT.View
         /// <summary>キャンセルコマンド</summary>
         public static readonly RoutedCommand Cancel = new RoutedCommand("Cancel", typeof(B111_001_CopyBuken));
 
-        public UdtBukenInf bukenInf { get; set; }
+        public UdtBukenKanri bukenInf { get; set; }
 
         public SOLREMEX.DataObject.ViewModel.VmStringValue newBukenNM { get; set; }
 
@@ -41,7 +40,7 @@ namespace K_FN_CLIENT.View
             initCommandBindings();
         }
 
-        public static async Task<bool> Execute(B010_001_BukenMenu owner, UdtBukenInf udtBukenInf)
+        public static async Task<bool> Execute(B010_001_BukenMenu owner, UdtBukenKanri udtBukenInf)
         {
             //他端末使用状況確認
             UdtHaitaStatus returnStatus = await ExclusionUtility.ExclusionControl(
@@ -147,7 +146,7 @@ namespace K_FN_CLIENT.View
             try
             {
                 this.IsEnabled = false;
-                IList<UdtBukenInf> bukenList = new List<UdtBukenInf>();
+                IList<UdtBukenKanri> bukenList = new List<UdtBukenKanri>();
                 bukenList.Add(bukenInf);
 
                 // 禁止文字を定義する。

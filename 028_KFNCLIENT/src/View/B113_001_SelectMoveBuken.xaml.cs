@@ -19,8 +19,6 @@ using K_FN_CLIENT.Resource;
 using K_FN_CLIENT.Utility;
 using SOLRADOR;
 
-using DataGridFieldButton = IG_CLIENT_CUSTOM.XamDataGridField.KButtonField;
-using DataGridFieldLabel = IG_CLIENT_CUSTOM.XamDataGridField.KLabelField;
 using DataGridFieldTextBox = IG_CLIENT_CUSTOM.XamDataGridField.KTextField;
 using DataGridFieldCheckBox = IG_CLIENT_CUSTOM.XamDataGridField.KCheckBoxField;
 using DataGridFieldComboBox = IG_CLIENT_CUSTOM.XamDataGridField.KComboBoxField;
@@ -51,7 +49,7 @@ namespace K_FN_CLIENT.View
         private VmStringValue dataFolderPath { get; set; }
 
         /// <summary> 対象建物情報 </summary>
-        private IEnumerable<UdtBukenInf> udtBukenInfList { get; set; }
+        private IEnumerable<UdtBukenKanri> udtBukenInfList { get; set; }
 
         /// <summary> 建物管理画面 </summary>
         private B010_001_BukenMenu bukenMenu { get; set; }
@@ -62,7 +60,7 @@ namespace K_FN_CLIENT.View
         /// <param name="bukenMenuIn"></param>
         /// <param name="udtBukenInfIn"></param>
         /// <returns></returns>
-        public static IEnumerable<UdtBukenInf> Execute(B010_001_BukenMenu bukenMenuIn, IEnumerable<UdtBukenInf> udtBukenInfIn)
+        public static IEnumerable<UdtBukenKanri> Execute(B010_001_BukenMenu bukenMenuIn, IEnumerable<UdtBukenKanri> udtBukenInfIn)
         {
             B113_001_SelectMoveBuken selectMoveBukenWin = new B113_001_SelectMoveBuken();
             selectMoveBukenWin.Owner = bukenMenuIn;
@@ -73,7 +71,7 @@ namespace K_FN_CLIENT.View
 
             if (selectMoveBukenWin.DialogResult.Value)
             {
-                return new List<UdtBukenInf>(selectMoveBukenWin.udtBukenInfList.Where(a => (a.IS_SELECTED != null && a.IS_SELECTED.Value)));
+                return new List<UdtBukenKanri>(selectMoveBukenWin.udtBukenInfList.Where(a => (a.IS_SELECTED != null && a.IS_SELECTED.Value)));
             }
             else
             {
@@ -170,9 +168,9 @@ namespace K_FN_CLIENT.View
             }
 
             //　メインメニューで選択されていた建物にチェックを入れる
-            UdtBukenInf selectBukenInf = this.bukenMenu.bukenGrid.QueryActiveRecordData<UdtBukenInf>();
+            UdtBukenKanri selectBukenInf = this.bukenMenu.bukenGrid.QueryActiveRecordData<UdtBukenKanri>();
             {
-                UdtBukenInf addCheckBukenInf = this.udtBukenInfList.Where(a => a.BUKEN_NM == selectBukenInf.BUKEN_NM).FirstOrDefault();
+                UdtBukenKanri addCheckBukenInf = this.udtBukenInfList.Where(a => a.BUKEN_NM == selectBukenInf.BUKEN_NM).FirstOrDefault();
                 if (addCheckBukenInf != null)
                 {
                     addCheckBukenInf.IS_SELECTED = true;
@@ -208,7 +206,7 @@ namespace K_FN_CLIENT.View
         private void AllSelectExecute(object sender, RoutedEventArgs e)
         {
             // 表示されているレコードを全てチェック
-            foreach (UdtBukenInf udtbukenInf in this.selectXamDataGrid.Records.Where(x => x.VisibilityResolved == Visibility.Visible).Select(x => (x as DataRecord).DataItem as UdtBukenInf))
+            foreach (UdtBukenKanri udtbukenInf in this.selectXamDataGrid.Records.Where(x => x.VisibilityResolved == Visibility.Visible).Select(x => (x as DataRecord).DataItem as UdtBukenKanri))
             {
                 udtbukenInf.IS_SELECTED = true;
             }
@@ -222,7 +220,7 @@ namespace K_FN_CLIENT.View
         private void AllResetExecute(object sender, RoutedEventArgs e)
         {
             // 表示されているレコードを全て未チェック
-            foreach (UdtBukenInf udtbukenInf in this.selectXamDataGrid.Records.Where(x => x.VisibilityResolved == Visibility.Visible).Select(x => (x as DataRecord).DataItem as UdtBukenInf))
+            foreach (UdtBukenKanri udtbukenInf in this.selectXamDataGrid.Records.Where(x => x.VisibilityResolved == Visibility.Visible).Select(x => (x as DataRecord).DataItem as UdtBukenKanri))
             {
                 udtbukenInf.IS_SELECTED = false;
             }
@@ -236,7 +234,7 @@ namespace K_FN_CLIENT.View
         /// <param name="e"></param>
         private void SelectBukenCanExecute(object sender, CanExecuteRoutedEventArgs e)
         {
-            if (this.selectXamDataGrid.Records.Where(x => x.VisibilityResolved == Visibility.Visible).Select(x => (x as DataRecord).DataItem as UdtBukenInf).Where(x => x.IS_SELECTED.GetValueOrDefault() && x.IS_SELECTED != null).Any())
+            if (this.selectXamDataGrid.Records.Where(x => x.VisibilityResolved == Visibility.Visible).Select(x => (x as DataRecord).DataItem as UdtBukenKanri).Where(x => x.IS_SELECTED.GetValueOrDefault() && x.IS_SELECTED != null).Any())
             {
                 e.CanExecute = true;
             }

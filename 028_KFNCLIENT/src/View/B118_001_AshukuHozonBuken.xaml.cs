@@ -16,7 +16,7 @@ using BRATEFEN.Utility;
 using ZENRARIA.Utility;
 using SOLREMEX.DataObject.WebService;
 using System.Windows.Forms;
-using SOLREMEX.Constant.ServiceStatusConstant;
+using static SOLREMEX.Constant.ServiceStatusConstant;
 using SOLREMEX.DataObject.ViewModel;
 #endregion
 
@@ -46,7 +46,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// 圧縮対象物件情報一覧
         /// </summary>
-        private IEnumerable<UdtBukenInf> udtBukenInfList { get; set; }
+        private IEnumerable<UdtBukenKanri> udtBukenInfList { get; set; }
 
         /// <summary>
         /// 物件メニュー Window
@@ -66,7 +66,7 @@ namespace K_FN_CLIENT.View
         /// <param name="bukenMenuIn">親 : bukenMenu</param>
         /// <param name="bukenInfoListIn">圧縮物件情報一覧</param>
         /// <param name="mode">処理モード 初期値：一括保存時の名称入力画面として起動 ※20220217 Enum値型変換>キャスト変更</param>
-        public static bool Execute(B010_001_BukenMenu bukenMenuIn, IEnumerable<UdtBukenInf> bukenInfoListIn, FnCommonConstant.BUKEN_FUNCTION_TYPE mode = FnCommonConstant.BUKEN_FUNCTION_TYPE.一括圧縮保存)
+        public static bool Execute(B010_001_BukenMenu bukenMenuIn, IEnumerable<UdtBukenKanri> bukenInfoListIn, FnCommonConstant.BUKEN_FUNCTION_TYPE mode = FnCommonConstant.BUKEN_FUNCTION_TYPE.一括圧縮保存)
         {
             B118_001_AshukuHozonBuken win = new B118_001_AshukuHozonBuken();
 
@@ -162,7 +162,7 @@ namespace K_FN_CLIENT.View
             }
 
             // 親の選択物件をチェック
-            UdtBukenInf hozonBukenInf = bukenMenu.bukenGrid.QueryActiveRecordData<UdtBukenInf>();
+            UdtBukenKanri hozonBukenInf = bukenMenu.bukenGrid.QueryActiveRecordData<UdtBukenKanri>();
             {
                 var udtBuuken = udtBukenInfList.Where(a => a.BUKEN_NM == hozonBukenInf.BUKEN_NM).FirstOrDefault();
                 if (udtBuuken != null)
@@ -188,8 +188,8 @@ namespace K_FN_CLIENT.View
         /// <returns>なし</returns>
         private void AllSelectExecute(object sender, RoutedEventArgs e)
         {
-            foreach (UdtBukenInf bukenInf in selectXamDataGrid.Records.Where(x => x.VisibilityResolved == Visibility.Visible)
-                                                               .Select(x => (x as Infragistics.Windows.DataPresenter.DataRecord).DataItem as UdtBukenInf))
+            foreach (UdtBukenKanri bukenInf in selectXamDataGrid.Records.Where(x => x.VisibilityResolved == Visibility.Visible)
+                                                               .Select(x => (x as Infragistics.Windows.DataPresenter.DataRecord).DataItem as UdtBukenKanri))
             {
                 bukenInf.IS_SELECTED = true;
             }
@@ -203,8 +203,8 @@ namespace K_FN_CLIENT.View
         /// <returns>なし</returns>
         private void AllResetExecute(object sender, RoutedEventArgs e)
         {
-            foreach (UdtBukenInf bukenInf in selectXamDataGrid.Records.Where(x => x.VisibilityResolved == Visibility.Visible)
-                                                               .Select(x => (x as Infragistics.Windows.DataPresenter.DataRecord).DataItem as UdtBukenInf))
+            foreach (UdtBukenKanri bukenInf in selectXamDataGrid.Records.Where(x => x.VisibilityResolved == Visibility.Visible)
+                                                               .Select(x => (x as Infragistics.Windows.DataPresenter.DataRecord).DataItem as UdtBukenKanri))
             {
                 bukenInf.IS_SELECTED = false;
             }
@@ -219,7 +219,7 @@ namespace K_FN_CLIENT.View
         private void CompressionSaveBukenCanExecute(object sender, CanExecuteRoutedEventArgs e)
         {
             if (selectXamDataGrid.Records.Where(x => x.VisibilityResolved == Visibility.Visible)
-                .Select(x => (x as Infragistics.Windows.DataPresenter.DataRecord).DataItem as UdtBukenInf)
+                .Select(x => (x as Infragistics.Windows.DataPresenter.DataRecord).DataItem as UdtBukenKanri)
                 .Where(x => x.IS_SELECTED == true).Any())
                 e.CanExecute = true;
             else
@@ -247,13 +247,13 @@ namespace K_FN_CLIENT.View
                     if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                     {
                         // 表示しているチェックした圧縮対象物件情報一覧
-                        var shukuxoDataList = selectXamDataGrid.Records.Where(x => x.VisibilityResolved == Visibility.Visible).Select(x => (x as Infragistics.Windows.DataPresenter.DataRecord).DataItem as UdtBukenInf).Where(x => x.IS_SELECTED == true);
+                        var shukuxoDataList = selectXamDataGrid.Records.Where(x => x.VisibilityResolved == Visibility.Visible).Select(x => (x as Infragistics.Windows.DataPresenter.DataRecord).DataItem as UdtBukenKanri).Where(x => x.IS_SELECTED == true);
 
-                        List<UdtBukenInf> bukenList = new List<UdtBukenInf>(shukuxoDataList);
+                        List<UdtBukenKanri> bukenList = new List<UdtBukenKanri>(shukuxoDataList);
 
                         StringBuilder sb = new StringBuilder();
 
-                        foreach (UdtBukenInf bukenInf in bukenList)
+                        foreach (UdtBukenKanri bukenInf in bukenList)
                         {
                             sb.Append(Resource.Display.TXT_CHUTEN + bukenInf.BUKEN_NM + Environment.NewLine);
                             if (this.mode == FnCommonConstant.BUKEN_FUNCTION_TYPE.CAD出力)

@@ -9,7 +9,6 @@ using SOLREMEX.Constant;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
-using BRATEFEN.Constant;
 using BRATEFEN.Utility;
 using System.IO;
 using Infragistics.Windows.DataPresenter.Events;
@@ -59,7 +58,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// バインディング：部決情報リスト
         /// </summary>
-        private IList<UdtBukenInf> bukenInfList { get; set; }
+        private IList<UdtBukenKanri> bukenInfList { get; set; }
         
 
         /// <summary>
@@ -92,7 +91,7 @@ namespace K_FN_CLIENT.View
         private B119_001_AshukuReadBuken()
         {
             this.InitializeComponent();
-            this.bukenInfList = new List<UdtBukenInf>();
+            this.bukenInfList = new List<UdtBukenKanri>();
             this.initCommandBindings();
         }
 
@@ -200,7 +199,7 @@ namespace K_FN_CLIENT.View
                 //ロードしたファイルをシステムに追加
                 for (int i = 0; i < dirFiles.Length; i++)
                 {
-                    UdtBukenInf _temp = new UdtBukenInf
+                    UdtBukenKanri _temp = new UdtBukenKanri
                     {
                         BUKEN_NM = dirFiles[i].Name,
                         UPDATE_DT = dirFiles[i].LastWriteTime,
@@ -223,7 +222,7 @@ namespace K_FN_CLIENT.View
         /// <param name="e"></param>
         private void AllSelectExecute(object sender, RoutedEventArgs e)
         {
-            foreach (UdtBukenInf item in bukenInfList.ToList())
+            foreach (UdtBukenKanri item in bukenInfList.ToList())
             {
                 item.IS_SELECTED = true;
             }
@@ -237,7 +236,7 @@ namespace K_FN_CLIENT.View
         /// <param name="e"></param>
         private void AllResetExecute(object sender, RoutedEventArgs e)
         {
-            foreach (UdtBukenInf item in bukenInfList.ToList())
+            foreach (UdtBukenKanri item in bukenInfList.ToList())
             {
                 item.IS_SELECTED = false;
             }
@@ -280,11 +279,11 @@ namespace K_FN_CLIENT.View
             try
             {
                 //選択されているか
-                List<UdtBukenInf> selectBukenList = new List<UdtBukenInf>(this.bukenInfList.Where(a => a.IS_SELECTED == true));
+                List<UdtBukenKanri> selectBukenList = new List<UdtBukenKanri>(this.bukenInfList.Where(a => a.IS_SELECTED == true));
 
                 if (MessageBox.Show(this, string.Format(Resource.Message.QB119_001, selectBukenList.Count), this.Title, MessageBoxButton.YesNo, MessageBoxImage.Question) == MessageBoxResult.Yes)
                 {
-                    List<UdtBukenInf> selectedBukenList = selectBukenList.ToList();
+                    List<UdtBukenKanri> selectedBukenList = selectBukenList.ToList();
 
                     // for 設計書鳴き対応
                     bool result = await K_FN_CLIENT.Utility.BukenUtility.BukenOperation(this.type, selectedBukenList, this.bukenFolder, null, this.bukenMenuInstance, null, null);

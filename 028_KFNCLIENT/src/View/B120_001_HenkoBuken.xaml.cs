@@ -26,7 +26,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// 物件情報
         /// </summary>
-        public UdtBukenInf bukenInf { get; set; }
+        public UdtBukenKanri bukenInf { get; set; }
 
         /// <summary>
         /// 値
@@ -44,7 +44,7 @@ namespace K_FN_CLIENT.View
         /// <param name="owner">親画面</param>
         /// <param name="udtBukenInf">物件情報</param>
         /// <returns>変更した場合true</returns>
-        public static async Task<bool> Execute(B010_001_BukenMenu owner, UdtBukenInf udtBukenInf)
+        public static async Task<bool> Execute(B010_001_BukenMenu owner, UdtBukenKanri udtBukenInf)
         {
             UdtHaitaStatus haitaStatus = await ExclusionUtility.ExclusionControl(FnCommonConstant.EXCUSION_KBN.BUKEN_MASTER, DObjClientUserInfo.Instance.SystemUserInfo.USER_NM, udtBukenInf.BUKEN_NM, FnCommonConstant.LOCK_KBN.UNLOCK);
 
@@ -205,9 +205,9 @@ namespace K_FN_CLIENT.View
                     else
                     {
                         // 物件情報リストを生成
-                        IList<UdtBukenInf> udtBukenInfList = new List<UdtBukenInf>();
+                        IList<UdtBukenKanri> udtBukenInfList = new List<UdtBukenKanri>();
 
-                        UdtBukenInf udtBukenInf = new UdtBukenInf();
+                        UdtBukenKanri udtBukenInf = new UdtBukenKanri();
                         udtBukenInf.UPDATE_CD = "U";
                         udtBukenInf.BUKEN_NO = this.bukenInf.BUKEN_NO;
                         udtBukenInf.BUKEN_NM = this.fileName.Text;

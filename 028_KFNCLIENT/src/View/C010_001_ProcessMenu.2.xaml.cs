@@ -6,8 +6,6 @@ using System.Linq.Expressions;
 using System.Windows;
 using System.Windows.Input;
 using IG_CLIENT_CUSTOM;
-using K_FN_CLIENT.Constant;
-using K_FN_CLIENT.Dto;
 using K_FN_CLIENT.Resource;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.DObject;
@@ -18,22 +16,15 @@ using System.ComponentModel;
 using System.Windows.Controls;
 using System.Windows.Forms;
 using System.Windows.Interop;
-using CCValCommon;
 using Microsoft.Win32;
 using K_FN_CLIENT.Utility;
-using KCV;
 using GrapeCity.Win.MultiRow;
-using SOLREMEX.Function;
-using SOLREMEX.Constant.FnCommonConstant;
+using static SOLREMEX.Constant.FnCommonConstant;
 using GrapeCity.Win.Editors;
-using MultiRowEvents = GrapeCity.Win.MultiRow.Events;
 using ExComboItem = GrapeCity.Win.Editors.ComboItem;
 using FnCResource = K_FN_CLIENT.Resource;
 using SOLREMEX;
-using SOLREMEX.Specification;
 using BRATEFEN.Utility;
-using BRATEFEN.Dialog;
-using SOLREMEX.Dto;
 
 namespace K_FN_CLIENT.View
 {
@@ -54,7 +45,7 @@ namespace K_FN_CLIENT.View
             CommandBindings.Add(new CommandBinding(WindowEnableJudge, null, this.IsLandaniaOpened));
             CommandBindings.Add(new CommandBinding(StartCalculation, Calculation_Executed, this.IsLandaniaClosed));
             CommandBindings.Add(new CommandBinding(EditBuibetsuShukei, BuibetsuShukei_Executed, this.IsLandaniaClosed));
-            CommandBindings.Add(new CommandBinding(EditKamokubetsuShukei, KamokubetsuShukei_Executed, this.IsLandaniaClosed));
+            CommandBindings.Add(new CommandBinding(EditKamokubetsuShukei, KamokuShukei_Executed, this.IsLandaniaClosed));
             CommandBindings.Add(new CommandBinding(StartPrint, Print_Executed, this.IsLandaniaClosed));
             CommandBindings.Add(new CommandBinding(SeteiKeisanJoken, KeisanJoken_Executed, this.IsLandaniaClosed));
             CommandBindings.Add(new CommandBinding(SeteiOption, Option_Executed, this.IsLandaniaClosed));
@@ -66,8 +57,8 @@ namespace K_FN_CLIENT.View
             CommandBindings.Add(new CommandBinding(TorikomiRcTategu, TorikomiRcTategu_Executed, this.IsLandaniaClosed));
             CommandBindings.Add(new CommandBinding(EditAppendTani, AppendTani_Executed, this.IsLandaniaClosed));
             CommandBindings.Add(new CommandBinding(FileStatus, FileStatus_Executed));
-            CommandBindings.Add(new CommandBinding(bZumen, bZumenProc, refZumenCanExecute));
-            CommandBindings.Add(new CommandBinding(bTorikomi, bTorikomiProc, refModeCanExecute));
+            CommandBindings.Add(new CommandBinding(bZumen, (s, e) => zumenBr(), refZumenCanExecute));
+            CommandBindings.Add(new CommandBinding(bTorikomi, bTorikomiMenu_Click, refModeCanExecute));
             CommandBindings.Add(new CommandBinding(ShowFAQ, ShowFAQ_Executed));
             CommandBindings.Add(new CommandBinding(StartCalculationCostBim, CostBimCalculation_Executed, this.IsLandaniaClosed));
         }

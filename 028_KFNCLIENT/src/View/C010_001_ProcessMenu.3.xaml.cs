@@ -16,21 +16,12 @@ using RALVELOR;
 using ZENRARIA;
 using SOLRADOR;
 using BRATEFEN;
-using ZENRARIA.DataAccess;
-using ZENRARIA.UDC.CM;
 using K_FN_CLIENT.Properties;
 using SOLREMEX;
-using SOLREMEX.DataAccess;
 using SOLREMEX.DataObject;
-using SOLREMEX.DataObject.DataObjectType;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.DataUtility;
 using SOLREMEX.Utility;
 using K_FN_DEF = SOLREMEX.Constant.FnCommonConstant;
-using KMessageFilter = ZENRARIA.Filter.MessageFilter;
-using JALNOLIO.DataAccess;
-using K_FN_CLIENT.Model.Z26DB;
-using ZENRARIA.Data;
 using System.Windows.Markup;
 using System.Windows.Media.TextFormatting;
 using GrapeCity.Win.MultiRow;
@@ -506,35 +497,35 @@ namespace K_FN_CLIENT.View
         #region 【type】
         private Task<bool> readShiageKbnSb()
         {
-            return readShiageKbnAsyncSb();
+            return loadShiageKbnAsync();
         }
         #endregion
 
         #region 【List】
         private Task<bool> readShiageListSb()
         {
-            return readShiageListAsyncSb();
+            return loadShiageListAsync();
         }
         #endregion
 
         #region 【ListKikaku】
         private Task<bool> readShiageListKikakuSb()
         {
-            return readShiageListKikakuAsyncSb();
+            return loadShiageListKikakuAsync();
         }
         #endregion
 
         #region 【WsShiage】
         private Task<bool> readWsShiageSb()
         {
-            return readWsShiageAsyncSb();
+            return loadWsShiageAsync();
         }
         #endregion
 
         #region 【gaiyo3Type】
         private Task<bool> readGaiyo3TypeSb()
         {
-            return readGaiyo3TypeAsyncSb();
+            return readGaiyo3Async();
         }
         #endregion
 

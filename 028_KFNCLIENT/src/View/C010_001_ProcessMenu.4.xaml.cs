@@ -7,7 +7,6 @@ using System.Windows.Input;
 using System.Windows.Threading;
 using System.IO;
 using System.Threading.Tasks;
-using ZENRARIA.Class;
 using DI = IG_CLIENT_CUSTOM;
 using System.Net.Http;
 using K_FN_CLIENT.Utility;
@@ -60,7 +59,7 @@ namespace K_FN_CLIENT.View {
 
         #region プロジェクトオープン、お知らせ起動
 
-        public static async Task<bool> CallBukenMenuAsync(Window owner, UdtBukenInf bukenInf, string bukenFullName, bool isShinki) {
+        public static async Task<bool> CallBukenMenuAsync(Window owner, UdtBukenKanri bukenInf, string bukenFullName, bool isShinki) {
             C010_001_ProcessMenu processMenu = null;
             var client = KHttpClient.Instance;
             HttpResponseMessage response = null;
@@ -98,7 +97,7 @@ namespace K_FN_CLIENT.View {
                     return false;
                 }
 
-                var bukenInfs = ServiceUtility.GetResponseObject<IEnumerable<UdtBukenInf>>(response);
+                var bukenInfs = ServiceUtility.GetResponseObject<IEnumerable<UdtBukenKanri>>(response);
                 var matchedBukens = bukenInfs.Where(A => A.BUKEN_NM.Contains(bukenName));
 
                 if (matchedBukens.Count() == 0) {
@@ -148,7 +147,7 @@ namespace K_FN_CLIENT.View {
         }
 
 
-        private static async Task<bool?> checkMeishoDb(Window owner, UdtBukenInf bukenInf) {
+        private static async Task<bool?> checkMeishoDb(Window owner, UdtBukenKanri bukenInf) {
             var client = KHttpClient.Instance;
             HttpResponseMessage response = null;
             string responseStatus = null;

@@ -18,12 +18,9 @@ using System.Threading.Tasks;
 using SOLREMEX.Utility;
 using SOLREMEX.DataObject.DObject;
 
-using SOLREMEX.DataObject.StaticClass;
 using SOLREMEX.DataObject.WebService;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.Constant;
-using BRATEFEN.DataObject.StaticClass;
-using ZENRARIA.DataObject.KCommonLib;
 
 namespace K_FN_CLIENT.View
 {

@@ -1,12 +1,8 @@
 using IG_CLIENT_CUSTOM;
 using K_FN_CLIENT.Resource;
-using SOLREMEX.Base;
 using SOLREMEX.Constant;
-using SOLREMEX.Control;
 using SOLREMEX.DataObject.UserDataType;
 using BRATEFEN;
-using K_FN_CLIENT.CMN.OtherController;
-using SOLREMEX.Base.MukeSaki;
 using System;
 using System.Linq;
 using System.Net.Http;
@@ -24,66 +20,6 @@ namespace K_FN_CLIENT.View
         private async void ShowAllErrorList()
         {
             await ExecuteErrorList(false, default(FnCommonConstant.SHOW_ERROR_LIST_LANDANIA_TYPE));
-        }
-
-        /// <summary>
-        /// エラー情報画面表示
-        /// </summary>
-        /// <param name="kickFromLandania">拾い画面から呼ばれるか</param>
-        /// <param name="landaniaType">0：申請/精算/共視　1：算出</param>
-        public async Task<W380_001_ErrorDisplay> ExecuteErrorList(bool kickFromLandania,
-            FnCommonConstant.SHOW_ERROR_LIST_LANDANIA_TYPE landaniaType)
-        {
-            #region 全工程用エラー情報画面を閉じる
-            // 位置とサイズのみ引き継ぐ
-            var isPreErrorWin = false;
-            var preErrorWinLoc_left = 0d;
-            var preErrorWinLoc_top = 0d;
-            var preErrorWinLoc_width = 0d;
-            var preErrorWinLoc_height = 0d;
-            var preErrorWin = System.Windows.Application.Current.Windows.OfType<W380_001_ErrorDisplay>().FirstOrDefault();
-            if (preErrorWin != null)
-            {
-                isPreErrorWin = true;
-                preErrorWinLoc_left = preErrorWin.Left;
-                preErrorWinLoc_top = preErrorWin.Top;
-                preErrorWinLoc_width = preErrorWin.Width;
-                preErrorWinLoc_height = preErrorWin.Height;
-
-                preErrorWin.Close();
-            }
-            #endregion
-
-            switchEnabled(false);
-
-            errorWin = await W380_001_ErrorDisplay.Execute(this, kickFromLandania, landaniaType);
-            switchEnabled(true);
-
-            //拾い画面から呼ばれて、エラーがなかったときには呼びだされない
-            if (kickFromLandania == false || (errorWin != null && errorWin.IsVisible))
-            {
-                kanriGamenDic[Display.WIN_W380_001] = errorWin;
-
-                #region 座標を引き継ぐ
-                if (errorWin != null && isPreErrorWin)
-                {
-                    if (preErrorWinLoc_left + preErrorWinLoc_top + preErrorWinLoc_width + preErrorWinLoc_height != 0)
-                    {
-                        errorWin.Left = preErrorWinLoc_left;
-                        errorWin.Top = preErrorWinLoc_top;
-                        errorWin.Width = preErrorWinLoc_width;
-                        errorWin.Height = preErrorWinLoc_height;
-                        errorWin.Topmost = true;
-                    }
-                }
-                #endregion
-            }
-            else
-            {
-                kanriGamenDic[Display.WIN_W380_001] = null;
-            }
-
-            return errorWin;
         }
 
         /// <summary>

@@ -17,11 +17,11 @@ namespace K_FN_CLIENT.View {
         
         private async global::System.Threading.Tasks.Task<bool> readZ620DbAllAsync() {
             global::System.Threading.Tasks.Task<bool>[] tasks = new global::System.Threading.Tasks.Task<bool>[5];
-            tasks[0] = global::System.Threading.Tasks.Task.Run<bool>(new global::System.Func<global::System.Threading.Tasks.Task<bool>>(this.gbc));
-            tasks[1] = global::System.Threading.Tasks.Task.Run<bool>(new global::System.Func<global::System.Threading.Tasks.Task<bool>>(this.gbd));
-            tasks[2] = global::System.Threading.Tasks.Task.Run<bool>(new global::System.Func<global::System.Threading.Tasks.Task<bool>>(this.gbe));
-            tasks[3] = global::System.Threading.Tasks.Task.Run<bool>(new global::System.Func<global::System.Threading.Tasks.Task<bool>>(this.gbf));
-            tasks[4] = global::System.Threading.Tasks.Task.Run<bool>(new global::System.Func<global::System.Threading.Tasks.Task<bool>>(this.gbg));
+            tasks[0] = global::System.Threading.Tasks.Task.Run<bool>(new global::System.Func<global::System.Threading.Tasks.Task<bool>>(this.readShiageKbnSb));
+            tasks[1] = global::System.Threading.Tasks.Task.Run<bool>(new global::System.Func<global::System.Threading.Tasks.Task<bool>>(this.readShiageListSb));
+            tasks[2] = global::System.Threading.Tasks.Task.Run<bool>(new global::System.Func<global::System.Threading.Tasks.Task<bool>>(this.readShiageListKikakuSb));
+            tasks[3] = global::System.Threading.Tasks.Task.Run<bool>(new global::System.Func<global::System.Threading.Tasks.Task<bool>>(this.readWsShiageSb));
+            tasks[4] = global::System.Threading.Tasks.Task.Run<bool>(new global::System.Func<global::System.Threading.Tasks.Task<bool>>(this.readGaiyo3TypeSb));
             await global::System.Threading.Tasks.Task.WhenAll<bool>(tasks);
             this.wsShiage.ShiageList = this.uIShList;
             this.wsShiage.KikakuList = this.uIShListKikaku;

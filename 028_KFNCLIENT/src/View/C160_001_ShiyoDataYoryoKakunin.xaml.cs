@@ -2,8 +2,6 @@ using IG_CLIENT_CUSTOM;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.Service;
-using SOLREMEX.Util;
 using BRATEFEN.Utility;
 using System;
 using System.Net.Http;

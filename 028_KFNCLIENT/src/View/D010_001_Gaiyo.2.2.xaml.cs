@@ -4,8 +4,6 @@ using System.Windows;
 using System.Windows.Controls;
 using Infragistics.Controls.Menus;
 using K_FN_CLIENT.Utility;
-using K_FN_CLIENT.ViewModel;
-using K_FN_CLIENT.ViewModel.D010_KHN.D010_GKHN6030_SKHAISAKI_TOROKU;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.UserDataType;
 

@@ -1,7 +1,6 @@
 using GrapeCity.Win.MultiRow;
 using IG_CLIENT_CUSTOM;
 using Infragistics.Windows.Controls;
-using K_FN_CLIENT.Common.Db;
 using SOLREMEX.Utility;
 using System;
 using System.Linq;
@@ -9,27 +8,17 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Input;
-using Valtabex.ClientLib;
 using Infragistics.Controls.Editors;
-using Infragistics.Controls.Editors.Primitives;
 using System.ComponentModel;
 using SOLREMEX.DataObject.ViewModel;
-using Valtabex.ServerLib;
 using K_FN_CLIENT.Common;
 using System.Windows.Threading;
 using Microsoft.Win32;
 using Infragistics.Windows.DataPresenter;
-using Excel = ExcelCreator;
 using SOLREMEX.DataObject;
-using K_FN_CLIENT.Common.Html;
-using K_FN_CLIENT.Common.PDF;
-using K_FN_CLIENT.Common.BIM;
 using SOLREMEX.DataObject.UserDataType;
-using K_FN_CLIENT.Common.Consts;
 using SOLREMEX;
 using Infragistics.Windows.Editors;
-using K_FN_CLIENT.Common.BIM.CAD;
-using Infragistics.Controls.Editors.XamSlider;
 using K_FN_CLIENT.Resource;
 
 namespace K_FN_CLIENT.View

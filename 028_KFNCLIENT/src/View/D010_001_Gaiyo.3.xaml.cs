@@ -12,28 +12,20 @@ using System.Windows.Forms;
 using System.Windows.Markup;
 using System.Windows.Threading;
 
-using KRTbl = GALBELOR.DataObject.DBTableRow;
-using ZENRARIA.Const;
 using ZENRARIA.Utility;
 using BRATEFEN.Utility;
 using KRoot = ZENRARIA.Utility.CommonUtility;
-using ZENRARIA.MsgBox;
 using TORLEFEN;
 using ZENRARIA.DataObject.ViewModel;
-using ZENRARIA.DataObject.DBRow.TableRow;
 
 using GPG = GrapeCity.Win.MultiRow.GcMultiRow;
-using GPMessageBox = GrapeCity.Win.MultiRow.GcMessageBox;
 
 using System.Windows.Markup;
 using System.Windows.Controls;
 
 using System.Linq;
-using KConst = ZENRARIA.Const;
 using KUtil = ZENRARIA.Utility;
 using Resource = K_FN_CLIENT.Resource;
-using alPriority = ZENRARIA.Const.KConst_AutoShiwakeMstRow.AL_PRIORITY;
-using SOLREMEX.DataObject.DBRow.TableRow;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 
@@ -46,32 +38,20 @@ using SOLREMEX;
 using SOLRADOR;
 using IG_CLIENT_CUSTOM;
 using SOLREMEX.ViewEnum;
-using SOLREMEX.DataObject.DBTableRow;
 using ZENRARIA.DataObject;
 using Microsoft.VisualBasic.FileIO;
-using ZENRARIA.Const;
 
 
 
-using IG_CLIENT_CUSTOM.Utility;
 using System.Collections;
 
-using INI;
-using K_FN_CLIENT.ViewHelper;
 
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
 
 using Infragistics.Windows.Editors;
 
-using ICV = IG_CLIENT_CUSTOM.View;
-using ICU = IG_CLIENT_CUSTOM.Utility;
 using ICC = IG_CLIENT_CUSTOM.ValueEditor;
-using ICM = IG_CLIENT_CUSTOM.XamDataGridMenu;
-using KFN_CLIENT.Utility;
-using K_FN_CLIENT.ExcelCreate.VbaCoding;
-using KGaiyoConst = K_FN_CLIENT.Const.KConst_D010;
-using K_FN_CLIENT.ExcelIO.Stb;
 
 namespace K_FN_CLIENT.View
 {

@@ -7,15 +7,12 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Input;
 using IG_CLIENT_CUSTOM;
-using K_FN_CLIENT.ViewModel;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
 using K_FN_CLIENT.Resource;
 using K_FN_CLIENT.Utility;
-using PRINELIX.Bean;
-using PRINELIX.Common;
 using PRINELIX.Constant;
 using PRINELIX.Utility;
 using BRATEFEN.Utility;
@@ -82,12 +79,6 @@ namespace K_FN_CLIENT.View {
 
         #region 手配制御
 
-        private static async Task<UdtHaitaStatus> Exclusion(FnCommonConstant.LOCK_KBN kubun) {
-            var userInfo = SOLREMEX.DataObject.DObject.DObjClientUserInfo.Instance;
-            return await ExclusionUtility.ExclusionControl(FnCommonConstant.EXCUSION_KBN.FN,
-                userInfo.SystemUserInfo.USER_NM,
-                userInfo.SelectedBuken.BUKEN_NM, kubun);
-        }
 
         #endregion 手配制御
 
@@ -108,36 +99,6 @@ namespace K_FN_CLIENT.View {
             }
         }
 
-        /// <summary>
-        /// ウィンドウ終了時のイベント
-        /// </summary>
-        /// <returns>true:終了、false:終了しない</returns>
-        public async Task<bool> onWindowClosing() {
-            if (!this.validateViewData()) {
-                await Task.Delay(1);
-                return false;
-            }
-
-            try {
-                this.windowContent.IsEnabled = false;
-                if (!await this.writeViewData()) {
-                    MessageBox.Show(this, Resource.Message.EZ999_004, this.Title,
-                        MessageBoxButton.OK, MessageBoxImage.Warning);
-                    return false;
-                }
-                var status = await Exclusion(FnCommonConstant.LOCK_KBN.IKKATSU_TORIKOMI);
-                // 手配されていなかったら通知する
-                if (status == null || status.Status == null || status.Status == 3) {
-                    MessageBox.Show(this, Resource.Message.IZ999_016,
-                        this.Title, MessageBoxButton.OK, MessageBoxImage.Warning);
-                }
-                return true;
-            } finally {
-                this.windowContent.IsEnabled = true;
-                CommandManager.InvalidateRequerySuggested();
-                this.processMenu.vmGaiyo = this.vmGaiyo;
-            }
-        }
 
         private async Task OnExceptionErrorRibbonButtonClick(object sender, RoutedEventArgs e) {
             this.Closing -= this.KXamRibbonWindow_Closing;

@@ -5,17 +5,11 @@ using System.Windows;
 using IG_CLIENT_CUSTOM;
 using IG_CLIENT_CUSTOM.XamDataGridField;
 using Infragistics.Windows.DataPresenter;
-using K_FN_CLIENT.Delegate;
 using SOLRADOR.XamDataGridField;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.Message;
-using SOLREMEX.Function;
-using K_FN_CLIENT.Function;
-using BRATEFEN.Function;
-using K_FN_CLIENT.Structures;
 using System.Windows.Controls;
 using SOLRADOR;
 
@@ -221,13 +215,6 @@ namespace K_FN_CLIENT.View
             this.processMenu.ActivateNotification(this.Title, this);
         }
 
-        /// <summary>
-        /// ウィンドウクローズ時イベント処理
-        /// </summary>
-        private async void KXamRibbonWindow_Closing(object sender, System.ComponentModel.CancelEventArgs e)
-        {
-            e.Cancel = await this.onWindowClosing() == false;
-        }
 
         /// <summary>
         /// ウィンドウクローズ後イベント処理

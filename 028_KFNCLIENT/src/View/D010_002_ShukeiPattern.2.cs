@@ -4,13 +4,7 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
-using K_FN_CLIENT.ViewModel;
 using SOLREMEX.DataObject;
-using RALVELOR.eForceManager;
-using BRATEFEN.CommonControl;
-using BRATEFEN.Enum;
-using KbLib = TORLEFEN.KQ_KBL;
-using static K_FN_CLIENT.ViewModel.vmShukeiPattern;
 using RALVELOR;
 using K_FN_CLIENT.Utility;
 using SOLREMEX.DataObject.UserDataType;
@@ -18,8 +12,8 @@ using SOLREMEX.Constant;
 using BRATEFEN.Utility;
 using BRATEFEN;
 using SOLRADOR;
-using RALVELOR.eForceManager.Container;
 using IG_CLIENT_CUSTOM;
+using static K_FN_CLIENT.ViewModel.vmShukeiPattern;
 
 
 namespace K_FN_CLIENT.View
@@ -61,42 +55,8 @@ namespace K_FN_CLIENT.View
             GRID_END = 8
         }
 
-        /// <summary>集計の項目</summary>
-        private enum SHUKEI_FIELD_KIND
-        {
-            /// <summary>科目</summary>
-            SHUMOKU = 0,
-            /// <summary>工種</summary>
-            KAMOKU = 1,
-            /// <summary>集計</summary>
-            SHUKEI = 2,
-            /// <summary>内外</summary>
-            NAIGAI = 3,
-            /// <summary>仕上区分</summary>
-            SHIAGE = 4,
-            /// <summary>内訳項目</summary>
-            NAISHI = 5
-        }
         #endregion
 
-        /// <summary>
-        /// 表出力に対応する集計の種類
-        /// </summary>
-        private enum SHUKEI_TYPE
-        {
-            /// <summary>科目工種集計</summary>
-            SHUMOKU_KAMOKU_SHUKEI = 1,
-            /// <summary>科目工種集計/内訳</summary>
-            SHUMOKU_KAMOKU_SHUKEI_NAISHI,
-            /// <summary>科目工種集計/内外/仕上</summary>
-            SHUMOKU_KAMOKU_SHUKEI_NAIGAI_SHIAGE,
-            /// <summary>科目工種/内訳/集計</summary>
-            SHUMOKU_NAISHI_KAMOKU_SHUKEI,
-            /// <summary>科目工種/内外/仕上/集計</summary>
-            SHUMOKU_NAIGAI_SHIAGE_KAMOKU_SHUKEI,
-            /// <summary>科目工種/仕上/内外/集計</summary>
-            SHUMOKU_SHIAGE_NAIGAI_KAMOKU_SHUKEI
-        }
 
         #region 初期化
         /// <summary>

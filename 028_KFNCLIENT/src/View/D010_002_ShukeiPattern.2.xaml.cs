@@ -10,13 +10,8 @@
  * detached in Closed.
  */
 using IG_CLIENT_CUSTOM;
-using K_FN_CLIENT.Attribute;
-using K_FN_CLIENT.BizLogic;
-using K_FN_CLIENT.ProofCheckService.Client;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.ProofCheckShared.Constant;
-using RALVELOR.Attribute;
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;
@@ -233,15 +228,6 @@ namespace K_FN_CLIENT.View
             processMenu.ActivateNotification(this.Title, this as IReceivable);
         }
 
-        /// <summary>
-        /// ウィンドウを閉じる前
-        /// </summary>
-        /// <param name="sender">コントロールを発生させたオブジェクト</param>
-        /// <param name="e">イベント発生に伴い発生するイベントデータ</param>
-        private async void KXamRibbonWindow_Closing(object sender, System.ComponentModel.CancelEventArgs e)
-        {
-            e.Cancel = !(await onWindowClosing());
-        }
 
         /// <summary>
         /// ウィンドウを閉じた時

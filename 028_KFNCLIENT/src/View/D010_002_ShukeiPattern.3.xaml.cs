@@ -11,11 +11,9 @@ using Infragistics.Windows.DataPresenter.Events;
 using IG_CLIENT_CUSTOM;
 using IG_CLIENT_CUSTOM.XamDataGridField;
 using RALVELOR;
-using K_FN_CLIENT.Common.Logic;
 using SOLRADOR;
 using K_FN_CLIENT.Resource;
 using K_FN_CLIENT.Utility;
-using SOLREMEX.DataObject.PrimaryData;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 
@@ -176,45 +174,7 @@ namespace K_FN_CLIENT.View
         }
 
 
-        /// <summary>
-        /// 科目集計パターンを取得する。
-        /// 設定なしの場合は、BK_科目マスタから最新単価の物を作成。
-        /// </summary>
-        private async Task<IEnumerable<UdtGaiyo3KamokuInf>> getGaiyo3Kamoku()
-        {
-            if (this.kaibetsuShukei.IsChecked.HasValue && this.kaibetsuShukei.IsChecked.Value)
-            {
-                return await getGaiyo3KamokuSakusei((int)SHUKEI_PATTERN_KBN.PrimaryCode); 
-            }
-            else
-            {
-                return await getGaiyo3KamokuSakusei((int)SHUKEI_PATTERN_KBN.Kamoku); 
-            }
-        }
 
-        /// <summary>
-        /// 科目集計パターンを作成する。
-        /// </summary>
-        /// <param name="shukeiPatternKubun">集計パターン区分</param>
-        private async Task<IEnumerable<UdtGaiyo3KamokuInf>> getGaiyo3KamokuSakusei(Int32 shukeiPatternKubun)
-        {
-            UdtGaiyo3KamokuPatternSetteiInfParameter para = new UdtGaiyo3KamokuPatternSetteiInfParameter(this, this.shukeiPattern.SelectedValue);
-            para.SHUKEI_PATTERN_KBN = shukeiPatternKubun;
-            para.BRIMENIX_SHIJI_FLG = this.kaibestuGroup.Visibility == Visibility.Visible;
-            if (para.BRIMENIX_SHIJI_FLG)
-            {
-                para.BRIMENIX_KMK_SHU_UMU_FLG = this.kaibestuCheck.IsChecked ?? false;
-                para.BRIMENIX_KMK_SHU_TYPE_KBN = this.kaibetsuShukei.IsChecked.HasValue && this.kaibetsuShukei.IsChecked.Value
-                                                                    ? (Int32)UdtGaiyo3KamokuPatternSetteiInfParameter.BRIMENIX_SHUKEI_PATTERN.Kaimei
-                                                                    : (Int32)UdtGaiyo3KamokuPatternSetteiInfParameter.BRIMENIX_SHUKEI_PATTERN.Kamoku;
-            }
-            IMaster ken_df = new UdtGaiyo3KamokuPatternSetteiInf(para);
-            QueryBase query = new K_FN_QUERY.Gaiyo3KamokuForClient(ken_df, DBType.BK);
-            KSqlConnection ksqlCon = await getBkSqlConnection();
-            IEnumerable<UdtGaiyo3KamokuInf> data = await new LogicBase().GetMasterAsync<UdtGaiyo3KamokuInf>(ksqlCon, query);
-            ksqlCon.Close();
-            return data;
-        }
 
         /// <summary>
         /// 科目集計パターンを更新する。

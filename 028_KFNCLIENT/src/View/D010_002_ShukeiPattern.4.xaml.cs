@@ -1,18 +1,12 @@
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
 using IG_CLIENT_CUSTOM;
-using BRATEFEN.CommonClass;
-using BRATEFEN.CommonEvent;
 using ZENRARIA.Utility;
-using PRINELIX.Functions;
-using K_FN_CLIENT_USER.DataGridSetDefine;
-using SOLREMEX.Const;
 using SOLREMEX.DataObject.UserDataType;
 using System.Windows.Controls;
 using System.Collections.Generic;
 using System;
 using System.Linq;
-using K_FN_CLIENT_USER.Etc.Kg;
 
 namespace K_FN_CLIENT.View
 {

@@ -8,10 +8,8 @@ using System.Windows;
 using System.Windows.Input;
 using IG_CLIENT_CUSTOM;
 using Infragistics.Windows.Editors.Events;
-using K_FN_CLIENT.Define;
 using K_FN_CLIENT.Resource;
 using K_FN_CLIENT.Utility;
-using K_FN_CLIENT.ViewModel.D010_SeisanKanFcs;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
@@ -39,13 +37,6 @@ namespace K_FN_CLIENT.View
             }
         }
 
-        async void KXamRibbonWindow_Closed(object sender, EventArgs e)
-        {
-            Closing -= KXamRibbonWindow_Closing;
-            Closed -= KXamRibbonWindow_Closed;
-            await Exclusion(SOLREMEX.Constant.FnCommonConstant.LOCK_KBN.UNLOCK);
-            Close();
-        }
 
         /// <summary>
         /// 入力内容を検証して書き込み、排他を解除します。
@@ -173,13 +164,5 @@ namespace K_FN_CLIENT.View
                 : null;
         }
 
-        static async Task<UdtHaitaStatus> Exclusion(SOLREMEX.Constant.FnCommonConstant.LOCK_KBN kubun)
-        {
-            var userInfo = DObjClientUserInfo.Instance;
-
-            return await ExclusionUtility.ExclusionControl(FnCommonConstant.EXCUSION_KBN.SHUKEI_PATTERN,
-                userInfo.SystemUserInfo.USER_NM, userInfo.SelectedBuken.BUKEN_NM,
-                kubun);
-        }
     }
 }

@@ -4,28 +4,18 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
 using IG_CLIENT_CUSTOM;
-using K_FN_CLIENT.View_Model;
 using System.Collections;
 using K_FN_CLIENT.Utility;
-using Schema = K_FN_SERVER.Schemas;
 using BRATEFEN.Utility;
-using BRATEFEN.Constant;
 
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
-using BRATEFEN.DataObject.UserDataType;
-using PRINELIX.DataObject.ServerClientDataSetConverter;
 using PRINELIX.Utility;
 
 using System.Windows.Threading;
 using GrapeCity.Win.MultiRow;
-using K_FN_CLIENT.Window;
-using SOLREMEX.DataObject.UserControlDataType;
-using SOLREMEX.DataObject.WebClientDataSetConvertor;
-using SOLREMEX.Logic;
-using BRATEFEN.View;
 
 
 namespace K_FN_CLIENT.View

@@ -1,9 +1,6 @@
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
 using IG_CLIENT_CUSTOM;
-using RALVELOR.Custom;
-using RALVELOR.Custom.ViewModel;
-using RALVELOR.Utility;
 using System;
 using System.Data;
 using System.Collections.Generic;
@@ -16,22 +13,14 @@ using System.Windows.Input;
 using ZENRARIA.Utility;
 using IG_CLIENT_CUSTOM.XamDataGridField;
 using ZENRARIA.DataObject;
-using ZENRARIA.DataObject.DObject;
 using ZENRARIA.DataObject.UserDataType;
-using ZENRARIA.DataObject.DObject.Logic;
-using BRATEFEN.Constant;
-using BRATEFEN.Connect;
-using BRATEFEN.DataObject.DObject.Connect;
 using BRATEFEN.Utility;
-using SOLRADOR.Custom;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
-using K_FN_CLIENT.Constant;
 using K_FN_CLIENT.Resource;
 using K_FN_CLIENT.Utility;
-using SOLREMEX.DataObject.DObject.Logic;
 
 namespace K_FN_CLIENT.View
 {

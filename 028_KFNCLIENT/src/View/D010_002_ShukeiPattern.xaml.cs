@@ -19,11 +19,6 @@ namespace K_FN_CLIENT.View
     using Infragistics.Windows.DataPresenter.Events;
     using IG_CLIENT_CUSTOM;
     using ZENRARIA.Utility;
-    using BRATEFEN.Controller;
-    using BRATEFEN.Security;
-    using ZENRARIA.Log;
-    using SOLREMEX.Json;
-    using SOLREMEX.Constant.enums;
     using Infragistics.Windows.Editors.Events;
     using System;
     using System.Collections.Generic;
@@ -33,7 +28,6 @@ namespace K_FN_CLIENT.View
     using System.Windows.Data;
     using System.Collections;
     using RALVELOR;
-    using JALNOLIO.ContainerClass;
 
     #endregion using句
 

@@ -1,7 +1,6 @@
 using Infragistics.Windows.DataPresenter;
 using K_FN_CLIENT.Properties;
 using K_FN_CLIENT.Utility;
-using PRINELIX.Interfaces;
 using PRINELIX.Utility;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.DObject;

@@ -8,14 +8,9 @@ using ZENRARIA.Constant;
 using SOLREMEX.DataObject.ViewModel;
 using BRATEFEN.Utility;
 using Infragistics.Windows.DataPresenter;
-using ZENRARIA.Custom;
-using KFn_Client.Custom;
 using IG_CLIENT_CUSTOM;
 using SOLREMEX.Constant;
-using TORLEFEN.Utility;
 using Infragistics.Windows.Editors.Events;
-using K_FN_SERVER.Virtualize;
-using SOLRADOR.Extention.Workspace;
 using SOLRADOR.Extention.TextBoxExtent;
 using System.Windows.Controls.Primitives;
 using K_FN_CLIENT_USER;
@@ -28,10 +23,8 @@ namespace K_FN_CLIENT.View
     public partial class E010_001_ShiageList : IG_CLIENT_CUSTOM.KXamRibbonWindow 
     {
 
-        public FnCommonConstant.CALL_KBN paramCallKbn { get; set; }
 
 
-        VmShiageList vmShiageList { get; set; }
 
         // ここから
         /// <summary>

@@ -1,4 +1,3 @@
-using SOLREMEX.BaseClass;
 using ZENRARIA;
 using BRATEFEN;
 using System;
@@ -17,13 +16,11 @@ using Infragistics.Windows.DataPresenter;
 using ZENRARIA.Utility;
 using ZENRARIA.DataObject.ViewModel;
 using K_FN_CLIENT.Utility;
-using SOLREMEX.DataObject.ClassOperation;
 using K_FN_CLIENT.Properties;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX;
 using SOLREMEX.ViewEnum;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.DataObject.ClassOperation.Dynamic;
 using System.Windows.Controls;
 using RALVELOR;
 

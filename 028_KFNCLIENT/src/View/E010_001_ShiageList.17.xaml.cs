@@ -10,29 +10,16 @@ using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
 using IG_CLIENT_CUSTOM;
 using SOLREMEX.Constant;
-using SOLREMEX.DataObject.Grid;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
-using BRATEFEN.Common;
-using BRATEFEN.Common.Handlers;
-using BRATEFEN.Common.Handlers.Exceptions;
 using ZENRARIA.Constant;
 using ZENRARIA.DataObject.ViewModel;
 using K_FN_CLIENT.Common;
-using ZENRARIA.Extension;
 using K_FN_CLIENT.Resource;
-using BRATEFEN.DataObject.Grid;
 using ZENRARIA.Utility;
-using System.Windows.Interactivity;
 using System.Windows.Threading;
 using AxCADBuilderLib;
 using CADBuilderLib;
-using KBL_CLIENT_LIB;
-using SOLREMEX.DataObject.Dac;
-using ZENRARIA.DataObject.Communication;
-using SOLREMEX.DataObject.Communication;
-using ZENRARIA.DataObject.Holder;
-using ZENRARIA.DataObject.Helper;
 
 namespace K_FN_CLIENT.View
 {

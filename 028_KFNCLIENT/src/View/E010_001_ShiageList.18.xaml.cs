@@ -13,14 +13,9 @@ namespace K_FN_CLIENT.View
     using Infragistics.Windows.DataPresenter;
     using Infragistics.Windows.DataPresenter.Events;
     using Infragistics.Windows.Editors.Events;
-    using Infragistics.Windows.Helpers;
     using IG_CLIENT_CUSTOM;
-    using BRATEFEN.BaseClass;
-    using BRATEFEN.ErrorLogger;
-    using BRATEFEN.HttpCommunication.Http;
     using ZENRARIA;
     using ZENRARIA.Constant;
-    using DRAROVO.ObjectParts;
     using K_FN_CLIENT.View;
     using K_FN_CLIENT.Utility;
     using SOLRADOR;
@@ -29,21 +24,8 @@ namespace K_FN_CLIENT.View
     using SOLREMEX.DataObject.WebService;
     using SOLREMEX.DataObject.DObject;
     using SOLREMEX.DataObject.UserDataType;
-    using SOLREMEX.Merge;
-    using SOLREMEX.Validation;
-    using PRINELIX.HttpCommunication.Http;
     using GrapeCity.Win.MultiRow;
-    using Utility;
-    using DRAROVO.BusinessLogic.ClassLogic.SqlServerLogic;
-    using ZENRARIA.DataObject.DObject;
-    using ZENRARIA.Common;
-    using BRATEFEN.FlowLayoutPanelEx;
-    using K_FN_SERVER.BusinessLogic.ClassLogic.KfnBLogic.Bh.E101.System.CodeMaster;
-    using SOLREMEX.DataObject.WebService.Bh.E101.E101_001_ShiageList;
-    using DRAROVO.BusinessLogic.ClassLogic.KbBLogic;
     using System.Windows.Markup;
-    using K_FN_CLIENT.Interface;
-    using K_FN_CLIENT.View.Bh.E003_KScreenDataChk;
 
     /// <summary>
     /// E010_001ShiageList.xaml の相互作用ロジック

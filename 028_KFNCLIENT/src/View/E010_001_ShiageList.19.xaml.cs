@@ -15,13 +15,7 @@ using SOLREMEX.Constant;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.ViewEnum;
-using SOLREMEX.ViewEvent;
-using K_FN_SERVER.WebAPI.Services.K_FN.Common;
-using K_FN_SERVER.WebAPI.Services.K_FN.Shiage;
-using Client = BRATEFEN.Includes;
 using System.Windows.Media;
-using BRATEFEN.Model;
-using SOLRADOR.Utils;
 using CommonUtility = ZENRARIA.Utility.CommonUtility;
 
 namespace K_FN_CLIENT.View

@@ -2,42 +2,24 @@ using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
 using IG_CLIENT_CUSTOM;
 using GALBELOR;
-using GALBELOR.ViewEnum;
-using GALBELOR.ViewModel;
-using K_BIM_IMPORT_IN_LIB;
 using K_FN_CAD_CLIENT;
 using K_FN_CLIENT.Utility;
 using K_FN_CLIENT.View;
 using SOLRADOR;
-using SOLRADOR.Constant;
-using PRINELIX.CommandDefinition;
-using PRINELIX.Controller;
 using PRINELIX.Utility;
 using SOLREMEX;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.DObject;
-using SOLREMEX.DataObject.Expand;
-using SOLREMEX.DataObject.Interface;
-using SOLREMEX.DataObject.Optimize;
-using SOLREMEX.DataObject.Status;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
-using SOLREMEX.DataRule;
-using SOLREMEX.Migration.Model;
 using SOLREMEX.Utility;
 using SOLREMEX.ViewEnum;
-using SOLREMEX.ViewModel;
-using SOLREMEX.WebService;
-using K_FN_SERVER;
 using RALVELOR;
 using BRATEFEN;
-using BRATEFEN.Migration.Model;
 using ZENRARIA;
 using ZENRARIA.DataObject.ViewModel;
-using ZENRARIA.ViewEnum;
-using ZENRARIA.ViewModel;
 using TORLEFEN;
 using System;
 using System.Collections;
@@ -60,10 +42,6 @@ namespace K_FN_CLIENT.View
     public partial class E010_001_ShiageList : IG_CLIENT_CUSTOM.KXamRibbonWindow, IReceivableFromParent
     {
         /// <summary>
-        /// 出力パラメータ^.照会コール区分
-        /// </summary>
-        public SOLREMEX.Constant.FnCommonConstant.CALL_KBN paramCallKbn { get; set; }
-        /// <summary>
         /// 入力パラメータ^.部位コード
         /// </summary>
         private int? paramBuiCd { get; set; } = null;
@@ -75,10 +53,6 @@ namespace K_FN_CLIENT.View
         /// 入力パラメータ^.親ウィンドウ
         /// </summary>
         public System.Windows.Window paramParent { get; set; } = null;
-        /// <summary>
-        /// 入力パラメータ^.プロセスメニュー
-        /// </summary>
-        private C010_001_ProcessMenu paramProcessMenu { get; set; } = null;
         /// <summary>
         /// データコネクトパラメータ^.建物データコネクトパラメータ
         /// </summary>
@@ -92,10 +66,6 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private IEnumerable<UdtMstGakushuInf> motoBukenGakushuMst { get; set; } = null;
         /// <summary>
-        /// 入力パラメータ^.自動原価計算フラグ
-        /// </summary>
-        private bool paramCostBim { get; set; }
-        /// <summary>
         /// 初期起動フラグ
         /// </summary>
         private bool initialStartupFlg { get; set; } = true;
@@ -103,10 +73,6 @@ namespace K_FN_CLIENT.View
         /// 排他区分
         /// </summary>
         private FnCommonConstant.EXCUSION_KBN exclusionKbn { set; get; } = FnCommonConstant.EXCUSION_KBN.NONE;
-        /// <summary>
-        /// 仕上リストViewModel
-        /// </summary>
-        private VmShiageList vmShiageList { set; get; } = new VmShiageList();
         /// <summary>
         /// 照会建物データコネクトパラメータ
         /// </summary>
@@ -175,10 +141,6 @@ namespace K_FN_CLIENT.View
         /// 校正エラー情報
         /// </summary>
         private UdtProofErrorInf proofErrorInf { set; get; }
-        /// <summary>
-        /// 画面タイトル
-        /// </summary>
-        private string msgTitle { set; get; } = "仕上入力";
 
         /// <summary>
         /// 校正エラー画面からジャンプしてきた場合はTrue
@@ -529,36 +491,6 @@ namespace K_FN_CLIENT.View
         }
 
 
-        /// <summary>
-        /// 共通処理
-        /// </summary>
-        /// <param name="window">window</param>
-        private async Task<bool> commonExecute(E010_001_ShiageList window)
-        {
-            //初期処理実行
-            bool result = await this.initialProcess(window);
-            if (!result)
-            {
-                return false;
-            }
-
-            //初期処理結果判定
-            if (window.QueryBukenBase == null)
-            {
-                //名前を付けて保存、一時ファイルからの操作の場合
-                if (window.paramCallKbn != FnCommonConstant.CALL_KBN.SHIAGE_SAVE_AS_KEEP && window.paramCallKbn != FnCommonConstant.CALL_KBN.SHIAGE_FILE)
-                {
-                    window.Show();
-                }
-                return true;
-            }
-            else
-            {
-                //窓の表示（モル、3D切替時に振り分けする必要があるため先に描画）
-                window.Show();
-                return await window.processMenu.switchDisplayMode(false);
-            }
-        }
     }
 }
 #pragma warning restore 1591

@@ -10,13 +10,10 @@ using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.Editors;
 using IG_CLIENT_CUSTOM;
 using RALVELOR;
-using RALVELOR.Reference;
 using SOLRADOR;
-using SOLRADOR.Reference;
 using SOLREMEX;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.ViewModel;
-using P_DATA_ACCESS_LAYER;
 
 namespace K_FN_CLIENT.View {
     /// <summary>

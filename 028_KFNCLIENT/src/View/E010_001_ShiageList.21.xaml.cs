@@ -8,9 +8,7 @@ using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.Editors;
 using Infragistics.Windows.Editors.Events;
 using Infragistics.Windows.Controls;
-using Infragistics.Windows.Menus.Primitives;
 using Infragistics.Windows.Ribbon;
-using IG_CLIENT;
 using IG_CLIENT_CUSTOM;
 using RALVELOR;
 using BRATEFEN;
@@ -20,28 +18,17 @@ using SOLREMEX.Constant;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.ViewModel;
-using K_FN_SERVER;
 using K_FN_CLIENT.Resource;
 using SOLREMEX.Utility;
 using K_FN_CLIENT.Utility;
-using FN_CLIENT_CUSTOM;
 using SOLRADOR;
-using GALBELOR.WebService;
-using SYMETEC;
 using GrapeCity.Win.MultiRow;
 using JALNOLIO;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.DataObject.BindableRecord;
 using SOLREMEX.DataObject.WebService;
-using SOLREMEX.DataObject.BindableTable;
-using SOLRADOR.View;
-using K_BIM_IMPORT_IN_LIB;
 using PRINELIX;
 using K_FN_CLIENT.View;
 using GALBELOR;
-using K_BH_CLIENT.View;
-using GrapeCity.Win.MultiRow.LegacyAdapter;
-using FN_CLIENT_CUSTOM.View;
 
 namespace K_FN_CLIENT.View
 {
@@ -264,18 +251,6 @@ namespace K_FN_CLIENT.View
 
         #region 画面クローズ
 
-        private async void KXamRibbonWindow_Closing(object sender, CancelEventArgs e)
-        {
-            // イベント解除
-            this.Closing -= new CancelEventHandler(this.KXamRibbonWindow_Closing);
-            this.Closed -= new EventHandler(this.KXamRibbonWindow_Closed);
-
-            // 排他制御
-            await Exclusion(this.paramCallKbn, FnCommonConstant.LOCK_KBN.UNLOCK);
-
-            // 施工一覧画面を閉じる
-            this.Close();
-        }
 
         #endregion
     }

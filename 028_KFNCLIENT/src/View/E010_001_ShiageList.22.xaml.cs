@@ -1,18 +1,12 @@
-using TORLEFEN.KblCommon;
 using System;
 using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
 using GrapeCity.Win.MultiRow;
-using SOLREMEX.CheckLogic;
-using SOLREMEX.Common;
-using SOLREMEX.CommonLogic;
 using SOLREMEX.Constant;
-using SOLREMEX.DataAcsess.A028;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.WebService;
 using BRATEFEN.Utility;
-using TORLEFEN.KblMultiRow;
 using Infragistics.Windows.Ribbon;
 using System.Windows.Interop;
 

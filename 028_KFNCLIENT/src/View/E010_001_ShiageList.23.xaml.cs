@@ -10,14 +10,12 @@ using K_FN_CLIENT.Properties;
 using K_FN_CLIENT.Resource;
 using K_FN_CLIENT.Utility;
 using PRINELIX.Utility;
-using SOLREMEX.Common;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
 using SOLREMEX.ViewEnum;
-using BRATEFEN.Common;
 using BRATEFEN.Utility;
 
 namespace K_FN_CLIENT.View

@@ -11,7 +11,6 @@ namespace K_FN_CLIENT.View
     using System.Windows.Data;
     using System.Windows.Input;
     using GrapeCity.Win.MultiRow;
-    using BRATEFEN.Base;
     using IgEditors = Infragistics.Windows.Editors;
     using IgDatePresenter = Infragistics.Windows.DataPresenter;
     using System.Xml.Serialization;
@@ -23,14 +22,6 @@ namespace K_FN_CLIENT.View
 
     public partial class E010_001_ShiageList:IG_CLIENT_CUSTOM.KXamRibbonWindow, IReceivableFromParent
     {
-        /// <summary>支上コードのキー押下</summary>
-        private async void shiageCode_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.Key == Key.Enter)
-            {
-                await this.shiageCodeEvevtProc();
-            }
-        }
 
         /// <summary>コードから支上チェック</summary>
         private async Task shiageCodeEvevtProc()

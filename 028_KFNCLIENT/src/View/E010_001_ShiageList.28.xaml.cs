@@ -14,13 +14,9 @@ using K_FN_CLIENT.Common;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.Utility;
 using SOLREMEX.ViewEnum;
-using BRATEFEN.DataObject;
-using BRATEFEN.Global;
-using BRATEFEN.Preferences;
 using BRATEFEN.Utility;
 using ZENRARIA.Constant;
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.Preferences;
 using ZENRARIA.Utility;
 using SOLREMEX.DataObject.UserDataType;
 

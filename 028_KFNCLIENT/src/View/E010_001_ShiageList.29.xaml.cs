@@ -4,32 +4,21 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using IG_CLIENT_CUSTOM;
-using Infragistics.Windows.Ribbon.Events;
 using Infragistics.Windows.Ribbon;
-using ZENRARIA.Const;
 using ZENRARIA.DataObject;
 using ZENRARIA.Utility;
-using Infragistics.Windows.Data;
 using SOLREMEX.Constant;
-using SOLREMEX.Control;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.WebService;
-using SOLREMEX.FuncPartial;
 using SOLREMEX.Utility;
-using SOLREMEX.ViewModel.E010;
 using SOLREMEX.ViewEnum;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
 using Infragistics.Windows.Editors;
 using Infragistics.Windows.Editors.Events;
-using Infragistics.Windows.Controls.Events;
 using Infragistics.Windows.Controls;
-using Infragistics.Windows.Resizing;
-using Infragistics.Windows.Controls.Primitives;
 using ZENRARIA;
-using IG_CLIENT_CUSTOM.IgControl;
 using GALBELOR;
-using RALVELOR.ClientEnum;
 
 
 namespace K_FN_CLIENT.View

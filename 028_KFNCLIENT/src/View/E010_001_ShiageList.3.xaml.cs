@@ -17,7 +17,6 @@ using K_FN_CLIENT.Resource;
 using K_FN_CLIENT.Utility;
 using IG_CLIENT_CUSTOM;
 using SOLRADOR;
-using Excel = ExcelCreator;
 using Regex = System.Text.RegularExpressions.Regex;
 
 namespace K_FN_CLIENT.View

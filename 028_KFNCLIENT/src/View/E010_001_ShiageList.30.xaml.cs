@@ -7,28 +7,13 @@ using System.Windows;
 using System.Windows.Controls.Primitives;
 using IG_CLIENT_CUSTOM;
 using GrapeCity.Win.MultiRow;
-using ZENRARIA.Argument;
 using BRATEFEN.Utility;
-using BRATEFEN.Control;
-using DRAROVO.DataSet;
-using DRAROVO.Argument;
-using K_FN_CLIENT.Control.SearchWindow.Entry;
-using K_FN_CLIENT.Control.SearchWindow.Input;
 using PRINELIX.Utility;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.DObject;
-using SOLREMEX.DataObject.KData;
 using SOLREMEX.DataObject.WebService;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.DataSet;
-using SOLREMEX.DataSet.TableSchema.FN;
-using SOLREMEX.DataSet.TableSchema.COMMON;
-using SOLREMEX.DataSet.TableSchema.WebService;
 using K_FN_CLIENT.Utility;
-using K_FNwsDS = SOLREMEX.DataSet.WebService;
-using FN_UtilClass = PRINELIX.FN_UtilClass;
-using K_FN_CLIENT.ViewModel;
-using KSRGlobal = JALNOLIO.ListPageSligntControlSet.Globals;
 
 namespace K_FN_CLIENT.View
 {

@@ -1,32 +1,16 @@
-using IG_CLIENT_CUSTOM.Ig;
 using K_FN_CLIENT.View;
 using Infragistics.Windows.DataPresenter;
-using Infragistics.Windows.Ribbon.Events;
 using K_FN_CLIENT.Resource;
 using K_FN_CLIENT.Utility;
-using K_FN_CLIENT.ViewModel.Settings.Config;
-using K_FN_CLIENT.ViewModel.Shiage;
-using PRINELIX.Property;
 using PRINELIX.Utility;
-using K_FN_CLIENT_USER.Configuration;
-using K_FN_CLIENT_USER.ViewModel.Settings.Config;
 using SOLREMEX.Constant;
-using SOLREMEX.DataObject.Data;
-using SOLREMEX.DataObject.ERROR;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
 using SOLREMEX.Utility;
-using BRATEFEN.Control.Notary;
-using BRATEFEN.DataObject.Config;
-using BRATEFEN.Property;
-using BRATEFEN.UserType;
 using BRATEFEN.Utility;
 using ZENRARIA.Constant;
 using ZENRARIA.DataObject.ViewModel;
-using DRAROVO.DataObject.Config;
-using DRAROVO.DataObject.System.Base;
-using DRAROVO.DataObject.System.Base.User;
 using Microsoft.Win32;
 using System;
 using System.Collections.Generic;
@@ -35,7 +19,6 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Threading;
-using System.Windows.Interactivity;
 
 namespace K_FN_CLIENT.View
 {

@@ -1,10 +1,6 @@
 #region
 
 using IG_CLIENT_CUSTOM;
-using K_FN_CLIENT.View.PopUp;
-using SOLRADOR.DataObserve;
-using BRATEFEN.DataObserve;
-using BRATEFEN.IF.ClientBase;
 using BRATEFEN.Utility;
 using System;
 using System.Collections.Generic;
@@ -17,24 +13,14 @@ using System.Windows.Threading;
 using ZENRARIA.Utility;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.AppUtil;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
 using Infragistics.Windows.Ribbon;
-using ExcelCreator.Csv.Creator;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.ViewModel;
-using ZENRARIA.Convert;
-using BRATEFEN.Converter;
-using BRATEFEN.Behaviors;
-using ZENRARIA.MessageBox;
 using System.Threading.Tasks;
 using Infragistics.Windows.Editors.Events;
-using Infragistics.Windows.Internal.Peers;
-using ZENRARIA.Color;
 using System.Windows.Interop;
-using GrapeCity.Spreads.SpreadBook;
-using BRATEFEN.Resources.Language;
 
 #endregion
 

@@ -20,8 +20,6 @@ using System.Windows.Controls.Primitives;
 using System.Windows.Documents;
 using System.Windows.Input;
 using System.Windows.Markup;
-using BRATEFEN.AttachedProperty;
-using BRATEFEN.StaticClass;
 using Infragistics.Windows;
 using Infragistics.Windows.Ribbon;
 using Infragistics.Windows.DockManager;
@@ -36,27 +34,15 @@ using SOLREMEX;
 using PRINELIX;
 using SOLREMEX.Constant;
 using SOLREMEX.ViewEnum;
-using SOLREMEX.Common;
 using RALVELOR;
 using SOLRADOR;
 using IG_CLIENT_CUSTOM;
 using SOLREMEX.DataObject.ViewModel;
-using K_FN_CLIENT.BR.BL.Util;
 using SOLREMEX.DataObject.DObject;
-using K_FN_CLIENT.View.E070._001;
-using SOLRADOR.UX;
-using System.Windows.Interactivity;
-using K_FN_CLIENT.BR.TrList.TrListKey;
 using Microsoft.Win32;
-using K_FN_CLIENT.View.E020._001;
-using SOLRADOR.Command;
-using K_FN_CLIENT.View.E010._002;
 using System.Linq.Expressions;
 using System.Windows.Automation.Peers;
 using SOLRADOR.ValueEditor;
-using SOLRADOR.FieldLayoutGenerator.EditAsType;
-using K_FN_CLIENT.View.E010._001;
-using BRATEFEN.StaticMessage;
 
 namespace K_FN_CLIENT.View
 {
@@ -117,9 +103,6 @@ namespace K_FN_CLIENT.View
             {
                 await shiageCodeEvevtProc();
             }
-        }
-        private async Task shiageCodeEvevtProc()
-        {
         }
 
         /// <summary>

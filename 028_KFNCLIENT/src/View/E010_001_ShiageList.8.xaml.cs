@@ -6,14 +6,10 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Forms.Integration;
-using System.Windows.Interactivity;
 using System.Windows.Media;
 using IG_CLIENT_CUSTOM;
 using IG_CLIENT_CUSTOM.XamDataGridField;
-using Infragistics.Controls.Grids.Primitives;
-using Infragistics.Controls.Primitives;
 using Infragistics.Windows;
-using Infragistics.Windows.Automation.Peers.DataPresenter;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.Editors;
 using Infragistics.Windows.Editors.Events;
@@ -22,18 +18,12 @@ using K_FN_CLIENT.Properties;
 using K_FN_CLIENT.Utility;
 using SOLRADOR;
 using SOLRADOR.XamDataGridField;
-using SOLREMEX.Component;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.DObject;
-using SOLREMEX.DataObject.DsFnc;
-using SOLREMEX.DataObject.ServiceReference.BimWebService;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
-using SOLREMEX.RelativeObject;
-using SOLREMEX.Resource.Language;
-using SOLREMEX.Setting;
 using SOLREMEX.Utility;
 using SOLREMEX.ViewEnum;
 using RALVELOR;
@@ -47,70 +37,6 @@ namespace K_FN_CLIENT.View {
   /// 数量表作成
   /// </summary>
   public partial class E010_001_ShiageList : IG_CLIENT_CUSTOM.KXamRibbonWindow, IReceivableFromParent {
-    /// <summary>
-    /// コストBIM制御フラグ
-    /// </summary>
-    private bool paramCostBim {
-      get;
-      set;
-    }
-
-    /// <summary>
-    /// 数量表MVVM
-    /// </summary>
-    private VmShiageList vmShiageList {
-      get;
-      set;
-    }
-
-    /// <summary>
-    /// 物件ヘッダ情報(WS)
-    /// </summary>
-    private WsQueryBukenBase QueryBukenBase {
-      get;
-      set;
-    }
-
-    /// <summary>
-    /// 補助表示制御設定初期値
-    /// </summary>
-    private E010_DISPLAY_MODE displayModeSetting {
-      get;
-      set;
-    }
-
-    /// <summary>
-    /// 補助表示制御設定初期値のバックアップ
-    /// </summary>
-    private E010_DISPLAY_MODE baseDisplayModeSetting {
-      get;
-      set;
-    }
-
-    /// <summary>
-    /// 表示列幅設定(テンプレート値)
-    /// </summary>
-    private Dictionary<E010_DISPLAY_MODE, Dictionary<int, double>> baseColumnWidthSetting {
-      get;
-      set;
-    }
-
-    /// <summary>
-    /// 表示列情報
-    /// </summary>
-    private Dictionary<E010_DISPLAY_MODE, Dictionary<int, DObjColumnSetting>> columnSetting {
-      get;
-      set;
-    }
-
-    /// <summary>
-    /// 表示条件設定
-    /// </summary>
-    private UdtMstComOptionInf commonOptionInfo {
-      get;
-      set;
-    }
-
     /// <summary>
     /// 色付け設定情報から数量表(VM)に対して色の情報を更新
     /// 現状は入力不可と参照のみに対して設定ファイルからの色設定を行っている

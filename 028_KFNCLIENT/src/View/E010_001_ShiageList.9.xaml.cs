@@ -9,15 +9,10 @@ using System.Windows.Forms;
 
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.View.E010_ShiageListWindow;
 using SOLREMEX.ViewEnum;
-using G_SYS.UserDataType;
-using static K_FN_CLIENT.Resource.Constant;
 using static SOLREMEX.Constant.FnCommonConstant;
 using static K_FN_CLIENT.Resource.Display;
 using static K_FN_CLIENT.Properties.Settings;
-using static K_FN_CLIENT.Infra.Common.CommonProcess;
-using K_FN_CLIENT.Infra.Common;
 using IG_CLIENT_CUSTOM;
 using IG_CLIENT_CUSTOM.XamDataGridField;
 

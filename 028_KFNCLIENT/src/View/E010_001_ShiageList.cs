@@ -12,23 +12,16 @@ using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
 using Infragistics.Windows.Editors;
 using Infragistics.Windows.Editors.Events;
-using Infragistics.Windows.Helpers;
-using Infragistics.Windows.Ribbon.Events;
 using IG_CLIENT_CUSTOM;
 using BRATEFEN.Utility;   // ServiceUtility
-using SOLREMEX.CommonClass;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.DObject;
-using SOLREMEX.DataObject.QuerySetting;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
-using SOLREMEX.Factory;
-using SOLREMEX.Interface;
 using SOLREMEX.Utility;
 using PRINELIX.Utility;
-using K_FN_CLIENT.Service;
 using K_FN_CLIENT.Utility;
 
 namespace K_FN_CLIENT.View
@@ -40,7 +33,7 @@ namespace K_FN_CLIENT.View
         /// <summary>仕上げリストの保存処理を行います。</summary>
         /// <returns>true : 処理が正しく終了した場合<br />
         /// false: 異常終了の場合</returns>
-        public async Task<bool> writeShiageListData(int? beforeBuiCdKbn)
+        public async Task<bool> writeShiageListData(int? beforeBuiCdKbn = null)
         {
             // 編集モードならば終了
             if (this.isEditMode() > 0) return true;

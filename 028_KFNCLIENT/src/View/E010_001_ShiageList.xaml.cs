@@ -9,20 +9,14 @@ using IG_CLIENT_CUSTOM;
 using Infragistics.Windows.Controls;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.Editors;
-using Infragistics.Windows.Input;
-using Infragistics.Windows.Ribbon.Events;
 using SOLRADOR.XamDataGridField;
-using K_FN_CLIENT.Function;
-using RALVELOR.Databinding;
-using RALVELOR.Event;
-using OCIParameter = K_FN_CLIENT.Function.OCIParameter;
 
 namespace K_FN_CLIENT.View
 {
     /// <summary>
     /// 積算一覧画面
     /// </summary>
-    public partial class E010_001_ShiageList : IG_CLIENT_CUSTOM.KXamRibbonWindow, RALVELOR.IReceivableFromParent
+    public partial class E010_001_ShiageList : IG_CLIENT_CUSTOM.KXamRibbonWindow, IReceivableFromParent
     {
         #region 定数
 

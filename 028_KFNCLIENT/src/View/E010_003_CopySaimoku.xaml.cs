@@ -9,7 +9,6 @@ using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
 using RALVELOR;
 using BRATEFEN.Utility;
-using ZENRARIA.DataObject.General;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
@@ -367,7 +366,7 @@ namespace K_FN_CLIENT.View
             if (Owner is E010_001_ShiageList)
             {
                 // コピー元が集計表の時
-                if (!await (Owner as E010_001_ShiageList).WriteShiageListData())
+                if (!await (Owner as E010_001_ShiageList).writeShiageListData())
                 {
                     return false;
                 }

@@ -9,28 +9,13 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 using IG_CLIENT_CUSTOM;
 using System.Windows.Threading;
-using ZENRARIA.Common;
-using BRATEFEN.ServerConnection;
-using BRATEFEN.Defines;
-using PRINELIX.Defines;
-using PRINELIX.Common;
-using SOLREMEX.Defines;
-using SOLREMEX.Common;
-using GALBELOR.DataObject.ViewModel;
 using SOLREMEX.DataObject.ViewModel;
 using GrapeCity.Win.MultiRow;
 using System.Windows.Forms;
-using ZENRARIA.MultiRow.Common;
 using TORLEFEN;
 using GrapeCity.Win.Editors;
-using GALBELOR.Defines;
 using K_FN_CLIENT.WindowsForm;
 using K_FN_CLIENT.Common;
-using ControlLibrariesForWPF.Views;
-using SELVILIN.FormBase.Client.Extend.Common;
-using SELVILIN.Extend.Client.View;
-using ZENRARIA.DataObject.Custom;
-using IG_CLIENT_CUSTOM.Walkthrough;
 
 namespace K_FN_CLIENT.View {
     /// <summary>

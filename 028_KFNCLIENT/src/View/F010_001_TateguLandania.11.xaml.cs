@@ -5,16 +5,13 @@ using K_FN_CLIENT.WindowsForm;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.Modeler;
-using SOLREMEX.Util;
 using SOLREMEX.ViewEnum;
 using K_FN_CLIENT.Properties;
 using K_FN_CLIENT.Utility;
-using SOLREMEX.Base;
 using System.Threading.Tasks;
 using K_FN_CLIENT.Resource;
 using SOLREMEX.CheckCalc;
 using System.Windows;
-using K_FN_CLIENT.Manager;
 using GrapeCity.Win.MultiRow;
 
 namespace K_FN_CLIENT.View

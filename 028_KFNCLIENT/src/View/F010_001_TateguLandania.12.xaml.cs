@@ -9,17 +9,9 @@ using GrapeCity.Win.MultiRow;
 using IG_CLIENT_CUSTOM;
 using RALVELOR;
 using BRATEFEN;
-using BRATEFEN.Handler;
-using BRATEFEN.ViewModel;
 using ZENRARIA;
-using ZENRARIA.DataObject.View;
-using ZENRARIA.ViewEnum;
 using TORLEFEN;
-using TORLEFEN.ViewModel;
 using GALBELOR;
-using GALBELOR.DataObject.ClientCommonLib;
-using K_BIM_IMPORT_IN_LIB;
-using K_FN_CAD_CLIENT.Handler;
 using K_FN_CLIENT;
 using K_FN_CLIENT.Resource;
 using K_FN_CLIENT.WindowsForm;
@@ -27,10 +19,8 @@ using SOLREMEX;
 using SOLREMEX.CheckCalc;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.Kakunin;
 using SOLREMEX.Modeler;
 using SOLREMEX.ViewEnum;
-using K_FN_SERVER;
 
 namespace K_FN_CLIENT.View
 {

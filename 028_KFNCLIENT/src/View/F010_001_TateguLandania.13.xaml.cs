@@ -1,12 +1,10 @@
 using IG_CLIENT_CUSTOM;
 using K_FN_CLIENT.WindowsForm;
 using K_FN_CLIENT.View;
-using SOLREMEX.Const;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
 using SOLREMEX.Modeler;
 using SOLREMEX.ViewEnum;
-using SOLREMEX.Web;
 using System;
 using System.Linq;
 using System.Threading.Tasks;
@@ -495,81 +493,6 @@ namespace K_FN_CLIENT.View
             // ロールバック処理 
             MessageBox.Show(Resource.Message.WF010_001);
             return result;
-        }
-
-        /// <summary>
-        /// 編集データの書き込みに失敗した場合に廃棄方法を選択する
-        /// </summary>
-        /// <param name="result"></param>
-        /// <returns></returns>
-        private async Task<bool> atEditDataWriteFail(int? record, WRITE_EIDT_DATA_RESULT result)
-        {
-            var hontaiGridCell = this.tateguHontaiGrid.MultiRow.CurrentCell;
-            if(hontaiGridCell != null)
-            {
-                this.tateguHontaiGrid.MultiRow.Rows[hontaiGridCell.RowIndex].Selected = true;
-            }
-
-            var mawariGridCell = this.tateguMawariGrid.MultiRow.CurrentCell;
-            if (mawariGridCell != null)
-            {
-                this.tateguMawariGrid.MultiRow.Rows[mawariGridCell.RowIndex].Selected = true;
-            }
-
-            // 本体行削除部
-            if ((result & WRITE_EIDT_DATA_RESULT.CAN_NOT_EDIT_HONTAI) == WRITE_EIDT_DATA_RESULT.CAN_NOT_EDIT_HONTAI)
-            {
-                var rowData = this.tateguHontaiGrid.MultiRow.Rows[record.Value].DataBoundItem as VmTateguHontaiMergeInf;
-                var rowIndex = this.vmTateguLandania.HontaiData.IndexOf(rowData);
-
-                // ロールバック処理 
-                MessageBox.Show(Resource.Message.WF010_001);
-
-                switch (rowData.EditStatus)
-                {
-                    case EDIT_STATUS.NEW:
-                    case EDIT_STATUS.UPDATE1:
-                    case EDIT_STATUS.UPDATE2:
-                    case EDIT_STATUS.UPDATE3:
-                        var beforeWriteData = this.tateguHontaiGrid.EditBeforeData;
-                        this.vmTateguLandania.HontaiData[rowIndex].HontaiInfo = this.tateguHontaiGrid.ReCreateHontaiInfoInstance(beforeWriteData.HontaiInfo);
-                        this.vmTateguLandania.HontaiData[rowIndex].HontaiKikakuInfoList = this.tateguHontaiGrid.ReCreateHontaiKikakuInfoListInstance(beforeWriteData.HontaiKikakuInfoList);
-                        this.vmTateguLandania.HontaiData[rowIndex].UpdateEditStatus();
-                        break;
-                    case EDIT_STATUS.NOT_EDIT:
-                        if (rowIndex > -1)
-                        {
-                            this.vmTateguLandania.HontaiData.RemoveAt(rowIndex);
-                        }
-                        else
-                        {
-                            return false;
-                        }
-                        break;
-                    case EDIT_STATUS.DELETE:
-                        if (rowIndex > -1)
-                        {
-                            this.vmTateguLandania.HontaiData[rowIndex].EditStatus = EDIT_STATUS.NOT_EDIT;
-                        }
-                        else
-                        {
-                            return false;
-                        }
-                        break;
-                }
-            }
-            else
-            {
-                // ロールバック処理 
-                MessageBox.Show(Resource.Message.WF010_001);
-            }
-
-            if (this.vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.NONE)
-            {
-                this.focusToXamDataGrid(this.tateguHontaiGrid.MultiRow);
-            }
-
-            return true;
         }
 
         /// <summary>

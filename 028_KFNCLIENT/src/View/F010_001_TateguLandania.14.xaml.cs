@@ -8,33 +8,18 @@ using System.Windows.Controls;
 using System.Windows.Interop;
 using IG_CLIENT_CUSTOM;
 using Infragistics.Windows.Ribbon;
-using Infragistics.Windows.Ribbon.Events;
 using K_FN_CLIENT.Utility;
 using K_FN_CLIENT.WindowsForm;
-using SOLREMEX.Common;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using ZENRARIA.DataObject.UserDataType;
-using ZENRARIA.TaskParallel;
-using RALVELOR.CellHooking;
-using K_FN_CLIENT.Parent;
 using SOLREMEX.ViewEnum;
-using SOLREMEX.DialogConstant;
 using SOLREMEX.Modeler;
 using SOLREMEX.CheckCalc;
-using SOLREMEX.Operation;
-using ZENRARIA.Operation;
-using RALVELOR.CustomCell;
-using SOLREMEX.DataAccess;
 using K_FN_CLIENT.Resource;
-using K_FN_CLIENT.Constant;
 using RALVELOR;
-using SOLREMEX.Table;
-using ZENRARIA.DataObject.DObject;
-using SOLREMEX.ReportData.IF;
-using SOLREMEX.Common.Process;
 using GrapeCity.Win.MultiRow;
 using CheckCalc = SOLREMEX.CheckCalc;
 
@@ -45,35 +30,6 @@ namespace K_FN_CLIENT.View
     /// </summary>
     public partial class F010_001_TateguLandania : KXamRibbonWindow, IReceivableFromParent
     {
-        /// <summary>
-        /// オプションチェックを行い、手動で順位を入力する設定になっていた場合は画面下限に表示される注記を更新する
-        /// </summary>
-        private async Task<bool> updateTateguHontaiNarabiJun(IEnumerable<UdtTateguHontaiNarabiJunInf> updates)
-        {
-            if (!commonOptionInfo.COM_TAT_NARABIJUN_AUTO_FLG.GetValueOrDefault(
-                BaseOption.TATEGU_NARABI_ZUKE_AUTO_KBN_DEFAULT))
-            {
-                var rst = await Tateguhiroi.GetNarabijunKakuteiFlgAsync(vmTateguLandania.PgId,
-                    vmTateguLandania.KojiKbnInf.KJ_KBN, vmTateguLandania.KojiKbnInf.KOJI_KBN);
-                if (rst.ResultsCode > 0) // Infoは想定しない
-                {
-                    return false;
-                }
-
-                if (rst.DataSetList.FirstOrDefault() is object[] results0)
-                {
-                    if (results0[0].Convert<bool?>() == false)
-                    {
-                        vmTateguLandania.NarabiJunKakuteiFlagMsg = Display.WARDAEF_TATEGUIRONARABIJUNNOTE;
-                        return true;
-                    }
-
-                    vmTateguLandania.NarabiJunKakuteiFlagMsg = string.Empty;
-                }
-            }
-
-            return true;
-        }
 
         public void resetRedoUndoBuffer()
         {

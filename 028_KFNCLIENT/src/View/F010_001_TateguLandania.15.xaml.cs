@@ -1,4 +1,5 @@
 using System;
+using IG_CLIENT_CUSTOM;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Data;
@@ -8,40 +9,21 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using GrapeCity.Win.MultiRow;
-using Infragistics.Ribbon.Serialization;
 using K_FN_CLIENT.WindowsForm;
 using SOLRADOR;
-using SOLREMEX.DataAccess;
 using SOLREMEX.DataObject.DObject;
-using SOLREMEX.DataObject.ServerCommunication;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.ExMessageBox;
-using SOLREMEX.ExFileDialog;
 using SOLREMEX.ViewEnum;
-using SOLREMEX.ViewMessage;
-using SOLREMEX.Message.F010;
-using SOLREMEX.ViewParam;
 using SOLREMEX.Modeler;
-using ZENRARIA.DataObject.BaseData;
-using ZENRARIA.View;
 using ZENRARIA.Utility;
-using ZENRARIA.ViewParam;
 using BRATEFEN.Utility;
-using BRATEFEN.Component;
-using SYMETEC_KBL_CLIENT_LIB.Function;
-using K_FN_CLIENT.Function;
-using PRINELIX.Component;
 using System.Windows.Forms;
 using System.Windows.Forms.Integration;
 using K_FN_CLIENT.View;
-using ZENRARIA.ViewMessage;
 using RALVELOR;
-using K_FN_CLIENT.View.ViewModel.F010_TateguLandania;
-using SOLREMEX.Const;
 using GrapeCity.Win.Editors;
 using Microsoft.VisualBasic;
-using TORLEFEN.DataObject.UserDataType.Base;
 
 namespace K_FN_CLIENT.View
 {

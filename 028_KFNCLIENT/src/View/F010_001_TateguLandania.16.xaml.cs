@@ -10,10 +10,8 @@ using K_FN_CLIENT.Utility;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.DataObject.FunctionControl;
 using SOLREMEX.ViewEnum;
 using ZENRARIA.DataObject.UserDataType;
-using K_FN_CLIENT.Dialog;
 using System.Windows.Forms.Integration;
 
 namespace K_FN_CLIENT.View
@@ -37,25 +35,6 @@ namespace K_FN_CLIENT.View
             return excludeList;
         }
 
-        private async Task<WsQueryTateguMawariResult> readTateguMawariAllKikakuAll()
-        {
-            try
-            {
-                ShowWaitDialog();
-                var result = await CommonProcess.readTateguMawariAllKikakuAllAsync(processMenu.vmGaiyo as VmDispLandania);
-                return result;
-            }
-            catch (Exception ex)
-            {
-                ShowError(ERR_MSG_010, "");
-                return new WsQueryTateguMawariResult();
-            }
-            finally
-            {
-                HideWaitDialog();
-            }
-
-        }
         #endregion
 
         #region 表示データ更新

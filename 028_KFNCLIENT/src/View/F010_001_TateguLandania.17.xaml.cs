@@ -6,8 +6,6 @@ using GrapeCity.Win.MultiRow;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using IG_CLIENT_CUSTOM;
-using ZENRARIA.CommonClass.CommonModeler;
-using RALVELOR.Sound;
 using ZENRARIA.Utility;
 using K_FN_CLIENT.Resource;
 using SOLREMEX.DataObject.DObject;
@@ -18,12 +16,6 @@ using SOLREMEX.Modeler;
 using SOLREMEX.ViewEnum;
 using K_FN_CLIENT.WindowsForm;
 using RALVELOR;
-using ZENRARIA.CommonClass;
-using K_FN_CLIENT.CommonConverter;
-using K_FN_CLIENT.ViewModel;
-using GrapeCity.Win.MultiRow.ExcelAdapter;
-using SOLRADOR.Extensions;
-using K_FN_BIM_CLIENT_CUSTOM.ImpExp;
 using Microsoft.VisualBasic;
 
 namespace K_FN_CLIENT.View

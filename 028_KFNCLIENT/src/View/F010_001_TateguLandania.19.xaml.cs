@@ -5,21 +5,10 @@ using System.Windows.Controls;
 using System.Windows.Forms.Integration;
 using GrapeCity.Win.MultiRow;
 using IG_CLIENT_CUSTOM;
-using JALNOLIO.Constant;
-using RefObj = JALNOLIO.RefObj;
-using JALNOLIO.Utility;
-using JALNOLIO.Views;
-using K_FN_CLIENT.CommonUserControl;
 using K_FN_CLIENT_USER;
 using SOLREMEX.Constant;
-using SOLREMEX.ViewModel;
-using SOLREMEX.Views;
-using RefView = GALBELOR.Views;
-using KComRefObj = GALBELOR.RefObj;
 using KUtility = GALBELOR.Utility;
 using ViewEnum = SOLREMEX.ViewEnum;
-using Infragistics.Collections;
-using Infragistics.Windows.AutoUI;
 using Infragistics.Windows.Ribbon;
 
 namespace K_FN_CLIENT.View
@@ -269,38 +258,6 @@ namespace K_FN_CLIENT.View
         private async void referenceMasterSuryoCell()
         {
             await this.executeMasterReference(ViewEnum.F010_LOGICAL_FOCUS.FOCUS_MAWARI);
-        }
-
-        /// <summary>
-        /// 参照ボタン処理
-        /// </summary>
-        /// <param name="focus">フォーカス位置</param>
-        private async Task executeMasterReference(ViewEnum.F010_LOGICAL_FOCUS focus)
-        {
-            // 参照ボタン押下前に計画を入力中の場合は
-            if (this.inputKikaku != null)
-            {
-                // 計画を保存して、保存後処理を行う
-                this.saveAfterKikaku(this.inputKikaku.saveKikaku(), true);
-            }
-
-            // 建具、回り品を区別してマスターの種別を取得
-            var masterShubetsuNo = this.referenceMasterType(focus);
-            FnCommonConstant.MASTER_SHUBETSU? shubetsu = null;
-
-            // マスター種別が存在する場合は種別に変換
-            if (null != masterShubetsuNo)
-            {
-                var convertShubetsu = this.convertToMeishoMasterShubetsu(masterShubetsuNo.Value);
-                shubetsu = convertShubetsu;
-                if (null != shubetsu)
-                {
-                    // 起動条件を取得して参照画面を起動
-                    var mode = FnCommonConstant.YOBIDASHI_MODE.MODE_1;
-                    var kickFlg = this.queryMasterReferenceKickOption(shubetsu.Value, true);
-                    await this.processMenu.MeishoMasterRequest(shubetsu.Value, mode, kickFlg);
-                }
-            }
         }
 
         #endregion

@@ -1,40 +1,22 @@
 #region NameSpaceImports
 
-using AxCADBUILDERLib;
 using IG_CLIENT_CUSTOM;
-using IG_CLIENT_CUSTOM.Constant;
-using IG_CLIENT_CUSTOM.Control;
-using IG_CLIENT_CUSTOM.Shared;
-using IG_CLIENT_CUSTOM.Utility;
-using IG_CLIENT_CUSTOM.ViewModel.Constant;
 using GALBELOR.Constant;
-using JALNOLIO.Constant;
-using JALNOLIO.Utility;
-using K_FN_CLIENT.Application.FettlingPart;
 using K_FN_CLIENT.Properties;
 using K_FN_CLIENT.Utility;
-using K_FN_CLIENT.View.Constant;
 using SOLRADOR;
-using SOLRADOR.Control;
-using SOLRADOR.Shared;
-using SOLRADOR.ViewModel.Constant;
 using PRINELIX;
 using PRINELIX.Constant;
 using PRINELIX.Utility;
 using K_FN_CLIENT_USER;
 using SOLREMEX.Constant;
 using SOLREMEX.ViewEnum;
-using SOLREMEX.ViewModelEnum;
 using Microsoft.VisualBasic;
 using System;
 using System.Linq;
 using System.Windows;
 using System.Windows.Media;
-using ViewMessageResult;
-using DialogResult = IG_CLIENT_CUSTOM.Control.KMessageResult;
-using KVM = PRINELIX.ViewModel;
 using MGVC = GrapeCity.Win.MultiRow;
-using VM = GALBELOR.ViewModel;
 using WpfColor = System.Windows.Media.Color;
 using WpfColors = System.Windows.Media.Colors;
 

@@ -12,29 +12,16 @@ using System.Windows.Threading;
 using GrapeCity.Win.Editors;
 using GrapeCity.Win.MultiRow;
 
-using SOLREMEX.Const;
-using SOLREMEX.DataAccess;
 using SOLREMEX.DataObject;
-using SOLREMEX.DataObject.DExpression;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
-using SOLREMEX.ExclusiveController;
-using SOLREMEX.ISaveChanges;
-using SOLREMEX.Status;
 using SOLREMEX.Utility;
 using SOLREMEX.ViewEnum;
 
-using K_FN_CLIENT.Localize;
-using K_FN_CLIENT.Model;
 using K_FN_CLIENT.Utility;
-using IG_CLIENT_CUSTOM.Utility;
 
-using Area = SOLREMEX.Const.ProgramConst.Constant.Area;
-using Department = SOLREMEX.Const.ProgramConst.Constant.Department;
-using DisplayMode = SOLREMEX.Const.ProgramConst.Constant.DisplayMode;
-using ShortCutInitType = SOLREMEX.Const.ProgramConst.Constant.ShortCutInitType;
 
 namespace K_FN_CLIENT.View
 {

@@ -10,33 +10,18 @@ using GrapeCity.Win.Editors;
 
 using IG_CLIENT_CUSTOM;
 using ZENRARIA;
-using TORLEFEN.Constant;
-using JALNOLIO.Constant;
-using TORLEFEN.Modeler;
-using TORLEFEN.Utility;
-using JALNOLIO.DataObject.Entity;
 using K_FN_CLIENT.WindowsForm;
 using SOLREMEX.CheckCalc;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
-using SOLREMEX.Logical;
 using SOLREMEX.Modeler;
-using SOLREMEX.UserDataType;
 using SOLREMEX.Utility;
 using SOLREMEX.ViewEnum;
-using SOLREMEX.ViewModel;
-using K_FN_CLIENT.Modeler;
-using SOLREMEX.DataObject.Entity;
 using K_FN_CLIENT.Utility;
-using K_FN_CLIENT.WebService;
-using SOLREMEX.Validator;
-using JALNOLIO.Logical;
 
 using BRATEFEN;
-using SOLREMEX.DataObject.Report;
 using SOLREMEX.DataObject.UserDataType;
-using K_FN_CLIENT.Logical;
 
 using Microsoft.Win32;
 

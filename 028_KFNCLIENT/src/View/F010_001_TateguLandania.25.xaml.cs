@@ -5,37 +5,18 @@ using System.Windows;
 using System.Windows.Controls;
 using GrapeCity.Win.MultiRow;
 using IG_CLIENT_CUSTOM;
-using IG_CLIENT_CUSTOM.View;
-using IG_CLIENT_CUSTOM.ViewModel;
 using ZENRARIA;
-using ZENRARIA.Command;
-using BRATEFEN.Control;
-using BRATEFEN.Model.Database;
-using ZENRARIA.Common;
 using ZENRARIA.Constant;
 using ZENRARIA.DataObject;
-using ZENRARIA.DataObject.DObject;
 using ZENRARIA.DataObject.ViewModel;
-using ZENRARIA.Loader;
-using SOLRADOR.Model;
-using SOLRADOR.View;
 using SOLREMEX;
-using SOLREMEX.Command;
-using SOLREMEX.Common;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.DBUtility;
-using SOLREMEX.Loader;
-using SOLREMEX.Model;
 using SOLREMEX.Modeler;
-using SOLREMEX.Printer;
-using SOLREMEX.StaticUtility;
 using SOLREMEX.ViewEnum;
-using SOLREMEX.ComFunction;
 using SOLREMEX.DataObject.DObject;
-using K_FN_CLIENT.User.Model;
 
 namespace K_FN_CLIENT.View
 {

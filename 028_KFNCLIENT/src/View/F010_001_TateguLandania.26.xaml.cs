@@ -10,13 +10,11 @@ using GrapeCity.Win.MultiRow;
 using IG_CLIENT_CUSTOM;
 using K_FN_CLIENT.Properties;
 using SOLRADOR;
-using SOLREMEX.Const;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
 using SOLREMEX.Modeler;
 using RALVELOR;
-using BRATEFEN.Common;
 
 namespace K_FN_CLIENT.View
 {

@@ -11,53 +11,25 @@ using System.ComponentModel.Design;
 using GrapeCity.Win.MultiRow;
 using Infragistics.Windows.DataPresenter;
 using ZENRARIA.Utility;
-using GALBELOR.Modeler.Collector;
 using Microsoft.Win32;
 using Infragistics.Controls.Editors;
 
-using GALBELOR.Calculator;
-using GALBELOR.Converter;
 using GALBELOR.DataObject;
-using GALBELOR.DataObject.Report.ExcelReport;
-using GALBELOR.DataObject.UserDataType;
-using GALBELOR.DataObject.ViewModel;
-using GALBELOR.DataObject.WebApiResult;
-using GALBELOR.DataObject.WebService;
-using GALBELOR.DataObject.WebServiceResult;
-using GALBELOR.Modeler;
 using GALBELOR.Utility;
 
-using K_KBL_LIB.DataObject.EditManager;
-using K_KBL_LIB.DataObject.LinkedHontai;
-using BRATEFEN.Common;
 using BRATEFEN.Utility;
-using K_FN_CLIENT.ExLib.Accessor;
-using K_FN_CLIENT.ExLib.Communicator;
 using K_FN_CLIENT.Properties;
 using K_FN_CLIENT.Resource;
-using K_FN_CLIENT.Resources;
-using K_FN_CLIENT.Responder;
 using K_FN_CLIENT.Utility;
 using K_FN_CLIENT.View;
 using SOLREMEX.DataObject;
-using SOLREMEX.DataObject.ControlPropertyInfo;
-using SOLREMEX.DataObject.ControlValueInfo.TateguLandania;
-using SOLREMEX.DataObject.EditManager;
-using SOLREMEX.DataObject.PacketInfo;
-using SOLREMEX.DataObject.Report.ExcelReport;
-using SOLREMEX.DataObject.ReportEntry;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.DataObject.WebApiResult;
 using SOLREMEX.DataObject.WebService;
-using SOLREMEX.DataObject.WebServiceResult;
 using SOLREMEX.Modeler;
 using SOLREMEX.Utility;
-using K_FN_CLIENT.ViewModel;
 
 using IG_CLIENT_CUSTOM;
-using IG_CLIENT_CUSTOM.Common;
-using IG_CLIENT_CUSTOM.Utility;
 
 namespace K_FN_CLIENT.View
 {

@@ -12,16 +12,10 @@ using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
 using SOLREMEX.ViewEnum;
 using SOLREMEX.Modeler;
-using SOLREMEX.Manager;
 using K_FN_CLIENT.Resource;
 using K_FN_CLIENT.Utility;
-using RALVELOR.Utility;
-using BRATEFEN.AbstractClass;
 using ZENRARIA;
 using ZENRARIA.Utility;
-using TORLEFEN.Constant;
-using TORLEFEN.DataObject.DObject;
-using TORLEFEN.DataObject.UserDataType;
 
 namespace K_FN_CLIENT.View
 {

@@ -5,25 +5,15 @@ using GrapeCity.Win.MultiRow;
 using IG_CLIENT_CUSTOM;
 using Infragistics.Calculations;
 using JALNOLIO.DataObject;
-using JALNOLIO.DataObject.DObject;
 using K_FN_CLIENT;
 using K_FN_CLIENT.Command;
-using K_FN_CLIENT.Converter;
 using K_FN_CLIENT.Utility;
 using K_FN_CLIENT.WindowsForm;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.ViewModel;
-using ZENRARIA.Communicater;
-using BRATEFEN.Common;
-using ZENRARIA.Common;
-using TORLEFEN.DataObject;
-using TORLEFEN.KBL.Grid;
-using TORLEFEN.KBL.Grid.Validation;
-using BRATEFEN.CustomControl;
 using Keys = System.Windows.Forms.Keys;
 using K_FN_CLIENT.Properties;
-using BRATEFEN.Common.Grid.Validation;
 
 namespace K_FN_CLIENT.View
 {

@@ -12,34 +12,12 @@ using System.Windows.Input;
 using System.Windows.Threading;
 using GrapeCity.Win.MultiRow;
 using IG_CLIENT_CUSTOM;
-using IG_CLIENT_CUSTOM.Utility;
-using KY_CLIENT_CUSTOM.Const;
-using KY_CLIENT_LIB.Utility;
-using KY_COMMON_LIB.Const;
-using KY_COMMON_LIB.DataObject.Model;
-using KY_COMMON_LIB.DataObject.UserDataType;
-using KY_COMMON_LIB.DataObject.ViewModel;
-using K_BH_CLIENT.R22.API.Stub;
-using GALBELOR.Const;
-using GALBELOR.DataObject.ViewModel;
-using GALBELOR.Excel.Factory;
-using GALBELOR.Excel.Interface;
-using GALBELOR.Message.Interface;
-using K_BIM_IMPORT_IN_LIB.Utility;
-using K_FN_CLIENT.Const;
 using K_FN_CLIENT.Resource;
 using K_FN_CLIENT.Utility;
 using K_FN_CLIENT.View;
-using PRINELIX.Const;
 using PRINELIX.Utility;
-using SOLREMEX.Const;
-using SOLREMEX.DataObject.ApiRequestModel;
-using SOLREMEX.DataObject.ApiResponseModel;
-using SOLREMEX.DataObject.Model;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
-using K_FN_CAD_CLIENT.KyCAD;
-using K_FN_CLIENT_USER.Utility;
 
 namespace K_FN_CLIENT.View
 {

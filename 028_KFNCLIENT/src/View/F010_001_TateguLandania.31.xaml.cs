@@ -1,44 +1,22 @@
 using GrapeCity.Win.MultiRow;
-using GrapeCity.Win.MultiRow.Utility;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.Editors;
 using Infragistics.Windows.Editors.Events;
 using IG_CLIENT_CUSTOM;
-using IG_LIB_CUSTOM_WPF.Event;
-using K_FN_CLIENT.Element;
-using K_FN_CLIENT.Helper;
-using K_FN_CLIENT.Message;
-using K_FN_CLIENT.Resource.Code;
-using K_FN_CLIENT.Resource.Message;
 using K_FN_CLIENT.Utility;
-using SOLREMEX.GlobalValue;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
-using K_FN_CLIENT.Resource.Value;
-using SOLREMEX.DataObject.WebService.Attribute;
-using RALVELOR.Utility;
-using BRATEFEN.Element;
 using BRATEFEN.Utility;
-using ZENRARIA.GlobalValue;
-using TORLEFEN.Function;
-using TORLEFEN.Utility;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using KEGUI = GrapeCity.Win.Editors;
-using KEGUI_Events = GrapeCity.Win.Editors.Events;
 using KXMI = Infragistics.Windows.Editors;
 using SOLREMEX.DataObject.DObject;
-using SOLREMEX.DataObject.ServerMethodResult;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.DataObject.ViewModel.Parameter;
-using SOLREMEX.GlobalValue.GlobalEnum;
-using RALVELOR.CodeUtility;
-using ZENRARIA.DataObject.ViewModel.Events;
 using System.Threading.Tasks;
-using BRATEFEN.Ekus;
 
 namespace K_FN_CLIENT.View
 {

@@ -6,7 +6,6 @@ using System.Windows.Controls;
 using System.Threading.Tasks;
 using Microsoft.VisualBasic;
 using System.Collections.ObjectModel;
-using BRATEFEN.Data;
 using BRATEFEN.Utility;
 using IG_CLIENT_CUSTOM;
 using K_FN_CLIENT.Resource;
@@ -19,8 +18,7 @@ using SOLREMEX.DataObject.WebService;
 using System.Net.Http;
 using BRATEFEN.Utility;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.Constant.ServiceStatusConstant;
-using KY010.Common.InvContext;
+using static SOLREMEX.Constant.ServiceStatusConstant;
 using SOLREMEX.DataObject.DObject;
 
 namespace K_FN_CLIENT.View

@@ -7,45 +7,21 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
 using IG_CLIENT_CUSTOM;
-using K_BH_CLIENT.Validation;
-using K_BIM_IMPORT_IN_LIB;
-using K_CLIENT_CUSTOM.Utility;
-using JALNOLIO.Content;
-using K_FN_CAD_CLIENT.Event;
 using K_FN_CLIENT.Properties;
 using K_FN_CLIENT.Resource;
-using K_FN_CLIENT.Setting;
-using K_FN_CLIENT.Validation;
-using K_FN_CLIENT.ViewModel;
-using K_FN_CLIENT.ViewModel.DataObject;
 using SOLRADOR;
-using SOLRADOR.Common;
-using SOLRADOR.Delegate;
-using SOLRADOR.Dialog;
-using SOLRADOR.Query;
-using SOLRADOR.Table;
-using SOLRADOR.Utility;
 using PRINELIX.Utility;
-using K_FN_COMMON_CAD_LIB.Content;
-using K_FN_COMMON_CAD_LIB.DataObject;
-using K_FN_COMMON_CAD_LIB.Interface;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
-using SOLREMEX.Message;
 using SOLREMEX.Modeler;
 using SOLREMEX.Utility;
 using BRATEFEN.Utility;
 using ZENRARIA.Constant;
-using ZENRARIA.Exception;
-using ZENRARIA.Extensions;
-using ZENRARIA.Resource;
 using ZENRARIA.Utility;
-using DRAROVO.Log;
-using TORLEFEN.KDataObject;
 
 namespace K_FN_CLIENT.View
 {
@@ -278,41 +254,6 @@ namespace K_FN_CLIENT.View
             }
         }
 
-        /// <summary>
-        /// 本体検索情報（本体IDを除く）から本体情報を取得する。
-        /// </summary>
-        /// <param name="key">本体検索情報</param>
-        /// <returns>中探し画面で選択された本体情報</returns>
-        private async Task<UdtTateguHontaiInf> readTateguHontaiInf(UdtTateguHontaiKeyInf key)
-        {
-            DObjClientUserInfo userInfo = DObjClientUserInfo.Instance;
-            WsQueryTateguHontai request = new WsQueryTateguHontai()
-            {
-                DBConnection = userInfo.DBConnection,
-                SystemUserName = userInfo.SystemUserInfo.USER_NM,
-                BukenName = userInfo.SelectedBuken.BUKEN_NM,
-            };
-
-            KHttpClient client = KHttpClient.Instance;
-
-            HttpResponseMessage res = await client.SendAbsoluteRequestAsync<WsQueryTateguHontai>("F010_TateguCommon.svc/GetTateguHontaiList", request);
-
-            //ステータスチェック
-            string wsStatus = BRATEFEN.Utility.ServiceUtility.GetStatus(res);
-            if (wsStatus.ToEnum<ServiceStatusConstant.F010_GET_TATEGU_HONTAI_LIST>() == ServiceStatusConstant.F010_GET_TATEGU_HONTAI_LIST.DATA_EXIST)
-            {
-                IEnumerable<UdtTateguHontaiInf> values = ServiceUtility.GetResponseObject<IEnumerable<UdtTateguHontaiInf>>(res);
-                return values
-                        .Where(x =>
-                            x.TYPE_BETSU_FLG == key.TYPE_BETSU_FLG
-                            &&
-                            x.TATEGU_HONTAI_NO == key.TATEGU_HONTAI_NO
-                            )
-                        .FirstOrDefault();
-            }
-
-            return null;
-        }
         #endregion
 
     }

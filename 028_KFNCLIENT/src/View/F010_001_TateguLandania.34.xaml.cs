@@ -5,30 +5,15 @@ using System.Windows.Controls;
 using System.Windows.Threading;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
-using Infragistics.Windows.Ribbon.Events;
 using Infragistics.Controls.Editors;
 using BRATEFEN.Utility;
-using BRATEFEN.Component;
-using K_FN_CLIENT.Component;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.WebService;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.DataObject.ViewModel.ComboDataSourceItem;
-using PRINELIX.ClientService;
-using PRINELIX.ClientService.CommonHandler;
 using PRINELIX.Utility;
-using RALVELOR.Component;
-using SOLRADOR.Component;
-using SOLRADOR.Utility;
-using IG_CLIENT_CUSTOM.Component;
-using IG_CLIENT_CUSTOM.Utility;
 using IG_CLIENT_CUSTOM;
-using TORLEFEN.Entities;
-using TORLEFEN.Utility;
-using K_FN_CLIENT.Report;
-using CDM = SOLREMEX.Constant.CodeDefineManager;
 
 namespace K_FN_CLIENT.View
 {

@@ -34,7 +34,7 @@ namespace K_FN_CLIENT.View
         private async Task<WRITE_EIDT_DATA_RESULT> writeTateguDataFromHontai(
             int? record,
             WRITE_EDIT_DATA_REASON reason,
-            List<Udt.UdtClipBoardTateguHontaiInf> squarePastes = null)
+            List<Vm.VmTateguHontaiMergeInf> squarePastes = null)
         {
             this.tateguHontaiInsertWrited = false;
             if (!this.vmTateguLandania.AllowEditHontai

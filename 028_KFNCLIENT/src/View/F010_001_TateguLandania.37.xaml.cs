@@ -1,7 +1,6 @@
 using IG_CLIENT_CUSTOM;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
-using GALBELOR.DataObject.UserDataType;
 using K_FN_CLIENT.Resource;
 using PRINELIX.Utility;
 using SOLREMEX.Constant;
@@ -21,7 +20,6 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
 using K_FN_CLIENT.Command;
-using K_FN_CLIENT.Helper;
 using System.Collections;
 
 namespace K_FN_CLIENT.View

@@ -11,42 +11,21 @@ using Infragistics.Windows.DataPresenter;
 
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.WebService;
-using SOLREMEX.DataObject.DestinationObject;
-using SOLREMEX.DataObject.Common;
 using SOLREMEX.DataObject.DObject;
-using SOLREMEX.DataObject.Delivery;
-using SOLREMEX.DataObject.DestinationObject.Kdna;
 
-using K_FN_CLIENT.Class;
 
 using PRINELIX.Constant;
-using PRINELIX.Controller;
 using PRINELIX.Utility;
 
-using BRATEFEN.Common;
 using BRATEFEN.Utility;
 
-using DRAROVO.Utility;
 
 using IG_CLIENT_CUSTOM;
-using IG_CLIENT_CUSTOM.UIParts;
-using IG_CLIENT_CUSTOM.Utility;
 
-using SOLRADOR.Attribute;
-using SOLRADOR.Validator;
 
-using K_BH_CLIENT.Utility.WindowUtility;
-using BRATEFEN.Utility.WindowUtility;
-using PRINELIX.Utility.WindowUtility;
-using BRATEFEN.Common.EventArgs;
-using BRATEFEN.Utility.WindowUtility.EventArgs;
-using IG_CLIENT_CUSTOM.Util.EventArgs;
-using BRATEFEN.Common.Interface;
-using PRINELIX.Utility.unitUtility;
 
 using AxCADBuilderLib;
 
-using ExcelCreator;
 
 
 

@@ -5,22 +5,16 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Input;
 using System.Windows.Input.StylusPlugIns;
-using Infragistics.Controls.Grids;
 using Infragistics.Windows.Controls;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
-using Infragistics.Windows.DataPresenter.ExtendedCellValuePresenters;
 using Infragistics.Windows.DockManager.Events;
-using IG_CLIENT.KAGAMI.SI_SERVER_HENKO;
 using IG_CLIENT_CUSTOM;
 using RALVELOR;
 using K_FN_CLIENT.WindowsForm;
 using SOLREMEX;
 using SOLREMEX.DataObject;
-using SOLREMEX.DataObject.DAO;
-using SOLREMEX.DataObject.DataSet;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.DataObject.Common;
 using System.Windows.Forms;
 using System.Windows.Controls.Primitives;
 using Display = K_FN_CLIENT.Resource.Display;
@@ -179,32 +173,6 @@ namespace K_FN_CLIENT.View
             this.processMenu.ActivateNotification(base.Title, this);
         }
 
-        /// <summary>
-        /// 画面閉じる前イベント
-        /// </summary>
-        private async void KXamRibbonWindow_Closing(object sender, CancelEventArgs e)
-        {
-            if (this.vmTateguLandania.MawarikeijogePatternUnderEditting || vmTateguLandania.hontaikeijogeShitaekeUnderEditting || vmTateguLandania.nagasakeijogeUnderEditting)
-            {
-                string tittle = CommonConstClient.TEXT_WARN;
-                string msg = SOLREMEX.Resource.Message.E10145;
-                System.Windows.Forms.DialogResult result = KMessageBox.Show(msg, tittle, MessageBoxButtons.OK);
-                e.Cancel = true;
-                return;
-            }
-
-            //　---- グリッドの未保存変更を確認                
-            if (await this.checkDirtyStatusGrid())
-            {
-                e.Cancel = true;
-            }
-        }
-        /// <summary>
-        /// 画面閉じイベント
-        /// </summary>
-        private void KXamRibbonWindow_Closed(object sender, EventArgs e)
-        {
-        }
 
         #endregion
 

@@ -14,7 +14,6 @@ using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.Modeler;
-using SOLREMEX.ServiceStub.FnTateguLandania;
 using SOLREMEX.ViewEnum;
 using WPF4 = Infragistics.Windows.Controls;
 using WPF5 = Infragistics.Windows.DataPresenter;
@@ -27,17 +26,10 @@ namespace K_FN_CLIENT.View
     /// </summary>
     public partial class F010_001_TateguLandania : KXamRibbonWindow, IReceivableFromParent
     {
-        internal K_FN_CLIENT.WindowsForm.F010_001_TateguMawariGrid tateguMawariGrid;
-        internal K_FN_CLIENT.WindowsForm.F010_001_TateguHontaiGrid tateguHontaiGrid;
-        private VmTateguLandania vmTateguLandania { get; set; }
 
-        private F010_007_TateguSansho tateguMawariSansho { get; set; }
 
-        private S170_001_SugatazuMaster sugatazuMaster { get; set; }
 
-        private bool sugatazuSansyoFlg { get; set; }
 
-        private string hontaiEditingUserName { get; set; }
 
         #region - IReceivableFromParent メンバ -
 

@@ -7,19 +7,15 @@ using System.Windows.Controls;
 using System.Windows.Input;
 
 using Infragistics.Windows.DataPresenter.Events;
-using Infragistics.Windows.Ribbon.Events;
 
 using GrapeCity.Win.MultiRow;
 
 using SOLRADOR;
-using K_FN_CLIENT.Behavior;
 using K_FN_CLIENT.WindowsForm;
 
 using PRINELIX;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.DObject;
-using SOLREMEX.DataObject.Entity;
-using SOLREMEX.DataObject.Interface;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.CheckCalc;
 using SOLREMEX.Modeler;

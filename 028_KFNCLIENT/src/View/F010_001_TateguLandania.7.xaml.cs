@@ -4,7 +4,6 @@ using System.Text;
 using System.Threading.Tasks;
 using System.Windows;
 using IG_CLIENT_CUSTOM;
-using IG_CLIENT_CUSTOM.Prop;
 using PRINELIX.Utility;
 using K_FN_CLIENT.WindowsForm;
 using SOLREMEX.Constant;
@@ -771,7 +770,7 @@ namespace K_FN_CLIENT.View
 					return;
 			}
 
-			this.tateguMawariRedoUndoBufferReserve();
+			this.mawariRedoUndoBufferReserve();
 
 			List<VmTateguHontaiMergeInf> hontaiList =
 				this.tateguHontaiGrid.QueryData<VmTateguHontaiMergeInf>();
@@ -919,7 +918,7 @@ namespace K_FN_CLIENT.View
               this.tateguHontaiGrid.MultiRow.RowEnter += this.tateguHontaiGrid.MultiRow_RowEnter;
               this.tateguHontaiGrid.MultiRow.UserCurrentCellChanged += this.tateguHontaiGrid.MultiRow_UserCurrentCellChanged;
 				});
-				this.tateguMawariRedoUndoBufferCollect();
+				this.mawariRedoUndoBufferCollect();
 			});
 		}
 
@@ -983,7 +982,7 @@ namespace K_FN_CLIENT.View
 						return;
 				});
 
-				this.tateguMawariRedoUndoBufferCollect();
+				this.mawariRedoUndoBufferCollect();
 			}
 		}
 		#endregion
@@ -1145,7 +1144,7 @@ namespace K_FN_CLIENT.View
 			if (hontaiList.Count == 0)
 				return;
 
-			this.tateguHontaiRedoUndoBufferReserve();
+			this.hontaiRedoUndoBufferReserve();
 
 
 			QueryResult<VmBunriKubun> bunkat = null;
@@ -1229,7 +1228,7 @@ namespace K_FN_CLIENT.View
 			if (hontaiList.Count == 0)
 				return;
 
-			this.tateguHontaiRedoUndoBufferReserve();
+			this.hontaiRedoUndoBufferReserve();
 
 			QueryResult<VmBunriKubun> bunkat = null;
 

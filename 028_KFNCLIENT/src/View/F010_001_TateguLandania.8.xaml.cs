@@ -6,19 +6,13 @@ using GrapeCity.Win.MultiRow;
 using Infragistics.Windows.DockManager.Events;
 using IG_CLIENT_CUSTOM;
 using K_FN_CLIENT.Utility;
-using SOLREMEX.DataObject.Table;
-using SOLREMEX.DataObject.Table.List;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.Enum;
 using SOLREMEX.Utility;
 using SOLREMEX.ViewEnum;
 using ZENRARIA.Utility;
 using SOLREMEX.DataObject.DObject;
 using System.Windows.Media;
-using SOLREMEX.DataObject.Enum;
-using SOLREMEX.DataObject.EntityModel;
 using GrapeCity.Win.Editors;
-using BRATEFEN.Response;
 
 namespace K_FN_CLIENT.View
 {

@@ -1,5 +1,4 @@
 using System;
-using Infragistics.Windows.Input;
 using System.Linq;
 using System.Windows.Input;
 using System.Windows;
@@ -9,23 +8,13 @@ using System.Text;
 using SOLREMEX.DataObject.DObject;
 using K_FN_CLIENT.WindowsForm;
 using KS = SOLREMEX.Modeler.TateguLandaniaModeler;
-using SOLREMEX.DataObject.Table;
-using GALBELOR.Project;
 using SOLREMEX.Modeler;
-using GALBELOR.ViewModel;
-using GALBELOR.DataObject.EachDataTable;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.Util;
 using Infragistics.Windows.DataPresenter;
-using OK_SYMETEC.Modeler;
-using SOLREMEX.DataObject.Const;
-using OK_SYMETEC;
 using SOLREMEX;
 using SOLRADOR.ValueEditor;
 using Infragistics.Windows.Editors;
 using SOLREMEX.ViewEnum;
-using KK_COMMON_LIB.DataObject.Const;
-using K_BH_CLIENT;
 using GrapeCity.Win.MultiRow;
 
 namespace K_FN_CLIENT.View
@@ -33,33 +22,8 @@ namespace K_FN_CLIENT.View
     public partial class F010_001_TateguLandania
     {
         // 押下したキーによって、削除、切り取り、元に戻す等の、データ編集機能のキー操作に割り当てる
-        private enum DATA_EDIT_KEY_ASSIGN
-        {
-            NONE = 0,
-            COPY,
-            CUT,
-            CLEAR,
-            PASTE,
-            UNDO,
-            REDO,
-        }
 
         // 押下したキーによって、セルフォーカスを移動するキー操作に割り当てる
-        private enum MOVE_CELL_KEY_ASSIGN
-        {
-            NONE = 0,
-            UP,
-            DOWN,
-            LEFT,
-            RIGHT,
-            //-----------------
-            ROW_TOP,
-            ROW_END,
-            PAGE_TOP,
-            PAGE_END,
-            GRID_TOP,
-            GRID_END,
-        }
 
                
         #region 列の表示非表示設定 

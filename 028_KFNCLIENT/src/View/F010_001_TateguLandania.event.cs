@@ -8,15 +8,9 @@ using System.Windows.Input;
 using GrapeCity.Win.MultiRow;
 using Infragistics.Windows.DockManager;
 using Infragistics.Windows.Editors;
-using BRATEFEN.Component;
-using ZENRARIA.Modeler;
-using RALVELOR.ViewModel;
-using BRATEFEN.MessageBox;
-using BRATEFEN.Extension;
 using SOLREMEX.ViewEnum;
 using SOLREMEX.Modeler;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.Dao.K_FN_DataIO;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.DObject;
 

@@ -13,16 +13,12 @@ using System.Windows.Input;
 using System.Windows.Threading;
 using Infragistics.Windows.DataPresenter;
 using IG_CLIENT_CUSTOM;
-using IG_CLIENT_CUSTOM.CellAppearanceManaging;
 using IG_CLIENT_CUSTOM.XamDataGridField;
 using K_FN_CLIENT.Utility;
 using SOLRADOR;
 using SOLREMEX.Modeler;
 using SOLREMEX.DataObject;
 using SOLREMEX.Constant;
-using SOLREMEX.DataObject.Entity;
-using SOLREMEX.DataObject.Entity.MST;
-using SOLREMEX.DataObject.Entity.FNC;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.ViewEnum;
@@ -435,42 +431,6 @@ namespace K_FN_CLIENT.View
         /// 科目更新中と集計更新中で更新完了連鎖をさせるに
         /// </summary>
         bool kamokuCombo_IsDeciding { get; set; } = false;
-        /// <summary>
-        /// 科目コンボボックスの選択値が確定したら実行する処理
-        /// </summary>
-        /// <param name="bySelectionChanged">SelectionChangedによる処理ならtrue</param>
-        private async Task onDecidedKamokuCode(bool bySelectionChanged)
-        {
-            if (kamokuCombo_IsDeciding)
-            {
-                return;
-            }
-            kamokuCombo_IsDeciding = true;
-            try
-            {
-                int? kamokuCode = decodeInputCode(kamokuCombo);
-                VmTateguKigoInf data = tateguHontaiGrid.QueryActiveRecordData<VmTateguKigoInf>();
-                if (data == null)
-                {
-                    data = tateguHontaiGrid.QueryNearlyRecordData<VmTateguKigoInf>();
-                }
-                if (data == null)
-                {
-                    throw new InvalidOperationException();
-                }
-                // 科目で係数が変わるので、記録前の集計区分のほうが入力しやすいので先に実施
-                await data.UpdateKeisu(kamokuCode);
-                if (!data.SetKamokuCode(kamokuCode))
-                {
-                    kamokuCombo_ResetSelection(data.KamokuCode);
-                    return;
-                }
-            }
-            finally
-            {
-                kamokuCombo_IsDeciding = false;
-            }
-        }
 
         /// <summary>
         /// selectionChangedイベント時にも指定した科目の選択状態が解除されない問題対応
@@ -511,40 +471,6 @@ namespace K_FN_CLIENT.View
         /// 集計更新中と集計更新中で更新完了連鎖をさせるに
         /// </summary>
         bool shukeiCombo_IsDeciding { get; set; } = false;
-        /// <summary>
-        /// 集計区分コンボボックスの選択値が確定したら実行する処理
-        /// </summary>
-        /// <param name="bySelectionChanged">SelectionChangedによる処理ならtrue</param>
-        private async Task onDecidedShukeiCode(bool bySelectionChanged)
-        {
-            if (shukeiCombo_IsDeciding)
-            {
-                return;
-            }
-            shukeiCombo_IsDeciding = true;
-            try
-            {
-                int? shukeiCode = decodeInputCode(shukeiCombo);
-                VmTateguKigoInf data = tateguHontaiGrid.QueryActiveRecordData<VmTateguKigoInf>();
-                if (data == null)
-                {
-                    data = tateguHontaiGrid.QueryNearlyRecordData<VmTateguKigoInf>();
-                }
-                if (data == null)
-                {
-                    throw new InvalidOperationException();
-                }
-                if (!await data.SetShukeiCode(shukeiCode))
-                {
-                    shukeiCombo_ResetSelection(data.ShukeiCode);
-                    return;
-                }
-            }
-            finally
-            {
-                shukeiCombo_IsDeciding = false;
-            }
-        }
 
         /// <summary>
         /// selectionChangedイベント時にも指定した集計の選択状態が解除されない問題対応

@@ -19,15 +19,9 @@ using PRINELIX.Utility;
 using SOLREMEX.ViewEnum;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.Modeler;
-using SOLREMEX.QueryParameter;
 using SOLREMEX.Utility;
-using SOLREMEX.DataObject.View;
 using ZENRARIA.Utility;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.Utility.Query;
-using SOLREMEX.ViewEnum.Utility;
-using SOLREMEX.DataObject.Table;
-using PRINELIX.BusinessLogic;
 using System.Collections;
 using System.Windows.Threading;
 
@@ -320,13 +314,6 @@ namespace K_FN_CLIENT.View {
             return tateguHontaiGrid.SelectedItems.Records.Count > 0;
         }
 
-        /// <summary>
-        /// Declared async void so the command binding can call it like a plain handler; nothing
-        /// waits for editCommandDeleteRows to finish.
-        /// </summary>
-        private async void EditCommandDeleteRows_Execute(object obj) {
-            await editCommandDeleteRows();
-        }
 
         private void EditCommandAppendRows_Execute(object obj) {
             appendRows();

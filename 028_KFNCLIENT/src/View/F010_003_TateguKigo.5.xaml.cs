@@ -1,25 +1,15 @@
-using SOLREMEX.Configuration;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.DObject;
-using SOLREMEX.DataObject.HttpResponse;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.Modeler;
-using SOLREMEX.Util;
 using K_FN_CLIENT.Resource;
-using K_FN_CLIENT.Validate;
 using K_FN_CLIENT.Utility;
-using K_FN_CLIENT.Utility.Custom;
 using PRINELIX.Utility;
 using IG_CLIENT_CUSTOM;
-using K_FN_CLIENT.Behavior;
-using BRATEFEN.Common;
 using BRATEFEN.Utility;
 using ZENRARIA.Constant;
-using ZENRARIA.DataObject.DObject;
-using ZENRARIA.DataObject.DServer;
-using ZENRARIA.DataObject.ServerResponse;
 using ZENRARIA.Utility;
 using System;
 using System.Collections.Generic;
@@ -186,57 +176,6 @@ namespace K_FN_CLIENT.View
 
         #region << 静的データ取得 >>
 
-        /// <summary>
-        /// 処理開始時に取得が必要な静的データをロードする
-        /// </summary>
-        /// <returns></returns>
-        private async Task<bool?> loadStaticData()
-        {
-            // 建具パターン取得
-            // VmTateguKigoコレクションに結果を格納する場合、プロパティ変更の通知を行いたいので
-            // コレクションそのものではなくList<>のコンストラクタに渡して使う
-            vmTateguKigo.TateguPattern = new List<VmMappedImage<int?>>(
-                //ビューストレージでキャッシュした結果を利用する
-                ViewStorage.Instance.TateguKeijoLandania);
-
-            //共通オプション設定をDB取得
-            this.comOption = await DataLoader.GetComOptionInf();
-
-            // 計算オプション設定を取得
-            var result2 = await DataLoader.GetCalcOptionInf(
-                shoriKbn: SOLREMEX.Constant.FnCommonConstant.CAL_OPTION_SHORI_KBN.TATEGU_LANDANIA);
-
-            // 科目名取得
-            vmTateguKigo.KamokuNmList = await DataLoader.GetKamokuNmInf();
-
-            // 集計名取得
-            var wShukeiNmList = await DataLoader.GetShukeiNmInf();
-
-            // 無いマスタがあったら中止
-            if (vmTateguKigo.TateguPattern == null ||
-                this.comOption == null ||
-                result2 == null ||
-                vmTateguKigo.KamokuNmList == null ||
-                wShukeiNmList == null)
-            {
-                MessageBox.Show(Owner, Message.EZ999_008, Display.WIN_F010_003,
-                    MessageBoxButton.OK, MessageBoxImage.Warning);
-
-                return false;
-            }
-
-            this.calcOptionKaibetsuShukei = CalcOptionUtility.GetBoolean(result2, 21, 3);
-            this.calcOptionTateguSunpoShosuKbn = CalcOptionUtility.GetTateguSunpoShosuKbn(result2);
-
-            vmTateguKigo.HontaiKamokuList = TateguLandaniaModeler.MakeKamokuListUseHontai(vmTateguKigo.KamokuNmList, this.comOption)
-                .InsertBlankAtTop(); // ブランク行を挿入
-
-            vmTateguKigo.ShukeiNmList = wShukeiNmList
-                .ToList()
-                .InsertBlankAtTop();
-
-            return true;
-        }
 
         #endregion
 

@@ -11,19 +11,13 @@ using System.Windows.Threading;
 using Infragistics.Windows.Controls;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.Editors;
-using Infragistics.Windows.Helpers;
 using K_FN_CLIENT.Resource;
 using PRINELIX.Utility;
-using SOLREMEX.AttributeData.UserData;
-using SOLREMEX.AttributeData.UserDataType;
 using SOLREMEX.Constant;
-using SOLREMEX.DataObject.DataDefine;
-using SOLREMEX.DataObject.DBClass;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
 using BRATEFEN.Utility;
-using ZENRARIA.ApplicationData;
 using ZENRARIA.Utility;
 using IG_CLIENT_CUSTOM;
 
@@ -147,13 +141,6 @@ namespace K_FN_CLIENT.View
             }
         }
 
-        /// <summary>
-        /// 科目入力変更イベント
-        /// </summary>
-        private async void kamokuCombo_SelectionChanged(object sender, SelectionChangedEventArgs e)
-        {          
-            await this.onDecidedKamokuCode(true);
-        }     
 
         /// <summary>
         /// 科目入力チェック

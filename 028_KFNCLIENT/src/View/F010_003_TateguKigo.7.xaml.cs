@@ -3,14 +3,12 @@
 using IG_CLIENT_CUSTOM;
 using K_FN_CLIENT.Properties;
 using K_FN_CLIENT.Resource;
-using PRINELIX.Service.Common;
 using PRINELIX.Utility;
-using SOLREMEX.Constant.ServiceStatusConstant;
+using static SOLREMEX.Constant.ServiceStatusConstant;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
-using BRATEFEN.DataOperator;
 using BRATEFEN.Utility;
 using ZENRARIA.Utility;
 using System;
@@ -23,9 +21,7 @@ using System.Windows.Input;
 using Infragistics.Windows.DataPresenter;
 using System.Windows.Threading;
 using System.Windows.Controls.Primitives;
-using PRINELIX.Common;
 using System.Windows.Interop;
-using SOLREMEX.DataObject.Common;
 using System.Net.Http;
 #endregion
 

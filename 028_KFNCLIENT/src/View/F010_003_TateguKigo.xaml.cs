@@ -19,18 +19,13 @@ using K_FN_CLIENT.Command;
 using K_FN_CLIENT.Resource;
 using K_FN_CLIENT.Utility;
 using SOLREMEX.Constant;
-using SOLREMEX.Constant.Cell;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.DataService;
-using SOLREMEX.Logger;
 using SOLREMEX.Modeler;
 using SOLREMEX.Utility;
 
-using RALVELOR.Utils;
 using BRATEFEN;
-using BRATEFEN.Service;
 using ZENRARIA.Constant;
 using ZENRARIA.Utility;
 
@@ -56,44 +51,6 @@ namespace K_FN_CLIENT.View
         /// <summary>英字 (z) </summary>
         private const char CHAR_LOWER_Z = 'z';
         #endregion フラグ定義
-
-        #region 画面コントロール
-        internal Infragistics.Windows.Ribbon.RibbonWindowContentHost ribbonHost;
-        internal RALVELOR.KDockPanel windowContent;
-        internal RALVELOR.KMenu menu;
-        internal System.Windows.Controls.MenuItem menuEdit;
-        internal System.Windows.Controls.MenuItem menuCopy;
-        internal System.Windows.Controls.MenuItem menuPaste;
-        internal System.Windows.Controls.MenuItem menuInsertBlankRow;
-        internal System.Windows.Controls.MenuItem menuClear;
-        internal System.Windows.Controls.MenuItem menuDeleteRows;
-        internal System.Windows.Controls.MenuItem menuAppendRows;
-        internal System.Windows.Controls.MenuItem menuResetColumnWidth;
-        internal RALVELOR.KButton doClose;
-        internal RALVELOR.KButton doKaibetsuSuryo;
-        internal RALVELOR.KLabel kamokuTitle;
-        internal SOLRADOR.KFnMultiColumnComboBox kamokuCombo;
-        internal RALVELOR.KLabel shukeiTitle;
-        internal SOLRADOR.KFnMultiColumnComboBox shukeiCombo;
-        internal SOLRADOR.KFnXamDataGrid tateguHontaiGrid;
-        internal IG_CLIENT_CUSTOM.XamDataGridField.KMaskedTextField tateguHontaiGridField_TateguKigo;
-        internal SOLRADOR.XamDataGridField.KFnSingleColumnComboField tateguHontaiGridField_Keijo;
-        internal IG_CLIENT_CUSTOM.XamDataGridField.KNumericField tateguHontaiGridField_W;
-        internal IG_CLIENT_CUSTOM.XamDataGridField.KNumericField tateguHontaiGridField_H;
-        internal IG_CLIENT_CUSTOM.XamDataGridField.KNumericField tateguHontaiGridField_wA;
-        internal IG_CLIENT_CUSTOM.XamDataGridField.KNumericField tateguHontaiGridField_hB;
-        internal IG_CLIENT_CUSTOM.XamDataGridField.KCheckBoxField tateguHontaiGridField_HabakiKetsujo;
-        internal System.Windows.Controls.MenuItem gridCopy;
-        internal System.Windows.Controls.MenuItem gridPaste;
-        internal System.Windows.Controls.MenuItem gridInsertBlankRow;
-        internal System.Windows.Controls.MenuItem gridClear;
-        internal System.Windows.Controls.MenuItem gridDeleteRows;
-        internal System.Windows.Controls.MenuItem gridAppendRows;
-        internal System.Windows.Controls.MenuItem gridResetColumnWidth;
-        internal RALVELOR.KGroupBox tateguKeijoGroup;
-        internal RALVELOR.KGroupBox tateguPatternGroup;
-        internal SOLRADOR.KFnListBox tateguPattern;
-        #endregion 画面コントロール
 
         #region プロパティ定義
         /// <summary>

@@ -21,8 +21,8 @@ namespace K_FN_CLIENT.View {
         /// <param name="parameter">コマンドパラメータ</param>
         private async void ChangeBrimenixTypeKubunByCommand(object parameter) {
             if (parameter is F010_BRIMENIX_TYPE_KUBUN && (F010_BRIMENIX_TYPE_KUBUN)parameter != this.vmTateguKaibetsuSuryo.BrimenixTypeKubun) {
-                WRITE_AND_READ_RESULT wrr = await this.writeAndLoadEditData((F010_BRIMENIX_TYPE_KUBUN)parameter, this.vmTateguKaibetsuSuryo.NaigaiKubun, this.searchShiageKubun, this.searchKamokuCode, this.searchShukeiCode);
-                if (wrr == WRITE_AND_READ_RESULT.Success) {
+                WRITE_AND_READ_RESULT wrr = await this.writeAndReadEditData((F010_BRIMENIX_TYPE_KUBUN)parameter, this.vmTateguKaibetsuSuryo.NaigaiKubun, this.searchShiageKubun, this.searchKamokuCode, this.searchShukeiCode);
+                if (wrr == WRITE_AND_READ_RESULT.SUCCESS) {
                     this.vmTateguKaibetsuSuryo.OnPropertyChanged(CommonUtility.GetPropertyName(() => this.vmTateguKaibetsuSuryo.BrimenixTypeKubun));
                 }
                 else {
@@ -38,8 +38,8 @@ namespace K_FN_CLIENT.View {
         /// <param name="parameter">コマンドパラメータ</param>
         private async void ChangeNaigaiKubunByCommand(object parameter) {
             if (parameter is F010_NAIGAI_KUBUN && (F010_NAIGAI_KUBUN)parameter != this.vmTateguKaibetsuSuryo.NaigaiKubun) {
-                WRITE_AND_READ_RESULT wrr = await this.writeAndLoadEditData(this.vmTateguKaibetsuSuryo.BrimenixTypeKubun, (F010_NAIGAI_KUBUN)parameter, this.searchShiageKubun, this.searchKamokuCode, this.searchShukeiCode);
-                if (wrr == WRITE_AND_READ_RESULT.Success) {
+                WRITE_AND_READ_RESULT wrr = await this.writeAndReadEditData(this.vmTateguKaibetsuSuryo.BrimenixTypeKubun, (F010_NAIGAI_KUBUN)parameter, this.searchShiageKubun, this.searchKamokuCode, this.searchShukeiCode);
+                if (wrr == WRITE_AND_READ_RESULT.SUCCESS) {
                     this.vmTateguKaibetsuSuryo.OnPropertyChanged(CommonUtility.GetPropertyName(() => this.vmTateguKaibetsuSuryo.NaigaiKubun));
                 }
                 else {

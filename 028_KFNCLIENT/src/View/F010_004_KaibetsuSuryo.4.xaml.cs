@@ -9,7 +9,6 @@ using System.Windows.Documents;
 using System.Windows.Input;
 using IG_CLIENT_CUSTOM;
 using K_FN_CLIENT.Resource;
-using K_FN_CLIENT.Resource.CodeDisplay;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.ViewEnum;

@@ -5,13 +5,9 @@ using System.Windows;
 using System.Windows.Threading;
 using GrapeCity.Win.MultiRow;
 using Infragistics.Windows.Editors;
-using GALBELOR.EnumType;
 using K_FN_CAD_CLIENT;
-using K_FN_CLIENT.ViewModel;
 using SOLRADOR;
 using SOLREMEX;
-using SOLREMEX.DataObject.DataSetType;
-using SOLREMEX.DataObject.StaticDataType;
 using SOLREMEX.DataObject.UserDataType;
 using RALVELOR;
 using BRATEFEN;
@@ -106,7 +102,7 @@ namespace K_FN_CLIENT.View
                 {
                     // レコードの編集中だった場合は、編集中だったレコードを保存
                     // レコードの再取得を行う
-                    var result = await writeAndLoadEditData
+                    var result = await writeAndReadEditData
                         (vmTateguKaibetsuSuryo.BrimenixTypeKubun, vmTateguKaibetsuSuryo.NaigaiKubun, shiageKubun,
                         searchKamokuCode, searchShukeiCode);
 
@@ -198,7 +194,7 @@ namespace K_FN_CLIENT.View
                 {
                     // レコードの編集中だった場合は、編集中だったレコードを保存
                     // レコードの再取得を行う
-                    var result = await writeAndLoadEditData
+                    var result = await writeAndReadEditData
                         (vmTateguKaibetsuSuryo.BrimenixTypeKubun, vmTateguKaibetsuSuryo.NaigaiKubun, searchShiageKubun,
                         kamokuCode, searchShukeiCode);
 
@@ -279,7 +275,7 @@ namespace K_FN_CLIENT.View
                 {
                     // レコードの編集中だった場合は、編集中だったレコードを保存
                     // レコードの再取得を行う
-                    var result = await writeAndLoadEditData
+                    var result = await writeAndReadEditData
                         (vmTateguKaibetsuSuryo.BrimenixTypeKubun, vmTateguKaibetsuSuryo.NaigaiKubun, searchShiageKubun,
                         searchKamokuCode , shukeiCode);
 

@@ -18,7 +18,6 @@ using K_FN_CLIENT.Properties;
 using K_FN_CLIENT.Utility;
 using SOLREMEX;
 using K_FN_CLIENT.WindowsForm;
-using SOLREMEX.ClientPack;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.ViewEnum;

@@ -7,12 +7,10 @@ namespace K_FN_CLIENT.View
     using SOLREMEX.Constant;
     using SOLREMEX.DataObject.UserDataType;
     using SOLREMEX.DataObject.ViewModel;
-    using SOLREMEX.DataService;
     using SOLREMEX.Modeler;
     using SOLREMEX.ViewEnum;
     using K_FN_CLIENT.Resource;
     using K_FN_CLIENT.Utility;
-    using K_FN_CLIENT.View.FnGridPart;
     using K_FN_CLIENT.WindowsForm;
     using System;
     using System.Collections.Generic;

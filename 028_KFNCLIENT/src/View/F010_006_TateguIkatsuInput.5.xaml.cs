@@ -17,9 +17,7 @@ using SOLREMEX.Constant;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.DataObject.UserDataType.Input;
 using SOLREMEX.DataObject.ViewModel;
-using K_FN_SERVER.Logic;
 
 namespace K_FN_CLIENT.View
 {

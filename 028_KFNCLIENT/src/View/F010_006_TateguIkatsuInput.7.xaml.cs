@@ -3,20 +3,13 @@ using IG_CLIENT_CUSTOM;
 using K_FN_CLIENT.Resource;
 using K_FN_CLIENT.Utility;
 using PRINELIX.Utility;
-using SOLREMEX.ClientSvc;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject;
-using SOLREMEX.DataObject.Collection;
 using SOLREMEX.DataObject.DObject;
-using SOLREMEX.DataObject.DObject.Tategu;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
-using SOLREMEX.Macros;
 using SOLREMEX.Modeler;
-using SOLREMEX.Querier;
-using SOLREMEX.SelModeler;
 using SOLREMEX.ViewEnum;
-using SOLREMEX.Writer;
 using BRATEFEN.Utility;
 using SOLREMEX.DataObject.ViewModel;
 using System;
@@ -82,20 +75,6 @@ namespace K_FN_CLIENT.View
             await this.executeMasterReference();
         }
 
-        /// <summary>
-        /// 参照呼出ボタンのクリック処理
-        /// </summary>
-        private async Task executeMasterReference()
-        {
-            if (this.referenceMasterType() is F010_MASTER_SHUBETSU masterType &&
-                this.convertToMeishoMasterShubetsu(masterType) is MASTER_SHUBETSU shubetsu)
-            {
-                // 呼出オプションを取得する
-                int? kickOption = this.queryMasterReferenceKickOption(shubetsu);
-
-                await this.processMenu.MeishoMasterRequest(shubetsu, YOBIDASHI_MODE.SELECT, kickOption);
-            }
-        }
         /// <summary>
         /// パターン参照呼出し
         /// </summary>

@@ -3,22 +3,14 @@ using GrapeCity.Win.MultiRow;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
 using Infragistics.Windows.Editors.Events;
-using Infragistics.Windows.Helpers;
 using Infragistics.Windows.Ribbon;
 using IG_CLIENT_CUSTOM;
 using K_FN_CLIENT.Command;
 using K_FN_CLIENT.Utility;
 using K_FN_CLIENT.WindowsForm;
-using SOLREMEX.Common;
 using SOLREMEX.Constant;
-using SOLREMEX.DData;
-using SOLREMEX.DObject;
-using SOLREMEX.EventModeler;
-using SOLREMEX.SettingDefine;
 using SOLREMEX.Utility;
-using SOLREMEX.UtilSuperClass;
 using SOLREMEX.ViewEnum;
-using SOLREMEX.ViewModel;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -31,12 +23,7 @@ using RALVELOR;
 using ZENRARIA;
 //インポート追加↓
 using System.Collections.ObjectModel;
-using System.Windows.Interactivity;
 using SOLREMEX.Modeler;
-using SOLREMEX.Bridge.ClientServerCSBridge;
-using SOLREMEX.Bridge.ClientServerCSBridge.ClientV5S170Common;
-using K_FN_CLIENT.WindowsForm.CustomEditors;
-using K_FN_CLIENT.WindowsForm.Common;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
@@ -108,29 +95,6 @@ namespace K_FN_CLIENT.View
             return screen.exitCode;
         }
 
-        /// <summary>
-        /// 排他制御を行います。
-        /// </summary>
-        /// <param name="owner">親コントロール。</param>
-        /// <param name="kubun"></param>
-        /// <returns>排他制御の成否。</returns>
-        private static async Task<bool?> exclusion(Window owner, LOCK_KBN kubun)
-        {
-            LockManager lockManager = new LockManager().SetCaller(owner);
-            bool lockResult = await lockManager.ExecLockAsyncWithR(true, kubun);
-            if (!lockResult)
-            {
-                failOnExecuteBecauseLock(owner, lockManager);
-                return null;
-            }
-            bool refleshResult = await lockManager.ExecRefleshAsyncWithR(true);
-            if (!refleshResult)
-            {
-                failOnExecute(owner, refleshResult);
-                return null;
-            }
-            return true;
-        }
 
         #endregion 処理モードメソッド
 

@@ -8,7 +8,6 @@ using PRINELIX.Utility;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.WebService;
-using BRATEFEN.Constant;
 using BRATEFEN.Utility;
 
 namespace K_FN_CLIENT.View {

@@ -5,7 +5,6 @@ namespace K_FN_CLIENT.View
     using Infragistics.Windows.DataPresenter;
     using Infragistics.Windows.Editors;
     using K_FN_CLIENT.Resource;
-    using K_FN_CLIENT.Service;
     using K_FN_CLIENT.Utility;
     using SOLRADOR;
     using SOLRADOR.ValueEditor;
@@ -14,11 +13,9 @@ namespace K_FN_CLIENT.View
     using SOLREMEX.DataObject.UserDataType;
     using SOLREMEX.DataObject.ViewModel;
     using SOLREMEX.Modeler;
-    using K_FN_SERVER.Service;
     using RALVELOR;
     using ZENRARIA.Constant;
     using ZENRARIA.DataObject;
-    using ZENRARIA.Service;
     using ZENRARIA.Utility;
     using System;
     using System.Collections.Generic;
@@ -491,34 +488,6 @@ namespace K_FN_CLIENT.View
             return false;
         }
 
-        /// <summary>
-        /// 変更有無をチェックして、変更があった場合にどうするかをユーザに判断を仰ぐ
-        /// </summary>
-        /// <returns>値変更があった時は処理可否を、なかったら「OK」で返す</returns>
-        private async Task<bool> updateEditCheck()
-        {
-            // 編集があるか判定結果
-            bool changedJudge = false;
-
-            // 入力要素があるか調べる
-            changedJudge = await this.judgeIsChanged();
-
-            // 対象データが一つでも変更されていたら
-            if (changedJudge)
-            {
-                // 確認メッセージ枠を出したが「いや、いいわ」って言われたら処理終了
-                if (CommonUtility.ConfirmDistructiveOperation() != true)
-                {
-                    return false;
-                }
-
-                // 終了する前に保存する
-                return await this.saveInputData();
-
-            }
-            // 特にこれといった変更はない
-            return true;
-        }
         #endregion
 
         #region 構造物横幅一覧ほかを部屋一式から更新する
@@ -1199,43 +1168,6 @@ namespace K_FN_CLIENT.View
 
         #region キー入力動作
 
-        /// <summary>
-        /// 部屋一覧のキー入力動作
-        /// </summary>
-        /// <param name="sender">イベント検出オブジェクト</param>
-        /// <param name="e">イベント引数</param>
-        private void heyaListData_PreviewKeyDown(object sender, KeyEventArgs e)
-        {
-            // 動作修正して再SelectしたあとにタブAPIで移動させると次の動作を忘れるから
-            // クリックと分けて関数化する
-            switch (e.Key)
-            {
-                case Key.Tab:
-                    // シフトだったら戻して、それ以外だったらタブ順に移動
-                    if ((Keyboard.Modifiers & ModifierKeys.Shift) != ModifierKeys.Shift)
-                    {
-                        // 次のセル移動
-                        if (!this.isMovableKeyAssign(this.heyaListData,
-                                SOLREMEX.Constant.FnCommonConstant.MOVE_CELL_KEY_ASSIGN.TAB, e.OriginalSource))
-                        {
-                            e.Handled = true;
-                        }
-                    }
-                    else
-                    {
-                        // 前のセル移動
-                        if (!this.isMovableKeyAssign(this.heyaListData,
-                                SOLREMEX.Constant.FnCommonConstant.MOVE_CELL_KEY_ASSIGN.SHIFT_TAB, e.OriginalSource))
-                        {
-                            e.Handled = true;
-                        }
-                    }
-                    break;
-                default:
-                    // 特になにもないキーを入力された場合は関連なしのキーとみなす
-                    break;
-            }
-        }
 
         /// <summary>
         /// データの検索セルの入力可否を判定する

@@ -10,23 +10,14 @@ using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
 using Infragistics.Windows.Editors;
 using IG_CLIENT_CUSTOM;
-using K_BH_CLIENT.Utility;
-using K_BH_CLIENT.View;
-using K_BH_CLIENT.ViewModel;
 using SOLREMEX.ViewEnum;
 using K_FN_CLIENT.Utility;
 using K_FN_CLIENT.View;
-using K_FN_CLIENT.ViewModel;
 using SOLRADOR.ValueEditor;
-using SOLREMEX.DataObject.DB_Table;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.ViewModel;
-using BRATEFEN.Exceptions;
-using BRATEFEN.Func;
 using BRATEFEN.Utility;
 using ZENRARIA;
-using ZENRARIA.Exceptions;
-using ZENRARIA.Messaging;
 using ZENRARIA.Utility;
 
 

@@ -3,17 +3,11 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using IG_CLIENT_CUSTOM;
-using IG_CLIENT_CUSTOM.UserImpl;
 using Infragistics.Controls.Editors;
 using SOLREMEX;
 using SOLREMEX.CheckCalc;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.Service;
-using SOLREMEX.Service.Common;
-using SOLREMEX.Service.Common.Implement;
-using SOLREMEX.Service.Implement;
-using SOLREMEX.Service.Caller;
 using K_FN_CLIENT.Resource;
 using GrapeCity.Win.Editors;
 using System;
@@ -30,9 +24,7 @@ namespace K_FN_CLIENT.View
     {
         const string EG100_007_PARAM = "階Sと";
 
-        private bool typeBetsuFlg{ get; set; }
 
-        private UdtMstComOptionInf comOptionInf { get; set; }
 
         private VmShiageRoomList vmShiageRoomList { get; set; }
 

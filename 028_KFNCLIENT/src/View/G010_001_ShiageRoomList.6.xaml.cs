@@ -6,24 +6,14 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Input;
 using System.Windows.Controls;
-using K_FN_CLIENT.Abstract;
 using K_FN_CLIENT.Resource;
-using K_FN_CLIENT.Service;
 using K_FN_CLIENT.Utility;
 using SOLREMEX.Constant;
 
-using UtilityKFn = K_FN_CLIENT.Utility.FnUtility;
-using UtilCommonKFn = K_FN_CLIENT.Utility.FnCommonUtility;
-using KCns = K_FN_CLIENT.Resource.Constant;
-using CnsMsg = K_FN_CLIENT.Resource.Constant.MsgId;
-using CnsBtn = K_FN_CLIENT.Resource.Constant.MsgBtn;
-using CnsMsgId = ZENRARIA.Constant.MessageId;
-using CnsMsgBtn = ZENRARIA.Constant.MessageBtn;
 
 using BRATEFEN;
 using ZENRARIA.Utility;
 
-using static K_FN_CLIENT.Resource.Constant;
 using static K_FN_CLIENT.Resource.Display;
 using Infragistics.Windows.DataPresenter.Events;
 using Infragistics.Windows.DataPresenter;

@@ -4,12 +4,10 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 
-using PRINELIX.Resource;
 using PRINELIX.Utility;
 
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.DObject;
-using SOLREMEX.DataObject.Entity;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
@@ -17,8 +15,6 @@ using SOLREMEX.DataObject.WebService;
 using BRATEFEN.Utility;
 
 using ZENRARIA.Constant;
-using ZENRARIA.DataObject.Entity;
-using ZENRARIA.DataObject.DObject;
 
 using IG_CLIENT_CUSTOM;
 
@@ -26,8 +22,6 @@ using GrapeCity.Win.MultiRow;
 
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
-using Infragistics.Windows.DataPresenter.Native;
-using K_FN_CLIENT.Class;
 
 using K_FN_CLIENT.Utility;
 using K_FN_CLIENT.Resource;

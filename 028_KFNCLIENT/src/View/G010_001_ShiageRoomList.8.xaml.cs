@@ -1,4 +1,3 @@
-using K_FN_CLIENT.Property;
 using ZENRARIA.Utility;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.ViewModel;
@@ -10,33 +9,21 @@ using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Documents;
 using IG_CLIENT_CUSTOM;
-using BRATEFEN.ControlLib;
-using SOLREMEX.DataObject.ExcelData;
 using BRATEFEN.Utility;
 using PRINELIX.Utility;
-using K_FN_CLIENT.Util.CommonDialog;
-using COMMON_CLIENT_LIB.Utility;
 using Infragistics.Windows.DataPresenter.Events;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.Editors.Events;
-using ExcelCreator;
 using ZENRARIA;
-using Infragistics.Windows.Calculations;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
 using Infragistics.Windows.Editors;
-using K_FN_CLIENT.Util.DesktopAlertNotification;
 using System.Xml.XPath;
-using BRATEFEN.UserFormLib.Util;
 using System.Windows.Interop;
 using System.Windows.Forms;
 using System.Threading.Tasks;
-using KBL_MAIN;
-using Infragistics.Documents.Excel;
-using Infragistics.Documents.Report.Excel;
 using GrapeCity.Win.Editors;
-using PRINELIX.Primitives;
 
 namespace K_FN_CLIENT.View
 {

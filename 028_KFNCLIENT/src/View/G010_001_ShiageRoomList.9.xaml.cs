@@ -7,36 +7,29 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
 
-using Infragistics.Collections;
 using Infragistics.Windows;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
 using Infragistics.Windows.Editors;
 using Infragistics.Windows.Editors.Events;
-using Infragistics.Windows.Helpers;
 using Infragistics.Windows.Ribbon;
 
 using GrapeCity.Win.MultiRow;
 
-using ExcelCreator.Core;
 
 using IG_CLIENT_CUSTOM;
 
 using ZENRARIA.Utility;
 using BRATEFEN.Utility;
-using BRATEFEN.Controls;
 
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
-using SOLREMEX.DataAccess.FNClient;
 using SOLREMEX.CheckCalc;
 using K_FN_CLIENT.Resource;
 using PRINELIX.Utility;
-using PRINELIX.CheckCalc;
-using PRINELIX.Exception;
 
 using static SOLREMEX.Constant.FnCommonConstant;
 

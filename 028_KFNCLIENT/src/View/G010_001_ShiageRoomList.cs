@@ -13,7 +13,6 @@ using System.Windows.Controls;
 
 using BRATEFEN.Utility;
 
-using SOLREMEX.DataObject.VariableObject;
 using K_FN_CLIENT.Utility;
 using System.Net.Http;
 using System.Collections;
@@ -21,7 +20,6 @@ using SOLREMEX.DataObject.WebService;
 using System;
 using System.Threading.Tasks;
 using BRATEFEN;
-using SOLREMEX.DataObject.UserDataType.ExtendMes;
 using IG = IG_CLIENT_CUSTOM;
 
 namespace K_FN_CLIENT.View

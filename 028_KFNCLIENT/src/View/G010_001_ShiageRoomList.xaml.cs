@@ -12,19 +12,12 @@ using System.Windows.Controls.Primitives;
 
 using IG_CLIENT_CUSTOM;
 
-using RALVELOR.Common;
-using BRATEFEN.Common;
 
-using RALVELOR.Constant;
 using SOLREMEX.Constant;
-using RALVELOR.TextBox;
-using SOLRADOR.Property.Holder;
 
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.DataObject.DObject;
 using ZENRARIA.DataObject.UserDataType;
 using ZENRARIA.Constant;
-using ZENRARIA.Exceptions;
 
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.DObject;
@@ -37,25 +30,12 @@ using K_FN_CLIENT.Utility;
 
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
-using RALVELOR.CustomDataPresenter;
-using RALVELOR.Property;
 using Infragistics.Windows.Editors;
-using K_FN_CLIENT.View.Const;
 
-using BRATEFEN.Exceptions;
-using K_FN_CLIENT.View.Common;
 using ZENRARIA.Utility;
 using SOLRADOR.XamDataGridField;
-using SOLREMEX.Dao.XmlDao.Settings;
-using SOLREMEX.ViewEnum.Common;
 using System.ComponentModel.DataAnnotations;
-using SOLREMEX.Common;
-using SOLRADOR.Common.K_FN_XamDateTimeEditor;
-using K_FN_CLIENT.View.G030;
-using SOLREMEX.DataObject.UserDataType.ShisanAdd;
 using SOLRADOR.ValueEditor;
-using RALVELOR.TextBox.SymetecXamTextEditor;
-using ZENRARIA.DB;
 using ZENRARIA.Utility;
 
 namespace K_FN_CLIENT.View
@@ -70,24 +50,6 @@ namespace K_FN_CLIENT.View
         #region ウィンドウ処理 Closing
 
 
-        /// <summary>
-        /// ウィンドウ終了時処理
-        /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
-        private async void KXamRibbonWindow_Closing(object sender, CancelEventArgs e)
-        {
-            base.windowClosing(sender, e, shiageRedoUndoBuffer);
-
-
-            // もしtrue に再設定していたら、ここで戻す
-            m_messageMapForwarder.isInDismissing = false;
-
-            // 無条件にヌルにする
-            m_messageMapForwarder = null;
-                        
-
-        }
 
         #endregion
 
@@ -391,45 +353,6 @@ namespace K_FN_CLIENT.View
             await copyCommand(null);
         }
 
-        /// <summary>
-        /// 編集コピー・シフト＋削除 共用
-        /// </summary>
-        /// <param name="e">編集コピー or シフト＋削除</param>
-        /// <returns>true:処理済 false:未処理</returns>
-        private async Task<bool> copyCommand(KeyEventArgs e)
-        {
-            // 貸室 内部処理
-
-            // アクティブセルがあり、かつ、そのセルが編集セル
-            if (heyaListData.ActiveCell != null && heyaListData.ActiveCell.IsInEditMode)
-            {
-                dataEditToActiveCellEditor(heyaListData
-                    , DATA_EDIT_KEY_ASSIGN.COPY
-                    , e
-                );
-                return true;
-            }
-
-            if (e != null)
-            {
-                e.Handled = true;
-            }
-
-            // 選択貸室矩形範囲にフィールドがあるセルのコレクション
-            var cellSelectionModify = queryHeyaCellSelection();
-
-            // 貸室選択セルがないなら
-            if (cellSelectionModify == null || cellSelectionModify.Count == 0)
-            {
-                return false;
-            }
-
-            // 選択貸室矩形行・列を文字列化
-            var cellText = makeStringFromCellSelection(cellSelectionModify);
-
-            saveClipboard(cellText);
-            return true;
-        }
 
         #endregion
 

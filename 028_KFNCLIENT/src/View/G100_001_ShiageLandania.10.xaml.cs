@@ -1,33 +1,17 @@
 using System.Windows;
 using System.Windows.Controls;
-using K_FN_CLIENT.ViewModel;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
-using ZENRARIA.Buisiness_Logic;
-using BRATEFEN.Common.Utility;
-using SOLREMEX.View;
-using SOLREMEX.Common.Utility;
 using Infragistics.Windows.Editors;
-using Infragistics.Controls.Menus;
 using Infragistics.Controls.Editors;
-using ZENRARIA.Buisiness_Logic.Search;
-using ZENRARIA.Common.Data;
-using ZENRARIA.Common.Utility;
 using System.Windows.Forms;
-using BRATEFEN.Common;
-using ZENRARIA.Buisiness_Logic.Common;
-using BRATEFEN.Common.Command;
-using K_BIM.CADDataInterpreter.CAD.Input;
-using K_BIM_IMPORT_IN.dataAccess;
-using GALBELOR.Common.Utility;
-using K_FN_CLIENT.Common.Utility;
 
 namespace K_FN_CLIENT.View
 {
     /// <summary>
     /// G100_001_ShiageLandania.xaml の相互作用ロジック
     /// </summary>
-    public partial class G100_001_ShiageLandania : IG_CLIENT_CUSTOM.KXamRibbonWindow, SOLREMEX.Common.Interface.IReceivableFromParent, SOLREMEX.Common.Interface.IReceivableFromParentMaster
+    public partial class G100_001_ShiageLandania : IG_CLIENT_CUSTOM.KXamRibbonWindow, IReceivableFromParent, IReceivableFromParentMaster
     {
 
 

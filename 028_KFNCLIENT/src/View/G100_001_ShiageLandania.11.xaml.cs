@@ -3,6 +3,7 @@ namespace K_FN_CLIENT.View
     using System.Windows;
     using IG_CLIENT_CUSTOM;
     using SOLREMEX;
+    using ViewEnum = SOLREMEX.ViewEnum;
 
     /// <summary>
     /// Xaml of G100_001ShiageLandania 

@@ -25,23 +25,15 @@ using RALVELOR;
 using SOLRADOR;
 using K_FN_CLIENT.Utility;
 using BRATEFEN.Utility;
-using BRATEFEN.Control;
-using BRATEFEN.Function;
-using BRATEFEN.Proxy;
-using BRATEFEN.ValueConverter;
-using RALVELOR.AreaDefinition;
 using ZENRARIA.Constant;
 using ZENRARIA.Utility;
 using SOLREMEX.Constant;
 using SOLREMEX.Utility;
-using SOLREMEX.Message;
 using SOLREMEX.ViewEnum;
 using K_FN_CLIENT.WindowsForm;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
-using IG_CLIENT_CUSTOM.ViewModel;
 using SOLREMEX.DataObject.DObject;
-using SOLREMEX.Function;
 using SOLREMEX.CheckCalc;
 
 using WinForms = System.Windows.Forms;
@@ -789,95 +781,6 @@ namespace K_FN_CLIENT.View {
 			}
 		}
 
-		/// <summary>
-		/// クラウドからのダウンロード
-		/// <param name="localCadPath">ローカルパス</param>
-		/// <param name="serverCadFolderPath">サーバーのパス</param>
-		/// <param name="bukenName">物件名№</param>
-		/// </summary>
-		private async Task<bool> downloadCADFolder(string localCadPath, string serverCadFolderPath, string bukenName) {
-			string extension = string.Empty;
-			SYNC_MAKE_FILELISTInf filelistInf = new SYNC_MAKE_FILELISTInf();
-
-			try {
-
-				using (HttpClientHandler._clientHandler)
-				using (HttpClient client = new HttpClient(HttpClientHandler._clientHandler)) {
-					// 業務共通処理　同期メソッド　固定ファイル取得
-					filelistInf.PARAMS_PATH = serverCadFolderPath;
-					filelistInf.LIST_KYOTU_KBN = (int)CLIENT_CONSTANT.LIST_KYOTU_KBN.KOTI;
-					filelistInf.CAD_KYOTU_KBN = (int)CLIENT_CONSTANT.CAD_KYOTU_KBN.NORMAL;
-					IEnumerable<FileInf> fileList = await processMenu.GetSyncMakeFileList(client, filelistInf);
-					if (fileList == null || fileList.Count() <= 0) {
-						// 0件ならエラー
-						// FTP連携に失敗しました
-						ClientCommonUtility.DispMessageBoxErr(CLIENT_GMSG000.getMessage((int)CLIENT_GMSG000.GMSG000_MESSAGE_NO.FTP_ERROR), this.Title);
-						LogUtility.Debug("GetSyncMakeFileListの応答が0件のため中断");
-						return false;
-					}
-
-					// 取得したパスとマスタ登録楽ｐをチェックし、一致しないものは除く
-					List<string> DisableExtensions = HikisuUtility.GetProjectSettingValue("DisableExtensions").Split(',').ToList();
-					List<FileInf> extensionCheckList = new List<FileInf>();
-					foreach (FileInf fiinf in fileList) {
-						if (fiinf.FileName.Contains('.')) {
-							extension = fiinf.FileName.Substring(fiinf.FileName.LastIndexOf('.') + 1);
-							if (!DisableExtensions.Contains(extension)) {
-								extensionCheckList.Add(fiinf);
-							}
-						} else {
-							// 拡張子がない場合はDmpファイルとして登録する
-							extensionCheckList.Add(fiinf);
-						}
-					}
-					if (extensionCheckList.Count <= 0) {
-						// 該当なしの場合
-						// マスタに登録されていない拡張子
-						ClientCommonUtility.DispMessageBoxErr(CLIENT_GMSG000.getMessage((int)CLIENT_GMSG000.GMSG000_MESSAGE_NO.EXTENSION_NOT_CHECK_MASTER), this.Title);
-						return false;
-					}
-
-					// 作成日時を過去日時にしたCADを連携する為にCAD設定されているファイルを全てを取得する。
-					List<string> files = Directory.GetFiles(localCadPath, "*", SearchOption.AllDirectories).ToList();
-					DateTime latnowtime = DateTime.Now.AddSeconds(-1);
-					foreach (string file in files) {
-						// ファイルの存在確認とフォルダの生成
-						File.SetCreationTimeUtc(file, latnowtime);
-						File.SetLastWriteTime(file, latnowtime);
-					}
-
-					// 業務共通処理　同期メソッド　上位ファイルダウンロード
-					filelistInf.FILE_LIST = extensionCheckList.Where(p => p.GetType().Name == "FileInfo" && p.FileName.EndsWith(COM_CONSTANT.CAD_DIRECTRY_EXTENSION)).ToList();
-
-					//CADプロジェクトファイルをGMスキーマから取得しdmpフォルダに生成する
-					int insertCnt = processMenu.InsertPdItemCreCad(filelistInf.FILE_LIST, COM_CONSTANT.CAD_DIRECTRY_EXTENSION, localCadPath);
-					LogUtility.Info("プロジェクトファイルの登録件数: " + insertCnt.ToString() + "件");
-					if (insertCnt == 0) {
-						LogUtility.Debug("プロジェクトの登録に失敗しました。CADは起動しません。");
-						return false;
-					}
-					filelistInf.FILE_LIST = extensionCheckList.Where(p => p.GetType().Name == "FileInfo" && !p.FileName.EndsWith(COM_CONSTANT.CAD_DIRECTRY_EXTENSION)).ToList();
-
-					insertCnt = processMenu.InsertPdItemCreCad(filelistInf.FILE_LIST, COM_CONSTANT.CAD_FILE_EXTENSION, localCadPath);
-					LogUtility.Info("CADファイルの登録件数: " + insertCnt.ToString() + "件");
-					if (insertCnt == 0) {
-						LogUtility.Debug("CADファイルの登録に失敗しました。CADは起動しません。");
-						return false;
-					}
-					LogUtility.Info("ファイルリスト取得経過：" + extensionCheckList.Count() + "件中" + filelistInf.FILE_LIST.Count() + "件成功");
-					if (filelistInf.FILE_LIST.Count() == 0) {
-						return false;
-					}
-					LogUtility.Debug("DXFファイルリスト : " + filelistInf.FILE_LIST.Count() + "件取得");
-					return true;
-				}
-			} catch (Exception ex) {
-				// ファイルのダウンロードに失敗しました。
-				ClientCommonUtility.DispMessageBoxErr(CLIENT_GMSG000.getMessage((int)CLIENT_GMSG000.GMSG000_MESSAGE_NO.CAD_FILE_DOWNLOAD_ERROR), this.Title);
-				LogUtility.Error("downloadCADFolder:予期せぬエラー", ex);
-				return false;
-			}
-		}
 
 		/// <summary>
 		/// クラウドへのアップロード

@@ -12,12 +12,8 @@ using System.Windows.Input;
 using System.Windows.Interop;
 using System.Windows.Threading;
 using IG_CLIENT_CUSTOM;
-using BRATEFEN.Dialog;
-using BRATEFEN.Error;
 using ZENRARIA.Constant;
 using ZENRARIA.DataObject.ViewModel;
-using ZENRARIA.Error;
-using ZENRARIA.Log;
 using ZENRARIA.Utility;
 using SOLREMEX.Constant;
 using WinForm = System.Windows.Forms;
@@ -26,26 +22,14 @@ using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
 using Infragistics.Windows.Controls;
 using GrapeCity.Win.MultiRow;
-using ZENRARIA.DataObject.IEnumerable;
 using SOLREMEX.DataObject.ViewModel;
-using BRATEFEN.ViewModel;
 using SOLREMEX.DataObject.DObject;
-using ZENRARIA.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLRADOR;
 using SOLREMEX.ViewEnum;
-using SOLREMEX.Menu.G_GAMEN.G100_SHA_SHIAGE_LANDANIA;
-using SOLREMEX.DataObject.AllEnum;
-using SOLREMEX.DataObject.DObject.GamenInf;
 using SOLREMEX.CheckCalc;
-using System.Windows.Interactivity;
-using K_FN_CLIENT.Query;
 using K_FN_CLIENT.Utility;
 using K_FN_CLIENT.WindowsForm;
-using ZENRARIA.Impl;
-using K_FN_CLIENT.CheckCalc;
-using ZENRARIA.DataObject.DObject.DbAccessCondition.SelectCondition.Join;
-using BRATEFEN.Construct;
 
 namespace K_FN_CLIENT.View
 {
@@ -793,15 +777,6 @@ namespace K_FN_CLIENT.View
             SetBuiAndConMark();
         }
 
-        /// <summary>
-        /// 室グループに室を追加する
-        /// </summary>
-        /// <returns>処理結果</returns>
-        private async Task<bool> kickAppendRoom()
-        {
-            await vmShiageLandania.AppendShiageLandaniaRoom(); //室グループの室の追加
-            return true;
-        }
 
         /// <summary>
         /// 室削除の実行状態
@@ -1238,85 +1213,6 @@ namespace K_FN_CLIENT.View
             }
         }
 
-        /// <summary>
-        /// 室の行挿入を試みる
-        /// </summary>
-        /// <param name="parameter"></param>
-        /// <returns>挿入が成功したかどうか</returns>
-        private async Task<bool> editCommandInertCopiedRows(object parameter)
-        {
-            IDataObject clipboard = Clipboard.GetDataObject();
-            if (clipboard == null)
-            {
-                return false;
-            }
-            string param = clipboard.GetData(DataFormats.StringFormat) as string;
-
-            bool isParse = CopyHeyaJoker.Parse(param, out CopyHeyaJoker ejob);
-            if (!isParse)
-            {
-                new WarningDialog("W068").ShowDialog();
-                return false;
-            }
-
-            //文字化け文字列の処理
-            if (ejob.AllAppendRowDeleteEntryUnAvailable())
-            {
-                new WarningDialog("W068").ShowDialog();
-                return false;
-            }
-            else
-            {
-                //DataAvailableからのAnavailable除外
-                ejob.AllAppendRowDeleteEntryUnAvailable();
-            }
-
-            ejob.SelectedRows.ToList().ForEach(x => x.MIN_ELM_NO = (int?)vmShiageLandania.GenerateSekisetuMinElm());
-            //切り取り先を検査する為に受信する．
-            vmShiageLandania.HeyaCutCopy = new CopyHeyaJoker(meisaiData);
-
-            bool mixed = vmShiageLandania.HeyaCutCopy.CheckMixedKenchikuKigoSecondRow(ejob, heyaListData.MultiRow.CurrentRow.RowIndex);
-
-            if (!mixed)
-            {
-                new WarningDialog("W144").ShowDialog();
-                return false;
-            }
-
-            DiffSet set = detectionDiff();
-            {
-                //受信した変数を代入する
-                vmShiageLandania.EditHeyaRemoveCreateData();
-
-                await meisaiData.AllCountExractData();
-                RestrictionQuery.instance.LANDANIA_LIST_COUNT = meisaiData.LandaniaListCount;
-
-                vmShiageLandania.HeyaCutCopy.InputCopyTransactionControl(ejob);
-
-                DiffGrid2.applyDataSourceUpdates(vmShiageLandania.KigoHyo, set.Grid2);
-                meisaiData.applyDataSourceUpdates(meisaiData, set.Grid1);
-                //引数に格納されている変更を反映して，残りの変更を返す
-                set = applyDiff(set);
-
-                DiffGrid4.applyDataSourceUpdates(vmShiageLandania.ReadHeyaRemove, set.Grid4);
-
-                //再計算処理
-                vmShiageLandania.ReadShiageLandaniaRoom = await vmShiageLandania.ReReadShiageLandaniaReadShiageLandaniaRoom();
-
-                //ここで室数の最終計算が必要
-                showRoomsCountInfo();
-
-                //校正機使用寸法がMatchでないものと手動設定されていたものに色を付けます（校正機使用寸法がMatchでないもの優先）
-                setKyoseIShiyoSunpoStyle(heyaListData.MultiRow);
-
-                //該当室以外のショットは閉じる
-                heyaListData.ChangeShotInf(heyaListData.MultiRow.CurrentRow.Cells[0]);
-
-                ejob = null;
-                heyaListData.MultiRow.Refresh();
-                return true;
-            }
-        }
 
         /// <summary>
         /// 「クリア」実行状態

@@ -3,40 +3,26 @@ using System.Linq;
 using System.Collections.Generic;
 using IG_CLIENT_CUSTOM;
 using ZENRARIA.Constant;
-using ZENRARIA.Constant.ViewModelConst;
-using ZENRARIA.ViewEnum;
 using Infragistics.Windows.DockManager;
 using System.Windows;
 using ZENRARIA.Utility;
-using ZENRARIA.Lib;
 using Infragistics.Windows.DataPresenter.Events;
-using ZENRARIA.Constant.MasterShubetsu;
 using SOLREMEX.DataObject.ViewModel;
 using ZENRARIA.DataObject.ViewModel;
-using ZENRARIA.DataObject.Business;
-using Infragistics.Collections;
 using SOLREMEX.Modeler;
 using SOLREMEX.ViewEnum;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.Constant;
-using SOLREMEX.Worker;
 using SOLREMEX.ShiageUtility;
 using K_FN_CLIENT.Resource;
 using K_FN_CLIENT.Utility;
-using K_FN_CLIENT.ViewModel;
 using SOLREMEX.DataObject.DObject;
 using System.Collections;
-using Infragistics.Windows.DataPresenter.Calculations;
-using Infragistics.Windows.Events;
-using ZENRARIA.Lib.DocumentsStatus;
 using K_FN_CLIENT.WindowsForm;
 using GrapeCity.Win.MultiRow;
 using System.Data.Common;
 using System.Threading.Tasks;
 using System.Collections.Concurrent;
-using JALNOLIO.Result;
-using JALNOLIO.ViewModel;
-using ZENRARIA.Component.CheckError;
 using System.Windows.Controls;
 
 namespace K_FN_CLIENT.View
@@ -46,31 +32,6 @@ namespace K_FN_CLIENT.View
     /// </summary>
     public partial class G100_001_ShiageLandania : KXamRibbonWindow
     {
-        /// <summary>
-        /// 明細削除
-        /// </summary>
-        /// <param name="parameter">パラメータ</param>
-        /// <param name="keys">削除キー配列</param>
-        /// <returns>削除成否ステータス</returns>
-        /// <remarks>施主向け図では、部屋一覧・対象行のみの削除のため、施主向け図のみ特化で個別に処理をおこないます</remarks>
-        private async Task<bool> editCommandDeleteRows(object parameter, HashSet<int> keys = null)
-        {
-            switch (vmShiageLandania.LogicalFocus)
-            {
-                case G100_FOCUS_POSITION.G100_FOCUS_POSITION_SIZE_LIST:// 部屋一覧
-                case G100_FOCUS_POSITION.G100_FOCUS_POSITION_LANDANIA_MEISAI:// 明細
-                    {
-                        return await shiageLandaniaDeleteRows(parameter, keys);
-                    }
-
-                case G100_FOCUS_POSITION.G100_FOCUS_POSITION_ROOM_LIST:// 部屋一覧
-                case G100_FOCUS_POSITION.G100_FOCUS_POSITION_ORDER_TEMPLATE: // テンプレート
-                default:
-                    {
-                        return false;
-                    }
-            }
-        }
         /// <summary>
         /// 行追加コマンド実行可能判定
         /// </summary>

@@ -16,7 +16,6 @@ using PRINELIX.Utility;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.InterFace;
 using SOLREMEX.CheckCalc;
 using SOLREMEX.ViewEnum;
 using static SOLREMEX.Constant.FnCommonConstant;

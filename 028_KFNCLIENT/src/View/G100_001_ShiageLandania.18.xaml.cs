@@ -8,7 +8,6 @@
  * collection, refreshes part names, rebinds both grids and restores the logical focus. That reload
  * runs in a fixed order: model first, bindings next, focus last.
  */
-using CADBuilderLIB;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -20,14 +19,11 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Forms;
 using System.Windows.Input;
-using K_FN_CLIENT.Common.Command;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject;
-using SOLREMEX.DataObject.ContainerData;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.Message;
 using SOLREMEX.ViewEnum;
 
 namespace K_FN_CLIENT.View
@@ -1274,17 +1270,6 @@ namespace K_FN_CLIENT.View
 
         #region イベント
 
-        /// <summary>
-        /// 建具詳細を除く編集箇所画面表示内のチェックボックス「内外建具許可」有効時処理
-        /// </summary>
-        /// <param name="sender">送信元</param>
-        /// <param name="e">イベントオブジェクト</param>
-        private async void naigaiKubun_Checked(object sender, RoutedEventArgs e)
-        {
-            // The result of the switch is not used here; failures are handled inside
-            // changeNaigaiKbn.
-            await this.changeNaigaiKbn();
-        }
 
         /// <summary>
         /// 内外建具切り替え非同期処理後の表示切り替えメソッド
@@ -1369,56 +1354,6 @@ namespace K_FN_CLIENT.View
             return result.ProcessResult;
         }
 
-        /// <summary>
-        /// 部屋一覧の表示選択セル範囲情報を更新
-        /// </summary>
-        /// <param name="isRootSelected">ルート要素を選択したか</param>
-        /// <returns>部屋一覧の表示選択セル範囲情報有無</returns>
-        private async Task<bool> setHeyaTree(bool isRootSelected)
-        {
-            // 有無
-            var ret = false;
-
-            // A do/while(false) gives a block that break can leave early, so both failure paths
-            // fall through to one return.
-            do
-            {
-                // 最下段と面積の立口記号情報を取得する
-                var result = await this.getBottomRightKikkoInf();
-
-                if (!result.ProcessResult)
-                {
-                    break;
-                }
-
-                // ユーザーが処理保留した場合は処理中断
-                if (result.Value.IsStopedByUser)
-                {
-                    // A fetch that failed or was held back by the user leaves the result false
-                    // without touching the root areas.
-                    break;
-                }
-
-                // 仕上・開口エリアのルート要素の更新を行う
-                vmShiageLandania.updateShiageKaikoRootAreaDecision(
-                          view1Shared
-                        , vmView1Labels
-                        , X01_SHIAGE_LANDANIA_EXIT_INF
-                        , G100_FOCUS_POSITION.HEYA_MEISAI
-                        , mOutsideConcludeHeight
-                        , result.Value.DefaultHeyaInf
-                        , true
-                        , isRootSelected
-                );
-
-                // 部屋一覧の表示選択セル範囲情報が存在するか
-                ret = view1Shared.toggleColumn_WAKU_MEN.IsVisible && view1Shared.toggleColumn_WAKU_MEN_JIMEI.IsVisible;
-            }
-            while (false);
-
-            // 結果を返す
-            return ret;
-        }
         #endregion //イベント
 
     }

@@ -6,12 +6,8 @@ using System.Windows;
 using System.Windows.Controls;
 using Infragistics.Windows.Editors;
 using Infragistics.Windows.Editors.Events;
-using ZENRARIA.DataObject.Constant;
-using BRATEFEN.Util;
 using DRAROVO;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.DataObject.ViewModel.ViewModelConst;
-using SOLREMEX.CommonFunc;
 using ZENRARIA.DataObject.ViewModel;
 
 namespace K_FN_CLIENT.View

@@ -20,28 +20,14 @@ using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.Editors;
 using IG_CLIENT_CUSTOM;
 using GALBELOR.Constant;
-using JALNOLIO.Collections;
-using K_FN_CLIENT.Display;
-using K_FN_CLIENT.Display.Bind;
-using K_FN_CLIENT.Display.Event;
 using K_FN_CLIENT.Resource;
 using PRINELIX;
-using PRINELIX.CADController.Adapter;
-using PRINELIX.CADController.Element;
-using PRINELIX.CADController.Element.Item;
-using SOLREMEX.CollectionExExp;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.DbAccessor;
-using SOLREMEX.DbAccessor.Transaction;
-using SOLREMEX.DbAccessor.Util;
-using SOLREMEX.Entity;
 using SOLREMEX.Modeler;
 using SOLREMEX.ViewEnum;
-using K_KBL_LIB.Extensions;
 using ZENRARIA.Utility;
-using Column = SOLREMEX.Entity.T_SHIAGE_HEYAVoClass;
 
 namespace K_FN_CLIENT.View
 {

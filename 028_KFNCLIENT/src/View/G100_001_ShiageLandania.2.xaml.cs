@@ -2,19 +2,10 @@ using System.Windows;
 using System.Windows.Controls;
 using IG_CLIENT_CUSTOM;
 using Infragistics.Windows.DataPresenter;
-using K_FN_CLIENT.ViewModel;
-using PRINELIX.Service;
-using PRINELIX.Control;
 using ZENRARIA.DataObject;
-using PRINELIX.Sequence;
 using SOLREMEX.DataObject;
-using BRATEFEN.Util;
 using GrapeCity.Win.MultiRow;
 using TORLEFEN;
-using SOLREMEX.Util;
-using SOLREMEX.Calc;
-using ZENRARIA.Calc;
-using PRINELIX.Service.Internal;
 using System.Windows.Media.Animation;
 
 namespace K_FN_CLIENT.View {

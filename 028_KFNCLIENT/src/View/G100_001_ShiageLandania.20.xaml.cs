@@ -6,13 +6,9 @@ using System.Windows;
 using System.Windows.Controls;
 using Infragistics.Windows.DockManager;
 using ZENRARIA.DataObject.ViewModel;
-using ZENRARIA.IFCommonFunction;
-using TORLEFEN.IFCommonFunc;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.ViewEnum;
-using SOLREMEX.Common;
-using SOLREMEX.IFCommon;
 
 namespace K_FN_CLIENT.View {
     using System;
@@ -24,7 +20,7 @@ namespace K_FN_CLIENT.View {
     /// <summary>
     /// G100_001_ShiageLandania
     /// </summary>
-    public partial class G100_001_ShiageLandania : IG_CLIENT_CUSTOM.KXamRibbonWindow, IReceivableFromParent, IReceivableFromParentMaster, System.Windows.Markup.IComponentConnector, System.Windows.Markup.IStyleConnector {
+    public partial class G100_001_ShiageLandania : IG_CLIENT_CUSTOM.KXamRibbonWindow, IReceivableFromParent, IReceivableFromParentMaster, System.Windows.Markup.IComponentConnector {
         
         private bool judgeSameNode(SOLREMEX.DataObject.UserDataType.UdtShiageHeyaTreeInf node1, SOLREMEX.DataObject.UserDataType.UdtShiageHeyaTreeInf node2) {
             if ((node1.HEYA_NM != node2.HEYA_NM)) {

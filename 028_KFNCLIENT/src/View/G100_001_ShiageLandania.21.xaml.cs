@@ -7,32 +7,22 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Media.Imaging;
-using BRATEFEN.OfflineOnlineServer;
 using IG_CLIENT_CUSTOM;
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.Interface.PdfDownload;
-using TORLEFEN.CADBuilder;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.Enum;
 using K_FN_CLIENT.Utility;
 using GrapeCity.Win.MultiRow;
 using SOLREMEX.DataObject.UserDataType;
-using ZENRARIA.DataObject.UdtWord;
 using ZENRARIA.Utility;
-using ZENRARIA.DataObject.DObject;
-using ZENRARIA.DataObject.Header;
 using SOLRADOR;
 using K_FN_CLIENT.View;
 using SOLREMEX.ViewEnum;
 using static SOLREMEX.CheckCalc.ShiageLandania;
-using ZENRARIA.ViewEnum;
 using JALNOLIO;
 using K_FN_CLIENT.WindowsForm;
 using RALVELOR;
-using BRATEFEN.Unit;
-using ZENRARIA.DataObject.UdtCalc;
 
 
 namespace K_FN_CLIENT.View
@@ -194,67 +184,6 @@ namespace K_FN_CLIENT.View
         // カット処理済みか
         private bool cutProcFlg { get; set; }
 
-        /// <summary>
-        /// 部屋一覧の現在セルのカット編集
-        /// </summary>
-        /// <returns></returns>
-        private async Task<bool> heyaListEditCommandCut()
-        {
-            //編集状態 または セットされている文字がある場合の判定
-            //※タッチスクリーンで操作すると(editモードでなくても)GetClipBoardDataでnullになってしまうので先にここで判定
-            if (heyaListGridCellValueEditorHelper.InEditing())
-            {
-                if (heyaListGridCellValueEditorHelper.Cut())
-                {
-                    return true;
-                }
-                else
-                {
-                    cutProcFlg = true;
-                    //カット処理できないセルはカット処理しない
-                    return await RecordModifiedFromHeyaListGrid(false, true);
-                }
-            }
-
-            // 全選択
-            heyaListData.SelectedCells.Clear();
-            heyaListData.Row = 0;
-            heyaListData.MultiRow.AddSelectedCell(0, 0,
-                heyaListData.RowCount, heyaListData.template.RoomShiageCols.Length);
-
-            // 現在行を退避
-            int rowIndex = heyaListGrid.ActiveRecord.Index;
-
-            var cells = queryHeyaCellSelection();
-
-            if (cells == null || cells.Count == 0)
-            {
-                return false;
-            }
-
-            //変更前情報
-            var oldShiageHeyaInf = new VmShiageRoomInf(vmShiageLandania.RoomData.FirstOrDefault().Room);
-
-            // htmlに変換して複数セルのコピーに対応する
-            var str = makeStringFromCellSelection(cells);
-            EditCommandClear_Execute(null);
-
-            // カット
-            if (!string.IsNullOrEmpty(str))
-            {
-                K_FN_CLIENT.Utility.CopyAndPasteUtility.SaveClipboard(str);
-
-                // クリアした現在選択されているセルのみチェックをかける
-                cutProcFlg = true;
-                // カット処理できないセルはカット処理しない
-                await RecordModifiedFromHeyaListGrid(false, true);
-
-                //直前変更部屋のundo情報にDBからデータ取得分だけ追加
-                RebuildUndoInf(U100_001_UndoUtility.U100_UNDO_CHANGE_KBN.CHANGE_ROOM, rowIndex, oldShiageHeyaInf);
-            }
-            isChanged = true;
-            return true;
-        }
 
         /// <summary>
         /// 廣居明細データの現在セルのカット編集

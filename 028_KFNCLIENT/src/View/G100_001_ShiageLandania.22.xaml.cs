@@ -13,41 +13,14 @@ using Infragistics.Windows.DataPresenter.Events;
 using Infragistics.Windows.Editors;
 using Infragistics.Windows.Ribbon;
 using IG_CLIENT_CUSTOM;
-using K_BH_CLIENT.Utility;
-using K_BIM_CLIENT_LIB;
-using GALBELOR.DataObject.ViewModel;
-using JALNOLIO.DataObject.ViewModel;
-using K_FN_CLIENT.ComboList.ComboNameSpace;
-using K_FN_CLIENT.Dialog;
 using K_FN_CAD_CLIENT;
-using K_FN_CLIENT.Router;
 using K_FN_CLIENT.Utility;
-using K_FN_CLIENT.ViewModel;
 using K_FN_CLIENT.WindowsForm;
 using SOLRADOR;
 using SOLREMEX.DataObject.ViewModel;
-using K_KAKAKU_CLIENT.dialog;
 using RALVELOR;
-using RALVELOR.Dialog;
-using RALVELOR.Form;
-using RALVELOR.Logic;
 using BRATEFEN;
 using ZENRARIA.DataObject.ViewModel;
-using ZENRARIA.DataObject.ViewModel.Common;
-using ZENRARIA.Util;
-using SYMETEC_KYOTSU.NameSpace;
-using SYMETEC_KYOTSU_CLIENT;
-using SYMETEC_KYOTSU_CLIENT.Logic;
-using SYMETEC_KYOTSU_CLIENT.Router;
-using SYMETEC_KYOTSU_CLIENT.Validator;
-using DRAROVO.Logic;
-using ZENRARIA.DataObject.Entity;
-using RALVELOR.Logic.Impl;
-using RALVELOR.HttpCommunication.TaniInf;
-using RALVELOR.HttpCommunication.BuildingInf;
-using RALVELOR.HttpCommunication.TaniBui;
-using ExcelCreator.Shared.Utils;
-using static SOLREMEX.Logic.Impl.MultipleShobunCreatingLogic;
 using Cell = Infragistics.Windows.DataPresenter.Cell;
 
 namespace K_FN_CLIENT.View
@@ -253,20 +226,6 @@ namespace K_FN_CLIENT.View
             return sb.ToString();
         }
 
-        /// <summary>
-        /// 編集系共通:編集共通:コピー
-        /// 部屋一覧の行コピー処理
-        /// true:処理成功
-        /// false:処理失敗
-        /// </summary>
-        private async System.Threading.Tasks.Task<bool> heyaListEditCommandCopy()
-        {
-
-            // レコード選択中なら行データをコピー
-            await heyaGridRowCopy();
-
-            return true;
-        }
 
         /// <summary>
         /// 編集系共通:編集共通:コピー

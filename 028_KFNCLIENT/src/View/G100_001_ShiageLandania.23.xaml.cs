@@ -1,6 +1,4 @@
 #region ?v???Q????
-using Infragistics.Controls.Grids;
-using Infragistics.Documents.Excel;
 using Infragistics.Windows.DataPresenter;
 using IG_CLIENT_CUSTOM;
 using K_FN_CLIENT.Utility;
@@ -9,7 +7,6 @@ using RALVELOR;
 using BRATEFEN;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.UserDataType;
-using K_FN_CLIENT.View.Interface;
 using SOLREMEX.Utility;
 using ZENRARIA.Utility;
 using System;
@@ -19,20 +16,12 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Data;
-using IG_CLIENT_CUSTOM.Utility;
-using SYMETEC_DB_LIB;
-using SYMETEC_CLIENT_ADO_LIB;
 using ZENRARIA;
 using K_FN_CLIENT.View;
 using SOLREMEX;
 using Microsoft.Win32;
-using SYMETEC_ADO_LIB;
-using SYMETEC_FN_COMMON_LIB.Utility;
-using FreeCommonLib;
 using GrapeCity.Win.MultiRow;
 using GrapeCity.Win.Editors;
-using GrapeCity.Win.Editors.Editor;
-using TORLEFEN.Enum;
 using System.Windows.Forms;
 using System.Windows.Forms.Integration;
 #endregion

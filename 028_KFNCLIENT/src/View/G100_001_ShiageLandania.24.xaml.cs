@@ -7,17 +7,12 @@ using System.Windows.Documents;
 using Infragistics.Windows.DataPresenter.Events;
 using Infragistics.Windows.DataPresenter;
 using IG_CLIENT_CUSTOM;
-using ZENRARIA.Define;
 using ZENRARIA.Utility;
 using K_FN_CLIENT.Utility;
-using K_FN_CLIENT.Technology;
 using SOLREMEX.Utility;
 using SOLREMEX.ViewEnum;
-using SOLREMEX.Define;
 using SOLREMEX.DataObject;
-using SOLREMEX.DataObject.Define;
 using SOLREMEX.DataObject.DObject;
-using SOLREMEX.DataObject.Define.DefEnum.KFnCommon;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 

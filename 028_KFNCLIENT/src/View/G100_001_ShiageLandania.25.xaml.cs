@@ -1,16 +1,10 @@
 using IG_CLIENT_CUSTOM;
 using Infragistics.Windows.DataPresenter;
-using JALNOLIO.StructObject;
-using K_FN_CLIENT.Dialog;
 using K_FN_CLIENT.Utility;
-using SOLREMEX.Common;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.DObject;
-using SOLREMEX.DataObject.EntityObject;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.ViewEnum;
-using BRATEFEN.FunctionClass;
-using BRATEFEN.Security;
 using ZENRARIA.Utility;
 using System;
 using System.Collections.Generic;

@@ -19,21 +19,15 @@ using K_FN_CLIENT.WindowsForm;
 using System.Linq;
 using PRINELIX.Utility;
 using SOLRADOR;
-using ZENRARIA.DataObject.Constant;
 using SOLREMEX.Constant;
 using System.Windows.Input;
 using IG_CLIENT_CUSTOM;
 using SOLREMEX.ViewEnum;
 using SOLREMEX.DataObject.DObject;
 using ZENRARIA.Utility;
-using SOLREMEX.ViewCommands;
 using System.Windows.Input.StylusPlugIns;
-using BRATEFEN.ViewData;
 using ZENRARIA;
 using K_FN_CLIENT.Properties;
-using BRATEFEN.DataChecker;
-using SOLREMEX.Abstract;
-using System.Windows.Interactivity;
 using SOLREMEX.DataObject.UserDataType;
 using DATA_EDIT_KEY_ASSIGN = SOLREMEX.Constant.FnCommonConstant.DATA_EDIT_KEY_ASSIGN;
 using MOVE_CELL_KEY_ASSIGN = SOLREMEX.Constant.FnCommonConstant.MOVE_CELL_KEY_ASSIGN;
@@ -291,11 +285,11 @@ namespace K_FN_CLIENT.View
 
 		#region 部屋ツリー関連イベントハンドラ
 
-		private void moveToVirtualizingNode(VmTree<UdtShiageHeyaTreeInf> selectElement)
+		private void moveToVirtualizingNode(ZENRARIA.DataObject.ViewModel.VmTree<UdtShiageHeyaTreeInf> selectElement)
 		{
 			var target = this.heyaListData.MultiRow.SelectedRows[0].DataBoundItem;
 
-			var arg = new RoutedPropertyChangedEventArgs<object>(this.roomTree.SelectedItem as VmTree<UdtShiageHeyaTreeInf>, selectElement);
+			var arg = new RoutedPropertyChangedEventArgs<object>(this.roomTree.SelectedItem as ZENRARIA.DataObject.ViewModel.VmTree<UdtShiageHeyaTreeInf>, selectElement);
 
 			this.heyaTree_SelectedItemChanged(null, arg);
 		}
@@ -307,7 +301,7 @@ namespace K_FN_CLIENT.View
 		/// <param name="treeData">ツリー情報</param>
 		/// <param name="target">対象要素</param>
 		/// <returns></returns>
-		private TreeViewItem getTreeViewItem(ItemsControl control, ObservableCollection<VmTree<UdtShiageHeyaTreeInf>> treeData, VmTree<UdtShiageHeyaTreeInf> target)
+		private TreeViewItem getTreeViewItem(ItemsControl control, ObservableCollection<ZENRARIA.DataObject.ViewModel.VmTree<UdtShiageHeyaTreeInf>> treeData, ZENRARIA.DataObject.ViewModel.VmTree<UdtShiageHeyaTreeInf> target)
 		{
 			foreach (var tree in treeData)
 			{

@@ -9,16 +9,12 @@ using Infragistics.Windows.DataPresenter.Events;
 using IG_CLIENT_CUSTOM;
 using K_FN_CLIENT.Utility;
 using K_FN_CLIENT.WindowsForm;
-using K_FN_CLIENT.ViewModel;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.ViewEnum;
 using SOLREMEX.DataObject.UserDataType;
-using RALVELOR.Utility;
-using BRATEFEN.Constant;
 using BRATEFEN.Utility;
-using ZENRARIA.CmnCheckDatabaseProcess;
 using static SOLREMEX.Constant.FnCommonConstant;
 
 

@@ -18,11 +18,9 @@ using Infragistics.Windows.DataPresenter.Events;
 using Infragistics.Windows.Editors;
 
 using RALVELOR;
-using BRATEFEN.BaseClass;
 using BRATEFEN.Utility;
 using ZENRARIA.Utility;
 
-using K_BH_CLIENT;
 
 using K_FN_CLIENT.Resource;
 using K_FN_CLIENT.Utility;

@@ -15,56 +15,20 @@ using Infragistics.Windows.Controls;
 using Infragistics.Windows.DockManager;
 using Infragistics.Windows.DockManager.Events;
 using IG_CLIENT_CUSTOM;
-using IG_CLIENT_CUSTOM.IframeWrapper;
-using IG_CLIENT_CUSTOM.KCheckBox;
-using IG_CLIENT_CUSTOM.KComboEditor;
-using IG_CLIENT_CUSTOM.KTextEditor;
-using IG_CLIENT_CUSTOM.KTileButton;
-using IG_CLIENT_CUSTOM.KXamSlider;
-using IG_CLIENT_CUSTOM.MultiRowWrapper;
-using IG_CLIENT_CUSTOM.PageSwitcherWrapper;
-using IG_CLIENT_CUSTOM.ToolRibbonTabItemWrapper;
 using RALVELOR;
-using ZENRARIA.KCommonExceptionLibrary;
 using GALBELOR;
-using GALBELOR.CadReaderWrapper;
-using GALBELOR.CommonUtil.Cad;
 using GALBELOR.Constant;
-using GALBELOR.Constant.CadDefine;
 using GALBELOR.DataObject;
-using GALBELOR.DataObject.DObject;
-using GALBELOR.DataObject.UserDataType;
-using GALBELOR.Input;
-using GALBELOR.MvvmCommand;
-using GALBELOR.View.DialogWindowBase;
-using K_BIM_IMPORT_IN_LIB.Output;
-using JALNOLIO.CommonUtility;
-using K_FN_CAD_CLIENT.CadSupport;
-using K_FN_CAD_CLIENT.ViewModel;
 using SOLREMEX;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.FnErrorCheck;
-using SOLREMEX.Formula;
-using SOLREMEX.Formula.FormulaVariable;
-using SOLREMEX.MvvmCommand;
 using SOLREMEX.Utility;
-using SOLREMEX.View.DialogWindowBase;
-using K_FN_CLIENT.Log;
-using K_FN_CLIENT.ViewModel;
 using K_FN_CLIENT.Utility;
-using K_FN_CLIENT.View.G198_UserControl;
-using K_FN_CLIENT.View.G695_UserControl;
-using K_FN_CLIENT.View.G696_UserControl;
-using K_FN_CLIENT.ViewModel.G695_UserControl;
-using K_FN_CLIENT.ViewModel.G696_UserControl;
 using Microsoft.Win32;
 using System.Windows.Forms;
 using System.Windows.Forms.Integration;
-using ZENRARIA.KCommonRegistryLibrary;
-using ZENRARIA.KConfigurationLibrary;
 
 namespace K_FN_CLIENT.View
 {
@@ -373,14 +337,6 @@ namespace K_FN_CLIENT.View
             }
         }
 
-        /// <summary>
-        /// 閉じようとするとき
-        /// </summary>
-        /// <param name="sender">イベント発生元</param>
-        /// <param name="e">イベント情報</param>
-        private async void KXamRibbonWindow_Closing(object sender, CancelEventArgs e)
-        {
-        }
 
         /// <summary>
         /// 閉じたとき
@@ -578,121 +534,6 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private bool isProcessing { get; set; }
 
-        /// <summary>
-        /// ウィンドウが閉じようとするときの処理
-        /// </summary>
-        /// <returns>閉じる場合はtrue</returns>
-        private async Task<bool> onWindowClosing()
-        {
-            return await Task.Run(() =>
-            {
-                if (this.isProcessing)
-                {
-                    //今処理中です。
-                    COMMON_MESSAGE.K_LANDANIA_COM_I_125("平屋積上").ShowDialog();
-                    return false;
-                }
-
-
-                var transactionManager = this.vmShiageLandania.TransactionManager;
-                var closeWindow = new Func<bool>(() =>
-                {
-                    //今処理中です。
-                    if (this.isProcessing)
-                    {
-                        COMMON_MESSAGE.K_LANDANIA_COM_E_2(this.Title).ShowDialog();
-                        return false;
-                    }
-
-                    var result = transactionManager.RollbackExe();
-
-                    var tempSessionCount = vmShiageLandania.SessionCount;
-
-                    if (result == true && this.vmShiageLandania.SessionIsSave == false)
-                    {
-                        vmShiageLandania.SessionCount = tempSessionCount;
-                        var isSucceed = false;
-
-                        //転送指示発行して閉じます場合は後続に処理を行うのでlocalファイルの削除は行わない
-                        if (!vmShiageLandania.IsOrderSendClose)
-                        {
-                            //Localファイルを削除する
-                            KBimUtil.DeleteLocalFile();
-                        }
-
-                        //閉じます
-                        this.WindowClose(isSucceed);
-                    }
-                    else
-                    {
-                        this.WindowClose(result);
-                    }
-
-                    this.vmShiageLandania.HeyaInfVM.RefreshShotIchiran();
-
-                    return true;
-                });
-
-
-
-                //起動オプションの設定を確認
-                if (vmShiageLandania.FuncModeValue == SOLREMEX.ViewEnum.G100_FUNC_MODE.LIST_REFERENCE)
-                {
-                    //転送指示を発行して閉じる場合は参照でも警告を出さない
-                    if (vmShiageLandania.ShiageMeisaiRecordset == null && !vmShiageLandania.IsOrderSendClose)
-                    {
-                        //対象レコードがありません.
-                        COMMON_MESSAGE.K_LANDANIA_COM_I_33("平屋積上").ShowDialog();
-                        return false;
-                    }
-
-                    var message = COMMON_MESSAGE.K_LANDANIA_COM_Q_004();
-                    if (this.isSucceed == false)
-                    {
-                        message = COMMON_MESSAGE.K_LANDANIA_COM_Q_004(
-                                      "送信指示の発行を取り消し、積上ひろい画面を閉じますがよろしいですか?");
-                    }
-
-                    var result = message.ShowDialog();
-                    if (result == KWindowResult.YES)
-                    {
-                        return closeWindow();
-                    }
-                    else
-                    {
-                        return false;
-                    }
-                }
-                else
-                {
-                    string message;
-
-                    //変更内容検索内容検索IDがある又はマルチの内容が変更されているときは確認しない
-                    if (!((vmShiageLandania != null && vmShiageLandania.ShiageRecordset != null) || vmShiageLandania.ShiageMeisaiRecordset != null))
-                    {
-                        message = "編集は行われていません。";
-                        if (this.isSucceed == false)
-                        {
-                            message = "送信指示の発行を取り消し、積上ひろい画面を閉じます";
-                        }
-
-                        return closeWindow();
-                    }
-                    else
-                    {
-                        var result = COMMON_MESSAGE.K_CHECK_CLOSE_FORM().ShowDialog();
-                        if (result == KWindowResult.YES)
-                        {
-                            return closeWindow();
-                        }
-                        else
-                        {
-                            return false;
-                        }
-                    }
-                }
-            });
-        }
 
         /// <summary>
         /// 有効と無効を切り替えを行います

@@ -14,31 +14,20 @@ using Infragistics.Windows.Ribbon;
 
 using RALVELOR;
 using BRATEFEN;
-using BRATEFEN.Common;
-using BRATEFEN.Common.Constant;
 
-using BRATEFEN.Common.Info;
 
-using BRATEFEN.Util;
 
-using ZENRARIA.Common.Constant;
 
 using ZENRARIA.DataObject.ViewModel;
 
-using DRAROVO.Controller;
-using DRAROVO.Util;
 
 using K_FN_CLIENT.WindowsForm;
-using K_FN_CLIENT.ViewModel;
 
-using SOLREMEX.Common;
-using SOLREMEX.Common.Constant;
 using SOLREMEX.DataObject;
 
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.Modeler;
-using SOLREMEX.Util;
 using SOLREMEX.ViewEnum;
 
 using Cell = GrapeCity.Win.MultiRow.Cell;
@@ -496,7 +485,7 @@ namespace K_FN_CLIENT.View
         {
             addTreeSelectedItemChangeEvent();
         }
-        private static bool isSelectedTree(VmTree<UdtShiageHeyaTreeInf> x)
+        private static bool isSelectedTree(ZENRARIA.DataObject.ViewModel.VmTree<UdtShiageHeyaTreeInf> x)
         {
             return x.IsSelected;
         }

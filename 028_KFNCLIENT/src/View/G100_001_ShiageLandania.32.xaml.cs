@@ -4,9 +4,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using IG_CLIENT_CUSTOM;
-using K_FN_CLIENT.Aware;
-using BRATEFEN.REST;
-using ZENRARIA.CalcDefineTypes;
 using System.Windows.Forms;
 using K_FN_CLIENT.WindowsForm;
 using GrapeCity.Win.MultiRow;
@@ -16,15 +13,9 @@ using K_FN_CLIENT.CAD;
 using BRATEFEN;
 using SOLREMEX.ViewEnum;
 using System.ComponentModel;
-using SOLREMEX.Util;
 using System.Data.Common;
 using RALVELOR;
-using LogModule;
 using System.Threading.Tasks;
-using ZENRARIA.Util;
-using TORLEFEN.DataAccess.Setting;
-using SOLREMEX.Util.Prompt;
-using K_FN_SERVER.Common;
 using SOLREMEX;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.UserDataType;
@@ -34,8 +25,6 @@ using Infragistics.Windows.DockManager;
 using System.Windows.Interop;
 using System.Windows.Forms.Integration;
 
-using RestDataAccess = BRATEFEN.REST.RestDataAccess;
-using Resource = BRATEFEN.Resource.Resource;
 
 namespace K_FN_CLIENT.View
 {

@@ -7,11 +7,8 @@ namespace K_FN_CLIENT.View
     using System.Windows.Controls;
     using Infragistics.Windows.Editors;
     using IG_CLIENT_CUSTOM;
-    using GALBELOR.DataObject.Model;
-    using GALBELOR.Event;
     using K_FN_CLIENT.Utility;
     using SOLREMEX.Constant;
-    using BRATEFEN.Controller;
     using SOLREMEX.DataObject.UserDataType;
     using SOLREMEX.DataObject.ViewModel;
     using SOLREMEX.DataObject.WebService;

@@ -10,37 +10,22 @@ using System.Windows.Controls.Primitives;
 using System.Windows.Forms;
 using Infragistics.Windows.Controls;
 using Infragistics.Windows.DataPresenter;
-using Infragistics.Windows.Helpers;
-using Infragistics.Windows.Microsoft.Windows.Shell;
 using Infragistics.Windows.Ribbon;
-using Infragistics.Windows.Ribbon.Events;
 using IG_CLIENT_CUSTOM;
-using IG_CLIENT_CUSTOM.InfragisticControl;
-using K_FN_CLIENT.Dialog;
 using K_FN_CLIENT.Utility;
 using PRINELIX.Utility;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject;
-using SOLREMEX.DataObject.ExcelOutputModel;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
 using SOLREMEX.Utility;
 using SOLREMEX.ViewEnum;
-using BRATEFEN.DataObject;
-using BRATEFEN.DataObject.DtrJsonObject;
-using BRATEFEN.DataObject.Interface;
 using BRATEFEN.Utility;
 using ZENRARIA.DataObject.ViewModel;
 using ZENRARIA.Utility;
-using PRINELIX.DataObject;
 using K_FN_CLIENT.Resource;
 using K_FN_CLIENT.View;
-using PRINELIX.DataObject.Interface;
-using SOLREMEX.DataObject.DbAccess;
-using SOLREMEX.DataObject.DbAccessObject;
-using PRINELIX.Service;
-using SOLREMEX.Operation;
 using gx = GrapeCity.Win.MultiRow;
 using ge = GrapeCity.Win.Editors;
 
@@ -68,7 +53,7 @@ namespace K_FN_CLIENT.View
             return msg.GetResponseObject<IEnumerable<UdtShiageTypeLinkInf>>();
         }
 
-		private async Task<bool> GetShiageHeyaDataAsync(G100_TREE_SYUTOKU_KBN syutokuKbn, G100_NAIGAI_KBN naigaiKbn, VmTree<UdtShiageHeyaTreeInf> vmShiageRoomTreeNode, bool isRootSelect)
+		private async Task<bool> GetShiageHeyaDataAsync(G100_TREE_SYUTOKU_KBN syutokuKbn, G100_NAIGAI_KBN naigaiKbn, ZENRARIA.DataObject.ViewModel.VmTree<UdtShiageHeyaTreeInf> vmShiageRoomTreeNode, bool isRootSelect)
         {
             // 階区分
             var brimenixKbn = 0;

@@ -7,7 +7,6 @@ using System.Net.Http;
 using IG_CLIENT_CUSTOM;
 using K_FN_CLIENT.Resource;
 using K_FN_CLIENT.Utility;
-using BRATEFEN.Control;
 using BRATEFEN.Utility;
 using ZENRARIA.DataObject;
 using ZENRARIA.DataObject.ViewModel;

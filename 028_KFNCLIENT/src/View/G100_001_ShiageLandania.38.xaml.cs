@@ -7,7 +7,6 @@ using System.Windows;
 using System.Windows.Documents;
 using System.Windows.Media.Animation;
 using System.Windows.Threading;
-using Infragistics.Controls.Menus;
 
 using PRINELIX.Utility;
 using IG_CLIENT_CUSTOM;
@@ -21,15 +20,9 @@ using BRATEFEN.Utility;
 
 using K_FN_CLIENT.Utility;
 using SOLREMEX.Constant;
-using IG_CLIENT_CUSTOM.Utility;
 using K_FN_CLIENT.Resource;
-using IG_CLIENT_CUSTOM.MessageWindow;
-using WFInsertMode = System.Windows.Forms.InsertMode;
-using IGMessageBox = Infragistics.Windows.MessageBox;
 using G100 = SOLREMEX.CheckCalc.ShiageLandania;
 using LandaniaMeisaiDataGrid = K_FN_CLIENT.WindowsForm.G100_001_LandaniaMeisaiDataGrid;
-using SOLREMEX.DataObject.Utils;
-using BRATEFEN.Data.EventArguments;
 using System.Windows.Resources;
 using System.Net.Http;
 using System.Windows.Input;

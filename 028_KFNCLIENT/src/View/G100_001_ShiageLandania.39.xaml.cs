@@ -3,7 +3,6 @@ using System.Windows.Controls;
 
 using System.Collections.Generic;
 using IG_CLIENT_CUSTOM;
-using K_FN_CLIENT_USER.ViewModel;
 using System.Threading.Tasks;
 using System.Net.Http;
 using BRATEFEN.Utility;
@@ -14,20 +13,14 @@ using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
 using Infragistics.Windows;
 using Infragistics.Controls.Editors;
-using IG_CLIENT_CUSTOM.Commands;
 using K_FN_CLIENT.Resource;
-using BRATEFEN.DataSet;
 using System.Windows.Documents;
-using ZENRARIA.Common;
-using RALVELOR.Common;
-using BRATEFEN.DataObject;
 
 using ZENRARIA.Constant;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.WebService;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
-using SOLRADOR.Common;
 
 
 

@@ -18,19 +18,11 @@ using K_FN_CLIENT.Resource;
 using K_FN_CLIENT.Utility;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.DObject;
-using SOLREMEX.DataObject.Dto;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
-using SOLREMEX.Util;
 using ZENRARIA.DataObject;
-using ZENRARIA.DataObject.WebService;
-using ZENRARIA.Excel;
-using ZENRARIA.Util;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.Excel;
-using SOLREMEX.Exceptions;
-using Quote.WsClientWrapper.FnQuote;
 
 
 namespace K_FN_CLIENT.View
@@ -76,7 +68,7 @@ namespace K_FN_CLIENT.View
             this.vmShiageLandania.ViewShotBtnClick = new RelayCommand
             {
                 CanExecuteHandler = ViewShotBtnClick_CanExecute,
-                ExecuteHandler = ViewShotBtnClick_Execute
+                ExecuteHandler = o => StartShotProcess()
             };
 
             //図面ズームリセット
@@ -530,10 +522,6 @@ namespace K_FN_CLIENT.View
         private async Task<bool?> SetLookFunc(FnCommonConstant.EXCUSION_KBN excusionKbn, int? naigaiKbn)
         {
             return await this.callHaiaControl(this, FnCommonConstant.LOCK_KBN.ロック, excusionKbn, naigaiKbn);
-        }
-        private async Task<bool?> ReleaseLookFunc(FnCommonConstant.EXCUSION_KBN excusionKbn, int? naigaiKbn)
-        {
-            return await this.callHaiaControl(this, FnCommonConstant.LOCK_KBN.解除, excusionKbn, naigaiKbn);
         }
         /// <summary>
         /// 排他処理を呼び出す

@@ -4,28 +4,18 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows;
-using Infragistics.Controls.Grids;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
 using Infragistics.Windows.Editors.Events;
 using IG_CLIENT_CUSTOM;
-using Infragistics.Windows.Controls.Events;
 using SOLREMEX.DataObject.ViewModel;
 using K_FN_CLIENT.Utility;
-using K_FN_CLIENT.Property;
-using SOLREMEX.Logic;
-using SOLREMEX.DataObject.ModelDataType;
-using PRINELIX.Logic;
 using System.Threading.Tasks;
-using SOLREMEX.DataObject.AttributeInformation;
-using PRINELIX.DataObject.ViewModel;
 using PRINELIX.Utility;
-using PRINELIX.DataObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.Modeler;
 
 using Ench = SOLREMEX.ViewEnum;
-using Enmd = K_FN_CLIENT.Property.G100K_01_ShiageLandaniaProperty.ENABLED_DISABLED_VALUE;
 
 namespace K_FN_CLIENT.View
 {

@@ -1,15 +1,7 @@
 using IG_CLIENT_CUSTOM;
-using IG_CLIENT_CUSTOM.ViewModel;
 using BRATEFEN;
-using BRATEFEN.Const;
 using BRATEFEN.Utility;
 using ZENRARIA;
-using ZENRARIA.Const;
-using ZENRARIA.UserDataType;
-using TORLEFEN.Functions;
-using TORLEFEN.Model.Sets.SetData.Functions.PartsDetail;
-using DRAROVO.Utility;
-using DRAROVO.Utility.DataBase.StoredProcedure;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -21,9 +13,7 @@ using System.Windows.Media.Animation;
 using System.Windows.Threading;
 using Infragistics.Windows;
 using Infragistics.Windows.Ribbon;
-using K_BIM_IMPORT_IN_LIB.Functions;
 using K_FN_CAD_CLIENT;
-using K_FN_CAD_CLIENT.CADController;
 using K_FN_CLIENT.Utility;
 using SOLREMEX;
 using SOLREMEX.DataObject;
@@ -31,9 +21,7 @@ using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
 using SOLREMEX.Modeler;
-using SOLREMEX.Pattern;
 using SOLREMEX.ViewEnum;
-using SOLREMEX.ViewModeler;
 
 namespace K_FN_CLIENT.View
 {

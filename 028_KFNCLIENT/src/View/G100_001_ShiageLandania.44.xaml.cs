@@ -1,13 +1,8 @@
 using K_FN_CLIENT.Common;
-using SOLREMEX.Common.ContextMenus;
 using SOLREMEX.DataObject.UserDataType;
-using IG_CLIENT_CUSTOM.Common.Helpers;
-using IG_CLIENT_CUSTOM.ViewModel;
-using Infragistics.Controls.Menus;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
 using Infragistics.Windows.Editors.Events;
-using Infragistics.Windows.Ribbon.Events;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -16,29 +11,15 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 
 // ユーザー処理
-using K_FN_CLIENT.Common.Helpers;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.DataObject.Enum;
 using SOLREMEX.DataObject.WebService;
-using ZENRARIA.Common.Helpers;
-using ZENRARIA.DataObject.Excel;
-using SOLREMEX.Common.Helpers;
-using ZENRARIA.Common.Helpers.File;
-using RALVELOR.ViewModel;
 using Infragistics.Windows.Editors;
 using Infragistics.Windows.Controls;
 using System.Windows.Resources;
 using System.Windows.Markup;
 using GrapeCity.Win.MultiRow;
-using JALNOLIO.DataObject.Excel;
 using IG_CLIENT_CUSTOM;
-using K_FN_CLIENT.Common.Controls.CostT100CandMc01Btn.CellControl;
-using K_FN_CLIENT.Common.Controls.MemoBtnC01Btn.CellControl;
-using K_FN_CLIENT.Common.Controls.OcBizIdBtnC01Btn.CellControl;
-using K_FN_CLIENT.Common.Controls.PartsHinmeiCdDspBtnC01Btn.CellControl;
-using K_FN_CLIENT.Common.Controls.ShiageLandaniaSpecItmSelBtnC01Btn.CellControl;
 using System.Threading.Tasks;
-using K_FN_CLIENT.Common.Controls.CheckedStsYoteiZaicoBtnC01Btn.CellControl;
 
 namespace K_FN_CLIENT.View
 {

@@ -13,19 +13,10 @@ using GrapeCity.Win.Editors;
 using IG_CLIENT_CUSTOM;
 using BRATEFEN.Utility;
 using ZENRARIA.DataObject;
-using ZENRARIA.DataObject.Communication;
 using ZENRARIA.DataObject.ViewModel;
-using ZENRARIA.ViewEnum;
-using ZENRARIA.DataObject.QueryResult;
-using ZENRARIA.DataObject.EntityClient;
 using RALVELOR;
-using BRATEFEN.Dao;
 using K_FN_CLIENT.Resource;
-using SOLREMEX.CommonClient.Command;
-using SOLREMEX.CommonException;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.DataObject.QueryResult;
-using SOLREMEX.DataObject.EntityClient;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.CheckCalc;
@@ -33,8 +24,6 @@ using SOLREMEX.CheckCalc;
 using K_FN_CLIENT.Utility;
 using SOLREMEX.ViewEnum;
 using System.Windows.Threading;
-using SOLREMEX.ViewModel;
-using SOLREMEX.DataObject.DaoResult;
 using SOLREMEX.DataObject;
 
 namespace K_FN_CLIENT.View

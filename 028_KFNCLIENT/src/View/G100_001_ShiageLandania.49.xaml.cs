@@ -10,9 +10,6 @@ using System.Windows.Input;
 using System.Windows.Interop;
 using GrapeCity.Win.MultiRow;
 using IG_CLIENT_CUSTOM;
-using K_FN_CLIENT.Event;
-using K_FN_CLIENT.KCustomControl.Behavior;
-using K_FN_CLIENT.KCustomControl.Control;
 using K_FN_CLIENT.Utility;
 using SOLREMEX;
 using SOLREMEX.CheckCalc;
@@ -23,15 +20,10 @@ using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.Modeler;
 using SOLREMEX.ViewEnum;
 using K_FN_CLIENT.Resource;
-using SOLRADOR.Constant;
 using ZENRARIA.DataObject.UserDataType;
 using ZENRARIA.DataObject.ViewModel;
 using ZENRARIA.Utility;
-using DRAROVO.DataAccess;
-using DRAROVO.DataObject.UserDataType;
 using BRATEFEN.Utility;
-using RALVELOR.Constant;
-using ZENRARIA.DataObject.DObject;
 using static SOLREMEX.Constant.FnCommonConstant;
 using static SOLREMEX.Constant.FnShiageLandaniaConstant;
 
@@ -275,54 +267,6 @@ namespace K_FN_CLIENT.View
 
         #region 編集モード移行呼び出し関連
 
-        /// <summary>
-        /// 編集モード移行起動
-        /// </summary>
-        /// <param name="parameter"></param>
-        private async void KickCommandEditMode_Execute(object parameter)
-        {
-            // 異常系 区分上ないはず
-            if (parameter as bool? == vmShiageLandania.AllowEditHeya)
-                return;
-
-            try
-            {
-                LogUtility.InitializeLogInfo(GetType().Name, "KickCommandEditMode_Execute");
-                await SaveInputData(false, false, false);
-            }
-            finally
-            {
-                LogUtility.LogInfo = null;
-            }
-
-            bool? hakRslt = await callHaiaControl(this, LOCK_KBN.A, EXCUSION_KBN.LIST, (int)vmShiageLandania.NaigaiKbnSave);
-            if (hakRslt == false)
-            {
-                // 失敗時逆にしておく
-                vmShiageLandania.OnPropertyChanged(CommonUtility.GetPropertyName(() => vmShiageLandania.AllowEditHeya));
-                return;
-            }
-            await ReadHeyaListData(
-                G100_TREE_SYUTOKU_KBN.ERROR_CORRECT,
-                vmShiageLandania.NaigaiKbnSave);
-
-            // バッティング判定
-            if (vmShiageLandania.RoomTree.Where(x => x.ACTIVE_ID != UserInfoManager.AcTbUser.ID && x.DISP_MSTR_DELETE_KBN != 2).Any())
-            {
-                var noActiveTanshinName = vmShiageLandania.RoomTree.Where(x => x.ACTIVE_ID != UserInfoManager.AcTbUser.ID).First().USER_NM;
-                MessageBox.Show(this, string.Format(Message.IZ999_009, noActiveTanshinName), Title, MessageBoxButton.OK, MessageBoxImage.Warning);
-
-                editR.IsChecked = false;
-
-                // 失敗時も排他のみ開放
-                await callHaiaControl(this, LOCK_KBN.B, EXCUSION_KBN.LIST, (int)vmShiageLandania.NaigaiKbn);
-                return;
-            }
-
-            vmShiageLandania.AllowEditHeya = true;
-            heyaListData.TransitionToEditableState();
-            vmShiageLandania.ListMode = G100_LIST_MODE.EDIT_MODE;
-        }
         #endregion
     }
 }

@@ -1,14 +1,9 @@
 using IG_CLIENT_CUSTOM;
-using IG_CLIENT_CUSTOM.Class;
-using IG_CLIENT_CUSTOM.TextBoxSearch.Class;
 using ZENRARIA.DataObject.ViewModel;
-using ZENRARIA.Enum;
 using GALBELOR.Utility;
-using K_FN_CLIENT.ViewModel;
 using SOLREMEX;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.DataObject.ViewModel.Common;
 using SOLREMEX.Utility;
 using GrapeCity.Win.Editors;
 using Infragistics.Windows.Ribbon;

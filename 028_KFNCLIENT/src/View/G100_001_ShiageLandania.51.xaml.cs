@@ -1,21 +1,14 @@
 using IG_CLIENT_CUSTOM;
-using SYMETEC_CAD_LIB.Tagger;
 using RALVELOR;
-using ZENRARIA.ControlUtility;
-using ZENRARIA.DataAccess;
 using ZENRARIA.DataObject;
 using ZENRARIA.DataObject.ViewModel;
 using ZENRARIA.Utility;
 using K_FN_CLIENT.Utility;
-using SOLREMEX.AddInUtility;
-using SOLREMEX.AddInUtility.DataAccess;
-using SOLREMEX.DataAccess;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.Utility;
 using SOLREMEX.ViewEnum;
-using SOLREMEX.K_FN_QAWorkDataEntity00;
 using System;
 using System.Linq;
 using System.Net.Http;
@@ -27,10 +20,8 @@ using System.Windows.Forms.Integration;
 using System.Windows.Input;
 using System.Windows.Interop;
 using System.Windows.Threading;
-using K_FN_CLIENT.Report;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.Editors.Events;
-using K_FN_CLIENT.View.Shared;
 
 namespace K_FN_CLIENT.View
 {
@@ -41,28 +32,6 @@ namespace K_FN_CLIENT.View
     {
         #region Commands
 
-        /// <summary>
-        /// 部屋追加コマンド
-        /// </summary>
-        public ICommand KickCommandAppendHeya_Execute
-        {
-            get
-            {
-                return new ActionCommand("KickCommandAppendHeya_Execute", async o =>
-                {
-                    try
-                    {
-                        LogUtility.InitializeLogInfo(this.GetType().Name, "KickCommandAppendHeya_Execute");
-                        await kickAppendRoom();
-                    }
-                    finally
-                    {
-                        LogUtility.LogInfo = null;
-                    }
-
-                }, o => this.btnAppendHeya != null && this.btnAppendHeya.IsEnabled);
-            }
-        }
 
         /// <summary>
         /// 部屋追加

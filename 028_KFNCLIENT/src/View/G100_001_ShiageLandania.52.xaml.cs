@@ -210,43 +210,6 @@ namespace K_FN_CLIENT.View
             }
         }
         /// <summary>
-        /// 部屋一覧の切取
-        /// </summary>
-        private async Task<bool> roomCut()
-        {
-            // With rows selected, the window is disabled during the other-user check and the cut.
-            // It is then set back to its earlier IsEnabled value, so a window that was already
-            // disabled stays disabled. With no selection, the same check and cut run without
-            // disabling the window.
-            if (this.heyaListData.SelectedRowCount > 0)
-            {
-                var isEnabled = this.IsEnabled;
-                try
-                {
-                    this.IsEnabled = false;
-                    if (await this.heyaListOtherUserCheck())
-                    {
-                        // The cut runs only when heyaListOtherUserCheck returns true.
-                        await this.heyaListEditCommandCut();
-                    }
-                }
-                finally
-                {
-                    this.IsEnabled = isEnabled;
-                }
-            }
-            else
-            {
-                if (await this.heyaListOtherUserCheck())
-                {
-                    await this.heyaListEditCommandCut();
-                }
-            }
-
-            // The method returns true whether or not the check allowed the cut.
-            return true;
-        }
-        /// <summary>
         /// メニュー【編集】_【複写】クリック
         /// </summary>
         private async void editCommandCopy()

@@ -13,20 +13,14 @@ using SOLREMEX.DataObject.WebService;
 using SOLREMEX.Modeler;
 using SOLREMEX.ViewEnum;
 using K_FN_CLIENT.Utility;
-using K_FN_CLIENT.ViewModel;
 using K_FN_CLIENT.Resource;
-using RALVELOR.Common;
-using BRATEFEN.ViewModel.Attribute;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.Constant;
 using ZENRARIA.Utility;
 using SOLREMEX;
 using K_FN_CLIENT.WindowsForm;
 using GrapeCity.Win.MultiRow;
-using SOLREMEX.DataAccess;
 using System.Management;
-using BRATEFEN.SettingCommonData;
-using K_FN_CLIENT.Constant;
 using K_FN_CLIENT.View;
 
 namespace K_FN_CLIENT.View

@@ -10,15 +10,12 @@ using ZENRARIA.Utility;
 using PRINELIX;
 using PRINELIX.Utility;
 using K_FN_CLIENT.Resource;
-using K_FN_CLIENT.ViewModel;
-using SOLREMEX.Entity;
 using SOLREMEX.Constant;
-using SOLREMEX.Constant.FnCommonConstant;
+using static SOLREMEX.Constant.FnCommonConstant;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.Modeler;
-using SOLRADOR.Utility;
 using K_FN_CLIENT_USER;
 using GrapeCity.Win.MultiRow;
 

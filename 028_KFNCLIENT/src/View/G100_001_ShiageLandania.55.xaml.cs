@@ -9,11 +9,9 @@ using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
-using SOLREMEX.Factory;
 using SOLREMEX.Constant;
 using SOLREMEX.Modeler;
 using SOLREMEX.ViewEnum;
-using K_FN_CLIENT.ViewModel;
 using IG_CLIENT_CUSTOM;
 using static SOLREMEX.Constant.FnCommonConstant;
 

@@ -7,27 +7,9 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Controls.Primitives;
-using System.Windows.Interactivity;
-using K_FN_CLIENT.Model;
 using K_FN_CLIENT.Utility;
-using JALNOLIO.Const;
-using JALNOLIO.Utility;
-using JALNOLIO.Message;
-using JALNOLIO.Enum;
-using JALNOLIO.Modeler;
-using BRATEFEN.Model;
-using BRATEFEN.Message;
-using BRATEFEN.Service;
 using BRATEFEN.Utility;
-using K_BH_CLIENT.DataSet;
-using DRAROVO.DataAccess.Types;
-using DRAROVO.Message;
-using DRAROVO.Reception.Types;
-using BRATEFEN.CommonException;
-using BRATEFEN.Enum;
-using ZENRARIA.Message;
 using ZENRARIA.Utility;
-using RALRARIX.Utility;
 
 namespace K_FN_CLIENT.View
 {

@@ -7,23 +7,14 @@ using System.Threading;
 using System.Windows;
 using System.Windows.Controls;
 using IG_CLIENT_CUSTOM;
-using K_FN_CLIENT.DataObject.Service;
-using SOLREMEX.DataObject.MasterData;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
 using SOLREMEX.ViewEnum;
-using K_FN_CLIENT.Helper;
 using BRATEFEN.Utility;
 using ZENRARIA.DataObject.ViewModel;
-using K_FN_CLIENT.DataObject.Encapsulation;
-using K_FN_CLIENT.DataObject.UserDataType;
-using K_FN_CLIENT.Web_Service.KojiTodokedeLib;
 using System.Net.Http;
-using ZENRARIA.DataObject.Service;
-using SOLREMEX.DataObject.Encapsulation;
 using System.Windows.Interop;
 using System.Diagnostics.Eventing.Reader;
-using K_FN_CLIENT.View.DesignSupport;
 
 #endregion
 

@@ -9,13 +9,8 @@ using System.Windows.Threading;
 using GrapeCity.Win.MultiRow;
 using IG_CLIENT_CUSTOM;
 using ZENRARIA.Constant;
-using ZENRARIA.Cryptograpy;
-using ZENRARIA.exceptions;
-using ZENRARIA.Properties;
 using ZENRARIA.Utility;
-using ZENRARIA.WindowsForm;
 using K_FN_CLIENT.Properties;
-using K_FN_CLIENT.Service;
 using K_FN_CLIENT.Utility;
 using K_FN_CLIENT.WindowsForm;
 using PRINELIX.Utility;
@@ -26,7 +21,6 @@ using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.Modeler;
 using SOLREMEX.ViewEnum;
-using ParameterController = SOLREMEX.ParameterController;
 
 namespace K_FN_CLIENT.View
 {

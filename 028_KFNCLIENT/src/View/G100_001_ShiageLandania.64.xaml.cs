@@ -5,10 +5,8 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Threading;
 using BRATEFEN;
-using BRATEFEN.Manager;
 using BRATEFEN.Utility;
 using IG_CLIENT_CUSTOM;
-using IG_CLIENT_CUSTOM.Control;
 using K_FN_CLIENT.Resource;
 using K_FN_CLIENT.WindowsForm;
 using K_FN_CLIENT.Utility;
@@ -17,7 +15,6 @@ using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.Modeler;
 using SOLREMEX.ViewEnum;
-using static SOLREMEX.Const.Constant;
 using GrapeCity.Win.MultiRow;
 
 namespace K_FN_CLIENT.View

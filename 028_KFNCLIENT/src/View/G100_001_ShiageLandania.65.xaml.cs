@@ -15,7 +15,6 @@ using IG_CLIENT_CUSTOM;
 using K_FN_CLIENT.Resource;
 using K_FN_CLIENT.Utility;
 using SOLREMEX.Constant;
-using K_FN_CLIENT.ViewModel;
 using ZENRARIA.DataObject.ViewModel;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.ViewModel;
@@ -24,28 +23,17 @@ using SOLREMEX.Constant;
 using SOLREMEX.DataObject.WebService;
 using SOLREMEX.ViewEnum;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.DataObject.DataTypeBase;
 using Microsoft.VisualBasic.FileIO;
 using K_FN_CLIENT;
-using BRATEFEN.Interface;
 using ZENRARIA.Constant;
 using ZENRARIA.Utility;
-using IG_CLIENT_CUSTOM.ViewModel;
-using K_FN_CLIENT.Resource.BUTTON_DEF;
-using IG_CLIENT_CUSTOM.CommandModel;
 using System.Windows.Controls.Primitives;
 using Microsoft.VisualBasic;
-using TORLEFEN.Entity.Data;
 using GrapeCity.Win.MultiRow;
 using Infragistics.Calculations;
 using Infragistics.Calculations.Engine;
 using Infragistics.Controls.Editors;
-using Infragistics.Controls.Editors.Primitives;
 using Infragistics.Windows.Ribbon;
-using K_FN_CLIENT.ViewModel.G400;
-using Infragistics.Windows.DataPresenter.CalculationAdapter;
-using Infragistics.Windows.DataPresenter.ColumnChooser;
-using GALBELOR.Entity.Data;
 using Microsoft.VisualBasic.Logging;
 
 namespace K_FN_CLIENT.View
@@ -60,7 +48,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// 【非同期メソッド】「部屋」追加、データ更新処理
         /// </summary>
-        public async Task<VmTree<UdtShiageHeyaTreeInf>> AsyncRoomAdd()
+        public async Task<ZENRARIA.DataObject.ViewModel.VmTree<UdtShiageHeyaTreeInf>> AsyncRoomAdd()
         {
 
             #region 01.“部屋”情報新規作成
@@ -71,7 +59,7 @@ namespace K_FN_CLIENT.View
             roomSinki.HYOJI_NM = Display.TXT_SHINKI;
             roomSinki.NO = this.vmShiageLandania.RoomTree.Max(a => a.NO) + 1;
 
-            var roomTree = new VmTree<UdtShiageHeyaTreeInf>(roomSinki);
+            var roomTree = new ZENRARIA.DataObject.ViewModel.VmTree<UdtShiageHeyaTreeInf>(roomSinki);
 
             #endregion
 
@@ -103,7 +91,7 @@ namespace K_FN_CLIENT.View
             // None オプションを追加している場合は、 Collection が null になるので、ここで生成する
             if (roomParent.Children == null)
             {
-                roomParent.Children = new ObservableCollection<VmTree<UdtShiageHeyaTreeInf>>(new[] { roomTree });
+                roomParent.Children = new ObservableCollection<ZENRARIA.DataObject.ViewModel.VmTree<UdtShiageHeyaTreeInf>>(new[] { roomTree });
             }
             else
             {

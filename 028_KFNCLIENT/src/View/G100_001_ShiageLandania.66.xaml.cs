@@ -7,14 +7,12 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using IG_CLIENT_CUSTOM;
-using K_FN_CLIENT.ViewModel;
 using PRINELIX.Utility;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
 using BRATEFEN.Utility;
 using ZENRARIA;
-using DRAROVO.DataObject.View;
 
 namespace K_FN_CLIENT.View
 {

@@ -12,7 +12,6 @@ using GrapeCity.Win.MultiRow;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.ViewModel;
 using ZENRARIA.DataObject.ViewModel;
-using ZENRARIA.DataObject.DObject;
 using K_FN_CLIENT.Resource;
 using SOLREMEX.DataObject;
 using SOLREMEX.ViewEnum;

@@ -12,22 +12,14 @@ using Infragistics.Windows.Editors.Events;
 using GrapeCity.Win.MultiRow;
 
 using K_FN_CLIENT.Resource;
-using K_FN_CLIENT.Process.Data;
-using K_FN_CLIENT.Process.Menu;
-using K_FN_CLIENT.Process.View;
 using K_FN_CLIENT.WindowsForm;
 
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using IG_CLIENT_CUSTOM;
-using SOLREMEX.ComData;
 using SOLREMEX.DataObject;
 using SOLREMEX.ViewEnum;
-using BRATEFEN.WindowsForm;
-using K_FN_CLIENT.WindowsForm.Data;
-using ZENRARIA.Enumrate;
 using SOLREMEX.CheckCalc;
-using SOLREMEX.Enumrate;
 using SOLREMEX.Modeler;
 
 namespace K_FN_CLIENT.View

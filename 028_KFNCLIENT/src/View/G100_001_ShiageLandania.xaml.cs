@@ -115,8 +115,8 @@ namespace K_FN_CLIENT.View
         private G100_COL_DISP displayModeSetting { get; set; }
 
         /// <summary>選択されたツリーアイテム</summary>
-        private VmTree<UdtShiageHeyaTreeInf> selectionTreeItem { get; set; }
-        private VmTree<UdtShiageHeyaTreeInf> saveSelectTree { get; set; }
+        private ZENRARIA.DataObject.ViewModel.VmTree<UdtShiageHeyaTreeInf> selectionTreeItem { get; set; }
+        private ZENRARIA.DataObject.ViewModel.VmTree<UdtShiageHeyaTreeInf> saveSelectTree { get; set; }
         /// <summary>採寸入力データタブ選択部位初期選択情報</summary>
         public G100_COL_DISP baseDisplayModeSetting { get; set; }
         /// <summary>エラー情報リスト</summary>
@@ -292,7 +292,7 @@ namespace K_FN_CLIENT.View
         public bool needApplyColumnConfig { get; set; }
 
         /// <summary>前のツリー</summary>
-        private VmTree<UdtShiageHeyaTreeInf> oldvmShiageRoomTreeNode { get; set; }
+        private ZENRARIA.DataObject.ViewModel.VmTree<UdtShiageHeyaTreeInf> oldvmShiageRoomTreeNode { get; set; }
 
         /// <summary>詳細行挿入コピー時、内外区分が変更されたか否か</summary>
         private bool InsertCopiedRowsNaigaiKbnChanged { get; set; }

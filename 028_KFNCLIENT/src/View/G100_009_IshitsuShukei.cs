@@ -11,7 +11,6 @@ namespace K_FN_CLIENT.View
     using K_FN_CLIENT.Resource;
     using K_FN_CLIENT.Utility;
     using SOLREMEX.Constant;
-    using SOLREMEX.DataAccess;
     using SOLREMEX.DataObject.DObject;
     using SOLREMEX.DataObject.UserDataType;
     using SOLREMEX.DataObject.ViewModel;
@@ -19,7 +18,6 @@ namespace K_FN_CLIENT.View
     using SOLREMEX.ShiageUtility;
     using SOLREMEX.Utility;
     using PRINELIX.Utility;
-    using BRATEFEN.CommonLogic;
     using BRATEFEN.Utility;
     using ZENRARIA.Utility;
     #endregion

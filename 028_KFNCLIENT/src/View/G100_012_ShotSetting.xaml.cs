@@ -5,7 +5,6 @@ using K_FN_CLIENT.Command;
 using K_FN_CLIENT.Utility;
 using K_FN_CLIENT.View;
 
-using K_FN_CLIENT.View.BukkenShosaiKoseiSettei;
 using SOLRADOR;
 using K_FN_CLIENT_USER;
 using SOLREMEX.Constant;
@@ -15,7 +14,6 @@ using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
 using RALVELOR;
 using ZENRARIA.Utility;
-using TORLEFEN.NumberEdit;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

@@ -14,7 +14,6 @@ using SOLREMEX.DataObject.WebService;
 using PRINELIX.Utility;
 using BRATEFEN.Utility;
 using ZENRARIA.Utility;
-using BRATEFEN.Constant;
 using System.Windows.Media;
 using System.Linq;
 using Infragistics.Windows.DataPresenter.Events;

@@ -21,7 +21,6 @@ using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
 using RALVELOR;
 using BRATEFEN.Utility;
-using ZENRARIA.Functions;
 using IG_CLIENT_CUSTOM;
 #endregion Using
 

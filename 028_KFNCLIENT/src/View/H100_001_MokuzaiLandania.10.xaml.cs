@@ -7,21 +7,14 @@
  * isChanged. Lookups that await a server or dialog lock the editable components first and unlock
  * them afterwards. Shortcut-key and colour choices are persisted through Settings.Default.
  */
-using CustomMessageBox;
 using GrapeCity.Win.MultiRow;
 using IG_CLIENT_CUSTOM;
 using RALVELOR;
 using K_FN_CLIENT.Properties;
 using K_FN_CLIENT.WindowsForm;
-using K_FN_CLIENT.IpcClient;
-using K_FN_CLIENT.UserControl;
 using K_FN_CLIENT.Utility;
-using K_FN_CLIENT.CustomControl;
 using PRINELIX.Utility;
-using PRINELIX.Client;
 using SOLREMEX.Constant;
-using SOLREMEX.Resources;
-using SOLREMEX.DataObject.CommonType;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.ViewModel;
@@ -37,7 +30,6 @@ using System.Windows.Controls;
 using System.Collections.Generic;
 using System.Windows.Threading;
 using System.Windows.Media;
-using SOLREMEX.Reporter.RequestInf;
 using System.Runtime.CompilerServices;
 
 namespace K_FN_CLIENT.View

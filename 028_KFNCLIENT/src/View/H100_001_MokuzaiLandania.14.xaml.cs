@@ -2,31 +2,13 @@ using System.Collections.Generic;
 using System.Linq;
 using GrapeCity.Win.MultiRow;
 using IG_CLIENT_CUSTOM;
-using IG_CLIENT_CUSTOM.Common;
 using K_FN_CLIENT.Resource;
-using K_FN_CLIENT.Service;
-using SOLRADOR.Model;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
 using SOLREMEX.Modeler;
 using SOLREMEX.ViewEnum;
-using RALVELOR.Controller;
-using RALVELOR.Model;
-using BRATEFEN.AttributeContainer;
-using BRATEFEN.DataTypeExtensions;
-using BRATEFEN.Service;
-using BRATEFEN.Util;
 using ZENRARIA.DataObject.UserDataType;
-using ZENRARIA.ViewEnum;
-using TORLEFEN.KblObject;
-using DRAROVO.KBLCommon;
-using K_FN_CLIENT.Model;
-using SOLRADOR.Util;
-using SOLREMEX.DataObject.Data;
-using SOLREMEX.DataObject.ViewData;
-using RALVELOR.Function;
-using BRATEFEN.Custom;
 
 namespace K_FN_CLIENT.View
 {

@@ -3,7 +3,6 @@ using RALVELOR;
 using ZENRARIA;
 using ZENRARIA.DataObject.UserDataType;
 using ZENRARIA.DataObject.ViewModel;
-using ZENRARIA.Modeler;
 using ZENRARIA.Utility;
 using IG_CLIENT_CUSTOM;
 using Microsoft.Win32;
@@ -16,16 +15,12 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Input;
-using ZENRARIA.Model;
-using BRATEFEN.View;
-using SOLREMEX.DataObject.Dto;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.Modeler;
 using K_FN_CLIENT.WindowsForm;
 using Utility = ZENRARIA.Utility;
 using System.IO.Compression;
-using ZENRARIA.DataObject.Key;
 using SOLRADOR;
 
 namespace K_FN_CLIENT.View

@@ -9,8 +9,6 @@ using System.Windows.Interop;
 using IG_CLIENT_CUSTOM;
 using K_FN_CLIENT;
 using Infragistics.Windows.Ribbon;
-using K_FN_CLIENT.ViewModel;
-using K_FN_CLIENT.Function;
 using K_FN_CLIENT.Resource;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.UserDataType;
@@ -31,7 +29,7 @@ namespace K_FN_CLIENT.View
 		/// 校正エラーの対象箇所を選択する（内外区分が異なる場合は切り替える）
 		/// </summary>
 		/// <param name="proofErrorInf">校正エラー情報</param>
-		private async void ChangeNaigaiToFunc(UdtProofErrorInf proofErrorInf)
+		public async void Jump(UdtProofErrorInf proofErrorInf)
 		{
 			if (proofErrorInf != null
 				&& (proofErrorInf.DATA_ID == "E1"

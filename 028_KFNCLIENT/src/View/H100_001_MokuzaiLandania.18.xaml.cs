@@ -17,38 +17,20 @@ using SOLREMEX;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
-using SOLREMEX.DomainLogic;
 using SOLREMEX.ViewEnum;
 
 using ZENRARIA.Utility;
 using ZENRARIA.DataObject.ViewModel;
 using BRATEFEN.Utility;
 
-using K_FN_RESOURCE.Resource_IG;
 
 using K_FN_CLIENT.Resource;
 using K_FN_CLIENT.Utility;
 using PRINELIX.Utility;
 
-using JALNOLIO.Common;
-using JALNOLIO.Common.DataObject;
-using JALNOLIO.Common.DataObject.Constant;
-using JALNOLIO.Common.DataObject.ResultSet;
-using JALNOLIO.Common.DataObject.ResultSet.Mokuzai;
-using JALNOLIO.Common.Utility.Consul;
-using JALNOLIO.Common.Utility.Logger;
-using JALNOLIO.Common.UI;
-using PRINELIX.DataObject;
 using SOLREMEX.Constant;
-using ZENRARIA.DataConstraints;
-using SOLRADOR.Constant;
-using SOLREMEX.DataObject.ResultSet;
-using SOLREMEX.DataObject.Input;
-using GALBELOR.Common;
 using System.Windows.Interop;
 using System.Windows.Threading;
-using GrapeCity.Win.MultiRow.Adapters;
-using SOLREMEX.DataObject.WebService.UdtDataSet;
 using Infragistics.Calculations;
 using System.Windows.Controls.Primitives;
 

@@ -6,24 +6,16 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using GrapeCity.Win.MultiRow;
-using K_FN_CLIENT.Constant;
-using K_FN_CLIENT.ControlBase;
-using K_FN_CLIENT.Dao;
 using K_FN_CLIENT.Resource;
 using K_FN_CLIENT.Utility;
 using PRINELIX.Utility;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.DObject;
-using SOLREMEX.DataObject.Office;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
 using SOLREMEX.Utility;
-using BRATEFEN.Control;
-using BRATEFEN.DataObject.Master;
 using BRATEFEN.Utility;
-using static IG_CLIENT_CUSTOM.Windows.Input.KeyBindingItem;
-using C010 = K_FN_CLIENT.C010;
 
 namespace K_FN_CLIENT.View
 {

@@ -9,9 +9,6 @@ using System.Windows.Controls.Primitives;
 using System.Windows.Documents;
 using System.Windows.Input;
 using System.Xml.Serialization;
-using BRATEFEN.CustomControl;
-using BRATEFEN.Extension;
-using BRATEFEN.Resource;
 using BRATEFEN.Utility;
 using ZENRARIA.Constant;
 using K_FN_CLIENT.Resource;
@@ -26,7 +23,6 @@ using SOLREMEX.ViewEnum;
 using K_FN_CLIENT.WindowsForm;
 using IG_CLIENT_CUSTOM;
 using Microsoft.Win32;
-using System.Windows.Interactivity;
 using PRINELIX.Utility;
 using Microsoft.VisualBasic;
 

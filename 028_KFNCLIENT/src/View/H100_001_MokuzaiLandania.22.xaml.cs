@@ -1,8 +1,4 @@
 using IG_CLIENT_CUSTOM;
-using IG_CLIENT_CUSTOM.Controls;
-using IG_CLIENT_CUSTOM.V2;
-using IG_CLIENT_CUSTOM.WPF;
-using K_FN_CLIENT.ControlHelper;
 using K_FN_CLIENT.Properties;
 using K_FN_CLIENT.Resource;
 using SOLREMEX.Constant;
@@ -10,25 +6,14 @@ using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.ViewEnum;
-using ZENRARIA.DataObject.BaseModel;
 using ZENRARIA.DataObject.ViewModel;
-using ZENRARIA.ExcelManager;
-using ZENRARIA.ExtentionMethod;
-using ZENRARIA.KblFileReader;
-using ZENRARIA.LogManager;
-using BRATEFEN.KalServer;
 using ZENRARIA.Constant;
-using ZENRARIA.Http;
-using ZENRARIA.ViewEnum;
-using SymetecFormClassLibrary.NetCommon;
-using SymetecFormClassLibrary.NetDiskManager;
 using Microsoft.Win32;
 using System;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using System.Windows.Interactivity;
 using System.Windows.Threading;
 
 namespace K_FN_CLIENT.View

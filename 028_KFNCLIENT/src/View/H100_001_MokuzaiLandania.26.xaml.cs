@@ -5,19 +5,13 @@ using System.Net.Http;
 using System.Windows;
 using System.Windows.Controls;
 using SOLREMEX.Constant;
-using BRATEFEN.View;
 using SOLREMEX.DataObject.WebService;
 using PRINELIX.Utility;
 using SOLREMEX.DataObject.DObject;
-using PRINELIX.Logic;
-using BRATEFEN.Command;
 using BRATEFEN.Utility;
 using IG_CLIENT_CUSTOM;
-using BRATEFEN.Windows;
-using SOLREMEX.Logic;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
-using PRINELIX.Utility.CAD;
 
 namespace K_FN_CLIENT.View {
     /// <summary>

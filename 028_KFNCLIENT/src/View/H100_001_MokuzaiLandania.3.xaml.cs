@@ -6,7 +6,6 @@ using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
 using SOLREMEX.DataObject.DObject;
-using SOLREMEX.StringEnumeration;
 using K_FN_CLIENT.WindowsForm;
 using K_FN_CLIENT.Utility;
 using PRINELIX.Utility;

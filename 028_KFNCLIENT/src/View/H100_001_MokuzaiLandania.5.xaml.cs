@@ -7,15 +7,8 @@ using System.Windows.Markup;
 using System.Windows.Threading;
 using GrapeCity.Win.MultiRow;
 using IG_CLIENT_CUSTOM;
-using BRATEFEN.APClient;
-using BRATEFEN.CADclient;
-using K_FN_CLIENT.FileReadExport;
-using K_FN_CLIENT.MenuCommand;
-using K_FN_CLIENT.Model;
 using K_FN_CLIENT.Utility;
-using K_FN_CLIENT.View.Tab;
 using K_FN_CLIENT.WindowsForm;
-using SOLREMEX.Client;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
@@ -29,26 +22,18 @@ using InfragisticsKG3 = Infragistics.Windows.DataPresenter;
 using BRATEFEN.Utility;
 using ZENRARIA.Utility;
 using Microsoft.Win32;
-using RALRARIX.RALRARIXSharp;
-using RALRARIX.RALRARIXSharp.Pdf;
 using System.Windows.Controls.Primitives;
 using System.Linq;
-using K_FN_CLIENT.WaitingPopup;
 using ZENRARIA;
 using ZENRARIA.DataObject.UserDataType;
-using SOLREMEX.DataObject.Table;
 using System.Text;
 using GALBELOR.DataObject;
-using K_FN_CLIENT.ProgressPopup.Service;
-using K_FN_CLIENT.ProgressPopup.ViewModel;
 using Microsoft.VisualBasic;
 using System.Management;
 using System.IO.Compression;
-using Interop.CADBuilderLib;
 using System.Windows.Interop;
 using System.Xaml;
 using GALBELOR.Utility;
-using ZENRARIA.DataObject.WebService;
 
 namespace K_FN_CLIENT.View
 {
@@ -98,22 +83,6 @@ namespace K_FN_CLIENT.View
             }
         }
         //室一覧(Cut)--------------------------START
-        /// <summary>
-        /// 編集コマンド　室一覧リスト　切り取り
-        /// </summary>
-        /// <returns></returns>
-        private async Task<bool> heyaListEditCommandCut()
-        {
-            //編集命令(削除)
-            if (heyaListGrid.SelectedRowCount == 0) return false;
-            IList<WsMokuzaiLandaniaInf> list = await readHeyaRowCopyData(); //読込
-            if (list == null || list.Count == 0) return false;
-            heyaListGrid.SelectedRows.DeleteRows();
-            heyaListGrid.Refresh();
-            CopyAndPasteUtility.SaveClipboard(GetType(), list); //他Viewでも使えるようにする。
-
-            return true;
-        }
         //室一覧(Cut)----------------------------END
 
         //拾い情報(Cut)--------------------------START
@@ -508,17 +477,6 @@ namespace K_FN_CLIENT.View
             }
         }
         //室一覧(Copy)--------------------------START
-        /// <summary>
-        /// 編集コマンド　室一覧リスト　コピー
-        /// </summary>
-        /// <returns></returns>
-        private async Task<bool> heyaListEditCommandCopy()
-        {
-            IList<WsMokuzaiLandaniaInf> value = await readHeyaRowCopyData(); //読込
-            if (value == null || value.Count == 0) return false;
-            CopyAndPasteUtility.SaveClipboard(GetType(), value); //コピー
-            return true;
-        }
         //室一覧(Copy)----------------------------END
 
         //拾い情報(Copy)--------------------------START

@@ -12,27 +12,14 @@ using Infragistics.Windows.Ribbon.Events;
 using GrapeCity.Win.MultiRow;
 
 using ZENRARIA.Utility;
-using IG_CLIENT_CUSTOM.Common;
-using GALBELOR.Service;
-using BRATEFEN.Service;
-using DRAROVO.Service;
-using TORLEFEN.Common;
-using K_FN_CLIENT_USER.Util;
-using RALRARIX.Publish;
 
 
 using ZENRARIA;
 using ZENRARIA.DataObject;
-using ZENRARIA.Common;
-using ZENRARIA.DataObject.DObject.UserData;
 using ZENRARIA.DataObject.UserDataType;
 using ZENRARIA.DataObject.ViewModel;
-using ZENRARIA.DataObject.DObject.DBData;
-using ZENRARIA.DataObject.DObject.Mapper;
 
-using JALNOLIO.DataObject.DObject;
 
-using GALBELOR.DataObject.DObject;
 
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.ViewModel;
@@ -41,7 +28,6 @@ using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.Utility;
 using SOLREMEX.ViewEnum;
 
-using ZENRARIA.Common.Enumerated;
 using SOLREMEX.Modeler;
 using K_FN_CLIENT.WindowsForm;
 using K_FN_CLIENT.Utility;
@@ -51,7 +37,7 @@ namespace K_FN_CLIENT.View
     /// <summary>
     /// H100_001_MokuzaiLandania.xaml の相互作用ロジック
     /// </summary>
-    public partial class H100_001_MokuzaiLandania : IG_CLIENT_CUSTOM.KXamRibbonWindow, ZENRARIA.DataObject.IReceivableFromParent
+    public partial class H100_001_MokuzaiLandania : IG_CLIENT_CUSTOM.KXamRibbonWindow, IReceivableFromParent
     {
         #region Copy&Paste
 

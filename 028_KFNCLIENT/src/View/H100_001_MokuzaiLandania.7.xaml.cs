@@ -4,16 +4,8 @@ using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.Editors;
 using IG_CLIENT_CUSTOM;
 using K_FN_CLIENT;
-using K_FN_CLIENT.Model;
-using K_FN_CLIENT.Presenter;
 using K_FN_CLIENT.Utility;
-using K_FN_LIB;
-using BRATEFEN.Configurations;
-using DRAROVO.Communication;
-using DRAROVO.Models;
-using DRAROVO.Services;
 using GrapeCity.Win.Editors;
-using K_FN_CLIENT.Viewmodel;
 
 namespace K_FN_CLIENT.View
 {

@@ -3,48 +3,29 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
-using System.Windows.Interactivity;
 using RALVELOR;
+using IG_CLIENT_CUSTOM;
 using ZENRARIA;
 using GrapeCity.Win.MultiRow;
-using ZENRARIA.Resource;
 using ZENRARIA.Utility;
 using BRATEFEN;
 using TORLEFEN;
-using RALVELOR.Resource;
 using DRAROVO;
-using SOLREMEX.BasicInfos;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.ViewModel;
 
-using K_FN_SERVER;
-using SOLREMEX.DataObject.Query;
-using SOLREMEX.DataObject.Transact;
-using SOLREMEX.Query;
 using K_FN_CLIENT.Utility;
 
 using K_FN_CLIENT.Resource;
-using SOLREMEX.Transact;
 
-using K_FN_CLIENT.View.S100;
-using SOLREMEX.Interface;
-using SOLREMEX.DataObject.Interface;
 
 using GALBELOR;
-using GALBELOR.Resource;
 using GALBELOR.DataObject;
 
-using SOLREMEX.CheckFunction;
 using SOLREMEX.ViewEnum;
-using SOLREMEX.Executor.Office;
-using SOLREMEX.DataObject.ViewModel.Xam;
-using GALBELOR.Query;
 using SOLREMEX.CheckCalc;
-using SOLREMEX.DataObject.ViewModel.PlanArea;
 using SOLREMEX.Utility;
-using K_FN_CLIENT.Window.BP;
-using K_FN_SERVER.Executor;
 
 namespace K_FN_CLIENT.View
 {

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using HC = IG_CLIENT_CUSTOM.Properties.Resources;
-using IG_CLIENT_CUSTOM.Message;
 using Infragistics.Windows.DataPresenter;
 using BRATEFEN.Utility;
 using K_FN_CLIENT.Properties;
@@ -12,14 +10,11 @@ using K_FN_CLIENT.WindowsForm;
 using GrapeCity.Win.MultiRow;
 using SOLREMEX.ViewEnum;
 using SOLREMEX.DataObject.DObject;
-using BRATEFEN.Form;
 using System.Linq;
 using SOLREMEX.CheckCalc;
-using SOLREMEX.Helper;
 using K_FN_CLIENT.Utility;
 using PRINELIX.Utility;
 using System.Threading.Tasks;
-using BRATEFEN.Message;
 using HF = K_FN_CLIENT.Properties.Resources;
 
 namespace K_FN_CLIENT.View

@@ -9,21 +9,15 @@ using System.Runtime.InteropServices;
 using System.Windows.Controls;
 using System.Windows.Threading;
 using System.Windows;
-using System.Windows.Interactivity;
 using Shapes = System.Windows.Shapes;
 using System.Windows.Media.Animation;
 
-using IG_CLIENT_CUSTOM.Utility;
-using BRATEFEN.control;
-using ZENRARIA.Debug;
 using ZENRARIA.Utility;
 using SOLREMEX.CheckCalc;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.Misc;
 using SOLREMEX.Modeler;
-using SOLREMEX.ModelerLogic;
 using SOLREMEX.ViewEnum;
 
 using K_FN_CLIENT.Utility;

@@ -12,11 +12,7 @@ using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.Helpers;
 using Infragistics.Windows.DataPresenter.Events;
 using Infragistics.Windows.Ribbon;
-using K_FN_CLIENT.CS;
-using K_FN_CLIENT.CS.Dialog;
-using K_FN_CLIENT.CS.ViewModel;
 using K_FN_CLIENT.WindowsForm;
-using K_FN_PDF;
 using WinForm = System.Windows.Forms;
 
 using SOLRADOR;
@@ -25,22 +21,14 @@ using Infragistics.Windows.Editors;
 using GrapeCity.Win.MultiRow;
 using GrapeCity.Win.Editors;
 using IG_CLIENT_CUSTOM;
-using BRATEFEN.Base;
 using RALVELOR;
 using System.Windows.Forms;
 
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.DataObject.Map;
-using SOLREMEX.DataObject.Generated;
-using SOLREMEX.DataAccess;
-using SOLREMEX.Logic;
 using SOLREMEX.ViewEnum;
 
-using KBYCMN;
-using KCOLLE;
-using SMCOLAXC;
 using PRINELIX;
 
 namespace K_FN_CLIENT.View
@@ -50,8 +38,6 @@ namespace K_FN_CLIENT.View
     /// </summary>
     public partial class H100_001_MokuzaiLandania : KXamRibbonWindow, IReceivableFromParent
     {
-        private VmMokuzaiLandania vmMokuzaiLandania { get; set; }
-        public C010_001_ProcessMenu processMenu { get; set; }
 
         private bool fromProofError { get; set; }
 
@@ -122,43 +108,6 @@ namespace K_FN_CLIENT.View
             }
         }
 
-        /// <summary>
-        /// 制御フォームを起動したときの動作
-        /// </summary>
-        /// <param name="owner"></param>
-        /// <returns></returns>
-        private static async Task<bool> callHaiaControl(Window owner, SOLREMEX.Constant.FnCommonConstant.LOCK_KBN lockKbn, SOLREMEX.Constant.FnCommonConstant.EXCUSION_KBN excusionKbn, int? naigaiKbn)
-        {
-            H100_003_HeyaGrp.UserTransition transition;
-
-            H100_003_HeyaGrp haiaControlForm = new H100_003_HeyaGrp(((H100_001_MokuzaiLandania)owner).processMenu, lockKbn, excusionKbn, naigaiKbn);
-            bool haiaCtrlDialogResult = await DialogUtil.ShowModalAsync(haiaControlForm, owner);
-
-            if (haiaCtrlDialogResult &&
-                haiaControlForm.buttonState == H100_003_HeyaGrp.ButtonState.ButtonKakutei)
-            {
-                await haiaControlForm.VmH100HeyaGrp.InitTask;
-
-                transition = new H100_003_HeyaGrp.UserTransition(haiaControlForm.VmH100HeyaGrp.HaiaControlLogic, haiaControlForm.VmH100HeyaGrp.BunruiKaisoLogic, naigaiKbn);
-                if (transition != null)
-                {
-                    View.K_FN_BIM_IMPORT_IN.H402_001_HeyaGrpBim bimHaiaListForm = new View.K_FN_BIM_IMPORT_IN.H402_001_HeyaGrpBim(((H100_001_MokuzaiLandania)owner).processMenu, transition, naigaiKbn);
-                    bool bimHaiaListDialogResult = await DialogUtil.ShowModalAsync(bimHaiaListForm, owner);
-
-                    // BIMデータ用配置一覧の強制終了処理のエラー
-                    if (bimHaiaListForm.VmH402HeyaGrpBim.HasError)
-                    {
-                        return false;
-                    }
-                }
-            }
-            else
-            {
-                return false;
-            }
-
-            return haiaCtrlDialogResult;
-        }
 
 
 

@@ -2,9 +2,7 @@ using System;
 using System.Linq;
 using System.Windows;
 using IG_CLIENT_CUSTOM;
-using static IG_CLIENT_CUSTOM.IgControl;
 using System.Collections.Generic;
-using K_FN_CLIENT.ViewModel.J010_001_ShiageHyoModel;
 using SOLREMEX.DataObject.UserDataType;
 using GrapeCity.Win.MultiRow;
 using Infragistics.Windows.Editors.Events;
@@ -21,11 +19,6 @@ using SOLREMEX.DataObject;
 using System.IO;
 using K_FN_CLIENT.Utility;
 using Infragistics.Calculations.Engine;
-using SOLREMEX.DataObject.CalcLibrary;
-using ZENRARIA.Util;
-using ExcelCreator.Excel;
-using ZENRARIA.Util.FileUtil;
-using Infragistics.Calculations.CalcManager;
 using Infragistics.Calculations;
 using System.Collections;
 
@@ -60,12 +53,6 @@ namespace K_FN_CLIENT.View
             ROW_END = 6,
             GRID_TOP = 7,
             GRID_END = 8,
-        }
-
-        public enum SCROLL_REASON : int
-        {
-            KEY_DOWN = 0,
-            THUMNB = 1,
         }
 
         #endregion

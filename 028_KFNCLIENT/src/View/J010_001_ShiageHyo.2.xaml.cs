@@ -1,19 +1,14 @@
 using IG_CC = IG_CLIENT_CUSTOM;
 using KK = RALVELOR;
 using FF = SOLRADOR;
-using CC = SOLRADOR.MultiRow;
 using KCONST = SOLREMEX.Constant;
 using KEXTEND = SOLREMEX.Constant;
 using KENUM = SOLREMEX.ViewEnum;
 using KDOBJECT = SOLREMEX.DataObject;
 using KDDOBJECT = SOLREMEX.DataObject.DObject;
 using VM = SOLREMEX.DataObject.ViewModel;
-using KMODEL = SOLREMEX.Model;
-using KBLC = SOLREMEX.BLC;
 using CMD = K_FN_CLIENT.Command;
-using OSFW = K_FN_CLIENT.OsFw;
 using RESDISP = K_FN_CLIENT.Resource.Display;
-using RESDATA = K_FN_CLIENT.Resource.Data;
 using RESMSG = K_FN_CLIENT.Resource.Message;
 
 namespace K_FN_CLIENT.View
@@ -22,47 +17,26 @@ namespace K_FN_CLIENT.View
 	using System.Windows.Controls;
 	using System.Windows.Data;
 	using System.Windows.Input;
-	using KK.CLIENT_LIB;
-	using KK.CLIENT_LIB.ppCommon;
-	using KK.COLLECTION_COMMON_LIB.Constant;
-	using KK.SERVER_LIB;
-	using K_FN_CLIENT.Control;
-	using IG.Commands;
 	using System.Collections.Generic;
 	using System.Windows.Forms;
 	using System.Windows.Forms.Integration;
 	using System;
 	using KK = RALVELOR;
-	using CC = SOLRADOR.MultiRow;
 	using FFRM = SOLREMEX.Constant.FnCommonConstant;
 	using KCONST = SOLREMEX.Constant;
 	using KEXTEND = SOLREMEX.Constant;
-	using KFORMAT = SOLREMEX.DataObject.Form;
 	using KENUM = SOLREMEX.ViewEnum;
 	using KDOBJECT = SOLREMEX.DataObject;
 	using KDDOBJECT = SOLREMEX.DataObject.DObject;
 	using VM = SOLREMEX.DataObject.ViewModel;
-	using KMODEL = SOLREMEX.Model;
-	using KBLC = SOLREMEX.BLC;
 	using CMD = K_FN_CLIENT.Command;
-	using OSFW = K_FN_CLIENT.OsFw;
 	using ZENRARIA.Utility;
-	using FN_IG_CLIENT_CUSTOM;
-	using K_FN_CLIENT.Resource.Data;
 	using RESDISP = K_FN_CLIENT.Resource.Display;
-	using RESDATA = K_FN_CLIENT.Resource.Data;
 	using RESMSG = K_FN_CLIENT.Resource.Message;
-	using K_FN_CLIENT.DbObject.LogicClass;
     using K_BIM_IMPORT_IN_LIB;
-    using K_FN_CLIENT.Resource.Message;
     using DV = SOLREMEX.DataObject;
-    using INST = SOLREMEX.DataObject.ViewModel.VmShiagehyoHeyaInstanceGenerator;
-    using SOLREMEX.DataObject.Common.Session;
-    using ZENRARIA.DataObject.Common;
     using GALBELOR.DataObject;
-    using SOLREMEX.DataObject.Info;
     using SOLREMEX.DataObject.DObject;
-    using KDOBJECT.ViewModel;
 
     public partial class J010_001_ShiageHyo : IReceivableFromParent
 	{

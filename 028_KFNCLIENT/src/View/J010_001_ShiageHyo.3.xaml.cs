@@ -9,33 +9,23 @@
  * mode is written back when the window closes.
  */
 using K_FN_CLIENT.Utility;
-using K_FN_CLIENT.View.Base;
-using K_FN_CLIENT.ViewModel;
 using K_FN_CLIENT.WindowsForm;
 using K_FN_CLIENT.Properties;
-using SOLREMEX.CheckProcess;
-using SOLREMEX.ClientControl;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLRADOR;
 using GrapeCity.Win.MultiRow;
 using IG_CLIENT_CUSTOM;
-using IG_CLIENT_CUSTOM.Extension;
-using IG_CLIENT_CUSTOM.Utility;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.Editors;
 using Infragistics.Windows.Editors.Events;
 using Infragistics.Windows.Ribbon;
 using RALVELOR;
-using RALVELOR.Win;
 using ZENRARIA.Constant;
 using ZENRARIA.Utility;
 using ImportInLib = K_BIM_IMPORT_IN_LIB;
 using ViewEnum = SOLREMEX.ViewEnum;
-using DRAROVO.Utility.Exception;
-using DRAROVO.Utility.Logger;
-using DRAROVO.Utility.ObjectAccess;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -50,7 +40,6 @@ using System.Windows.Media;
 using System.Windows.Threading;
 using TORLEFEN;
 using K_FN_CLIENT.Resource;
-using SOLRADOR.Model;
 using static SOLREMEX.Constant.FnCommonConstant;
 
 namespace K_FN_CLIENT.View

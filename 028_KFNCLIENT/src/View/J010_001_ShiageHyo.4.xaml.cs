@@ -72,14 +72,6 @@ namespace K_FN_CLIENT.View
             window.Show();
             return window;
         }
-        /// <summary>
-        /// 待機状態の解除依頼
-        /// </summary>
-        public static async Task<UdtHaitaStatus> Exclusion(FnCommonConstant.LOCK_KBN kubun)
-        {
-            var userInfo = DObjClientUserInfo.Instance;
-            return await ExclusionUtility.ExclusionControl(FnCommonConstant.EXCUSION_KBN.SHIAGE, userInfo.SystemUserInfo.USER_NM, userInfo.SelectedBuken.BUKEN_NM, kubun);
-        }
 
         /// <summary>
         /// 並び替えに使うファイルの最終更新日時を取得する

@@ -1,45 +1,25 @@
 using System;
 using System.Threading.Tasks;
 using System.Windows;
-using IG_CLIENT_CUSTOM.CallSecurity;
 using ZENRARIA.Utility;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.UserDataType;
-using IG_CLIENT_CUSTOM.Validation.Rule;
-using IG_CLIENT_CUSTOM.Converter;
-using IG_CLIENT_CUSTOM.View;
 using System.Windows.Input;
 using ZENRARIA;
 using SOLREMEX.ViewEnum;
-using K_FN_CLIENT.User;
 using System.Security.Cryptography;
-using IG_CLIENT_CUSTOM.Model;
-using SOLREMEX.Model;
 using System.Windows.Threading;
 using System.Windows.Interop;
-using Walkthrough.Interop;
-using IG_CLIENT_CUSTOM.ViewModel.Validatable;
 using System.Windows.Controls;
 using System.ComponentModel;
 using System.Linq.Expressions;
-using IG_CLIENT_CUSTOM.ViewModel.Converter;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.Memory;
 
 namespace K_FN_CLIENT.View {
     /// <summary>
     /// J010_001_ShiageHyo.xaml の相互作用ロジック
     /// </summary>
     public partial class J010_001_ShiageHyo : IG_CLIENT_CUSTOM.KXamRibbonWindow, IReceivableFromParent {
-        private async void KXamRibbonWindow_Closing(object sender, CancelEventArgs e) {
-            if (this.canClosing == false) {
-                e.Cancel = true;
-                this.canClosing = await this.onWindowClosing();
-                if (this.canClosing) {
-                    this.Close();
-                }
-            }
-        }
         private async Task detachAndClose() {
             this.Closing -= new CancelEventHandler(KXamRibbonWindow_Closing);
             this.Closed -= new EventHandler(KXamRibbonWindow_Closed);
@@ -47,24 +27,6 @@ namespace K_FN_CLIENT.View {
             this.Close();
         }
 
-        private async Task<Boolean> onWindowClosing() {
-            if (((global::System.Windows.Controls.DataGrid)(this.heyaListGrid)).CommitEdit() == false) {
-                await Task.Delay(1);
-                return false;
-            }
-            try {
-                switchEnabled(false);
-                if (await this.wirteHeyaData((int)(this.vmShiageHyo.NaigaiTypeKubun), this.vmShiageHyo.HeyaList) == false) {
-                  await Task.Delay(1);
-                  return false;
-                }
-                var status = await J010_001_ShiageHyo.Exclusion(FnCommonConstant.LOCK_KBN.SHIAGE_SHINKI);
-                return true;
-            } finally {
-                switchEnabled(true);
-                CommandManager.InvalidateRequerySuggested();
-            }
-        }
 
         public async void C0001_ListBoxSelectEvent(object parameter) {
             if (this.paramCostBim) {

@@ -1,6 +1,5 @@
 using IG_CLIENT_CUSTOM;
 using K_FN_CAD_CLIENT;
-using K_FN_CLIENT.CustomControl;
 using PRINELIX.Utility;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.UserDataType;

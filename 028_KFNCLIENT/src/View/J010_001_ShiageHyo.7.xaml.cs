@@ -6,13 +6,9 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using DragDropPractice.ViewModel.Util;
 
 using K_FN_CLIENT.Resource;
 using K_FN_CLIENT.Utility;
-using K_FN_CLIENT.ViewModel.Base;
-using K_FN_CLIENT.ViewModel.J010;
-using K_FN_CLIENT.ViewModel.Main;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.UserDataType;

@@ -1,28 +1,13 @@
-using GrapeCity.Windows.SpreadSheet;
-using GrapeCity.Windows.SpreadSheet.Data;
-using GrapeCity.Windows.SpreadSheet.Drawing;
 using IG_CLIENT_CUSTOM;
 using Infragistics.Controls.Menus;
 using Infragistics.Windows.DataPresenter;
-using K_BIM_IMPORT_IN_LIB.TStructBim;
-using K_FN_CLIENT.Controls;
 using K_FN_CLIENT.Resource;
 using K_FN_CLIENT.Utility;
-using PRINELIX.Setting;
-using PRINELIX.TkanribunGenka.Rero;
 using PRINELIX.Utility;
-using PRINELIX.ViewModel;
-using K_FN_CLIENT_USER.K_BIM_REPLACE_LIB.CommonRegParam;
-using SOLREMEX.BaseInfClass;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.Logger;
-using SOLREMEX.Util;
-using BRATEFEN.Connection;
-using BRATEFEN.Converter;
 using BRATEFEN.Utility;
-using ZENRARIA.Util;
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;
@@ -31,7 +16,6 @@ using System.Web;
 using System.Windows;
 using System.Windows.Threading;
 using static SOLREMEX.Constant.FnCommonConstant;
-using Reillumination = K_FN_CLIENT.View.J_SHIAGE.J1_SHIAGEHYO.J100_009_Reillumination;
 using WinForm = System.Windows.Forms;
 
 namespace K_FN_CLIENT.View

@@ -1,27 +1,13 @@
 using IG_CLIENT_CUSTOM;
-using K_FN_CLIENT.A_Kikanjiken;
-using K_FN_CLIENT.CommonSystem;
-using K_FN_CLIENT.CommonSystem.ViewModel;
 using K_FN_CLIENT.Utility;
 using K_FN_CLIENT.WindowsForm;
 using SOLRADOR;
 using SOLREMEX.Constant;
-using SOLREMEX.DaoCalc_Services;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
-using SOLREMEX.Dao;
-using SOLREMEX.Dao.Common;
 using SOLREMEX.Utility;
-using Lib.Common.CommonUtil;
-using Lib.Common.KeyEvent;
-using Lib.Extension;
-using Lib.Windows.Data.ExceptionEvent;
-using Lib.Windows.Data.Util;
-using Lib.Windows.Data.Wpf;
-using Lib.Windows.Util;
-using Lib.Windows.Util.DirectoryOrFileName;
 using Microsoft.Win32;
 using System;
 using System.Collections.Generic;
@@ -434,20 +420,6 @@ namespace K_FN_CLIENT.View
         #endregion グリッド管理プロパティ初期化
 
         #region データコンテキスト初期化
-
-        #region コールグリッド区分（各グリッド判定）
-        /// <summary>
-        /// データコンテキスト更新区分列挙型
-        /// </summary>
-        
-        public enum CALL_GRID_KBN
-        {
-            None = 0,
-            ShiageListGrid = 1,  //仕上げリストグリッド
-            HeyaListGrid = 2,  //室リストグリッド
-        }
-
-        #endregion コールグリッド判別区分(各グリッド判定)
 
         #region スクロール理由
         /// <summary>

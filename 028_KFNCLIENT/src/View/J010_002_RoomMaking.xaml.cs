@@ -7,12 +7,10 @@ using IG_CLIENT_CUSTOM;
 using BRATEFEN.Utility;
 using K_FN_CLIENT.Resource;
 using PRINELIX.Utility;
-using PRINELIX.DataObject;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.WebService;
-using BRATEFEN.Constant;
 
 namespace K_FN_CLIENT.View {
   /// <summary>

@@ -4,7 +4,6 @@ using K_FN_CLIENT.Utility;
 using PRINELIX.Utility;
 using SOLREMEX.CheckCalc;
 using SOLREMEX.Constant;
-using SOLREMEX.DataObject.CDataTable;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
 using SOLREMEX.Utility;
@@ -46,33 +45,6 @@ namespace K_FN_CLIENT.View
             return status.ToEnum<ServiceStatusConstant.D010_UPDATE_GAIYO3_TYPE_INF>() == ServiceStatusConstant.D010_UPDATE_GAIYO3_TYPE_INF.NORMALITY;
         }
 
-        /// <summary>
-        /// 概要ファイル1の更新
-        /// </summary>
-        /// <param name="gaiyo1">概要ファイル1情報</param>
-        /// <param name="comOption">物件オプション情報</param>
-        /// <returns>True:正常 False:異常 </returns>
-        private static async Task<bool> updateGaiyo1Inf(UdtGaiyo1Inf gaiyo1,UdtMstComOptionInf comOption)
-        {
-            var wsGaiyo1Inf = new WsGaiyo1Inf()
-            {
-                DBConnection = queryBukenBase.DBConnection,
-                SystemUserName = queryBukenBase.SystemUserName,
-                BukenName = queryBukenBase.BukenName,
-                Gaiyo1Inf = gaiyo1,
-                UdtMstComOptionInf = comOption
-            };
-
-            // 物件概要1情報を更新
-            KHttpClient httpClient = KHttpClient.Instance;
-            HttpResponseMessage response = await httpClient.SendAbsoluteRequestAsync("D010_Gaiyo.svc/UpdateGaiyo1Inf", wsGaiyo1Inf);
-
-            // ステータスを取得
-            string status = ServiceUtility.GetStatus(response);
-
-            // 物件概要1情報更新が正常終了かチェック
-            return status.ToEnum<ServiceStatusConstant.D010_UPDATE_GAIYO1_INF>() == ServiceStatusConstant.D010_UPDATE_GAIYO1_INF.NORMALITY;
-        }
 
         /// <summary>
         /// 概要3タイプ入力チェック

@@ -17,7 +17,6 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Windows;
 using System.Net.Http;
-using BRATEFEN.DataObject.Criteria;
 using System.Windows.Controls;
 using System.Threading.Tasks;
 using GrapeCity.Win.MultiRow;
@@ -26,9 +25,9 @@ using static BRATEFEN.Utility.ServiceUtility;
 using static SOLREMEX.Modeler.TateguLandaniaModeler;
 using static SOLREMEX.CheckCalc.Tategu;
 using static K_FN_CLIENT.Utility.CalcOptionUtility;
-using static SOLREMEX.DataObject.DObject.DObjCurrentStatus;
 using static System.Windows.MessageBox;
 using static SOLREMEX.Modeler.MokuzaiLandaniaModeler;
+using static SOLREMEX.DataObject.DObject.DObjCurrentStatus;
 #endregion
 
 namespace K_FN_CLIENT.View
@@ -36,23 +35,6 @@ namespace K_FN_CLIENT.View
 	public partial class L010_010_CheckCalculation
 	{
         #region メソッド
-        /// <summary>
-        /// 建具拾いデータの取得
-        /// </summary>
-        /// <returns>Task<WsTateguCheckCalcResult></returns>
-        private static async Task<WsTateguCheckCalcResult> getTateguData()
-        {
-            var _httpClient = KHttpClient.Instance;
-
-            var _httpRes = await _httpClient.SendAbsoluteRequestAsync("F010_TateguLandania.svc/GetTateguLandaniaInf", queryBukenBase);
-            var _status = GetStatus(_httpRes);
-
-            if (_status.ToEnum<F010_GET_TATEGU_HONTAI_MAWARI_KIKAKU>() != F010_GET_TATEGU_HONTAI_MAWARI_KIKAKU.Success)
-            {
-                return null;
-            }
-            return GetResponseObject<WsTateguCheckCalcResult>(_httpRes);
-        }
 
         /// <summary>
         /// 建具計算処理

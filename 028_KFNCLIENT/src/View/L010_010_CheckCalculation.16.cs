@@ -12,8 +12,6 @@ using K_FN_CLIENT.Properties;
 
 using GrapeCity.Win.MultiRow;
 
-using IG_CLIENT_CUSTOM.Common;
-using IG_CLIENT_CUSTOM.Properties;
 using K_FN_CLIENT;
 using SOLREMEX.DataObject.WebService;
 using SOLREMEX.DataObject.ViewModel;
@@ -25,9 +23,6 @@ using SOLREMEX.ViewEnum;
 using SOLREMEX;
 using SOLREMEX.ShiageUtility;
 
-using static SOLREMEX.Service.ShiageService;
-using BRATEFEN.Common;
-using BRATEFEN.DataObject;
 
 namespace K_FN_CLIENT.View
 {

@@ -8,7 +8,6 @@ using PRINELIX.Utility;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.DataObject.ViewDataType;
 using SOLREMEX.DataObject.WebService;
 using SOLREMEX.Utility;
 using BRATEFEN.Utility;

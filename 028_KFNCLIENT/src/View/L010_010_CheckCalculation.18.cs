@@ -6,16 +6,12 @@ namespace K_FN_CLIENT.View
   using System.Threading.Tasks;
   using System.Windows;
   using K_FN_CLIENT.Utility;
-  using K_FN_CLIENT.Waiting;
   using SOLREMEX.Constant;
   using SOLREMEX.DataObject.UserDataType;
   using SOLREMEX.DataObject.WebService;
-  using SOLREMEX.FormOperation;
   using SOLREMEX.ViewEnum;
   using PRINELIX.Utility;
   using BRATEFEN.Utility;
-  using Resource;
-  using Resource.Extensions;
 
   /// <summary>
   /// 建具査定No.128_チェック計算処理

@@ -12,17 +12,10 @@ using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
 using SOLREMEX.ViewEnum;
-using SOLREMEX.ViewModel;
-using BRATEFEN.KvDbAccess;
-using BRATEFEN.Model;
 using ZENRARIA.Constant;
-using BRATEFEN.Dao;
 using System.IO;
 using System.Runtime.Serialization.Json;
-using K_FN_CLIENT.ViewModel;
 using Infragistics.Calculations.Engine;
-using ZENRARIA.LogMessage;
-using K_FN_SERVER.Const;
 using Infragistics.Windows.DataPresenter.Events;
 namespace K_FN_CLIENT.View
 {
@@ -317,37 +310,8 @@ namespace K_FN_CLIENT.View
             return true;
         }
 
-        private static async Task<Nullable<bool>> initializeCalcProcess()
-        {
-            cancelCheck();
 
-            // コントロール情報クリア
-            K_FN_CLIENT.Utility.CommonProp.clearCtrlProp(queryBukenBase.BukenName);
 
-            await Task.FromResult(0);
-
-            return true;
-        }
-
-        private static async Task<Nullable<bool>> checkGaiyo()
-        {
-            cancelCheck();
-
-            return await new N010_010_GaiyoInfDataCheck().Execute(processMenu, shiageKbnSetei, comOption, calcOption);
-        }
-
-        private static async Task<Nullable<bool>> checkTategu()
-        {
-            cancelCheck();
-
-            bool result = false;
-            if (queryBukenBase.Process != 2)
-            {
-                result = await new N010_020_TateguInfDataCheck().Execute(processMenu, shiageKbnSetei, comOption, calcOption);
-            }
-
-            return result ? (bool?)true : null;
-        }
 
         private static async Task<Nullable<bool>> checkShiageList()
         {
@@ -620,25 +584,6 @@ namespace K_FN_CLIENT.View
             return result;
         }
 
-        private static async Task<Nullable<bool>> checkClientGaiyo1()
-        {
-            cancelCheck();
-
-            // 概要1情報取得
-            var dao1 = new UdtGaiyo1InfKvDao(processMenu.DBConnect);
-            var resultGaiyo1 = await dao1.SingleOrDefaultAsync();
-            if(resultGaiyo1 == null)
-            {
-                errorList.Add(n010_053_Validation.getError(Consts.BASE_PD, Consts.BASE_PD, 6));
-                return false;
-            }
-
-            // コスト.net既定値の「標準フォント」を取得
-            var dao2 = new UdtMstComOptionInfKvDao(processMenu.DBConnect);
-            var resultComOption = await dao2.SingleOrDefaultAsync();
-
-            return await updateGaiyo1Inf(resultGaiyo1, resultComOption) ? (bool?)true : null;
-        }
 
         private static async Task<bool> updateGaiyo1Inf(UdtGaiyo1Inf gaiyo1, UdtMstComOptionInf comOption)
         {
@@ -757,13 +702,6 @@ namespace K_FN_CLIENT.View
             return await dao.UpdateAsync(gaiyo1);
         }
 
-        private static async Task<bool> updateGaiyo3TypeInf(IEnumerable<UdtGaiyo3TypeInf> gaiyo3TypeInf)
-        {
-            cancelCheck();
-
-            // 概要3_部位タイプ情報
-            return await new UdtGaiyo3TypeInfKvDao(processMenu.DBConnect).UpdatesAsync(gaiyo3TypeInf);
-        }
 
         /// <summary>
         ///  概要3_部位タイプ存在チェック
@@ -802,11 +740,6 @@ namespace K_FN_CLIENT.View
             return updateInfResult ? (bool?)true : null;
         }
 
-        private static async Task<IEnumerable<UdtGaiyo3KamokuInf>> getGaiyo3Kamoku()
-        {
-            var dao = new UdtGaiyo3KamokuInfKvDao(processMenu.DBConnect);
-            return await dao.GetAllForGaiyo3TypeAsync();
-        }
 
         private static async Task<bool> updateGaiyo3Kamoku(IEnumerable<UdtGaiyo3KamokuInf> gaiyo3Kamoku, UdtMstComOptionInf comOption)
         {

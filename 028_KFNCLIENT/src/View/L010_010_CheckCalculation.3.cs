@@ -10,25 +10,13 @@ using System.Threading.Tasks;
 
 using GrapeCity.Win.MultiRow;
 using K_FN_CLIENT.View;
-using K_FN_CLIENT.Logic;
-using SOLREMEX.BL;
-using SOLREMEX.Context;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
-using SOLREMEX.IO;
-using SOLREMEX.Logic;
 using SOLREMEX.Modeler;
 using SOLREMEX.ViewEnum;
-using BRATEFEN.BASE;
-using BRATEFEN.COMMON;
-using ZENRARIA.ComLib;
 using ZENRARIA.Utility;
-using ZENRARIA.ViewEnum;
-using RALVELOR.COM;
-using RALVELOR.BASE;
-using RALVELOR.View.SLV;
 
 namespace K_FN_CLIENT.View
 {
@@ -66,60 +54,6 @@ namespace K_FN_CLIENT.View
 
         }
 
-        /// <summary>
-        /// 変更分をDBに保存
-        /// </summary>
-        private static async Task<bool> writeTateguData(
-            IEnumerable<UdtTateguHontaiInf> hontai
-          , IEnumerable<UdtTateguHontaiKikakuInf> hontaiKikaku
-          , IEnumerable<UdtTateguMawariInf> mawari
-          , IEnumerable<UdtTateguMawariKikakuInf> mawariKikaku
-          , IEnumerable<UdtTateguHontaiNarabiJunInf> hontaiNarabi
-          , IEnumerable<VmTateguHontaiMergeInf> hontaiSquare
-          , bool isLearning
-          , bool needWroteResult = false
-            )
-        {
-             
-            var unitWebData = new List<UnitWebServiceData>();
-
-            //マージ情報でマージ処理
-            MergeData(hontai: hontai,
-                      mawari: mawari,
-                      hontaiSquare: hontaiSquare);
-
-            var wsData = new WsTateguWrite()
-            {
-                TATEGU_HONTAI = hontai,
-                TATEGU_MAWARI = mawari,
-                TBL_STAFF_CD = TokenManager.TokenInfo.TantoCd,
-                FC_CD = Context.H100.ShainCd ?? "0001",
-                TOKEN_ID = TokenManager.TokenInfo.TokenId,
-                TOROKU_PC_NAME = Environment.MachineName,
-                TIMEOUT = Context.G020.GLOBAL_PROPERTY.TIMEOUT_SECOND ?? 30,
-                B_KEY = new WsTateguWriteKey()
-                {
-                    SEKOU_KOJI_ID = Context.G010.B_KEY.SEKOU_KOJI_ID,
-                    KOUSHIN_KBN = Context.G010.B_KEY.KOUSHIN_KBN,
-                    KOUSHIN_NO = Context.G010.B_KEY.KOUSHIN_NO,
-                    KOUSHIN_KAISU = Context.G010.B_KEY.KOUSHIN_KAISU,
-                    REV_NO = Context.G010.B_KEY.REV_NO,
-                    REV_KAISU = Context.G010.B_KEY.REV_KAISU
-                }
-                
-            };
-
-            unitWebData.Add(new UnitWebServiceData(
-                    setter: wsData,
-                    getter: (TDLogic)=> TDLogic.tateguCheckCalc(TDLogic.AWrite),
-                    connectionUrl: Servers.EDIT));
-
-            //WebSV呼出し
-            return (await getWebServiceResult(
-                unitWebData: unitWebData ,
-                needWritingProgressForm: true)).FirstOrDefault()?.IsSucceed ?? false;
-
-        }
         #region 特殊化関数
 
         /// <summary>
@@ -299,27 +233,6 @@ namespace K_FN_CLIENT.View
             return true;
         }
 
-        /// <summary>
-        /// DBから木材配置を取得
-        /// </summary>
-        private static async Task<WsMokuzaiLandaniaInf> getMokuzaiLandaniaData()
-        {
-            //WebSV呼出し
-            return (await getWebServiceResult(
-                setter: new WsMokuzai()
-                {
-                    TBL_STAFF_CD = TokenManager.TokenInfo.TantoCd,
-                    FC_CD = Context.H100.ShainCd ?? "0001",
-                    TOKEN_ID = TokenManager.TokenInfo.TokenId,
-                    TOROKU_PC_NAME = Environment.MachineName,
-                    TIMEOUT = Context.G020.GLOBAL_PROPERTY.TIMEOUT_SECOND ?? 30,
-                    B_KEY = Context.G010.B_KEY,
-                    LanguageType = Context.BH_LANGUAGE_TYPE
-                },
-                getter: (queryK_FN) => queryK_FN.GetMokuzaiLandania(queryK_FN.AGetData),
-                connectionUrl: Servers.EDIT
-                )).FirstOrDefault()?.WsMokuzaiLandaniaInfResult;
-        }
 
         private static H100_NAIGAI_KBN getNaigaiKbn(UdtMokuzaiHeyaInf heyaInf)
         {

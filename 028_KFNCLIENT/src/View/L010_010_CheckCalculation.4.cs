@@ -5,24 +5,9 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Threading;
-using RALVELOR.ModelData;
 using ZENRARIA;
-using GALBELOR.SQL;
-using SOLREMEX.DAL;   
-using SOLREMEX.DAL.SQL;   
 using SOLREMEX.DataObject;
-using SOLREMEX.Function;
-using SOLREMEX.ViewModel;
 using K_FN_CLIENT.Resource;
-using K_FN_CLIENT.Resource.Const;
-using K_FN_CLIENT.Resource.Function;
-using K_FN_SERVER.ServerFunction.Proof.Model;
-using K_FN_SERVER.ServerFunction.Shopping.Model;
-using K_FN_SERVER.ServerFunction.SZFN.Proof.Model;
-using K_FN_SERVER.ServerFunction.Shopping.SQL;
-using K_FN_SERVER.ServerFunction.Proof.SQL;
-using K_FN_SERVER.ServerFunction.SZFN.Proof.SQL;
-using K_FN_SERVER.ServerFunction.Common;
 
 /// <summary>
 /// 精査結果チェック画面クラス

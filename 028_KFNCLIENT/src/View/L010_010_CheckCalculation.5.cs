@@ -4,26 +4,9 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Threading;
 using Microsoft.VisualBasic.FileIO;
-using Common = ZENRARIA.Common.Common;
-using FnCommon = SOLREMEX.FnCommon.FnCommon;
 using FnResource = K_FN_CLIENT.Resource.Display;
-using FnFileCommon = SOLREMEX.FnCommon.FnFileCommon;
-using FnDataCommon = SOLREMEX.Function.DataCommon.DataCommon;
-using FnErrorCommon = SOLREMEX.Function.ErrorCommon.ErrorCommon;
-using FnCommonDataGrid = SOLREMEX.Function.DataGridCommon.FnCommon.FnCommonDataGrid;
-using FnCommonData = SOLREMEX.Function.DataCommon.FnCommon.FnCommonData;
-using FnShukeiCommon = SOLREMEX.Function.ShukeiCommon.FunctionShukeiCommon;
-using FnDataInputCommon = SOLREMEX.Function.DataInputCommon.FunctionDataInputCommon;
-using FnSetGet = SOLREMEX.Function.SetGetCommon.FunctionSetGet;
-using FnPdfCommon = SOLREMEX.Function.PdfCommon.FnCommon.FnCommonPdf;
-using FnCommonChk = SOLREMEX.Function.CheckCommon.FnCommon.FnCommonChk;
-using FnPresentation = SOLREMEX.Function.PresentationCommon.FunctionPresentation;
-using FnCommonMsg = SOLREMEX.Function.MessageCommon.FnCommon.FnCommonMsg;
-using FnUpdate = SOLREMEX.Function.UpdateCommon.FunctionUpdate;
 using ViewEnum = SOLREMEX.ViewEnum.L010_YOBIDASI_KBN;
-using SOLREMEX.ViewModel;
 using SOLREMEX.DataObject.UserDataType;
-using OM_DATA = SOLREMEX.DataObject.Model.OmDataContext;
 #endregion
 
 namespace K_FN_CLIENT.View

@@ -1,12 +1,6 @@
 using _IG = Infragistics.Windows.DataPresenter;
 using _IT = Infragistics.Windows.Themes;
-using KNX = BRATEFEN.Controls;
-using OResC = K_FN_CLIENT.Resource.Components;
-using OResSC = K_FN_CLIENT.Resource.Styles.Controls;
-using OResSW = K_FN_CLIENT.Resource.Styles.Windows;
-using OStrC = SOLREMEX.String.StringConstant;
 using OUti = SOLREMEX.Utility;
-using RALVELOR.Utility;
 using OK_CAD = K_FN_CLIENT.CAD;
 using System;
 using System.Threading.Tasks;
@@ -18,13 +12,9 @@ using K_FN_CLIENT.CAD;
 using K_FN_CLIENT.Resource;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
-using K_FN_CLIENT.View.L012;
 using System.Windows;
 using System.Windows.Controls;
-using PRINELIX.Utility.Manager;
-using SOLREMEX.Config;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.DataSetDense;
 using Infragistics.Windows.DataPresenter.Calculations;
 
 namespace K_FN_CLIENT.View

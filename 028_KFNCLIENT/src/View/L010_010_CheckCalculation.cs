@@ -1,20 +1,7 @@
 using System;
-using KY = RALVELOR.Common.LibSymetec;
-using FN = SOLRADOR.Common.LibFn;
-using HA = DRAROVO.Common.DataAccsess;
-using CO = SOLREMEX;
-using KC = ZENRARIA;
-using FC = SOLRADOR.Common;
 using VM = SOLREMEX.DataObject.ViewModel;
 using UserType = SOLREMEX.DataObject.UserDataType;
-using Ex = ZENRARIA.Exceptions;
-using Eh = BRATEFEN.ErrorHandling;
-using DateTime = DRAROVO.Common.Mdl.LibSymetecCommonMdl;
-using UI = SOLRADOR.View.Common.FormUI;
-using Lm = RALVELOR.Common.LibSymetecUI;
-using Lf = SOLRADOR.Common.LibFnUI;
 
-using BC;
 
 using System.IO.Compression;
 namespace K_FN_CLIENT.View

@@ -1,32 +1,10 @@
 using IG_CLIENT_CUSTOM;
-using IG_CLIENT_CUSTOM.CustomControl.WPFEditor;
-using IG_CLIENT_CUSTOM.CustomControl.WPFEditor.DataPresenter.CellValuePresenter;
-using IG_CLIENT_CUSTOM.CustomControl.WPFEditor.TileManager;
-using IG_CLIENT_CUSTOM.CustomControl.WpfDataGrid;
-using IG_CLIENT_CUSTOM.CustomControl.WpfDataGrid.Class;
-using IG_CLIENT_CUSTOM.CustomControl.WpfDataGrid.CustomColumn.CellEditor;
-using IG_CLIENT_CUSTOM.CustomControl.WpfDataGrid.CustomColumn.EventArgs;
-using IG_CLIENT_CUSTOM.CustomControl.WpfDataGrid.EventArgs;
-using IG_CLIENT_CUSTOM.CustomControl.WpfEditor;
-using IG_CLIENT_CUSTOM.CustomControl.WpfEditor.DataPresenter.CellValuePresenter;
-using IG_CLIENT_CUSTOM.Styles;
-using RALVELOR.CustomControl.WpfEditor;
-using RALVELOR.Enum;
-using RALVELOR.Enum.EditorMode;
-using BRATEFEN.Base.Collections;
-using BRATEFEN.Dialog.WpfDialog.ColorPicker;
-using BRATEFEN.Dialog.WpfDialog.DataGridInput;
-using BRATEFEN.Dialog.WpfDialog.DataGridSearch;
-using BRATEFEN.Enum;
 using BRATEFEN.Utility;
 using ZENRARIA.Constant;
-using K_BH_CLIENT.UserControls;
 using K_FN_CLIENT.Resource;
-using PRINELIX.Base;
 using PRINELIX.Utility;
 using SOLREMEX.Constant;
-using SOLREMEX.Constant.ServiceStatusConstant;
-using SOLREMEX.DataObject.DbEntity;
+using static SOLREMEX.Constant.ServiceStatusConstant;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
@@ -40,13 +18,6 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Input;
 using GrapeCity.Win.MultiRow;
-using GALBELOR.Common;
-using SOLREMEX.DataObject.WebService.Setting;
-using PRINELIX.Dialog;
-using PRINELIX.Dialog.Wpf.List;
-using K_FN_SERVER.WebServices;
-using PRINELIX.Windows;
-using BRATEFEN.Windows.Parent;
 
 namespace K_FN_CLIENT.View
 {

@@ -27,15 +27,8 @@ using SOLREMEX.DataObject.WebService;
 using SOLREMEX.ShiageUtility;
 using SOLREMEX.Utility;
 using SOLREMEX.ViewEnum;
-using SOLREMEX.ViewUtility;
-using SOLREMEX.ViewUtility.ControlInteraction;
 using SOLREMEX.CheckCalc;
-using K_FN_CLIENT.Control.UserControl;
-using K_FN_CLIENT.Control.UserControl.Buibetsu_Shukei;
-using K_FN_CLIENT.ViewModel;
 using K_FN_CLIENT.Utility;
-using K_FN_CLIENT.View.Control;
-using K_FN_CLIENT.Attribute;
 
 namespace K_FN_CLIENT.View
 {

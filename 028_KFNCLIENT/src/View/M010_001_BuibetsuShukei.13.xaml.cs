@@ -4,7 +4,6 @@ using System.Windows;
 using System.Windows.Controls;
 using IG_CLIENT_CUSTOM;
 using ZENRARIA.Utility;
-using ZENRARIA.Interface;
 using SOLREMEX.ViewEnum;
 using SOLREMEX.Constant;
 using K_FN_CLIENT.Resource;

@@ -20,12 +20,9 @@ using SOLREMEX.DataObject.DObject;
 using PRINELIX.Utility;
 using PRINELIX;
 using SOLREMEX.Constant;
-using SOLREMEX.DataObject.TableObject.Master;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.DataObject.TableObject.Work;
 using K_FN_CLIENT.Resource;
 using System.Threading.Tasks;
-using MB;
 using System.Windows.Threading;
 using System.Dynamic;
 using System.Drawing.Design;
@@ -88,45 +85,5 @@ namespace K_FN_CLIENT.View
             }
         }
 
-        /// <summary>
-        /// 部屋箇所更新
-        /// </summary>
-        private async Task<int> updateHeyaKasho()
-        {
-            //Nullチェック等の初歩的なチェック
-            if (await writeBuibetsuShukei() < 0)
-                return -1;
-
-            //部屋List取得
-            var moveTateList = getWriteHeyaList("!");
-
-            if (moveTateList.Count() == 0)
-                return 0;
-
-            //パラメータの設定
-
-            WsBuibetsuTateInf inParam = new WsBuibetsuTateInf();
-
-            inParam.DBConnection = DObjClientUserInfo.Instance.DBConnection;
-            inParam.BukenName = DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NM;
-
-            inParam.MoveTateList = moveTateList;
-            WsBuibetsuTateInf param = inParam;
-
-            //更新処理呼出し
-            HttpResponseMessage response = await KHttpClient.Instance.SendAbsoluteRequestAsync("M010_BuibetsuShukei.svc/UpdateHeyaKasho", param);
-            string attachedStatus = response.GetStatus();
-
-            //エラー処理（更新時のエラー判定）
-            if ((M010_UPDATE_HEYA_KASHO)attachedStatus.ToEnum<M010_UPDATE_HEYA_KASHO>() != M010_UPDATE_HEYA_KASHO.M010_UPDATE_HEYA_KASHO_OK)
-            {
-                MessageBox.Show(Message.EZ999_004, this.Title, MessageBoxButton.OK, MessageBoxImage.Warning);
-                return -1;
-            }
-
-            await getDataSetGrid(true, true);
-
-            return 1;
-        }
     }
 }

@@ -13,19 +13,14 @@ using GrapeCity.Win.MultiRow;
 
 using ZENRARIA.Utility;
 using BRATEFEN.Utility;
-using IG_CLIENT_CUSTOM.Control;
-using PRINELIX.View;
 using PRINELIX.Utility;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.DataObject.ViewData;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
-using SOLREMEX.DataObject.WebServiceResult;
 using K_FN_CLIENT.Utility;
-using K_FN_CLIENT.Utility.Component;
 
 namespace K_FN_CLIENT.View
 {

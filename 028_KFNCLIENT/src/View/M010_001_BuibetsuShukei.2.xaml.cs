@@ -1,24 +1,14 @@
 using K_FN_CLIENT.Command;
-using K_FN_CLIENT.Logic;
 using GALBELOR.Constant;
-using JALNOLIO.Constant;
 using K_FN_CLIENT;
 using K_FN_CLIENT.Utility;
 using SOLREMEX;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject;
-using SOLREMEX.DataObject.ResultSet;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.Misc;
 using SOLREMEX.ViewEnum;
 using IG_CLIENT_CUSTOM;
 using RALVELOR;
-using ZENRARIA.DataType;
-using ZENRARIA.IG_Constants;
-using K_FN_CLIENT.Data;
-using BRATEFEN.Constants;
-using BRATEFEN.Mvvm;
-using BRATEFEN.Logic;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -30,8 +20,6 @@ using GrapeCity.Win.MultiRow;
 using System.Reflection;
 using System.Windows.Resources;
 using System.Windows.Markup;
-using BRATEFEN.Resource;
-using BRATEFEN.Controls;
 using System.Windows.Controls;
 using System.Windows.Forms.Integration;
 using System.Windows.Interop;
@@ -41,7 +29,6 @@ using System.Text;
 using System.Threading.Tasks;
 using System.Runtime.CompilerServices;
 using System.IO.Compression;
-using K_FN_CLIENT.User;
 
 namespace K_FN_CLIENT.View
 {

@@ -18,21 +18,11 @@ using ZENRARIA;
 using DRAROVO;
 using K_FN_CLIENT.Utility;
 using K_FN_CLIENT.WindowsForm;
-using K_FN_CLIENT.Controller.M010.BuibetsuShukei;
-using K_FN_CLIENT.Controller.M010.Common;
-using K_FN_CLIENT.Controller.Base.Transaction;
-using K_FN_CLIENT.Service.Exchange;
 using SOLREMEX.DataObject;
-using SOLREMEX.DataObject.DataSet;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.DataTransferObject.FromClient.M010;
-using SOLREMEX.DataTransferObject.ToClient.M010;
-using SOLREMEX.DataTransferObject.ToClient.Common;
-using SOLREMEX.Enum;
 using SOLREMEX.ViewEnum;
 using K_FN_CLIENT.Resource;
-using K_FN_CLIENT.Model.M010;
 
 namespace K_FN_CLIENT.View
 {

@@ -9,7 +9,6 @@ using System.Windows.Markup;
 using IG_CLIENT_CUSTOM;
 using Infragistics.Windows.Editors.Events;
 using RALVELOR;
-using ZENRARIA.Constants;
 using SOLREMEX;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;

@@ -6,24 +6,18 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
-using KK = ZENRARIA.Constants.KBL_CLIENT_CONST;
-using K = SOLREMEX.MessageUtil;
 using SOLREMEX.DataObject.ViewModel;
 using K_FN_CLIENT;
-using ZENRARIA.UserSetting;
 using System.Data.OleDb;
 using ZENRARIA;
 using ZENRARIA.DataObject;
 using System.Windows.Input;
-using Infragistics.Windows.Controls.Primitives;
 using System.Windows.Data;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
-using Infragistics.Documents.Report.Document;
 using System.Windows.Media;
 using SOLREMEX.DataObject.UserDataType;
 using SOLRADOR;
-using SOLREMEX.Constants;
 using IG_CLIENT_CUSTOM;
 
 namespace K_FN_CLIENT.View

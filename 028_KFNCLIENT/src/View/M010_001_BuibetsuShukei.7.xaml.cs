@@ -8,9 +8,6 @@ using K_FN_CLIENT.Properties;
 using K_FN_CLIENT.Resource;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.Database.Dat;
-using SOLREMEX.Database.Mst;
-using SOLREMEX.Database.Tbl;
 using SOLREMEX.Utility;
 using ZENRARIA.Utility;
 using System;
@@ -23,9 +20,7 @@ using SOLREMEX;
 using System.Windows.Controls.Primitives;
 using ZENRARIA.DataObject;
 using Infragistics.Windows.DockManager;
-using ZENRARIA.Database;
 using IG_CLIENT_CUSTOM;
-using IG_CLIENT_CUSTOM.Helper;
 using WinForm = System.Windows.Forms;
 
 namespace K_FN_CLIENT.View

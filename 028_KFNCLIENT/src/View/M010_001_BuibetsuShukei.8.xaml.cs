@@ -21,34 +21,6 @@ namespace K_FN_CLIENT.View
 {
 	public partial class M010_001_BuibetsuShukei : KXamRibbonWindow, IReceivableFromParent, IComponentConnector
 	{
-		public static async Task<bool> Execute(C010_001_ProcessMenu processMenu, UdtKamokuBetsuShukeiInf kamokuInf)
-		{
-			UdtHaitaStatus haitaStatus = await Exclusion(FnCommonConstant.LOCK_KBN.SHUSEI);
-			if (haitaStatus == null || !haitaStatus.Status.HasValue || haitaStatus.Status.Value == 3 || haitaStatus.Status.Value == 1 || haitaStatus.Status.Value == 2)
-			{
-				return false;
-			}
-			M010_001_BuibetsuShukei buibetsuShukei = new M010_001_BuibetsuShukei
-			{
-				paramCallKbn = CALL_KBN.KAMOKU,
-				paramProcessMenu = processMenu,
-				paramKamokuBetsuShukeiInf = kamokuInf
-			};
-			buibetsuShukei.shiageListGrid.SetParent(buibetsuShukei, buibetsuShukei.paramCallKbn);
-			buibetsuShukei.Owner = processMenu;
-			buibetsuShukei.vmBuibetsuShukei.SwitchLandaniaMode = kamokuInf.TYPE_BETSU_FLG;
-			if (!(await buibetsuShukei.readMasterData(false)))
-			{
-				return false;
-			}
-			buibetsuShukei.gbHeaderShukei.IsEnabled = false;
-			buibetsuShukei.cbHeaderNaigaiList.SelectedIndex = 0;
-			buibetsuShukei.cbHeaderNaigaiList.IsEnabled = false;
-			buibetsuShukei.gbHeaderOrder.Visibility = Visibility.Collapsed;
-			buibetsuShukei.gbHeaderBuiList.Visibility = Visibility.Collapsed;
-			buibetsuShukei.ShowDialog();
-			return buibetsuShukei.suryoUmuFlg;
-		}
 
 		public static async Task<M010_001_BuibetsuShukei> Show(C010_001_ProcessMenu processMenu)
 		{
@@ -146,36 +118,6 @@ namespace K_FN_CLIENT.View
 				return;
 			}
 			await Exclusion(FnCommonConstant.LOCK_KBN.SHUKEI);
-		}
-
-		public async Task<bool?> shukeiShori()
-		{
-			return await L010_010_CheckCalculation.Execute(paramProcessMenu, L010_YOBIDASI_KBN.BUIBETSU_SHUKEI, false);
-		}
-
-		public async void EditCommandCut_Execute(object parameter)
-		{
-			if (vmBuibetsuShukei.LogicalFocus == M010_LOGICAL_FOCUS.SHIAGE_LIST)
-			{
-				int nowLevel = 0;
-				bool endFlg = false;
-				foreach (Cell cell in (IEnumerable<Cell>)shiageListGrid.MultiRow.SelectedCells)
-				{
-					if (judgeShitajizaiField(cell, ref nowLevel, ref endFlg))
-					{
-						await Dispatcher.BeginInvoke(new Action(jbr));
-						return;
-					}
-				}
-			}
-			CellValueEditorUtility cellValueEditorUtility = ((vmBuibetsuShukei.LogicalFocus == M010_LOGICAL_FOCUS.SHIAGE_LIST) ? shiageListGridCellValueEditorHelper : heyaListGridCellValueEditorHelper);
-			if (cellValueEditorUtility.InEditing())
-			{
-				cellValueEditorUtility.Cut();
-				return;
-			}
-			EditCommandCopy_Execute(parameter);
-			EditCommandClear_Execute(parameter);
 		}
 	}
 }

@@ -15,7 +15,6 @@ using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
-using SOLREMEX.IVmChild;
 using SOLREMEX.ViewEnum;
 using BRATEFEN.Utility;
 using MessageBox = System.Windows.MessageBox;

@@ -9,11 +9,9 @@ using SOLREMEX.Constant;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.DataObject.DbObject;
 using GALBELOR.Utility;
 using SOLREMEX.Utility;
 using SOLREMEX.DataObject.UserDataType;
-using GALBELOR.DataObject.DbObject;
 using BRATEFEN;
 
 namespace K_FN_CLIENT.View

@@ -1,4 +1,3 @@
-using Infragistics.Windows.Controllers;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.Editors;
 using IG_CLIENT_CUSTOM;
@@ -7,10 +6,8 @@ using SOLREMEX.Constant;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
 using SOLREMEX.Modeler;
-using RALVELOR.View.Utility;
 using BRATEFEN.Utility;
 using ZENRARIA.Constant;
-using ZENRARIA.Const.View;
 using ZENRARIA.Utility;
 using System;
 using System.Collections.Generic;
@@ -20,13 +17,8 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
 using K_FN_CLIENT.Utility;
-using RALVELOR.View.Controller;
 using System.Windows.Input;
 using Infragistics.Windows.Helpers;
-using BRATEFEN.Data;
-using BRATEFEN.Data.DsUser.DsM010;
-using PRINELIX.Data.DsUser.DsM010;
-using SOLREMEX.Constant.ViewItem;
 
 namespace K_FN_CLIENT.View
 {

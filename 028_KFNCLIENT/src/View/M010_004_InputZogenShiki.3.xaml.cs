@@ -17,21 +17,15 @@ using SOLRADOR;
 using SOLRADOR.Extention.TextBoxExtent;
 using SOLRADOR.ValueEditor;
 using SOLRADOR.XamDataGridField;
-using PRINELIX.Grid;
 using PRINELIX.Utility;
 using SOLREMEX;
 using SOLREMEX.Constant;
-using SOLREMEX.DataObject.Entity;
-using SOLREMEX.DataObject.USPCallResult;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
 using SOLREMEX.Modeler;
 using SOLREMEX.ViewEnum;
 using RALVELOR;
-using ZENRARIA.DataContract;
-using ZENRARIA.Icd;
-using ZENRARIA.Log;
 
 #endregion
 
@@ -83,207 +77,8 @@ namespace K_FN_CLIENT.View
             vmInputZogenShiki.IsChanged = true;
         }
 
-        /// <summary>
-        /// 部屋情報グリッドのプレビューキーダウン処理
-        /// </summary>
-        /// <param name="sender">送信元</param>
-        /// <param name="e">キーイベント</param>
-        private void heyaInfoGrid_PreviewKeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.Key == Key.Home)
-            {   // Homeキーの場合
-
-                if (Keyboard.Modifiers == ModifierKeys.None || Keyboard.Modifiers == ModifierKeys.Control)
-                {   // 操作されているキーが「Home」or「Ctrlキー+Home」
 
 
-                    // 現在の選択をすべて解除する
-                    heyaInfoGrid.ExecuteCommand(DataPresenterCommands.ClearAllSelected);
-
-                    // フォーカスセルから見て上限の行上限のセルにフォーカスを移動する
-                    if (heyaInfoGridField_BrimenixMidashi.Visibility == System.Windows.Visibility.Visible)
-                    {   //「階」の見出し項目が表示状態の場合
-                        heyaInfoGrid.ActiveCell = ((DataRecord)heyaInfoGrid.Records[0]).Cells["BRIMENIX_CD_S"];
-                    }
-                    else
-                    {   // 「階」の見出し項目が非表示の場合
-                        heyaInfoGrid.ActiveCell = ((DataRecord)heyaInfoGrid.Records[0]).Cells["TYPE_CD"];
-                    }
-
-                    // 上位のイベントにコントロールを渡さない
-                    e.Handled = true;
-                    return;
-                }
-            }
-
-            // KEYDOWN処理をフック
-            heyaInfoGridHookCellMoveActionKey(e);
-        }
-
-        /// <summary>
-        /// 部屋サイズグリッドのプレビューキーダウン処理
-        /// </summary>
-        /// <param name="sender">送信元</param>
-        /// <param name="e">キーイベント</param>
-        private void heyaSizeGrid_PreviewKeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.Key == Key.Home)
-            {   // Homeキーの場合
-
-                if (Keyboard.Modifiers == ModifierKeys.None || Keyboard.Modifiers == ModifierKeys.Control)
-                {   // 操作されているキーが「Home」or「Ctrlキー+Home」
-
-
-                    // 現在の選択をすべて解除する
-                    heyaSizeGrid.ExecuteCommand(DataPresenterCommands.ClearAllSelected);
-
-                    // フォーカスセルから見て上限の行上限のセルにフォーカスを移動する
-                    heyaSizeGrid.ActiveCell = ((DataRecord)heyaSizeGrid.Records[0]).Cells["MAX_SUNPO_X"];
-
-                    // 上位のイベントにコントロールを渡さない
-                    e.Handled = true;
-                    return;
-                }
-            }
-
-            // KEYDOWN処理をフック
-            heyaSizeGridHookCellMoveActionKey(e);
-        }
-
-        /// <summary>
-        /// 増減式グリッドのプレビューキーダウン処理
-        /// </summary>
-        /// <param name="sender">送信元</param>
-        /// <param name="e">キーイベント</param>
-        private async void zogenShikiGrid_PreviewKeyDown(object sender, KeyEventArgs e)
-        {
-            if (Keyboard.Modifiers == ModifierKeys.Control)
-            {   // 操作キーが「Ctrlキー」の場合
-
-                switch (e.Key)
-                {
-                    case Key.Home:
-                        // 現在の選択をすべて解除する
-                        zogenShikiGrid.ExecuteCommand(DataPresenterCommands.ClearAllSelected);
-
-                        // フォーカスセルから見て上限の行上限のセルにフォーカスを移動する
-                        zogenShikiGrid.ActiveCell = getFirstCell();
-
-                        e.Handled = true;
-                        break;
-                    case Key.End:
-                        // 現在の選択をすべて解除する
-                        zogenShikiGrid.ExecuteCommand(DataPresenterCommands.ClearAllSelected);
-
-                        // フォーカスセルから見て最下行最右列のセルにフォーカスを移動する
-                        zogenShikiGrid.ActiveCell = getLastCell();
-
-                        e.Handled = true;
-                        break;
-                    default:
-                        break;
-                }
-            }
-            else if (Keyboard.Modifiers == ModifierKeys.Shift)
-            {   // 操作キーがShiftキーの場合
-
-                switch (e.Key)
-                {
-                    case Key.Tab:
-                        // 現在の選択をすべて解除する
-                        zogenShikiGrid.ExecuteCommand(DataPresenterCommands.ClearAllSelected);
-
-                        // フォーカスセルから見て左のセルにフォーカスを移動する
-                        await setNewActiveCell(getNextCell(false));
-
-                        // 強制的にこのグリッドにフォーカスを移動する
-                        zogenShikiGrid.Focus();
-
-                        e.Handled = true;
-                        break;
-                    case Key.Left:
-                        // 現在の選択をすべて解除する
-                        zogenShikiGrid.ExecuteCommand(DataPresenterCommands.ClearAllSelected);
-
-                        // フォーカスセルから見て左端のセルにフォーカスを移動する
-                        await setNewActiveCell(getLeftCell());
-
-                        // 強制的にこのグリッドにフォーカスを移動する
-                        zogenShikiGrid.Focus();
-
-                        e.Handled = true;
-                        break;
-                    case Key.Up:
-                        // フォーカスセルから見て一つ上の行を取得
-                        var upCell = getUpDownCell(false);
-                        if (upCell != null)
-                        {   // セルが存在した場合
-                            // 現在の選択をすべて解除する
-                            zogenShikiGrid.ExecuteCommand(DataPresenterCommands.ClearAllSelected);
-
-                            // フォーカスセルから見て一つ上のセルにフォーカスを移動する
-                            await setNewActiveCell(upCell);
-
-                            // 強制的にこのグリッドにフォーカスを移動する
-                            zogenShikiGrid.Focus();
-                        }
-                        e.Handled = true;
-                        break;
-                    case Key.Down:
-                        // フォーカスセルから見て一つ下の行を取得
-                        var downCell = getUpDownCell(true);
-                        if (downCell != null)
-                        {   // セルが存在した場合
-
-                            // 現在の選択をすべて解除する
-                            zogenShikiGrid.ExecuteCommand(DataPresenterCommands.ClearAllSelected);
-
-                            // フォーカスセルから見て一つ下のセルにフォーカスを移動する
-                            await setNewActiveCell(downCell);
-
-                            // 強制的にこのグリッドにフォーカスを移動する
-                            zogenShikiGrid.Focus();
-                        }
-                        e.Handled = true;
-                        break;
-                    default:
-                        break;
-                }
-            }
-            else if (zogenShikiGrid.ActiveCell != null && zogenShikiGrid.ActiveCell.IsInEditMode == false
-                && Keyboard.Modifiers == ModifierKeys.None)
-            {   // 操作キーがNone(入力なし)&アクティブセルに入力モードになっていない場合
-                switch (e.Key)
-                {
-                    case Key.Tab:
-                        // 現在の選択をすべて解除する
-                        zogenShikiGrid.ExecuteCommand(DataPresenterCommands.ClearAllSelected);
-
-                        // フォーカスセルから見て右のセルにフォーカスを移動する
-                        await setNewActiveCell(getNextCell(true));
-
-                        // 強制的にこのグリッドにフォーカスを移動する
-                        zogenShikiGrid.Focus();
-
-                        e.Handled = true;
-                        break;
-                    case Key.Left:
-                        // 現在の選択をすべて解除する
-                        zogenShikiGrid.ExecuteCommand(DataPresenterCommands.ClearAllSelected);
-
-                        // フォーカスセルから見て左のセルにフォーカスを移動する
-                        await setNewActiveCell(getNextCell(false));
-
-                        // 強制的にこのグリッドにフォーカスを移動する
-                        zogenShikiGrid.Focus();
-
-                        e.Handled = true;
-                        break;
-                    default:
-                        break; // case無し
-                }
-            }
-        }
 
         /// <summary>
         ///　文字列をアクティブセルのエディタに貼り付け

@@ -6,12 +6,9 @@ using Infragistics.Windows.DataPresenter.Events;
 using Infragistics.Windows.Editors;
 using IG_CLIENT_CUSTOM;
 using K_FN_CLIENT.Resource;
-using K_FN_CLIENT.StaticList;
 using K_FN_CLIENT.View;
-using K_FN_CLIENT.ViewModel;
 using SOLREMEX;
 using SOLREMEX.DataObject.UserDataType;
-using K_FN_SERVER;
 using BRATEFEN;
 using ZENRARIA;
 

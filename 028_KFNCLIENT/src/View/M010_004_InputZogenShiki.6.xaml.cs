@@ -49,7 +49,7 @@ namespace K_FN_CLIENT.View
         public static async Task<bool> OpenAsync(Window owner,
             WsZogenShikiKey wsZogenShikiKey,
             UdtNaigaiShiageKbnInf naigaiShiage,
-            IState ighird, bool cadMode, bool tama,
+            bool cadMode, bool tama,
             IEnumerable<VmBuibetsuHeyaList> equalD1YokoList,
             VmBuibetsuShiageList shiageListInf)
         {
@@ -92,74 +92,10 @@ namespace K_FN_CLIENT.View
             return shinseki.exitValue;
         }
 
-        private async void KXamRibbonWindow_Loaded(object sender, RoutedEventArgs e)
-        {
-            focusFirstCells();
-
-            await updateProcess();
-            calculation.Visibility = (naigaiShiageKbn.NAIGAI_SHIAGE_KBN == 1
-                                      || naigaiShiageKbn.NAIGAI_SHIAGE_KBN == 2)
-                                     && (ZENRARIA.Utility.CommonUtility.EqualStr(shutokuKey.SAISHU_KOSHIN_PRG_ID,
-                                             PRG_ID.M080_001_BUI_SHUKEI_1)
-                                         || ZENRARIA.Utility.CommonUtility.EqualStr(shutokuKey.SAISHU_KOSHIN_PRG_ID,
-                                             PRG_ID.M080_002_BUI_SHUKEI_2))
-                                     ? Visibility.Visible
-                                     : Visibility.Collapsed;
-
-
-            await updateTateYoko();
-
-            if (((Field)zogenShikiGridField_AutoEnzanNo).Visibility == Visibility.Visible)
-            {
-                Height += 55.0;
-                MinHeight = Height;
-                MaxHeight = Height;
-                ListPanel.RowDefinitions[2].Height = GridLength.Auto;
-            }
-
-
-            await Task.Delay(1);
-            focusFirstCells();
-        }
 
         #region メニュー処理関係
 
         // 保存ボタンクリック時
-        private void ok_Click(object sender, RoutedEventArgs e)
-        {
-            var items = createValidData();
-
-            var errMemory = M010_005_InputMemoryKigo.Error;
-            if (!string.IsNullOrEmpty(errMemory))
-            {
-                MessageBox.Show(this, errMemory, Display.WIN_M010_004, MessageBoxButton.OK, MessageBoxImage.Warning);
-                exitValue = false;
-                return;
-            }
-
-
-
-            if (!execExchgDatabase(ZOGEN_SHIKI_RESIST, PRG_ID.M010_004_INPUT_ZOGEN_SHIKI, shiageCd,
-                () => doRegist(items)))
-            {
-                exitValue = false;
-                return;
-            }
-
-
-
-
-            var r = ShiageNarabiJunCalculation.Execute(MessageBox.Show, OwnerWindow);
-            if (!r)
-            {
-                exitValue = false;
-                return;
-            }
-
-
-            exitValue = true;
-            this.Close();
-        }
 
         public bool IsChanged(UdtShiageLandaniaInf item, UdtShiageLandaniaInf original, bool execptEnzan)
         {
@@ -276,22 +212,6 @@ namespace K_FN_CLIENT.View
             this.Close();
         }
 
-        private void calculation_Click(object sender, RoutedEventArgs e)
-        {
-            try
-            {
-                if (naigaiShiageKbn.NAIGAI_SHIAGE_KBN == 1
-                    || naigaiShiageKbn.NAIGAI_SHIAGE_KBN == 2)
-                {
-                    var rt = windowContent.ExecWindowOpening(M010_008_CalculationSlipB.OpenAsync,
-                        shutokuKey, naigaiShiageKbn, shiageCd, null, H_EKIJO_KEIJO.KEIJO, false);
-                }
-            }
-            catch (Exception exp)
-            {
-                // nop
-            }
-        }
 
         private void heyaInfoGrid_PreviewKeyDown(object sender, KeyEventArgs e)
         {
@@ -528,45 +448,7 @@ namespace K_FN_CLIENT.View
 
         #region グリッド入力関係
 
-        private void zogenShikiGrid_CellChanged(object sender, Infragistics.Windows.DataPresenter.Events.CellChangedEventArgs e)
-        {
 
-        }
-
-        private void zogenShikiGrid_EditModeEnded(object sender, Infragistics.Windows.DataPresenter.Events.EditModeEndedEventArgs e)
-        {
-            if (e.Cell == null) return;
-
-            if (e.Cell.Text == e.OldValue) return;
-
-            if (!(T_ShiageLandania = (zogenShikiGrid.ActiveRecord as DataRecord)?.DataItem as VmZogenShikiInf)?.LandaniaInf.MEISAI_NARABI_JUN.HasValue == true &&
-                !(VmZogenShikiInf.IsNull(T_ShiageLandania) && VmZogenShikiInf.IsNull(ShiageLandania))) return;
-
-            var resultR = CalculationSanshutsuEc2.Calculate(ShiageLandania, T_ShiageLandania,
-                tempShiage, null, false);
-            if (resultR == null)
-            {
-                return;
-            }
-
-            switch (resultR.ResultKind)
-            {
-                case CalculationSanshutsuEc2.RESULT_OK:
-                    if (!CalculationSanshutsuEc2.checkRow3(
-                        ShiageLandania,
-                        false,
-                        out var colNo,
-                        out var rowNo))
-                    {
-                        OwnerWindow.dispatcherHyoji(
-                            Display.WIN_M010_004,
-                            Message.CE010_033(rowNo + 1, colNo + 1), this);
-                        return;
-                    }
-
-                    break;
-            }
-        }
 
         private async Task<bool> updateTateYoko()
         {

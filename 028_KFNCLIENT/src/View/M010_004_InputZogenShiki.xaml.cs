@@ -1,18 +1,11 @@
 using K_FN_CLIENT.Command;
 using K_FN_CLIENT.Resource;
-using K_FN_CLIENT.Service;
 using K_FN_CLIENT.Utility;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.DataObject.ViewModelWrapper;
 using SOLREMEX.DataObject.WebService;
-using SOLREMEX.Validate;
 using SOLREMEX.ViewEnum;
-using Nihon.KyoeiSystem.BHClient.Servicies;
-using Nihon.KyoeiSystem.BHServer.SV000_FileIO.Constant;
-using Nihon.KyoeiSystem.KblLib.Entities;
-using Nihon.KyoeiSystem.KblLib.Logging;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -44,75 +37,6 @@ namespace K_FN_CLIENT.View
     {
         #region コントロール
 
-        internal Infragistics.Windows.Ribbon.RibbonWindowContentHost ribbonHost;
-        internal RALVELOR.KDockPanel windowContent;
-        internal RALVELOR.KStackPanel buttonArea;
-        internal RALVELOR.KButton ok;
-        internal RALVELOR.KButton cancel;
-        internal RALVELOR.KButton calculation;
-        internal RALVELOR.KStackPanel heyaInfoArea;
-        internal SOLRADOR.KFnXamDataGrid heyaInfoGrid;
-        internal Infragistics.Windows.DataPresenter.Field heyaInfoGridField_BrimenixMidashi;
-        internal SOLRADOR.XamDataGridField.KFnTextField heyaInfoGridField_BrimenixCdS;
-        internal SOLRADOR.XamDataGridField.KFnTextField heyaInfoGridField_BrimenixCdE;
-        internal Infragistics.Windows.DataPresenter.Field heyaInfoGridField_TypeMidashi;
-        internal SOLRADOR.XamDataGridField.KFnTextField heyaInfoGridField_TypeCd;
-        internal IG_CLIENT_CUSTOM.XamDataGridField.KNumericField heyaInfoGridField_HeyaNo;
-        internal SOLRADOR.XamDataGridField.KFnTextField heyaInfoGridField_HeyaNm;
-        internal IG_CLIENT_CUSTOM.XamDataGridField.KNumericField heyaInfoGridField_Kasho;
-        internal SOLRADOR.KFnXamDataGrid heyaSizeGrid;
-        internal Infragistics.Windows.DataPresenter.Field heyaSizeGridField_A_Midashi;
-        internal IG_CLIENT_CUSTOM.XamDataGridField.KNumericField heyaSizeGridField_A;
-        internal Infragistics.Windows.DataPresenter.Field heyaSizeGridField_B_Midashi;
-        internal IG_CLIENT_CUSTOM.XamDataGridField.KNumericField heyaSizeGridField_B;
-        internal Infragistics.Windows.DataPresenter.Field heyaSizeGridField_C_Midashi;
-        internal IG_CLIENT_CUSTOM.XamDataGridField.KNumericField heyaSizeGridField_C;
-        internal Infragistics.Windows.DataPresenter.Field heyaSizeGridField_D_Midashi;
-        internal IG_CLIENT_CUSTOM.XamDataGridField.KNumericField heyaSizeGridField_D;
-        internal Infragistics.Windows.DataPresenter.Field heyaSizeGridField_E_Midashi;
-        internal IG_CLIENT_CUSTOM.XamDataGridField.KNumericField heyaSizeGridField_E;
-        internal Infragistics.Windows.DataPresenter.Field heyaSizeGridField_F_Midashi;
-        internal IG_CLIENT_CUSTOM.XamDataGridField.KNumericField heyaSizeGridField_F;
-        internal Infragistics.Windows.DataPresenter.Field heyaSizeGridField_KobaiMidashi;
-        internal IG_CLIENT_CUSTOM.XamDataGridField.KNumericField heyaSizeGridField_E1;
-        internal IG_CLIENT_CUSTOM.XamDataGridField.KNumericField heyaSizeGridField_E2;
-        internal Infragistics.Windows.DataPresenter.Field heyaSizeGridField_F_KobaiMidashi;
-        internal IG_CLIENT_CUSTOM.XamDataGridField.KNumericField heyaSizeGridField_F1;
-        internal IG_CLIENT_CUSTOM.XamDataGridField.KNumericField heyaSizeGridField_F2;
-        internal Infragistics.Windows.DataPresenter.Field heyaSizeGridField_TAKASA_Midashi;
-        internal IG_CLIENT_CUSTOM.XamDataGridField.KNumericField heyaSizeGridField_TAKASA;
-        internal Infragistics.Windows.DataPresenter.Field heyaSizeGridField_S_Midashi;
-        internal IG_CLIENT_CUSTOM.XamDataGridField.KNumericField heyaSizeGridField_S;
-        internal Infragistics.Windows.DataPresenter.Field heyaSizeGridField_L_Midashi;
-        internal IG_CLIENT_CUSTOM.XamDataGridField.KNumericField heyaSizeGridField_L;
-        internal Infragistics.Windows.DataPresenter.Field heyaSizeGridField_M_Midashi;
-        internal IG_CLIENT_CUSTOM.XamDataGridField.KNumericField heyaSizeGridField_M;
-        internal Infragistics.Windows.DataPresenter.Field heyaSizeGridField_N_Midashi;
-        internal IG_CLIENT_CUSTOM.XamDataGridField.KNumericField heyaSizeGridField_N;
-        internal Infragistics.Windows.DataPresenter.Field heyaSizeGridField_KobaiKeisu_Midashi;
-        internal IG_CLIENT_CUSTOM.XamDataGridField.KNumericField heyaSizeGridField_KobaiKeisu;
-        internal Infragistics.Windows.DataPresenter.Field heyaSizeGridField_F_KobaiKeisu_Midashi;
-        internal IG_CLIENT_CUSTOM.XamDataGridField.KNumericField heyaSizeGridField_F_KobaiKeisu;
-        internal Infragistics.Windows.DataPresenter.Field heyaSizeGridField_SokumenMenseki_Midashi;
-        internal IG_CLIENT_CUSTOM.XamDataGridField.KNumericField heyaSizeGridField_Sokumen_Menseki;
-        internal System.Windows.Controls.Grid ListPanel;
-        internal System.Windows.Controls.Label shiageList;
-        internal System.Windows.Controls.Label tani;
-        internal System.Windows.Controls.Label basho;
-        internal System.Windows.Controls.TextBox shiage;
-        internal System.Windows.Controls.TextBox kikaku;
-        internal SOLRADOR.KFnXamDataGrid zogenShikiGrid;
-        internal SOLRADOR.XamDataGridField.KFnTextField zogenShikiGridField_Memo;
-        internal SOLRADOR.XamDataGridField.KFnMultiColumnComboField zogenShikiGridField_AutoEnzanNo;
-        internal IG_CLIENT_CUSTOM.XamDataGridField.KMaskedTextField zogenShikiGridField_ZogenShiki;
-        internal SOLRADOR.XamDataGridField.KFnTextField memoryKigoGridField_MemoryKigo;
-        internal SOLRADOR.XamDataGridField.KFnTextField zogenShikiGridField_MinusBuiNm;
-        internal SOLRADOR.XamDataGridField.KFnTextField zogenShikiGridField_MinusShiageCd;
-        internal IG_CLIENT_CUSTOM.XamDataGridField.KNumericField zogenShikiGridField_GyoKei;
-        internal IG_CLIENT_CUSTOM.XamDataGridField.KNumericField zogenShikiGridField_MinusShiageKei;
-        internal IG_CLIENT_CUSTOM.XamDataGridField.KNumericField zogenShikiGridField_ShiageKei;
-        internal System.Windows.Controls.MenuItem zogenShikiGridMenuInsertRows;
-        internal System.Windows.Controls.MenuItem zogenShikiGridMenuDeleteRows;
 
         #endregion
 
@@ -693,9 +617,5 @@ namespace K_FN_CLIENT.View
             }
         }
 
-        private void cancel_Click(object sender, RoutedEventArgs e)
-        {
-            this.Close();
-        }
     }
 }

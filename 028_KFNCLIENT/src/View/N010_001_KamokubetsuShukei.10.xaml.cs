@@ -11,7 +11,6 @@ using K_FN_CLIENT.Utility;
 using System.Windows.Interop;
 using SOLREMEX;
 using SOLREMEX.Constant;
-using SOLREMEX.DataObject.RestService;
 using K_FN_CLIENT.Properties;
 using System.Data.SqlClient;
 using SOLREMEX.ViewEnum;
@@ -24,15 +23,9 @@ using System.Windows.Forms.Integration;
 using System.Windows.Forms;
 using K_FN_CLIENT.WindowsForm;
 using GrapeCity.Win.MultiRow;
-using PRINELIX.DataObject.RestServiceClient;
 using PRINELIX.Utility;
 using Infragistics.Windows.DockManager;
-using K_FN_CLIENT.View.UcContolItem;
-using IG_CLIENT_CUSTOM.View.UcContolItem;
-using SOLREMEX.DataObject.RestServiceClient;
 using Infragistics.Windows.Editors;
-using SOLREMEX.CompressCommon;
-using SOLREMEX.DataObject.Object;
 
 namespace K_FN_CLIENT.View {
     /// <summary>
@@ -69,7 +62,6 @@ namespace K_FN_CLIENT.View {
         /// </summary>
         private Dictionary<N010_DISPLAY_MODE, Dictionary<int, double>> baseColumnWidthSetting { get; set; }
 
-        private RedoUndoStack<DObjKamokuBetsuShukeiRedoUndoItem> redoUndoBuffer { get; set; }
 
         /// <summary>
         /// セルの編集値を元に戻す、やり直す、の作業代わり

@@ -7,19 +7,15 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Input;
-using ZENRARIA.Lib.Util;
 using GrapeCity.Win.MultiRow.InputMan;
 using GrapeCity.Win.MultiRow;
 using K_FN_CLIENT.Utility;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.ViewModel;
-using System.Windows.Interactivity;
 using IG_CLIENT_CUSTOM;
 using K_FN_CLIENT.WindowsForm;
 using SOLREMEX.DataObject.DObject;
-using SOLREMEX.DataObject.Constant;
 using RALVELOR;
-using DRAROVO.Model.File;
 
 namespace K_FN_CLIENT.View
 {

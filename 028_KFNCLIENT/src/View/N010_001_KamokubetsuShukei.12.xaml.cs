@@ -73,17 +73,6 @@ namespace K_FN_CLIENT.View
         }
         #endregion
 
-        /// <summary>
-        /// 排他制御（画面開始）
-        /// </summary>
-        /// <param name="kubun"></param>
-        /// <returns></returns>
-        private static async Task<SOLREMEX.DataObject.UserDataType.UdtHaitaStatus> Exclusion(FnCommonConstant.LOCK_KBN kubun)
-        {
-            var info = SOLREMEX.DataObject.DObject.DObjClientUserInfo.Instance;
-            var haitaStatus = await ExclusionUtility.ExclusionControl(FnCommonConstant.EXCUSION_KBN.FullScreenStart, info.SystemUserInfo.USER_NM, info.SelectedBuken.BUKEN_NM, kubun);
-            return haitaStatus;
-        }
 
         /// <summary>
         /// Exclusion

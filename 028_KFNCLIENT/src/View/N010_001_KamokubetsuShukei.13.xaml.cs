@@ -6,18 +6,14 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using K_FN_CLIENT.Resource;
-using K_FN_CLIENT.Util;
 using K_FN_CLIENT.View;
-using K_FN_CLIENT.ViewModel;
 using SOLREMEX;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.Util;
 using PRINELIX.Utility;
 using SOLREMEX.DataObject.WebService;
 using SOLREMEX.DataObject.DObject;
-using SOLREMEX.Attribute;
 using SOLREMEX.ViewEnum;
 using BRATEFEN.Utility;
 

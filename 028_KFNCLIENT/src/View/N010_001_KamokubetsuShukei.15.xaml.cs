@@ -7,29 +7,18 @@ using System;
 using System.Threading.Tasks;
 
 // プロジェクト間参照
-using ZENRARIA.Const;
-using ZENRARIA.CustomControl;
 using ZENRARIA.DataObject.ViewModel;
 using ZENRARIA.Utility;
-using GALBELOR.Const;
-using GALBELOR.DataObject.UserDataType;
 using GALBELOR.Utility;
-using SOLREMEX.Const;
-using SOLREMEX.DataAccess;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.Utility;
 using SOLREMEX.ViewEnum;
 
 // プロジェクト内参照
-using K_FN_CLIENT.Const;
-using K_FN_CLIENT.Dac;
 using K_FN_CLIENT.Resource;
-using K_FN_CLIENT.Util;
-using K_FN_CLIENT.View.Control;
 using GrapeCity.Win.MultiRow;
 using IG_CLIENT_CUSTOM;
-using GALBELOR.DataAccess;
 #endregion
 
 namespace K_FN_CLIENT.View

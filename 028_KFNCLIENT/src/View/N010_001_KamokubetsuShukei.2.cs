@@ -4,25 +4,16 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Input;
 using IG_CLIENT_CUSTOM;
-using IG_CLIENT_CUSTOM.EventDelegate;
-using IG_CLIENT_CUSTOM.Behaviors;
 using System.Collections.Generic;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using Infragistics.Controls.Editors;
 using ZENRARIA;
-using SOLREMEX.Commands;
-using SOLREMEX.Parameters;
-using SOLREMEX.Parameters.TripleConds;
-using K_FN_CLIENT.Behaviors;
 using System.Windows.Controls;
-using K_FN_CLIENT.UserTemplateAPI;
-using KameiLog;
 using Microsoft.Win32;
 using RALVELOR;
 using SOLRADOR;
 using System.Windows.Forms;
-using SOLRADOR.Behaviors;
 using K_FN_CLIENT.WindowsForm;
 using GrapeCity.Win.MultiRow;
 
@@ -30,13 +21,8 @@ namespace K_FN_CLIENT.View
 {
     public partial class N010_001_KamokubetsuShukei : KXamRibbonWindow, IReceivableFromParent
     {
-        private VmKamokubetsuShukei vmKamokubetsuShukei { get; set; }
-        public List<VmEditShortCutKeyInf> vmEditShortCutKeyList { get; set; }
-        public List<VmEditShortCutKeyCommand> editShortCutKeyCommandList { get; set; }
 
-        private IEnumerable<UdtKamokuKagamiInf> requestKamokuKagamiList { get; set; }
 
-        private int? shukeiType { get; set; }
 
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Style","IDE0060:未使用のパラメーターを削除します")]
         private Boolean existsKamokuShukeiCd(VmKamokuBetsuShukeiInf item) {

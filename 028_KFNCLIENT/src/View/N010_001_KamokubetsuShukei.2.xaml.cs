@@ -10,7 +10,6 @@ using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.DaoInterface;
 using SOLREMEX.Constant;
 using SOLREMEX.ViewEnum;
 using K_FN_CLIENT.Properties;

@@ -7,22 +7,18 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
 using IG_CLIENT_CUSTOM;
-using PRINELIX.Action;
 using PRINELIX.Utility;
-using SOLREMEX.CommonUtility;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
 using K_FN_CLIENT.Resource;
-using K_FN_CLIENT.ViewModel.N010;
 using Infragistics.Controls.Grids;
 using GrapeCity.Win.MultiRow;
 using ZENRARIA.Constant;
 using ZENRARIA.Utility;
 using BRATEFEN.Utility;
-using SOLREMEX.DataObject.Common.ClientExportXml;
 
 namespace K_FN_CLIENT.View
 {
@@ -147,7 +143,7 @@ namespace K_FN_CLIENT.View
         /// 科目鏡のUpdateDateを更新し、データを排他のためにロックをかける
         /// </summary>
         /// <returns>排他処理可否情報</returns>
-        public async Task<bool?> ExclusiveKamokubetsuDataAsync(ROW_LOCK_MODE mode, UdtKamokuKagamiInf org, UdtKamokuKagamiInf dst)
+        private async Task<bool?> ExclusiveKamokubetsuDataAsync(ROW_LOCK_MODE mode, UdtKamokuKagamiInf org, UdtKamokuKagamiInf dst)
         {
             var userInfo = DObjClientUserInfo.Instance;
 

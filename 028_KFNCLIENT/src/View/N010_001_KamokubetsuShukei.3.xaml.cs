@@ -6,18 +6,10 @@ using System.Linq;
 using System.Management;
 using System.Windows;
 using IG_CLIENT_CUSTOM;
-using IG_CLIENT_CUSTOM.Dialog;
-using IG_CLIENT_CUSTOM.Report;
-using K_FN_CLIENT.ReportPreview_Pdf;
 using K_FN_CLIENT.Resource;
 using K_FN_CLIENT.WindowsForm;
-using SOLREMEX.BaseClass;
-using SOLREMEX.CommonUtility;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
-using BRATEFEN.CommonUtility;
-using BRATEFEN.CommonUtility.Print;
-using ZENRARIA.CommonUtility;
 
 namespace K_FN_CLIENT.View
 {

@@ -22,17 +22,10 @@ using IG_CLIENT_CUSTOM;
 
 using ZENRARIA;
 using ZENRARIA.DataObject;
-using ZENRARIA.DataObject.DataType;
-using ZENRARIA.DataObject.DObject;
-using ZENRARIA.DataObject.WebService;
-using ZENRARIA.Exceptions;
 using ZENRARIA.Utility;
 using BRATEFEN;
 using BRATEFEN.Utility;
 
-using GALBELOR.DataObject.DObject;
-using GALBELOR.DataObject.WebSocket;
-using JALNOLIO.DataObject.DObject;
 using JALNOLIO.DataObject.WebService;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject;
@@ -48,7 +41,6 @@ using K_FN_CLIENT.Resource;
 
 using FrameworkElement = global::System.Windows.FrameworkElement;
 using KCU = ZENRARIA.Utility.CommonUtility;
-using KLI = ZENRARIA.DataObject.DataType.KListIndex;
 
 #endregion
 

@@ -3,18 +3,12 @@ using System.Windows;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.Utility;
-using SOLREMEX.Validation;
 using ZENRARIA.DataObject.Base;
 using ZENRARIA.Utility;
 using IG_CLIENT_CUSTOM;
 using K_FN_CLIENT.WindowsForm;
-using GcMultiRow;
-using K_FN_CLIENT.ViewModel;
-using BRATEFEN.Validation;
 using System.Collections.Generic;
 using System;
-using SOLREMEX.WfUtility;
-using SOLREMEX.DataObject.ClientUserProperties;
 
 namespace K_FN_CLIENT.View
 {

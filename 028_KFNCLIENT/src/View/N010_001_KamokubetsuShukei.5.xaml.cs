@@ -4,34 +4,21 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using GrapeCity.Win.MultiRow;
-using ZENRARIA.Data;
 using System.Windows.Forms.Integration;
 using PRINELIX.Utility;
 using SOLREMEX.Constant;
-using BRATEFEN.Component;
-using BRATEFEN.Util;
-using BRATEFEN.Wpf;
-using BRATEFEN.win32;
 using SOLRADOR;
 using System.Windows.Controls.Primitives;
 using Infragistics.Windows.DockManager;
 using SOLREMEX.DataObject;
 using GrapeCity.Win.Editors;
 using K_FN_CLIENT.Resource;
-using BRATEFEN.BaseDialog;
-using ZENRARIA.Component;
 using SOLREMEX.ViewEnum;
-using SOLREMEX.MvvmCommon;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.DObject;
-using K_FN_CLIENT_USER.UserControlKousei;
 using SOLREMEX.DataObject.UserDataType;
-using K_FN_CLIENT_USER.WindowsForm;
 using System.Windows.Input;
-using GrapeCity.Win.MultiRow.InternalCommon;
 using ZENRARIA.DataObject.ViewModel;
-using BRATEFEN.Wpf.Behaviors;
-using BRATEFEN.Wpf.DataGrid;
 
 
 namespace K_FN_CLIENT.View

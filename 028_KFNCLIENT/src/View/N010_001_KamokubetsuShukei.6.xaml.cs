@@ -12,7 +12,6 @@ using ZENRARIA.Utility;
 using SOLREMEX.DataObject.ViewModel;
 using System.Windows.Media;
 using BRATEFEN.Utility;
-using IG_CLIENT_CUSTOM.Utility;
 
 namespace K_FN_CLIENT.View
 {

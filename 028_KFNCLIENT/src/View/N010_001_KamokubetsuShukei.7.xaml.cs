@@ -9,24 +9,11 @@ using System.Threading.Tasks;
 using System.Windows;
 using K_FN_CLIENT.Resource;
 using K_FN_CLIENT.WindowsForm;
-using SOLREMEX.DataObject.Communication;
-using SOLREMEX.DataObject.Database;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.ExcelDefine;
 using SOLREMEX.Utility;
-using K_FNKBIM_COMMON_LIB.DataObject.UserDataType;
-using KBIM_COMMON_LIB.ExcelDefine;
-using KBIM_COMMON_LIB.Module;
-using KBL0010_LIB;
-using RALVELOR.Utility;
 using GrapeCity.Win.MultiRow;
 using GrapeCity.Win.MultiRow.InputMan;
-using IG_CLIENT_CUSTOM.Exception;
-using BRATEFEN.FormatDefine;
-using BRATEFEN.ViewModel;
-using DRAROVO.DatabaseUtility;
-using DRAROVO.Driver;
 using Win = System.Windows;
 using Infragistics.Windows.DataPresenter;
 using FnUtility = SOLREMEX.Utility;
@@ -42,15 +29,6 @@ namespace K_FN_CLIENT.View
         #region メソッド
 
 
-        /// <summary>
-        /// 確認メッセージの表示種類
-        /// </summary>
-        private enum ROW_LOCK_MODE
-        {
-            None = -1,//なし
-            RECORD_DELETE,//完全に削除
-            DATA_RESET // データリセット
-        }
 
 
         /// <summary>

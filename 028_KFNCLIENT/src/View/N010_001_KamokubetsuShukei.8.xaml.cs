@@ -8,7 +8,6 @@ using System.Windows.Documents;
 using Infragistics.Windows.Ribbon.Events;
 using IG_CLIENT_CUSTOM;
 using ZENRARIA.Utility;
-using K_FN_CLIENT.SOLRADOR;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
@@ -16,15 +15,11 @@ using SOLREMEX.DataObject.DObject;
 using SOLREMEX.ViewEnum;
 using GrapeCity.Win.MultiRow;
 using GrapeCity.Win.MultiRow.InputMan;
-using K_FN_GRID_CUSTOM;
 using K_FN_CLIENT.Utility;
 using FnCommonConstant = SOLREMEX.Constant.FnCommonConstant;
-using Shared.Util;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
-using K_FN_CLIENT.View.CustomComponents;
-using K_FN_CLIENT.SOLRADOR.Utility;
 
 namespace K_FN_CLIENT.View
 {

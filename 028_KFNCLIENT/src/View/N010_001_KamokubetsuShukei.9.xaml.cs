@@ -10,31 +10,17 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Media;
 using Microsoft.VisualBasic;
-using BRATEFEN.Util;
-using ZENRARIA.Util;
-using BRATEFEN.ViewModelBase;
-using BRATEFEN.Message;
-using BRATEFEN.Attribute;
-using BRATEFEN.Command;
-using Infragistics.Controls.Schedules;
-using Infragistics.Controls.Charts;
 using Infragistics.Windows.Editors;
 using Infragistics.Controls.Menus;
 using Infragistics.Windows.DataPresenter;
 
 using IG_CLIENT_CUSTOM;
-using BRATEFEN.DataTemplate;
-using BRATEFEN.DataTemplate.ViewModel;
-using BRATEFEN.DataTemplate.DataTable;
-using BRATEFEN.DataTemplate.DataObject;
 
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.DataObject.Dao;
 using K_FN_CLIENT.Utility;
 using SOLREMEX.Constant;
-using SOLREMEX.DataObject.ComItem;
 using SOLREMEX.DataObject.UserDataType;
 
 using GrapeCity.Win.MultiRow;

@@ -1,45 +1,26 @@
 using System;
 using System.Collections.Generic;
-using KoufuNoMori.Control;
+using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.UserDataType;
 using ZENRARIA.DataObject.ViewModel;
 using K_FN_CLIENT.Properties;
-using BRATEFEN.FileHelper;
 using Infragistics.Windows.Ribbon;
 using K_FN_CLIENT.Utility;
-using SOLREMEX.Constant.FnCommonConstant;
+using static SOLREMEX.Constant.FnCommonConstant;
 using ZENRARIA.Utility;
 using Infragistics.Windows.Controls;
-using K_FN_CLIENT.Service;
 using SOLREMEX.Constant;
 using SOLREMEX.ViewEnum;
-using KoufuNoMori.Utility;
-using RALVELOR.Constant;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.DObject;
-using SOLREMEX.Constant.KFnCommonConstant;
-using SOLREMEX.DataObject.Dba;
 using System.Collections;
-using IG_CLIENT_CUSTOM.Constant;
 using GrapeCity.Win.MultiRow;
-using ZENRARIA.ControlHelper;
-using SOLREMEX.DataObject.change;
 using K_FN_CLIENT.WindowsForm;
-using ZENRARIA.DataObject.GCMultiRow;
 using SOLREMEX.DataObject.WebService;
-using K_FN_CLIENT.CAge_CutList.N012_CutList;
 using System.Windows.Media;
 using System.Windows.Media.Animation;
-using K_FN_CLIENT.CAge_HermesListOrder.N020_HermesListOrder;
-using Infragistics.Windows.Resizing;
-using ZENRARIA.DataObject.Audit;
 using System.Threading.Tasks;
 using System.Windows;
-using K_FN_CLIENT.CAge_HermesListOrder.Kubifu;
-using K_FN_CLIENT.CAge_Inventory.N021_Inventory;
-using SOLREMEX.DataObject.dao;
-using K_FN_CLIENT.CAge_AheadCalc.N011_AheadCalc;
-using SOLREMEX.DataObject.DObject.AheadCalc;
 using GrapeCity.Win.Editors;
 
 namespace K_FN_CLIENT.View
@@ -51,121 +32,27 @@ namespace K_FN_CLIENT.View
     {
         #region 画面要素
         /// <summary>ショートカットキー</summary>
-        internal System.Windows.Input.KeyBinding ribbonSelectMoveLineKey;
-        internal System.Windows.Input.KeyBinding ribbonDeselectMoveLineKey;
-        internal System.Windows.Input.KeyBinding ribbonInsertMoveLineKey;
-        internal System.Windows.Input.KeyBinding ribbonSortBySaimokuKey;
-        internal System.Windows.Input.KeyBinding ribbonInsertKikakuLineKey;
-        internal System.Windows.Input.KeyBinding ribbonDeleteKikakuLineKey;
-        internal System.Windows.Input.KeyBinding ribbonShukeiKey;
-        internal System.Windows.Input.KeyBinding ribbonSearchKey;
-        internal System.Windows.Input.KeyBinding ribbonReplaceKey;
-        internal System.Windows.Input.KeyBinding ribbonMasterReferenceKey;
-        internal System.Windows.Input.KeyBinding ribbonEditShortCutKey;
-        internal System.Windows.Input.KeyBinding ribbonRefreshDataKey;
-        internal System.Windows.Input.KeyBinding ribbonChangeOutputOrderKey;
-        internal System.Windows.Input.KeyBinding ribbonReturnToSelectedKey;
-        internal System.Windows.Input.KeyBinding ribbonStandardDisplayKey;
-        internal System.Windows.Input.KeyBinding ribbonNameAllDisplayKey;
-        internal System.Windows.Input.KeyBinding ribbonKamokuDisplayKey;
-        internal System.Windows.Input.KeyBinding ribbonSuryoDisplayKey;
-        internal System.Windows.Input.KeyBinding ribbonTankaDisplayKey;
-        internal System.Windows.Input.KeyBinding ribbonRightArrowKey;
-        internal System.Windows.Input.KeyBinding ribbonUnderArrowKey;
 
         /// <summary>リボン</summary>
-        internal XamRibbon ribbon;
-        internal ApplicationMenu2010Item close;
-        internal ApplicationMenu2010Item bukenInfo;
-        internal System.Windows.Controls.ContentPresenter bukenInfArea;
 
         /// <summary>ホームタブ</summary>
-        internal RibbonTabItem homeTab;
-        internal RibbonGroup homeGroup1;
-        internal ButtonTool ribbonCopy;
-        internal ButtonTool ribbonPaste;
-        internal ButtonTool ribbonAppendLine;
-        internal ButtonTool ribbonUndo;
-        internal ButtonTool ribbonRedo;
-        internal RibbonGroup homeGroup2;
-        internal ButtonTool ribbonSelectMoveLine;
-        internal ButtonTool ribbonDeselectMoveLine;
-        internal ButtonTool ribbonInsertMoveLine;
-        internal ButtonTool ribbonSortBySaimoku;
-        internal ButtonTool ribbonInsertKikakuLine;
-        internal ButtonTool ribbonDeleteKikakuLine;
-        internal RibbonGroup homeGroup3;
-        internal ButtonTool ribbonShukei;
-        internal RibbonGroup homeGroup4;
-        internal ButtonTool ribbonSearch;
-        internal ButtonTool ribbonReplace;
-        internal RibbonGroup homeGroup5;
-        internal ButtonTool ribbonMasterReference;
-        internal ButtonTool ribbonEditShortCut;
-        internal RibbonGroup homeGroup6;
-        internal RadioButtonTool ribbonRightArrow;
-        internal RadioButtonTool ribbonUnderArrow;
 
         /// <summary>機能タブ</summary>
-        internal RibbonTabItem functionTab;
-        internal RibbonGroup funcGroup1;
-        internal ButtonTool ribbonRefreshData;
-        internal ButtonTool ribbonChangeOutputOrder;
-        internal ButtonTool ribbonReturnToSelected;
-        internal ButtonTool ribbonEditSuryo;
 
         /// <summary>表示タブ</summary>
-        internal RibbonTabItem viewTab;
-        internal RibbonGroup viewGroup1;
-        internal RadioButtonTool ribbonStandardDisplay;
-        internal RadioButtonTool ribbonNameAllDisplay;
-        internal RadioButtonTool ribbonKamokuDisplay;
-        internal RadioButtonTool ribbonSuryoDisplay;
-        internal RadioButtonTool ribbonTankaDisplay;
-        internal RadioButtonTool ribbonCustom1Display;
-        internal RadioButtonTool ribbonCustom2Display;
-        internal RibbonGroup viewGroup2;
-        internal ButtonTool ribbonDisplaySetting;
-        internal ButtonTool ribbonResetColumnSize;
 
         /// <summary>マスタタブ</summary>
-        internal RibbonTabItem masterTab;
-        internal RibbonGroup masterGroup1;
-        internal ButtonTool ribbonNameMasterShiageMeisho;
-        internal ButtonTool ribbonNameMasterKikakuMeisho;
-        internal RibbonGroup masterGroup2;
-        internal ButtonTool ribbonNameAppendShiageMeisho;
-        internal ButtonTool ribbonNameAppendKikakuMeisho;
-        internal RibbonGroup masterGroup3;
-        internal ButtonTool ribbonMasterRefresh;
 
         /// <summary>ステータスバー</summary>
-        internal System.Windows.Controls.Primitives.StatusBarItem func01;
-        internal System.Windows.Controls.Primitives.StatusBarItem func04;
-        internal System.Windows.Controls.Primitives.StatusBarItem func06;
-        internal System.Windows.Controls.Primitives.StatusBarItem func08;
-        internal System.Windows.Controls.Primitives.StatusBarItem func09;
-        internal System.Windows.Controls.Primitives.StatusBarItem func11;
-        internal System.Windows.Controls.Primitives.StatusBarItem func12;
-        internal System.Windows.Controls.Primitives.StatusBarItem totalSuryo;
-        internal System.Windows.Controls.Primitives.StatusBarItem loginInfo;
 
         /// <summary>集計ツリー・編集グリッド</summary>
-        internal RALVELOR.KTreeView shukeiTree;
-        internal RALVELOR.KGridSplitter splitter;
-        internal System.Windows.Forms.Integration.WindowsFormsHost winFormsTateguMawariGrid;
-        internal N010_001_ShukeiEditGrid shukeiEditGrid;
         #endregion
 
         #region プロパティ
-        /// <summary>統括情報 ViewModel(科目別集計)</summary>
-        private VmKamokubetsuShukei vmKamokubetsuShukei { get; set; }
 
         /// <summary>編集ショートカットキー ServiceClient</summary>
         private Z680_001_EditShortCutKey editShortCutKey { get; set; }
 
-        /// <summary>編集ショートカットキー情報一覧</summary>
-        public List<VmEditShortCutKeyInf> vmEditShortCutKeyList { get; set; }
 
         /// <summary>編集ショートカットキーコマンド一覧</summary>
         public List<VmEditShortCutKeyCommand> editShortCutKeyCommandList { get; set; }
@@ -176,17 +63,9 @@ namespace K_FN_CLIENT.View
         /// <summary>検索/置換ウィンドウ</summary>
         private Z650_001_SearchReplace searchReplace { get; set; }
 
-        /// <summary>表示モード(現在表示用)</summary>
-        private N010_DISPLAY_MODE displayModeSetting { get; set; }
 
-        /// <summary>表示モード(デフォルト)</summary>
-        private N010_DISPLAY_MODE baseDisplayModeSetting { get; set; }
 
-        /// <summary>列マッピングリスト</summary>
-        private Dictionary<N010_DISPLAY_MODE, Dictionary<int, DObjColumnSetting>> columnSetting { get; set; }
 
-        /// <summary>列幅情報(デフォルト)</summary>
-        private Dictionary<N010_DISPLAY_MODE, Dictionary<int, double>> baseColumnWidthSetting { get; set; }
 
         /// <summary>
         /// 日付・コンボ編集コントロールフォーカス時の値
@@ -217,10 +96,6 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private bool? jodanSearched { get; set; }
 
-        /// <summary>
-        /// セルエディタヘルパー
-        /// </summary>
-        private CellValueEditorUtility cellValueEditorHelper { get; set; }
 
         /// <summary>
         /// 共通オプション情報

@@ -3,30 +3,15 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Threading.Tasks;
 using System.Windows;
-using ZenraRia.DataObject.WorkClass;
-using SOLREMEX.DataObject.Condition;
 using SOLREMEX.DataObject.DObject;
-using SOLREMEX.DataObject.DTO;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.UserDataType;
 using K_FN_CLIENT.View;
 using K_FN_CLIENT.Command;
-using SOLREMEX.Constants;
 using K_FN_CLIENT.Resource;
-using ZENRARIA.Constants;
-using SymetecKblSeikyuu.KblEntity;
-using PRINELIX.Validation;
 using IG_CLIENT_CUSTOM;
-using IG_CLIENT_CUSTOM.Dialog;
-using PRINELIX.ApiCommunication;
 using PRINELIX.Utility;
-using BRATEFEN.Dialog;
-using SOLREMEX.DataObject.Constants;
-using BRATEFEN.Base;
-using BRATEFEN.ExClass;
 using SOLREMEX.ViewEnum;
-using SOLREMEX.DataObject.ComUserDataType;
-using PRINELIX.Common;
 
 namespace K_FN_CLIENT.View
 {
@@ -601,31 +586,6 @@ namespace K_FN_CLIENT.View
         }
 
         #region 画面の編集状態を取得する
-        private async Task<UdtEditCheckInf> getEditCheckInfo()
-        {
-            try
-            {
-                UdtEditCheckInf editCheckInf = new UdtEditCheckInf(); ;
-                await Task.Run(() =>
-                {
-                    // 共通処理で使う画面構成要素
-                    CheckEditable checkEditable = new CheckEditable();
-                    editCheckInf = checkEditable.getToEditCheck();
-                });
-
-                return editCheckInf;
-            }
-            catch (OutOfMemoryException oEx)
-            {
-                throw oEx;
-            }
-            catch (Exception ex)
-            {
-                base.CloseDialog();
-                base.ShowMessage("MSG-0080", ex);
-                return new UdtEditCheckInf() { IsExecuteError = true };
-            }
-        }
         #endregion
     }
 }

@@ -11,7 +11,6 @@ using ZENRARIA.Utility;
 using System.Net.Http;
 using BRATEFEN.Utility;
 
-using PRINELIX.Control;
 using PRINELIX.Utility;
 using K_FN_CLIENT.Resource;
 

@@ -8,7 +8,6 @@ using System.Net.Http;
 using IG_CLIENT_CUSTOM;
 using ZENRARIA.Constant;
 using BRATEFEN.Utility;
-using K_FN_CLIENT.ViewModel;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.WebService;

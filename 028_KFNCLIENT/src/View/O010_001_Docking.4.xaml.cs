@@ -8,15 +8,12 @@ using System.Windows.Controls;
 using IG_CLIENT_CUSTOM;
 using PRINELIX.Utility;
 using SOLREMEX;
-using SOLREMEX.Constant.ServiceStatusConstant;
-using SOLREMEX.Constant.SystemConstant;
-using SOLREMEX.DataObject.Other;
+using static SOLREMEX.Constant.ServiceStatusConstant;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
 using K_FN_CLIENT.Resource;
 using BRATEFEN.Utility;
 using ZENRARIA;
-using ZENRARIA.WebServiceObject;
 
 namespace K_FN_CLIENT.View
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows;
 using IG_CLIENT_CUSTOM;
-using K_FN_CLIENT.ViewModel;
 
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.DObject;

@@ -5,28 +5,18 @@ using System.Windows;
 using System.Windows.Controls;
 using IG_CLIENT_CUSTOM;
 using SOLREMEX.Constant;
-using K_FN_CLIENT.Command.Docking;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.Utility;
 using SOLREMEX.DataObject.WebService;
-using K_FN_CLIENT.Command.Docking.Master;
 using System.Threading.Tasks;
 using SOLREMEX.DataObject.UserDataType;
-using K_FN_CLIENT.ViewModel.Utility;
-using K_FN_CLIENT.Command.Printing;
 using RALVELOR;
-using K_FN_CLIENT.Command.EditControl;
 using GrapeCity.Win.MultiRow;
 using K_FN_CLIENT.Command;
-using SOLREMEX.DataObject.WebApi.Common;
-using SOLREMEX.DataObject.WebApi.LockControl;
 using System.Collections;
 using System.Net.Http;
-using SOLREMEX.Resource;
-using SOLREMEX.DataObject.WebApi.UserManagement;
 using System.Net.NetworkInformation;
 using BRATEFEN.Utility;
-using ZENRARIA.UserExceptions;
 using BRATEFEN;
 using SOLREMEX;
 using System.Data;
@@ -856,45 +846,6 @@ namespace K_FN_CLIENT.View
             return await readWriteData(motoBaseUri);
         }
 
-        /// <summary>
-        /// 物件開くメソッド
-        /// </summary>
-        /// <returns></returns>
-        private async Task<bool> readWriteData(string motoBaseUri)
-        {
-            //物件名称の接続
-            string motoUri = motoBaseUri + "/";
-
-            //物件名称アドレス
-            motoUri += string.Format("{0}", base.GetBukkenNameUri());
-            motoUri += @"?UserKbn=" + this.clientUserInfo.UserKbn;
-            motoUri += @"&UserId=" + this.clientUserInfo.UserId;
-            motoUri += @"&PostCode=" + this.clientUserInfo.PostCode;
-            motoUri += @"&AddSpaceFlag=0";
-            motoUri += @"&IsMenueClose=False";
-
-            //メインメニュー画面のインスタンスの再取得
-            FnCommonProcApplicationCommand.GetMainWindow();
-
-            Window owner = FnCommonProcApplicationCommand.FindMainWindow();
-
-            if (!await this.MessageBukkenOpenTestM(motoUri, owner))
-            {
-
-                return false;
-
-            }
-            bool result = true;
-
-            result = await this.callHaiaControl(this.Owner, FnCommonConstant.EXCUSION_KBN.OTHER_BUKKEN_TIMBER_DOCKING_SAKI, FnCommonConstant.LOCK_KBN.READ, baseMoto.BukenName);
-
-            if (!result)
-            {
-                return false;
-            }
-
-            return true;
-        }
 
         #endregion
     }

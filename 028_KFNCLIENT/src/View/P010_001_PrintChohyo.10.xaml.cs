@@ -1,12 +1,8 @@
 using System;
 using System.Threading.Tasks;
 using IG_CLIENT_CUSTOM;
-using SOLREMEX.DataObject.RawData;
 using RALVELOR;
-using BRATEFEN.DataContext;
-using BRATEFEN.Enum;
 using ZENRARIA;
-using TSKT;
 
 namespace K_FN_CLIENT.View
 {

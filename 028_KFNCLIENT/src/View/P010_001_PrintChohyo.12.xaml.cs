@@ -7,7 +7,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
-using Infragistics.Controls.Grids;
 using Infragistics.Windows.Controls;
 using Infragistics.Windows.DataPresenter;
 using IG_CLIENT_CUSTOM;
@@ -16,41 +15,19 @@ using SOLREMEX.Constant;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
-using SOLREMEX.ServiceProxy;
 using SOLREMEX.Utility;
-using K_FN_CLIENT.Service;
-using SOLRADOR.Define;
-using SOLRADOR.KCustomControl;
-using K_FN_CLIENT_USER.Properties;
-using KBL.Kcsb.PeServerDataManipulat.BukaLib;
 using RALVELOR;
 using ZENRARIA;
 using ZENRARIA.Utility;
 using JalvoRia.ExcelCreator.Xlsx;
-using K_FN_CLIENT.Class;
-using SOLREMEX.ServiceCommon;
-using K_FN_CLIENT.View.PDFWindow;
-using SOLREMEX.Constant.FileConstant;
-using K_FN_CLIENT.SpreadSheet;
-using TORLEFEN.SXF;
-using SOLREMEX.ServiceDefine;
 using K_FN_CLIENT.Utility;
 using System.Windows.Input;
 using System.Windows.Markup;
-using BRATEFEN.Const;
-using BRATEFEN.DataManager;
-using BRATEFEN.Define;
-using BRATEFEN.IgCode;
-using BRATEFEN.User;
 using BRATEFEN.Utility;
-using K_FN_CLIENT.ViewModel;
-using FileHashControl;
 using K_FN_CLIENT_USER;
 using System.Windows.Documents;
 using System.Net.Http;
-using SOLREMEX.DataObject.WebService.K_FN_SERVER.Html;
 using K_FN_CAD_CLIENT;
-using K_FN_CAD_CLIENT.Class;
 
 namespace K_FN_CLIENT.View {
 	/// <summary>
@@ -1196,31 +1173,5 @@ namespace K_FN_CLIENT.View {
 			return true;
 		}
 
-		/// <summary>
-		/// 物件サーバー接続確認
-		/// </summary>
-		private async Task<bool> checkBukenConnection(WsQueryBukenBase request)
-		{
-			return true;
-			
-		}
-
-    /// <summary>
-    /// 現場サーバーへの接続を行います
-    /// </summary>
-    /// <param name="instance"></param>
-    /// <param name="userName"></param>
-    /// <param name="password"></param>
-    /// <param name="bukenMei"></param>
-    /// <returns></returns>
-    private async Task<WsQueryBukenBase> makeBukenConnection(
-        string instance,
-        string userName,
-        string password,
-        string bukenMei
-    )
-    {        
-        return null;
-    }
     }
 }

@@ -5,19 +5,9 @@ using System.Windows;
 using System.Windows.Controls;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.DbAccess;
-using SOLREMEX.DataObject.DataSetInfo;
-using SOLREMEX.DataObject.DataModel.Temp;
-using K_FN_CLIENT.View.Common;
-using SOLREMEX.DataObject.UserDataType.HandleUDT;
-using SOLREMEX.Definition;
 using BRATEFEN;
 using RALVELOR;
 using System.Windows.Media;
-using SOLREMEX.DataObject.DataModel;
-using SOLREMEX.DataModel;
-using BRATEFEN.Util.PrintUtil;
-using K_FN_CLIENT.Worker;
 
 namespace K_FN_CLIENT.View
 {

@@ -4,23 +4,17 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Forms;
 using RALVELOR;
-using BRATEFEN.DataObject.CommonObject.Const;
-using K_FN_CLIENT.Table;
-using SOLRADOR.Config;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.DObject;
-using SOLREMEX.DataSet;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.DataSet.MasterTable;
 using SOLREMEX.DataObject.WebService;
-using K_FN_CLIENT.BasisInfoUtil;
 
 namespace K_FN_CLIENT.View
 {
     public partial class P010_001_PrintChohyo : IG_CLIENT_CUSTOM.KXamRibbonWindow
     {
-        private static async Task<P010_001_PrintChohyo> Execute(C010_001_ProcessMenu processMenu)
+        public static async Task<P010_001_PrintChohyo> Execute(C010_001_ProcessMenu processMenu)
         {
             if (!await callHaiaControl(FnCommonConstant.EXCUSION_KBN.EXCUSION_GR, FnCommonConstant.LOCK_KBN.LOCK))
             {

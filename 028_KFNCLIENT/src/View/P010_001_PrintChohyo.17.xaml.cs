@@ -10,9 +10,7 @@ using System.Windows.Input;
 using System.Data;
 using System.Windows.Threading;
 using ZENRARIA.Utility;
-using ZENRARIA.Message;
 using JalvoRia.ExcelCreator.Xlsx;
-using JalvoRia.ExcelCreator.Shared;
 using System.Collections.ObjectModel;
 
 using K_FN_CLIENT.Resource;
@@ -21,7 +19,6 @@ using SOLREMEX.Utility;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.DObject;
 using K_FN_CLIENT.Utility;
-using SOLREMEX.Resource;
 using SOLREMEX.ViewEnum;
 
 namespace K_FN_CLIENT.View

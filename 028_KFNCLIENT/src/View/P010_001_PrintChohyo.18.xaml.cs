@@ -1,22 +1,12 @@
 using GrapeCity.Win.Editors;
 using GrapeCity.Win.MultiRow;
 using IG_CLIENT_CUSTOM;
-using GALBELOR.DataObject.ZumenData;
-using GALBELOR.DataObject.ZumenData.Bim;
 using GALBELOR.Utility;
-using JALNOLIO.DataObject.UserDataType.UdtOrgBuzaiList;
-using K_FN_CLIENT.ViewModel;
-using SOLRADOR.ExpansionView;
-using PRINELIX.Control;
-using PRINELIX.Helper;
-using PRINELIX.Protocol;
 using PRINELIX.Utility;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
-using SOLREMEX.Exception;
 using BRATEFEN.Utility;
-using ZENRARIA.Log;
 using ZENRARIA.Utility;
 using DRAROVO;
 using RALRARIX;
@@ -37,9 +27,5 @@ namespace K_FN_CLIENT.View
     /// </summary>
     public partial class P010_001_PrintChohyo : KXamRibbonWindow
     {
-        public P010_001_PrintChohyo()
-        {
-            InitializeComponent();
-        }
     }
 }

@@ -8,45 +8,23 @@ using System.Net.Http.Headers;
 using System.Windows.Threading;
 using System.Windows.Markup;
 using System.IO.Compression;
-using IoTextFileManage = PRINELIX.Utility.FileMng.IoTextFileManage;
-using DataTableExportUtility = BRATEFEN.Utility.ExcelUtility.DataTableExportUtility;
-using KOptionControlUtil = K_FN_CLIENT.Utility.KOptionControlUtil;
-using KCommonUtil = PRINELIX.Utility.KCommonUtil;
-using IoUtilities = PRINELIX.Utility.FileMng.IoUtilities;
 using GrapeCity.Win.Editors;
-using Inf_PrineLix.VO;
-using InfUserUtility = K_FN_CLIENT.Utility.InfUserUtility;
-using KServerUtils = K_FN_CLIENT.Utility.KServerUtils;
 using KClientLib = BRATEFEN.Utility;
 using KGlobalConstant = SOLREMEX.Constant.FnCommonConstant;
-using GyoshaUserControl = K_FN_CLIENT.UserControl.KGyoshaInfoUserControl;
 
 using WebServiceCallUtility = K_FN_CLIENT.Utility.WebServiceCallUtility;
-using KShikakariUtils = K_FN_CLIENT.Utility.KShikakariUtils;
 using Message = K_FN_CLIENT.Resource.Message;
 using Display = K_FN_CLIENT.Resource.Display;
-using K_FN_CLIENT.ViewModel;
 using K_FN_CLIENT.Utility;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
-using SOLREMEX.Util;
 using PRINELIX.Utility;
-using Inf_K_BIM_IMPORT_IN;
-using Inf_PrineLix.Model;
-using SOLREMEX.DataObject.WebService.P010_PrintChohyo;
 using IG_CLIENT_CUSTOM;
-using PRINELIX.Model;
 using BRATEFEN.Utility;
 using ZENRARIA.Constant;
-using ZENRARIA.Util;
-using BRATEFEN.Control.WindowView;
-using BRATEFEN.Control.UserControlView;
-using BRATEFEN.DefinitionClass.GrapeCity;
-using BRATEFEN.Extensions;
-using BRATEFEN.DefinitionClass.Infragistics;
 #pragma warning restore 0436
 
 namespace K_FN_CLIENT.View

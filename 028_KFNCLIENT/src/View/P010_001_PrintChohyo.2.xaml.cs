@@ -4,7 +4,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Media;
-using System.Windows.Interactivity;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.Editors;
 using Infragistics.Windows.Themes;
@@ -24,29 +23,6 @@ namespace K_FN_CLIENT.View
     {
         Color colorBlack = System.Windows.Media.Color.FromRgb(0, 0, 0);
         Color colorGray = System.Windows.Media.Color.FromRgb(128, 128, 128);
-
-		/// <summary>
-		/// 帳票作成を実行
-		/// </summary>
-		public static async Task<P010_001_PrintChohyo> Execute(C010_001_ProcessMenu processMenu)
-		{
-			return await Task.Run(() =>
-			{
-                P010_001_PrintChohyo view = new P010_001_PrintChohyo();
-                view.WindowStartupLocation = WindowStartupLocation.CenterScreen;
-
-                return view;
-			});
-		}
-
-		/// <summary>
-		/// コンストラクタ
-		/// </summary>
-		private P010_001_PrintChohyo()
-		{
-			InitializeComponent();
-			this.WindowStartupLocation = WindowStartupLocation.CenterScreen;
-		}
 
         /// <summary>
         /// 表示文言を設定する

@@ -12,25 +12,16 @@ using Infragistics.Windows;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
 using Infragistics.Windows.Editors.Events;
-using Infragistics.Windows.Controls.Events;
 using Infragistics.Windows.Controls;
 
 using KY = RALVELOR;
-using K_FN_COMMON = SOLREMEX;
 using SOLREMEX;
 
-using SOLREMEX.Lib;
 using SOLREMEX.DataObject;
-using SOLREMEX.DataObject.Key;
-using SOLREMEX.DataObject.HostData;
-using SOLREMEX.DataObject.TableCondition;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.DataObject.Common;
-using K_FN_CLIENT.UserControls;
-using K_FN_CLIENT.Resources;
+using UdtKamokuBrimenixKagamiInf = JALNOLIO.DataObject.UserDataType.FN.UdtKamokuBrimenixKagamiInf;
 
-using BRATEFEN.Util;
 
 
 namespace K_FN_CLIENT.View

@@ -1,26 +1,11 @@
 using IG_CLIENT_CUSTOM;
 using RALVELOR;
-using SOLREMEX.Const;
-using SOLREMEX.CommonLib;
-using SOLREMEX.DataObject.DBEntity;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.Util.DataConvert;
-using SOLREMEX.Util.MessageShare;
-using K_FN_CLIENT.User.Service;
-using K_FN_CLIENT.User.View.P007_P065;
-using K_FN_CLIENT.User.ViewModel;
-using K_BIM_IMPORT_IN_LIB;
-using K_CBLClient;
 using System.Collections.ObjectModel;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
-using ZENRARIA.Common.Exception;
-using K_FN_SERVER.Service;
-using GALBELOR.DataBaseUtil;
-using Infragistics.Windows.Controls.Events;
 using System.Runtime;
-using SOLREMEX.DataObject.DBEntity.MFN1010_MasterKanriOption;
 
 namespace K_FN_CLIENT.View
 {

@@ -1,15 +1,8 @@
 using System.Collections.Generic;
 using System.Linq;
-using SOLREMEX.DataAccess;
-using SOLREMEX.DataObject.EntityData;
-using PRINELIX.Common;
-using PRINELIX.DataManager;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
-using PRINELIX.View;
-using BRATEFEN.Common;
-using ZENRARIA.Common;
 
 namespace K_FN_CLIENT.View
 {

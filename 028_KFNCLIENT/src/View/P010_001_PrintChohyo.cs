@@ -1,23 +1,13 @@
 using GrapeCity.Win.Editors;
 using GrapeCity.Win.MultiRow;
 using IG_CLIENT_CUSTOM;
-using GALBELOR.DataObject.ZumenData;
-using GALBELOR.DataObject.ZumenData.Bim;
 using GALBELOR.Utility;
-using JALNOLIO.DataObject.UserDataType.UdtOrgBuzaiList;
 using K_FN_CLIENT.Resource;
-using K_FN_CLIENT.ViewModel;
-using SOLRADOR.ExpansionView;
-using PRINELIX.Control;
-using PRINELIX.Helper;
-using PRINELIX.Protocol;
 using PRINELIX.Utility;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
-using SOLREMEX.Exception;
 using BRATEFEN.Utility;
-using ZENRARIA.Log;
 using ZENRARIA.Utility;
 using DRAROVO;
 using RALRARIX;
@@ -36,6 +26,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Interop;
 using FnC = SOLREMEX.Constant.FnCommonConstant;
+using UdtKamokuBrimenixKagamiInf = JALNOLIO.DataObject.UserDataType.FN.UdtKamokuBrimenixKagamiInf;
 
 namespace K_FN_CLIENT.View
 {

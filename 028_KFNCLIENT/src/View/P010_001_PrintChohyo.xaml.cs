@@ -11,34 +11,9 @@ using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
+using UdtKamokuBrimenixKagamiInf = JALNOLIO.DataObject.UserDataType.FN.UdtKamokuBrimenixKagamiInf;
 using SOLRADOR;
-using BRATEFEN.Common;
-using BRATEFEN.Control;
-using BRATEFEN.Data;
-using BRATEFEN.Db;
-using BRATEFEN.Exception;
-using BRATEFEN.FileIo;
-using BRATEFEN.Func;
-using BRATEFEN.Generic;
-using BRATEFEN.SYMETECConstant;
-using BRATEFEN.Log;
-using BRATEFEN.Message;
-using BRATEFEN.Network;
-using BRATEFEN.Printer;
-using BRATEFEN.Property;
-using BRATEFEN.Report.model;
-using BRATEFEN.Report.ModelCreator;
-using BRATEFEN.SQLite;
-using BRATEFEN.UserCommon;
-using BRATEFEN.UserConstant;
-using BRATEFEN.Util;
-using BRATEFEN.UtilControl;
-using BRATEFEN.Window;
-using BRATEFEN.Xaml.Converter;
-using DRAROVO.DataAccess;
-using DRAROVO.DataAccess.Interfaces;
 using SYMETECConstant = BRATEFEN.SYMETECConstant.K_FN;
-using XmlAccess = BRATEFEN.Property.XmlAccess;
 
 namespace K_FN_CLIENT.View
 {
@@ -93,7 +68,7 @@ namespace K_FN_CLIENT.View
         public P010_001_PrintChohyo()
         {
             InitializeComponent();
-            this.Loaded += new RoutedEventHandler(P010_001_PrintChohyo_Loaded);
+            this.Loaded += new RoutedEventHandler(KXamRibbonWindow_Loaded);
 
             this.Closing += new CancelEventHandler(Window_Closing);
             if(UserPropertyManager.CheckLicense("PrintKatashiwakuKijun_WebPlus")){

@@ -8,16 +8,11 @@ using System.Windows;
 using JalvoRia.ExcelCreator;
 using K_FN_CLIENT.Properties;
 using K_FN_CLIENT.Resource;
-using K_FN_CLIENT.View.CommonWindow;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
-using SOLREMEX.ProcessAccess;
-using SOLREMEX.ProcessAccess.WebAT;
 using SOLREMEX.Utility;
 using SOLREMEX.ViewEnum;
-using BRATEFEN.PAGE_ACCESS;
-using BRATEFEN.ViewControl.Printer;
 
 namespace K_FN_CLIENT.View
 {

@@ -17,25 +17,16 @@ using Infragistics.Windows.Editors;
 using Infragistics.Windows.Editors.Events;
 using Microsoft.Win32;
 
-using ExcelCreator;
 
 using K_FN_CLIENT;
 using K_FN_CLIENT.Resource;
 using K_FN_CLIENT.Utility;
 using K_FN_CLIENT.View;
-using K_FN_CLIENT.ViewModel;
 
-using SOLREMEX.ControlManager;
-using SOLREMEX.ControlManager.FnInterface;
-using SOLREMEX.DataAccess;
-using SOLREMEX.HaitaControl;
-using SOLREMEX.HaitaControl.DataObject;
-using SOLREMEX.HaitaControl.DataAccess;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
-using SOLREMEX.Model;
 using SOLREMEX.ViewEnum;
 using SOLREMEX.Utility;
 

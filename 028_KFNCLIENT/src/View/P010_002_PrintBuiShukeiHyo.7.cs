@@ -3,6 +3,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using JalvoRia.ExcelCreator;
 using SOLREMEX;
+using ViewEnum = SOLREMEX.ViewEnum;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 

@@ -6,14 +6,11 @@ namespace K_FN_CLIENT.View
     using JalvoRia.ExcelCreator.Xlsx;
     using GrapeCity.Win.MultiRow;
     using Infragistics.Windows.Editors;
-    using K_FN_CLIENT.ClientBaseClass;
     using SOLREMEX.DataObject.DObject;
     using SOLREMEX.DataObject.UserDataType;
     using SOLREMEX.DataObject.WebService;
-    using SOLREMEX.Function;
     using SOLREMEX.ViewEnum;
     using BRATEFEN;
-    using BRATEFEN.Common;
     using System;
     using System.Collections;
     using System.Collections.Generic;

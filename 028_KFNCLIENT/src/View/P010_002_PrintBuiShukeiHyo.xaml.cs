@@ -4,19 +4,13 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 
-using ZENRARIA.CommonCst;
 using ZENRARIA.Utility;
-using RALVELOR.ExtendedUtility;
 
 using JALNOLIO;
-using JALNOLIO.UserDataType;
-using SOLREMEX.CommonCst;
 using SOLREMEX.DataObject.WebService;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.DObject;
-using K_FN_CLIENT.ExtendedUtility;
 
-using ExcelCreator.Xlsx.Creator;
 using SOLREMEX.ViewEnum;
 namespace K_FN_CLIENT.View
 {

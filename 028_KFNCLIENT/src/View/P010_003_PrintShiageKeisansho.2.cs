@@ -1,20 +1,13 @@
 using JalvoRia.ExcelCreator;
 using JalvoRia.ExcelCreator.Xlsx;
-using K_FN_CLIENT.Logic;
 using K_FN_CLIENT.Resource;
-using SOLREMEX.DataObject.DAO;
-using SOLREMEX.DataObject.DataBaseAccess.DA;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
-using SOLREMEX.Logic;
-using ZENRARIA.Common;
 using ZENRARIA.Utility;
-using K_FN_CLIENT.Validations;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using RALVELOR.Common;
 
 
 namespace K_FN_CLIENT.View

@@ -4,13 +4,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
-using RALVELOR.Base;
 using System.Collections;
 using ZENRARIA.DataObject.UserDataType;
 using ZENRARIA.Utility;
-using ZENRARIA.XML;
 using SOLREMEX.DataObject.UserDataType;
-using PRINELIX.Xaml.XamlUtility;
 using JalvoRia.ExcelCreator.Xlsx;
 
 namespace K_FN_CLIENT.View

@@ -4,18 +4,10 @@ using System.Threading.Tasks;
 using System.Data.OleDb;
 
 using K_FN_CLIENT.Utility;
-using K_FN_CLIENT.View.UserCtrl;
-using K_FN_CLIENT.ViewModel;
 
 using SOLREMEX;
-using ZENRARIA.Common;
-using ZENRARIA.Const;
-using ZENRARIA.MessageProcess;
-using ZENRARIA.DatabaseProcess;
-using GALBELOR.Common;
 
 using SOLREMEX.Constant;
-using SOLREMEX.DataObject.BaseDataType;
 using SOLREMEX.DataObject.UserDataType;
 
 

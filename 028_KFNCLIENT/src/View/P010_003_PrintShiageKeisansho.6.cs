@@ -7,18 +7,11 @@ using System.Drawing;
 using System.Windows.Media;
 using System.Windows.Controls;
 using System.Windows.Documents;
-using BRATEFEN.View;
-using BRATEFEN.FlexGrid;
 using ZENRARIA.Utility;
-using ZENRARIA.MultiRow;
-using ZENRARIA.DataObject.SystemDataType;
-using SOLREMEX.DataObject.FNDataType;
 using SOLREMEX.Utility;
 using SOLREMEX.DataObject.UserDataType;
 using K_FN_CLIENT.Resource;
 using DataUtility = ZENRARIA.Utility.CommonUtility;
-using CadAdapter.Utility;
-using static K_FN_CLIENT.ExcelAdapter.KanseiPrintExcel;
 
 namespace K_FN_CLIENT.View
 {

@@ -2,10 +2,8 @@ using System;
 using System.Windows;
 using K_FN_CLIENT.Utility;
 using K_FN_CLIENT.Resource;
-using SOLREMEX.Logic.LogicUtility;
 using PRINELIX.Utility;
 using SOLREMEX.DataObject.DObject;
-using PRINELIX.Logic.LogicUtility;
 
 namespace K_FN_CLIENT.View
 {

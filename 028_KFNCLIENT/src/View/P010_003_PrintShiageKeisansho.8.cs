@@ -2,10 +2,8 @@
 using JalvoRia.ExcelCreator.Xlsx;
 using K_FN_CLIENT.Utility;
 using SOLREMEX.DataObject.DObject;
-using SOLREMEX.DataObject.InputOutput;
 using SOLREMEX.DataObject.WebService;
 using SOLREMEX.Utility;
-using BRATEFEN.Evverel;
 using ZENRARIA;
 using ZENRARIA.Utility;
 using DRAROVO;

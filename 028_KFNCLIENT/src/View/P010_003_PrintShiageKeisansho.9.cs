@@ -162,27 +162,6 @@ namespace K_FN_CLIENT.View
             return null;
         }
 
-        private async Task<bool?> getShiageKeisanHeyaInf()
-        {
-            KHttpClient client = KHttpClient.Instance;
-            HttpResponseMessage response = await client.SendAbsoluteRequestAsync<WsPrintTypeBetsuFlgInf>("P010_PrintCsv.svc/GetShiageKeisanHeyaInf", this.printTypeBetsuFlgInf);
-            string status = ServiceUtility.GetStatus(response);
-            if (status.ToEnum<ServiceStatusConstant.P010_PRINT_CSV_GET_SHIAGE_KEISAN_HEYA_INF>() != ServiceStatusConstant.P010_PRINT_CSV_GET_SHIAGE_KEISAN_HEYA_INF.Normal)
-            {
-                if (this.printProgress != null)
-                {
-                    Application.Current.Dispatcher.Invoke(new Action(this.showHeyaInfErrorMessage));
-                }
-                else
-                {
-                    MessageBox.Show(this.ownerWindow, Resource.Message.EP010_028, this.printLabelTitle, MessageBoxButton.OK, MessageBoxImage.Exclamation);
-                }
-                this.ChohyoOutInf.ResultFlg = SOLREMEX.ViewEnum.RESULT_KBN.ERROR;
-                return false;
-            }
-            this.keisanHeyaInf = ServiceUtility.GetResponseObject<IEnumerable<UdtShiageKeisanHeyaInf>>(response);
-            return null;
-        }
     }
 }
 

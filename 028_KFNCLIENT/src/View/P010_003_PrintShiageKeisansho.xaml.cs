@@ -14,10 +14,6 @@ using Microsoft.Win32;
 using K_FN_CLIENT.CAD;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
-using static SOLREMEX.Consts.KanzaiUchiwake;
-using static SOLREMEX.Consts.Kabe;
-using K_FN_CLIENT_USER.Views;
-using SOLREMEX.ReadData;
 
 namespace K_FN_CLIENT.View
 {
@@ -31,62 +27,20 @@ namespace K_FN_CLIENT.View
     using System.Drawing;
     using System.Linq;
     using SOLREMEX.CheckCalc;
-    using BRATEFEN.Consts;
-    using BRATEFEN.ReadData;
-    using SOLREMEX.Consts;
     using SOLREMEX.DataObject.DObject;
     using SOLREMEX.DataObject.UserDataType;
-    using Infragistics.Calculations.Services;
     using BRATEFEN;
     using System.Windows.Forms;
     using GrapeCity.Win.MultiRow;
-    using SOLREMEX.Enums;
-    using BRATEFEN.CustomControl;
-    using BRATEFEN.CustomControl.BorderLine;
     using System.Drawing.Imaging;
     using System.Windows.Media.Imaging;
-    using K_BIM_IMPORT_IN_LIB.FtmsData;
     using WinForms = System.Windows.Forms;
     using WpfPoint = System.Windows.Point;
     using WpfRect = System.Windows.Rect;
-    using GALBELOR.Kawalib;
-    using BRATEFEN.CommCD;
     using System.Windows.Automation;
-    using Field = SOLREMEX.Consts.Field;
-    using SOLRADOR.Annotations;
     using System.IO.Compression;
-    using SOLRADOR.Common;
-    using SOLRADOR.Common.Chamajo;
-    using SOLRADOR.Common.HimodukeSKB;
-    using SOLRADOR.Grid;
-    using SOLRADOR.AppserverCommunication;
-    using PRINELIX.Grid;
-    using BRATEFEN.DetailView;
-    using PRINELIX.CommonUserControl.FilterWrapPanel;
-    using K_FN_CAD_CLIENT.Controls;
-    using K_FN_CAD_CLIENT.Controls.Base;
-    using K_FN_CAD_CLIENT.Controls.Data;
-    using GALBELOR.KawaConst;
-    using SOLREMEX.Consts.K_Gazou;
-    using K_FN_CAD_CLIENT.Controls.MainView;
-    using K_FN_CAD_CLIENT.Controls.LeftTree;
-    using K_FN_CAD_CLIENT.Controls.MainView.Editor;
-    using SOLRADOR.Common.KokiShirasu;
-    using SOLREMEX.DataObject.Datainter;
-    using SOLREMEX.DataObject.HtmlRow;
     using GrapeCity.Win.MultiRow.InputMan;
-    using static SOLREMEX.Consts.AmidaAuto;
     using Infragistics.Calculations.Engine;
-    using static SOLREMEX.Consts.MessageId;
-    using SOLREMEX.Function;
-    using SOLREMEX.Const;
-    using static GALBELOR.Consts.Titles;
-    using GALBELOR.Function;
-    using GALBELOR.DataInterface;
-    using GALBELOR.Const;
-    using SOLREMEX.Common;
-    using SymetecKbn = BRATEFEN.Consts.KbnTile;
-    using SymetecConst = BRATEFEN.Consts.Consts;
     #endregion
 
     /// <summary>

@@ -1,12 +1,9 @@
 using JalvoRia.ExcelCreator;
 using JalvoRia.ExcelCreator.Xlsx;
-using ZENRARIA.Model.PrintFormOutput;
 using ZENRARIA.Utility;
 using K_FN_CLIENT.Utility;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.Utility;
-using K_FN_LIB;
-using K_FN_LIB.SqlTable;
 using System;
 using System.Drawing;
 using System.Threading.Tasks;
@@ -217,7 +214,7 @@ namespace K_FN_CLIENT.View
             currentTypeKosu = 0;
 
             //現在の材質データを格納（空白状態とする）
-            this.currentZairyoKbn = ZAIRYOKUBUN.NONE;
+            this.currentZairyoKbn = default(ZAIRYOKUBUN);
 
             return true;
         }

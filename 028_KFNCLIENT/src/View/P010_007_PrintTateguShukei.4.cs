@@ -1,15 +1,7 @@
-using RALVELOR.BaseControl;
-using RALVELOR.BaseView;
 using BRATEFEN;
-using BRATEFEN.BaseData;
-using BRATEFEN.BaseView;
-using PRINELIX.BaseView;
-using BRATEFEN.Memory;
 using BRATEFEN.Utility;
 using ZENRARIA;
 using ZENRARIA.DataObject;
-using ZENRARIA.DataType;
-using ZENRARIA.ViewEnum;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;

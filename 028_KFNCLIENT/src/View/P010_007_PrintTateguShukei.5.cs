@@ -3,28 +3,11 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Forms;
-using ZENRARIA.BindingDataVIewModelBase;
-using DRAROVO.Utility;
-using BRATEFEN.LIB;
 using SOLREMEX.DataObject;
 using K_FN_CLIENT.Utility;
 using SOLREMEX.DataObject.UserDataType;
-using K_FN_CLIENT.ViewModel;
 using SOLREMEX.Utility;
 using System.Linq.Expressions;
-using SOLREMEX.DataObject.MasterDataType;
-using KBIM_COMMON_LIB.DataObject;
-using K_FN_CLIENT.CheckError;
-using SYMETEC_CADBINDER;
-using RALVELOR.Class.Custom;
-using BRATEFEN.Window;
-using DRAROVO.Process;
-using DRAROVO.Utility.Excel;
-using DRAROVO.Utility.Excel.Enum;
-using DRAROVO.Utility.Excel.Info.SubInfo;
-using KBIM_IMPORT_IN_LIB;
-using DRAROVO.Utility.PDF;
-using DRAROVO.Utility.PDF.Enum;
 
 namespace K_FN_CLIENT.View
 {
@@ -33,12 +16,6 @@ namespace K_FN_CLIENT.View
     /// </summary>
     public partial class P010_007_PrintTateguShukei
     {
-        private enum needOutHontaiParam
-        {
-            kigoChange,
-            newPage,
-            sameKigo
-        }
 
         private enum KEI_TYPE
         {

@@ -1,14 +1,5 @@
 using JalvoRia.ExcelCreator;
-using K_FN_CLIENT.ViewModel;
-using SOLREMEX.DataObject.QueryResultType;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.DataObject.UserDefine;
-using ZENRARIA.Common;
-using ZENRARIA.DataAccess;
-using ZENRARIA.DataObject.DataObjectBase;
-using ZENRARIA.DataObject.DisplayDefinition;
-using ZENRARIA.DataObject.ParameterType.Print;
-using ZENRARIA.DataObject.QueryResultType.Base;
 using ZENRARIA.Utility;
 using System;
 using System.Collections.Generic;

@@ -6,16 +6,12 @@ using System.Windows;
 using SOLREMEX;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.UserDataType;
+using DObject = SOLREMEX.DataObject.DObject;
 using K_FN_CLIENT.Resource;
 using JalvoRia.ExcelCreator.Xlsx;
 using System.Threading;
 using ZENRARIA;
-using BRATEFEN.Helper;
 using TORLEFEN;
-using TORLEFEN.Function.Global;
-using RALVELOR.BaseControl;
-using RALVELOR.Function;
-using K_FN_CLIENT.View.BaseView;
 using WinForms = System.Windows.Forms;
 using Infragistics.Windows.DataPresenter;
 using JALNOLIO;
@@ -222,18 +218,6 @@ namespace K_FN_CLIENT.View
 
 		private IEnumerable<UdtMstTaniInf> mstTaniInf { get; set; }
 
-		private enum ZAIRYOKUBUN
-		{
-			MORUTARU = 1,
-			KOKING,
-			ALDEX,
-			STO,
-			YOUCHINOU,
-			GARASUBARU,
-			JYUZOKU,
-			HOKA,
-		}
-
 		/// <summary>
 		/// 帳票オーナー プロパティ
 		/// </summary>
@@ -312,21 +296,6 @@ namespace K_FN_CLIENT.View
 		#endregion
 
 		private int sidePageNo { get; set; }
-
-		private class needOutHontaiParam
-		{
-			public bool hontaisunpo { get; set; }
-
-			public bool tateguKeijo { get; set; }
-
-			public bool tyokkei { get; set; }
-
-			public bool kenMensekiShucho { get; set; }
-
-			public bool kasho { get; set; }
-
-			public bool keisanSiki { get; set; }
-		}
 
 		/// <summary>
 		/// 型式が存在するかのフラグ

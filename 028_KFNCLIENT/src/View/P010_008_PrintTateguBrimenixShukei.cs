@@ -13,7 +13,6 @@ using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
 using SOLREMEX.ViewEnum;
 using ZENRARIA.Utility;
-using ZENRARIA.Utility.CommonFunction;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -4,14 +4,10 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 
-using ExcelCreator;
 
-using SYMETEC.PR.CommonLib.Util;
-using SYMETEC.PR.CommonLib.View;
 
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.Util;
 
 using K_FN_CLIENT.Resource;
 

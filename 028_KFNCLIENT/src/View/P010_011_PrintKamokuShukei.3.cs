@@ -5,26 +5,12 @@ namespace K_FN_CLIENT.View
     using System.Linq;
     using System.Windows.Controls;
     using System.Windows.Forms;
-    using Infragistics.Windows.Helpers;
     using GrapeCity.Win.MultiRow;
-    using ZENRARIA.BaseCollection;
-    using ZENRARIA.CommonUtil;
-    using K_FN_CLIENT.Business.Base.ServerAccess;
-    using SOLREMEX.DataObject.View.Common;
-    using SOLREMEX.DataObject.DataIn;
-    using SOLREMEX.DataObject.DataOut;
-    using K_FN_CLIENT.DataObject.DataIn;
-    using K_FN_CLIENT.DataObject.View.Common;
     using K_FN_CLIENT.Properties;
     using K_FN_CLIENT.Resource;
-    using ExcelCreator;
-    using RALVELOR.Controls;
     using SOLREMEX.DataObject.DObject;
-    using SOLREMEX.DataDefinition;
-    using BRATEFEN.DataObject;
     using System.Collections;
     using SOLREMEX.DataObject.UserDataType;
-    using ZENRARIA.BaseCommon;
 
     /// <summary>
     /// P010_011_PrintKamokuShukei の概要の説明です

@@ -1,18 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using BRATEFEN.Common;
-using BRATEFEN.Presenter;
-using ZENRARIA.Common;
-using ZENRARIA.Dao;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using ZENRARIA.Utility;
 using JalvoRia.ExcelCreator;
-using RALVELOR.Common;
-using K_FN_CLIENT.TypeAlias;
 using SOLREMEX.ViewEnum;
-using K_FN_SERVER.Common;
 using K_FN_CLIENT.Resource;
 
 namespace K_FN_CLIENT.View

@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using SOLREMEX.DataObject.WebService;
 using SOLREMEX.ViewEnum;
 using SOLREMEX.DataObject.UserDataType;
+using UdtKamokuBrimenixKagamiInf = JALNOLIO.DataObject.UserDataType.FN.UdtKamokuBrimenixKagamiInf;
 using System.Linq;
 using System;
 

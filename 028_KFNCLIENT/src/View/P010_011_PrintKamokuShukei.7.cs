@@ -25,6 +25,7 @@ using SOLREMEX.DataObject.WebService;
 using K_FN_CLIENT.Resource;
 using K_FN_CLIENT.View;
 using IG_CLIENT_CUSTOM;
+using UdtKamokuBrimenixKagamiInf = JALNOLIO.DataObject.UserDataType.FN.UdtKamokuBrimenixKagamiInf;
 
 namespace K_FN_CLIENT.View
 {

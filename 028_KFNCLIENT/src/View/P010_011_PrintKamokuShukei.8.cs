@@ -9,10 +9,10 @@ using PRINELIX.Utility;
 using K_FN_CLIENT.Utility;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.UserDataType;
+using UdtKamokuBrimenixKagamiInf = JALNOLIO.DataObject.UserDataType.FN.UdtKamokuBrimenixKagamiInf;
 using SOLREMEX.DataObject.WebService;
 using SOLREMEX.Constant;
 using SOLREMEX.Utility;
-using BRATEFEN.MessageBox;
 using BRATEFEN.Utility;
 
 namespace K_FN_CLIENT.View

@@ -3,13 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows;
-using K_FN_CLIENT.Method;
-using SOLREMEX.DataAccessObject.DAO;
-using SOLREMEX.DataObject.DCondition;
 using SOLREMEX.DataObject.DObject;
-using SOLREMEX.DataObject.Report;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.Method;
+using UdtKamokuBrimenixKagamiInf = JALNOLIO.DataObject.UserDataType.FN.UdtKamokuBrimenixKagamiInf;
 using SOLREMEX.ViewEnum;
 
 namespace K_FN_CLIENT.View

@@ -1,10 +1,5 @@
-using K_FN_CLIENT.Model;
-using K_FN_CLIENT.ViewModel;
 using SOLREMEX;
-using SOLREMEX.Common;
-using SOLREMEX.Model.Common.DB;
-using SYMETEC_ERROR_CONTROL_LIB.ErrorHandler;
-using SYMETEC_LOG_LIB;
+using ViewEnum = SOLREMEX.ViewEnum;
 using Infragistics.Windows.DataPresenter.Events;
 using System;
 using System.Windows;

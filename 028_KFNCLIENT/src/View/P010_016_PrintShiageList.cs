@@ -4,7 +4,7 @@ using K_FN_CLIENT.Resource;
 using K_FN_CLIENT.Utility;
 using PRINELIX.Utility;
 using SOLREMEX.Constant;
-using SOLREMEX.Constant.ServiceStatusConstant;
+using static SOLREMEX.Constant.ServiceStatusConstant;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;

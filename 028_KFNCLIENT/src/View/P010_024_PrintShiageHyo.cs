@@ -19,7 +19,6 @@ using SOLREMEX.ViewEnum;
 using BRATEFEN.Utility;
 using BorderStyle = JalvoRia.ExcelCreator.BorderStyle;
 using HorizontalAlignment = JalvoRia.ExcelCreator.HorizontalAlignment;
-using FnCommon  = K_FN_CLIENT.Resource.Common;
 using FnDisplay = K_FN_CLIENT.Resource.Display;
 using FnMessage = K_FN_CLIENT.Resource.Message;
 using FnPrint = K_FN_CLIENT.Resource.Print;

@@ -5,10 +5,8 @@ using System.Linq;
 using System.Net.Http;
 using System.Threading.Tasks;
 using System.Windows;
-using BRATEFEN.Log;
 using BRATEFEN.Utility;
 using ZENRARIA.DataObject;
-using ZENRARIA.DataObject.DataTable;
 using ZENRARIA.Utility;
 using K_FN_CLIENT.Resource;
 using SOLREMEX.Constant;
@@ -18,9 +16,6 @@ using SOLREMEX.DataObject.WebService;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.ViewEnum;
 using PRINELIX.Utility;
-using PRINELIX.Xaml;
-using ZENRARIA.DataObject.DataTable.KBL;
-using SOLREMEX.DataObject.DataTable.KBL;
 
 namespace K_FN_CLIENT.View
 {

@@ -11,6 +11,7 @@ using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
+using UdtRcTateguKaikoV10Inf = QUARIDOR.DataObject.UserDataType.UdtRcTateguKaikoV10Inf;
 using RALVELOR;
 using BRATEFEN.Utility;
 using ZENRARIA.Utility;

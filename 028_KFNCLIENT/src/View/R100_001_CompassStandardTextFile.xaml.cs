@@ -177,7 +177,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         /// <param name="owner">親画面</param>
         /// <param name="buken">物件情報</param>
-        public static async void Execute(Window owner, UdtBukenInf buken)
+        public static async void Execute(Window owner, UdtBukenKanri buken)
         {
             // 物件ロック処理を呼出す
             if (!await callHaiaControl(FnCommonConstant.LOCK_KBN.UPDATE_LOCK, buken))
@@ -211,7 +211,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// 物件情報
         /// </summary>
-        private UdtBukenInf buken
+        private UdtBukenKanri buken
         {
             get;
             set;
@@ -1226,7 +1226,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         /// <param name="lockKbn">1：ロック、2：アンロック</param>
         /// <param name="buken">物件情報</param>
-        private static async Task<bool> callHaiaControl(FnCommonConstant.LOCK_KBN lockKbn, UdtBukenInf buken)
+        private static async Task<bool> callHaiaControl(FnCommonConstant.LOCK_KBN lockKbn, UdtBukenKanri buken)
         {
             var excusionStatus = await ExclusionUtility.ExclusionControl(
                     buken == null ? FnCommonConstant.EXCUSION_KBN.Z02_001_MITSUMORI_SAKUSEI : FnCommonConstant.EXCUSION_KBN.C01_BUKEN_MENU,

@@ -16,10 +16,7 @@ namespace K_FN_CLIENT.View
 	using KCl = RALVELOR;
 	using KCM = SOLRADOR;
 	using COM_C = SOLREMEX.Constant.FnCommonConstant;
-	using COM_V = SOLREMEX.Vector;
 	using COM_D = SOLREMEX.DataObject;
-	using COM_ModelExtensions = SOLREMEX.ModelExtensions;
-	using UsrControl = K_FN_CLIENT_USER.UserControl_CustomLib;
 
 	public partial class R100_001_CompassStandardTextOutput
 	{

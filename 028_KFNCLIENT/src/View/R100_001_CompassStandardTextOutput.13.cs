@@ -5,11 +5,7 @@ using System.Data.Common;
 using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
-using PritetoBase.Common.Exception;
-using PritetoBase.Common.Log;
-using PritetoBase.Work.Server.WorkContainer;
 using ZENRARIA.DataObject.ViewModel;
-using SOLREMEX.DataAccess;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.UserDataType;
 using K_FN_CLIENT.Utility;
@@ -47,25 +43,6 @@ namespace K_FN_CLIENT.View
             return string.Empty;
         }
 
-        /// <summary>
-        /// 集計名取得
-        /// </summary>
-        /// <param name="shukeiCd">集計コード</param>
-        /// <returns>集計名</returns>
-        private async Task<string> getShukeiNm(int shukeiCd)
-        {
-            DataTable dt = await db.GetDataTableFromSqlAsync(
-                GetXmlPath(FnConstClient.XmlGetSummarySheetShukeiNM, this),
-                this.vmCompassExport.ParentPageParam.KATA_KAKA_FLG);
-            DataRow[] dr = dt.Select("PUB_SHUKEI_NM_CD = " + shukeiCd);
-
-            if (dr.Any())
-            {
-                return dr[0]["SHUKEI_NM"].ToString();
-            }
-
-            return string.Empty;
-        }
 
         /// <summary>
         /// 内訳明細用の数量欄に値を設定する

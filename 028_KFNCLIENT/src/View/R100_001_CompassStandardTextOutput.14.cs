@@ -4,31 +4,17 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Media3D;
 using System.Data.SqlClient;
-using SOLREMEX.SQLUtil;
 using BRATEFEN;
-using ZENRARIA.StandardUtil;
 using Infragistics.Controls.Editors;
-using K_BIM_IMPORT_IN_LIB.LibManager;
 using GrapeCity.Windows;
-using GrapeCity.Windows.MultiRow;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.DataObject.StoreDataType;
 using DRAROVO;
 using System.Windows.Forms;
 using Infragistics.Controls.Editors;
 using System.IO.Compression;
 
 using RALRARIX;
-using RALRARIX.Common;
-using GALBELOR.CalcManager.P200_CalcManager.MainWallManager;
-using GALBELOR.CalcManager;
 using ZENRARIA;
-using K_FN_CLIENT.Model_FN;
-using Interop.CADBuilderLib;
-using SOLREMEX.AppConst;
-using K_FN_CAD_CLIENT.CAD_OUT;
-using SOLREMEX.SekisanCommonClass.SanshoPattern;
-using SOLREMEX.DataObject.StoreDataType.DataTable;
 
 #endregion
 

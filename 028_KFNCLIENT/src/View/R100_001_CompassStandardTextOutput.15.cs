@@ -2,14 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
-using SOLRADOR.ViewModel;
-using SOLREMEX.DataObject.DataConvert;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.Manager;
 using SOLREMEX.Utility;
-using SOLREMEX.Util;
 using ZENRARIA.Utility;
-using DRAROVO.Db;
 using K_FN_CLIENT.Utility;
 
 namespace K_FN_CLIENT.View

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using Microsoft.Win32;
 using SOLREMEX.DataObject.UserDataType;
-using K_FN_CLIENT.Model;
 using K_FN_CLIENT.Utility;
 using System.Text;
 using System.IO;

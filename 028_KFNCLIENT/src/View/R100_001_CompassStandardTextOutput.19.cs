@@ -10,13 +10,10 @@ using System.Windows.Controls;
 using System.Windows.Forms;
 
 using SOLREMEX.Constant;
-using SOLREMEX.Constant.FnCommonConstant;
-using SOLREMEX.DataObject.FnBaseEntity.DbEntityClass;
+using static SOLREMEX.Constant.FnCommonConstant;
 using SOLREMEX.DataObject.UserDataType;
 
-using K_FN_CLIENT.Control;
 using K_FN_CLIENT.Utility;
-using K_FN_CLIENT.ViewModel;
 
 namespace K_FN_CLIENT.View
 {

@@ -6,32 +6,21 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Input;
-using GrapeCity.Win.MultiRow.inner;
 using GrapeCity.Win.MultiRow;
-using K_FN_CLIENT.Helper;
-using BRATEFEN.Communication;
-using SOLREMEX.Common;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.UserDataType;
 using BRATEFEN;
-using GrapeCity.Win.MultiRow.inner.common;
 using System.Data;
 using ZENRARIA.Constant;
 using SOLREMEX.DataObject.ViewModel;
 using Infragistics.Windows.Editors;
-using ZENRARIA.Communication;
-using SOLREMEX.DataObject.ViewModel.R186;
 using System.Windows.Threading;
 using Infragistics.Windows.DataPresenter;
-using K_FN_CLIENT.Extention;
 using Microsoft.Win32;
-using GrapeCity.Win.MultiRow.Drawing;
 using System.Windows.Forms;
-using Infragistics.Windows.Helpers;
 using Infragistics.Windows.Editors.Events;
 using Microsoft.VisualBasic;
 using Infragistics.Windows.DataPresenter.Events;
-using Utile = K_FN_CLIENT.CustomControl.Utile;
 using NAIGAI_KBN = SOLREMEX.Constant.FnCommonConstant.NAIGAI_KBN;
 
 namespace K_FN_CLIENT.View
@@ -363,35 +352,7 @@ namespace K_FN_CLIENT.View
             }
         }
 
-        /// <summary>
-        /// 外部カテゴリ内訳
-        /// </summary>
-        private async Task makeGaibuCategoryUchiwake()
-        {
 
-
-            IEnumerable<UdtBuiBetsuGaibuCategoryInf> gaibuCategoryList = gaibuCategoryInfo.Where(a => { return a.GAIBU_KAMOKU_SETTEI_TYP == KamokuSetteiTyp.MEISAI_SAIPUTU; });
-
-            //取得したレコードの出力
-            foreach (UdtBuiBetsuGaibuCategoryInf category in gaibuCategoryList)
-            {
-            }
-        }
-
-        /// <summary>
-        /// 外部カテゴリ別部屋内訳
-        /// </summary>
-        private async Task makeGaibuCategoryHeyaUchiwake()
-        {
-
-
-            IEnumerable<UdtBuiBetsuGaibuCategoryInf> gaibuCategoryList = gaibuCategoryInfo.Where(a => { return a.GAIBU_KAMOKU_SETTEI_TYP == KamokuSetteiTyp.MEISAI_SAIPUTU; });
-
-            foreach (UdtBuiBetsuGaibuCategoryInf category in gaibuCategoryList)
-            {
-
-            }
-        }
 
         /// <summary>
         /// カテゴリ部屋別科目別内訳

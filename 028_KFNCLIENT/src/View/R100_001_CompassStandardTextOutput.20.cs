@@ -5,8 +5,6 @@ using System.Net.Http;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using System.Windows;
-using K_FN_CLIENT.Models;
-using K_FN_CLIENT.Process09.Service;
 using K_FN_CLIENT.Utility;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject;
@@ -14,8 +12,6 @@ using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using PRINELIX.Utility;
 using Infragistics.Windows.DataPresenter;
-using SOLREMEX.Constant.SpreadControlConstant;
-using K_FN_CLIENT.Constant;
 using BRATEFEN.Utility;
 
 namespace K_FN_CLIENT.View

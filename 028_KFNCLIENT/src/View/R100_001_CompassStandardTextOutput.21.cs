@@ -3,27 +3,12 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
-using K_BIM_IMPORT_IN_LIB.COMMON;
-using JALNOLIO.COMMON;
-using JALNOLIO.DATAACCESS;
-using JALNOLIO.DataObject.ViewModel;
-using JALNOLIO.REPORT_LIB;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.EXCEL_ACCESS;
-using SOLREMEX.LIB;
-using PRINELIX.API;
-using RALVELOR.MessageBox;
-using BRATEFEN.COMMON;
-using BRATEFEN.Extensions;
-using BRATEFEN.LOG;
-using ZENRARIA.CONSTANT;
 using ZENRARIA.Utility;
-using RALVELOR.Printing;
-using ExcelCreator;
 
 namespace K_FN_CLIENT.View
 {

@@ -4,23 +4,11 @@ using System.Threading.Tasks;
 
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.DataObject.DomainDataType;
-using SOLREMEX.Manager.ViewModel;
-using SOLREMEX.Manager.UIControl;
-using SOLREMEX.Manager.SystemCommon;
-using SOLREMEX.Manager.ExchangeJson;
-using SOLREMEX.Util;
-using SOLREMEX.Util.API;
-using SOLREMEX.Util.ExtendExtension;
-using SOLREMEX.Constant.ControlConst;
-using SOLREMEX.Constant.FnCommonConstant;
+using static SOLREMEX.Constant.FnCommonConstant;
 
-using SOLRADOR.View.Window;
 
 using GALBELOR.Constant;
-using GALBELOR.DataObject.ViewModel;
 
-using static SOLREMEX.Util.API.ApiError;
 
 namespace K_FN_CLIENT.View
 {

@@ -6,34 +6,17 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Forms;
 
-using SymetecSystem.Framework.Common;
-using SymetecSystem.Framework.Control;
-using SymetecSystem.Framework.Files.Excel;
-using SymetecSystem.Framework.ExcelOpr;
-using SymetecSystem.Framework.Files.WindowsFile;
-using SymetecSystem.Framework.Windows.Controls;
 
 using GALBELOR.Constant;
-using GALBELOR.DataObject.Criteria;
-using GALBELOR.DataObject.DbTransaction;
-using GALBELOR.DataObject.DObject;
-using GALBELOR.DataObject.UserDataType;
-using GALBELOR.DObject;
-using GALBELOR.BaseView;
 
-using K_BIM_IMPORT_IN_LIB.ViewModel.udo;
 
-using JALNOLIO.Common;
 
 using PRINELIX;
 
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.Common;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.Function;
-using SOLREMEX.Converter;
 using K_FN_CLIENT;
 
 namespace K_FN_CLIENT.View

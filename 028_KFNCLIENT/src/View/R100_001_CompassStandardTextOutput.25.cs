@@ -8,19 +8,11 @@ using System.Windows;
 
 using GrapeCity.Win.MultiRow;
 
-using K_FN_CLIENT.Annotations;
-using K_FN_CLIENT.Cache;
-using K_FN_CLIENT.Mapper;
-using K_FN_CLIENT.Print;
 using K_FN_CLIENT.Utility;
-using K_FN_CLIENT.View.DialogPages;
-using K_FN_CLIENT.ViewModel;
 
-using SOLREMEX.Constants;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.Exceptions;
 
 
 using SOLREMEX.Utility;
@@ -28,7 +20,6 @@ using SOLREMEX.Utility;
 using MessageBox = System.Windows.MessageBox;
 
 
-using Infragistics.Windows.Calculations;
 using Infragistics.Windows.DataPresenter;
 
 

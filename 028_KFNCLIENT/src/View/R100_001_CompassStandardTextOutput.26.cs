@@ -6,10 +6,7 @@ using System.Threading.Tasks;
 using System.Windows;
 using Microsoft.Win32;
 
-using JALNOLIO.Mvvm;
-using K_FN_CLIENT.FN.R100.ViewModel;
 using SOLREMEX.Constant;
-using SOLREMEX.DataObject.Info.Common;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.Utility;
 using K_FN_CLIENT.Utility;

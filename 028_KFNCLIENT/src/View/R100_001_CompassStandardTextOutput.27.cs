@@ -9,47 +9,19 @@ using System.Threading.Tasks;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
-using SOLREMEX.Util;
 using SOLREMEX.DataObject.ViewModel;
 using ZENRARIA.Constant;
-using ZENRARIA.DataObject.MasterView;
-using ZENRARIA.DataObject.Server;
 using ZENRARIA.DataObject.UserDataType;
-using ZENRARIA.DataObject.WebService;
 using BRATEFEN;
-using BRATEFEN.Control;
-using BRATEFEN.Function;
-using BRATEFEN.KBL;
 using BRATEFEN.Utility;
-using RALVELOR.Util;
 using K_FN_CLIENT.Utility;
 using SOLREMEX;
-using DRAROVO.Stored;
 
 namespace K_FN_CLIENT.View
 {
     /// <summary>コンパス標準 テキスト出力</summary>
     public partial class R100_001_CompassStandardTextOutput
     {
-        /// <summary>科目名を取得する</summary>
-        /// <param name="kamokuCd">科目コード</param>
-        /// <returns>科目名</returns>
-        private async Task<string> getKamokuNm(int? kamokuCd)
-        {
-            if (this.kamokuNmList is null)
-            {
-                this.kamokuNmList = await DataLoader.GetKamokuNmInf(this.wsQuery, 0);
-
-                if (this.kamokuNmList is null)
-                {
-                    this.kamokuNmList = new ObservableCollection<UdtMstKamokuNmInf>();
-                }
-            }
-
-            IEnumerable<UdtMstKamokuNmInf> list = this.kamokuNmList.Where(a => a.KAMOKU_CD_KBN == kamokuCd);
-
-            return list.Any() ? list.First().KAMOKU_NM : string.Empty;
-        }
 
         /// <summary>出力区分に応じた科目名または集計名を取得する</summary>
         /// <param name="dataShubetsuKbn">出力区分CD</param>

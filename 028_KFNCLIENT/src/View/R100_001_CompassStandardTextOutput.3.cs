@@ -9,9 +9,6 @@ using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
-using ZENRARIA.CL;
-using ZENRARIA.CL_DA;
-using ZENRARIA.CL_User;
 
 namespace K_FN_CLIENT.View
 {

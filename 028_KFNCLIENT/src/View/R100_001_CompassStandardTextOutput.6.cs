@@ -4,15 +4,10 @@ namespace K_FN_CLIENT.View
     using System.Collections.Generic;
     using System.Linq;
     using System.Windows;
-    using JALNOLIO.Constant;
-    using JALNOLIO.Interface;
-    using JALNOLIO.Utility;
     using SOLREMEX.Constant;
-    using SOLREMEX.Controller;
     using SOLREMEX.DataObject.DObject;
     using SOLREMEX.DataObject.UserDataType;
     using SOLREMEX.DataObject.ViewModel;
-    using K_FN_CLIENT.Interface;
     using K_FN_CLIENT.Utility;
 
     /// <summary>

@@ -2,15 +2,12 @@ namespace K_FN_CLIENT.View
 {
     using System.Collections.Generic;
     using System.Linq;
-    using KBL.Logic.Assert;
     using K_FN_CLIENT.Utility;
-    using SOLREMEX.DataAccess.Client;
     using SOLREMEX.DataObject;
     using SOLREMEX.DataObject.DObject;
     using SOLREMEX.DataObject.UserDataType;
     using SOLREMEX.DataObject.ViewModel;
     using System;
-    using Properties;
     using SOLREMEX.Constant;
     
     

@@ -7,14 +7,7 @@ using System.Xml.Serialization;
 using System.Windows.Threading;
 
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.AppConst;
-using SOLREMEX.Stanless;
-using BRATEFEN.View;
-using ZENRARIA.AppConst;
-using ZENRARIA.CustomControl;
-using ZENRARIA.Service;
 using K_FN_CLIENT.Utility;
-using K_FN_CLIENT.Service;
 
 namespace K_FN_CLIENT.View
 {

@@ -1,28 +1,10 @@
 using GrapeCity.Win.MultiRow;
 using GALBELOR.Constant;
-using GALBELOR.Service;
-using K_FN_CLIENT.Constant;
-using PRINELIX.ClientUtility;
-using SOLREMEX.DataAccess.Shisan.D;
-using SOLREMEX.DataAccess.Shisan.U;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.Message;
-using SOLREMEX.Util;
 using BRATEFEN;
-using BRATEFEN.ClientUtility;
-using ZENRARIA.ClientUtility;
 using ZENRARIA.Constant;
-using ZENRARIA.DataAccess.D;
-using ZENRARIA.DataAccess.U;
-using ZENRARIA.DataObject.D;
-using ZENRARIA.DataObject.DObject;
-using ZENRARIA.DataObject.DXAlias;
-using ZENRARIA.DataObject.U;
 using ZENRARIA.DataObject.UserDataType;
-using ZENRARIA.MetaData;
-using ZENRARIA.Util;
-using ZENRARIA.Util.KameiUtility;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -837,124 +819,6 @@ namespace K_FN_CLIENT.View
             AddRowDataLoop(6, 78, 87, new string[] { udtseikianPattern.W_RAKKA_HONTAI_TATEWKGM, udtseikianPattern.W_RAKKA_SYO_TATEWKGM, udtseikianPattern.W_RAKKA_CHU_TATEWKGM, udtseikianPattern.W_RAKKA_OYA_TATEWKGM }, 4, 18, 16, false, (int)KeyWordParams.TATEWK_GM);
 
             tbOutput.Rows.Add(sb.ToString());
-        }
-        #endregion
-
-        #region 集計情報作成(開口部種類別、付属金物別)
-        /// <summary>
-        /// 集計情報作成(開口部別)
-        /// ※一つの開口部種類別の結果を出力
-        /// </summary>
-        /// <param name="kaisoKey">型紙コード</param>
-        /// <param name="kamokuShukeiDic">カテゴリ別の辞書</param>
-        private async Task makeShukeiKaisoData(string kaisoKey, Dictionary<int?, IList<int>> kamokuShukeiDic)
-        {
-            // 型紙取得
-            UdtSeikianPatternInf udtseikianPattern = await new SeikianPatternInfAcs().GetSeikianPatternInfByPK(kaisoKey);
-            if (udtseikianPattern == null)
-            {
-                // 万が一一つも取得できなかった場合の空白行
-                AddEditMultiRowData("　");
-                return;
-                // エラートラップ
-            }
-
-        }
-        #endregion
-
-        #region 立具種類カテゴリ
-        /// <summary>
-        /// 立具の正規則ラインを取得
-        /// </summary>
-        /// <returns>立具の正規則ライン</returns>
-        private async Task<IList<typeTateguCategory>> makeTateguCategory()
-        {
-            // カテゴリリストを取得する。
-            List<DxCategoryPk> categoryInfList = await new CategoryInfAcs().GetDxCategoryInfListByKojiCdSeiriNo();
-
-            // カテゴリリストをもとに立具リストを作成する。
-            List<DxCategoryPk> tateguInfList = new List<DxCategoryPk>();
-            foreach (var categoryInf in categoryInfList)
-            {
-                if (categoryInf.KbnJidoSagyo.HasValue == false)
-                {
-                    continue;
-                }
-
-                if (categoryInf.KbnBui.HasValue == false)
-                {
-                    continue;
-                }
-
-                if ((int)categoryInf.KbnJidoSagyo.Value != (int)DaibuiTsukeCd.TATEGU)
-                {
-                    continue;
-                }
-
-                if ((int)categoryInf.KbnBui.Value != (int)DaibuiTsukeCd.TATEGU)
-                {
-                    continue;
-                }
-
-                tateguInfList.Add(categoryInf);
-            }
-
-            // 立具リストをもとに正規則ラインリストを作成する。
-            List<typeTateguCategory> typeCategoryList = new List<typeTateguCategory>();
-
-            // 重複を除く立具のカテゴリ区分を列挙し、正規則ライン取得に必要な項目情報を作成する。
-            var tateguSelectInfList = tateguInfList.Select(p => new
-            {
-                KojiCD = p.KojiCD,              //工事CD
-                SeiriNo = p.SeiriNo,            //整理NO
-                TatemonoCd = p.TatemonoCd,      //建物CD
-                KbnBui = p.KbnBui,              //区分部位
-                KbnJidoSagyo = p.KbnJidoSagyo,  //区分自動作業
-                NaigaiKbn = p.NaigaiKbn,        //内外区分
-                CategoryKbn = p.CategoryKbn,    //カテゴリ区分
-                CategoryMei = p.CategoryMei     //カテゴリ名称
-            }).Distinct().OrderBy(p => p.KojiCD).ThenBy(p => p.SeiriNo).ThenBy(p => p.TatemonoCd).ThenBy(p => p.KbnBui).ThenBy(p => p.KbnJidoSagyo).ThenBy(p => p.NaigaiKbn).ThenBy(p => p.CategoryKbn).ThenBy(p => p.CategoryMei);
-
-            // 正規則ライン情報を作る。
-            foreach (var tateguSelectInf in tateguSelectInfList)
-            {
-                if (tateguSelectInf == null)
-                {
-                    return null;
-                }
-
-                // 立具のカテゴリを取得する。
-                List<DxCategoryPk> madeTateguCategoryList = categoryInfList.Where(p => p.KojiCD == tateguSelectInf.KojiCD
-                                                                                        && p.SeiriNo == tateguSelectInf.SeiriNo
-                                                                                        && p.TatemonoCd == tateguSelectInf.TatemonoCd
-                                                                                        && p.KbnBui == tateguSelectInf.KbnBui
-                                                                                        && p.KbnJidoSagyo == tateguSelectInf.KbnJidoSagyo
-                                                                                        && p.NaigaiKbn == tateguSelectInf.NaigaiKbn
-                                                                                        && p.CategoryKbn == tateguSelectInf.CategoryKbn
-                                                                                        && p.CategoryMei == tateguSelectInf.CategoryMei).OrderBy(p => p.KojiCD).ThenBy(p => p.SeiriNo).ThenBy(p => p.TatemonoCd).ThenBy(p => p.KbnBui).ThenBy(p => p.KbnJidoSagyo).ThenBy(p => p.NaigaiKbn).ThenBy(p => p.CategoryKbn).ThenBy(p => p.CategoryMei).ToList();
-                if (madeTateguCategoryList == null ||
-                    madeTateguCategoryList.Any() == false)
-                {
-                    continue;
-                }
-
-                // 正規則ラインリストを生成する。
-                var madeTypeCategory = new typeTateguCategory
-                {
-                    KojiCD = tateguSelectInf.KojiCD,
-                    SeiriNo = tateguSelectInf.SeiriNo,
-                    TatemonoCd = tateguSelectInf.TatemonoCd,
-                    KbnBui = tateguSelectInf.KbnBui,
-                    KbnJidoSagyo = tateguSelectInf.KbnJidoSagyo,
-                    NAIGAI_KBN = tateguSelectInf.NaigaiKbn,
-                    CATEGORY_KBN = tateguSelectInf.CategoryKbn,
-                    CATEGORY_MEI = tateguSelectInf.CategoryMei,
-                };
-
-                // 正規則ラインリストに追加する。
-                typeCategoryList.Add(madeTypeCategory);
-            }
-            return typeCategoryList;
         }
         #endregion
 

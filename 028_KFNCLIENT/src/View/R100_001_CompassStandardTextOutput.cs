@@ -1,17 +1,10 @@
 using ZENRARIA;
 using ZENRARIA.DataObject;
-using ZENRARIA.ViewFramework;
 using GALBELOR;
-using GALBELOR.DataObject.ViewModel;
-using GALBELOR.Event.EventArgs;
-using GALBELOR.Event.EventHandler;
 using SOLREMEX;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.UserDataType;
 using JALNOLIO.DataObject.UserDataType;
-using K_FN_CLIENT.View.Dialog;
-using RALVELOR.View.Control;
-using ExcelCreator;
 
 namespace K_FN_CLIENT.View
 {

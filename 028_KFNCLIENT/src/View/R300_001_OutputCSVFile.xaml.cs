@@ -50,7 +50,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         /// <param name="owner">親画面</param>
         /// <param name="buken">物件情報</param>
-        public static void Execute(Window owner, UdtBukenInf buken)
+        public static void Execute(Window owner, UdtBukenKanri buken)
         {
             var window = new R300_001_OutputCSVFile();
             window.Owner = owner;

@@ -36,7 +36,7 @@ namespace K_FN_CLIENT.View
         /// <summary>画面実行の外部メソッド</summary>
         /// <param name="owner">親Window</param>
         /// <param name="buken">物件情報</param>
-        public static async Task Execute(Window owner, UdtBukenInf buken)
+        public static async Task Execute(Window owner, UdtBukenKanri buken)
         {
             // 物件帳票一括出力画面
             R410_001_OutputBukenCSVFile window = new R410_001_OutputBukenCSVFile();

@@ -1,11 +1,7 @@
-using K_BIM_IMPORT_IN_LIB;
 using K_FN_CLIENT.Properties;
-using PRINELIX.Interface;
 using PRINELIX.Utility;
-using SOLREMEX.Common;
 using SOLREMEX.Constant;
 using SOLREMEX.Utility;
-using RALVELOR.Model;
 using ZENRARIA.Utility;
 using System;
 using System.IO.Compression;

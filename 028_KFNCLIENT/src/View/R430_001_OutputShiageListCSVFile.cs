@@ -1,8 +1,5 @@
 using SOLREMEX;
 using SOLREMEX.Constant;
-using SOLREMEX.Utils;
-using SOLREMEX.Utils.CmnFn;
-using SOLREMEX.Utils.MicrotecFileLib.FZUFile;
 using System;
 using System.Threading.Tasks;
 using System.Windows;

@@ -9,14 +9,9 @@ using JalvoRia.ExcelCreator.Xlsx;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.IFData.DataSet;
-using SOLREMEX.Common;
-using SOLREMEX.DataAccess_CLIB;
 
 using K_FN_CLIENT.Common;
 using K_FN_CLIENT.Resource;
-using BRATEFEN.Commons;
-using BRATEFEN.DynamicClass;
 using Properties = K_FN_CLIENT.Properties;
 
 namespace K_FN_CLIENT.View
@@ -26,6 +21,43 @@ namespace K_FN_CLIENT.View
     /// </summary>
     public class R450_001_OutputCostBimSekeisho
     {
+        /// <summary>
+        /// 部位区分（計算オプションの OPT_CD）
+        /// 1,2:床 3,4:巾木 5,6:ライニング 7,8:壁 9,10:天井（R450_003 の部位判定と同じ区分）
+        /// </summary>
+        private enum EnumBuiType
+        {
+            BKK_D = 1,
+            BKK_S = 2,
+            BKK_NKB = 3,
+            BKK_NKBNW = 4,
+            BKK_NI = 5,
+            BKK_SKB = 6,
+            BKK_W = 7,
+            BKK_NW = 8,
+            BKK_U = 9,
+            BKK_CH = 10,
+        }
+
+        /// <summary>
+        /// 拾い単位区分（CB_TANI）（R450_004 の単位名と同じ値）
+        /// </summary>
+        private enum EnumCBType
+        {
+            容積 = 1,
+            面積 = 2,
+            長さ = 3,
+            周長 = 4,
+            個数 = 5,
+            建具巾長 = 6,
+            建具周長 = 7,
+            建具三方長 = 8,
+            ガラス種別 = 9,
+            ガラス面積 = 10,
+            ガラス周長 = 11,
+            係数面積 = 12,
+        }
+
         /// <summary>
         /// Excelテンプレートの出力開始行番号
         /// </summary>

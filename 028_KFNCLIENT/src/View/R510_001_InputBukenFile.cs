@@ -13,8 +13,8 @@ using K_FN_CLIENT.Resource;
 using K_FN_CLIENT.Utility;
 using PRINELIX.Utility;
 using SOLREMEX.Constant;
-using SOLREMEX.Constant.FnCommonConstant;
-using SOLREMEX.Constant.ServiceStatusConstant;
+using static SOLREMEX.Constant.FnCommonConstant;
+using static SOLREMEX.Constant.ServiceStatusConstant;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
@@ -376,7 +376,7 @@ namespace K_FN_CLIENT.View
 
             // 対象物件情報
             // 物件名のみ取り込みサーバーに渡せばよいので、物件名のみセットしておく
-            var taishoBukenInf = new UdtBukenInf();
+            var taishoBukenInf = new UdtBukenKanri();
             {
                 taishoBukenInf.BUKEN_NM = v8FileName;
             }

@@ -11,9 +11,6 @@ using System.Collections.Generic;
 using SOLREMEX.Constant;
 using PRINELIX.Utility;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.DataObject.QueryObject;
-using PRINELIX.Controls.CommonDialog.Toast;
-using PRINELIX.Controls;
 using System.IO.Compression;
 using System.Net.Http;
 using K_FN_CLIENT.Properties;
@@ -23,8 +20,6 @@ using SOLREMEX.DataObject.WebService;
 using SOLREMEX.DataObject;
 using ZENRARIA.Utility;
 using BRATEFEN.Utility;
-using BRATEFEN.Controls.Dialogs;
-using ZENRARIA.Communication;
 using R510_CHECK_BUKEN_NAME = SOLREMEX.Constant.ServiceStatusConstant.R510_CHECK_BUKEN_NAME;
 using S400_MASTER_MANAGEMENT = SOLREMEX.Constant.ServiceStatusConstant.S400_MASTER_MANAGEMENT;
 using W020_SETTING_OPTION = SOLREMEX.Constant.ServiceStatusConstant.W020_SETTING_OPTION;
@@ -193,7 +188,7 @@ namespace K_FN_CLIENT.View
                         break;
                     //物件
                     case G100_007_OtherBukenSansho.MODE.FNSStoFN20_BUKEN:
-                        result = await previewWin.readBukenExecute(owner, lst.Select(x => new UdtBukenInf() { BUKEN_FOLDER = x.DataFolder, BUKEN_NM = x.BukenName }));
+                        result = await previewWin.readBukenExecute(owner, lst.Select(x => new UdtBukenKanri() { BUKEN_FOLDER = x.DataFolder, BUKEN_NM = x.BukenName }));
                         break;
                     default:
                         result = false;
@@ -1293,7 +1288,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         /// <param name="list"></param>
         /// <returns></returns>
-        private async Task<bool> readBukenExecute(Window win, IEnumerable<UdtBukenInf> list)
+        private async Task<bool> readBukenExecute(Window win, IEnumerable<UdtBukenKanri> list)
         {
             this.owner.IsEnabled = false;
             Mouse.OverrideCursor = Cursors.Wait;
@@ -1309,7 +1304,7 @@ namespace K_FN_CLIENT.View
 
                 else
                 {
-                    foreach (UdtBukenInf bukenInf in tempList)
+                    foreach (UdtBukenKanri bukenInf in tempList)
                     {
                         bukenInf.BUKEN_FOLDER = Path.Combine(Path.GetDirectoryName(this.tempFolderPath));
                         bukenInf.BUKEN_NM = DObjClientUserInfo.Instance.DbPrefix + Path.GetFileName(bukenInf.BUKEN_NM) + ".001";
@@ -1328,7 +1323,7 @@ namespace K_FN_CLIENT.View
                                 WsStringData request = new WsStringData();
                                 request.data = current;
                                 request.DBConnection = DObjClientUserInfo.Instance.DBConnection;
-                                HttpResponseMessage response = await KHttpClient.Instance.SendAbsoluteRequestAsync(this.owner, @"Z010_GyomuCommon.svc/DBHosei", request);
+                                HttpResponseMessage response = await KHttpClient.Instance.SendAbsoluteRequestAsync(this.owner, KHttpClient.Instance.BaseUri, @"Z010_GyomuCommon.svc/DBHosei", request);
                                 string index = ServiceUtility.GetStatus(response);
                                 if ((STATUS_OK_NG)System.Enum.Parse(typeof(STATUS_OK_NG), index) == STATUS_OK_NG.NG)
                                 {

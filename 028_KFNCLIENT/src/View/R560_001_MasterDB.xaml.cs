@@ -687,7 +687,7 @@ namespace K_FN_CLIENT.View
 
             try
             {
-                UdtBukenInf taishoBukenInf = new UdtBukenInf();
+                UdtBukenKanri taishoBukenInf = new UdtBukenKanri();
                 taishoBukenInf.BUKEN_NM = record.DBName;
 
                 // 1回あたりの送信データ・サイズ

@@ -751,7 +751,7 @@ namespace K_FN_CLIENT.View
 
             try
             {
-                UdtBukenInf buken = new UdtBukenInf();
+                UdtBukenKanri buken = new UdtBukenKanri();
                 buken.BUKEN_NM = record.DBName;
                 
                 // 一時ファイルの部内データ送信

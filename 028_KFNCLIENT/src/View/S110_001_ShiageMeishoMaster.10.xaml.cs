@@ -7,13 +7,7 @@ using System.Windows.Markup;
 using BRATEFEN.Utility;
 using SOLREMEX.DataObject;
 using ZENRARIA.Utility;
-using BRATEFEN.ConnectionServer;
-using BRATEFEN.Constant;
 using SOLREMEX.DataObject.WebService;
-using ZENRARIA.Constant.CommandStatus;
-using SOLREMEX.Constant.ServiceId;
-using ZENRARIA.Exception;
-using K_FN_CLIENT.LocalData;
 
 namespace K_FN_CLIENT.View
 { 

@@ -1,5 +1,4 @@
 using IG_CLIENT_CUSTOM;
-using K_FN_CLIENT.ViewModel;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.WebService;
 using BRATEFEN.Utility;
@@ -9,11 +8,8 @@ using System.Runtime.CompilerServices;
 using K_FN_CLIENT.Resource;
 using SOLREMEX.DataObject.UserDataType;
 using System.Windows;
-using IG_CLIENT_CUSTOM.UserAttribute;
-using K_FN_CLIENT.Custom;
 using System.Net.Http.Headers;
 using static SOLREMEX.Constant.ServiceStatusConstant;
-using SOLREMEX.DataObject.FormObject;
 using System.Threading.Tasks;
 
 namespace K_FN_CLIENT.View

@@ -1,13 +1,10 @@
-using BRATEFEN.UserControls;
 using BRATEFEN.Utility;
-using K_FN_CLIENT.FiscalUtility;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
 using SOLREMEX.Utility;
-using MultiRowMstScreen;
 using System;
 using System.Linq;
 using System.Net.Http;

@@ -4,12 +4,7 @@ using Infragistics.Windows.DataPresenter;
 using SOLREMEX.DataObject.UserDataType;
 using SOLRADOR;
 using IG_CLIENT_CUSTOM;
-using K_FN_CLIENT.Util;
-using K_FN_CLIENT.ViewModel;
 using RALVELOR;
-using BRATEFEN.Util;
-using BRATEFEN.Enumerations;
-using PRINELIX.Enumerations;
 
 namespace K_FN_CLIENT.View
 {

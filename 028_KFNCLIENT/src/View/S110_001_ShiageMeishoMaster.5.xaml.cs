@@ -6,25 +6,17 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using IG_CLIENT_CUSTOM;
-using SOLREMEX.CommonUtil;
 using SOLREMEX.Constant;
-using SOLREMEX.DataAccessLayer;
-using SOLREMEX.DataAccessLayerImplement;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using K_FN_CLIENT.Resource;
 using SOLREMEX;
-using RALVELOR.Grid;
 
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.Editors;
-using Resources = SOLREMEX.IFnCommonResources;
 using System.Windows.Threading;
 using RALVELOR;
-using SOLREMEX.CommonMessage;
-using static SOLREMEX.CommonMessage.FnClientCommonMessage;
-using ZENRARIA.CommonClass;
 
 
 namespace K_FN_CLIENT.View

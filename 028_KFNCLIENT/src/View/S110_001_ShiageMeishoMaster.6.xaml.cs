@@ -8,19 +8,16 @@ using Infragistics.Windows.Controls;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
 using Infragistics.Windows.Helpers;
-using Infragistics.Windows.Selection;
 using Infragistics.Windows.Ribbon;
 using IG_CLIENT_CUSTOM;
 
 using ZENRARIA.DataObject;
-using ZENRARIA.DataObject.OriginalException;
 using BRATEFEN.Utility;
 using RALVELOR;
 
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.Constant;
-using SOLREMEX.CommonUtil;
 
 using K_FN_CLIENT.Utility;
 using K_FN_CLIENT.Resource;

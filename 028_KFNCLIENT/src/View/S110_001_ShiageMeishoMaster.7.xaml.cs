@@ -20,7 +20,7 @@ namespace K_FN_CLIENT.View
         /// ウィンドウが閉じる際に呼ばれます。
         /// </summary>
         /// <param name="e">イベント情報</param>
-        protected async override void OnWindowClosing(CancelEventArgs e)
+        protected override async void OnClosing(CancelEventArgs e)
         {
             if (this.canClosing == false)
             {

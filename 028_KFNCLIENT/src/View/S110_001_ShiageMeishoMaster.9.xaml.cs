@@ -3,25 +3,14 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 
-using K_FN_CLIENT.ViewModel;
-using SymetecSystem.Framework.Core;
-using SymetecSystem.Framework.Excel;
-using SymetecSystem.Framework.Windows.Controls;
 using System.Threading.Tasks;
 using Infragistics.Windows.DataPresenter;
 
-using SymetecSystem.Application.Windows.Forms;
-using SymetecSystem.Application.Windows.Forms.Click;
-using SymetecSystem.Application.Windows.Forms.MultiRow.Editors;
 using SOLREMEX.DataObject.UserDataType;
 using Infragistics.Windows.Controls;
 using K_FN_CLIENT.Resource;
 using SOLREMEX;
-using SymetecSystem.Framework.Common;
 
-using SymetecSystem.Framework.Windows.Interop.Excel;
-using SymetecSystem.Application.Windows.Controls;
-using SymetecSystem.Framework.Core.Devices.Keyboard;
 using SOLREMEX.DataObject.WebService;
 using IG_CLIENT_CUSTOM;
 

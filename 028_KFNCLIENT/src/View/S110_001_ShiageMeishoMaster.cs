@@ -10,16 +10,11 @@ using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
 using Infragistics.Windows.Editors;
 using IG_CLIENT_CUSTOM;
-using IG_CLIENT_CUSTOM.Common;
 using K_FN_CLIENT.Common;
-using K_FN_CLIENT.Excel;
-using K_FN_CLIENT.Msg;
 using K_FN_CLIENT.Resource;
 using K_FN_CLIENT.Utility;
 using SOLREMEX;
 using SOLREMEX.DataObject;
-using SOLREMEX.DataObject.BusinessLogicArgs.s110_001;
-using SOLREMEX.DataObject.TableJoin;
 using SOLREMEX.DataObject.UserDataType;
 
 namespace K_FN_CLIENT.View
@@ -135,6 +130,7 @@ namespace K_FN_CLIENT.View
         private S110_001_ShiageMeishoMaster()
         {
             InitializeComponent();
+            ConnectLayoutEvents();
 
             initCommandBindings();
             
@@ -525,33 +521,6 @@ namespace K_FN_CLIENT.View
                     return;
                 }
             }
-        }
-        /// <summary>
-        /// ウィンドウクローズ処理
-        /// </summary>
-        private async Task<bool> onWindowClosing()
-        {
-            try
-            {
-                this.IsEnabled = true;
-
-                // 画面終了をしてよいか
-                if (!await closeWindow())
-                {
-                    if (null != masterGrid.ActiveRecord)
-                    {
-                        masterGrid.ActiveRecord = masterGrid.ActiveRecord; // ないと、非活性にならない
-                    }
-                    return false; // 画面を閉じないでそのままキャンセル
-                }
-            }
-            catch
-            {
-                return false;
-            }
-
-            return true;
-
         }
 
         #region "削除に関するイベント"

@@ -4,17 +4,10 @@ using System.Windows;
 using Infragistics.Windows.DataPresenter;
 using IG_CLIENT_CUSTOM;
 using K_FN_CLIENT.Utility;
-using SOLREMEX.CommonDefine;
-using SOLREMEX.CommonDefine.AttributeDefine;
-using SOLREMEX.Constants;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
-using SOLREMEX.ExceptionEx;
-using SOLREMEX.Utility.Attribute;
 using RALVELOR;
 using BRATEFEN;
-using SymetecSystem.Framework.Common.Presentation.Translator;
-using SymetecSystem.Framework.Common.Report;
 
 namespace K_FN_CLIENT.View
 {

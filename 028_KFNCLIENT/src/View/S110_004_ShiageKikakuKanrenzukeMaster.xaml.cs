@@ -14,16 +14,13 @@ using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
-using SOLREMEX.Util;
 using BRATEFEN.Utility;
-using DRAROVO.Service.IWSDL;
 using RALVELOR;
 using K_FN_CLIENT.Utility;
 using SOLREMEX.Constant;
 using System.Collections.ObjectModel;
 using System.Net.Http;
 using System.Runtime.Serialization.Json;
-using BRATEFEN.DataObject.Constant;
 
 namespace K_FN_CLIENT.View
 {

@@ -22,7 +22,7 @@ namespace K_FN_CLIENT.View
     /// S170_001_SugatazuMaster.xaml の相互作用ロジック
     /// </summary>
     public partial class S170_001_SugatazuMaster : IG_CLIENT_CUSTOM.KXamRibbonWindow,
-            RALVELOR.IReceivableFromParent
+            IReceivableFromParent
     {
         #region ルーティングコマンドの動作処理
         /// <summary>

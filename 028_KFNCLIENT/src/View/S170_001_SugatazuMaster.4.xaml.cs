@@ -12,16 +12,11 @@ using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.Editors;
 using IG_CLIENT_CUSTOM;
 using IG_CLIENT_CUSTOM.XamDataGridField;
-using K_FN_CLIENT.Common.Framework;
-using K_FN_CLIENT.Common.WebClient;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.DObject;
-using SOLREMEX.DataObject.EntityStruct;
-using SOLREMEX.DataObject.ServerProxyStruct;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.Util;
 using System.Linq.Expressions;
 
 

@@ -52,18 +52,6 @@ namespace K_FN_CLIENT.View
             return window;
         }
 
-        /// <summary>
-        /// 画面情報を初期化
-        /// </summary>
-        public async void initializeOnShow()
-        {
-            await this.Dispatcher.BeginInvoke(new Action(initializeScreen));
-
-            if (notificateWindowLoaded != null)
-            {
-                notificateWindowLoaded();
-            }
-        }
 
         #endregion
     }

@@ -12,26 +12,18 @@ using System.Windows.Markup;
 using System.Windows.Threading;
 using System.Windows.Forms.Integration;
 using ZENRARIA.Utility;
-using RALVELOR.Validation;
-using RALVELOR.Behavior;
 
 using IG_CLIENT_CUSTOM;
-using ZENRARIA.ViewModel;
 using BRATEFEN.Utility;
-using SOLREMEX.Logging;
 using SOLREMEX.Utility;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
-using K_FN_CLIENT.ViewModel;
 using K_FN_CLIENT_USER;
-using SYMETEC_BH_CLIENT_LIB.View;
 
-using ZENRARIA.DataObject.Exception;
 using SOLREMEX.DataObject;
 using Infragistics.Windows.Editors;
 using Infragistics.Controls.Editors;
-using BRATEFEN.Utility.SymetecChart.Views;
 using Infragistics;
 
 #endregion

@@ -12,7 +12,6 @@ using PRINELIX.Utility;
 using K_FN_CLIENT_USER;
 using SOLREMEX;
 using SOLREMEX.Constant;
-using SOLREMEX.DataObject.FormUI;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 
@@ -119,73 +118,8 @@ namespace K_FN_CLIENT.View
 
         }
 
-        /// <summary>
-        /// ウィンドウクロージング 非同期処理
-        /// </summary>
-        /// <param name="sender">イベントソース</param>
-        /// <param name="e">イベントデータ</param>
-        private async void KXamRibbonWindow_Closing(object sender, CancelEventArgs e)
-        {
-            if (this.canClosing == false)
-            {
-                e.Cancel = true;
-                this.canClosing = await this.onClosingProcess();
-                if (this.canClosing == true)
-                {
-                    if (this.shoriMode == CommonConstant.SHORI_MODE.Insert)
-                    {
-                        this.CloseNotification(this.Title, this);
-                    }
-                    else
-                    {
-                        this.onClosedAction();
-                    }
-
-                    this.Close();
-                }
-            }
-        }
 
 
-        /// <summary>
-        /// ウィンドウクロージング 非同期処理
-        /// </summary>
-        /// <returns>Boolean</returns>
-        private async Task<Boolean> onClosingProcess()
-        {
-            if (this.sugatazuDataInfoGrid.DataSource == null || this.shoriMode != CommonConstant.SHORI_MODE.Insert || !this.haitaChecked)
-            {
-                await Task.Delay(1);
-                return true;
-            }
-
-            if (this.inputShiageMeishoUpper.IsKeyboardFocused || this.inputKikakuMeishoUpper.IsKeyboardFocused)
-            {
-                await this.Dispatcher.BeginInvoke((Action)(() =>
-                {
-                    this.sugatazuSideInputGrid.Focus();
-                    this.sugatazuSideInputGrid.SelectFrontTextBox();
-                    Keyboard.Focus(this.inputShiageCode);
-                }));
-            }
-
-            if (await this.createSugatazuInf() == false)
-            {
-                MessageBox.Show(Resource.Message.EZ999_004, this.Title, MessageBoxButton.OK, MessageBoxImage.Error);
-                return false;
-            }
-
-            var exclusionValue = await ExclusionUtility.ExclusionControl(FnCommonConstant.EXCUSION_KBN.SugatazuMaster,
-                this.clientUserInfo.SystemUserInfo.USER_NM, null, FnCommonConstant.LOCK_KBN.KYOTEN_CD, null, null);
-
-            //"3"排他モード
-            if (exclusionValue.Status == (int)CommonConstant.EXCLUSION_ERROR_CODE.EXCLUSION)
-            {
-                MessageBox.Show(Resource.Message.IZ999_016, Resource.Display.MSG_HAITA_TITLE, MessageBoxButton.OK, MessageBoxImage.Information);
-                return false;
-            }
-            return true;
-        }
         #endregion
     }
 }

@@ -5,10 +5,8 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
 
-using Kopma = BRATEFEN.Utility.Components.MasterOperationModel;
 
 
-using PRINELIX.Controller;
 using PRINELIX.Utility;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.UserDataType;

@@ -18,28 +18,16 @@ using Infragistics.Windows.Editors;
 using FnCmn = SOLREMEX.Constant.FnCommonConstant;
 using SymetecCmn = ZENRARIA.Constant.CommonConstant;
 using K_FN_CLIENT.Utility;
-using SOLREMEX.Bk1;
 using SOLREMEX.ViewEnum;
-using K_FN_CLIENT.ControlUtility;
-using SOLREMEX.Util;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.Extension;
-using SOLREMEX.ReferenceUtility;
 using K_FN_CLIENT.Resource;
 using SOLREMEX;
 using SOLREMEX.DataObject.DObject;
-using SOLREMEX.Extension.IGDataPresenter;
-using SOLREMEX.FnCommon;
-using SOLREMEX.Util.FnCommonUtility;
-using SOLREMEX.Util.ValidationRuleDP;
-using BRATEFEN.Extension;
 using SymetecClientUtility = BRATEFEN.Utility;
 using ZENRARIA.Constant;
 using System.Windows.Controls.Ribbon;
 using BRATEFEN;
-using RALVELOR.Convert;
-using K_FN_CLIENT.Utility.ColumnConfig;
 using ZENRARIA.Utility;
 #endregion using
 

@@ -4,22 +4,15 @@ using System.Linq;
 using System.Windows;
 using BRATEFEN.Utility;
 using ZENRARIA.Utility;
-using RALVELOR.Script;
 using IG_CLIENT_CUSTOM;
-using IG_CLIENT_CUSTOM.Event;
-using IG_CLIENT_CUSTOM.Script;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
 using SOLREMEX.DataObject.UserDataType;
 using PRINELIX.Utility;
-using PRINELIX.Conversion;
 using System.Net.Http;
 using Infragistics.Windows.DataPresenter.Events;
-using TORLEFEN.MultiRow.Script;
-using RALVELOR.UserControl;
 using KJR = K_FN_CLIENT.Resource.Message;
-using KJA = ZENRARIA.Attribute;
 
 namespace K_FN_CLIENT.View
 {

@@ -18,18 +18,14 @@ using ZENRARIA;
 using ZENRARIA.DataObject.ViewModel;
 using ZENRARIA.DataObject.UserDataType;
 using RALVELOR;
-using RALVELOR.KCommon;
 
-using K_FN_CLIENT.Dialog;
 using K_FN_CLIENT.Utility;
-using K_FN_CLIENT.Logic;
 using SOLRADOR;
 using SOLRADOR.XamDataGridField;
 using K_FN_CLIENT_USER.クライアント管理;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.Modeler;
-using SOLREMEX.SaleiSakujoLogic;
 
 namespace K_FN_CLIENT.View
 {
@@ -757,40 +753,9 @@ namespace K_FN_CLIENT.View
 
         private bool keijoList_IsDeciding { get; set; }
 
-        private async void habakiKetsujo_SelectionChanged(object sender, SelectionChangedEventArgs e)
-        {
-            if (habakiKetsujo_IsDeciding) return;
-            try
-            {
-                habakiKetsujo_IsDeciding = true;
-                int kbn = (int)habakiKetsujo.SelectedValue;
-                if (vmTateguKanren.HasChangedItem())
-                {
-                    // S0130 = 幅欠除回避が変更されるとデータがクリアされますが良いですか？
-                    if (!await SrrCreateUtility.Instance().ShowQuestionAsync("S0130"))
-                    {
-                        habakiKetsujo.Accept();
-                        return;
-                    }
-                }
-                vmTateguKanren.HabakiKetsujoKbn = kbn;
-            }
-            finally
-            {
-                habakiKetsujo_IsDeciding = false;
-            }
-        }
 
         private bool habakiKetsujo_IsDeciding { get; set; }
 
-        private void KXamRibbonWindow_Closed(object sender, EventArgs e)
-        {
-            var window1 = parentGamen as B010_001_BukenMenu;
-            if (window1 != null) window1.ClosedNotification(this.Title, this);
-
-            var window2 = parentGamen as C010_001_ProcessMenu;
-            if (window2 != null) window2.ClosedNotification(this.Title, this);
-        }
 
         private async void KXamRibbonWindow_Closing(object sender, System.ComponentModel.CancelEventArgs e)
         {

@@ -12,15 +12,10 @@ using IG_CLIENT_CUSTOM;
 using IG_CLIENT_CUSTOM.XamDataGridField;
 using K_FN_CLIENT.Utility;
 using K_FN_CLIENT.View;
-using K_FN_CLIENT.ViewModel;
 using SOLRADOR;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.UserDataType;
 using RALVELOR;
-using DRAROVO.DataAccess;
-using DRAROVO.HttpRequest.Dto;
-using DRAROVO.HttpRequest.UseCaseAgent;
-using DRAROVO.Param;
 using VM = SOLREMEX.DataObject.ViewModel;
 
 namespace K_FN_CLIENT.View
@@ -30,28 +25,6 @@ namespace K_FN_CLIENT.View
     /// </summary>
     public partial class S180_001_TateguKanrenMaster : KXamRibbonWindow, IReceivableFromParent
     {
-        /// <summary>formを閉じるときのイベント</summary>
-        private async Task<bool> onWindowClosing()
-        {
-            //テキストの入力書式チェックは入力フィールドと入力エリア内の他の入力フィールドとの間でフォーカス移動をした場合に行う
-            //それ以外のケースは移動をする前に入力書式チェックを行う
-            if (!await this.updateTateguKanrenInf())
-            {
-                bool result =
-                    await this.showK1006AwaitResult(this, K_FN_CLIENT_LANG.Resources.W_SAVE, false, new string[] { CommonMessage.FRAME.Left });
-                if (result)
-                {
-                    return await this.updateTateguKanrenInf();
-                }
-                else
-                {
-                    this.vmTateguKanren = new VM.VmTateguKanren();
-                    return true;
-                }
-            }
-
-            return true;
-        }
 
         /// <summary>工区分一覧</summary>
         private IEnumerable<UdtMstShiageNmInf> shiageNmInf { get; set; }
@@ -425,116 +398,6 @@ namespace K_FN_CLIENT.View
         #endregion
 
         #region "サーバー通信"
-        /// <summary>
-        /// 書き込み要求と読み込み要求。
-        /// </summary>
-        /// <remarks>
-        /// getTateguKanrenInfの書き込み部分(先にgettするとエラーが起こることがあるため)
-        /// </remarks>
-        private async Task<bool> writeAndReadTateguKanrenInf(bool glass, int? naigai, int? kamoku, int? shukei, int? keijo, bool habaki)
-        {
-            //フィールド初期化
-            this.columnWidthSetting = new Dictionary<bool, Dictionary<int, double>>();
-            this.shiageNmInf = null;
-            this.kikakuNmInf = null;
-
-            var reqMstTateguKanrenPut = new ReqMstTateguKanrenPut();
-            reqMstTateguKanrenPut.UdtMstTateguKanrenInf = vmTateguKanren.UdtMstTateguKanrenInf;
-            var recvMstTateguKanrenPut = await this.DbAccessAgent.PutMstTateguKanrenUpdateInfAsync(reqMstTateguKanrenPut);
-            if (!recvMstTateguKanrenPut.Status)
-            {
-                await this.showKMessageResultAwaitAsync(
-                    recvMstTateguKanrenPut,
-                    new string[] { CommonMessage.FRAME.Close },
-                    this.ShowK1006Message,
-                    (m, d) => { return $"{m}({d["ErrorMessage"]})"; }
-                );
-                return false;
-            }
-
-            this.vmTateguKanren = new VM.VmTateguKanren();
-
-            //工管理積算工区分名
-            var recvSetShiageNm = await this.DbAccessAgent.GetSetShiageNmAsync();
-            if (recvSetShiageNm.Status)
-            {
-                this.shiageNmInf = recvSetShiageNm.Data;
-                this.kamokuSelect.ItemsSource = await this.getKamokuNmInfAsyncTask(glass, naigai, null, habaki);
-            }
-            else
-            {
-                this.showKMessageResultAsync(recvSetShiageNm);
-                return false;
-            }
-
-            //工管理積算計区分名
-            var recvSetKikakuNm = await this.DbAccessAgent.GetSetKikakuNmAsync();
-            if (recvSetKikakuNm.Status)
-            {
-                this.kikakuNmInf = recvSetKikakuNm.Data;
-            }
-            else
-            {
-                this.showKMessageResultAsync(recvSetKikakuNm);
-                return false;
-            }
-
-            //工管理積算工区分名、工管理積算計区分名、経費工区分名
-            var taniTask = this.getTaniCodeNameInfAsyncTask();
-
-            //科目名
-            var shiageTask = this.kamokuSelect_SearchComboSourceTask();
-
-            //集計名
-            this.vmTateguKanren.ShukeiKanren = false;
-            var shukeiTask = this.shukeiSelect_SearchComboSourceTask();
-
-            //建具連携情報
-            UdtMstTateguKanrenInf item = new UdtMstTateguKanrenInf();
-            var list = new List<UdtMstTateguKanrenInf>();
-
-            if (kamoku != null && shukei != null && keijo != null)
-            {
-                var recvTatgKrnInf = await this.DbAccessAgent.GetMstTateguKanrenInfAsync(glass, naigai, kamoku, shukei, keijo);
-                if (recvTatgKrnInf.Status)
-                {
-                    item = recvTatgKrnInf.Data;
-                    item.SHIAGE_NM_JODAN = CopyAndPasteUtility.CutByteStrings(item.SHIAGE_NM_JODAN ?? string.Empty, this.vmTateguKanren.ShiageJodanLength);
-                    item.SHIAGE_NM_GEDAN = CopyAndPasteUtility.CutByteStrings(item.SHIAGE_NM_GEDAN ?? string.Empty, this.vmTateguKanren.ShiageGedanLength);
-                    item.KIKAKU_NM_JODAN = CopyAndPasteUtility.CutByteStrings(item.KIKAKU_NM_JODAN ?? string.Empty, this.vmTateguKanren.KikakuJodanLength);
-                    item.KIKAKU_NM_GEDAN = CopyAndPasteUtility.CutByteStrings(item.KIKAKU_NM_GEDAN ?? string.Empty, this.vmTateguKanren.KikakuGedanLength);
-                }
-                else
-                {
-                    //設定DBにないのでチェックは行わない
-                    this.ShowK1013Message(SOLREMEX.Constant.CommonMessage.GetInstance().MSG_TEXT_NO_EDIT_DATA);
-                    return false;
-                }
-
-                list.Add(item);
-
-                //行追加
-                this.appendBlankRows(list);
-            }
-            else
-            {
-                list.Add(item);
-
-                //行追加
-                this.appendBlankRows(list);
-
-                //下家品と金物の空欄を明示する為OnCheckCell
-                this.tateguDataInfoGrid.OnCheckCell(0, this.shiageDown, null, this.tateguDataInfoGrid.DropIndicatorSource, null, true);
-            }
-
-            //データセット
-            await Task.WhenAll(taniTask, shiageTask, shukeiTask);
-            this.tateguDataInfoGrid.DataSource = list;
-
-            this.switchViewMode(true);
-
-            return true;
-        }
         #endregion
 
         #region "工区分名・計区分名コンボボックス"

@@ -1,15 +1,12 @@
 using IG_CLIENT_CUSTOM;
 using K_FN_CLIENT.Common;
 using K_FN_CLIENT.Resource;
-using K_FN_CLIENT.Service;
 using K_FN_CLIENT.Utility;
 using PRINELIX.Constant;
 using SOLREMEX.Constant;
-using SOLREMEX.DataObject.Common;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
-using SOLREMEX.Extension;
 using SOLREMEX.Utility;
 using System;
 using System.Threading.Tasks;

@@ -10,16 +10,12 @@ using Infragistics.Windows.DataPresenter;
 using IG_CLIENT_CUSTOM;
 
 using SOLREMEX;
-using SOLREMEX.LogicBase.ExceptionHandler;
 using SOLREMEX.Constant;
-using SOLREMEX.DataObject.LogicVariable;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.WebService;
-using SOLREMEX.DataObject.Logic;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.Modeler;
-using SOLREMEX.Control;
 
 using K_FN_CLIENT;
 using K_FN_CLIENT.Utility;
@@ -27,7 +23,6 @@ using K_FN_CLIENT.Utility;
 using PRINELIX.Utility;
 using K_FN_CLIENT_USER;
 using K_FN_CLIENT.Resource;
-using K_FN_SERVER.ServerLogic;
 
 namespace K_FN_CLIENT.View
 {

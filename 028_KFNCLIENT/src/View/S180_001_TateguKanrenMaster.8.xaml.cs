@@ -103,65 +103,6 @@ namespace K_FN_CLIENT.View
             await (this.onDecidedKamokuCode(false));
         }
 
-        /// <summary>科目確定処理</summary>
-        /// <param name="bySelectionChanged">選択変更による確定か</param>
-        private async Task onDecidedKamokuCode(bool bySelectionChanged)
-        {
-            if (this.kamokuSelect_IsDeciding)
-            {
-                return;
-            }
-
-            try
-            {
-                this.kamokuSelect_IsDeciding = true;
-
-                UdtMstKamokuNmInf selected = null;
-                bool isText = true;
-                int? j = null;
-                if (bySelectionChanged)
-                {
-                    selected = (this.kamokuSelect.SelectedItem as UdtMstKamokuNmInf);
-                    if (!(selected is null))
-                    {
-                        j = selected.KAMOKU_CD_KBN;
-                        isText = false;
-                    }
-                }
-
-                if (isText)
-                {//テキストかコードを見つけて取得
-                    j = this.decodeInputCode(this.kamokuSelect);
-                }
-
-                int? temp = this.hontaiKamokuCode;
-                if (j != temp)
-                {
-                    if (await this.writeAndReadTateguKanrenInf(this.glassFlag, this.naigaiKubun, j, this.hontaiShukeiCode, this.tateguKeijoType, this.habakiKetsujoFlag))
-                    {
-                        this.hontaiKamokuCode = j;
-                    }
-
-                    //IDと名前を明示的に選択された値で上書き
-                    this.kamokuSelect.Text = this.hontaiKamokuCode.ToString();
-
-                    //フォーカスが当たっている物を外す。
-                    await this.Dispatcher.BeginInvoke(new Action(() => FocusHelper.Blur(this.gridMain)));
-                    return;
-                }
-
-                if (isText && !string.IsNullOrEmpty(this.kamokuSelect.Text) && !j.HasValue)
-                {
-                    this.kamokuSelect.Text = this.hontaiKamokuCode.ToString();
-
-                    await this.Dispatcher.BeginInvoke(new Action(() => FocusHelper.Blur(this.gridMain)));
-                }
-            }
-            finally
-            {
-                this.kamokuSelect_IsDeciding = false;
-            }
-        }
 
         /// <summary>種別Enterキーイベント</summary>
         /// <param name="sender">イベント発生元</param>
@@ -179,67 +120,6 @@ namespace K_FN_CLIENT.View
             await (this.onDecidedShukeiCode(false));
         }
 
-        /// <summary>集計確定処理</summary>
-        /// <param name="bySelectionChanged">選択変更による確定か</param>
-        private async Task onDecidedShukeiCode(bool bySelectionChanged)
-        {
-            if (this.shukeiSelect_IsDeciding)
-            {
-                return;
-            }
-
-            try
-            {
-                this.shukeiSelect_IsDeciding = true;//変更イベントの再発生防止
-
-                UdtMstShukeiNmInf selected = null;
-                bool isText = true;
-                int? j = null;
-                if (bySelectionChanged)
-                {
-                    selected = (this.shukeiSelect.SelectedItem as UdtMstShukeiNmInf);
-                    if (!(selected is null))
-                    {
-                        j = selected.SHUKEI_CD_KBN;
-                        isText = false;
-                    }
-                }
-
-                if (isText)
-                {//テキストかコードを見つけて取得
-                    j = this.decodeInputCode(this.shukeiSelect);
-                }
-
-                int? temp = this.hontaiShukeiCode;
-
-                //内容に変更がなければ再取得をしない
-                if (j != temp)
-                {
-                    if (await this.writeAndReadTateguKanrenInf(this.glassFlag, this.naigaiKubun, this.hontaiKamokuCode, j, this.tateguKeijoType, this.habakiKetsujoFlag))
-                    {
-                        this.hontaiShukeiCode = j;
-                    }
-
-                    //IDと名前を明示的に選択された値で上書き
-                    this.shukeiSelect.Text = this.hontaiShukeiCode.ToString();
-
-                    //フォーカスが当たっている物を外す。
-                    await this.Dispatcher.BeginInvoke(new Action(() => FocusHelper.Blur(this.gridMain)));
-                    return;
-                }
-
-                if (isText && !string.IsNullOrEmpty(this.shukeiSelect.Text) && !j.HasValue)
-                {
-                    this.shukeiSelect.Text = this.hontaiShukeiCode.ToString();
-
-                    await this.Dispatcher.BeginInvoke(new Action(() => FocusHelper.Blur(this.gridMain)));
-                }
-            }
-            finally
-            {
-                this.shukeiSelect_IsDeciding = false;
-            }
-        }
 
         #endregion イベント定義
     }

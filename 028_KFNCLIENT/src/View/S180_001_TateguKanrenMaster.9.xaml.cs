@@ -7,17 +7,11 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
 using IG_CLIENT_CUSTOM;
-using BRATEFEN.ServiceModel;
 using BRATEFEN.Utility;
-using K_FN_CLIENT.MainWindow;
 using SOLRADOR;
-using PRINELIX.ServiceModel;
 using PRINELIX.Utility;
 using SOLREMEX;
 using SOLREMEX.Constant;
-using SOLREMEX.Constant.ColumnNameConstant;
-using SOLREMEX.DataObject.Filter;
-using SOLREMEX.DataObject.MapperEntityObject;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
 

@@ -5,34 +5,23 @@ using SOLREMEX.DataObject.ViewModel;
 using IG_CLIENT_CUSTOM;
 using SOLREMEX.DataObject.UserDataType;
 using K_FN_CLIENT.Utility;
-using K_FN_CLIENT.Controller;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.Constant;
-using SOLREMEX.Message;
 using RALVELOR;
 using SOLRADOR;
 using SOLREMEX.DataObject;
-using SOLREMEX.DataObject.UserDataType.Converter;
 using ZENRARIA.Utility;
-using ZENRARIA.DataObject.Converter;
-using ZENRARIA.DataObject.DObject;
 using SOLREMEX.DataObject.WebService;
 using ZENRARIA.DataObject.UserDataType;
 using SOLREMEX.Utility;
-using SOLREMEX.Log;
 using System;
 using System.Windows.Media;
 using K_FN_CLIENT.Properties;
 using K_FN_CLIENT.Resource;
-using BRATEFEN.DataObject.Constant;
-using BRATEFEN.DataObject.UserDataType;
-using ZENRARIA.DataObject.ResultData;
 using System.Linq;
-using K_FN_CLIENT.Server.Domain;
 using Infragistics.Windows.DataPresenter;
 using System.Collections.Generic;
 using IG_CLIENT_CUSTOM.XamDataGridField;
-using BRATEFEN.DataObject.ManagedException;
 
 namespace K_FN_CLIENT.View
 {
@@ -43,21 +32,12 @@ namespace K_FN_CLIENT.View
     {
         #region プロパティ
 
-        private VmTateguKanren vmTateguKanren { get; set; }
         private S170_001_SugatazuMaster sugatazuMaster { get; set; }
 
         private Window parentGamen { get; set; }
-        private IEnumerable<UdtMstShiageNmInf> shiageNmInf { get; set; }
-        private IEnumerable<UdtMstKikakuNmInf> kikakuNmInf { get; set; }
         private UdtMstComOptionInf comOptionInf { get; set; }
         private WsQueryBukenBase bukenBase { get; set; }
 
-        bool glassFlag { get; set; }
-        int tateguKeijoType { get; set; }
-        int naigaiKubun { get; set; }
-        bool habakiKetsujoFlag { get; set; }
-        int? hontaiKamokuCode { get; set; }
-        int? hontaiShukeiCode { get; set; }
         bool canClosing { get; set; }
 
         CellValueEditorUtility cellValueEditorHelper { get; set; }
@@ -298,11 +278,11 @@ namespace K_FN_CLIENT.View
 
         #region パブリック関数
 
-        private int? queryMasterReferKamokuCode(MASTER_SHUBETSU masterShubetsu)
+        private int? queryMasterReferKamokuCode(FnCommonConstant.MASTER_SHUBETSU masterShubetsu)
         {
             switch (masterShubetsu)
             {
-                case MASTER_SHUBETSU.MENUBA:
+                case FnCommonConstant.MASTER_SHUBETSU.MENUBA:
                     // メニューバーから押下された場合、選択している分類コードをとるように
                     {
                         UdtMstTateguKanrenInf mawari = tateguDataInfoGrid.QueryActiveRecordData<UdtMstTateguKanrenInf>();

@@ -3,7 +3,6 @@ using K_FN_CLIENT.Utility;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
-using K_FN_SERVER;
 using BRATEFEN.Utility;
 using System;
 using System.Data.SqlClient;
@@ -55,8 +54,8 @@ namespace K_FN_CLIENT.View
             // サーバデータ削除
 
             KHttpClient httpClient = KHttpClient.Instance;
-            S700_HaitaInfClear server = new S700_HaitaInfClear();
-            if (server.WriteMeishoHaitaClear(queryBukenBase))
+            var response = await httpClient.SendAbsoluteRequestAsync("S700_HaitaInfClear.svc/WriteMeishoHaitaClear", queryBukenBase);
+            if (response.GetResponseObject<bool>())
             {
                 MessageBox.Show(string.Format(Message.IS700_002, meishodb), "", MessageBoxButton.OK, MessageBoxImage.Information);
                 return true;

@@ -3,7 +3,6 @@ using K_FN_CLIENT.Utility;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
-using K_FN_SERVER;
 using BRATEFEN.Utility;
 using System;
 using System.Data.SqlClient;
@@ -49,8 +48,8 @@ namespace K_FN_CLIENT.View
             pram.ShiageListFileDBName = optionInf.COM_SHIAGE_LIST_DB;
 
             KHttpClient httpClient = KHttpClient.Instance;
-            S800_MasterRestore server = new S800_MasterRestore();
-            if (server.WriteMeishoMasterRestore(pram))
+            var response = await httpClient.SendAbsoluteRequestAsync("S800_MasterRestore.svc/WriteMeishoMasterRestore", pram);
+            if (response.GetResponseObject<bool>())
             {
                 MessageBox.Show(Message.IS800_002, "", MessageBoxButton.OK, MessageBoxImage.Information);
                 return true;

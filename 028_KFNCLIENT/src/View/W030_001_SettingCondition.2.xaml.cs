@@ -1,17 +1,12 @@
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.Editors;
 using IG_CLIENT_CUSTOM;
-using IG_CLIENT_CUSTOM.Editors;
 using IG_CLIENT_CUSTOM.ValueInput;
 using IG_CLIENT_CUSTOM.XamDataGridField;
 using K_FN_CLIENT.Common;
 using SOLRADOR;
 using K_FN_CLIENT_USER;
-using K_FN_CLIENT_USER.Common;
 using RALVELOR;
-using RALVELOR.Editors;
-using ZENRARIA.Common;
-using ZENRARIA.ConvBaseClass;
 using System;
 using System.ComponentModel;
 using System.Windows;

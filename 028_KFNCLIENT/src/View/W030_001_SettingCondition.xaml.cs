@@ -3,18 +3,12 @@ using IG_CLIENT_CUSTOM;
 using Infragistics.Collections;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
-using K_FN_CLIENT.A591.V18.UC;
-using K_FN_CLIENT.A591.V18.ViewModel;
 using SOLRADOR;
 using SOLREMEX;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.Define_Enum;
-using SOLREMEX.Method;
-using SOLREMEX.WebKService;
 using RALVELOR;
-using RALVELOR.KMessageDialog;
 
 namespace K_FN_CLIENT.View
 {
@@ -25,8 +19,8 @@ namespace K_FN_CLIENT.View
     {
         int _tateguSelectedValue;
 
-        bool _callItemCheckKubun;// アイテムチェック処理でを回さないフラグ
+        bool callItemCheckKubun;// アイテムチェック処理でを回さないフラグ
 
-        bool _canClosing = false;// 閉じて良いかのフラグ
+        bool canClosing = false;// 閉じて良いかのフラグ
     }
 }

@@ -11,8 +11,8 @@ using Infragistics.Windows.DataPresenter;
 using IG_CLIENT_CUSTOM;
 using BRATEFEN.Utility;
 using SOLREMEX.Constant;
-using SOLREMEX.Constant.FnCommonConstant;
-using SOLREMEX.Constant.ServiceStatusConstant;
+using static SOLREMEX.Constant.FnCommonConstant;
+using static SOLREMEX.Constant.ServiceStatusConstant;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.ViewModel;
@@ -20,9 +20,7 @@ using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
 using K_FN_CLIENT.Resource;
 using K_FN_CLIENT.Utility;
-using PRINELIX.Forms.W;
 using PRINELIX.Utility;
-using PRINELIX.Forms;
 
 namespace K_FN_CLIENT.View
 {

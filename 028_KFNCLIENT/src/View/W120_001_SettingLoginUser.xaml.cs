@@ -8,7 +8,6 @@ using SOLREMEX.DataObject.WebService;
 using SOLREMEX.Utility;
 using K_FN_CLIENT.Resource;
 using K_FN_CLIENT.Utility;
-using BRATEFEN.DataObject.ServiceData;
 using PRINELIX.Utility;
 using BRATEFEN.Utility;
 using Infragistics.Windows.Controls;

@@ -5,7 +5,6 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows;
 using K_FN_CLIENT.Resource;
-using SOLREMEX.Attribute;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.DObject;
@@ -14,11 +13,10 @@ using SOLREMEX.DataObject.WebService;
 using PRINELIX.Utility;
 using ZENRARIA.Utility;
 using BRATEFEN.Utility;
-using SOLREMEX.Constant.ServiceStatusConstant;
+using static SOLREMEX.Constant.ServiceStatusConstant;
 using RALVELOR;
 using IG_CLIENT_CUSTOM;
 using System.Windows.Controls;
-using SOLREMEX.DataObject.Response;
 
 namespace K_FN_CLIENT.View
 {

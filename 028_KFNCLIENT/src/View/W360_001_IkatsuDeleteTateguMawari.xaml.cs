@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using IG_CLIENT_CUSTOM;
 using K_FN_CLIENT.Resource;
-using K_FN_CLIENT.Service;
 using K_FN_CLIENT.Utility;
 using PRINELIX.Utility;
 using SOLREMEX.Constant;

@@ -1,23 +1,18 @@
 using Infragistics.Windows.Controls;
 using Infragistics.Windows.DataPresenter;
 using IG_CLIENT_CUSTOM;
-using K_FN_CLIENT.ViewModel;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.ResultDataType;
-using SOLREMEX.SqlSCT;
 using RALVELOR;
 using TORLEFEN;
-using TORLEFEN.Constant;
 using Microsoft.VisualBasic.FileIO;
 using System;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using static IG_CLIENT_CUSTOM.KInfragisticsConstant;
 
 namespace K_FN_CLIENT.View
 {

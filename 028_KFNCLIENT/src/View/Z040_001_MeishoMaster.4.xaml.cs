@@ -8,8 +8,8 @@ using Dao = K_FN_SERVER.Dao;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
 using SOLRADOR;
-using K_FN_CLIENT.Constant;
 using SOLREMEX.Constant;
+using KCons = SOLREMEX.Constant.FnCommonConstant;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using BRATEFEN;
@@ -945,28 +945,6 @@ namespace K_FN_CLIENT.View
             return true;
         }
 
-        /// <summary>
-        /// 結合排他処理用
-        /// </summary>
-        private async System.Threading.Tasks.Task<bool> combineExclusionLock()
-        {
-            #region 事前処理
-
-            //エラー
-            long ret = KCons.RET_ERROR;
-
-            #endregion 事前処理
-
-            //帳簿作成ファイル管理テーブルにロック情報をINSERTする
-            ret = new Dao.ExclusionDao().lockTyoboFileInf((int)KCons.WINDOW_NUM_Z040, (int)KCons.HAITA_SERIVCE.NYURYOKU);
-
-            if (ret == KCons.RET_POSTGRE_UNIQUEVIOLATION)
-            {
-                return false;
-            }
-
-            return true;
-        }
 
 
         /// <summary>
@@ -1402,7 +1380,17 @@ namespace K_FN_CLIENT.View
             /// <summary>
             /// B110_002_HEYA2
             /// </summary>
-            B110_002_HEYA2
+            B110_002_HEYA2,
+
+            /// <summary>
+            /// 処理メニュー
+            /// </summary>
+            SHORI_MENU,
+
+            /// <summary>
+            /// 物件選択メニュー
+            /// </summary>
+            BUKEN_SELECT_MENU
         };
 
         #endregion

@@ -14,23 +14,12 @@ using Infragistics.Windows.Editors.Events;
 using Infragistics.Windows.Licensing;
 using Infragistics.Windows.Themes;
 using Infragistics.Windows.Data;
-using SYMETEC.KBL.Common.Steering.ObjectSuite;
-using SYMETEC.KBL.Compatible.IGCustomSuite;
-using SYMETEC.KBL.Compatible.IGCustomSuite.Base;
-using SYMETEC.KBL.Wpf.Drawing.Color;
-using SYMETEC.Kbl.Wpf.Drawing.Image;
-using Ver = SYMETEC.KBL.Compatible.IGCustomSuite.WpfCommonResourceDictionary.IGWindowVersion;
 using SOLRADOR;
-using PRINELIX.AppResources;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
-using SOLREMEX.Exception;
 using ZENRARIA.DataObject.UserDataType;
-using ZENRARIA.DataObject.WebService;
 using BRATEFEN;
-using Common = PRINELIX.AppCommon.FnCommon;
-using Lib = BRATEFEN.AppCommon.Common;
 
 namespace K_FN_CLIENT.View
 {

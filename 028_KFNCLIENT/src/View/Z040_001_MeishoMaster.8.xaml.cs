@@ -6,7 +6,6 @@ using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
 using K_FN_CLIENT.Utility;
-using BRATEFEN.Common;
 using BRATEFEN.Utility;
 using System;
 using System.Data;

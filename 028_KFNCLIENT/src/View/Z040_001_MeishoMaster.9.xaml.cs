@@ -8,15 +8,13 @@ using K_FN_CLIENT.Resource;
 using K_FN_CLIENT.Utility;
 using PRINELIX.Utility;
 using SOLREMEX.Constant;
-using SOLREMEX.DataObject.CommonDataObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
 using BRATEFEN.Utility;
 using ZENRARIA;
-using ZENRARIA.LogManager;
 using static ZENRARIA.Constant.CommonConstant;
-using static K_FN_CLIENT.Utility.MainUtility;
 using static SOLREMEX.Constant.FnCommonConstant;
+using static K_FN_CLIENT.Utility.MainUtility;
 
 namespace K_FN_CLIENT.View
 {
@@ -27,11 +25,6 @@ namespace K_FN_CLIENT.View
     {
         #region Enum
 
-        private enum CALLER_MEMBER_NUM
-        {
-            SHORI_MENU = 1,
-            BUKEN_SELECT_MENU = 2
-        }
 
         #endregion Enum
 

@@ -11,13 +11,9 @@ using Infragistics.Controls.Editors;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
 using IG_CLIENT_CUSTOM;
-using K_FN_CLIENT.Languages;
 using SOLREMEX.DataObject.UserDataType;
 using BRATEFEN;
-using ZENRARIA.CommonUtilityLib;
 using SOLRADOR;
-using BRATEFEN.DataController;
-using SOLREMEX.CommonUtilityLib;
 
 namespace K_FN_CLIENT.View
 {

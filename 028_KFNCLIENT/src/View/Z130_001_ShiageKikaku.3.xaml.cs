@@ -5,15 +5,11 @@ using System.Collections.ObjectModel;
 using System.Data;
 using System.Linq;
 using IG_CLIENT_CUSTOM;
-using ZENRARIA.Class_ControlManager;
-using SOLREMEX.Class_ControlManager;
-using SOLREMEX.Common;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.UserDataType;
 using K_FN_CLIENT.Resource;
 using SOLREMEX.DataObject.WebService;
 using System.Threading.Tasks;
-using SOLREMEX.Dto;
 using Infragistics.Windows.DataPresenter.Events;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.Editors;
@@ -285,24 +281,6 @@ namespace K_FN_CLIENT.View
             {
                 error = true;
             }
-            return error;
-        }
-
-        /// <summary>
-        /// 名称（仕上・企画）
-        /// </summary>
-        private async Task<bool> getShiageNmInf()
-        {
-            var error = false;
-            return error;
-        }
-
-        /// <summary>
-        /// 名称（企画）
-        /// </summary>
-        private async Task<bool> getKikakuNmInf()
-        {
-            var error = false;
             return error;
         }
 
@@ -786,15 +764,6 @@ namespace K_FN_CLIENT.View
             return error;
         }
 
-        /// <summary>
-        /// 併用制御排他情報登録
-        /// </summary>
-        private async Task<bool> combineExclusionLock()
-        {
-            var error = false;
-            return error;
-
-        }
         /// <summary>
         /// 排他情報登録を解除を行う
         /// </summary>

@@ -8,11 +8,6 @@ using Infragistics.Windows.Controls;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
 using IG_CLIENT_CUSTOM;
-using K_FN_CLIENT.ViewModel.Z130_001;
-using PRINELIX.Event;
-using SOLRADOR.KFnXamDataGrid;
-using PRINELIX.Util.Common;
-using PRINELIX.Common;
 
 namespace K_FN_CLIENT.View
 {
@@ -25,7 +20,7 @@ namespace K_FN_CLIENT.View
         /// 施工企画業務対応表登録画面のイベントを処理します。
         /// </summary>
         /// <param name="e">キャンセルイベントのデータ</param>
-        protected async override void Window_Closing(object sender, System.ComponentModel.CancelEventArgs e)
+        private async void KXamRibbonWindow_Closing(object sender, System.ComponentModel.CancelEventArgs e)
         {
             if (this.append.IsChecked == true)
             {

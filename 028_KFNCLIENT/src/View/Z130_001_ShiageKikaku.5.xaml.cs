@@ -5,8 +5,6 @@ using K_FN_CLIENT.Utility;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
-using SOLREMEX.WebService.DataProcess;
-using BRATEFEN.PresentationLayer;
 using BRATEFEN.Utility;
 using System;
 using System.Collections.Generic;

@@ -11,7 +11,6 @@ using IG_CLIENT_CUSTOM;
 using IG_CLIENT_CUSTOM.XamDataGridField;
 using RALVELOR;
 using SOLRADOR;
-using GALBELOR.ServiceClass;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;

@@ -5,7 +5,6 @@ namespace K_FN_CLIENT.View
     using Infragistics.Collections;
     using IG_CLIENT_CUSTOM;
     using RALVELOR;
-    using K_FN_CLIENT.Extensions;
     using K_FN_CLIENT.Resource;
     using K_FN_CLIENT.Utility;
     using SOLRADOR;

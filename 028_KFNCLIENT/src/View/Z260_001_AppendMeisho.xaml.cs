@@ -17,7 +17,6 @@ using SOLREMEX.Constant;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
-using BRATEFEN.FIle;
 using RALVELOR;
 using static SOLREMEX.Constant.FnCommonConstant;
 using Infragistics.Windows;

@@ -612,7 +612,7 @@ namespace K_FN_CLIENT.View
                     }
                 }
 
-                UdtBukenInf taishoBukenInf = new UdtBukenInf() { BUKEN_NM = bukenName };
+                UdtBukenKanri taishoBukenInf = new UdtBukenKanri() { BUKEN_NM = bukenName };
 
                 using (FileStream fsUpload = new FileStream(tempZipFilePath, FileMode.Open, FileAccess.Read))
                 {

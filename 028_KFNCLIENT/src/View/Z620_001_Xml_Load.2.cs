@@ -10,7 +10,6 @@ using System.Windows.Documents;
 using ZENRARIA;
 using SOLREMEX;
 using SOLREMEX.DataObject.DObject;
-using SOLREMEX.DataObject.ADODB;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
 using PRINELIX.Utility;
@@ -18,23 +17,17 @@ using SOLREMEX.Constant;
 using BRATEFEN.Utility;
 
 using System.Windows.Markup;
-using BRATEFEN.View.Common.DetailType.Base;
-using BRATEFEN.View.Common;
 using IG_CLIENT_CUSTOM;
 
-using SOLREMEX.DataObject.UserDataType.KCensetsData;
-using SOLREMEX.DataObject.UserDataType.KCensetsData.Base;
-using SOLREMEX.DataObject.UserDataType.KCensetsData.Enum;
 using ZENRARIA.Utility;
 using System.Net.Http;
-using PRINELIX.Utility.FileUtility;
 
 namespace K_FN_CLIENT.View
 {
     /// <summary>
     /// Z620_001_Xml_Load.xaml の相互作用ロジック
     /// </summary>
-    public partial class Z620_001_Xml_Load : KXamRibbonWindow, System.Windows.Markup.IComponentConnector
+    public partial class Z620_001_Xml_Load : KXamRibbonWindow
     {
         /// <summary>
         /// 部屋一覧登録

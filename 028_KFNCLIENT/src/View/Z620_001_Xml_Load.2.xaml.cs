@@ -11,22 +11,15 @@ namespace K_FN_CLIENT.View
     using System.Windows.Forms.Integration;
     using Infragistics.Windows.DataPresenter;
     using Infragistics.Windows.DataPresenter.Events;
-    using ExControl;
-    using K_FN_CLIENT.ExControl;
     using SOLREMEX.Constant;
     using SOLREMEX.DataObject.UserDataType;
     using SOLREMEX.DataObject.ViewModel;
     using SOLREMEX.DataObject;
     using SOLREMEX.DataObject.DObject;
     using SOLREMEX.Utility;
-    using BRATEFEN.Const;
     using BRATEFEN.Utility;
-    using ZENRARIA.Service;
     using System.Threading.Tasks;
     using SOLREMEX.DataObject.WebService;
-    using SOLREMEX.DataObject.Excel;
-    using BRATEFEN.DataObject.Const.KBaseUrl;
-    using K_FN_CLIENT.MngShiageHeyaJyunnNyuryoku;
     using System.Runtime.CompilerServices;
 
     /// <summary>
@@ -622,21 +615,6 @@ namespace K_FN_CLIENT.View
 
 
         //レコードセット
-        /// <summary>
-        /// 機能説明：DBのセット処理---DB切替え及びXMLをDBにセットする
-        /// </summary>
-        ///
-        /// <returns>なし</returns>
-       private async Task<int?> setDBShotInfAsync(vSShiageHeyaInf vSShinf)
-        {
-            int? intCount;
-
-            //***ビルから取得する情報を格納***
-            intCount = await writeShotInfAsync(vSShinf.uRD);
-            
-            return intCount;
-        }
-
         #endregion
 
         #endregion

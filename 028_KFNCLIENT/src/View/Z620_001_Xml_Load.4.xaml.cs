@@ -1,9 +1,7 @@
 using IG_CLIENT_CUSTOM;
 using BRATEFEN.Utility;
 using GALBELOR.Constant;
-using GALBELOR.DataObject.UserDataType;
 using K_FN_CLIENT.Resource;
-using K_FN_CLIENT.Resource.Control;
 using PRINELIX.Utility;
 using SOLREMEX.CheckCalc;
 using SOLREMEX.Constant;
@@ -99,39 +97,6 @@ namespace K_FN_CLIENT.View
             return true;
         }
 
-        /// <summary>
-        /// °¼Þ®³À²ÝÄÞ-—…ÀÞ²Ù(WebService®ÝÄÞ)
-        /// </summary>
-        /// <returns></returns>
-        public async Task<bool> writeShiageHeyaListAsync(IEnumerable<UdtShiageHeyaInf> uShiageHeyaInf)
-        {
-            List<UdtShiageHeyaNarabiJunInf> uShiageHeyaNarabiJunInf = new List<UdtShiageHeyaNarabiJunInf>();
-            var req = new WsQueryShiageRoomListWrite()
-            {
-                // WsQueryBukenBase
-                DBConnection = vmXMLFile.QueryBukenBase.DBConnection,
-                SystemUserName = vmXMLFile.QueryBukenBase.SystemUserName,
-                BukenName = vmXMLFile.QueryBukenBase.BukenName,
-
-                // Own property
-                RoomList = uShiageHeyaInf,
-                RoomNarabi = uShiageHeyaNarabiJunInf,
-            };
-
-            var httpClient = KHttpClient.Instance;
-            var res = await httpClient.SendAbsoluteRequestAsync($"G100_ShiageLandania.svc/WriteRoomListData", req);
-
-            //¾²Ý¸Ô½•Ï”‚ÖˆüÚÝÄÞ
-            int status = res.GetStatus();
-
-            if (EnumExtensions.ToEnum<ServiceStatusConstant.G100_WRITE_ROOM_LIST_DATA>(status) != ServiceStatusConstant.G100_WRITE_ROOM_LIST_DATA.NONE)
-            {
-                _ = MessageBox.Show(this, Message.EG100_010, this.Title,
-                                        MessageBoxButton.OK, MessageBoxImage.Exclamation);
-                return false;
-            }
-            return true;
-        }
         #endregion
 
         /// <summary>

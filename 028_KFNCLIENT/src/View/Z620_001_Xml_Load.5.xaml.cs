@@ -18,48 +18,6 @@ namespace K_FN_CLIENT.View
 {
     public partial class Z620_001_Xml_Load : KXamRibbonWindow
     {
-        /// <summary>
-        /// 仕上拾いデータ書込
-        /// </summary>
-        private async Task<bool> setWriteShiageAsync(FnShiageLandaniaConstant.TOROK_SYORI_KBN syoriKbn, clsRegistData cRegSet)
-        {
-            IEnumerable<UdtHeyaKeijoInf> lstFigure = new List<UdtHeyaKeijoInf>();
-            IEnumerable<UdtHashiraGataInf> lstPillarShape = new List<UdtHashiraGataInf>();
-            IEnumerable<UdtShotInf> lstShot = new List<UdtShotInf>();
-            IEnumerable<UdtShotZahyoInf> lstShotCoordinates = new List<UdtShotZahyoInf>();
-            IEnumerable<UdtShiageListInf> lstShiageList = new List<UdtShiageListInf>();
-            IEnumerable<UdtShiageListKikakuInf> lstKikakuList = new List<UdtShiageListKikakuInf>();
-            List<UdtShiageFuichiInf> lstUnMatchList = new List<UdtShiageFuichiInf>();
-
-            WsQueryShiageLandaniaEditedWrite query = new WsQueryShiageLandaniaEditedWrite
-            {
-                DBConnection = vmXMLFile.QueryBukenBase.DBConnection,
-                SystemUserName = vmXMLFile.QueryBukenBase.SystemUserName,
-                BukenName = vmXMLFile.QueryBukenBase.BukenName,
-                RegType = (int)syoriKbn,
-                RoomBase = cRegSet.uLShiageHeyaInf,
-                Figure = lstFigure,
-                PillarShape = lstPillarShape,
-                MemoryFormula = uIMemBknInf,
-                Shot = lstShot,
-                ShotCoordinates = lstShotCoordinates,
-                LandaniaList = cRegSet.uLShiageLandaniaInf,
-                ShiageList = lstShiageList,
-                KikakuList = lstKikakuList,
-                UnMatchList = lstUnMatchList
-            };
-
-            KHttpClient client = KHttpClient.Instance;
-            HttpResponseMessage response = await client.SendAbsoluteRequestAsync<WsQueryShiageLandaniaEditedWrite>("G100_ShiageLandania.svc/WriteShiageLandaniaData", query);
-            if (EnumExtensions.ToEnum<ServiceStatusConstant.G100_WRITE_SHIAGE_LANDANIA_DATA>(ServiceUtility.GetStatus(response)) != ServiceStatusConstant.G100_WRITE_SHIAGE_LANDANIA_DATA.SUCCESS)
-            {
-                MessageBox.Show(Message.EG100_015, Title, MessageBoxButton.OK, MessageBoxImage.Exclamation);
-                return false;
-            }
-
-            await setShiageDBInfo();
-            return true;
-        }
 
         /// <summary>
         /// 選択部屋の仕上情報登録

@@ -175,15 +175,6 @@ namespace K_FN_CLIENT.View
             }
         }
 
-        /// <summary>仕上拾い情報を取得する</summary>
-        /// <returns>常にtrue</returns>
-        private async Task<bool> setShiageDBInfo()
-        {
-            this.wsShiage = await getShiageLandaniaAsync(this.vmXMLFile.QueryBukenBase);
-            this.wsShiage.MemoryFormula = this.wsShiage.MemoryFormula.Where(h => h.SHIAGE_HEYA_NO == 0);
-            return true;
-        }
-
         /// <summary>建部排他取得.</summary>
         /// <param name="kubun">登録ロック・登録アンロック区分.</param>
         /// <returns>建部状態格納情報.</returns>

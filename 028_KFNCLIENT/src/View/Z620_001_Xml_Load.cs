@@ -7,7 +7,6 @@ using System.Net.Http;
 using System.Text;
 using System.Threading.Tasks;
 using System.Windows;
-using System.Windows.Interactivity;
 using BRATEFEN.Utility;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;

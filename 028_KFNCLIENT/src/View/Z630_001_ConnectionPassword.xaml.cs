@@ -1,19 +1,8 @@
 using System.Windows;
 using SOLREMEX.DataObject;
-using SOLREMEX.SaveData;
-using SOLRADOR.Control;
-using PRINELIX.ClientComponent;
-using PRINELIX.ClientConst;
-using PRINELIX.ClientUtility;
-using SOLRADOR.Helper;
-using PRINELIX.Dialog;
-using SOLREMEX.Error;
-using SOLREMEX.Log;
 using SOLREMEX.Utility;
-using K_FN_SERVER.MainHandler.DataAccessService;
 using Infragistics.Windows.Ribbon;
 using IG_CLIENT_CUSTOM;
-using SOLREMEX.Const;
 
 namespace K_FN_CLIENT.View {
     /// <summary>
@@ -54,7 +43,7 @@ namespace K_FN_CLIENT.View {
             this.cancel.Content = Resource.Display.BTN_CANCEL;
 
             //参照DBか製造DBでサンショウ画面を切り替え
-            this.SetSanshoString(DObject.DObjDBConnectionInfo.IsReferenceModeClient);
+            this.SetSanshoString(SOLREMEX.DataObject.DObject.DObjDBConnectionInfo.IsReferenceModeClient);
         }
 
         #region イベントハンドラー

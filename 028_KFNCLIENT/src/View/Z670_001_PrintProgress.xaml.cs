@@ -2,7 +2,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.ComponentModel;
 using SOLREMEX.DataObject;
-using SOLREMEX.Common;
 using K_FN_CLIENT.Common;
 using RALVELOR;
 
@@ -56,7 +55,7 @@ namespace K_FN_CLIENT.View
         {
             this.Title = Resource.Display.WIN_Z670_001;
             this.cancel.Content = Resource.Display.BTN_CANCEL;
-            base.SetSanshoString(DObject.DObjDBConnectionInfo.IsReferenceModeClient);
+            base.SetSanshoString(SOLREMEX.DataObject.DObject.DObjDBConnectionInfo.IsReferenceModeClient);
         }
         #endregion
 

@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.ComponentModel;
 using SOLREMEX.DataObject;
-using SOLREMEX.Common;
 using K_FN_CLIENT.Common;
 using RALVELOR;
 

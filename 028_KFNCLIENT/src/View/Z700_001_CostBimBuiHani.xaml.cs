@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Net.Http;
 using System.Xml.Serialization;
-using ZENRARIA.Logger;
 using BRATEFEN.Utility;
 
 using SOLREMEX.DataObject.UserDataType;
@@ -14,7 +13,6 @@ using PRINELIX.Utility;
 using IG_CLIENT_CUSTOM;
 using IG_CLIENT_CUSTOM.ValueInput;
 using K_FN_CLIENT.Utility;
-using K_FN_CLIENT.WebService;
 using K_FN_CLIENT.Resource;
 using System.Windows;
 using System.Windows.Input;
@@ -102,7 +100,7 @@ namespace K_FN_CLIENT.View
             //コスト計算オプション取得
             this.calcOption = await DataLoader.GetCalcOptionInf(
                       shoriKbn: SOLREMEX.Constant.FnCommonConstant.CAL_OPTION_SHORI_KBN.BUI_TO_FAMILY_MAP
-                     , calKbn: 31
+                     , optionKbn: 31
                      );
 
             //一覧へ表示
@@ -242,8 +240,8 @@ namespace K_FN_CLIENT.View
                     //設定条件登録画面
                     KHttpClient client = KHttpClient.Instance;
                     HttpResponseMessage response = await client.SendAbsoluteRequestAsync(
-                          action: "W030_SettingCondition.svc/WriteCalcOption"
-                        , content: parameter);
+                          requestUri: "W030_SettingCondition.svc/WriteCalcOption"
+                        , obj: parameter);
 
                     //レスポンス内容(JSON文字列)のSTATUSを判定
                     string status = ServiceUtility.GetStatus(response);

@@ -1,6 +1,5 @@
 using GrapeCity.Win.MultiRow;
 using K_FN_CLIENT.Command;
-using K_FN_CLIENT.Model;
 using SOLREMEX.DataObject.ViewModel;
 using System;
 using System.ComponentModel;

@@ -7,10 +7,7 @@ using GrapeCity.Win.MultiRow;
 using SOLREMEX;
 using SOLREMEX.Modeler;
 using SOLREMEX.DataObject.ViewModel;
-using CadInterface;
-using K_KBL_FN_LIB.WindowsForm;
 using K_FN_CLIENT.Utility;
-using IG_CLIENT_CUSTOM.Controls;
 using SOLREMEX.Utility;
 using SOLREMEX.DataObject.UserDataType;
 namespace K_FN_CLIENT.WindowsForm

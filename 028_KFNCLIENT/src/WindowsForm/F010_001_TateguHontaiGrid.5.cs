@@ -17,35 +17,19 @@ using Infragistics.Windows.Ribbon;
 using Infragistics.Windows.DockManager;
 using Infragistics.Windows.DockManager.Events;
 
-using BRATEFEN.Logging;
-using BRATEFEN.Component;
-using BRATEFEN.Visitor;
-using BRATEFEN.CommonView;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.DataObject.Dao;
 using SOLREMEX.Constant;
 using K_FN_CLIENT.View;
-using ZENRARIA.Dao.ProxyClient;
 using SOLREMEX.Modeler;
-using SOLREMEX.Util;
-using K_FN_CLIENT.Const;
-using SOLREMEX.Checker;
 using GrapeCity.Win.MultiRow;
 using BRATEFEN;
 using DRAROVO;
-using DRAROVO.Manager.DBConnection;
-using DRAROVO.Dao.DaoHelper.SqlParam.Criteria.MarkerDef;
-using DRAROVO.Dao.DaoHelper.SqlParam.Criteria.Hantei;
 using System.ComponentModel.Design;
 using System.Runtime.CompilerServices;
-using ZENRARIA.Dao.ProxyClient.Security;
 using System.Windows.Forms;
-using ZENRARIA.Dao.ProxyClient.Manage;
-using K_FN_CLIENT.Encryption;
 using K_FN_CLIENT.WindowsForm;
 using GrapeCity.Win.MultiRow.InputMan;
 using GrapeCity.Win.Editors;
-using GALBELOR.ValueObject.MapObject;
 
 namespace K_FN_CLIENT.WindowsForm
 {

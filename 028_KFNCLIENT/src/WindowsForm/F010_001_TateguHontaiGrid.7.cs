@@ -16,55 +16,7 @@ namespace K_FN_CLIENT.WindowsForm {
     /// 建具本体グリッド
     /// </summary>
     public partial class F010_001_TateguHontaiGrid : System.Windows.Forms.UserControl {
-        /// <summary>
-        /// ドロップダウンを閉じた原因
-        /// </summary>
-        private enum CAUSE_CLOSE_DROP_DOWN {
-            /// <summary>
-            /// マウスクリックによる
-            /// </summary>
-            MOUSE_CLICK,
-            /// <summary>
-            /// キーin,Tabキーによる
-            /// </summary>
-            KEY,
-            /// <summary>
-            /// KEYENTERによる
-            /// </summary>
-            KEYENTER,
-        }
         #region メソッド
-        /// <summary>
-        /// フセンカラーのセットモード
-        /// </summary>
-        public enum F010_SET_FUSEN_COLOR_MODE {
-            /// <summary>
-            /// 選択行
-            /// </summary>
-            SELECTED_ROWS,
-            /// <summary>
-            /// 全行
-            /// </summary>
-            ALL_ROWS,
-        }
-        /// <summary>
-        /// 背景色のセットモード
-        /// </summary>
-        public enum CELL_BACKCOLOR_TYPE {
-            /// <summary>
-            /// デフォルト
-            /// </summary>
-            DEFAULT,
-            /// <summary>
-            /// 読み取り専用
-            /// </summary>
-            READONLY,
-            /// <summary>
-            /// 仕上げ・企画
-            /// </summary>
-            SHIAGEKIKAKU,
-
-        }
         /// <summary>
         /// フセンカラーをセットする
         /// </summary>

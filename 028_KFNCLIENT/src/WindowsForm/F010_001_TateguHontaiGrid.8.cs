@@ -32,31 +32,19 @@ using System;
 using System.Data;
 using GrapeCity.Win.MultiRow;
 using K_FN_CLIENT.View;
-using RALVELOR.Controls;
-using RALVELOR.MessageBox;
-using RALVELOR.MessageBox.Define;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.Define;
-using RALVELOR.Utility;
 using SOLREMEX.Modeler;
-using BRATEFEN.Constant;
 using BRATEFEN.Utility;
-using DRAROVO.ModelAccess;
 using System.Data.SqlClient;
-using RALVELOR.Service;
 using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Timers;
-using K_FN_CLIENT.Service;
 using SOLREMEX.ViewEnum;
 using Utility = K_FN_CLIENT.Utility;
 using static K_FN_CLIENT.Utility.ColorUtility;
 using ZENRARIA.Constant;
-using DRAROVO.ModelAccess.Define;
-using SOLREMEX.Interface;
 using SOLREMEX.DataObject;
-using SOLREMEX.Define.KJB010;
 
 namespace K_FN_CLIENT.WindowsForm
 {

@@ -1,15 +1,10 @@
 using K_FN_CLIENT.View;
-using SOLREMEX.DataAccess;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.Modeler;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.ViewEnum;
-using JALNOLIO.DataObject.ViewModel;
 using JALNOLIO.DataObject.UserDataType;
 using GrapeCity.Win.MultiRow;
-using ZENRARIA.Extension.EventHandlers;
-using ZENRARIA.Extension.Extentions;
-using TORLEFEN.VisualKBL.DataObject.Persistence.KBLObjects;
 
 using System;
 using System.Collections.Generic;
@@ -18,23 +13,11 @@ using System.Windows.Forms;
 using static SOLREMEX.Modeler.TateguLandaniaModeler;
 using static SOLREMEX.ViewEnum.F010_LOGICAL_FOCUS;
 using KConst = ZENRARIA.Constant;
-using KTran = ZENRARIA.Language.SymetecLanguageConverter;
-using KScript = ZENRARIA.Script.SymetecScript;
-using ClrExt = ZENRARIA.Extension.CollectionRelated.CollectionRelatedExtention;
-using static SOLREMEX.Util.Lambda.FunctionExpressions;
 using System.Windows;
 using System.Windows.Input;
 
-using ZENRARIA.DataAccess;
-using ZENRARIA.FileInformation;
-using SOLREMEX.Modeler.Excel;
-using SOLREMEX.Util.Lambda;
-using K_FN_CLIENT.Query;
 using System.Collections;
-using Ac = ZENRARIA.Language.AppColumnManager;
 using KbConst = GALBELOR.Constant;
-using KClsQry = GALBELOR.Query.KClassQuery;
-using KLoc = K_FN_CLIENT.Controls.Location;
 
 namespace K_FN_CLIENT.WindowsForm
 {

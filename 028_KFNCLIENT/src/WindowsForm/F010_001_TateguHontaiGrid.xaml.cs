@@ -1,6 +1,4 @@
-using K_FN_CLIENT.FarpointForm;
 using K_FN_CLIENT.Utility;
-using K_FN_CLIENT.Utils;
 using SOLREMEX.DataObject.ViewModel;
 using System;
 using System.Collections.Generic;
@@ -10,7 +8,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Forms;
-using System.Windows.Interactivity;
 
 using HorizontalAlignment = System.Windows.HorizontalAlignment;
 using VerticalAlignment = System.Windows.VerticalAlignment;

@@ -16,7 +16,6 @@ using GrapeCity.Win.MultiRow;
 using K_FN_CLIENT.Utility;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.Constant;
-using K_FN_CLIENT.Common.Windows.Cell.Editors;
 
 namespace K_FN_CLIENT.WindowsForm
 {

@@ -21,7 +21,6 @@ using ZENRARIA.DataObject.Base;
 using ZENRARIA.Utility;
 using K_FN_CLIENT.Utility;
 using K_FN_CLIENT.View;
-using PRINELIX.Sort;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;

@@ -5,7 +5,6 @@ using GrapeCity.Win.MultiRow;
 using K_FN_CLIENT.Properties;
 using K_FN_CLIENT.Utility;
 using SOLREMEX.DataObject.UserDataType;
-using ZENRARIA.View.Common;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;

@@ -7,7 +7,6 @@ using System.Windows.Documents;
 using System.Windows.Forms;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.Constant;
-using K_FN_CLIENT.HelperClassLib;
 using K_FN_CLIENT.Utility;
 using ZENRARIA.Utility;
 using SOLREMEX.Modeler;
@@ -19,7 +18,6 @@ using System.Windows.Input;
 using System.Drawing;
 using SOLREMEX.DataObject.UserDataType;
 using GrapeCity.Win.MultiRow.InputMan;
-using ZENRARIA.BasicParts.Controls;
 
 namespace K_FN_CLIENT.WindowsForm
 {

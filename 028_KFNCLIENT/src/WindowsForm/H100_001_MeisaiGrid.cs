@@ -29,9 +29,7 @@ using SOLREMEX.ViewEnum;
 using K_FN_CLIENT.Properties;
 using SOLREMEX.Modeler;
 using ZENRARIA.DataObject.UserDataType;
-using K_FN_CLIENT.Custom;
 using AxCADBuilderLib;
-using K_FN_CLIENT.Utility.KeyOperator;
 using static SOLREMEX.Constant.FnCommonConstant;
 
 

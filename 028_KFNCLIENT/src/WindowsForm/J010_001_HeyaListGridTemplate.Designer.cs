@@ -8,7 +8,6 @@ namespace K_FN_CLIENT.WindowsForm
     using System.Data;
     using GrapeCity.Win.MultiRow;
     using GrapeCity.Win.MultiRow.InputMan;
-    using ZENRARIA.ControlUtility;
     using System.Linq.Expressions;
     using SOLREMEX.DataObject.UserDataType;
 

@@ -155,6 +155,15 @@ namespace K_BH_CLIENT.View.ESCOMPASS
             }
         }
 
+        /// <summary>
+        /// 一括設定処理（工事項目をまとめて更新する）
+        /// </summary>
+        /// <returns>更新に成功したかどうか</returns>
+        private System.Threading.Tasks.Task<bool> ikatsuSettei()
+        {
+            return this.writeKojiKomoku();
+        }
+
         #region メインイベント
 
         /// <summary>

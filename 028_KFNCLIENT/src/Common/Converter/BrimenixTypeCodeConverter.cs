@@ -2,7 +2,6 @@ using System;
 using System.Windows.Data;
 using System.Windows.Controls;
 using System.Windows;
-using SOLREMEX.Common;
 
 namespace K_FN_CLIENT.Common.Converter
 {

@@ -1,4 +1,3 @@
-using ZENRARIA.DataObject.Views;
 using System;
 using System.Collections.Generic;
 using System.Linq;

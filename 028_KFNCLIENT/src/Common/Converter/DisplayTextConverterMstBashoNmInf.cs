@@ -1,5 +1,4 @@
 using SOLREMEX.DataObject.UserDataType;
-using ZENRARIA.DataObject.Views;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -4,7 +4,6 @@ using System.Windows;
 using System.Windows.Data;
 using System.Windows.Media.Imaging;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.DataObject.ORM;
 
 namespace K_FN_CLIENT.Common.Converter
 {

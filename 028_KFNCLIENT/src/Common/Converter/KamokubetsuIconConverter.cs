@@ -1,4 +1,3 @@
-using ZENRARIA.Common.Logic;
 using ZENRARIA.DataObject.Base;
 using K_FN_CLIENT.Resource;
 using System;

@@ -1,10 +1,7 @@
 using SOLRADOR.ValueEditor;
 using IG_CLIENT_CUSTOM.ValueEditor;
-using ZENRARIA.Common.Function;
 using ZENRARIA.DataObject.Base;
 using ZENRARIA.DataObject.UserDataType;
-using SOLREMEX.ViewAttribute.Excel;
-using ZENRARIA.DataObject.Views;
 using Infragistics.Windows.Editors;
 using System;
 using System.Windows;

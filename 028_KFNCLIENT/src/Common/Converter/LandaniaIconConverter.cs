@@ -5,9 +5,7 @@ using System.Windows.Data;
 using System.Windows.Media.Imaging;
 using System.Windows.Resources;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.Common;
 using SOLREMEX.ViewEnum;
-using ZENRARIA.Common;
 using ZENRARIA.DataObject.Base;
 using ZENRARIA.DataObject.ViewModel;
 

@@ -2,8 +2,6 @@ using System;
 using System.Windows.Data;
 using System.Windows.Media;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.Common;
-using ZENRARIA.Common;
 using ZENRARIA.DataObject.Base;
 using ZENRARIA.DataObject.ViewModel;
 

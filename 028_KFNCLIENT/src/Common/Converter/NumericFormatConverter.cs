@@ -3,7 +3,6 @@ using System.Linq;
 using System.Globalization;
 using System.Windows.Data;
 using System.Windows.Controls;
-using ZENRARIA.Common;
 
 namespace K_FN_CLIENT.Common.Converter
 {

@@ -1,4 +1,4 @@
-namespace VELVALIN.CAD
+namespace K_FN_CLIENT.CAD
 {
     partial class FNCADBuilder
     {

@@ -8,9 +8,9 @@
  * with the button handlers sharing _svPos to measure a drag.
  */
 using CADBuilderLib;
-using LANRENEX_CAD_CLIENT;
-using VELVALIN.View;
-using LANRENEX_COMMON_LIB.DataObject.UserDataType;
+using K_FN_CAD_CLIENT;
+using K_FN_CLIENT.View;
+using SOLREMEX.DataObject.UserDataType;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -19,7 +19,7 @@ using System.Windows.Forms;
 
 
 
-namespace VELVALIN.CAD
+namespace K_FN_CLIENT.CAD
 {
     public partial class FNCADBuilder : UserControl
     {
@@ -57,8 +57,8 @@ namespace VELVALIN.CAD
                 // so SelectElements is indexed only when it holds at least one entry.
                 if (0 < axCADBuilder1.Select(false, e.dX, e.dY, e.dX, e.dY))
                 {
-                    DrawElements elmS = (DrawElements)axCADBuilder1.SelectElements();
-                    DrawElement el1 = (DrawElement)elmS[0];
+                    CADBuilderLib.DrawElements elmS = (CADBuilderLib.DrawElements)axCADBuilder1.SelectElements();
+                    CADBuilderLib.DrawElement el1 = (CADBuilderLib.DrawElement)elmS[0];
                     el1.GetGroup(ref groupName);
                 };
             }
@@ -247,7 +247,7 @@ namespace VELVALIN.CAD
             lcb = setColor(lcb);
 
             // コントローラを初期設定
-            LANRENEX_CAD_CLIENT.DrawObjController gcont = new DrawObjController();
+            K_FN_CAD_CLIENT.DrawObjController gcont = new DrawObjController();
             // The controller draws into the same hosted control, so the elements it adds appear in
             // the view that ZoomFit and CopyBitmap work on.
             gcont.DrawCtrl = lcb;
@@ -364,7 +364,7 @@ namespace VELVALIN.CAD
             lcb = this.axCADBuilder1;
             // 色を設定
             lcb = setColor(lcb);
-            LANRENEX_CAD_CLIENT.DrawObjController gcont = new DrawObjController();
+            K_FN_CAD_CLIENT.DrawObjController gcont = new DrawObjController();
             // The controller draws into the hosted control, so ZoomFit and CopyBitmap see these
             // elements.
             gcont.DrawCtrl = lcb;

@@ -1,4 +1,4 @@
-namespace VELVALIN.Resource {
+namespace K_FN_CLIENT.Resource {
     internal partial class Display {
         
         internal static string TXT_CSV_FILE_OUTPUT {

@@ -1,4 +1,4 @@
-namespace VELVALIN.Resource {
+namespace K_FN_CLIENT.Resource {
     /// <summary>
     ///   ローカライズされた文字列などを検索するための、厳密に型指定されたリソース クラスです。
     /// </summary>
@@ -25,7 +25,7 @@ namespace VELVALIN.Resource {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("VELVALIN.Resource.Display", typeof(Display).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("K_FN_CLIENT.Resource.Display", typeof(Display).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;

@@ -1,4 +1,4 @@
-namespace VELVALIN.Resource {
+namespace K_FN_CLIENT.Resource {
     using System;
     
     
@@ -29,7 +29,7 @@ namespace VELVALIN.Resource {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("VELVALIN.Resource.Files", typeof(Files).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("K_FN_CLIENT.Resource.Files", typeof(Files).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;

@@ -1,9 +1,9 @@
 using Infragistics.Themes;
-using VELVALIN.Design.ResourceDictionary;
+using K_FN_CLIENT.Design.ResourceDictionary;
 using System.Collections.Generic;
 
 
-namespace VELVALIN.Themes
+namespace K_FN_CLIENT.Themes
 {
     /// <summary>
     /// 테마 목록을 나타냅니다.

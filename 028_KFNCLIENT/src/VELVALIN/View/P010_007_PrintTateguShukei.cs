@@ -4,14 +4,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using LANRENEX_COMMON_LIB.Define;
-using LANRENEX_COMMON_LIB.DataObject.DObject;
-using LANRENEX_COMMON_LIB.DataObject.UserDataType;
-using ZENRARIA.Define;
-using ZENRARIA.ExcelUtil;
-using ZENRARIA.StringUtil;
+using SOLREMEX.DataObject.DObject;
+using SOLREMEX.DataObject.UserDataType;
 
-namespace VELVALIN.View
+namespace K_FN_CLIENT.View
 {
     /// <summary>
     /// 建具見積集計表－A4帳票処理クラス
@@ -62,7 +58,7 @@ namespace VELVALIN.View
                 bool shokeiOutFlg = false;
                 bool gokeiFlg = false;
                 bool gokeiOutFlg = false;
-                needOutHontai = needOutHontaiParam.kigoChange;
+                needOutHontai = needOutHontaiParam.newPage;
                 isNeedBrimenixType = chohyoOutInf.PrintInf.TAT_SHU_BRIMENIX_SHIJI == true ? true : false;
                 bool yokojikuOutFlg = false;
                 bool side1PageNumberCorrection = false;
@@ -200,7 +196,7 @@ namespace VELVALIN.View
                             if (currentItem.TATEGU_HONTAI_NO != nextItem.TATEGU_HONTAI_NO)
                             {
                                 // 次行出力可能で記号・片変化なしの時罫線
-                                this.needOutHontai = needOutHontaiParam.kigoChange;
+                                this.needOutHontai = needOutHontaiParam.newPage;
                                 setBorder(0, this.row, 11, this.row, BORDER_POS.BOTTOM, JalvoRia.ExcelCreator.BorderStyle.Hair);
                                 isMawari = true;
                             }

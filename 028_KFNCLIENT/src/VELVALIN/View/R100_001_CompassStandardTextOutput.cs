@@ -6,19 +6,14 @@ using System.IO.Compression;
 using System.Linq;
 using System.Threading.Tasks;
 
-using VELVALIN.LANRENEX_ClientLogic;
-using VELVALIN.Utility;
-using VELVALIN.win;
-using LANRENEX_COMMON_LIB.DataObject.UserDataType;
-using LANRENEX_COMMON_LIB.DataObject.ViewModel;
-using LANRENEX_COMMON_LIB.Interface;
-using LANRENEX_COMMON_LIB.Util;
-using Infragistics.Windows.Calculations;
+using K_FN_CLIENT.Utility;
+using SOLREMEX.DataObject.UserDataType;
+using SOLREMEX.DataObject.ViewModel;
 using Infragistics.Windows.Editors;
 using Infragistics.Windows.Controls;
-using static VELVALIN.Utility.CompassUtility;
+using static K_FN_CLIENT.Utility.CompassUtility;
 
-namespace VELVALIN.View {
+namespace K_FN_CLIENT.View {
     /// <summary>出力系処理/標準/カシオート出力【M01-021】</summary>
     public partial class R100_001_CompassStandardTextOutput {
 
@@ -209,65 +204,6 @@ namespace VELVALIN.View {
                 .Any();
         }
         /// <summary>
-        /// 代理部位を再取得する
-        /// </summary>
-        /// <returns>受注書出力を使っているか</returns>
-        private async Task<bool> getDaibuiCd() {
-            //受注書出力内訳用のほか、集計パターンの項目選択状況に使う
-            IEnumerable<UdtBuiBetsuHeyaShukeiInf> tmpDaibuiList = await new F001_MainSvcLogic()
-                .getSheetJuchuAndCompassJuchuIsExist();
-
-            if (!(tmpDaibuiList == null || tmpDaibuiList.Where(a => a.SHIYO_SHINAI_FLAG == "0").ToList().Count == 0)) {
-                for (int i = 0; i < vmCompassExport.DaibuiList.Count; i++) {
-                    if (vmCompassExport.DaibuiList[i].CD == null || vmCompassExport.DaibuiList[i].CD == 0) {
-                        continue;
-                    }
-                    UdtBuiBetsuHeyaShukeiInf target = tmpDaibuiList?
-                        .Where(a => a.DAI_BUI_CD_KBN == vmCompassExport.DaibuiList[i].CD)?
-                        .Where(a => a.SHIYO_SHINAI_FLAG == "0")
-                        .FirstOrDefault();
-
-                    if (target == null) {
-                        continue;
-                    }
-                    vmCompassExport.DaibuiList[i].Name = target.DAI_BUI_NM;
-                }
-            }
-
-            vmCompassExport.SoushouKaisoNameList = await new F001_MainSvcLogic()
-                .setKaisoNameListAsync(null);
-            return tmpDaibuiList?.Count() > 0;
-        }
-
-        /// <summary>
-        /// 分類設定
-        /// </summary>
-        /// <returns>成功フラグ</returns>
-        private async Task<bool> settingCategory() {
-            List<UdtBuiBetsuHeyaShukeiInf> rows = buiHeyaShukeiList.ToList();
-            IEnumerable<UdtBuiBetsuHeyaShukeiInf> tmpbuiHeyaShukeiInfs = buiHeyaShukeiList;
-            int itemCnt = 0;
-            FlugList flugList = new FlugList();
-            foreach (UdtBuiBetsuHeyaShukeiInf item in rows) {
-                if (!await CalcUtility.
-                    SetCodeGetNameUtility(
-                        item,
-                        tmpbuiHeyaShukeiInfs,
-                        vmCompassExport.PatternId,
-                        vmCompassExport,
-                        vmCompassExport.DaibuiList,
-                        flugList,
-                        itemCnt)) {
-                    return false;
-                }
-                itemCnt++;
-            }
-            Debug.Print(flugList.FP);
-            isExistOtherCategory = flugList.HasOtherCategor;
-            CalcUtility.CategorySortSet(buiHeyaShukeiList);
-            return true;
-        }
-        /// <summary>
         /// 内訳で使われている工事分類を取得する
         /// </summary>
         private void usedDaibuiNm() {
@@ -283,17 +219,6 @@ namespace VELVALIN.View {
             }
         }
         #region 階層
-        /// <summary>
-        /// 階層行を作る
-        /// </summary>
-        private async Task makeKaisoData() {
-            if (taniList == null || taniList.Count == 0) {
-                taniList = new ObservableCollection<UdtMstTaniInf>(await new SqlAccess()
-                    .setSqlItems("SELECT TANI_CD, TANI_NM, TANI_RYAKU_NM, YUKO_FLG FROM MST_TANI WHERE YUKO_FLG = 1", UdtMstTaniInf.CreateFromDataRow)
-                    .ExecuteReaderAsync());
-            }
-            initialKaisoData();
-        }
         /// <summary>
         /// 階層追加処理の初期値設定
         /// </summary>

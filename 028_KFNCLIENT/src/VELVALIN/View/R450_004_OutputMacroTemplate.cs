@@ -3,26 +3,26 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using JalvoRia.ExcelCreator.Xlsx;
-using LANRENEX_COMMON_LIB.DataObject.DObject;
-using VELVALIN.Properties;
+using SOLREMEX.DataObject.DObject;
+using K_FN_CLIENT.Properties;
 
-namespace VELVALIN.View
+namespace K_FN_CLIENT.View
 {
     public class R450_004_OutputMacroTemplate
     {
         private const int START_ROW_INDEX = 4;
 
-        private IEnumerable<LANRENEX_COMMON_LIB.DataObject.UserDataType.UdtMstKamokuNmInf> udtKamokuList;
-        private IEnumerable<LANRENEX_COMMON_LIB.DataObject.UserDataType.UdtShiageListInf> udtShiageListInf { get; set; }
-        private IEnumerable<LANRENEX_COMMON_LIB.DataObject.UserDataType.UdtShiageListKikakuInf> udtShiageListKikakuInf { get; set; }
-        private IEnumerable<LANRENEX_COMMON_LIB.DataObject.UserDataType.UdtShiageListSaimokuInf> udtSaimokuInf { get; set; }
-        public IEnumerable<LANRENEX_COMMON_LIB.DataObject.UserDataType.UdtMstCalcOptionInf> udtCalcOption { get; set; }
+        private IEnumerable<SOLREMEX.DataObject.UserDataType.UdtMstKamokuNmInf> udtKamokuList;
+        private IEnumerable<SOLREMEX.DataObject.UserDataType.UdtShiageListInf> udtShiageListInf { get; set; }
+        private IEnumerable<SOLREMEX.DataObject.UserDataType.UdtShiageListKikakuInf> udtShiageListKikakuInf { get; set; }
+        private IEnumerable<SOLREMEX.DataObject.UserDataType.UdtShiageListSaimokuInf> udtSaimokuInf { get; set; }
+        public IEnumerable<SOLREMEX.DataObject.UserDataType.UdtMstCalcOptionInf> udtCalcOption { get; set; }
 
-        private IEnumerable<LANRENEX_COMMON_LIB.DataObject.UserDataType.UdtMstShukeiNmInf> udtShukeiList;
+        private IEnumerable<SOLREMEX.DataObject.UserDataType.UdtMstShukeiNmInf> udtShukeiList;
 
-        public IEnumerable<LANRENEX_COMMON_LIB.DataObject.UserDataType.UdtMstBuiNmInf> udtBuiNameList { get; set; }
+        public IEnumerable<SOLREMEX.DataObject.UserDataType.UdtMstBuiNmInf> udtBuiNameList { get; set; }
 
-        public R450_004_OutputMacroTemplate(IEnumerable<LANRENEX_COMMON_LIB.DataObject.UserDataType.UdtMstCalcOptionInf> calcOption, IEnumerable<LANRENEX_COMMON_LIB.DataObject.UserDataType.UdtShiageListInf> shiageList, IEnumerable<LANRENEX_COMMON_LIB.DataObject.UserDataType.UdtShiageListKikakuInf> kikakuList, IEnumerable<LANRENEX_COMMON_LIB.DataObject.UserDataType.UdtShiageListSaimokuInf> saimokuInf, IEnumerable<LANRENEX_COMMON_LIB.DataObject.UserDataType.UdtMstBuiNmInf> buiNameList, IEnumerable<LANRENEX_COMMON_LIB.DataObject.UserDataType.UdtMstKamokuNmInf> kamokuList, IEnumerable<LANRENEX_COMMON_LIB.DataObject.UserDataType.UdtMstShukeiNmInf> shukeiList)
+        public R450_004_OutputMacroTemplate(IEnumerable<SOLREMEX.DataObject.UserDataType.UdtMstCalcOptionInf> calcOption, IEnumerable<SOLREMEX.DataObject.UserDataType.UdtShiageListInf> shiageList, IEnumerable<SOLREMEX.DataObject.UserDataType.UdtShiageListKikakuInf> kikakuList, IEnumerable<SOLREMEX.DataObject.UserDataType.UdtShiageListSaimokuInf> saimokuInf, IEnumerable<SOLREMEX.DataObject.UserDataType.UdtMstBuiNmInf> buiNameList, IEnumerable<SOLREMEX.DataObject.UserDataType.UdtMstKamokuNmInf> kamokuList, IEnumerable<SOLREMEX.DataObject.UserDataType.UdtMstShukeiNmInf> shukeiList)
         {
             udtCalcOption = calcOption;
             udtShiageListInf = shiageList;
@@ -113,9 +113,9 @@ namespace VELVALIN.View
             return kamoku.KAMOKU_NM;
         }
 
-        private LANRENEX_COMMON_LIB.DataObject.UserDataType.UdtMstCalcOptionInf judgeBui(int? BUI_CD_KBN)
+        private SOLREMEX.DataObject.UserDataType.UdtMstCalcOptionInf judgeBui(int? BUI_CD_KBN)
         {
-            LANRENEX_COMMON_LIB.DataObject.UserDataType.UdtMstCalcOptionInf calcOpt = null;
+            SOLREMEX.DataObject.UserDataType.UdtMstCalcOptionInf calcOpt = null;
 
             if (BUI_CD_KBN != null)
             {
@@ -147,7 +147,7 @@ namespace VELVALIN.View
             return calcOpt;
         }
 
-        private string getKbn(LANRENEX_COMMON_LIB.DataObject.UserDataType.UdtShiageListInf shiage)
+        private string getKbn(SOLREMEX.DataObject.UserDataType.UdtShiageListInf shiage)
         {
             string kbn = string.Empty;
             kbn = udtShiageListInf.Where(x => x.BUI_CD_KBN == shiage.BUI_CD_KBN
@@ -156,7 +156,7 @@ namespace VELVALIN.View
             return kbn ?? string.Empty;
         }
 
-        private string getTypeName(LANRENEX_COMMON_LIB.DataObject.UserDataType.UdtShiageListInf shiage)
+        private string getTypeName(SOLREMEX.DataObject.UserDataType.UdtShiageListInf shiage)
         {
             string type_nm = string.Empty;
             type_nm = udtShiageListInf.Where(x => x.BUI_CD_KBN == shiage.BUI_CD_KBN
@@ -165,7 +165,7 @@ namespace VELVALIN.View
             return type_nm ?? string.Empty;
         }
 
-        private int getSaimokuCd(LANRENEX_COMMON_LIB.DataObject.UserDataType.UdtShiageListInf shiage)
+        private int getSaimokuCd(SOLREMEX.DataObject.UserDataType.UdtShiageListInf shiage)
         {
             var saimoku = 0;
             var saimoku_inf = udtSaimokuInf.Where(x => (x.SAIMOKU_BUI_CD ?? string.Empty).Trim() == (shiage.BUI_CD_KBN == null ? string.Empty : shiage.BUI_CD_KBN.ToString()).Trim() && x.SHIAGE_CD == shiage.SHIAGE_CD
@@ -186,7 +186,7 @@ namespace VELVALIN.View
             return name ?? string.Empty;
         }
 
-        private string getMeisho(LANRENEX_COMMON_LIB.DataObject.UserDataType.UdtShiageListInf shiage)
+        private string getMeisho(SOLREMEX.DataObject.UserDataType.UdtShiageListInf shiage)
         {
             var retMeisho = string.Empty;
             retMeisho = retMeisho + (shiage.BASHO_NM ?? string.Empty) + " ";
@@ -196,7 +196,7 @@ namespace VELVALIN.View
             return retMeisho;
         }
 
-        private string getTekiyo(LANRENEX_COMMON_LIB.DataObject.UserDataType.UdtShiageListInf shiage)
+        private string getTekiyo(SOLREMEX.DataObject.UserDataType.UdtShiageListInf shiage)
         {
             var retTekiyo = string.Empty;
             var kikakuList = udtShiageListKikakuInf.Where(x => x.SHIAGE_LIST_NO == shiage.SHIAGE_LIST_NO).OrderBy(x => x.NARABI_JUN);

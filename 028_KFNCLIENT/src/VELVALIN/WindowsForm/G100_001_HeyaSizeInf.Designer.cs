@@ -1,4 +1,4 @@
-namespace VELVALIN.WindowsForm
+namespace K_FN_CLIENT.WindowsForm
 {
     partial class G100_001_HeyaSizeInf
     {

@@ -3,7 +3,7 @@
  */
 using System.Windows.Forms;
 
-namespace VELVALIN.WindowsForm
+namespace K_FN_CLIENT.WindowsForm
 {
     public partial class G100_001_HeyaSizeInf : UserControl
     {

@@ -5,7 +5,7 @@ using GrapeCity.Win.MultiRow;
 using GrapeCity.Win.MultiRow.InputMan;
 
 
-namespace VELVALIN.WindowsForm
+namespace K_FN_CLIENT.WindowsForm
 {
     [ToolboxItem(true)]
     public sealed partial class M010_001_ShiageListGridIkatsuTemplate : GrapeCity.Win.MultiRow.Template

@@ -2,7 +2,7 @@ using Infragistics.Themes;
 using System.Reflection;
 
 
-namespace VELVALIN.Design.ResourceDictionary
+namespace K_FN_CLIENT.Design.ResourceDictionary
 {
     /// <summary>
     /// Represents the Office2013SkyBlue theme

@@ -1,0 +1,18 @@
+namespace K_FN_CLIENT.View
+{
+    public partial class A001_001_Login
+    {
+        /// <summary>
+        /// 起動を依頼するSQL Serverサービス（A001_Login.svc/StartService に名前で渡す）
+        /// </summary>
+        private enum MODE
+        {
+            /// <summary>すべて</summary>
+            ALL,
+            /// <summary>データ用インスタンス</summary>
+            DATA,
+            /// <summary>DATEG用インスタンス</summary>
+            DATEG,
+        }
+    }
+}
