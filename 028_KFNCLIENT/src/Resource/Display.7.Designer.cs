@@ -208,5 +208,14 @@ namespace K_FN_CLIENT.Resource {
                 return ResourceManager.GetString("strTanmatuTextFirstCellValue", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   エラー
+        /// </summary>
+        internal static string WIN_ERR_CAPTION {
+            get {
+                return ResourceManager.GetString("WIN_ERR_CAPTION", resourceCulture);
+            }
+        }
     }
 }

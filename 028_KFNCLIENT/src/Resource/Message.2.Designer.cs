@@ -451,5 +451,50 @@ namespace K_FN_CLIENT.Resource {
                 return ResourceManager.GetString("YW_024", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   建物基本の登録に失敗しました。
+        /// </summary>
+        internal static string AA990_009 {
+            get {
+                return ResourceManager.GetString("AA990_009", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   名称マスタに不整合があります。チェックプログラムを実行してください。
+        /// </summary>
+        internal static string AE040_001_1 {
+            get {
+                return ResourceManager.GetString("AE040_001_1", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   サーバーに接続できませんでした。
+        /// </summary>
+        internal static string IERR_CONNECT {
+            get {
+                return ResourceManager.GetString("IERR_CONNECT", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   サーバーとの通信がタイムアウトしました。
+        /// </summary>
+        internal static string IERR_TIMEOUT {
+            get {
+                return ResourceManager.GetString("IERR_TIMEOUT", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   他のユーザーがデータを変更したため、状態を変更できません。
+        /// </summary>
+        internal static string IG100_CM_CHANGE_STATUS_ERROR {
+            get {
+                return ResourceManager.GetString("IG100_CM_CHANGE_STATUS_ERROR", resourceCulture);
+            }
+        }
     }
 }

@@ -1,7 +1,6 @@
 using IG_CLIENT_CUSTOM;
 using Infragistics.Calculations.Engine;
 using Infragistics.Controls.Editors;
-using Infragistics.Controls.Menus;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
 using PRINELIX.Utility;

@@ -2,7 +2,6 @@ using System;
 using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
-using Infragistics.Controls.Menus;
 using K_FN_CLIENT.Utility;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.UserDataType;

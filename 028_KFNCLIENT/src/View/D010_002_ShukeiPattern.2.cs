@@ -13,7 +13,6 @@ using BRATEFEN.Utility;
 using BRATEFEN;
 using SOLRADOR;
 using IG_CLIENT_CUSTOM;
-using static K_FN_CLIENT.ViewModel.vmShukeiPattern;
 
 
 namespace K_FN_CLIENT.View

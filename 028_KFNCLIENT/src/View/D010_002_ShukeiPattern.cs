@@ -308,6 +308,49 @@ namespace K_FN_CLIENT.View
             kamokubetsuGrid.ExecuteCommand(DataPresenterCommands.CellFirstInRecord);
         }
 
+        #region 画面要素（InitializeComponentで生成）
+        internal System.Windows.Controls.Primitives.StatusBarItem func01;
+        internal System.Windows.Controls.Primitives.StatusBarItem func04;
+        internal System.Windows.Controls.Primitives.StatusBarItem func06;
+        internal System.Windows.Controls.Primitives.StatusBarItem func08;
+        internal System.Windows.Controls.Primitives.StatusBarItem func09;
+        internal System.Windows.Controls.Primitives.StatusBarItem func11;
+        internal System.Windows.Controls.Primitives.StatusBarItem func12;
+        internal System.Windows.Controls.Primitives.StatusBarItem loginInfo;
+        internal RALVELOR.KButton close;
+        internal RALVELOR.KButton addRow;
+        internal RALVELOR.KButton makeKamoku;
+        internal RALVELOR.KLabel shukeiPatternTitle;
+        internal RALVELOR.KComboBox shukeiPattern;
+        internal RALVELOR.KCheckBox kaibestuCheck;
+        internal RALVELOR.KRadioButton kaibetsuShukei;
+        internal RALVELOR.KRadioButton kamokubetsuShukei;
+        internal RALVELOR.KGroupBox kaibestuGroup;
+        internal SOLRADOR.KFnXamDataGrid kamokubetsuGrid;
+        internal KNumericField kamokubetsuGridField_ShukeiCode1;
+        internal KNumericField kamokubetsuGridField_ShukeiCode2;
+        internal KNumericField kamokubetsuGridField_ShukeiCode3;
+        internal KNumericField kamokubetsuGridField_ShukeiCode4;
+        internal KNumericField kamokubetsuGridField_ShukeiCode5;
+        internal Field kamokubetsuGridField_ShukeiMeisho1;
+        internal Field kamokubetsuGridField_ShukeiMeisho2;
+        internal Field kamokubetsuGridField_ShukeiMeisho3;
+        internal Field kamokubetsuGridField_ShukeiMeisho4;
+        internal Field kamokubetsuGridField_ShukeiMeisho5;
+        internal Field kamokubetsuGridField_GyoNo;
+        internal KComboBoxField kamokubetsuGridField_NaigaiShukei;
+        internal KComboBoxField kamokubetsuGridField_ShiageShukei;
+        internal MenuItem kamokubetsuGridMenuMasterReference;
+        internal MenuItem kamokubetsuGridMenuCut;
+        internal MenuItem kamokubetsuGridMenuCopy;
+        internal MenuItem kamokubetsuGridMenuPaste;
+        internal MenuItem kamokubetsuGridMenuInsertBlankRow;
+        internal MenuItem kamokubetsuGridMenuInsertCopiedRows;
+        internal MenuItem kamokubetsuGridMenuClear;
+        internal MenuItem kamokubetsuGridMenuDeleteRows;
+        internal RALVELOR.KGrid windowContent;
+        #endregion
+
         /// <summary>
         /// 画面レイアウトを構築します。
         /// </summary>

@@ -427,7 +427,7 @@ namespace K_FN_CLIENT.View
             if (await window.commonExecute(window))
             {
                 //進捗状況表示の非表示処理
-                window.processMenu.common.ProgressBarStatus(false);
+                window.paramProcessMenu.common.ProgressBarStatus(false);
 
                 //他のコントロールがクリックされて発生したイベントを無視する
                 window.IsEnabled = false;
@@ -469,7 +469,7 @@ namespace K_FN_CLIENT.View
             if (await window.commonExecute(window))
             {
                 //進捗状況表示の非表示処理
-                window.processMenu.common.ProgressBarStatus(false);
+                window.paramProcessMenu.common.ProgressBarStatus(false);
 
                 bool result = false;
                 //名前を付けて保存処理呼出

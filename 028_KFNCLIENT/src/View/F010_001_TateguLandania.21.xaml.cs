@@ -213,7 +213,7 @@ namespace K_FN_CLIENT.View
             }
 
             tateguHontaiGrid.MultiRow.RowEnter -= tateguHontaiGrid.MultiRow_RowEnter;
-            var exit = await F010_003_TateguKigo.Execute(processMenu, this);
+            var exit = await F010_003_TateguKigo.StartAsync(processMenu, this);
             if (exit == FnTateguLandaniaConstant.EXIT_CODE.EXIT2)
             {
                 // 個別数量画面を開く

@@ -197,7 +197,7 @@ foreach (var item in query)
     item.UPDATE_CD = "D";
 }
 
-var writeTateguHontaiDataResult = await this.writeTateguHontaiData(query);
+var writeTateguHontaiDataResult = await this.writeTatHontai(query);
 
 if (writeTateguHontaiDataResult == false)
 {

@@ -109,7 +109,7 @@ namespace K_FN_CLIENT.View
                     // 検索キーを設定
                     // 検索に成功した場合、検索に成功した & 引数で設定した値にnullを指定した場合はnullを設定する
                     // 前回検索したキーをそのまま設定すると、情報を取れなかった場合に無視されてしまうため状態に合わせて値を設定するようにした
-                    if (result != WRITE_AND_READ_RESULT.ERROR)
+                    if (result == WRITE_AND_READ_RESULT.SUCCESS)
                     {
                         this.searchShiageKubun = shiageKubun;
                     }
@@ -201,7 +201,7 @@ namespace K_FN_CLIENT.View
                     // 検索キーを設定
                     // 検索に成功した場合、検索に成功した & 引数で設定した値にnullを指定した場合はnullを設定する
                     // 前回検索したキーをそのまま設定すると、情報を取れなかった場合に無視されてしまうため状態に合わせて値を設定するようにした
-                    if (result != WRITE_AND_READ_RESULT.ERROR)
+                    if (result == WRITE_AND_READ_RESULT.SUCCESS)
                     {
                         this.searchKamokuCode = kamokuCode;
                     }
@@ -282,7 +282,7 @@ namespace K_FN_CLIENT.View
                     // 検索キーを設定
                     // 検索に成功した場合、検索に成功した & 引数で設定した値にnullを指定した場合はnullを設定する
                     // 前回検索したキーをそのまま設定すると、情報を取れなかった場合に無視されてしまうため状態に合わせて値を設定するようにした
-                    if (result != WRITE_AND_READ_RESULT.ERROR)
+                    if (result == WRITE_AND_READ_RESULT.SUCCESS)
                     {
                         this.searchShukeiCode = shukeiCode;
                     }

@@ -236,23 +236,6 @@ namespace K_FN_CLIENT.View
             }
         }
 
-        /// <summary>
-        /// ツリーの選択アイテムが変更したイベント処理
-        /// </summary>
-        /// <param name="newSelection"></param>
-        /// <returns></returns>
-        private async System.Threading.Tasks.Task<bool> onTreeItemSelectedChanged(VmTree<UdtKamokuKagamiInf> newSelection)
-        {
-            try
-            {
-                return false;
-            }
-            catch
-            {
-                throw;
-            }
-        }
-
         #endregion
 
         #region ウィンドウ処理

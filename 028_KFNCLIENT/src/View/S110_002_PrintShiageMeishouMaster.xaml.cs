@@ -15,7 +15,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
-using K_FN_CAD_CLIENT.Utility;
 using System.Diagnostics;
 using BRATEFEN.Utility;
 using GALBELOR.Constant;

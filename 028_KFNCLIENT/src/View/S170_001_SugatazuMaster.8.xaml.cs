@@ -21,7 +21,6 @@ using ZENRARIA.Constant;
 using ZENRARIA.DataObject.UserDataType;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.ViewModel;
-using K_FN_CAD_CLIENT.Utility;
 
 namespace K_FN_CLIENT.View
 {

@@ -22,7 +22,6 @@ using RALVELOR;
 using K_FN_CLIENT.Utility;
 using SOLRADOR;
 using SOLRADOR.XamDataGridField;
-using K_FN_CLIENT_USER.クライアント管理;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.Modeler;

@@ -14,7 +14,6 @@ using BRATEFEN.Utility;
 using ZENRARIA;
 using static ZENRARIA.Constant.CommonConstant;
 using static SOLREMEX.Constant.FnCommonConstant;
-using static K_FN_CLIENT.Utility.MainUtility;
 
 namespace K_FN_CLIENT.View
 {

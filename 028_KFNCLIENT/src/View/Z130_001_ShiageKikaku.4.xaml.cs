@@ -76,6 +76,37 @@ namespace K_FN_CLIENT.View
         }
 
         /// <summary>
+        /// 科目メニュー：科目マスタの呼び出しを要求します。
+        /// </summary>
+        private async void kamoku_Click(object sender, RoutedEventArgs e)
+        {
+            await this.requestMaster(FnCommonConstant.MASTER_SHUBETSU.KAMOKU);
+        }
+
+        /// <summary>
+        /// 追加名称メニュー：追加名称マスタの呼び出しを要求します。
+        /// </summary>
+        private async void appendMeisho_Click(object sender, RoutedEventArgs e)
+        {
+            await this.requestMaster(FnCommonConstant.MASTER_SHUBETSU.APPEND_MEISHO);
+        }
+
+        /// <summary>
+        /// 呼出し元メニューへ指定したマスタ画面の呼び出しを要求します。
+        /// </summary>
+        private async System.Threading.Tasks.Task requestMaster(FnCommonConstant.MASTER_SHUBETSU shubetsu)
+        {
+            if (this.callerMemberNum == CALLER_MEMBER_NUM.SHORI_MENU)
+            {
+                await this.c010.MeishoMasterRequest(shubetsu, FnCommonConstant.YOBIDASHI_MODE.I2, this.kamokuCdKbn);
+            }
+            else
+            {
+                this.b010.MeishoMasterRequest(shubetsu, FnCommonConstant.YOBIDASHI_MODE.I2, this.kamokuCdKbn);
+            }
+        }
+
+        /// <summary>
         /// 名称マスタの呼び出しを要求します。
         /// </summary>
         private async void requestMeishoMaster()

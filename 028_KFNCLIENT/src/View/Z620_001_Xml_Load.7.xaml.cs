@@ -23,7 +23,6 @@ using ZENRARIA.DataObject.Base;
 
 using K_FN_CLIENT.Utility;
 
-using K_FN_CAD_CLIENT.Utility;
 
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
