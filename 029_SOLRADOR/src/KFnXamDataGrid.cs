@@ -23,7 +23,16 @@ namespace SOLRADOR
 
             NO_HOOK,
 
-            EXCEPT_ENTER
+            EXCEPT_ENTER,
+
+            /// <summary>すべてのキーをフックする（DEFAULT の別名）</summary>
+            ALL = DEFAULT,
+
+            /// <summary>キーをフックしない（NO_HOOK の別名）</summary>
+            NONE = NO_HOOK,
+
+            /// <summary>キーをフックしない（NO_HOOK の別名）</summary>
+            HOOK_NONE = NO_HOOK
         }
 
         private const double ZOOM_MINVALUE = 0.5;

@@ -29,6 +29,20 @@ namespace IG_CLIENT_CUSTOM
         }
 
         /// <summary>
+        /// コンストラクタ（ログイン画面など、ログイン前に表示する画面用）
+        /// </summary>
+        /// <param name="isLoginWindow">ログイン前に表示する画面かどうか</param>
+        public KXamRibbonWindow(bool isLoginWindow) : this()
+        {
+            this.IsLoginWindow = isLoginWindow;
+        }
+
+        /// <summary>
+        /// ログイン前に表示する画面かどうかを取得します。
+        /// </summary>
+        public bool IsLoginWindow { get; private set; }
+
+        /// <summary>
         /// 更新フラグ（画面の内容が変更され、未更新のデータがあるかどうか）
         /// </summary>
         protected bool updateFlg;

@@ -162,6 +162,8 @@ namespace Infragistics.Windows.DataPresenter
 
         /// <summary>Whether cells of this field may be edited (Settings.AllowEdit).</summary>
         public bool? AllowEdit { get { return this.Settings.AllowEdit; } set { this.Settings.AllowEdit = value; } }
+        /// <summary>Style of this field's cell editors (Settings.EditorStyle).</summary>
+        public Style EditorStyle { get { return this.Settings.EditorStyle; } set { this.Settings.EditorStyle = value; } }
         public bool IsReadOnly { get { return this.AllowEdit == false; } set { this.AllowEdit = !value; } }
         public bool IsEnabled { get; set; } = true;
         public bool IsTabStop { get; set; } = true;
@@ -1079,8 +1081,26 @@ namespace Infragistics.Windows.DataPresenter.Events
 
     public class ClipboardCopyingEventArgs : CancelableRoutedEventArgs
     {
-        public ClipboardCopyingEventArgs(IList<Cell> cells) { this.Cells = new ReadOnlyCollection<Cell>(cells); }
+        public ClipboardCopyingEventArgs(IList<Cell> cells)
+        {
+            this.Cells = new ReadOnlyCollection<Cell>(cells);
+            var records = cells.Select(c => c.Record).Distinct().ToList();
+            var fields = cells.Select(c => c.Field).Distinct().ToList();
+            this.Values = new CellValueHolder[records.Count, fields.Count];
+            for (var i = 0; i < records.Count; i++)
+                for (var j = 0; j < fields.Count; j++)
+                {
+                    var cell = cells.FirstOrDefault(c => c.Record == records[i] && c.Field == fields[j]);
+                    this.Values[i, j] = new CellValueHolder(cell != null ? cell.Value : null, false);
+                }
+        }
         public ReadOnlyCollection<Cell> Cells { get; }
+        /// <summary>Number of records (rows) copied.</summary>
+        public int RecordCount { get { return this.Values.GetLength(0); } }
+        /// <summary>Number of fields (columns) copied.</summary>
+        public int FieldCount { get { return this.Values.GetLength(1); } }
+        /// <summary>Copied values by [record, field]; the handler may change them.</summary>
+        public CellValueHolder[,] Values { get; }
     }
 
     public class RecordsDeletingEventArgs : CancelableRoutedEventArgs

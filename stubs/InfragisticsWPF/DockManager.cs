@@ -1,4 +1,4 @@
-// Stand-in for Infragistics.Windows.DockManager (XamDockManager, panes, floating tool windows) and Infragistics.Themes
+// Stand-in for Infragistics.Windows.DockManager (XamDockManager with its active pane and layout save/load, panes, floating tool windows) and Infragistics.Themes
 // (theme base classes): plain WPF containers, written from the project's callers.
 using System;
 using System.Collections.Generic;
@@ -19,6 +19,91 @@ namespace Infragistics.Windows.DockManager
 
         protected virtual void OnToolWindowLoaded(PaneToolWindowEventArgs e) { var h = this.ToolWindowLoaded; if (h != null) h(this, e); }
         protected virtual void OnToolWindowUnloaded(PaneToolWindowEventArgs e) { var h = this.ToolWindowUnloaded; if (h != null) h(this, e); }
+
+        public XamDockManager()
+        {
+            this.AddHandler(System.Windows.Input.Keyboard.GotKeyboardFocusEvent, new System.Windows.Input.KeyboardFocusChangedEventHandler(this.OnFocusMoved), true);
+        }
+
+        /// <summary>The pane holding the keyboard focus (last one focused).</summary>
+        public ContentPane ActivePane { get; private set; }
+
+        /// <summary>Raised when the keyboard focus moves into another content pane.</summary>
+        public event RoutedPropertyChangedEventHandler<ContentPane> ActivePaneChanged;
+
+        private void OnFocusMoved(object sender, System.Windows.Input.KeyboardFocusChangedEventArgs e)
+        {
+            var d = e.NewFocus as DependencyObject;
+            while (d != null && !(d is ContentPane) && !ReferenceEquals(d, this))
+            {
+                d = (d is System.Windows.Media.Visual) ? System.Windows.Media.VisualTreeHelper.GetParent(d) : LogicalTreeHelper.GetParent(d);
+            }
+            var pane = d as ContentPane;
+            if (pane == null || ReferenceEquals(pane, this.ActivePane)) return;
+            var old = this.ActivePane;
+            this.ActivePane = pane;
+            var h = this.ActivePaneChanged;
+            if (h != null) h(this, new RoutedPropertyChangedEventArgs<ContentPane>(old, pane));
+        }
+
+        /// <summary>Named panes of the layout (split panes and content panes, nested).</summary>
+        private IEnumerable<FrameworkElement> NamedPanes()
+        {
+            var stack = new Stack<FrameworkElement>(this.Panes);
+            while (stack.Count > 0)
+            {
+                var e = stack.Pop();
+                if (!string.IsNullOrEmpty(e.Name)) yield return e;
+                var split = e as SplitPane;
+                if (split != null) foreach (var child in split.Panes) stack.Push(child);
+            }
+        }
+
+        /// <summary>Layout of the named panes (size, share, location, pinned, visibility) as an XML string.</summary>
+        public string SaveLayout()
+        {
+            var root = new System.Xml.Linq.XElement("xamDockManager");
+            foreach (var e in this.NamedPanes())
+            {
+                var x = new System.Xml.Linq.XElement("pane",
+                    new System.Xml.Linq.XAttribute("name", e.Name),
+                    new System.Xml.Linq.XAttribute("width", e.Width.ToString(System.Globalization.CultureInfo.InvariantCulture)),
+                    new System.Xml.Linq.XAttribute("height", e.Height.ToString(System.Globalization.CultureInfo.InvariantCulture)),
+                    new System.Xml.Linq.XAttribute("relativeSize", SplitPane.GetRelativeSize(e).ToString(System.Globalization.CultureInfo.InvariantCulture)),
+                    new System.Xml.Linq.XAttribute("visibility", e.Visibility));
+                var content = e as ContentPane;
+                if (content != null)
+                {
+                    x.Add(new System.Xml.Linq.XAttribute("location", content.PaneLocation), new System.Xml.Linq.XAttribute("pinned", content.IsPinned));
+                }
+                root.Add(x);
+            }
+            return root.ToString(System.Xml.Linq.SaveOptions.DisableFormatting);
+        }
+
+        /// <summary>Applies a layout written by SaveLayout to the panes of the same names.</summary>
+        public void LoadLayout(string layout)
+        {
+            var root = System.Xml.Linq.XElement.Parse(layout);
+            var panes = new Dictionary<string, FrameworkElement>();
+            foreach (var e in this.NamedPanes()) panes[e.Name] = e;
+            var inv = System.Globalization.CultureInfo.InvariantCulture;
+            foreach (var x in root.Elements("pane"))
+            {
+                FrameworkElement e;
+                if (!panes.TryGetValue((string)x.Attribute("name") ?? string.Empty, out e)) continue;
+                e.Width = double.Parse((string)x.Attribute("width"), inv);
+                e.Height = double.Parse((string)x.Attribute("height"), inv);
+                SplitPane.SetRelativeSize(e, Size.Parse((string)x.Attribute("relativeSize")));
+                e.Visibility = (Visibility)Enum.Parse(typeof(Visibility), (string)x.Attribute("visibility"));
+                var content = e as ContentPane;
+                if (content != null && x.Attribute("location") != null)
+                {
+                    content.PaneLocation = (PaneLocation)Enum.Parse(typeof(PaneLocation), (string)x.Attribute("location"));
+                    content.IsPinned = bool.Parse((string)x.Attribute("pinned"));
+                }
+            }
+        }
     }
 
     /// <summary>A pane split into content panes; RelativeSize sets each child's share.</summary>

@@ -29,7 +29,7 @@ namespace Infragistics.Windows.Ribbon
         public ApplicationMenu2010 ApplicationMenu2010 { get; set; }
         public TabItemAreaToolbar TabItemAreaToolbar { get; set; }
         public RibbonTabItem SelectedTab { get; set; }
-        public QuickAccessToolbar QuickAccessToolbar { get; } = new QuickAccessToolbar();
+        public QuickAccessToolbar QuickAccessToolbar { get; set; } = new QuickAccessToolbar();
     }
 
     /// <summary>A ribbon tab holding groups.</summary>
@@ -56,6 +56,9 @@ namespace Infragistics.Windows.Ribbon
         public static readonly DependencyProperty IsOpenProperty = DependencyProperty.Register("IsOpen", typeof(bool), typeof(ApplicationMenu2010));
         public bool IsOpen { get { return (bool)GetValue(IsOpenProperty); } set { SetValue(IsOpenProperty, value); } }
     }
+
+    /// <summary>A separator line between entries of the application menu.</summary>
+    public class ApplicationMenu2010Separator : Separator { }
 
     /// <summary>The quick access toolbar above the ribbon.</summary>
     public class QuickAccessToolbar : ItemsControl { }

@@ -1,4 +1,5 @@
-// Stand-in for Infragistics.Windows (Utilities), Infragistics.Windows.Themes and Infragistics.Windows.Controls:
+// Stand-in for Infragistics.Windows (Utilities), Infragistics.Windows.Themes, Infragistics.Windows.Controls and
+// Infragistics.Windows.Helpers (FocusWithinManager):
 // the helper and enum types the project's code calls, written from its callers.
 using System;
 using System.Windows;
@@ -144,4 +145,62 @@ namespace Infragistics.Windows.Controls
 
     /// <summary>How record containers are generated.</summary>
     public enum ItemContainerGenerationMode { Virtualize, Recycle, PreLoad, LazyLoad }
+}
+
+namespace Infragistics.Windows.Helpers
+{
+    using System.Collections.Generic;
+    using System.Windows.Input;
+    using System.Windows.Media;
+
+    /// <summary>
+    /// Tracks whether the keyboard focus lies within elements of registered types (IsFocusWithin) and calls the
+    /// type's callback when that changes.
+    /// </summary>
+    public static class FocusWithinManager
+    {
+        private static readonly Dictionary<Type, PropertyChangedCallback> callbacks = new Dictionary<Type, PropertyChangedCallback>();
+
+        public static readonly DependencyProperty IsFocusWithinProperty = DependencyProperty.RegisterAttached(
+            "IsFocusWithin", typeof(bool), typeof(FocusWithinManager), new PropertyMetadata(false, OnIsFocusWithinChanged));
+
+        public static bool GetIsFocusWithin(DependencyObject d) { return (bool)d.GetValue(IsFocusWithinProperty); }
+
+        /// <summary>Starts tracking elements of the type; the callback gets the old and new IsFocusWithin.</summary>
+        public static void RegisterType(Type type, PropertyChangedCallback callback)
+        {
+            callbacks[type] = callback;
+            EventManager.RegisterClassHandler(type, Keyboard.GotKeyboardFocusEvent, new KeyboardFocusChangedEventHandler(OnFocusChanged), true);
+            EventManager.RegisterClassHandler(type, Keyboard.LostKeyboardFocusEvent, new KeyboardFocusChangedEventHandler(OnFocusChanged), true);
+        }
+
+        private static void OnFocusChanged(object sender, KeyboardFocusChangedEventArgs e)
+        {
+            var element = sender as DependencyObject;
+            if (element == null) return;
+            element.SetValue(IsFocusWithinProperty, IsWithin(element, e.NewFocus as DependencyObject));
+        }
+
+        private static bool IsWithin(DependencyObject ancestor, DependencyObject d)
+        {
+            for (; d != null; d = (d is Visual || d is System.Windows.Media.Media3D.Visual3D) ? VisualTreeHelper.GetParent(d) : LogicalTreeHelper.GetParent(d))
+            {
+                if (ReferenceEquals(d, ancestor)) return true;
+            }
+            return false;
+        }
+
+        private static void OnIsFocusWithinChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+        {
+            for (var type = d.GetType(); type != null; type = type.BaseType)
+            {
+                PropertyChangedCallback callback;
+                if (callbacks.TryGetValue(type, out callback))
+                {
+                    callback(d, e);
+                    return;
+                }
+            }
+        }
+    }
 }

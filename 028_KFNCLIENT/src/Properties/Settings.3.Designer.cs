@@ -372,10 +372,10 @@ namespace K_FN_CLIENT.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
-        public string BUKEN_MEISHO_MASTER {
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool BUKEN_MEISHO_MASTER {
             get {
-                return ((string)(this["BUKEN_MEISHO_MASTER"]));
+                return ((bool)(this["BUKEN_MEISHO_MASTER"]));
             }
             set {
                 this["BUKEN_MEISHO_MASTER"] = value;

@@ -45,7 +45,7 @@ namespace K_FN_CLIENT.Utility
         private const string SQL_STATE = "SQLState";
         //解凍プログラムunlhaのメソッドインポート
         [System.Runtime.InteropServices.DllImport("unlha32", EntryPoint = "Unlha")]
-        extern private static int Unlha(
+        extern internal static int Unlha(
              int hwnd,
              string szCmdLine,
              string szOutput,

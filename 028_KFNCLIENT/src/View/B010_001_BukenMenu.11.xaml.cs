@@ -1,7 +1,7 @@
 using IG_CLIENT_CUSTOM;
+using Infragistics.Windows;
 using Infragistics.Windows.Controls;
 using Infragistics.Windows.DataPresenter;
-using K_FN_CAD_CLIENT;
 using PRINELIX;
 using PRINELIX.Utility;
 using SOLREMEX.Constant;

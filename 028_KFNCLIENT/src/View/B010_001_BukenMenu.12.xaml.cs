@@ -183,7 +183,7 @@ namespace K_FN_CLIENT.View
         /// の物件を開く
         /// </summary>
         /// <returns></returns>
-        private async Task<bool> recentlyOpenBuken()
+        public async Task<bool> OpenBuken_Executed()
         {
             if (this.activeBuken.BUKEN_NM != null)
             {

@@ -8,6 +8,7 @@ using IG_CLIENT_CUSTOM;
 using K_FN_CAD_CLIENT;
 using K_FN_CLIENT_USER;
 using SOLREMEX.DataObject;
+using DObject = SOLREMEX.DataObject.DObject;
 using ZENRARIA.DataObject;
 using Microsoft.Win32;
 using K_FN_CLIENT.Resource;

@@ -19,506 +19,506 @@ namespace K_FN_CLIENT.View
         {
             // 建物データ更新保存
             CommandBindings.Add(new CommandBinding(
-              this.FukugenSaveData,
+              FukugenSaveData,
                FukugenSaveData_Executed,
                refModeCanExecute)
             );
 
             // 建物データ削除
             CommandBindings.Add(new CommandBinding(
-                this.DelSaveData,
+                DelSaveData,
                DelSaveData_Executed,
                refModeCanExecute)
             );
 
             // 現図面を建物対象へ複写。
             CommandBindings.Add(new CommandBinding(
-                this.CopyZumen,
+                CopyZumen,
                CopyZumen_Executed,
                refModeCanExecute)
             );
 
             // 現図面を削除
             CommandBindings.Add(new CommandBinding(
-                this.DelZumen,
+                DelZumen,
                DelZumen_Executed,
                refModeCanExecute)
             );
 
             // 現図面を保存
             CommandBindings.Add(new CommandBinding(
-                this.AshukuHozonZumen,
+                AshukuHozonZumen,
                AshukuHozonZumen_Executed,
                refModeCanExecute)
             );
 
             // 現図面を開く
             CommandBindings.Add(new CommandBinding(
-                this.AshukuReadZumen,
+                AshukuReadZumen,
                AshukuReadZumen_Executed,
                refModeCanExecute)
             );
 
             // 現図面の名称を変更
             CommandBindings.Add(new CommandBinding(
-                this.RenameZumen,
+                RenameZumen,
                RenameZumen_Executed,
                refModeCanExecute)
             );
 
             // 納入仕様書計上名称マスタメンテナンス
             CommandBindings.Add(new CommandBinding(
-                this.MainteShiageMeisho,
+                MainteShiageMeisho,
                MainteShiageMeisho_Executed,
                refModeCanExecute)
             );
 
             // 単位マスタメンテナンス
             CommandBindings.Add(new CommandBinding(
-                this.MainteTani,
+                MainteTani,
                MainteTani_Executed,
                refModeCanExecute)
             );
 
             // 用途マスタメンテナンス
             CommandBindings.Add(new CommandBinding(
-                this.MainteYoto,
+                MainteYoto,
                MainteYoto_Executed,
                refModeCanExecute)
             );
 
             // 構造記号マスタメンテナンス
             CommandBindings.Add(new CommandBinding(
-                this.MainteKozo,
+                MainteKozo,
                MainteKozo_Executed,
                refModeCanExecute)
             );
 
             // 納入リストケ項目マスタメンテナンス
             CommandBindings.Add(new CommandBinding(
-                this.MainteShiageList,
+                MainteShiageList,
                MainteShiageList_Executed,
                refModeCanExecute)
             );
 
             // 形立図マスタメンテナンス
             CommandBindings.Add(new CommandBinding(
-                this.MainteSugatazu,
+                MainteSugatazu,
                MainteSugatazu_Executed,
                refModeCanExecute )
             );
 
             // 自由座標
             CommandBindings.Add(new CommandBinding(
-                this.MainteTategu,
+                MainteTategu,
                MainteTategu_Executed,
                refModeCanExecute)
             );
             
             // 学習
             CommandBindings.Add(new CommandBinding(
-                this.MainteGakushu,
+                MainteGakushu,
                MainteGakushu_Executed,
                refModeCanExecute )
             );
 
             // ログインユーザーの切替
             CommandBindings.Add(new CommandBinding(
-                this.SeteiLoginUser,
+                SeteiLoginUser,
                SeteiLoginUser_Executed,
                refModeCanExecute )
             );
 
             // 納入仕様書グループ.mdb メンテナンス
             CommandBindings.Add(new CommandBinding(
-                this.MainteShiageGroup,
+                MainteShiageGroup,
                 MainteShiageGroup_Executed,
                 refModeCanExecute)
             );
 
             // 形状関連マスタメンテナンス
             CommandBindings.Add(new CommandBinding(
-                this.MainteShiageKikakuKanren,
+                MainteShiageKikakuKanren,
                 MainteShiageKikakuKanren_Executed,
                 refModeCanExecute)
             );
 
             // 納入仕様書計上名称 複写
             CommandBindings.Add(new CommandBinding(
-                this.CopyShiageMeisho,
+                CopyShiageMeisho,
                CopyShiageMeisho_Executed,
                refModeCanExecute)
             );
 
             // 納入リスト項目を複写。
             CommandBindings.Add(new CommandBinding(
-                this.CopyShiageList,
+                CopyShiageList,
                CopyShiageList_Executed,
                refModeCanExecute)
             );
 
             // 納入仕様書計上名称 削除
             CommandBindings.Add(new CommandBinding(
-                this.DelShiageMeisho,
+                DelShiageMeisho,
                DelShiageMeisho_Executed,
                refModeCanExecute)
             );
 
             // 納入リスト項目 削除
             CommandBindings.Add(new CommandBinding(
-                this.DelShiageList,
+                DelShiageList,
                DelShiageList_Executed,
                refModeCanExecute)
             );
 
             // 納入仕様書計上名称 名前変更
             CommandBindings.Add(new CommandBinding(
-                this.RenameShiageMeisho,
+                RenameShiageMeisho,
                RenameShiageMeisho_Executed,
                refModeCanExecute)
             );
 
             // 納入リスト項目 名前変更
             CommandBindings.Add(new CommandBinding(
-                this.RenameShiageList,
+                RenameShiageList,
                RenameShiageList_Executed,
                refModeCanExecute)
             );
 
             // 納入仕様書計上名称 保存
             CommandBindings.Add(new CommandBinding(
-                this.AshukuHozonShiageMeisho,
+                AshukuHozonShiageMeisho,
                AshukuHozonShiageMeisho_Executed,
                refModeCanExecute)
             );
 
             // 納入リスト項目 保存
             CommandBindings.Add(new CommandBinding(
-                this.AshukuHozonShiageList,
+                AshukuHozonShiageList,
                AshukuHozonShiageList_Executed,
                refModeCanExecute)
             );
 
             // 納入仕様書計上名称＋納入リスト項目 保存
             CommandBindings.Add(new CommandBinding(
-                this.AshukuHozonSystem,
+                AshukuHozonSystem,
                AshukuHozonSystem_Executed,
                refModeCanExecute)
             );
 
             // 納入仕様書計上名称 開く
             CommandBindings.Add(new CommandBinding(
-                this.AshukuReadShiageMeisho,
+                AshukuReadShiageMeisho,
                AshukuReadShiageMeisho_Executed,
                refModeCanExecute)
             );
 
             // 納入リスト項目 開く
             CommandBindings.Add(new CommandBinding(
-                this.AshukuReadShiageList,
+                AshukuReadShiageList,
                AshukuReadShiageList_Executed,
                refModeCanExecute)
             );
 
             // 納入仕様書計上名称＋納入リスト項目 開く
             CommandBindings.Add(new CommandBinding(
-                this.AshukuReadSystem,
+                AshukuReadSystem,
                AshukuReadSystem_Executed,
                refModeCanExecute)
             );
 
             // 納入仕様書復帰マスタ取り込み
             CommandBindings.Add(new CommandBinding(
-                this.ShufukuMaster,
+                ShufukuMaster,
                ShufukuMaster_Executed,
                refModeCanExecute)
             );
 
             // マスタ廃棄データの削除
             CommandBindings.Add(new CommandBinding(
-                this.ClearMasterHaita,
+                ClearMasterHaita,
                ClearMasterHaita_Executed,
                refModeCanExecute)
             );
 
             // IFC読込
             CommandBindings.Add(new CommandBinding(
-                this.InputIfc,
+                InputIfc,
                InputIfc_Executed,
                refModeCanExecute)
             );
 
             // 建物データ
             CommandBindings.Add(new CommandBinding(
-                this.DirectBuken,
+                DirectBuken,
                DirectBuken_Executed,
                refModeCanExecute)
             );
 
             // 納入仕様書計上名称
             CommandBindings.Add(new CommandBinding(
-                this.DirectMeisho,
+                DirectMeisho,
                DirectMeisho_Executed,
                refModeCanExecute)
             );
 
             // 納入リスト項目
             CommandBindings.Add(new CommandBinding(
-                this.DirectListFile,
+                DirectListFile,
                DirectListFile_Executed,
                refModeCanExecute)
             );
 
             // 納入仕様書計上名称＋納入リスト項目
             CommandBindings.Add(new CommandBinding(
-                this.DirectSystem,
+                DirectSystem,
                DirectSystem_Executed,
                refModeCanExecute)
             );
 
             // （非推奨）建物データを開く
             CommandBindings.Add(new CommandBinding(
-                this.ReadAshukuBuken,
+                ReadAshukuBuken,
                ReadAshukuBuken_Executed,
                refModeCanExecute)
             );
 
             // （非推奨）納入仕様書計上名称を開く
             CommandBindings.Add(new CommandBinding(
-                this.ReadAshukuMeisho,
+                ReadAshukuMeisho,
                ReadAshukuMeisho_Executed,
                refModeCanExecute)
             );
 
             // （非推奨）納入リストファイル名を開く
             CommandBindings.Add(new CommandBinding(
-                this.ReadAshukuListFile,
+                ReadAshukuListFile,
                ReadAshukuListFile_Executed,
                refModeCanExecute)
             );
 
             // （非推奨）納入仕様書計上名称＋納入リスト項目名 を開く
             CommandBindings.Add(new CommandBinding(
-                this.ReadAshukuSystem,
+                ReadAshukuSystem,
                ReadAshukuSystem_Executed,
                refModeCanExecute)
             );
 
             // 建物データ
             CommandBindings.Add(new CommandBinding(
-                this.OutputBuken,
+                OutputBuken,
                OutputBuken_Executed,
                Buken_CanExecute)
             );
 
             // 納入仕様書計上名称
             CommandBindings.Add(new CommandBinding(
-                this.OutputMeisho,
+                OutputMeisho,
                OutputMeisho_Executed,
                refModeCanExecute)
             );
 
             // 納入リスト項目
             CommandBindings.Add(new CommandBinding(
-                this.OutputListFile,
+                OutputListFile,
                OutputListFile_Executed,
                refModeCanExecute)
             );
 
             // 納入仕様書計上名称＋納入リスト項目
             CommandBindings.Add(new CommandBinding(
-                this.OutputSystem,
+                OutputSystem,
                OutputSystem_Executed,
                refModeCanExecute)
             );
 
             // 全体設定
             CommandBindings.Add(new CommandBinding(
-                this.SeteiOption,
+                SeteiOption,
                SeteiOption_Executed,
                refModeCanExecute)
             );
 
             // 計算条件設定
             CommandBindings.Add(new CommandBinding(
-                this.SeteiKeisanJoken,
+                SeteiKeisanJoken,
                SeteiKeisanJoken_Executed,
                refModeCanExecute)
             );
 
             // 自動演算設定
             CommandBindings.Add(new CommandBinding(
-                this.SeteiJidoEnzan,
+                SeteiJidoEnzan,
                SeteiJidoEnzan_Executed,
                refModeCanExecute)
             );
 
             // メモ入力殖設定
             CommandBindings.Add(new CommandBinding(
-                this.SeteiMemoryShiki,
+                SeteiMemoryShiki,
                SeteiMemoryShiki_Executed,
                refModeCanExecute)
             );
 
             // 概要設計書コメント
             CommandBindings.Add(new CommandBinding(
-                this.SeteiGaiyoComment,
+                SeteiGaiyoComment,
                SeteiGaiyoComment_Executed,
                refModeCanExecute)
             );
 
             // コンパスファイル出力設定
             CommandBindings.Add(new CommandBinding(
-                this.SeteiOutputCompassText,
+                SeteiOutputCompassText,
                SeteiOutputCompassText_Executed,
                refModeCanExecute)
             );
 
             // プリントアウト
             CommandBindings.Add(new CommandBinding(
-                this.SeteiPrintOut,
+                SeteiPrintOut,
                SeteiPrintOut_Executed,
                refModeCanExecute)
             );
 
             // 不整合チェック
             CommandBindings.Add(new CommandBinding(
-                this.CheckFuseigo,
+                CheckFuseigo,
                CheckFuseigo_Executed,
                refModeCanExecute)
             );
 
             // バージョン情報
             CommandBindings.Add(new CommandBinding(
-                this.VersionInfo,
+                VersionInfo,
                VersionInfo_Executed)
             );
 
             // オプション品番
             CommandBindings.Add(new CommandBinding(
-                this.OptionCode,
+                OptionCode,
                OptionCode_Executed,
                refModeCanExecute
             ));
 
             // セッション情報
             CommandBindings.Add(new CommandBinding(
-                this.SystemLoginInfo,
+                SystemLoginInfo,
                SystemLoginInfo_Executed)
             );
 
             // データ利用状況確認
             CommandBindings.Add(new CommandBinding(
-                this.DataUsedCheck,
+                DataUsedCheck,
                DataUsedCheck_Executed)
             );
 
             // FAQ
             CommandBindings.Add(new CommandBinding(
-                this.ShowFAQ,
+                ShowFAQ,
                ShowFAQ_Executed)
             );
             // お問い合わせ
             CommandBindings.Add(new CommandBinding(
-                this.ShowRequestForm,
+                ShowRequestForm,
                ShowRequestForm_Executed)
             );
             // マニュアルサイト
             CommandBindings.Add(new CommandBinding(
-                this.ShowUserPage,
+                ShowUserPage,
                ShowUserPage_Executed)
             );
             // チャットボット
             CommandBindings.Add(new CommandBinding(
-                this.ShowChatBot,
+                ShowChatBot,
                ShowChatBot_Executed)
             );
 
             // 現図面を保存
             CommandBindings.Add(new CommandBinding(
-                this.AshukuDockingZumen,
+                AshukuDockingZumen,
                AshukuDockingZumen_Executed,
                refModeCanExecute)
             );
 
             // 帳票情報＞建物データを読込
             CommandBindings.Add(new CommandBinding(
-                this.DirectReadFNSSBuken,
+                DirectReadFNSSBuken,
                DirectReadFNSSBuken_Executed,
                refModeCanExecute)
             );
             // 帳票情報＞仕様書計上名称を読込
             CommandBindings.Add(new CommandBinding(
-                this.DirectReadFNSSMeisho,
+                DirectReadFNSSMeisho,
                DirectReadFNSSMeisho_Executed,
                refModeCanExecute)
             );
             // 帳票情報＞仕様書計上名称＋リスト項目を読込
             CommandBindings.Add(new CommandBinding(
-                this.DirectReadFNSSListFile,
+                DirectReadFNSSListFile,
                DirectReadFNSSListFile_Executed,
                refModeCanExecute)
             );
             // 帳票情報＞建物＋仕様書計上名称＋リスト項目を読込
             CommandBindings.Add(new CommandBinding(
-                this.DirectReadFNSSSystem,
+                DirectReadFNSSSystem,
                DirectReadFNSSSystem_Executed,
                refModeCanExecute)
             );
 
             // 帳票情報＞建物データを開く
             CommandBindings.Add(new CommandBinding(
-                this.AshukuReadFNSSBuken,
+                AshukuReadFNSSBuken,
                AshukuReadFNSSBuken_Executed,
                refModeCanExecute)
             );
             // 帳票情報＞仕様書計上名称を開く
             CommandBindings.Add(new CommandBinding(
-                this.AshukuReadFNSSMeisho,
+                AshukuReadFNSSMeisho,
                AshukuReadFNSSMeisho_Executed,
                refModeCanExecute)
             );
             // 帳票情報＞仕様書計上名称＋リスト項目名を開く
             CommandBindings.Add(new CommandBinding(
-                this.AshukuReadFNSSListFile,
+                AshukuReadFNSSListFile,
                AshukuReadFNSSListFile_Executed,
                refModeCanExecute)
             );
             // 帳票情報＞建物＋仕様書計上名称＋リスト項目名を開く
             CommandBindings.Add(new CommandBinding(
-                this.AshukuReadFNSSSystem,
+                AshukuReadFNSSSystem,
                AshukuReadFNSSSystem_Executed,
                refModeCanExecute)
             );
 
             // 帳票情報＞建物データを保存
             CommandBindings.Add(new CommandBinding(
-                this.AhukuHozonFNSSBuken,
+                AhukuHozonFNSSBuken,
                AhukuHozonFNSSBuken_Executed,
                refModeCanExecute)
             );
             // 帳票情報＞仕様書計上名称を保存
             CommandBindings.Add(new CommandBinding(
-                this.AhukuHozonFNSSMeisho,
+                AhukuHozonFNSSMeisho,
                AhukuHozonFNSSMeisho_Executed,
                refModeCanExecute)
             );
             // 帳票情報＞仕様書計上名称＋リスト項目名を保存
             CommandBindings.Add(new CommandBinding(
-                this.AhukuHozonFNSSListFile,
+                AhukuHozonFNSSListFile,
                AhukuHozonFNSSListFile_Executed,
                refModeCanExecute)
             );
             // 帳票情報＞建物＋仕様書計上名称＋リスト項目名を保存
             CommandBindings.Add(new CommandBinding(
-                this.AhukuHozonFNSSSystem,
+                AhukuHozonFNSSSystem,
                AhukuHozonFNSSSystem_Executed,
                refModeCanExecute)
             );
 
             // 物件比較データを開く
             CommandBindings.Add(new CommandBinding(
-                this.Bukenhikaku,
+                Bukenhikaku,
                 CallBukenHikakuDataBtnClick,
                 refModeCanExecute)
             );

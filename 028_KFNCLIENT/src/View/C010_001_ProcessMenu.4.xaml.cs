@@ -59,7 +59,7 @@ namespace K_FN_CLIENT.View {
 
         #region プロジェクトオープン、お知らせ起動
 
-        public static async Task<bool> CallBukenMenuAsync(Window owner, UdtBukenKanri bukenInf, string bukenFullName, bool isShinki) {
+        public static async Task<bool> Execute(Window owner, UdtBukenKanri bukenInf, string bukenFullName, bool isShinki) {
             C010_001_ProcessMenu processMenu = null;
             var client = KHttpClient.Instance;
             HttpResponseMessage response = null;

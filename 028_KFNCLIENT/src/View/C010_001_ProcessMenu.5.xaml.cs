@@ -129,7 +129,7 @@ namespace K_FN_CLIENT.View
 
     private async Task<string> ExecCurrentPathAsync(string functionName, UdtProofErrorInf proofErrorInf)
     {
-      if (modalGamenType != MODAL_TYPE.NONE)
+      if (modalGamenType != MODAL_TYPE.NOTHING)
       {
         string message = null;
         switch (modalGamenType)

@@ -17,7 +17,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// 全工程用エラー情報画面表示
         /// </summary>
-        private async void ShowAllErrorList()
+        internal async void ShowAllErrorList()
         {
             await ExecuteErrorList(false, default(FnCommonConstant.SHOW_ERROR_LIST_LANDANIA_TYPE));
         }

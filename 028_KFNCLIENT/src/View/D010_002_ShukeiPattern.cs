@@ -508,7 +508,7 @@ namespace K_FN_CLIENT.View
         /// 非同期コンストラクター
         /// </summary>
         /// <returns></returns>
-        public static async Task<D010_002_ShukeiPattern> Instance(C010_001_ProcessMenu processMenu)
+        public static async Task<D010_002_ShukeiPattern> Execute(C010_001_ProcessMenu processMenu)
         {
             //--------------------------------------------------
             // 排他チェック

@@ -96,41 +96,5 @@ namespace K_FN_CLIENT.View
             // サービス戻り値の取り出し
             return ServiceUtility.GetResponseObject<WsMokuzaiLandaniaInf>(response);
         }
-
-        /// <summary>
-        /// 更新サービス呼び出し処理
-        /// </summary>
-        private static async Task<bool> writeMokuzaiData(IEnumerable<UdtMokuzaiHontaiInf> hontai, IEnumerable<UdtMokuzaiTosoInf> toso)
-        {
-            var dobj = DObjClientUserInfo.Instance;
-            var request = new WsMokuzaiLandaniaInf()
-            {
-                DBConnection = dobj.DBConnection,
-                SystemUserName = dobj.SystemUserInfo.USER_NM,
-                BukenName = dobj.SelectedBuken.BUKEN_NM,
-                HontaiList = hontai,
-                TosoList = toso,
-                KikakuList = null,
-                TosoKiKakuList = null
-            };
-
-            // サービス呼び出し
-            KHttpClient kClient = KHttpClient.Instance;
-            HttpResponseMessage response = await kClient.SendAbsoluteRequestAsync("L010_CheckCalc.svc/WriteMokuzaiData", request);
-
-            // 処理ステータスを取得
-            string status = ServiceUtility.GetStatus(response);
-            if (EnumExtensions.ToEnum<ServiceStatusConstant.L010_WRITE_MOKUZAI>(status) != ServiceStatusConstant.L010_WRITE_MOKUZAI.NORMAL)
-            {
-                Application.Current.Dispatcher.Invoke((Action)(() =>
-                {
-                    MessageBox.Show(Message.EZ999_004, string.Empty, MessageBoxButton.OK, MessageBoxImage.Exclamation);
-                }));
-
-                return false;
-            }
-
-            return true;
-        }
     }
 }

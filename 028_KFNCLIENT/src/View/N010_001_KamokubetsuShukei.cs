@@ -353,5 +353,16 @@ namespace K_FN_CLIENT.View
         }
         #endregion
 
+        /// <summary>
+        /// 画面タイトルを付けてメッセージボックスを表示
+        /// </summary>
+        /// <param name="messageBoxText">メッセージ</param>
+        /// <param name="button">ボタン</param>
+        /// <param name="icon">アイコン</param>
+        /// <returns>メッセージボックスの結果</returns>
+        private MessageBoxResult showMessageBox(string messageBoxText, MessageBoxButton button, MessageBoxImage icon)
+        {
+            return MessageBox.Show(this, messageBoxText, this.Title, button, icon);
+        }
     }
 }

@@ -6,7 +6,7 @@ namespace SOLREMEX.DataObject.UserDataType
     /// 部位集計帳票印刷で使用する立別データを定義するクラス。
     /// </summary>
     [DataContract]
-    public class UdtBuiShukeiTatePrintInf : ZENRARIA.DataObject.Base.KUserDataTypeBase
+    public partial class UdtBuiShukeiTatePrintInf : ZENRARIA.DataObject.Base.KUserDataTypeBase
     {
         #region プロパティー
         private bool? _TYPE_BETSU_FLG;

@@ -4,7 +4,7 @@ using System.Runtime.Serialization;
 namespace SOLREMEX.DataObject.UserDataType
 {
     [DataContract]
-    public class UdtBuiShukeiYokoPrintInf : KUserDataTypeBase
+    public partial class UdtBuiShukeiYokoPrintInf : KUserDataTypeBase
     {
         private bool? _TYPE_BETSU_FLG;
         /// <summary>

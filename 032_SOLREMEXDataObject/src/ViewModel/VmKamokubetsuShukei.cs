@@ -375,9 +375,9 @@ namespace SOLREMEX.DataObject.ViewModel
         }
 
         // 科目ツリー
-        private ObservableCollection<VmTree<UdtKamokuKagamiInf>> _TreeData;
+        private ObservableCollection<ZENRARIA.DataObject.ViewModel.VmTree<UdtKamokuKagamiInf>> _TreeData;
         [System.Runtime.Serialization.DataMember]
-        public ObservableCollection<VmTree<UdtKamokuKagamiInf>> TreeData
+        public ObservableCollection<ZENRARIA.DataObject.ViewModel.VmTree<UdtKamokuKagamiInf>> TreeData
         {
             get { return _TreeData; }
             set

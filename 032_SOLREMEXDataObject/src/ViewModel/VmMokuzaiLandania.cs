@@ -33,8 +33,8 @@ namespace SOLREMEX.DataObject.ViewModel
 		private double _HeyaZoomPersent = 1.0;
 
 		// 木材ツリー
-		private ObservableCollection<VmTree<UdtMokuzaiHeyaTreeInf>> _TreeInfo;
-		private VmTree<UdtMokuzaiHeyaTreeInf> _SelectedTreeInf;
+		private ObservableCollection<ZENRARIA.DataObject.ViewModel.VmTree<UdtMokuzaiHeyaTreeInf>> _TreeInfo;
+		private ZENRARIA.DataObject.ViewModel.VmTree<UdtMokuzaiHeyaTreeInf> _SelectedTreeInf;
 
 		private bool _IsTosoExpanded;
 
@@ -274,7 +274,7 @@ namespace SOLREMEX.DataObject.ViewModel
 		/// 部屋ツリーを取得・設定します。
 		/// </summary>
 		[DataMember]
-		public ObservableCollection<VmTree<UdtMokuzaiHeyaTreeInf>> TreeInfo
+		public ObservableCollection<ZENRARIA.DataObject.ViewModel.VmTree<UdtMokuzaiHeyaTreeInf>> TreeInfo
 		{
 			get
 			{
@@ -293,7 +293,7 @@ namespace SOLREMEX.DataObject.ViewModel
 		/// 現在選択されているツリー要素を取得・設定します
 		/// </summary>
 		[DataMember]
-		public VmTree<UdtMokuzaiHeyaTreeInf> SelectedTreeInf
+		public ZENRARIA.DataObject.ViewModel.VmTree<UdtMokuzaiHeyaTreeInf> SelectedTreeInf
 		{
 			get
 			{

@@ -270,12 +270,12 @@ namespace SOLREMEX.DataObject.ViewModel
         /// <summary>
         /// 部屋情報用ツリー
         /// </summary>
-        private ObservableCollection<VmTree<UdtShiageHeyaTreeInf>> _TreeInfo;
+        private ObservableCollection<ZENRARIA.DataObject.ViewModel.VmTree<UdtShiageHeyaTreeInf>> _TreeInfo;
 
         /// <summary>
         /// 選択した部屋
         /// </summary>
-        private VmTree<UdtShiageHeyaTreeInf> _SelectedTreeInf;
+        private ZENRARIA.DataObject.ViewModel.VmTree<UdtShiageHeyaTreeInf> _SelectedTreeInf;
 
         /// <summary>
         /// 割掃き表
@@ -1447,7 +1447,7 @@ namespace SOLREMEX.DataObject.ViewModel
         }
 
         [DataMember]
-        public ObservableCollection<VmTree<UdtShiageHeyaTreeInf>> TreeInfo
+        public ObservableCollection<ZENRARIA.DataObject.ViewModel.VmTree<UdtShiageHeyaTreeInf>> TreeInfo
         {
             get { return _TreeInfo; }
             set
@@ -1461,7 +1461,7 @@ namespace SOLREMEX.DataObject.ViewModel
         }
 
         [DataMember]
-        public VmTree<UdtShiageHeyaTreeInf> SelectedTreeInf
+        public ZENRARIA.DataObject.ViewModel.VmTree<UdtShiageHeyaTreeInf> SelectedTreeInf
         {
             get { return _SelectedTreeInf; }
             set

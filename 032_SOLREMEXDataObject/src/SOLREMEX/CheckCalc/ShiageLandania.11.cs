@@ -29,7 +29,7 @@ namespace SOLREMEX.CheckCalc
         /// <returns></returns>
         public static int CalcMemoryShiki(ObservableCollection<VmMemoryBukenInf> wmMemory, List<VmCodeNamePair<int, List<L010_CAL_ERROR>>> errorList,
             IEnumerable<UdtHeyaKeijoInf> heyaKeijo, UdtShiageHeyaInf shiageRoom, int kobaiKeisu, IEnumerable<UdtShotZahyoInf> shotZahyoInf,
-            UdtMemoryBukenInf targetMemoryBukenInf, List<L010_CAL_ERROR> errorSrt = null)
+            UdtMemoryBukenInf targetMemoryBukenInf = null, List<L010_CAL_ERROR> errorSrt = null)
         {
             int iRet = 0;
             int cnt = 1;

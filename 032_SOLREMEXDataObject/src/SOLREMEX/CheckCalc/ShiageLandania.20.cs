@@ -93,7 +93,7 @@ namespace SOLREMEX.CheckCalc
         /// 部屋形状の寸法を確認し、形状ごとの辺の長さ(HEN_A～HEN_X)を求める
         /// </summary>
         /// <returns>形状エラー(NONE: 正常)</returns>
-        private static FnShiageLandaniaConstant.ROOM_SHAPE_ERROR_LIST CalcHeyaShape(IEnumerable<UdtHeyaKeijoInf> heyaKeijo, UdtShiageHeyaInf shiageRoom)
+        public static FnShiageLandaniaConstant.ROOM_SHAPE_ERROR_LIST CalcHeyaShape(IEnumerable<UdtHeyaKeijoInf> heyaKeijo, UdtShiageHeyaInf shiageRoom)
         {
             if (!(shiageRoom.MAX_SUNPO_X > 0))
             {

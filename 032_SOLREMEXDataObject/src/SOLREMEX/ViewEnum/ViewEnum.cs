@@ -790,6 +790,12 @@ namespace SOLREMEX.ViewEnum
         _00_SYOSOKAI = 41,
         _10_GAIBU = 42,
         _20_NAIBU = 43,
+        /// <summary>外部（GAIBU の別名：エリア表示の切り替えで使用）</summary>
+        GAIB = GAIBU,
+        /// <summary>内部（NAIBU の別名：エリア表示の切り替えで使用）</summary>
+        NAI = NAIBU,
+        /// <summary>雑（ZATSU の別名：エリア周長を表示しない区分）</summary>
+        BAAI = ZATSU,
     }
 
     /// <summary>G100_OPERATION</summary>
@@ -2050,5 +2056,24 @@ namespace SOLREMEX.ViewEnum
         SHIAGE_LANDANIA = 3,
         SHIAGE_LIST = 4,
         TATEGU_LANDANIA = 5,
+    }
+
+    /// <summary>明細行の種類（部位別集計表の印刷：明細・小計・合計）</summary>
+    public enum DETAIL_TYPE
+    {
+        NONE = 0,
+        DETAIL = 1,
+        SUB_TOTAL = 2,
+        TOTAL = 3,
+    }
+
+    /// <summary>L010_WRITE_EDIT_CHECK_KBN（チェック計算精査テーブル反映の処理区分）</summary>
+    public enum L010_WRITE_EDIT_CHECK_KBN
+    {
+    }
+
+    /// <summary>L010_TRUNCATE_SHUKEI_TBL（チェック計算集計テーブルの処理区分）</summary>
+    public enum L010_TRUNCATE_SHUKEI_TBL
+    {
     }
 }
