@@ -19,10 +19,10 @@ namespace K_FN_CLIENT.View
 {
   public partial class C010_001_ProcessMenu : KXamRibbonWindow
   {
-    private async Task OpenWindowMasterAsync(
+    public async Task MeishoMasterRequest(
       FnCommonConstant.MASTER_SHUBETSU masterShubetsu,
-      FnCommonConstant.YOBIDASHI_MODE mode,
-      int? kamokuCd
+      FnCommonConstant.YOBIDASHI_MODE mode = FnCommonConstant.YOBIDASHI_MODE.NONE,
+      int? kamokuCd = null
     )
     {
       bool isMasterWindowOpenModePreset = mode != FnCommonConstant.YOBIDASHI_MODE.MASTER

@@ -77,7 +77,7 @@ namespace K_FN_CLIENT.View
             var index = -1;
 
             //読み込まれているConverterから名称マスタの種別に該当するものを抽出
-            if (null == settableMasterReferenceDataItem(out masterShubetsu, out index)) return;
+            if (null == settableMasterReferenceDataItem(ref masterShubetsu, ref index)) return;
 
             await processMenu.MeishoMasterRequest(masterShubetsu.Value);
         }

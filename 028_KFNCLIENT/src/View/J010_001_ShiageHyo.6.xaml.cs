@@ -147,6 +147,19 @@ namespace K_FN_CLIENT.View
             return ServiceUtility.GetResponseObject<UdtRecordCount>(response);
         }
 
+        /// <summary>
+        /// 画面の有効状態を変更する。
+        /// </summary>
+        /// <param name="isEnabled">有効にする場合はtrue、無効にする場合はfalse。</param>
+        private void switchEnabled(bool isEnabled)
+        {
+            if (windowContent.IsEnabled == isEnabled)
+            {
+                return;
+            }
+            windowContent.IsEnabled = isEnabled;
+        }
+
         #endregion Methods
     }
 }

@@ -111,6 +111,9 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private VmShiageHyo vmShiageHyo { get; set; }
 
+        /// <summary>部位選択で変更指示を受けている</summary>
+        private bool changeFromBuiCombChanged { get; set; }
+
         /// <summary>
         /// 集計用列スタイル辞書（SIZE列は先頭、それ以降は集計区分マスタの並び順）
         /// </summary>
