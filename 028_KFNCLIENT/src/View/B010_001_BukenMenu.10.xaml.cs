@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Net.Http;
 using System.Text.RegularExpressions;
+using Regex = System.Text.RegularExpressions.Regex;
 using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Media;
