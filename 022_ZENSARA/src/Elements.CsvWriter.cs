@@ -38,6 +38,8 @@ namespace ZENSARA
                 List<string> wallSec = new List<string>(), stairSec = new List<string>(), parapetSec = new List<string>();
                 List<string> openings = new List<string>();
                 List<string> spaces = new List<string>(), spacePoint = new List<string>(), pertitions = new List<string>();
+                List<string> buiLines = new List<string>(), shiageLines = new List<string>(), buzaiLines = new List<string>(), openingConnect = new List<string>();
+                List<buzaiData> buzaiAry = new List<buzaiData>();
 
                 //●プロジェクト・建物概要
                 project.Add(getCsvLineProject(_project ?? new ProjectData(), _application ?? new ApplicationData(), _person ?? new PersonData(), _fileSchema));
@@ -79,11 +81,13 @@ namespace ZENSARA
 
                 //●階ごとの部材
                 int footingNo = 0, footingLineNo = 0, pileNo = 0, columnNo = 0, beamNo = 0, slabNo = 0, wallNo = 0, stairNo = 0, parapetNo = 0;
-                int openingNo = 0, spaceSeqNo = 0, pertitionNo = 0;
+                int openingNo = 0, spaceSeqNo = 0, pertitionNo = 0, shiageSeqNo = 0;
                 for (int s = 0; s < storeySort.Count; s++)
                 {
                     BuildingStorey storey = _building.BuildingStoreyAry[storeySort[s]];
                     int floorCode = s + 1;
+                    //壁の開口(開口コード, 開口)を壁のIDごとに控え、部屋の壁の部位へ紐付ける
+                    Dictionary<string, List<KeyValuePair<int, Opening>>> wallOpeningDic = new Dictionary<string, List<KeyValuePair<int, Opening>>>();
                     double floorHeight = s < storeySort.Count - 1 ? _building.BuildingStoreyAry[storeySort[s + 1]].Elevation - storey.Elevation : 0;
                     floors.Add(getCsvLineBuildingStorey(buildingCode, floorCode, storey, floorHeight));
 
@@ -182,12 +186,15 @@ namespace ZENSARA
                                 : getCsvLineWallCordinates(buildingCode, floorCode, wallNo, no, wall.CordinatesPoly, wall));
                         }
                         int wallOpeningNo = 0;
+                        List<KeyValuePair<int, Opening>> connectOpenings = new List<KeyValuePair<int, Opening>>();
+                        wallOpeningDic[wall.ID ?? ""] = connectOpenings;
                         foreach (Door door in wall.DoorAry.OfType<Door>())
                         {
                             openingNo++;
                             wallOpeningNo++;
                             wallOpening.Add(getCsvLineWallOpeningDoor(buildingCode, wallNo, wallOpeningNo, openingNo, wall, door));
                             openings.Add(getCsvLineDoor(buildingCode, openingNo, 1, 1, "", door));
+                            connectOpenings.Add(new KeyValuePair<int, Opening>(openingNo, door));
                         }
                         foreach (Window window in wall.WindowAry.OfType<Window>())
                         {
@@ -195,6 +202,7 @@ namespace ZENSARA
                             wallOpeningNo++;
                             wallOpening.Add(getCsvLineWallOpeningWindow(buildingCode, wallNo, wallOpeningNo, openingNo, wall, window));
                             openings.Add(getCsvLineWindow(buildingCode, openingNo, 1, 2, "", window));
+                            connectOpenings.Add(new KeyValuePair<int, Opening>(openingNo, window));
                         }
                         foreach (Opening opening in wall.OpeningAry.OfType<Opening>())
                         {
@@ -202,6 +210,7 @@ namespace ZENSARA
                             wallOpeningNo++;
                             wallOpening.Add(getCsvLineWallOpening(buildingCode, wallNo, wallOpeningNo, openingNo, wall, opening));
                             openings.Add(getCsvLineOpening(buildingCode, openingNo, 1, 0, "", opening));
+                            connectOpenings.Add(new KeyValuePair<int, Opening>(openingNo, opening));
                         }
                     }
                     foreach (Stair stair in storey.StairAry ?? new Stair[0])
@@ -228,6 +237,11 @@ namespace ZENSARA
                             spacePoint.Add(isArcCordinates(space.CordinatesPoly, no)
                                 ? getCsvLineSpaceCordinatesArc(buildingCode, spaceSeqNo, no, space)
                                 : getCsvLineSpaceCordinates(buildingCode, spaceSeqNo, no, space));
+                        }
+                        if (outputIfcDataSetting.FnDataMode == 1)
+                        {
+                            addCsvLinesSpaceBui(buildingCode, spaceSeqNo, space, outputIfcDataSetting, wallOpeningDic,
+                                buiLines, shiageLines, buzaiLines, openingConnect, buzaiAry, ref shiageSeqNo);
                         }
                     }
                     foreach (Wall pertition in storey.PertitionAry ?? new Wall[0])
@@ -271,7 +285,11 @@ namespace ZENSARA
                     {
                         writeCsvSection(sw, "[部屋情報]", spaces);
                         writeCsvSection(sw, "[部屋頂点座標]", spacePoint);
+                        writeCsvSection(sw, "[部位情報]", buiLines);
+                        writeCsvSection(sw, "[仕上リスト]", shiageLines);
+                        writeCsvSection(sw, "[部材仕様]", buzaiLines);
                         writeCsvSection(sw, "[間仕切]", pertitions);
+                        writeCsvSection(sw, "[建具・開口接続情報]", openingConnect);
                     }
                 }
             }
@@ -280,6 +298,152 @@ namespace ZENSARA
                 errMsg = ex.Message;
                 System.Console.WriteLine(ex.Message);
             }
+        }
+
+        //部位ごとの仕上・下地のロングプロパティ位置(部屋の PropertyBuzai)
+        //仕上は 明細番号(品名1)から細目名称までの7項目、下地は 下地・下地2・下地3
+        private static readonly int[][] _spaceBuiBuzaiIndex = new int[][]
+        {
+            new int[] { 0, 7, 133, 140 },     //床
+            new int[] { 14, 21, 175, 182 },   //巾木
+            new int[] { 28, 35, 147, 154 },   //壁
+            new int[] { 42, 49, 161, 168 },   //天井
+            new int[] { 56, 63, 189, 196 },   //廻り縁
+            new int[] { 70, 77, 203, 210 },   //雑
+        };
+
+        /// <summary>
+        /// 部屋の部位情報・仕上リスト・部材仕様・建具開口接続情報のcsvデータを作成する
+        /// </summary>
+        private void addCsvLinesSpaceBui(int buildingCode, int spaceSeqNo, Space space, OutputIfcDataSetting outputIfcDataSetting,
+            Dictionary<string, List<KeyValuePair<int, Opening>>> wallOpeningDic, List<string> buiLines, List<string> shiageLines,
+            List<string> buzaiLines, List<string> openingConnect, List<buzaiData> buzaiAry, ref int shiageSeqNo)
+        {
+            if (space.CordinatesPoly == null || space.CordinatesPoly.PointAry == null || space.CordinatesPoly.PointAry.Length < 3) return;
+
+            //部位ごとの仕上コード(仕上・下地が無い部位は空)
+            string[] shiageNo = new string[_spaceBuiBuzaiIndex.Length];
+            for (int kind = 0; kind < _spaceBuiBuzaiIndex.Length; kind++)
+            {
+                List<buzaiData> kouseiAry = new List<buzaiData>();
+                foreach (int index in _spaceBuiBuzaiIndex[kind])
+                {
+                    kouseiAry.AddRange(getBuzaiSpaceAry(space.PropertyBuzai, index));
+                }
+                if (kouseiAry.Count < 1)
+                {
+                    shiageNo[kind] = "";
+                    continue;
+                }
+                shiageSeqNo++;
+                shiageNo[kind] = shiageSeqNo.ToString();
+                for (int i = 0; i < kouseiAry.Count; i++)
+                {
+                    int buzaiIndex = indexOfBuzaiAry(buzaiAry, kouseiAry[i]);
+                    if (buzaiIndex < 0)
+                    {
+                        buzaiAry.Add(kouseiAry[i]);
+                        buzaiIndex = buzaiAry.Count - 1;
+                        buzaiLines.Add(getCsvLineBuzaiList(buildingCode, buzaiIndex + 1, kouseiAry[i].Name1, kouseiAry[i].Name2, kouseiAry[i].Standard1,
+                            kouseiAry[i].Standard2, kouseiAry[i].Unit, kouseiAry[i].ItemName, kouseiAry[i].ParticularsName));
+                    }
+                    shiageLines.Add(getCsvLineShiageList(buildingCode, shiageSeqNo, i + 1, buzaiIndex + 1, space.ID));
+                }
+            }
+
+            RelSpaceBoundary boundary = space.SpaceBoundary ?? new RelSpaceBoundary();
+            int buiNo = 0;
+
+            //床 SpaceBoundaryの床があれば接する範囲、無ければ部屋の形状
+            if (boundary.SlabAry.Count > 0)
+            {
+                for (int k = 0; k < boundary.SlabAry.Count; k++)
+                {
+                    buiNo++;
+                    buiLines.Add(getCsvLineSpaceBuiSpaceBoundaryFlooring(buildingCode, spaceSeqNo, buiNo, shiageNo[0], space, boundary.SlabAry[k],
+                        boundary.SlabAry[k].SpaceConnectionCordinatesAry[boundary.SlabSpaceConnectionCordinatesIndexAry[k]]));
+                }
+            }
+            else
+            {
+                buiNo++;
+                buiLines.Add(getCsvLineSpaceBuiPropertyFlooring(buildingCode, spaceSeqNo, buiNo, shiageNo[0], space));
+            }
+            //巾木
+            if (shiageNo[1] != "")
+            {
+                buiNo++;
+                buiLines.Add(getCsvLineSpaceBuiPropertyBoard(buildingCode, spaceSeqNo, buiNo, shiageNo[1], space));
+            }
+            //壁 開口はSpaceBoundaryの壁のものを壁の部位に紐付ける
+            buiNo++;
+            buiLines.Add(getCsvLineSpaceBuiPropertyCladding(buildingCode, spaceSeqNo, buiNo, shiageNo[2], space));
+            int openingConnectNo = 0;
+            foreach (Wall wall in boundary.WallAry.Distinct())
+            {
+                List<KeyValuePair<int, Opening>> wallOpenings;
+                if (wall == null || !wallOpeningDic.TryGetValue(wall.ID ?? "", out wallOpenings)) continue;
+                foreach (KeyValuePair<int, Opening> opening in wallOpenings)
+                {
+                    openingConnectNo++;
+                    double splitAreaSize = opening.Value.Width * opening.Value.Height * 0.000001;
+                    openingConnect.Add(getCsvLineOpeningConnectInfo(buildingCode, opening.Key, openingConnectNo, 1, spaceSeqNo, buiNo.ToString(),
+                        Math.Round(splitAreaSize, 2, MidpointRounding.AwayFromZero).ToString(), opening.Value.ID));
+                }
+            }
+            //天井 SpaceBoundaryの天井があれば接する範囲、無ければ部屋の形状
+            List<int> ceilingIndex = Enumerable.Range(0, boundary.CoveringAry.Count)
+                .Where(k => boundary.CoveringAry[k].ObjectType == "Ceiling" || boundary.CoveringAry[k].PredefinedType == ".CEILING.").ToList();
+            if (ceilingIndex.Count > 0)
+            {
+                foreach (int k in ceilingIndex)
+                {
+                    buiNo++;
+                    buiLines.Add(getCsvLineSpaceBuiSpaceBoundaryCeiling(buildingCode, spaceSeqNo, buiNo, shiageNo[3], space, boundary.CoveringAry[k],
+                        boundary.CoveringAry[k].SpaceConnectionCordinatesAry[boundary.CoveringSpaceConnectionCordinatesIndexAry[k]]));
+                }
+            }
+            else
+            {
+                buiNo++;
+                buiLines.Add(getCsvLineSpaceBuiPropertyCeiling(buildingCode, spaceSeqNo, buiNo, shiageNo[3], space));
+            }
+            //廻り縁
+            if (shiageNo[4] != "")
+            {
+                buiNo++;
+                buiLines.Add(getCsvLineSpaceBuiPropertyMolding(buildingCode, spaceSeqNo, buiNo, shiageNo[4], space));
+            }
+            //雑 SpaceBoundaryのOtherは、Otherを出力に含めるときだけ
+            bool otherBoundary = outputIfcDataSetting.OtherReadMode == 1 && boundary.OtherAry.Count > 0;
+            if (otherBoundary || shiageNo[5] != "")
+            {
+                buiNo++;
+                buiLines.Add(otherBoundary
+                    ? getCsvLineSpaceBuiSpaceBoundaryOther(buildingCode, spaceSeqNo, buiNo, shiageNo[5], space)
+                    : getCsvLineSpaceBuiPropertyOther(buildingCode, spaceSeqNo, buiNo, shiageNo[5], space));
+            }
+        }
+
+        /// <summary>
+        /// 部屋のロングプロパティから1つの仕上・下地の部材情報リストを取得する(品名1がある分)
+        /// </summary>
+        private static List<buzaiData> getBuzaiSpaceAry(PropertyBuzai[] propertyBuzaiAry, int index)
+        {
+            List<buzaiData> result = new List<buzaiData>();
+            if (propertyBuzaiAry == null || index + 6 >= propertyBuzaiAry.Length) return result;
+            Func<int, int, string> value = (i, j) =>
+            {
+                PropertyString[] p = propertyBuzaiAry[index + i].Property;
+                return p != null && j < p.Length && p[j] != null && p[j].Value != null ? p[j].Value : "";
+            };
+            PropertyString[] name1Ary = propertyBuzaiAry[index].Property ?? new PropertyString[0];
+            for (int j = 0; j < name1Ary.Length; j++)
+            {
+                if (value(0, j) == "") continue;
+                result.Add(new buzaiData(value(0, j), value(1, j), value(2, j), value(3, j), value(4, j), value(5, j), value(6, j)));
+            }
+            return result;
         }
 
         private static void writeCsvSection(StreamWriter sw, string title, List<string> lines)

@@ -97,6 +97,44 @@ namespace ZENSARA.Tests
             }
         }
 
+        // FN用の節: 部屋の部位(床・壁・天井)、属性の床仕上を仕上リストと部材仕様へ(部材コードで結ぶ)
+        [Fact]
+        public void SpaceFinishesAreWrittenAsBuiShiageAndBuzaiSections()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "zensara-fn-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            try
+            {
+                Encoding sjis = Encoding.GetEncoding("shift_jis");
+                string propertyIni = Path.Combine(dir, "REVITPROPERTY.ini");
+                File.WriteAllText(Path.Combine(dir, "BIM.INI"), "[INIPATH]\r\nREVITPROPERTY=" + propertyIni + "\r\n", sjis);
+                File.WriteAllText(propertyIni, "[部材仕様]\r\n床仕上_品名・名称1=FloorFinish\r\n", sjis);
+                string ifc = Path.Combine(Path.GetDirectoryName(typeof(ElementsTests).Assembly.Location), "sample.ifc");
+                Elements elements = new Elements(ifc, dir, Setting());
+
+                string csv = Path.Combine(dir, "fn.csv");
+                string err = "";
+                elements.OutputIfcDataCsvFile(csv, new OutputIfcDataSetting { FnDataMode = 1 }, new List<string>(), ref err);
+                string[] lines = File.ReadAllLines(csv, sjis);
+                Func<string, string[][]> section = title => lines.SkipWhile(l => l != title).Skip(1).TakeWhile(l => !l.StartsWith("["))
+                    .Select(l => l.Split('\t')).ToArray();
+
+                string[][] bui = section("[部位情報]");
+                Assert.Equal(new[] { "床", "壁", "天井" }, bui.Select(b => b[5]).ToArray());
+                Assert.Equal(new[] { "1", "1", "1" }, bui[0].Take(3).ToArray());
+                Assert.Equal("1", bui[0][7]);
+                Assert.Equal("24", bui[0][10]);
+                Assert.Equal("", bui[1][7]);
+                Assert.Equal(new[] { "1", "1", "1", "1", "#40" }, section("[仕上リスト]")[0]);
+                Assert.Equal(new[] { "1", "1", "1", "", "FL-1" }, section("[部材仕様]")[0].Take(5).ToArray());
+                Assert.Empty(section("[建具・開口接続情報]"));
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
+        }
+
         // 変換の流れ(TELVOVIO の RC 系): IFC → 積算CSV → RC作図(GARDEMEX)。階情報と図面ができる
         [Fact]
         public void CsvFromIfcIsDrawnAsTheRcDrawing()
