@@ -550,5 +550,32 @@ namespace K_BH_CLIENT.Resource {
                 return ResourceManager.GetString("WC030_009", resourceCulture);
             }
         }
+        /// <summary>
+        ///   [WC211_040] 積算締切時点の数量を現物件へ取り込みます。よろしいですか？ に類似しているローカライズされた文字列を検索します。
+        /// </summary>
+        internal static string WC211_040 {
+            get {
+                return ResourceManager.GetString("WC211_040", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   [WC211_041] 積算締切時点の物件がありません。 に類似しているローカライズされた文字列を検索します。
+        /// </summary>
+        internal static string WC211_041 {
+            get {
+                return ResourceManager.GetString("WC211_041", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   [WC211_049] 数量の登録に失敗しました。 に類似しているローカライズされた文字列を検索します。
+        /// </summary>
+        internal static string WC211_049 {
+            get {
+                return ResourceManager.GetString("WC211_049", resourceCulture);
+            }
+        }
+        
     }
 }

@@ -237,8 +237,8 @@ namespace K_BH_CLIENT.View
         /// <returns></returns>
         async Task<IEnumerable<TELMETIA.DataObject.UserDataType.UdtExtraBukenInf>> getBkExtraData()
         {
-            QUARIDOR.DataObject.WebService.WsBukenListKey ws = new QUARIDOR.DataObject.WebService.WsBukenListKey();
-            ws.DBConnection = new QUARIDOR.DataObject.DObject.DObjDBConnectionInfo { InstanceName = DObjClientUserInfo.Instance.InstanceName, Password = DObjClientUserInfo.Instance.Password, UserName = DObjClientUserInfo.Instance.UserName };
+            SOLREMEX.DataObject.WebService.WsBukenListKey ws = new SOLREMEX.DataObject.WebService.WsBukenListKey();
+            ws.DBConnection = new SOLREMEX.DataObject.DObject.DObjDBConnectionInfo { InstanceName = DObjClientUserInfo.Instance.InstanceName, Password = DObjClientUserInfo.Instance.Password, UserName = DObjClientUserInfo.Instance.UserName };
             ws.BukenFolder = BUKEN_FOLDER;
             ws.UserName = LOGIN_ID;
 

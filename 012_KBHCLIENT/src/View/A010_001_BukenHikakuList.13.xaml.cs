@@ -122,7 +122,7 @@ namespace K_BH_CLIENT.View
                           {
                               ProjectBukenInfo = new[]
                                                      {
-                                                         new UdtIOProjectBukenInf
+                                                         new TELMETIA.DataObject.UserDataType.UdtIOProjectBukenInf
                                                              {
                                                                  PROJECT_NO = bukenInf.TORIKOMI_PROJECT_NO,
                                                                  BUKEN_NO = bukenInf.TORIKOMI_BUKEN_NO,

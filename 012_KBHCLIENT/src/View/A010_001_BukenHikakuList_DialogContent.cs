@@ -37,8 +37,8 @@ namespace K_BH_CLIENT.View
         /// <returns></returns>
         private async Task<WsFNCollection> _execReadFNbukkenlist()
         {
-            HttpResponseMessage response = await webServiceInfo.SendRequestAsync<WsUserInfo>
-                (true, (System.Windows.Window)this, "A020_TaishouBukkenShitei.svc/ReadAllDataFN", null);
+            HttpResponseMessage response = await FnHttpClient.Instance.SendAbsoluteRequestAsync<object>
+                ((System.Windows.Window)this, TELMETIA.DataObject.DObject.DObjClientUserInfo.Instance.WebServiceProvider, "A020_TaishouBukkenShitei.svc/ReadAllDataFN", null);
 
             // サーバから返却されたステータスコードを参照し、
             // 処理の実行結果を確認する。

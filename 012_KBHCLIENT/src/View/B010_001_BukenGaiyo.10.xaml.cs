@@ -236,7 +236,7 @@ namespace K_BH_CLIENT.View
                     //IsEnabled = falseにする
                     this.IsEnabled = false;
 
-                    if (K_BH_CLIENT_LIB.Common.Common.CommonUtil.isFNSys())
+                    if (this.sysName == "FN")
                     {
                         if (brimenixKijunSakuseiFlg)
                         {
@@ -246,7 +246,7 @@ namespace K_BH_CLIENT.View
                     }
                     else
                     {
-                        if (K_BH_CLIENT_LIB.Common.Common.CommonUtil.isRCSys())
+                        if (this.sysName == "RC")
                         {
                             if (brimenixKijunSakuseiFlg)
                             {
@@ -324,7 +324,7 @@ namespace K_BH_CLIENT.View
                 }
                 catch (Exception ex)
                 {
-                    ExMessageBox.Show(this, ex.Message, Resource.Display.DLG_SAVE_ERROR, ExMessageBoxButton.OK, ExMessageBoxImage.Error);
+                    MessageBox.Show(this, ex.Message, Resource.Display.DLG_SAVE_ERROR, MessageBoxButton.OK, MessageBoxImage.Error);
                 }
                 finally
                 {

@@ -180,16 +180,14 @@ namespace K_BH_CLIENT.View
         public static async Task<B010_001_BukenGaiyo> GetInstance(string sysName, string loginId, NEW_FLG flg, int? bukenNo, WsFNCollection fnData = null,
                                                                   WsUserInfList retUserList = null)
         {
-            var src = new B010_001_BukenGaiyo();
-            await src.setData(sysName, flg, bukenNo, fnData, retUserList);
+            var src = await getCollectionFNDataAsync(sysName, flg, bukenNo, fnData, retUserList);
 
             return src;
         }
 
         public static async Task<B010_001_BukenGaiyo> GetInstance_RC(string sysName, string loginId, NEW_FLG flg, int? bukenNo, WsRCCollection rcData = null)
         {
-            var src = new B010_001_BukenGaiyo();
-            await src.setData_RC(sysName, flg, bukenNo, rcData);
+            var src = await getCollectionRCDataAsync(sysName, flg, bukenNo, rcData);
 
             return src;
         }

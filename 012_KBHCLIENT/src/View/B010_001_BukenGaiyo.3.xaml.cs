@@ -195,13 +195,13 @@ namespace K_BH_CLIENT.View
         /// <param name="e"></param>
         private async void ok_Click(object sender, RoutedEventArgs e)
         {
-            mainWindow.Cursor = Cursors.Wait;
+            this.Cursor = Cursors.Wait;
             if (await save())
             {
-                mainWindow.Cursor = Cursors.Arrow;
+                this.Cursor = Cursors.Arrow;
                 DialogResult = true;
             }
-            mainWindow.Cursor = Cursors.Arrow;
+            this.Cursor = Cursors.Arrow;
         }
 
         /// <summary>
@@ -340,58 +340,8 @@ namespace K_BH_CLIENT.View
 
         private async Task<bool> sendCollectionFN(WsFNCollection ws)
         {
-            string rootPath = "" ;
-            var CollPath = string.Empty;
-            string ZipLibPath = "";
-
-            // 設定ファイル読込
-
-            SetXmlBHSetting settingManager = new SetXmlBHSetting(SettingXmlType.Setting);
-            if (!settingManager.ReadXml())
-            {
-                mainWindow.MsgControl.InitializeMessageArea();
-                mainWindow.MsgControl.AddErrorMessage(settingManager.LastErrorMessage);
-                return false;
-            }
-
-            // ルートパスチェック
-            if (BHComFunction.GetTsuchiRootPath(ref rootPath, mainWindow.MsgControl) == false)
-            {
-                return false;
-            }
-
-            // "<ルート>\国交省伝送ファイル\FN"
-            CollPath += rootPath + "\\" + ComDefine.TSUCHI_SENJUTSU_FILE_PATH_FN;
-
-            // "<ルート>\国交省伝送ファイル\FN\FN00000001"
-            CollPath = CollPath + "\\FN" + OpenBukenID.ToString("00000000");
-
-
-            // パスの作成
-            ZipLibPath = CollPath + @"\ZIP\FN";
-
-
-            // ディレクトリ作成
-            if (!OpenExcelData.CreateDir(CollPath, mainWindow.MsgControl))
-            {
-                // ディレクトリ作成エラー
-                return false;
-            }
-
-            if (!OpenExcelData.CreateDir(ZipLibPath, mainWindow.MsgControl))
-            {
-                // ディレクトリ作成エラー
-                return false;
-            }
-
-            // 国交省伝送データ　保存処理
-            if (!B010_001_BukenGaiyoFunc.SendCollectFN(ws, CollPath,mainWindow.MsgControl))
-            {
-                // 保存失敗してる
-                return false;
-            }
-
-            return true;
+            // "<ルート>\国交省伝送ファイル\FN\FN00000001" へ伝送データを保存する
+            return await this.writeCollectionFolder("FN", ws);
         }
 
 
@@ -402,59 +352,8 @@ namespace K_BH_CLIENT.View
         /// <returns></returns>
         private async Task<bool> sendCollectionRC(WsRCCollection ws)
         {
-            string rootPath = "" ;
-            var CollPath = string.Empty;
-            string ZipLibPath = "";
-
-
-            // 設定ファイル読込
-
-            SetXmlBHSetting settingManager = new SetXmlBHSetting(SettingXmlType.Setting);
-            if (!settingManager.ReadXml())
-            {
-                mainWindow.MsgControl.InitializeMessageArea();
-                mainWindow.MsgControl.AddErrorMessage(settingManager.LastErrorMessage);
-                return false;
-            }
-
-            // ルートパスチェック
-            if (BHComFunction.GetTsuchiRootPath(ref rootPath, mainWindow.MsgControl) == false)
-            {
-                return false;
-            }
-
-            // "<ルート>\国交省伝送ファイル\RC"
-            CollPath += rootPath + "\\" + ComDefine.TSUCHI_SENJUTSU_FILE_PATH_RC;
-
-            // "<ルート>\国交省伝送ファイル\RC\RC00000001"
-            CollPath = CollPath + "\\RC" + OpenBukenID.ToString("00000000");
-
-
-            // パスの作成
-            ZipLibPath = CollPath + @"\ZIP\RC";
-
-
-            // ディレクトリ作成
-            if (!OpenExcelData.CreateDir(CollPath, mainWindow.MsgControl))
-            {
-                // ディレクトリ作成エラー
-                return false;
-            }
-
-            if (!OpenExcelData.CreateDir(ZipLibPath, mainWindow.MsgControl))
-            {
-                // ディレクトリ作成エラー
-                return false;
-            }
-
-            // 国交省伝送データ　保存処理
-            if (!B010_001_BukenGaiyoFunc.SendCollectRC(ws, CollPath,mainWindow.MsgControl))
-            {
-                // 保存失敗してる
-                return false;
-            }
-
-            return true;
+            // "<ルート>\国交省伝送ファイル\RC\RC00000001" へ伝送データを保存する
+            return await this.writeCollectionFolder("RC", ws);
         }
 
 

@@ -135,10 +135,8 @@ namespace K_BH_CLIENT.View
         private async Task<IEnumerable<UdtHanyoNameRet>> getHanyoNameListAsync
             (IEnumerable<UdtHanyoNamePrm> kbnMeiList)
         {
-            string windowId = this.GetType().Name;
-            var tran = new KDbTransaction(KCstK_BH.DB_NM_BH);
-
-            return await K_BH_CLIENT_LIB.Common.getHanyoNameListAsync(tran, kbnMeiList);
+            // 汎用名称をサーバから取得する
+            return await this.GetHanyoNameListFromServerAsync(kbnMeiList);
         }
 
         /// <summary>
@@ -146,27 +144,8 @@ namespace K_BH_CLIENT.View
         /// </summary>
         private async Task<int?> updateProjectBukenAsync()
         {
-            var btn = this;
-
-            //非同期
-            return await Task.Run(() =>
-            {
-                //判定フラグ
-                var result = false;
-
-                //新規区分
-                if (newFlg == NEW_FLG.INSERT)
-                {
-                    //区分.物件
-                    if (pjBkKbn == PJ_BK_KBN.BUKEN)
-                    {
-                        bukenInf.BUKEN_TANTO_LOGIN_ID = DObjClientUserInfo.Instance.UserId;
-                    }
-                }
-
-                // 結果返却
-                return StringUtil.Parse<int>(result ? 1 : 2);
-            });
+            // 物件概要データを登録し、物件番号を受け取る
+            return await this.writeBukenInfData();
         }
 
         #endregion

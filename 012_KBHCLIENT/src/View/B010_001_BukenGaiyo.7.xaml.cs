@@ -53,7 +53,7 @@ namespace K_BH_CLIENT.View
             to2 = 0;
             ret = 0;
 
-            foreach (var item in MstBuiShukeiData.Where(x => x.SEQ_NO == SEQ_NO).Where(y => y.NAIGAI_KBN == NAIGAI_KBN))
+            foreach (var item in MstBuiShukeiData.Where(x => x.SEQ == SEQ_NO).Where(y => y.NAIGAI_KBN == NAIGAI_KBN))
             {
                 from1 = item.SHUKEI_BUI_CD_FROM_1;
                 to1 = item.SHUKEI_BUI_CD_TO_1;
@@ -329,28 +329,13 @@ namespace K_BH_CLIENT.View
         }
 
         /// <summary>
-        /// 部位CD名称を取得する
-        /// </summary>
-        /// <param name="Input_Kbn">入力された値</param>
-        /// <returns></returns>
-        private string GetBuiNm(int Input_Kbn)
-        {
-            foreach (var rent in retHanyoNameList.Where(x => (int.Parse(x.KEY_CD)) == Input_Kbn).Where(y => y.KAISO_LEVEL == 1))
-            {
-                return rent.HANYO_NM;
-            }
-
-            return null;
-        }
-
-        /// <summary>
         /// コン工区名称を取得する
         /// </summary>
         /// <param name="Input">入力された値</param>
         /// <returns></returns>
         private string GetConKyodo(string Input)
         {
-            foreach (var rent in rcData.ConKyodo.Where(x => x.HENKO_CD == Input))
+            foreach (var rent in rcData.ConKyodo.Where(x => x.CON_KYODO_CD == Input))
             {
                 return rent.HENKO_NM;
             }
@@ -365,7 +350,7 @@ namespace K_BH_CLIENT.View
         /// <returns></returns>
         private string GetKatawaku(string Input)
         {
-            foreach (var rent in rcData.KatawakuShubetsu.Where(x => x.HENKO_CD == Input))
+            foreach (var rent in rcData.KatawakuShubetsu.Where(x => x.KATASHU_CD == Input))
             {
                 return rent.HENKO_NM;
             }
@@ -446,17 +431,8 @@ namespace K_BH_CLIENT.View
         /// <returns></returns>
         private async Task<WsKutaiSuryo> getKutaiSuryoDataBrimenixBuiBetsu(int? Buken_No)
         {
-            var adapterKutaiSuryoData = new KWebServiceAdapter(KUrlList.UrlInfos.K_BH_SERVICE_STATION_URL_INFO, B010_001_BukenGaiyoConstant.WS_K_BH_COMMON_SEARCH_KUTAI_SURYO_SERVICE_ID);
-            var parameterKutaiSuryoData = new WsKutaiSuryo();
-
-            // パラメータ(WS)の生成
-            parameterKutaiSuryoData.BUKEN_NO = Buken_No ?? -1;
-
-            // Webサービス呼び出し
-            var retKutaiSuryoData = await adapterKutaiSuryoData.GetResponseAsync(parameterKutaiSuryoData);
-
-            return retKutaiSuryoData;
-
+            // 階部位別の躯体数量を取得する
+            return await this.getBrimenixBuiBetsuSuryo(Buken_No);
         }
 
         /// <summary>
@@ -466,16 +442,8 @@ namespace K_BH_CLIENT.View
         /// <returns></returns>
         private async Task<WsKutaiSuryo> getKutaiSuryoDataTekotsuBuiBrimenixBetsu(int? Buken_No)
         {
-            var adapterKutaiSuryoData = new KWebServiceAdapter(KUrlList.UrlInfos.K_BH_SERVICE_STATION_URL_INFO, B010_001_BukenGaiyoConstant.WS_K_BH_COMMON_SEARCH_KUTAI_SURYO_SERVICE_ID);
-            var parameterKutaiSuryoData = new WsKutaiSuryo();
-
-            // パラメータ(WS)の生成
-            parameterKutaiSuryoData.BUKEN_NO = Buken_No ?? -1;
-
-            // Webサービス呼び出し
-            var retKutaiSuryoData = await adapterKutaiSuryoData.GetResponseAsync(parameterKutaiSuryoData);
-
-            return retKutaiSuryoData;
+            // 鉄骨階部位別の躯体数量を取得する
+            return await this.getTekotsuBuiBetsuSuryo(Buken_No);
         }
 
         #endregion

@@ -94,7 +94,7 @@ namespace K_BH_CLIENT.View
         /// <returns></returns>
         private string GetKikaku1(string Input)
         {
-            foreach (var Zaishitsu in rcData.SZaishitsu.Where(n => n.ZAISHITSU_ID == Input))
+            foreach (var Zaishitsu in rcData.SZaishitsu.Where(n => n.ZAISHITSU_CD == Input))
             {
                 return Zaishitsu.ZAISHITSU_NM;
             }
@@ -150,7 +150,7 @@ namespace K_BH_CLIENT.View
         /// <returns></returns>
         private string GetZaisyu(string Input)
         {
-            foreach (var Zaishu in rcData.SZaishu.Where(n => n.ZAISHU_ID == Input))
+            foreach (var Zaishu in rcData.SZaishu.Where(n => n.ZAISHU_CD == Input))
             {
                 return Zaishu.ZAISHU_NM;
             }
@@ -165,7 +165,7 @@ namespace K_BH_CLIENT.View
         /// <returns></returns>
         private string GetZaishitsu(string Input)
         {
-            foreach (var Zaishitsu in rcData.SZaishitsu.Where(n => n.ZAISHITSU_ID == Input))
+            foreach (var Zaishitsu in rcData.SZaishitsu.Where(n => n.ZAISHITSU_CD == Input))
             {
                 return Zaishitsu.ZAISHITSU_NM;
             }
@@ -227,13 +227,8 @@ namespace K_BH_CLIENT.View
         /// <returns></returns>
         private async Task<WsBukenGaiyo> getBukenInfAsync(int? bukenNo)
         {
-            {
-                var client = new BukenGaiyoMgmtWebServiceClient();
-                client.Connect(App.connInf.HostName, App.connInf.PortNoWebService);
-                var reqData = new WsBukenGaiyo();
-                reqData.dataList.Add(new WsBukenGaiyoData { BUKEN_NO = bukenNo });
-                return await client.SelectBukenGaiyoAsync(App.loginUserInf, reqData);
-            }
+            // 物件概要データを取得する
+            return await this.getBukenGaiyo(bukenNo);
         }
         #endregion
         #region 物件情報取得
@@ -244,14 +239,8 @@ namespace K_BH_CLIENT.View
         /// <returns></returns>
         private async Task<WsBukenGaiyo> getBukenInfAsync_Brinetro(int? bukenNo)
         {
-            {
-                var client = new BukenGaiyoMgmtWebServiceClient();
-                client.Connect(App.connInf.HostName, App.connInf.PortNoWebService);
-                var reqData = new WsBukenGaiyo();
-                reqData.FUNCTION_TYP = "BRINETRO";
-                reqData.dataList.Add(new WsBukenGaiyoData { BUKEN_NO = bukenNo });
-                return await client.SelectBukenGaiyoAsync(App.loginUserInf, reqData);
-            }
+            // 物件概要データ（BRINETRO）を取得する
+            return await this.getBukenGaiyo_Brinetro(bukenNo);
         }
         #endregion
 

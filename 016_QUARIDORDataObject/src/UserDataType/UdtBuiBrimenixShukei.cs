@@ -411,5 +411,35 @@ namespace QUARIDOR.DataObject.UserDataType
             }
             get { return this._PC_KBN_CD; }
         }
+
+        private int? _BUKEN_NO;
+        [DataMember]
+        public int? BUKEN_NO
+        {
+            set
+            {
+                if (value != this._BUKEN_NO)
+                {
+                    this._BUKEN_NO = value;
+                    OnPropertyChanged("BUKEN_NO");
+                }
+            }
+            get { return this._BUKEN_NO; }
+        }
+
+        private string _SUICHOKU_BRIMENIX_CD;
+        [DataMember]
+        public string SUICHOKU_BRIMENIX_CD
+        {
+            set
+            {
+                if (value != this._SUICHOKU_BRIMENIX_CD)
+                {
+                    this._SUICHOKU_BRIMENIX_CD = value;
+                    OnPropertyChanged("SUICHOKU_BRIMENIX_CD");
+                }
+            }
+            get { return this._SUICHOKU_BRIMENIX_CD; }
+        }
     }
 }
