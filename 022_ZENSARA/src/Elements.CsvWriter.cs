@@ -33,7 +33,7 @@ namespace ZENSARA
                 List<string> slabObj = new List<string>(), slabPoint = new List<string>(), slabOpening = new List<string>();
                 List<string> wallObj = new List<string>(), wallPoint = new List<string>(), wallOpening = new List<string>();
                 List<string> stairObj = new List<string>(), parapetObj = new List<string>();
-                List<string> footingSec = new List<string>(), footingLineSec = new List<string>(), pileSec = new List<string>();
+                List<string> footingSec = new List<string>(), footingLineSec = new List<string>();
                 List<string> columnSec = new List<string>(), beamSec = new List<string>(), slabSec = new List<string>();
                 List<string> wallSec = new List<string>(), stairSec = new List<string>(), parapetSec = new List<string>();
                 List<string> openings = new List<string>();
