@@ -141,6 +141,11 @@ namespace BRATEFEN.Utility
             response.EnsureSuccessStatusCode();
             return response;
         }
+        public async Task<HttpResponseMessage> SendAbsoluteRequestAsync<Type>(Window win, string requestUri, Type obj)
+        {
+            return await SendAbsoluteRequestAsync<Type>(win, BaseUri, requestUri, obj);
+        }
+
         public async Task<HttpResponseMessage> SendAbsoluteRequestAsync<Type>(Window win, string baseUri, string requestUri, Type obj)
         {
             // 通信中は画面を使用不可にし、待機カーソルを表示する

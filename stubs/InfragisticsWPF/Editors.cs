@@ -47,7 +47,13 @@ namespace Infragistics.Windows.Editors
         public ValueConstraint ValueConstraint { get { return (ValueConstraint)GetValue(ValueConstraintProperty); } set { SetValue(ValueConstraintProperty, value); } }
         public string Format { get { return (string)GetValue(FormatProperty); } set { SetValue(FormatProperty, value); } }
         public bool IsAlwaysInEditMode { get { return (bool)GetValue(IsAlwaysInEditModeProperty); } set { SetValue(IsAlwaysInEditModeProperty, value); } }
-        public bool IsInEditMode { get; private set; }
+        private bool isInEditMode;
+        /// <summary>Edit mode; setting it enters edit mode or leaves it keeping the value (as StartEditMode/EndEditMode).</summary>
+        public bool IsInEditMode
+        {
+            get { return this.isInEditMode; }
+            set { if (value) this.StartEditMode(); else this.EndEditMode(true, false); }
+        }
         public bool HasValueChanged { get { return !Equals(this.originalValue, this.Value); } }
         public object OriginalValue { get { return this.originalValue; } }
 
@@ -108,7 +114,7 @@ namespace Infragistics.Windows.Editors
             this.OnEditModeStarting(starting);
             if (starting.Cancel) return false;
             this.originalValue = this.Value;
-            this.IsInEditMode = true;
+            this.isInEditMode = true;
             this.OnFocusSiteChanged();
             this.OnEditModeStarted(new EditModeStartedEventArgs(this));
             return true;
@@ -122,7 +128,7 @@ namespace Infragistics.Windows.Editors
             this.OnEditModeEnding(ending);
             if (ending.Cancel && !force) return;
             if (!ending.AcceptChanges) this.Value = this.originalValue;
-            this.IsInEditMode = false;
+            this.isInEditMode = false;
             this.OnFocusSiteChanged();
             this.OnEditModeEnded(new EditModeEndedEventArgs(this, ending.AcceptChanges));
         }

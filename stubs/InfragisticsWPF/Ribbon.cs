@@ -22,6 +22,7 @@ namespace Infragistics.Windows.Ribbon
     }
 
     /// <summary>The ribbon: tabs, application menu and the toolbar beside the tabs.</summary>
+    [ContentProperty("Tabs")]
     public class XamRibbon : Control
     {
         public ObservableCollection<RibbonTabItem> Tabs { get; } = new ObservableCollection<RibbonTabItem>();

@@ -31,7 +31,7 @@ namespace K_FN_CLIENT.Utility
 
             var httpClient = KHttpClient.Instance;
             // 物件情報取得Webサービス
-            var response = await httpClient.SendAbsoluteRequestAsync(null, "B010_BukenMenu.svc/ReadCollectionBukenRecords", bukenOperationInf);
+            var response = await httpClient.SendAbsoluteRequestAsync((Window)null, "B010_BukenMenu.svc/ReadCollectionBukenRecords", bukenOperationInf);
 
             // webサービス通信ステータスを取得
             string status = ServiceUtility.GetStatus(response);

@@ -420,6 +420,19 @@ namespace K_FN_CLIENT.Utility
             return true;
         }
 
+        /// <summary>
+        /// 整数値に変換する（supplyZero:空白の時はゼロを補う）
+        /// </summary>
+        public static bool ParseIntegerValue(string value, out int? data, int digit = 0, bool onlyPlus = true, bool supplyZero = false)
+        {
+            data = null;
+            var ret = ParseIntegerValue(value, ref data, digit, onlyPlus);
+
+            if (ret && data == null && supplyZero) data = 0;
+
+            return ret;
+        }
+
         public static bool ParseDecimalValue(string value, ref decimal? data, int intDigit = 0, int decDigit = -1, bool onlyPlus = true)
         {
             data = null;

@@ -131,7 +131,7 @@ namespace K_FN_CLIENT.View
             {
                 if (child.IsSelected)
                 {
-                    parentNode.Children.Remove(child);
+                    (parentNode.Children as List<VmTree<VmTreeData>>).Remove(child);
                     parentNode.IsSelected = true;
                     this.dataTree.DataContext = null;
                     this.dataTree.DataContext = this.treeData;

@@ -42,7 +42,7 @@ namespace K_FN_CLIENT.View
                 return null;
             }
 
-            var result = ServiceUtility.GetResponseObject<UdtStringInf>(resjikou);
+            var result = ServiceUtility.GetResponseObject<QUARIDOR.DataObject.UserDataType.UdtStringInf>(resjikou);
             string ver = null;
             if (result != null)
                 ver = result.MOJI;

@@ -11,7 +11,6 @@ using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.Utility;
 using ZENRARIA.Constant;
 using ZENRARIA.DataObject.UserDataType;
-using ZENRARIA.DataObject.ViewModel;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -205,7 +205,7 @@ namespace K_FN_CLIENT.View
             // DObject のチューニング実装対応
             IEnumerable<UdtBukenKanri> bList = await DbTableAccessManager.NetUdtBukenInfQuerySelectByPk(ModelUtil.GetRoUdtBukenInf(new UdtBukenKanri()), DObjAdminInfo.ReferenceMode);
 
-            R545_001_OutputMeishoMasterFile.Execute(this, bList);
+            R420_001_OutputMeishoMasterCSVFile.Execute(this);
         }
 
         /// <summary>
@@ -216,7 +216,7 @@ namespace K_FN_CLIENT.View
             // DObject のチューニング実装対応
             IEnumerable<UdtBukenKanri> bList = await DbTableAccessManager.NetUdtBukenInfQuerySelectByPk(ModelUtil.GetRoUdtBukenInf(new UdtBukenKanri()), DObjAdminInfo.ReferenceMode);
 
-            R535_001_OutputShiageListFile.Execute(this, bList);
+            R430_001_OutputShiageListCSVFile.Execute(this);
         }
 
         /// <summary>
@@ -227,7 +227,7 @@ namespace K_FN_CLIENT.View
             // DObject のチューニング実装対応
             IEnumerable<UdtBukenKanri> bList = await DbTableAccessManager.NetUdtBukenInfQuerySelectByPk(ModelUtil.GetRoUdtBukenInf(new UdtBukenKanri()), DObjAdminInfo.ReferenceMode);
 
-            R550_002_OutputSystemMasterFile.Execute(this, bList);
+            R440_001_OutputSystemMasterCSVFile.Execute(this);
         }
 
         /// <summary>
@@ -254,7 +254,7 @@ namespace K_FN_CLIENT.View
             // DObject のチューニング実装対応
             IEnumerable<UdtBukenKanri> bList = await DbTableAccessManager.NetUdtBukenInfQuerySelectByPk(ModelUtil.GetRoUdtBukenInf(new UdtBukenKanri()), DObjAdminInfo.ReferenceMode);
 
-            W030_001_SettingKeisanJoken.Execute(this, bList);
+            W030_001_SettingCondition.Execute(this, bList);
         }
 
         /// <summary>

@@ -350,8 +350,7 @@ namespace K_FN_CLIENT.View
             }
 
             // --画面起動--
-            var dockingWin = new I040_001_KViewerStartp();
-            await dockingWin.ExecuteManage(this);
+            O010_001_Docking.Execute(this);
             // --終了処理--
             //メイン画面の操作を有効にする。
             if (this.WindowState == System.Windows.WindowState.Maximized)

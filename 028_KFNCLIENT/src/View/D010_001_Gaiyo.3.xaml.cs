@@ -618,7 +618,7 @@ namespace K_FN_CLIENT.View
 			if (string.IsNullOrEmpty(e.Editor.Text))
 			{
 
-				var value = e.Editor as KXamNumericEditor;
+				var value = e.Editor as IG_CLIENT_CUSTOM.ValueEditor.KXamNumericEditor;
 				if (value != null)
 				{
 					if (value != null)

@@ -3,6 +3,7 @@ using System.Data;
 using System.Threading.Tasks;
 using System.Windows;
 using IG_CLIENT_CUSTOM;
+using K_FN_CLIENT.Resource;
 using IG_CLIENT_CUSTOM.XamDataGridField;
 using Infragistics.Windows.DataPresenter;
 using SOLRADOR.XamDataGridField;
