@@ -17,7 +17,7 @@ using System.Windows.Media;
 
 namespace ZENRARIA.Utility
 {
-    public class CommonUtility
+    public partial class CommonUtility
     {
         /// <summary>
         /// Result of CheckNumRange: NORMAL is inside the range with bounds included, LOWER is below

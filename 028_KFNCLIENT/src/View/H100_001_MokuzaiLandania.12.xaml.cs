@@ -218,7 +218,7 @@ namespace K_FN_CLIENT.View
 
                         if (result)
                         {
-                            this.saveSelectTree = CommonUtility.DeepCopy<VmTree<UdtMokuzaiHeyaTreeInf>>(this.vmMokuzaiLandania.SelectedTreeInf);
+                            this.saveSelectTree = CommonUtility.DeepCopy<ZENRARIA.DataObject.ViewModel.VmTree<UdtMokuzaiHeyaTreeInf>>(this.vmMokuzaiLandania.SelectedTreeInf);
                             this.heyaList.StateResetAllRow();
                         }
                         else
@@ -250,12 +250,12 @@ namespace K_FN_CLIENT.View
             else
             {
                 this.vmMokuzaiLandania.SelectedTreeInf = null;
-                this.vmMokuzaiLandania.SelectedTreeInf = (VmTree<UdtMokuzaiHeyaTreeInf>)e.OldValue;
+                this.vmMokuzaiLandania.SelectedTreeInf = (ZENRARIA.DataObject.ViewModel.VmTree<UdtMokuzaiHeyaTreeInf>)e.OldValue;
                 return;
             }
         }
 
-        private async Task<bool> onTreeItemSelectedChanged(VmTree<UdtMokuzaiHeyaTreeInf> newSelection)
+        private async Task<bool> onTreeItemSelectedChanged(ZENRARIA.DataObject.ViewModel.VmTree<UdtMokuzaiHeyaTreeInf> newSelection)
         {
             // ツリーを再描画
             this.heyaTree.Items.Refresh();
@@ -389,7 +389,7 @@ namespace K_FN_CLIENT.View
 
             if (heyaTree.SelectedItem != null)
             {
-                nodeData = ((VmTree<UdtMokuzaiHeyaTreeInf>)this.heyaTree.SelectedItem).Tree;
+                nodeData = ((ZENRARIA.DataObject.ViewModel.VmTree<UdtMokuzaiHeyaTreeInf>)this.heyaTree.SelectedItem).Tree;
             }
 
             string colName = heyaListGrid.ActiveCell.Field.Name;
@@ -421,9 +421,9 @@ namespace K_FN_CLIENT.View
                 NO = this.vmMokuzaiLandania.HeyaTree.Max(a => a.NO) + 1
             };
 
-            VmTree<UdtMokuzaiHeyaTreeInf> shinkiInf = new VmTree<UdtMokuzaiHeyaTreeInf>(temp);
+            ZENRARIA.DataObject.ViewModel.VmTree<UdtMokuzaiHeyaTreeInf> shinkiInf = new ZENRARIA.DataObject.ViewModel.VmTree<UdtMokuzaiHeyaTreeInf>(temp);
 
-            VmTree<UdtMokuzaiHeyaTreeInf> selectInf = this.vmMokuzaiLandania.SelectedTreeInf;
+            ZENRARIA.DataObject.ViewModel.VmTree<UdtMokuzaiHeyaTreeInf> selectInf = this.vmMokuzaiLandania.SelectedTreeInf;
 
             // 下位に新規ノードを追加する場合、一意情報に上位の連番を
             if (selectInf.Tree.DATA_KAISO == 3)
@@ -448,8 +448,8 @@ namespace K_FN_CLIENT.View
 
             if (selectInf.Children == null)
             {
-                selectInf.Children = new ObservableCollection<VmTree<UdtMokuzaiHeyaTreeInf>>(
-                    new VmTree<UdtMokuzaiHeyaTreeInf>[]
+                selectInf.Children = new ObservableCollection<ZENRARIA.DataObject.ViewModel.VmTree<UdtMokuzaiHeyaTreeInf>>(
+                    new ZENRARIA.DataObject.ViewModel.VmTree<UdtMokuzaiHeyaTreeInf>[]
                             { shinkiInf });
             }
             else
@@ -467,14 +467,14 @@ namespace K_FN_CLIENT.View
         /// <param name="searchHeyaNo">確認する部屋のNo</param>
         /// <param name="searchNo">確認する枝のNO</param>
         /// <returns></returns>
-        public VmTree<UdtMokuzaiHeyaTreeInf> searchNode(VmTree<UdtMokuzaiHeyaTreeInf> node, int? searchHeyaNo, int? searchNo)
+        public ZENRARIA.DataObject.ViewModel.VmTree<UdtMokuzaiHeyaTreeInf> searchNode(ZENRARIA.DataObject.ViewModel.VmTree<UdtMokuzaiHeyaTreeInf> node, int? searchHeyaNo, int? searchNo)
         {
             if ((searchNo != null && node.Tree.NO == searchNo) || (searchHeyaNo != null && node.Tree.MOKUZAI_HEYA_NO == searchHeyaNo))
             {
                 return node;
             }
 
-            foreach (VmTree<UdtMokuzaiHeyaTreeInf> item in node.Children)
+            foreach (ZENRARIA.DataObject.ViewModel.VmTree<UdtMokuzaiHeyaTreeInf> item in node.Children)
             {
                 if (item.Tree != null && ((searchNo != null && item.Tree.NO == searchNo) || (searchHeyaNo != null && item.Tree.MOKUZAI_HEYA_NO == searchHeyaNo)))
                 {
@@ -484,7 +484,7 @@ namespace K_FN_CLIENT.View
                 {
                     if (item.Children != null)
                     {
-                        VmTree<UdtMokuzaiHeyaTreeInf> temp = searchNode(item, searchHeyaNo, searchNo);
+                        ZENRARIA.DataObject.ViewModel.VmTree<UdtMokuzaiHeyaTreeInf> temp = searchNode(item, searchHeyaNo, searchNo);
                         if (temp != null)
                         {
                             return temp;
@@ -502,15 +502,15 @@ namespace K_FN_CLIENT.View
         /// <param name="node"></param>
         /// <param name="searchHyojiNm"></param>
         /// <returns></returns>
-        private VmTree<UdtMokuzaiHeyaTreeInf> searchNode(VmTree<UdtMokuzaiHeyaTreeInf> node, string searchHyojiNm)
+        private ZENRARIA.DataObject.ViewModel.VmTree<UdtMokuzaiHeyaTreeInf> searchNode(ZENRARIA.DataObject.ViewModel.VmTree<UdtMokuzaiHeyaTreeInf> node, string searchHyojiNm)
         {
             if (String.IsNullOrEmpty(searchHyojiNm))
             {
                 return node;
             }
 
-            VmTree<UdtMokuzaiHeyaTreeInf> temp;
-            foreach (VmTree<UdtMokuzaiHeyaTreeInf> item in node.Children)
+            ZENRARIA.DataObject.ViewModel.VmTree<UdtMokuzaiHeyaTreeInf> temp;
+            foreach (ZENRARIA.DataObject.ViewModel.VmTree<UdtMokuzaiHeyaTreeInf> item in node.Children)
             {
                 if (item.Tree != null && searchHyojiNm == item.Tree.HYOJI_NM)
                 {
@@ -532,9 +532,9 @@ namespace K_FN_CLIENT.View
             return null;
         }
 
-        private void clearSelectItem(VmTree<UdtMokuzaiHeyaTreeInf> node)
+        private void clearSelectItem(ZENRARIA.DataObject.ViewModel.VmTree<UdtMokuzaiHeyaTreeInf> node)
         {
-            foreach (VmTree<UdtMokuzaiHeyaTreeInf> item in node.Children)
+            foreach (ZENRARIA.DataObject.ViewModel.VmTree<UdtMokuzaiHeyaTreeInf> item in node.Children)
             {
                 item.IsSelected = false;
                 if (item.Children != null)

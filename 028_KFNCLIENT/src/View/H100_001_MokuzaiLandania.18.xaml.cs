@@ -7,7 +7,6 @@ using System.Windows.Input;
 using System.Collections.Generic;
 
 using Infragistics.Windows.Ribbon;
-using Infragistics.Windows.Ribbon.Events;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
 

@@ -22,14 +22,13 @@ using ZENRARIA.DataObject.ViewModel;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.Helpers;
 using Infragistics.Windows.Editors;
-using Infragistics.Windows.Ribbon.Events;
 
 namespace K_FN_CLIENT.View
 {
     public partial class H100_001_MokuzaiLandania : KXamRibbonWindow, IReceivableFromParent
     {
         public async Task<bool> onSelectedBaseTreeItemForCouriseten(
-            VmTree<UdtMokuzaiHeyaTreeInf> newSelection)
+            ZENRARIA.DataObject.ViewModel.VmTree<UdtMokuzaiHeyaTreeInf> newSelection)
         {
             try
             {

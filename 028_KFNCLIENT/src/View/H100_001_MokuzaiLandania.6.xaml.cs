@@ -7,7 +7,6 @@ using System.Windows.Documents;
 using System.ComponentModel;
 
 using Infragistics.Windows.Ribbon;
-using Infragistics.Windows.Ribbon.Events;
 
 using GrapeCity.Win.MultiRow;
 

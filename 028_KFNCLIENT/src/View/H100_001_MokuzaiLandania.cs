@@ -6,7 +6,6 @@ using RALVELOR;
 using RALRARIX;
 using GrapeCity.Win.Editors;
 using GrapeCity.Win.MultiRow;
-using GrapeCity.Win.MultiRow.Design;
 using IG_CLIENT_CUSTOM;
 using K_FN_CLIENT.Common;
 using Microsoft.Win32;

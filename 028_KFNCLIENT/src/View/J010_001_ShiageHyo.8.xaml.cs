@@ -1,5 +1,4 @@
 using IG_CLIENT_CUSTOM;
-using Infragistics.Controls.Menus;
 using Infragistics.Windows.DataPresenter;
 using K_FN_CLIENT.Resource;
 using K_FN_CLIENT.Utility;

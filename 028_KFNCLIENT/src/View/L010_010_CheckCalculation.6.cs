@@ -15,7 +15,6 @@ using SOLREMEX.DataObject.WebService;
 using System.Windows;
 using System.Windows.Controls;
 using SOLREMEX.DataObject.ViewModel;
-using Infragistics.Windows.DataPresenter.Calculations;
 
 namespace K_FN_CLIENT.View
 {

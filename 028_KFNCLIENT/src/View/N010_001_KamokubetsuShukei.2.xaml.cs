@@ -187,9 +187,9 @@ namespace K_FN_CLIENT.View
         /// ツリーにユーザー名の情報を取得、設定する
         /// </summary>
         /// <param name="source"></param>
-        private void setUserNm(IEnumerable<VmTree<UdtKamokuKagamiInf>> source, IEnumerable<UdtKamokuKagamiInf> check)
+        private void setUserNm(IEnumerable<ZENRARIA.DataObject.ViewModel.VmTree<UdtKamokuKagamiInf>> source, IEnumerable<UdtKamokuKagamiInf> check)
         {
-            foreach (VmTree<UdtKamokuKagamiInf> item in source)
+            foreach (ZENRARIA.DataObject.ViewModel.VmTree<UdtKamokuKagamiInf> item in source)
             {
                 if (item != null)
                 {
@@ -217,7 +217,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async void shukeiTree_SelectedItemChanged(object sender, RoutedPropertyChangedEventArgs<object> e)
         {
-            if (await onTreeItemSelectedChanged(e.NewValue as VmTree<UdtKamokuKagamiInf>))
+            if (await onTreeItemSelectedChanged(e.NewValue as ZENRARIA.DataObject.ViewModel.VmTree<UdtKamokuKagamiInf>))
             {
                 // DO NOTHING
             }

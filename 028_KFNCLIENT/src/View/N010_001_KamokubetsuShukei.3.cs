@@ -14,7 +14,6 @@ using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
 using K_FN_CLIENT.Resource;
-using Infragistics.Controls.Grids;
 using GrapeCity.Win.MultiRow;
 using ZENRARIA.Constant;
 using ZENRARIA.Utility;

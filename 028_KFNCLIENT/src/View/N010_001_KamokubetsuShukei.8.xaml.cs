@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
-using Infragistics.Windows.Ribbon.Events;
 using IG_CLIENT_CUSTOM;
 using ZENRARIA.Utility;
 using SOLREMEX.Constant;

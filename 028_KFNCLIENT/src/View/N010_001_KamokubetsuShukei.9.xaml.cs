@@ -11,7 +11,6 @@ using System.Windows.Documents;
 using System.Windows.Media;
 using Microsoft.VisualBasic;
 using Infragistics.Windows.Editors;
-using Infragistics.Controls.Menus;
 using Infragistics.Windows.DataPresenter;
 
 using IG_CLIENT_CUSTOM;

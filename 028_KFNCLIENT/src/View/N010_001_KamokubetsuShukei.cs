@@ -145,7 +145,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// 気軽ツリー最後にクリックした位置
         /// </summary>
-        private VmTree<UdtKamokuKagamiInf> selectedTreeItem { get; set; }
+        private ZENRARIA.DataObject.ViewModel.VmTree<UdtKamokuKagamiInf> selectedTreeItem { get; set; }
 
         /// <summary>
         /// 統括エリアに変更があれば保存必須とする

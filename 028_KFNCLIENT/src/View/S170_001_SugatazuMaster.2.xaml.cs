@@ -1,10 +1,8 @@
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
-using Infragistics.Windows.Controls.Events;
 using Infragistics.Windows.Editors;
 using Infragistics.Windows.Helpers;
 using Infragistics.Windows.Ribbon;
-using Infragistics.Windows.Ribbon.Events;
 using IG_CLIENT_CUSTOM;
 using System;
 using System.Collections.Generic;

@@ -2,7 +2,6 @@ namespace K_FN_CLIENT.View
 {
     #region using...
 
-    using Infragistics.Collections;
     using IG_CLIENT_CUSTOM;
     using RALVELOR;
     using K_FN_CLIENT.Resource;

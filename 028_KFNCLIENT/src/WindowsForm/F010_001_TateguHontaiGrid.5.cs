@@ -30,6 +30,7 @@ using System.Windows.Forms;
 using K_FN_CLIENT.WindowsForm;
 using GrapeCity.Win.MultiRow.InputMan;
 using GrapeCity.Win.Editors;
+using Cell = GrapeCity.Win.MultiRow.Cell;
 
 namespace K_FN_CLIENT.WindowsForm
 {

@@ -5,7 +5,6 @@ using GrapeCity.Win.MultiRow.InputMan;
 namespace K_FN_CLIENT.WindowsForm {
     #region F010_001 TateguHontaiGridTemplate
 
-    [System.ComponentModel.ToolboxItem(true)]
     public sealed partial class F010_001_TateguHontaiGridTemplate : Template {
         private void InitializeComponent() {
             this.components = new System.ComponentModel.Container();

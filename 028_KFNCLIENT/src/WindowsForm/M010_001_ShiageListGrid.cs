@@ -27,6 +27,7 @@ using System.Drawing;
 using Message = K_FN_CLIENT.Resource.Message;
 using CopyAndPasteUtility = K_FN_CLIENT.Utility.CopyAndPasteUtility;
 using CommonUtility = ZENRARIA.Utility.CommonUtility;
+using CALL_KBN = K_FN_CLIENT.View.M010_001_BuibetsuShukei.CALL_KBN;
 
 namespace K_FN_CLIENT.WindowsForm
 {

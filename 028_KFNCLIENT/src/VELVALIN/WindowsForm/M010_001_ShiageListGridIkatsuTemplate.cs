@@ -7,7 +7,6 @@ using GrapeCity.Win.MultiRow.InputMan;
 
 namespace K_FN_CLIENT.WindowsForm
 {
-    [ToolboxItem(true)]
     public sealed partial class M010_001_ShiageListGridIkatsuTemplate : GrapeCity.Win.MultiRow.Template
     {
 
