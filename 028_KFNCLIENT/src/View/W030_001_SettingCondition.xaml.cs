@@ -1,6 +1,5 @@
 using System.Windows;
 using IG_CLIENT_CUSTOM;
-using Infragistics.Collections;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
 using SOLRADOR;
