@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -375,9 +375,26 @@ namespace ZENSARA
                 buiNo++;
                 buiLines.Add(getCsvLineSpaceBuiPropertyBoard(buildingCode, spaceSeqNo, buiNo, shiageNo[1], space));
             }
-            //壁 開口はSpaceBoundaryの壁のものを壁の部位に紐付ける
-            buiNo++;
-            buiLines.Add(getCsvLineSpaceBuiPropertyCladding(buildingCode, spaceSeqNo, buiNo, shiageNo[2], space));
+            //壁 SpaceBoundaryの壁・カーテンウォールがあれば接する範囲、無ければ部屋の形状。開口は接する壁の部位に紐付ける
+            for (int k = 0; k < boundary.CurtainWallAry.Count; k++)
+            {
+                buiNo++;
+                buiLines.Add(getCsvLineSpaceBuiSpaceBoundaryCurtainWall(buildingCode, spaceSeqNo, buiNo, 0, shiageNo[2], space, boundary.CurtainWallAry[k],
+                    boundary.CurtainWallAry[k].SpaceConnectionCordinatesAry[boundary.CurtainWallSpaceConnectionCordinatesIndexAry[k]]));
+            }
+            if (boundary.WallAry.Count == 0 && boundary.CurtainWallAry.Count == 0)
+            {
+                buiNo++;
+                buiLines.Add(getCsvLineSpaceBuiPropertyCladding(buildingCode, spaceSeqNo, buiNo, shiageNo[2], space));
+            }
+            Dictionary<Wall, int> wallBuiNo = new Dictionary<Wall, int>();
+            for (int k = 0; k < boundary.WallAry.Count; k++)
+            {
+                buiNo++;
+                wallBuiNo[boundary.WallAry[k]] = buiNo;
+                buiLines.Add(getCsvLineSpaceBuiSpaceBoundaryCladding(buildingCode, spaceSeqNo, buiNo, 0, shiageNo[2], space, boundary.WallAry[k],
+                    boundary.WallAry[k].SpaceConnectionCordinatesAry[boundary.WallSpaceConnectionCordinatesIndexAry[k]], new List<Beam>(), new List<PolyPoints>(), new List<double>()));
+            }
             int openingConnectNo = 0;
             foreach (Wall wall in boundary.WallAry.Distinct())
             {
@@ -387,7 +404,7 @@ namespace ZENSARA
                 {
                     openingConnectNo++;
                     double splitAreaSize = opening.Value.Width * opening.Value.Height * 0.000001;
-                    openingConnect.Add(getCsvLineOpeningConnectInfo(buildingCode, opening.Key, openingConnectNo, 1, spaceSeqNo, buiNo.ToString(),
+                    openingConnect.Add(getCsvLineOpeningConnectInfo(buildingCode, opening.Key, openingConnectNo, 1, spaceSeqNo, wallBuiNo[wall].ToString(),
                         Math.Round(splitAreaSize, 2, MidpointRounding.AwayFromZero).ToString(), opening.Value.ID));
                 }
             }

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -128,6 +128,17 @@ namespace ZENSARA.Tests
                 Assert.Equal(new[] { "1", "1", "1", "1", "#40" }, section("[仕上リスト]")[0]);
                 Assert.Equal(new[] { "1", "1", "1", "", "FL-1" }, section("[部材仕様]")[0].Take(5).ToArray());
                 Assert.Empty(section("[建具・開口接続情報]"));
+
+                // SpaceBoundaryで部屋に接する壁は、部屋の形状の代わりに接する範囲の壁の部位になる
+                string boundaryIfc = Path.Combine(dir, "boundary.ifc");
+                File.WriteAllText(boundaryIfc, File.ReadAllText(ifc).Replace("ENDSEC;\r\nEND-ISO", "ENDSEC;\nEND-ISO").Replace("ENDSEC;\nEND-ISO",
+                    "#120=IFCRELSPACEBOUNDARY('0120',$,$,$,#40,#50,#121,.PHYSICAL.,.INTERNAL.);\n#121=IFCCONNECTIONSURFACEGEOMETRY(#122,$);\n" +
+                    "#122=IFCSURFACEOFLINEAREXTRUSION(#123,#13,#11,2700.);\n#123=IFCARBITRARYOPENPROFILEDEF(.CURVE.,$,#113);\nENDSEC;\nEND-ISO"));
+                new Elements(boundaryIfc, dir, Setting()).OutputIfcDataCsvFile(csv, new OutputIfcDataSetting { FnDataMode = 1 }, new List<string>(), ref err);
+                lines = File.ReadAllLines(csv, sjis);
+                string[] wall = section("[部位情報]").Single(b => b[5] == "壁");
+                Assert.Equal("8000", wall[9]);
+                Assert.Equal("#50", wall.Last());
             }
             finally
             {
