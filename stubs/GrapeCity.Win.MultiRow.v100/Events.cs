@@ -90,12 +90,17 @@ namespace GrapeCity.Win.MultiRow
 
     public enum ClipboardOperation { Copy, Cut, Paste, Clear }
 
-    public class ClipboardOperatingEventArgs : EventArgs
+    public class ClipboardOperationEventArgs : EventArgs
     {
-        public ClipboardOperatingEventArgs(ClipboardOperation operation) { this.Operation = operation; }
-        public ClipboardOperation Operation { get; }
+        public ClipboardOperationEventArgs(ClipboardOperation operation) { this.ClipboardOperation = operation; }
+        public ClipboardOperation ClipboardOperation { get; }
         public bool Cancel { get; set; }
         public bool Handled { get { return this.Cancel; } set { this.Cancel = value; } }
+    }
+
+    /// <summary>Raised after the rows were rebuilt from the DataSource.</summary>
+    public class MultiRowBindingCompleteEventArgs : EventArgs
+    {
     }
 
     public class RowsAddedEventArgs : EventArgs
@@ -116,5 +121,5 @@ namespace GrapeCity.Win.MultiRow
     public delegate void CellValidatedEventHandler(object sender, CellEventArgs e);
     public delegate void CellParsingEventHandler(object sender, CellParsingEventArgs e);
     public delegate void EditingControlShowingEventHandler(object sender, EditingControlShowingEventArgs e);
-    public delegate void ClipboardOperatingEventHandler(object sender, ClipboardOperatingEventArgs e);
+    public delegate void ClipboardOperatingEventHandler(object sender, ClipboardOperationEventArgs e);
 }

@@ -142,6 +142,8 @@ namespace GrapeCity.Win.MultiRow
                 var binding = this.BoundList as IBindingList;
                 if (binding != null) binding.ListChanged += this.OnListChanged;
                 this.RebuildRows();
+                var h = this.DataBindingComplete;
+                if (h != null) h(this, new MultiRowBindingCompleteEventArgs());
             }
         }
 
@@ -421,7 +423,8 @@ namespace GrapeCity.Win.MultiRow
         public event EventHandler<CellFormattingEventArgs> CellFormatting;
         public event EventHandler<EditingControlShowingEventArgs> EditingControlShowing;
         public event EventHandler<DataErrorEventArgs> DataError;
-        public event EventHandler<ClipboardOperatingEventArgs> ClipboardOperating;
+        public event ClipboardOperatingEventHandler ClipboardOperating;
+        public event EventHandler<MultiRowBindingCompleteEventArgs> DataBindingComplete;
         public event EventHandler CurrentCellDirtyStateChanged;
         public event EventHandler CurrentCellPositionChanged;
         public event EventHandler<RowsAddedEventArgs> RowsAdded;
@@ -443,11 +446,11 @@ namespace GrapeCity.Win.MultiRow
         protected virtual void OnCellFormatting(CellFormattingEventArgs e) { var h = this.CellFormatting; if (h != null) h(this, e); }
         protected virtual void OnEditingControlShowing(EditingControlShowingEventArgs e) { var h = this.EditingControlShowing; if (h != null) h(this, e); }
         protected virtual void OnDataError(DataErrorEventArgs e) { var h = this.DataError; if (h != null) h(this, e); }
-        protected virtual void OnClipboardOperating(ClipboardOperatingEventArgs e) { var h = this.ClipboardOperating; if (h != null) h(this, e); }
+        protected virtual void OnClipboardOperating(ClipboardOperationEventArgs e) { var h = this.ClipboardOperating; if (h != null) h(this, e); }
 
         internal bool RaiseClipboardOperating(ClipboardOperation operation)
         {
-            var e = new ClipboardOperatingEventArgs(operation);
+            var e = new ClipboardOperationEventArgs(operation);
             this.OnClipboardOperating(e);
             return !e.Cancel;
         }

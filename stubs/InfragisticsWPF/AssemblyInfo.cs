@@ -5,6 +5,5 @@ using System.Windows.Markup;
 [assembly: XmlnsDefinition("http://infragistics.com/Ribbon", "Infragistics.Windows.Ribbon")]
 [assembly: XmlnsDefinition("http://infragistics.com/Editors", "Infragistics.Windows.Editors")]
 [assembly: XmlnsDefinition("http://schemas.infragistics.com/xaml", "Infragistics.Controls.Editors")]
-[assembly: XmlnsDefinition("http://schemas.infragistics.com/xaml", "Infragistics.Controls.Menus")]
 [assembly: XmlnsDefinition("http://schemas.infragistics.com/xaml", "Infragistics.Windows.Controls")]
 [assembly: XmlnsDefinition("http://schemas.infragistics.com/xaml/markup", "Infragistics.Windows.Themes")]
