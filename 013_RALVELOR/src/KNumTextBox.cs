@@ -33,6 +33,19 @@ namespace RALVELOR
             set { SetValue(ValueProperty, value); }
         }
 
+        /// <summary>
+        /// 表示中の全ての KNumTextBox の値をバインド元の値で更新し、入力文字列に反映します。
+        /// </summary>
+        public static void Refresh()
+        {
+            foreach (var textBox in KLogicalTree.FindAll<KNumTextBox>())
+            {
+                System.Windows.Data.BindingOperations.GetBindingExpression(textBox, ValueProperty)?.UpdateTarget();
+                var value = textBox.Value;
+                textBox.Text = value.HasValue ? value.Value.ToString() : string.Empty;
+            }
+        }
+
         /// <summary>値の変更を入力文字列に反映します。</summary>
         private static void OnValueChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {

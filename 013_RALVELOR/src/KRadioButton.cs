@@ -10,5 +10,16 @@ namespace RALVELOR
         public KRadioButton()
         {
         }
+
+        /// <summary>
+        /// 表示中の全ての KRadioButton の選択状態をバインド元の値で更新します。
+        /// </summary>
+        public static void Refresh()
+        {
+            foreach (var radioButton in KLogicalTree.FindAll<KRadioButton>())
+            {
+                System.Windows.Data.BindingOperations.GetBindingExpression(radioButton, IsCheckedProperty)?.UpdateTarget();
+            }
+        }
     }
 }

@@ -156,6 +156,30 @@ namespace SOLRADOR
             this.setKeyCommand(command, Key.V, ModifierKeys.Control);
         }
 
+        /// <summary>選択行のデータを表示順に取得します。</summary>
+        public IEnumerable<T> GetSelectedDataItem<T>() where T : class
+        {
+            return this.SelectedItems.OfType<T>().OrderBy(x => this.Items.IndexOf(x)).ToList();
+        }
+
+        /// <summary>選択行の範囲（先頭行・最終行の Index、選択がなければ -1）を取得します。</summary>
+        public System.Tuple<int, int> GetSelectedRowRange()
+        {
+            var indexes = this.SelectedItems.Cast<object>().Select(x => this.Items.IndexOf(x)).Where(x => x >= 0).ToList();
+            return indexes.Count == 0 ? System.Tuple.Create(-1, -1) : System.Tuple.Create(indexes.Min(), indexes.Max());
+        }
+
+        /// <summary>Tab / Shift+Tab にコマンドを割り当てます（コマンドのパラメータ: true=次へ、false=前へ）。</summary>
+        public void SetKeyDownTabCommand(ICommand command)
+        {
+            this.setKeyCommand(command, Key.Tab, ModifierKeys.None);
+            this.setKeyCommand(command, Key.Tab, ModifierKeys.Shift);
+            foreach (var binding in this.InputBindings.OfType<KeyBinding>().Where(b => b.Key == Key.Tab))
+            {
+                binding.CommandParameter = binding.Modifiers == ModifierKeys.None;
+            }
+        }
+
         /// <summary>キー割り当てを置き換えます（同じキーの既存の割り当ては外す）。</summary>
         private void setKeyCommand(ICommand command, Key key, ModifierKeys modifiers)
         {

@@ -32,7 +32,22 @@ namespace SOLRADOR
             NONE = NO_HOOK,
 
             /// <summary>キーをフックしない（NO_HOOK の別名）</summary>
-            HOOK_NONE = NO_HOOK
+            HOOK_NONE = NO_HOOK,
+
+            /// <summary>キーフックを設定する（DEFAULT の別名）</summary>
+            SETTING_ON = DEFAULT,
+
+            /// <summary>XamDataGrid のキー処理を引き継ぐ（NO_HOOK の別名）</summary>
+            INHERIT = NO_HOOK,
+
+            /// <summary>Tab・Returnキーをフックする（DEFAULT の別名）</summary>
+            TAB_AND_RETURN = DEFAULT,
+
+            /// <summary>画面独自のキー処理でフックする（DEFAULT の別名）</summary>
+            CUSTOM = DEFAULT,
+
+            /// <summary>XamDataGrid に割り当てられたキー処理のまま（NO_HOOK の別名）</summary>
+            XAMDATAGRID_ASSIGNED = NO_HOOK
         }
 
         private const double ZOOM_MINVALUE = 0.5;

@@ -109,6 +109,14 @@ namespace IG_CLIENT_CUSTOM
         }
 
         /// <summary>
+        /// 処理メニューの定義を登録します。派生クラスで画面ごとのメニューを追加します。
+        /// </summary>
+        /// <param name="models">処理メニューの定義</param>
+        public virtual void SetProcessingMenuModel(MenuModels models)
+        {
+        }
+
+        /// <summary>
         /// 処理中ダイアログを表示します（表示中の場合は何もしません）。
         /// </summary>
         public void ShowLoadingDialog()

@@ -36,6 +36,19 @@ namespace GrapeCity.Win.MultiRow
         public bool Selectable { get; set; } = true;
         public bool Visible { get; set; } = true;
         public bool Enabled { get; set; } = true;
+        /// <summary>True while the cell's column is folded (Column.Collapse); a row cell follows its template cell.</summary>
+        public bool IsCollapsed
+        {
+            get
+            {
+                var g = this.GcMultiRow;
+                var t = g == null || g.Template == null || this.CellIndex < 0 || this.CellIndex >= g.Template.Row.Cells.Count ? null : g.Template.Row.Cells[this.CellIndex];
+                return t != null && t != this ? t.IsCollapsed : this.collapsed;
+            }
+            internal set { this.collapsed = value; }
+        }
+        private bool collapsed;
+        internal int ExpandedWidth;
         public object Tag { get; set; }
         public ContextMenuStrip ContextMenuStrip { get; set; }
         public ResizeMode ResizeMode { get; set; }
@@ -240,6 +253,8 @@ namespace GrapeCity.Win.MultiRow
         public bool IsNewRow { get; internal set; }
         public CellStyle RowStyle { get { return this.DefaultCellStyle; } }
         public RowHeaderCell RowHeader { get { return this.Cells.OfType<RowHeaderCell>().FirstOrDefault(); } }
+        /// <summary>The row's cell at the given index.</summary>
+        public Cell this[int cellIndex] { get { return this.Cells[cellIndex]; } }
     }
 
     public class ColumnHeaderSection : Section
@@ -251,6 +266,12 @@ namespace GrapeCity.Win.MultiRow
     {
         public void AddRange(params CellHeader[] headers) { foreach (var h in headers) this.Add(h); }
     }
+
+    /// <summary>AddRange on a section's CellHeaders as the designer code calls it.</summary>
+    public static class CellHeaderCollectionExtensions
+    {
+        public static void AddRange(this Collection<CellHeader> headers, params CellHeader[] items) { foreach (var h in items) headers.Add(h); }
+    }
     public class ColumnFooterSection : Section { }
 
     public class SectionCollection : Collection<Section>
@@ -260,13 +281,22 @@ namespace GrapeCity.Win.MultiRow
     }
 
     /// <summary>Layout of the grid: the row prototype and the column header sections.</summary>
-    public class Template : Component
+    public class Template : Component, ISupportInitialize
     {
         public Template() { this.Row = new Row(); }
+        /// <summary>Style of the row prototype's cells (the row section's default style).</summary>
+        public CellStyle RowsDefaultCellStyle { get { return this.Row.DefaultCellStyle; } set { this.Row.DefaultCellStyle = value; } }
+        /// <summary>The designer's initialisation bracket: the stand-in lays nothing out lazily, so both ends have nothing to do.</summary>
+        public void BeginInit() { }
+        public void EndInit() { }
         public Row Row { get; set; }
         public SectionCollection ColumnHeaders { get; } = new SectionCollection();
         public SectionCollection ColumnFooters { get; } = new SectionCollection();
         public int Width { get; set; }
+        /// <summary>Context menu the grid shows while this template is its layout (when the grid has none of its own).</summary>
+        public ContextMenuStrip ContextMenuStrip { get; set; }
+        /// <summary>Identifier the designer gives the template.</summary>
+        public string ControlId { get; set; }
         public int Height { get; set; }
         public Size Size { get { return new Size(this.Width, this.Height); } set { this.Width = value.Width; this.Height = value.Height; } }
         public Font Font { get; set; }

@@ -66,6 +66,11 @@ namespace GrapeCity.Win.MultiRow
         public int Height { get { return this.Cells.Sum(c => c.Height); } set { if (this.Cells.Count > 0) this.Cells[this.Cells.Count - 1].Height = value - this.Cells.Take(this.Cells.Count - 1).Sum(c => c.Height); } }
         public int Width { get { return this.Cells.Max(c => c.Width); } set { foreach (var c in this.Cells) c.Width = value; } }
         public bool Visible { get { return this.Cells.Any(c => c.Visible); } set { foreach (var c in this.Cells) c.Visible = value; } }
+        /// <summary>True while the column is folded to zero width (Collapse).</summary>
+        public bool IsCollapsed { get { return this.Cells.Any(c => c.IsCollapsed); } }
+        /// <summary>Folds the column to zero width; Expand gives the width back.</summary>
+        public void Collapse() { foreach (var c in this.Cells) if (!c.IsCollapsed) { c.ExpandedWidth = c.Width; c.Width = 0; c.IsCollapsed = true; } }
+        public void Expand() { foreach (var c in this.Cells) if (c.IsCollapsed) { c.Width = c.ExpandedWidth; c.IsCollapsed = false; } }
     }
     public class SelectedCellCollection : Collection<Cell> { }
 
@@ -108,8 +113,26 @@ namespace GrapeCity.Win.MultiRow
         public CellPosition FirstDisplayedCellPosition { get; set; }
         public string DataMember { get; set; }
         public bool AutoGenerateColumns { get; set; }
-        public float ZoomFactor { get; set; } = 1f;
+        public float ZoomFactor { get { return this.zoomFactor; } set { if (this.zoomFactor == value) return; this.zoomFactor = value; var h = this.ZoomFactorChanged; if (h != null) h(this, EventArgs.Empty); this.Invalidate(); } }
+        private float zoomFactor = 1f;
+        public bool AllowUserToShiftSelect { get; set; } = true;
+        public bool AllowUserToResizeColumns { get { return this.AllowUserToResize; } set { this.AllowUserToResize = value; } }
+        public ColumnHeadersHeightSizeMode ColumnHeadersHeightSizeMode { get; set; }
+        public ScrollBars ScrollBars { get; set; } = ScrollBars.Both;
+        public FlatStyle ScrollBarStyle { get; set; }
+        public ScrollBarMode HorizontalScrollBarMode { get { return this.ScrollBarMode; } set { this.ScrollBarMode = value; } }
+        public ScrollBarMode VerticalScrollBarMode { get { return this.ScrollBarMode; } set { this.ScrollBarMode = value; } }
+        /// <summary>Name of the rightmost cell kept in view while scrolling horizontally.</summary>
+        public string FreezeLeftCellName { get; set; }
         public int VerticalScrollCount { get; set; } = 1;
+        /// <summary>Display settings the designers set (kept as given).</summary>
+        public bool HideSelection { get; set; }
+        public bool AlwaysHideSelection { get; set; }
+        public bool CompatibleSettingDisplayValueTruncation { get; set; }
+        public FastLayoutMode FastLayoutMode { get; set; }
+        public int ItemHeight { get; set; } = 21;
+        /// <summary>Grid-wide cell style (text alignment etc.) the callers adjust.</summary>
+        public CellStyle DefaultCellStyle { get; set; } = new CellStyle();
 
         /// <summary>The layout; setting it rebuilds the rows from the row prototype.</summary>
         public Template Template
@@ -119,6 +142,7 @@ namespace GrapeCity.Win.MultiRow
             {
                 this.template = value;
                 this.ColumnHeaders.Clear();
+                if (value != null && value.ContextMenuStrip != null && this.ContextMenuStrip == null) this.ContextMenuStrip = value.ContextMenuStrip;
                 if (value != null)
                     foreach (var s in value.ColumnHeaders)
                     {
@@ -261,12 +285,26 @@ namespace GrapeCity.Win.MultiRow
             get { return this.current; }
             set
             {
+                if (value.CellIndex < 0 && value.CellName != null && value.RowIndex >= 0 && value.RowIndex < this.Rows.Count) value.CellIndex = this.Rows[value.RowIndex].Cells.IndexOf(value.CellName);
                 if (this.current.RowIndex == value.RowIndex && this.current.CellIndex == value.CellIndex) return;
                 if (!value.IsEmpty && (value.RowIndex >= this.Rows.Count || value.CellIndex >= this.Rows[value.RowIndex].Cells.Count)) throw new ArgumentOutOfRangeException("value");
                 if (this.IsCurrentCellInEditMode) this.EndEdit();
                 var old = this.current;
-                if (!old.IsEmpty && old.RowIndex < this.Rows.Count) this.OnCellLeave(new CellEventArgs(old.RowIndex, old.CellIndex, this.CellAt(old.RowIndex, old.CellIndex).Name));
+                bool rowChanged = old.RowIndex != value.RowIndex;
+                if (!old.IsEmpty && old.RowIndex < this.Rows.Count)
+                {
+                    var oldName = this.CellAt(old.RowIndex, old.CellIndex).Name;
+                    this.OnCellLeave(new CellEventArgs(old.RowIndex, old.CellIndex, oldName));
+                    if (rowChanged)
+                    {
+                        var h0 = this.RowLeave; if (h0 != null) h0(this, new CellEventArgs(old.RowIndex, old.CellIndex, oldName));
+                        var validating = new CellCancelEventArgs(old.RowIndex, old.CellIndex, oldName);
+                        var h1 = this.RowValidating; if (h1 != null) h1(this, validating);
+                        if (validating.Cancel) return;
+                    }
+                }
                 this.current = value;
+                if (!value.IsEmpty && rowChanged) { var h2 = this.RowEnter; if (h2 != null) h2(this, new CellEventArgs(value.RowIndex, value.CellIndex, this.CellAt(value.RowIndex, value.CellIndex).Name)); }
                 if (!value.IsEmpty) this.OnCellEnter(new CellEventArgs(value.RowIndex, value.CellIndex, this.CellAt(value.RowIndex, value.CellIndex).Name));
                 var h = this.CurrentCellPositionChanged;
                 if (h != null) h(this, EventArgs.Empty);
@@ -292,6 +330,86 @@ namespace GrapeCity.Win.MultiRow
             this.SelectedRows.Clear();
             foreach (var c in this.SelectedCells) c.Selected = false;
             this.SelectedCells.Clear();
+            this.Invalidate();
+        }
+
+        /// <summary>Adds the row (and its cells) to the selection.</summary>
+        public void AddSelection(int rowIndex)
+        {
+            if (rowIndex < 0 || rowIndex >= this.Rows.Count) return;
+            var row = this.Rows[rowIndex];
+            if (!this.SelectedRows.Contains(row)) this.SelectedRows.Add(row);
+            foreach (var c in row.Cells) { c.Selected = true; if (!this.SelectedCells.Contains(c)) this.SelectedCells.Add(c); }
+            this.Invalidate();
+        }
+
+        /// <summary>Adds one cell to the selection.</summary>
+        public void AddSelection(int rowIndex, int cellIndex)
+        {
+            if (rowIndex < 0 || rowIndex >= this.Rows.Count || cellIndex < 0 || cellIndex >= this.Rows[rowIndex].Cells.Count) return;
+            var c = this.Rows[rowIndex].Cells[cellIndex];
+            c.Selected = true;
+            if (!this.SelectedCells.Contains(c)) this.SelectedCells.Add(c);
+            this.Invalidate();
+        }
+
+        /// <summary>Removes the row from the selection (and its cells).</summary>
+        public void RemoveSelection(int rowIndex)
+        {
+            if (rowIndex < 0 || rowIndex >= this.Rows.Count) return;
+            var row = this.Rows[rowIndex];
+            this.SelectedRows.Remove(row);
+            foreach (var c in row.Cells) { c.Selected = false; this.SelectedCells.Remove(c); }
+            this.Invalidate();
+        }
+
+        /// <summary>Removes one cell from the selection.</summary>
+        public void RemoveSelection(int rowIndex, int cellIndex)
+        {
+            if (rowIndex < 0 || rowIndex >= this.Rows.Count || cellIndex < 0 || cellIndex >= this.Rows[rowIndex].Cells.Count) return;
+            var c = this.Rows[rowIndex].Cells[cellIndex];
+            c.Selected = false;
+            this.SelectedCells.Remove(c);
+            this.Invalidate();
+        }
+
+        /// <summary>The cell at a row and cell index.</summary>
+        public Cell this[int rowIndex, int cellIndex] { get { return this.CellAt(rowIndex, cellIndex); } }
+
+        /// <summary>Index of the last cell frozen at the left edge (-1: none).</summary>
+        public int FreezeLeftCellIndex { get; set; } = -1;
+
+        /// <summary>Writes the text being edited into the cell, staying in edit mode.</summary>
+        public bool CommitEdit()
+        {
+            var cell = this.CurrentCell;
+            if (!this.IsCurrentCellInEditMode || cell == null || this.editingControl == null) return true;
+            var editingCell = cell as IEditingCell;
+            cell.Value = editingCell != null ? editingCell.GetEditedValue(this.editingControl) : this.editingControl.Text;
+            return true;
+        }
+
+        /// <summary>Orders the rows by the value of the named cell (the comparer decides; without one, values compare as text).</summary>
+        public void Sort(string cellName, SortOrder sortOrder, IComparer comparer)
+        {
+            if (sortOrder == SortOrder.None) return;
+            var cmp = comparer ?? (IComparer)Comparer.Default;
+            int sign = comparer == null && sortOrder == SortOrder.Descending ? -1 : 1;
+            var rows = this.Rows.List.ToList();
+            Func<Row, object> key = r => r.Cells[cellName] == null ? null : r.Cells[cellName].Value;
+            var order = Enumerable.Range(0, rows.Count).ToList();
+            order.Sort((a, b) => { int c = sign * cmp.Compare(key(rows[a]), key(rows[b])); return c != 0 ? c : a.CompareTo(b); });
+            var sorted = order.Select(i => rows[i]).ToList();
+            this.Rows.List.Clear();
+            this.Rows.List.AddRange(sorted);
+            this.current = CellPosition.Empty;
+            this.Invalidate();
+        }
+
+        /// <summary>Shows every row again (drops the rows hidden by a filter).</summary>
+        public void ClearAllFilters()
+        {
+            foreach (var r in this.Rows.List) r.Visible = true;
             this.Invalidate();
         }
 
@@ -407,10 +525,16 @@ namespace GrapeCity.Win.MultiRow
 
         public event EventHandler<CellEventArgs> CellValueChanged;
         public event EventHandler<CellEventArgs> CellEnter;
+        public event EventHandler<CellEventArgs> RowEnter;
+        public event EventHandler<CellEventArgs> RowLeave;
+        public event EventHandler<CellCancelEventArgs> RowValidating;
+        public event EventHandler ZoomFactorChanged;
         public event EventHandler<CellEventArgs> CellLeave;
         public event EventHandler<CellEventArgs> CellClick;
         public event EventHandler<CellEventArgs> CellDoubleClick;
         public event EventHandler<CellEventArgs> CellContentClick;
+        public event EventHandler<CellEventArgs> CellContentDoubleClick;
+        public event ScrollEventHandler Scroll;
         public event EventHandler<CellMouseEventArgs> CellMouseDown;
         public event EventHandler<CellMouseEventArgs> CellMouseUp;
         public event EventHandler<CellMouseEventArgs> CellMouseClick;

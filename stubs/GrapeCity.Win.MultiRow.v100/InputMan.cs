@@ -130,13 +130,13 @@ namespace GrapeCity.Win.MultiRow.InputMan
 
     /// <summary>Parts of a number's display pattern.</summary>
     public abstract class NumberDisplayField { public string Text { get; set; } }
-    public class NumberIntegerPartDisplayField : NumberDisplayField { public int MinDigits { get; set; } public bool GroupSizes { get; set; } }
+    public class NumberIntegerPartDisplayField : NumberDisplayField { public int MinDigits { get; set; } public int[] GroupSizes { get; set; } = new int[] { 3 }; }
     public class NumberDecimalPartDisplayField : NumberDisplayField { public int MinDigits { get; set; } public int MaxDigits { get; set; } }
     public class NumberDecimalSeparatorDisplayField : NumberDisplayField { }
     public class NumberSignDisplayField : NumberDisplayField { public string NegativePattern { get; set; } public string PositivePattern { get; set; } }
 
     /// <summary>Input pattern of a number cell: digits before/after the point, sign.</summary>
-    public class NumberIntegerPartField { public int MaxDigits { get; set; } = 15; public int MinDigits { get; set; } public char GroupSeparator { get; set; } = ','; public int GroupSizes { get; set; } = 3; }
+    public class NumberIntegerPartField { public int MaxDigits { get; set; } = 15; public int MinDigits { get; set; } public char GroupSeparator { get; set; } = ','; public int[] GroupSizes { get; set; } = new int[] { 3 }; }
     public class NumberDecimalPartField { public int MaxDigits { get; set; } public int MinDigits { get; set; } }
 
     public class NumberFieldSet
@@ -225,6 +225,9 @@ namespace GrapeCity.Win.MultiRow.InputMan
         public string Name { get; set; }
     }
 
+    /// <summary>Header row of a combo box's drop-down list.</summary>
+    public class ListHeaderPane { public bool Visible { get; set; } = true; public int Height { get; set; } }
+
     /// <summary>Combo box cell: items (or a bound list) shown through ListColumns; TextSubItemIndex picks the text column.</summary>
     public class GcComboBoxCell : InputManCellBase
     {
@@ -244,7 +247,7 @@ namespace GrapeCity.Win.MultiRow.InputMan
         public int MaxDropDownItems { get; set; } = 8;
         public MultiRowComboBoxStyle DropDownStyle { get; set; }
         public DataDisplayType DataDisplayType { get; set; }
-        public bool ListHeaderPane { get; set; }
+        public ListHeaderPane ListHeaderPane { get; } = new ListHeaderPane();
         public ItemTemplate ItemTemplate { get; set; }
         public int SelectedIndex { get; set; } = -1;
 

@@ -91,6 +91,8 @@ namespace GrapeCity.Win.MultiRow
     {
         public CellPosition(int rowIndex, int cellIndex) : this(CellScope.Row, rowIndex, cellIndex) { }
         public CellPosition(CellScope scope, int rowIndex, int cellIndex) : this() { this.Scope = scope; this.RowIndex = rowIndex; this.CellIndex = cellIndex; }
+        /// <summary>Position by cell name; the grid finds the index when the position is set.</summary>
+        public CellPosition(int rowIndex, string cellName) : this(CellScope.Row, rowIndex, -1) { this.CellName = cellName; }
         public int RowIndex { get; set; }
         public int CellIndex { get; set; }
         public CellScope Scope { get; set; }

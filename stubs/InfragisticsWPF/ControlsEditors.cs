@@ -118,3 +118,9 @@ namespace Infragistics.Controls.Editors
         public T NewValue { get; }
     }
 }
+
+namespace Infragistics.Controls.Editors.Primitives
+{
+    /// <summary>Text box of the masked input (the element that holds keyboard focus while a XamMaskedInput is edited).</summary>
+    public class MaskedInputTextBox : TextBox { }
+}

@@ -28,7 +28,7 @@ namespace Infragistics.Windows.DataPresenter
     public enum HeaderPlacement { Default, OnTopOnly, OnRecordBreak, OnTopOnlyNoFixing }
     public enum FilterUIType { Default, FilterRecord, LabelIcons }
     public enum AutoArrangeCells { Default, Never, FieldsByColumn, FieldsByRow, LeftToRight, TopToBottom }
-    public enum FieldBindingType { Unbound, Unspecified, Binding }
+    public enum BindingType { Unbound, Unspecified, Binding, UseNameBinding, UseAlternateBinding }
     public enum DataRecordCellArea { None }
     [Flags] public enum AllowClipboardOperations { None = 0, Copy = 1, Cut = 2, Paste = 4, ClearContents = 8, All = 15 }
     public enum FilterLabelIconDropDownType { Default, SingleSelect, MultiSelectExcelStyle, ExcelStyleFilteringWithCustom }
@@ -132,7 +132,7 @@ namespace Infragistics.Windows.DataPresenter
         public static readonly DependencyProperty VisibilityProperty = DependencyProperty.Register("Visibility", typeof(Visibility), typeof(Field), new PropertyMetadata(Visibility.Visible));
         public static readonly DependencyProperty WidthProperty = DependencyProperty.Register("Width", typeof(FieldLength?), typeof(Field));
         public static readonly DependencyProperty SettingsProperty = DependencyProperty.Register("Settings", typeof(FieldSettings), typeof(Field));
-        public static readonly DependencyProperty BindingTypeProperty = DependencyProperty.Register("BindingType", typeof(FieldBindingType), typeof(Field), new PropertyMetadata(FieldBindingType.Unspecified));
+        public static readonly DependencyProperty BindingTypeProperty = DependencyProperty.Register("BindingType", typeof(BindingType), typeof(Field), new PropertyMetadata(BindingType.Unspecified));
 
         public string Name { get { return (string)GetValue(NameProperty); } set { SetValue(NameProperty, value); } }
         public object Label { get { return GetValue(LabelProperty); } set { SetValue(LabelProperty, value); } }
@@ -140,7 +140,7 @@ namespace Infragistics.Windows.DataPresenter
         public FieldLength? Width { get { return (FieldLength?)GetValue(WidthProperty); } set { SetValue(WidthProperty, value); } }
         /// <summary>Binding read instead of Name (a plain property, so XAML stores the Binding itself).</summary>
         public BindingBase AlternateBinding { get; set; }
-        public FieldBindingType BindingType { get { return (FieldBindingType)GetValue(BindingTypeProperty); } set { SetValue(BindingTypeProperty, value); } }
+        public BindingType BindingType { get { return (BindingType)GetValue(BindingTypeProperty); } set { SetValue(BindingTypeProperty, value); } }
 
         /// <summary>Settings of this field (created on first read).</summary>
         public FieldSettings Settings
@@ -595,7 +595,12 @@ namespace Infragistics.Windows.DataPresenter
             var n = newValue as INotifyCollectionChanged;
             if (n != null) n.CollectionChanged += this.DataSourceCollectionChanged;
             this.RebuildRecords();
+            var handler = this.DataSourceChanged;
+            if (handler != null) handler(this, new RoutedPropertyChangedEventArgs<IEnumerable>(oldValue, newValue));
         }
+
+        /// <summary>Raised after DataSource was replaced (records rebuilt).</summary>
+        public event RoutedPropertyChangedEventHandler<IEnumerable> DataSourceChanged;
 
         private void DataSourceCollectionChanged(object sender, NotifyCollectionChangedEventArgs e) { this.RebuildRecords(); }
 

@@ -53,6 +53,18 @@ namespace Infragistics.Windows
             return null;
         }
 
+        /// <summary>As above, but stops (returning null) when the walk reaches stopAtVisual.</summary>
+        public static DependencyObject GetAncestorFromType(DependencyObject descendant, Type type, bool allowSubclasses, DependencyObject stopAtVisual)
+        {
+            var current = descendant == null ? null : GetParent(descendant);
+            while (current != null && current != stopAtVisual)
+            {
+                if (Matches(current, type, allowSubclasses)) return current;
+                current = GetParent(current);
+            }
+            return null;
+        }
+
         private static bool Matches(DependencyObject o, Type type, bool allowSubclasses)
         {
             return allowSubclasses ? type.IsInstanceOfType(o) : o.GetType() == type;

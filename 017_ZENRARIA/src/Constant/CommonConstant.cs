@@ -31,6 +31,17 @@ namespace ZENRARIA.Constant
         }
 
         /// <summary>
+        /// 数値定数
+        /// </summary>
+        public static class ValueNum
+        {
+            /// <summary>0</summary>
+            public const int NUM_ZERO = 0;
+            /// <summary>1</summary>
+            public const int NUM_ONE = 1;
+        }
+
+        /// <summary>
         /// 画面の状態を変更するための列挙体
         /// </summary>
         public enum WindowAction

@@ -121,7 +121,7 @@ namespace K_FN_CLIENT.Bim
                             string kaikoIchi = null;
                             var result2 =
                                 from kk in _sectionList.lKabeKaiko
-                                where kk.nagerukabeNo == val.t.nagerukabeNo
+                                where kk.tateguKaikoNo == val.t.tateguKaikoNo
                                 select new { kk };
 
                             foreach (var val2 in result2)

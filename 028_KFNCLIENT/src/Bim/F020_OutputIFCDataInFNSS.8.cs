@@ -44,7 +44,7 @@ namespace K_FN_CLIENT.Bim
                             if (!a.tcon.bunkatsuKaikoMenseki.Equals(string.Empty))
                             {
                                 decimal menseki = 0;      //開口面積
-                                menseki = a.tcon.bunkatsuKaikoMenseki.ParseDecimal();
+                                menseki = NumericUtility.ParseDecimal(a.tcon.bunkatsuKaikoMenseki);
                                 menseki = decimal.Round(menseki, 2, MidpointRounding.AwayFromZero);
                                 if (menseki > 0)
                                 {
@@ -62,8 +62,8 @@ namespace K_FN_CLIENT.Bim
                                 }
                                 else
                                 {
-                                    size = a.t.lengthW.ParseDecimal().ConvertMeter();
-                                    size2 = a.t.lengthH.ParseDecimal().ConvertMeter();
+                                    size = NumericUtility.ConvertMeter(NumericUtility.ParseDecimal(a.t.lengthW));
+                                    size2 = NumericUtility.ConvertMeter(NumericUtility.ParseDecimal(a.t.lengthH));
                                     //線コード
                                     zogenShiki += "-" + "(" + size + "*" + size2 + ")";
                                 }
@@ -91,7 +91,7 @@ namespace K_FN_CLIENT.Bim
                             if (!a.tcon.bunkatsuKaikoMenseki.Equals(string.Empty))
                             {
                                 decimal menseki = 0;      //開口面積
-                                menseki = a.tcon.bunkatsuKaikoMenseki.ParseDecimal();
+                                menseki = NumericUtility.ParseDecimal(a.tcon.bunkatsuKaikoMenseki);
                                 menseki = decimal.Round(menseki, 2, MidpointRounding.AwayFromZero);
                                 if (menseki > 0)
                                 {
@@ -109,8 +109,8 @@ namespace K_FN_CLIENT.Bim
                                 }
                                 else
                                 {
-                                    size = a.t.lengthW.ParseDecimal().ConvertMeter();
-                                    size2 = a.t.lengthH.ParseDecimal().ConvertMeter();
+                                    size = NumericUtility.ConvertMeter(NumericUtility.ParseDecimal(a.t.lengthW));
+                                    size2 = NumericUtility.ConvertMeter(NumericUtility.ParseDecimal(a.t.lengthH));
                                     //線コード
                                     zogenShiki += "-" + "(" + size + "*" + size2 + ")";
                                 }
@@ -139,7 +139,7 @@ namespace K_FN_CLIENT.Bim
                             if (!a.tcon.bunkatsuKaikoMenseki.Equals(string.Empty))
                             {
                                 decimal menseki = 0;      //開口面積
-                                menseki = a.tcon.bunkatsuKaikoMenseki.ParseDecimal();
+                                menseki = NumericUtility.ParseDecimal(a.tcon.bunkatsuKaikoMenseki);
                                 menseki = decimal.Round(menseki, 2, MidpointRounding.AwayFromZero);
                                 if (menseki > 0)
                                 {
@@ -157,8 +157,8 @@ namespace K_FN_CLIENT.Bim
                                 }
                                 else
                                 {
-                                    size = a.t.lengthW.ParseDecimal().ConvertMeter();
-                                    size2 = a.t.lengthH.ParseDecimal().ConvertMeter();
+                                    size = NumericUtility.ConvertMeter(NumericUtility.ParseDecimal(a.t.lengthW));
+                                    size2 = NumericUtility.ConvertMeter(NumericUtility.ParseDecimal(a.t.lengthH));
                                     //線コード
                                     zogenShiki += "-" + "(" + size + "*" + size2 + ")";
                                 }
@@ -185,7 +185,7 @@ namespace K_FN_CLIENT.Bim
                             if (!a.tcon.bunkatsuKaikoMenseki.Equals(string.Empty))
                             {
                                 decimal menseki = 0;      //開口面積
-                                menseki = a.tcon.bunkatsuKaikoMenseki.ParseDecimal();
+                                menseki = NumericUtility.ParseDecimal(a.tcon.bunkatsuKaikoMenseki);
                                 menseki = decimal.Round(menseki, 2, MidpointRounding.AwayFromZero);
                                 if (menseki > 0)
                                 {
@@ -203,8 +203,8 @@ namespace K_FN_CLIENT.Bim
                                 }
                                 else
                                 {
-                                    size = a.t.lengthW.ParseDecimal().ConvertMeter();
-                                    size2 = a.t.lengthH.ParseDecimal().ConvertMeter();
+                                    size = NumericUtility.ConvertMeter(NumericUtility.ParseDecimal(a.t.lengthW));
+                                    size2 = NumericUtility.ConvertMeter(NumericUtility.ParseDecimal(a.t.lengthH));
                                     //線コード
                                     zogenShiki += "-" + "(" + size + "*" + size2 + ")";
                                 }
@@ -241,8 +241,8 @@ namespace K_FN_CLIENT.Bim
                             }
                             else
                             {
-                                size = a.t.lengthW.ParseDecimal().ConvertMeter();
-                                size2 = a.t.lengthH.ParseDecimal().ConvertMeter();
+                                size = NumericUtility.ConvertMeter(NumericUtility.ParseDecimal(a.t.lengthW));
+                                size2 = NumericUtility.ConvertMeter(NumericUtility.ParseDecimal(a.t.lengthH));
                                 //線コード
                                 zogenShiki += "-" + "(" + size + "*" + size2 + ")";
                             }
@@ -274,8 +274,8 @@ namespace K_FN_CLIENT.Bim
                             }
                             else
                             {
-                                size = a.t.lengthW.ParseDecimal().ConvertMeter();
-                                size2 = a.t.lengthH.ParseDecimal().ConvertMeter();
+                                size = NumericUtility.ConvertMeter(NumericUtility.ParseDecimal(a.t.lengthW));
+                                size2 = NumericUtility.ConvertMeter(NumericUtility.ParseDecimal(a.t.lengthH));
                                 //線コード
                                 zogenShiki += "-" + "(" + size + "*" + size2 + ")";
                             }
@@ -309,8 +309,8 @@ namespace K_FN_CLIENT.Bim
                         }
                         else
                         {
-                            size = a.t.lengthW.ParseDecimal().ConvertMeter();
-                            size2 = a.t.lengthH.ParseDecimal().ConvertMeter();
+                            size = NumericUtility.ConvertMeter(NumericUtility.ParseDecimal(a.t.lengthW));
+                            size2 = NumericUtility.ConvertMeter(NumericUtility.ParseDecimal(a.t.lengthH));
                             //線コード
                             zogenShiki += "-" + "(" + size + "*" + size2 + ")";
                         }
@@ -358,7 +358,7 @@ namespace K_FN_CLIENT.Bim
                             }
                             else
                             {
-                                size = a.t.lengthW.ParseDecimal().ConvertMeter();
+                                size = NumericUtility.ConvertMeter(NumericUtility.ParseDecimal(a.t.lengthW));
                                 //線コード
                                 zogenShiki += "-" + size;
 

@@ -564,10 +564,10 @@ namespace K_FN_CLIENT.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
-        public string COMPASS_KIKAKU_SHIJI {
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool COMPASS_KIKAKU_SHIJI {
             get {
-                return ((string)(this["COMPASS_KIKAKU_SHIJI"]));
+                return ((bool)(this["COMPASS_KIKAKU_SHIJI"]));
             }
             set {
                 this["COMPASS_KIKAKU_SHIJI"] = value;
@@ -588,10 +588,10 @@ namespace K_FN_CLIENT.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
-        public string COMPASS_MEISHO_SHIJI {
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool COMPASS_MEISHO_SHIJI {
             get {
-                return ((string)(this["COMPASS_MEISHO_SHIJI"]));
+                return ((bool)(this["COMPASS_MEISHO_SHIJI"]));
             }
             set {
                 this["COMPASS_MEISHO_SHIJI"] = value;
@@ -4500,10 +4500,10 @@ namespace K_FN_CLIENT.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("0")]
-        public double TATEGUHIROI_MAWARI_COLUMN_WIDTH_CODE {
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string TATEGUHIROI_MAWARI_COLUMN_WIDTH_CODE {
             get {
-                return ((double)(this["TATEGUHIROI_MAWARI_COLUMN_WIDTH_CODE"]));
+                return ((string)(this["TATEGUHIROI_MAWARI_COLUMN_WIDTH_CODE"]));
             }
             set {
                 this["TATEGUHIROI_MAWARI_COLUMN_WIDTH_CODE"] = value;
@@ -4524,10 +4524,10 @@ namespace K_FN_CLIENT.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("0")]
-        public double TATEGUHIROI_MAWARI_COLUMN_WIDTH_CUSTOM1 {
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string TATEGUHIROI_MAWARI_COLUMN_WIDTH_CUSTOM1 {
             get {
-                return ((double)(this["TATEGUHIROI_MAWARI_COLUMN_WIDTH_CUSTOM1"]));
+                return ((string)(this["TATEGUHIROI_MAWARI_COLUMN_WIDTH_CUSTOM1"]));
             }
             set {
                 this["TATEGUHIROI_MAWARI_COLUMN_WIDTH_CUSTOM1"] = value;
@@ -4536,10 +4536,10 @@ namespace K_FN_CLIENT.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("0")]
-        public double TATEGUHIROI_MAWARI_COLUMN_WIDTH_CUSTOM2 {
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string TATEGUHIROI_MAWARI_COLUMN_WIDTH_CUSTOM2 {
             get {
-                return ((double)(this["TATEGUHIROI_MAWARI_COLUMN_WIDTH_CUSTOM2"]));
+                return ((string)(this["TATEGUHIROI_MAWARI_COLUMN_WIDTH_CUSTOM2"]));
             }
             set {
                 this["TATEGUHIROI_MAWARI_COLUMN_WIDTH_CUSTOM2"] = value;
@@ -4560,10 +4560,10 @@ namespace K_FN_CLIENT.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("0")]
-        public double TATEGUHIROI_MAWARI_COLUMN_WIDTH_NAME {
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string TATEGUHIROI_MAWARI_COLUMN_WIDTH_NAME {
             get {
-                return ((double)(this["TATEGUHIROI_MAWARI_COLUMN_WIDTH_NAME"]));
+                return ((string)(this["TATEGUHIROI_MAWARI_COLUMN_WIDTH_NAME"]));
             }
             set {
                 this["TATEGUHIROI_MAWARI_COLUMN_WIDTH_NAME"] = value;

@@ -6862,5 +6862,14 @@ namespace K_FN_CLIENT.Resource {
                 return ResourceManager.GetString("WZ999_012", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   マスタデータが変更されています。変更を登録して終了しますか？
+        /// </summary>
+        internal static string CONFIRM_EXIT_MASTER_DATA_CHANGE {
+            get {
+                return ResourceManager.GetString("CONFIRM_EXIT_MASTER_DATA_CHANGE", resourceCulture);
+            }
+        }
     }
 }

@@ -152,6 +152,28 @@ namespace K_FN_CLIENT.Utility
         }
 
         /// <summary>
+        /// IFC取込データを物件ごとに物件DBへ登録する（Z010_BukenUtility.svc/CreateBukenDBIfc）
+        /// </summary>
+        /// <param name="bukenInfs">登録先物件</param>
+        /// <param name="ifcRegist">IFCから読み込んだ登録データ</param>
+        /// <returns>true:全物件成功</returns>
+        public static async Task<bool> BukenInsertIfc(IEnumerable<UdtBukenKanri> bukenInfs, WsIFCRegist ifcRegist)
+        {
+            foreach (var bukenInf in bukenInfs)
+            {
+                ifcRegist.DBConnection = DObjClientUserInfo.Instance.DBConnection;
+                ifcRegist.NewBukenKanri = bukenInf;
+                ifcRegist.TaishoBukenInf = bukenInf;
+                var response = await KHttpClient.Instance.SendAbsoluteRequestAsync(ServiceConstant.Z010_BUKEN_UTILITY_CREATE_BUKEN_DB_IFC, ifcRegist);
+                if (!isNormal(response))
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
         /// LZHアーカイブ（path\fileName）を path\prefix+アーカイブ名 のフォルダへ解凍する
         /// </summary>
         /// <param name="fileName">アーカイブのファイル名</param>

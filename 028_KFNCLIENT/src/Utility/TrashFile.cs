@@ -30,5 +30,16 @@ namespace K_FN_CLIENT.Utility
                 return ServiceUtility.GetResponseObject<WsTrashFileInf>(rs);
             }
         }
+
+        /// <summary>
+        /// ゴミファイル削除（選択した保存物件をゴミ箱から削除する）
+        /// </summary>
+        /// <param name="trash">ゴミ箱フォルダパスと削除する保存物件</param>
+        /// <returns>true:削除成功</returns>
+        public async static Task<bool> DeleteTrashFile(WsTrashFileInf trash)
+        {
+            var rs = await KHttpClient.Instance.SendAbsoluteRequestAsync("Z010_TrashFile.svc/DeleteTrashFile", trash);
+            return rs != null && rs.IsSuccessStatusCode;
+        }
     }
 }

@@ -32,7 +32,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// ピッカーで選択した物件の色を変更する。
         /// </summary>
-        private async void bukenTreeItemColorPicked_Picked(object sender, ColorPickedEventArgs e)
+        private async void cp_ColorSelected(object sender, ColorPickedEventArgs e)
         {
             //Serverにアクセスしないなら排他を行わない。
             if (!DObjDBConnectionInfo.IsReferenceModeClient)
@@ -158,7 +158,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// 備考エリアの内容を更新する
         /// </summary>
-        public async void biko_LeftLostFocus(object sender, RoutedEventArgs e)
+        public async void biko_LostFocus(object sender, RoutedEventArgs e)
         {
             // activeBukenがあって、備考の更新予定の文字列と同じ文字列を持たなければ
             string newBiko = this.biko.Text;

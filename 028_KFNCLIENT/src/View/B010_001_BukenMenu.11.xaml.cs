@@ -40,7 +40,7 @@ namespace K_FN_CLIENT.View
 		/// </summary>
 		/// <param name="sender"></param>
 		/// <param name="e"></param>
-		private async void RecentList_Click_Executed(object sender, System.Windows.RoutedEventArgs e)
+		private async void menuRecent_Click(object sender, System.Windows.RoutedEventArgs e)
 		{
             Infragistics.Windows.Ribbon.ApplicationMenu2010Item applicationMenu2010Item = sender as Infragistics.Windows.Ribbon.ApplicationMenu2010Item;
 			int index = applicationMenu2010Item.Name[applicationMenu2010Item.Name.Length - 1] - 48;
@@ -112,7 +112,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private async void bukenGrid_PreviewMouseDoubleClick(object sender, MouseButtonEventArgs e)
+        private async void bukenGrid_MouseDoubleClick(object sender, MouseButtonEventArgs e)
         {
             // DataRecordPresenterを取得する
             DataRecordPresenter p = Utilities.GetAncestorFromType(e.OriginalSource as DependencyObject, typeof(DataRecordPresenter), false) as DataRecordPresenter;
@@ -133,7 +133,7 @@ namespace K_FN_CLIENT.View
         }
 
         //　「物件作成」ボタン処理
-        private async void btnCreateBuken_Click(object sender, RoutedEventArgs e)
+        public async void CreateBuken_Executed()
         {
             string newBukenName = B020_002_CreateBuken.Execute(this, this.selectTreeInfo.Tree.FolderPath,null,null);
             if (string.IsNullOrEmpty(newBukenName))

@@ -35,9 +35,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// 物件選択、複写先フォルダ選択、物件複写へ
         /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
-        private async void btnCopyBuken_Click(object sender, RoutedEventArgs e)
+        public async void CopyBuken_Executed()
         {
             // 物件を複写
             bool bret = await B111_001_CopyBuken.Execute(this, activeBuken);
@@ -57,9 +55,7 @@ namespace K_FN_CLIENT.View
         /// 物件一覧から選択し削除ボタンを押下して、物件を削除します。
         /// 物件削除後、物件一覧を更新します。
         /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
-        private async void btnDelBuken_Click(object sender, RoutedEventArgs e)
+        public async void DelBuken_Executed()
         {
             bool bret = await B116_001_DelBuken.Execute(this, bukenList);
 
@@ -77,9 +73,7 @@ namespace K_FN_CLIENT.View
         /// メニューボタン[物件変更]押下時
         /// 物件情報を変更するダイアログ表示（Show）
         /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
-        private async void btnHenkouBuken_Click(object sender, RoutedEventArgs e)
+        public async void HenkoBuken_Executed()
         {
             bool bret = await B120_001_HenkoBuken.Execute(this, this.activeBuken);
 
@@ -96,9 +90,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// 移動先フォルダを確認し、物件移動へ
         /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
-        private async void btnMoveBuken_Click(object sender, RoutedEventArgs e)
+        public async void MoveBuken_Executed()
         {
             if (this.selectMoveBukenList.First().BUKEN_FOLDER == this.selectTreeInfo.Tree.FolderPath)
             {
@@ -164,9 +156,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// 圧縮物件読込ボタンクリック時処理
         /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
-        private async void btnAsyukuRead_Click(object sender, RoutedEventArgs e)
+        public async void AshukuReadBuken_Executed()
         {
             if (B119_001_AshukuReadBuken.Execute(this, selectTreeInfo.Tree.FolderPath, FnCommonConstant.BUKEN_FUNCTION_TYPE.ASHUKU_READ))
             {

@@ -29,9 +29,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// フォルダ削除クリック
         /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
-        private async void FolderDelete_Click(object sender, EventArgs e)
+        public async void DelFolder_Executed()
         {
             if (this.selectTreeInfo.Children != null && this.selectTreeInfo.Children.Count() > 0)
             {
@@ -145,9 +143,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// 物件編集クリック
         /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
-        private async void BukenEdit_Click(object sender, EventArgs e)
+        public async void Shufuku_Executed()
         {
             var list = new List<UdtBukenKanri>();
             list.Add(this.activeBuken);
@@ -159,9 +155,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// 排他解除クリック
         /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
-        private async void HaitaClear_Click(object sender, EventArgs e)
+        public async void ClearBukenHaita_Executed()
         {
             var bukenName = this.activeBuken.BUKEN_NM;
             if (MessageBox.Show(this, string.Format(Resource.Message.QB010_009, bukenName), Resource.Display.WIN_B010_001, MessageBoxButton.OKCancel, MessageBoxImage.Question) != MessageBoxResult.OK)
@@ -212,7 +206,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private async void BukenFukugen_Click(object sender, EventArgs e)
+        private async void FukugenSaveData_Executed(object sender, EventArgs e)
         {
             if (await B121_001_FukugenBuken.Execute(this, this.selectTreeInfo.Tree.FolderPath))
             {
@@ -228,7 +222,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private async void TaniKanri_Click(object sender, EventArgs e)
+        private async void MainteTani_Executed(object sender, EventArgs e)
         {
            await S120_001_TaniMaster.Execute(null, FnCommonConstant.TANI_SHORI_MODE.KANRI, this);
         }
@@ -240,7 +234,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private async void ShiageList_Click(object sender, EventArgs e)
+        private async void MainteShiageList_Executed(object sender, EventArgs e)
         {
             this.IsEnabled = false;
 
@@ -261,28 +255,6 @@ namespace K_FN_CLIENT.View
         #endregion
 
         #region 施工情報照会・印刷クリック
-
-        /// <summary>
-        /// 施工情報照会・印刷クリック
-        /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
-        private async void SekouShoukai_Click(object sender, EventArgs e)
-        {
-            this.IsEnabled = false;
-
-            var ret = await S170_001_SugatazuMaster.Execute(YosanSateigakuPrintWindow.YosanSateigakuPrintWindowMode.All, this);
-
-            Window window = ret;
-            activeWindow = ret;
-
-            if (window != null)
-            {
-                activeWindow.Owner = this;
-                return;
-            }
-            this.IsEnabled = true;
-        }
 
         #endregion
 

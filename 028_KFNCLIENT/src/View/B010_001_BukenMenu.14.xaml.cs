@@ -1,6 +1,7 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Input;
 using Infragistics.Windows.DataPresenter.Events;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.Ribbon;
@@ -28,7 +29,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// 姿図マスタ表示
         /// </summary>
-        private async void Menu_Refresh_Executed()
+        private async void MainteSugatazu_Executed(object sender, ExecutedRoutedEventArgs e)
         {
             this.IsEnabled = false;
             this.activeWindow = await S170_001_SugatazuMaster.Execute(this);
@@ -41,7 +42,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// 管理表見出し編集
         /// </summary>
-        private async void Menu_TateguKanren_Executed()
+        private async void MainteTategu_Executed(object sender, ExecutedRoutedEventArgs e)
         {
             this.IsEnabled = false;
 
@@ -134,7 +135,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// IFC建物取込
         /// </summary>
-        private async void Menu_IfcLoad_Executed()
+        private async void InputIfc_Executed(object sender, ExecutedRoutedEventArgs e)
         {
             this.IsEnabled = false;
 

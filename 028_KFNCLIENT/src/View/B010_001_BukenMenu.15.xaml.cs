@@ -29,7 +29,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// SQLServerのバージョン取得
         /// </summary>
-        private async Task<string> GetSqlServerVer()
+        private async Task<string> checkSqlServerVersion()
         {
             WsQueryKihon wsKihon = new WsQueryKihon();
             wsKihon.DBConnection = DObjClientUserInfo.Instance.DBConnection;

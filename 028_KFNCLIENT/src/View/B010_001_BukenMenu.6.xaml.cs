@@ -89,7 +89,7 @@ namespace K_FN_CLIENT.View
         private async void ShufukuMaster_Executed(object sender, ExecutedRoutedEventArgs e)
         {
             // DObject のチューニング実装対応
-            IEnumerable<UdtBukenKanri> bList = await DbTableAccessManager.NetUdtBukenInfQuerySelectByPk(ModelUtil.GetRoUdtBukenInf(new UdtBukenKanri()), DObjAdminInfo.ReferenceMode);
+            IEnumerable<UdtBukenKanri> bList = this.bukenList;
 
             R550_001_ShufukuMaster.Execute(this, bList);
         }
@@ -100,20 +100,9 @@ namespace K_FN_CLIENT.View
         private async void ClearMasterHaita_Executed(object sender, ExecutedRoutedEventArgs e)
         {
             // DObject のチューニング実装対応
-            IEnumerable<UdtBukenKanri> bList = await DbTableAccessManager.NetUdtBukenInfQuerySelectByPk(ModelUtil.GetRoUdtBukenInf(new UdtBukenKanri()), DObjAdminInfo.ReferenceMode);
+            IEnumerable<UdtBukenKanri> bList = this.bukenList;
 
             R555_001_ClearMasterHaita.Execute(this, bList);
-        }
-
-        /// <summary>
-        /// IFC ファイルの入力メニューの実行時の処理を行います。
-        /// </summary>
-        private async void InputIfc_Executed(object sender, ExecutedRoutedEventArgs e)
-        {
-            // DObject のチューニング実装対応
-            IEnumerable<UdtBukenKanri> bList = await DbTableAccessManager.NetUdtBukenInfQuerySelectByPk(ModelUtil.GetRoUdtBukenInf(new UdtBukenKanri()), DObjAdminInfo.ReferenceMode);
-
-            B130_001_InputIfc.Execute(this, bList, activeBuken);
         }
 
         /// <summary>
@@ -122,7 +111,7 @@ namespace K_FN_CLIENT.View
         private async void DirectBuken_Executed(object sender, ExecutedRoutedEventArgs e)
         {
             // DObject のチューニング実装対応
-            IEnumerable<UdtBukenKanri> bList = await DbTableAccessManager.NetUdtBukenInfQuerySelectByPk(ModelUtil.GetRoUdtBukenInf(new UdtBukenKanri()), DObjAdminInfo.ReferenceMode);
+            IEnumerable<UdtBukenKanri> bList = this.bukenList;
 
             R510_001_DirectBuken.Execute(this, bList);
         }
@@ -157,7 +146,7 @@ namespace K_FN_CLIENT.View
         private async void ReadAshukuBuken_Executed(object sender, ExecutedRoutedEventArgs e)
         {
             // DObject のチューニング実装対応
-            IEnumerable<UdtBukenKanri> bList = await DbTableAccessManager.NetUdtBukenInfQuerySelectByPk(ModelUtil.GetRoUdtBukenInf(new UdtBukenKanri()), DObjAdminInfo.ReferenceMode);
+            IEnumerable<UdtBukenKanri> bList = this.bukenList;
 
             R590_001_InputAshukuBuken.Execute(this, bList);
         }
@@ -192,7 +181,7 @@ namespace K_FN_CLIENT.View
         private async void OutputBuken_Executed(object sender, ExecutedRoutedEventArgs e)
         {
             // DObject のチューニング実装対応
-            IEnumerable<UdtBukenKanri> bList = await DbTableAccessManager.NetUdtBukenInfQuerySelectByPk(ModelUtil.GetRoUdtBukenInf(new UdtBukenKanri()), DObjAdminInfo.ReferenceMode);
+            IEnumerable<UdtBukenKanri> bList = this.bukenList;
 
             R620_001_OutputBukenFile.Execute(this, bList);
         }
@@ -203,7 +192,7 @@ namespace K_FN_CLIENT.View
         private async void OutputMeisho_Executed(object sender, ExecutedRoutedEventArgs e)
         {
             // DObject のチューニング実装対応
-            IEnumerable<UdtBukenKanri> bList = await DbTableAccessManager.NetUdtBukenInfQuerySelectByPk(ModelUtil.GetRoUdtBukenInf(new UdtBukenKanri()), DObjAdminInfo.ReferenceMode);
+            IEnumerable<UdtBukenKanri> bList = this.bukenList;
 
             R420_001_OutputMeishoMasterCSVFile.Execute(this);
         }
@@ -214,7 +203,7 @@ namespace K_FN_CLIENT.View
         private async void OutputListFile_Executed(object sender, ExecutedRoutedEventArgs e)
         {
             // DObject のチューニング実装対応
-            IEnumerable<UdtBukenKanri> bList = await DbTableAccessManager.NetUdtBukenInfQuerySelectByPk(ModelUtil.GetRoUdtBukenInf(new UdtBukenKanri()), DObjAdminInfo.ReferenceMode);
+            IEnumerable<UdtBukenKanri> bList = this.bukenList;
 
             R430_001_OutputShiageListCSVFile.Execute(this);
         }
@@ -225,7 +214,7 @@ namespace K_FN_CLIENT.View
         private async void OutputSystem_Executed(object sender, ExecutedRoutedEventArgs e)
         {
             // DObject のチューニング実装対応
-            IEnumerable<UdtBukenKanri> bList = await DbTableAccessManager.NetUdtBukenInfQuerySelectByPk(ModelUtil.GetRoUdtBukenInf(new UdtBukenKanri()), DObjAdminInfo.ReferenceMode);
+            IEnumerable<UdtBukenKanri> bList = this.bukenList;
 
             R440_001_OutputSystemMasterCSVFile.Execute(this);
         }
@@ -252,7 +241,7 @@ namespace K_FN_CLIENT.View
         private async void SeteiKeisanJoken_Executed(object sender, ExecutedRoutedEventArgs e)
         {
             // DObject のチューニング実装対応
-            IEnumerable<UdtBukenKanri> bList = await DbTableAccessManager.NetUdtBukenInfQuerySelectByPk(ModelUtil.GetRoUdtBukenInf(new UdtBukenKanri()), DObjAdminInfo.ReferenceMode);
+            IEnumerable<UdtBukenKanri> bList = this.bukenList;
 
             W030_001_SettingCondition.Execute(this, bList);
         }
@@ -303,7 +292,7 @@ namespace K_FN_CLIENT.View
         private async void CheckFuseigo_Executed(object sender, ExecutedRoutedEventArgs e)
         {
             // DObject のチューニング実装対応
-            IEnumerable<UdtBukenKanri> bList = await DbTableAccessManager.NetUdtBukenInfQuerySelectByPk(ModelUtil.GetRoUdtBukenInf(new UdtBukenKanri()), DObjAdminInfo.ReferenceMode);
+            IEnumerable<UdtBukenKanri> bList = this.bukenList;
 
             R595_001_CheckFuseigo.Execute(this, bList, activeBuken);
         }
@@ -313,7 +302,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async void SystemLoginInfo_Executed(object sender, ExecutedRoutedEventArgs e)
         {
-            await SeimitsuCheckErrorManager.ShowErrorWindow(this, Level.System).ConfigureAwait(false);
+            W080_001_SystemLoginInf.Execute();
         }
 
         /// <summary>
@@ -321,7 +310,9 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async void VersionInfo_Executed(object sender, ExecutedRoutedEventArgs e)
         {
-            await SeimitsuCheckErrorManager.ShowErrorWindow(this, Level.Version).ConfigureAwait(false);
+            Z060_010_Version versionWin = new Z060_010_Version(await this.checkSqlServerVersion());
+            versionWin.Owner = this;
+            versionWin.ShowDialog();
         }
 
         /// <summary>
@@ -362,7 +353,7 @@ namespace K_FN_CLIENT.View
         private async void DataUsedCheck_Executed(object sender, ExecutedRoutedEventArgs e)
         {
             // DObject のチューニング実装対応
-            IEnumerable<UdtBukenKanri> bList = await DbTableAccessManager.NetUdtBukenInfQuerySelectByPk(ModelUtil.GetRoUdtBukenInf(new UdtBukenKanri()), DObjAdminInfo.ReferenceMode);
+            IEnumerable<UdtBukenKanri> bList = this.bukenList;
 
             R300_001_DataUsedCheck.Execute(this, bList, FnCommonConstant.EXE_S_SHORI_KBN_CHECK_API.DataUsedCheck);
         }
@@ -483,7 +474,7 @@ namespace K_FN_CLIENT.View
         private async void AshukuReadFNSSBuken_Executed(object sender, ExecutedRoutedEventArgs e)
         {
             // DObject のチューニング実装対応
-            var checkBukenList = await DbTableAccessManager.NetUdtBukenInfQuerySelectOrderBy(new WSCriteria(new UdtBukenKanri()), string.Join(",", PK_BukenInf.CNM_BUKEN_NO, PK_BukenInf.CNM_FUNC_KBN), DObjAdminInfo.ReferenceMode);
+            var checkBukenList = this.bukenList;
             // ユーザセッティング選択チェック
             if (bukenList.Count() > 0 || checkBukenList.Count() > 0)
             {
@@ -521,7 +512,7 @@ namespace K_FN_CLIENT.View
         private async void DirectReadFNSSBuken_Executed(object sender, ExecutedRoutedEventArgs e)
         {
             // DObject のチューニング実装対応
-            var bukenFNSSList = await DbTableAccessManager.NetUdtBukenInfQuerySelectOrderBy(new WSCriteria(new UdtBukenKanri()), string.Join(",", PK_BukenInf.CNM_BUKEN_NO, PK_BukenInf.CNM_FUNC_KBN), DObjAdminInfo.ReferenceMode);
+            var bukenFNSSList = this.bukenList;
             R600_004_DirectFNSSBuken.Execute(bukenFNSSList, this);
         }
 
@@ -606,62 +597,11 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async void ImportBCP_Executed(object sender, ExecutedRoutedEventArgs e)
         {
-            // Sqlサーバ容量チェック
-            var sqlServerVersion = await checkSqlServerVersion();
-
-            // 処理中かどうかの状態を判断
-            using CursorStatusBase csb = new CursorStatus();
-
-            string message = string.Empty;
-
-            // Sqlサーバ容量(5GB)超えた場合は警告メッセージを表示して一時停止
-            if (string.Compare(sqlServerVersion, Version.SQL_SERVER_HIKAKU_DB_MAX_CLORDARIA_LIMIT) > 0)
+            // BCPデータ（圧縮物件）を選択中のフォルダへ読み込む
+            if (B119_001_AshukuReadBuken.Execute(this, this.selectTreeInfo.Tree.FolderPath, FnCommonConstant.BUKEN_FUNCTION_TYPE.BCP_IMPORT))
             {
-                message = Message.IB010_001;
-                CJOption option = new CJOption { OkButtonStyle = CJOption.OkCancelButtonStyle.Danger, CancelButtonStyle = CJOption.OkCancelButtonStyle.Secondary, WindowSizeMode = CJOption.MessageBoxSizeMode.Large };
-                MessageBoxResult result = CJMessageBox.Show(option, message, "K-Filer建物物件選択システム", MessageBoxButton.OKCancel, MessageBoxImage.Warning);
-                if (result == MessageBoxResult.Cancel)
-                {
-                    return;
-                }
+                await this.refreshBukenList();
             }
-
-            // DObject のチューニング実装対応 -- 開始
-            // 物件情報一覧を取得
-            var bukenFnList = await DbTableAccessManager.NetUdtBukenInfQuerySelectByPk(new UdtBukenKanri());
-            var bukenHikakuList = bukenFnList.Select(x => x.TranslateToUdtBukenHikakuInfList()).ToList();
-
-            var tasks = new List<Task>();
-
-            foreach (var bukenHikakuInfo in bukenHikakuList)
-            {
-                tasks.Add(Task.Run(async () =>
-                {
-                    await DbTableAccessManager.NetUdtBukenHikakuInfUpdate(bukenHikakuInfo).ConfigureAwait(false);
-                }));
-            }
-
-            // すべてのタスクが完了するまで待機
-            await Task.WhenAll(tasks);
-
-            var parameter = new DataImportParameter();
-            parameter.userName = DObjClientUserInfo.Instance.SystemUserInfo.USER_NM;
-            parameter.proxyAccess = DObjClientUserInfo.Instance.WebServiceProviderUrl;
-            parameter.instanceName = DObjClientUserInfo.Instance.DBConnection.InstanceName;
-            parameter.sqlUserName = DObjClientUserInfo.Instance.DBConnection.UserName;
-            parameter.sqlPassword = DObjClientUserInfo.Instance.DBConnection.Password;
-            parameter.comId = KHttpClient.Instance.ComId;
-            parameter.oneTimePass = KHttpClient.OneTimePassGuid;
-            parameter.buken_folder = DObjClientUserInfo.Instance.SystemUserInfo.BUKEN_FOLDER;
-            parameter.execute_Date = DateTime.Now;
-            parameter.isCloudMode = KHttpClient.IsCloudMode;
-            parameter.webServiceServerName = DObjClientUserInfo.Instance.WebServiceServerName;
-            parameter.loginUserName = KHttpClient.HashedLoginUserName;
-            parameter.specialUserName = DObjClientUserInfo.Instance.SystemUserInfo.USER_NM;
-            // DObject のチューニング実装対応 -- 終了
-
-            var form = new A010_002_DataImport(parameter);
-            form.ShowDialog();
         }
 
         /// <summary>
@@ -670,29 +610,6 @@ namespace K_FN_CLIENT.View
         private void ExportBCP_Executed(object sender, ExecutedRoutedEventArgs e)
         {
             B118_001_AshukuHozonBuken.Execute(this, bukenList, FnCommonConstant.BUKEN_FUNCTION_TYPE.BCP_ASHUKU_HOZON_BUKEN);
-        }
-
-        /// <summary>
-        /// SqlServerの容量判断
-        /// </summary>
-        private async Task<string> checkSqlServerVersion()
-        {
-            string sqlServerVersion = string.Empty;
-
-            // 物件情報一覧を取得する。
-            // DObject のチューニング実装対応
-            var bList = await DbTableAccessManager.NetUdtBukenInfQuerySelectByPk(ModelUtil.GetRoUdtBukenInf(new UdtBukenKanri()), DObjAdminInfo.ReferenceMode);
-
-            // ユーザセッティング選択チェック
-            if (bList.Count() <= 0)
-            {
-                Exception exception = new BukkenNoneException();
-                KxErrorAlert kxErrorAlert = new KxErrorAlert(exception);
-                kxErrorAlert.Show();
-                return string.Empty;
-            }
-
-            return sqlServerVersion;
         }
     }
 

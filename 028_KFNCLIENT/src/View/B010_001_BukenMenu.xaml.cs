@@ -117,22 +117,8 @@ namespace K_FN_CLIENT.View
         /// ------------------------------------------------------------------------------
         public async void MeishoMasterRequest(MASTER_SHUBETSU masterShubetsu, YOBIDASHI_MODE mode, int? kamokuCd)
         {
-            await TekiyoMasterCheck(masterShubetsu);
-
-            switch (mode)
-            {
-                case YOBIDASHI_MODE.SENTAKU:
-                    //マスタ管理モード
-                    MasterKanriShokai(masterShubetsu);                 
-                    break;
-                case YOBIDASHI_MODE.KANRI:
-                    //選択モードで物件名マスタを開く場合
-                    BukenMasterSentakuShokai(masterShubetsu);
-                    break;
-                case YOBIDASHI_MODE.NULL:
-                default:
-                    break;
-            }
+            // 管理画面（マスタ）を開く
+            ActionKanriGamen(masterShubetsu, mode, kamokuCd);
         }
 
         /// -----------------------------------------------------------------------------------------

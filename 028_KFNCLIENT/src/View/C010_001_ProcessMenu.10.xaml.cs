@@ -146,6 +146,46 @@ namespace K_FN_CLIENT.View
             }
         }
         /// <summary>
+        /// 計算（全体の計算を実行する）
+        /// </summary>
+        private async void Calculation_Executed(object sender, ExecutedRoutedEventArgs e)
+        {
+            if (this.kanriGamenDic[Display.WIN_W380_001] != null)
+            {
+                this.kanriGamenDic[Display.WIN_W380_001].Close();
+            }
+
+            if (await callHaiaControl(this, FnCommonConstant.EXCUSION_KBN.KANSEISEKI_CALC, FnCommonConstant.LOCK_KBN.LOCK))
+            {
+                isCalculating = true;
+                Nullable<bool> calcRslt = await L010_010_CheckCalculation.Execute(this, SOLREMEX.ViewEnum.L010_YOBIDASI_KBN.ALL, false);
+                isCalculating = false;
+
+                if (await callHaiaControl(this, FnCommonConstant.EXCUSION_KBN.KANSEISEKI_CALC, FnCommonConstant.LOCK_KBN.UNLOCK) && calcRslt == false)
+                {
+                    MessageBox.Show(this, Message.EC010_017, string.Format(Display.WIN_C010_001, DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NM),
+                        MessageBoxButton.OK, MessageBoxImage.Warning);
+                }
+            }
+        }
+
+        /// <summary>
+        /// 付属単位マスタ（物件の単位マスタを編集する）
+        /// </summary>
+        private async void AppendTani_Executed(object sender, ExecutedRoutedEventArgs e)
+        {
+            await S120_001_TaniMaster.Execute(DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NM, FnCommonConstant.TANI_SHORI_MODE.EDIT, this);
+        }
+
+        /// <summary>
+        /// COST BIM 計算（CB連携ファイルを出力する）
+        /// </summary>
+        private void CostBimCalculation_Executed(object sender, ExecutedRoutedEventArgs e)
+        {
+            this.OutputCostBim();
+        }
+
+        /// <summary>
         /// 細目採番
         /// </summary>
         private async void Mikumo_Executed(object sender, ExecutedRoutedEventArgs e)

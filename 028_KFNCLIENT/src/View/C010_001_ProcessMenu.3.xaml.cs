@@ -73,73 +73,17 @@ namespace K_FN_CLIENT.View
         /// </summary>
         public async Task<W380_001_ErrorDisplay> ExecuteErrorList(bool kickFromLandania, K_FN_DEF.SHOW_ERROR_LIST_LANDANIA_TYPE landaniaType)
         {
-            //エラーリスト画面を開く前に、概要登録済みのチェックを行う
-            //未登録の場合は登録済みに更新する
-            int count = 0;
-            int sqlErrorCount = 0;
-
-            var errorCount = await Z040_002_InsUpd_As.CheckCountAsync();
-            if (errorCount != 0)
+            // 既に開いているエラーリストは閉じてから開き直す
+            if (kanriGamenDic[K_FN_CLIENT.Resource.Display.WIN_W380_001] != null)
             {
-                //チェックプログラムを実施したほうが良いとエラーをだす
-                var button = System.Windows.MessageBox.Show(
-                    K_FN_CLIENT.Resource.Message.AE040_001_1,
-                    K_FN_CLIENT.Resource.Display.WIN_ERR_CAPTION,
-                    System.Windows.MessageBoxButton.OK,
-                    System.Windows.MessageBoxImage.Warning,
-                    System.Windows.MessageBoxResult.OK);
+                kanriGamenDic[K_FN_CLIENT.Resource.Display.WIN_W380_001].Close();
             }
 
-            if (2 != ((int)SOLREMEX.DataObject.DObject.DObjClientUserInfo.Instance.SyoKaino.TOUROKU_ZUMI_KBN))
-            {
-                count = await Z300_001_GaiyoFixProc.LogicClassAsync();
-                sqlErrorCount = int.MinValue;
-            }
-            else
-            {
-                // --体制が登録済みの場合は、建物基本の更新（AsyncFixBen）を行わずに、この処理終了--
-                count = int.MaxValue;
-                sqlErrorCount = int.MaxValue;
-            }
+            this.errorWin = await W380_001_ErrorDisplay.Execute(this, kickFromLandania, landaniaType);
 
-            //エラー起動情報
-            var errorData = new SOLREMEX.DataObject.LandaniaErrorInfo();
-            errorData.kickFromLandania = kickFromLandania;
-            errorData.landaniaType = landaniaType;
-
-            //登録が成功した場合はエラーリスト画面を表示する
-            if (0 < sqlErrorCount)
-            {
-               
-                this.errorWin = new W380_001_ErrorDisplay(this, errorData);
-                try
-                {
-                    await Compat.WaitShowDialogAsync(this.errorWin, this);
-                }
-                catch (InvalidOperationException ex)
-                {
-                    ExceptionProc.ExceptionCatching(ex);
-                }
-
-                return this.errorWin;
-            }
-            else
-            {
-                //建物基本/建物枠の登録が失敗したら、エラー画面に遷移
-                System.Windows.MessageBox.Show(
-                    K_FN_CLIENT.Resource.Message.AA990_009,
-                    K_FN_CLIENT.Resource.Display.WIN_ERR_CAPTION,
-                    System.Windows.MessageBoxButton.OK,
-                    System.Windows.MessageBoxImage.Warning);
-                topMenu.IsEnabled = true;
-            }
-
-            //何かしらのエラーなので、概要画面活性化
-            gaiyoWin.Activate();
-
-            return null;
-        
-            
+            //生成された画面をMainFormに紐づく画面辞書に登録
+            kanriGamenDic[K_FN_CLIENT.Resource.Display.WIN_W380_001] = this.errorWin;
+            return this.errorWin;
         }
         #endregion 【エラーリスト】
         #endregion 【メイン処理】
@@ -294,30 +238,6 @@ namespace K_FN_CLIENT.View
         #endregion 【メモリ仕様の編集】
 
         #region 【建具関連マスタボタン動作】
-        /// <summary>
-        /// 建具関連マスタボタンが押下された時の動作
-        /// </summary>
-        private async void TateguKanrenMaster_Executed(object sender, ExecutedRoutedEventArgs e)
-        {
-            //  --画面表示処理--
-            //　--初期処理--
-            //メイン画面の操作フラグを必要な場合無効にする。
-            if (this.WindowState == System.Windows.WindowState.Maximized)
-            {
-                topMenu.IsEnabled = false;
-            }
-
-            // --画面起動--
-            this.tateguMstWin = new S180_001_TateguKanrenMaster();
-            await Compat.WaitShowDialogAsync(this.tateguMstWin, this);
-
-            //  --終了処理--
-            //メイン画面の操作フラグを有効に戻す。
-            if (this.WindowState == System.Windows.WindowState.Maximized)
-            {
-                topMenu.IsEnabled = true;
-            }
-        }
         #endregion 【建具関連マスタボタン動作】
 
         #endregion 【設定】
@@ -361,44 +281,6 @@ namespace K_FN_CLIENT.View
         #endregion 【K-Viewer起動ボタン押下時の動作】
 
         #region 【RC躯体情報取込ボタン押下時の動作】
-        /// <summary>
-        /// RC躯体情報取込ボタンが押下された時の動作
-        /// </summary>
-        private async void TorikomiRcTategu_Executed(object sender, ExecutedRoutedEventArgs e)
-        {
-
-            if (this.torikomiWin != null)
-            {
-                IntPtr hWnd = new System.Windows.Interop.WindowInteropHelper(this.torikomiWin).Handle;
-
-                if (PInvoke.User32.IsIconic(hWnd))
-                {
-                    //最小化されていたときは、元に戻す
-                    PInvoke.User32.ShowWindowAsync(hWnd, PInvoke.User32.SW_RESTORE);
-                }
-                else if (PInvoke.User32.IsZoomed(hWnd))
-                {
-                    //最大化されていたときは、そのままにする
-                    PInvoke.User32.ShowWindowAsync(hWnd, PInvoke.User32.SW_MAXIMIZE);
-                }
-                else
-                {
-                    PInvoke.User32.ShowWindowAsync(hWnd, PInvoke.User32.SW_NORMAL);
-                }
-
-                this.torikomiWin.Activate();
-            }
-            else if (bTorikomiMenu.IsEnabled)
-            {
-                bTorikomiMenu.IsEnabled = false;
-                this.torikomiWin = new Z810_001_TorikomiRcMain(this);
-
-                await Compat.ShowDialogAsync(this.torikomiWin, this);
-            }
-
-            //  --終了処理--
-            bTorikomiMenu.IsEnabled = true;
-        }
         #endregion 【RC躯体情報取込ボタン押下時の動作】
         #endregion 【仕上一覧】
 

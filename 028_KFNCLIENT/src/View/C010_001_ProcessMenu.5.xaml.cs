@@ -220,10 +220,8 @@ namespace K_FN_CLIENT.View
       {
         await base.Dispatcher.BeginInvoke(new Action(() =>
         {
-          var fukusuuSentakuWindow = new FukusuuSentakuWindow();
-          Window owner = Window.GetWindow(this);
-          fukusuuSentakuWindow.Owner = owner;
-          fukusuuSentakuWindow.ShowDialog();
+          // 新規物件は概要画面から開く
+          ExecuteGaiyo();
         }), System.Windows.Threading.DispatcherPriority.SystemIdle);
       }
       else

@@ -70,7 +70,7 @@ namespace K_FN_CLIENT.View
         /// 差異情報取得処理
         /// </summary>
         /// <returns></returns>
-        private async Task<UdtEditCheckInf> GetEditCheckInf()
+        private async Task<UdtEditCheckInf> getEditCheckInfo()
         {
             WsQueryBukenBase wsQueryBukenBase = new WsQueryBukenBase()
             {
@@ -107,7 +107,7 @@ namespace K_FN_CLIENT.View
         /// <param name="haitaKbn"></param>
         /// <param name="lockKbn"></param>
         /// <returns></returns>
-        public static async Task<bool> ExecExclusionControlAsync(Window owner,
+        private static async Task<bool> callHaiaControl(Window owner,
             FnCommonConstant.EXCUSION_KBN haitaKbn, FnCommonConstant.LOCK_KBN lockKbn)
         {
             UdtHaitaStatus haitaStatus = await ExclusionUtility.ExclusionControl(
@@ -156,7 +156,7 @@ namespace K_FN_CLIENT.View
         /// 詳細概要クリック
         /// </summary>
         /// <returns></returns>
-        private async Task<bool> ExecDetailgaiyoAsync()
+        public async Task<bool> Gaiyo_Executed()
         {
             switchEnabled(false);
             gaiyoWin = await D010_001_Gaiyo.Execute(this);
@@ -197,7 +197,7 @@ namespace K_FN_CLIENT.View
         /// 建具展開クリック
         /// </summary>
         /// <returns></returns>
-        public async Task<bool> ExecTatetugutabirakiAsync()
+        public async Task<bool> TateguLandania_Executed()
         {
             switchEnabled(false);
             tateguWin = await F010_001_TateguLandania.Execute(this);
@@ -239,7 +239,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         /// <param name="costbim"></param>
         /// <returns></returns>
-        public async Task<bool> SingleExecShiageListAsync(bool costbim)
+        public async Task<bool> ShiageList_Executed(bool costbim = false)
         {
 
             switchEnabled(false);
@@ -292,7 +292,7 @@ namespace K_FN_CLIENT.View
         /// 仕上ヒロイクリック
         /// </summary>
         /// <returns></returns>
-        public async Task<bool> ExecShiagehiroiAsync()
+        public async Task<bool> ShiageLandania_Executed()
         {
             switchEnabled(false);
             shiageLandaniaWin = await G100_001_ShiageLandania.Execute(this, false,

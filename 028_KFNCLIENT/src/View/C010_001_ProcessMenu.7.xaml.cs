@@ -25,7 +25,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// 材料拾い
         /// </summary>
-        private async Task<bool> ExecuteMokuzaiLandania(bool fromProofError)
+        public async Task<bool> MokuzaiLandania_Executed(bool fromProofError = false)
         {
             switchEnabled(false);
             mokuWin = await H100_001_MokuzaiLandania.Execute(this, fromProofError);
@@ -60,7 +60,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// 存在個所（仕上）追加項目モーダル起動メソッド
         /// </summary>
-        public async void appendShiageMeishoMaster()
+        public async void AppendMeisho_Executed()
         {
             string[] primaryScreenIDs = {
                 Display.WIN_Z180_001
@@ -103,7 +103,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         ///積算表追加メソッド
         /// </summary>
-        private async Task<bool> ExecuteShiageHyo(bool costbim)
+        public async Task<bool> ShiageHyo_Executed(bool costbim = false)
         {
             switchEnabled(false);
             shiagehyoWin = await J010_001_ShiageHyo.Execute(this, costbim);
@@ -139,7 +139,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// 集計パターン入力画面追加
         /// </summary>
-        private async Task<bool> ExecuteShukeiHyo()
+        public async Task<bool> ShukeiPattern_Executed()
         {
             switchEnabled(false);
             shukeiPatternWin = await D010_002_ShukeiPattern.Execute(this);

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows;
+using System.Windows.Input;
 using IG_CLIENT_CUSTOM;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.DObject;
@@ -56,7 +57,7 @@ namespace K_FN_CLIENT.View {
 		/// <summary>
 		/// 建具関連マスタ
 		/// </summary>
-		private async void tateguMst()
+		private async void TateguKanrenMaster_Executed(object sender, ExecutedRoutedEventArgs e)
 		{
 			this.switchVisibility(Visibility.Collapsed);
 			this.modalGamenType = MODAL_TYPE.TATEGU_KANREN_MASTER;
@@ -107,7 +108,7 @@ namespace K_FN_CLIENT.View {
 		#endregion
 
 		#region 都度施工取込
-        private async void QEvent_Click()
+        private async void TorikomiRcTategu_Executed(object sender, ExecutedRoutedEventArgs e)
         {
             await Q010_001_RcTateguTorikomi.Execute(this);
         }

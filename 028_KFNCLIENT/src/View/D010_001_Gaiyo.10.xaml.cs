@@ -92,17 +92,17 @@ namespace K_FN_CLIENT.View
         /// 概要情報をデータベース情報と同期して読み込む
         /// </summary>
         /// <returns></returns>
-        private async Task<VmGaiyo1Inf> loadGaiyo1AndSync()
+        private async Task<VmGaiyo1Inf> GetExtraGaiyo1(List<VmBukenGaiyoKeyValue> Key, string EXTRA_SYSTEM_NAME)
         {
             try
             {
                 UdtGaiyo1Inf ret = new UdtGaiyo1Inf();
 
-                foreach (var key in this.Key)
+                foreach (var key in Key)
                 {
-                    vmGaiyo.Gaiyo1Inf.BUKEN_NO = key.BUKEN_NO;
-                    vmGaiyo.Gaiyo1Inf.BUKEN_NM = key.BUKEN_NM;
-                    vmGaiyo.Gaiyo1Inf.OverWriteFlg = key.OVER_WRITE_FLG;
+                    this.BUKEN_NO = key.BUKEN_NO;
+                    this.BUKEN_NM = key.BUKEN_NM;
+                    this.OverWriteFlg = key.OVER_WRITE_FLG;
                 }
 
                 ObservableCollection<UdtExtraBukenListInf> opt = new ObservableCollection<UdtExtraBukenListInf>();
@@ -120,8 +120,8 @@ namespace K_FN_CLIENT.View
                         DBConnection = DObjClientUserInfo.Instance.DBConnection,
                         BukenName = comOpt.COM_KIHON_INF_DB,
                         SystemUserName = DObjClientUserInfo.Instance.SystemUserInfo.USER_NM,
-                        BUKEN_NO = vmGaiyo.Gaiyo1Inf.BUKEN_NO.Value,
-                        BUKEN_NM = vmGaiyo.Gaiyo1Inf.BUKEN_NM,
+                        BUKEN_NO = this.BUKEN_NO.Value,
+                        BUKEN_NM = this.BUKEN_NM,
                         EXTRA_SYSTEM_NAME = EXTRA_SYSTEM_NAME
                     };
 
@@ -194,7 +194,7 @@ namespace K_FN_CLIENT.View
                                 foreach (var item in gaiyo1Inf)
                                 {
                                     //coの時の引数判定処理
-                                    if (vmGaiyo.OverWriteFlg == true)
+                                    if (this.OverWriteFlg == true)
                                     {
                                         //データベースの情報で上書きする場合
 
@@ -324,7 +324,7 @@ namespace K_FN_CLIENT.View
                                 foreach (var item in gaiyo1Inf)
                                 {
                                     //Co時の引数判定処理
-                                    if (vmGaiyo.OverWriteFlg == true)
+                                    if (this.OverWriteFlg == true)
                                     {
                                         //データベースの情報で上書きする場合
                                         synchronized.KOJI_NO = item.KOJI_NO;
@@ -487,10 +487,10 @@ namespace K_FN_CLIENT.View
 
 
                             //用途情報取得
-                            var yotoInf = await vmGaiyo.getYotoInf();
+                            var yotoInf = await this.getYotoInf();
 
                             //構造情報取得
-                            var kozoInf = await vmGaiyo.getKozoInf();
+                            var kozoInf = await this.getKozoInf();
 
 
                             //階別仕様情報の取得
@@ -498,7 +498,7 @@ namespace K_FN_CLIENT.View
 
 
                             //物件概要画面項目初期化
-                            vmGaiyo.initGaiyo1ComboData(yotoInf, kozoInf, kaibetuShiji);
+                            this.initGaiyo1ComboData(yotoInf, kozoInf, kaibetuShiji);
 
             　　　　　　　　　　//物件概要画面に対応する物件概要に、データベースの一覧情報からDB情報と同期されたデータをコピーする
                             vmGaiyo.Gaiyo1Inf = new VmGaiyo1Inf(synchronized);

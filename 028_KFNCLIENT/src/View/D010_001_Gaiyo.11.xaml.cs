@@ -188,20 +188,6 @@ namespace K_FN_CLIENT.View {
         internal System.Windows.Controls.MenuItem typeGridMenuClear;
         internal System.Windows.Controls.MenuItem typeGridMenuDeleteRows;
         #endregion
-
-        /// <summary>
-        ///D010_001_Gaiyo.xaml.cs を画面化して返す非同期メソッドです。.
-        /// </summary>
-        /// <param name="processMenu">処理メニュー</param>
-        /// <returns><see cref="D010_001_Gaiyo"/>)</returns>
-        [System.Diagnostics.CodeAnalysis.SuppressMessage("Reliability", "CA2007:Consider calling ConfigureAwait on the awaited task", Justification = "<保留中>")]
-        public static async Task<D010_001_Gaiyo> Execute(C010_001_ProcessMenu processMenu) {
-            // 画面遷移による概要データの新規作成は行わない
-            var gaiyo = new D010_001_Gaiyo() {
-                processMenu = processMenu
-            };
-            return gaiyo;
-        }
         /// <summary>
         /// ViewModel
         /// </summary>
@@ -393,68 +379,12 @@ namespace K_FN_CLIENT.View {
         /// <returns></returns>
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Reliability", "CA2007:Consider calling ConfigureAwait on the awaited task", Justification = "<保留中>")]
         protected static async Task<UdtHaitaStatus> Exclusion(SOLREMEX.Constant.FnCommonConstant.LOCK_KBN kubun) {
-            // 排他設定のクエリを作成する クエリ送信データの作成
-            var queryKkhnLock = new Query(C010_Database_INFO.M_BUKEN, C010_Database_INFO.M_BUKEN_LOCK);
-            queryKkhnLock.CommandList = new List<QueryCommand> {
-                    new QueryCommand(SQLType.SQL_LOCKO, CommonConstant.HAITA_KINSHI_TIME_SEC)
-                 };
-            queryKkhnLock.AddParameter(C010_Database_INFO.M_BUKEN.BUKEN_NO, FnParameterClass.PARAM10)
-                .AddParameter(C010_Database_INFO.M_BUKEN.TOKUISAKI, FnParameterClass.PARAM11)
-                .AddParameter(C010_Database_INFO.M_BUKEN.TOKUISAKIHAISHO, FnParameterClass.PARAM12)
-                .AddParameter(C010_Database_INFO.M_BUKEN_LOCK.LOCKPID, FnParameterClass.PARAM16)
-                .AddParameter(C010_Database_INFO.M_BUKEN_LOCK.LOCKCOMPUTNM, FnParameterClass.PARAM17)
-                .AddParameter(C010_Database_INFO.M_BUKEN_LOCK.LOCKDATETIME, FnParameterClass.PARAM18)
-                .AddParameter(C010_Database_INFO.M_BUKEN_LOCK.LOCKUSERNM, FnParameterClass.PARAM19)
-                .AddParameter(C010_Database_INFO.M_BUKEN_LOCK.LOCKMENU, FnParameterClass.PARAM20)
-                .AddParameter(C010_Database_INFO.M_BUKEN_LOCK.LOCKMENUMNM, FnParameterClass.PARAM21)
-                .AddParameter(C010_Database_INFO.M_BUKEN_LOCK.LOCKSESSID, FnParameterClass.PARAM22);
-
-            queryKkhnLock.AddParameter(C010_Database_INFO.M_BUKEN.KOJINO);
-            // 排他設定のクエリの実行
-            var kkhnLock = await queryKkhnLock.ExecuteQueryAsync();
-
-            // 物件の排他状態が取得できない場合
-            if (kkhnLock == null || !(bool)kkhnLock.result || kkhnLock.tables.Count != 1) {
-                // 排他クエリを実行できません。
-                throw new ClientException((string)KOJRMessageCommon.MSG_CL_050, ClientUtility.CreateErrorInfo(queryKkhnLock, kkhnLock, KOJRMessageCommon.MSG_CL_050.msg, CommonConstant.HAITA_KINSHI_TIME_SEC), null);
-            }
-
-            if ((Int32)kkhnLock.tables[0].Rows[0]["cyubrckflg"] == 1) {
-                // 社内参照はクエリの実行に成功している時のみ
-                if (kkhnLock.tables[1].TableNo == 1) {
-                    DataRow drSetai = kkhnLock.tables[1].Rows[0];
-                    // 社内参照で物件が占有されていない場合
-                    return new UdtHaitaStatus {
-                        lockStatus = (Int32)drSetai["lockflg"],
-                        session = new UdtSessionData {
-                            PID = drSetai["lockpid"].ToString(),
-                            COMPUTERNAME = drSetai["lockcomputnm"].ToString(),
-                            DATETIME = drSetai["lockdatetime"].ToString(),
-                            USERNAME = drSetai["lockusernm"].ToString(),
-                            MENUNM = drSetai["lockmenunm"].ToString(),
-                            MENUMNM = drSetai["lockmenumnm"].ToString(),
-                            LOCKSESSID = drSetai["locksessid"].ToString(),
-                        }
-                    };
-                }
-            } else {
-                // 禁止区分が1の時
-                return new UdtHaitaStatus {
-                    lockStatus = (Int32)kkhnLock.tables[0].Rows[0]["lockflg"],
-                    session = new UdtSessionData {
-                        PID = kkhnLock.tables[0].Rows[0]["lockpid"].ToString(),
-                        COMPUTERNAME = kkhnLock.tables[0].Rows[0]["lockcomputnm"].ToString(),
-                        DATETIME = kkhnLock.tables[0].Rows[0]["lockdatetime"].ToString(),
-                        USERNAME = kkhnLock.tables[0].Rows[0]["lockusernm"].ToString(),
-                        MENUNM = kkhnLock.tables[0].Rows[0]["lockmenunm"].ToString(),
-                        MENUMNM = kkhnLock.tables[0].Rows[0]["lockmenumnm"].ToString(),
-                        LOCKSESSID = kkhnLock.tables[0].Rows[0]["locksessid"].ToString()
-                    }
-                };
-            }
-
-            return null;
-
+            // 排他制御サービスで物件の占有状況を取得する
+            return await ExclusionUtility.ExclusionControl(
+                SOLREMEX.Constant.FnCommonConstant.EXCUSION_KBN.BUKEN_INF,
+                SOLREMEX.DataObject.DObject.DObjClientUserInfo.Instance.SystemUserInfo.USER_NM,
+                SOLREMEX.DataObject.DObject.DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NM,
+                kubun);
         }
         #endregion
     }

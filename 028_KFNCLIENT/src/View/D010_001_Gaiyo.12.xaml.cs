@@ -45,7 +45,7 @@ namespace K_FN_CLIENT.View
                 var fwe = elem.TemplatedParent.GetValue(FrameworkElement.NameProperty);
                 ((IG_CLIENT_CUSTOM.ValueEditor.KXamNumericEditor)sender).SelectAll();
 
-                KFnDataGridTextBox kTextBox = BRATEFEN.Utility.ClientUtility.FindVisualChild<KFnDataGridTextBox>((sender as IG.ValueEditor.KXamNumericEditor));
+                TextBox kTextBox = BRATEFEN.Utility.ClientUtility.FindVisualChild<TextBox>((sender as IG.ValueEditor.KXamNumericEditor));
 
                 kTextBox.KeyDown -= D010_001_Gaiyo_KeyDown;
                 kTextBox.KeyDown += D010_001_Gaiyo_KeyDown;
@@ -56,7 +56,7 @@ namespace K_FN_CLIENT.View
                 var fwe = elem.TemplatedParent.GetValue(FrameworkElement.NameProperty);
                 ((IG_CLIENT_CUSTOM.ValueEditor.KXamTextEditor)sender).SelectAll();
 
-                KFnDataGridTextBox kTextBox = BRATEFEN.Utility.ClientUtility.FindVisualChild<KFnDataGridTextBox>((sender as IG.ValueEditor.KXamTextEditor));
+                TextBox kTextBox = BRATEFEN.Utility.ClientUtility.FindVisualChild<TextBox>((sender as IG.ValueEditor.KXamTextEditor));
 
                 kTextBox.KeyDown -= D010_001_Gaiyo_KeyDown;
                 kTextBox.KeyDown += D010_001_Gaiyo_KeyDown;
@@ -72,82 +72,7 @@ namespace K_FN_CLIENT.View
             }
         }
 
-        /// <summary>
-        /// PCC実績値取り込みボタンクリックイベント
-        /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
-        private async void CPGaiyoTorikomiBtnClick(object sender, RoutedEventArgs e)
-        {
-            if (ShowMessage(MsgEnum.MsgK008) == MessageBoxResult.No)
-            {
-                return;
-            }
-            await this.GaiyoMasterTorikomi("PCC");
-        }
 
-        /// <summary>
-        /// 大臣認定取り込みボタンクリックイベント
-        /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
-        private async void RCGaiyoTorikomiBtnClick(object sender, RoutedEventArgs e)
-        {
-            if (ShowMessage(MsgEnum.MsgK008) == MessageBoxResult.No)
-            {
-                return;
-            }
-            await this.GaiyoMasterTorikomi("RC");
-        }
-
-        /// <summary>
-        /// エスチャックマスタ取り込みボタンクリックイベント
-        /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
-        private async void ESGaiyoTorikomiBtnClick(object sender, RoutedEventArgs e)
-        {
-            if (ShowMessage(MsgEnum.MsgK008) == MessageBoxResult.No)
-            {
-                return;
-            }
-            await this.GaiyoMasterTorikomi("ES");
-        }
-
-
-
-        private async Task<VmGaiyo1Inf> GetExtraGaiyo1(List<VmBukenGaiyoKeyValue> Key, string EXTRA_SYSTEM_NAME)
-        {
-            var rslt = new List<VmGaiyo1Inf>();
-            var url = StringUtil.Format(AppConst.API_URL, AppConst.API_NAME_K_FN, AppConst.API_CONTROLLER_KFN0020, AppConst.API_KFN0020_D010_001_GET_EXTRA_GAIYO1);
-            var kfn0020Gateway = new KFn0020GatewayClient(UserInfoManager.GetTokenKeyValuePair(), url);
-            switch (EXTRA_SYSTEM_NAME)
-            {
-                case nameof(RES_SERVER.RC):
-                    rslt = await kfn0020Gateway.DGetRCGaiyoList(Key);
-                    break;
-                case nameof(RES_SERVER.PCC):
-                    rslt = await kfn0020Gateway.DGetPCCGaiyoList(Key);
-                    break;
-                case nameof(RES_SERVER.ES):
-                    rslt = await kfn0020Gateway.DGetESGaiyoList(Key);
-                    break;
-            }
-
-
-            if (rslt?.Count > 1)
-            {
-                return null;
-            }
-            else if (rslt?.Count == 1)
-            {
-                return rslt[0];
-            }
-            else
-            {
-                return null;
-            }
-        }
 
 
         #endregion

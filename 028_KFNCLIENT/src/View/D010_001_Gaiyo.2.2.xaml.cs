@@ -11,7 +11,7 @@ namespace K_FN_CLIENT.View {
 	/// D010_001_Gaiyo.xaml の相互作用ロジック
 	/// </summary>
 	public partial class D010_001_Gaiyo : IG_CLIENT_CUSTOM.KXamRibbonWindow, IReceivableFromParent, IReceivableFromParentMaster {
-		private async Task<bool> initComponentData() {
+		private async Task<bool> loadViewData() {
 			// 共通オプション情報
 			var comOption = await DataLoader.GetComOptionInf(null);
 			var yotoInf = await getYotoInf();
@@ -45,7 +45,7 @@ namespace K_FN_CLIENT.View {
 		/// 仕上げ区分名称・部屋タイプ名称取得
 		/// </summary>
 		/// <returns></returns>
-		private async Task<bool> getCommonMasterData() {
+		private async Task<bool> updateMasterData() {
 			var shiageKbnNmInf = await DataLoader.GetShiageKbnNmInf(null,
 				FnCommonConstant.MASTER_KETSUGO_KBN.OK);
 			var heyaTypeNmInf = await DataLoader.GetHeyaTypeNmInf(null,

@@ -43,8 +43,8 @@ namespace K_FN_CLIENT.View
                 }
                 else
                 {
-                    var maskedTextBox = Keyboard.FocusedElement as MaskedInputTextBox;
-                    if (maskedTextBox == null && Keyboard.FocusedElement is MaskedInputTextBox == false)
+                    var maskedTextBox = Keyboard.FocusedElement as Infragistics.Controls.Editors.Primitives.MaskedInputTextBox;
+                    if (maskedTextBox == null && Keyboard.FocusedElement is Infragistics.Controls.Editors.Primitives.MaskedInputTextBox == false)
                     {
                         var textBox = Keyboard.FocusedElement as TextBox;
                         if (textBox != null)

@@ -68,24 +68,6 @@ namespace K_FN_CLIENT.View
 
 
 		/// <summary>
-		/// 画面表示向けデータをデータベースに書き込む
-		/// </summary>
-		/// <returns>true:書込成功, false:書込失敗</returns>
-		async Task<bool> writeViewData()
-		{
-
-			UdtMstComOptionInf p_structMstComOptionInfo = kijunchiToComOption();
-
-			if (!await new KoujiCommonHelper().TryChangeMstComOptionInfoAsync(true, () => p_structMstComOptionInfo))
-			{
-				WpfMessageBox.ShowError(this, "変更した「標準値」を保存することができませんでしたので、データ書込処理を中断しました。");
-				return false;
-			}
-
-			return true;
-		}
-
-		/// <summary>
 		/// 入力値から標準値設定テーブルオブジェクトを作成する
 		/// </summary>
 		/// <returns></returns>
@@ -630,45 +612,6 @@ namespace K_FN_CLIENT.View
 		}
 
 
-
-		/// <summary>
-		/// 物件情報を作成します
-		/// </summary>
-		/// <returns></returns>
-		public async Task<VmGaiyo> createBukenInf()
-		{
-
-			// 集計区分INI 再読込み
-			new KoujiCommonHelper().ReloadShukeiKbnsByIni();
-
-			// データを読み直す
-			new ClientCommonUtility().ReloadFluctuationsMasterData();
-
-			// トレーサビリティ管理ヘルパを作成
-			KojiTraceabilityMngHelper tmh = new KojiTraceabilityMngHelper();
-
-			// 工事トレーサビリティ管理情報を取得
-			UdtKojiTraceabilityMngInf structKojiTraceabilityMngInf =
-				tmh.GetKojiTraceabilityMngInfo(this.vm.Ks.KojiKey);
-
-			// トレーサビリティ管理情報を作成(失敗した場合は処理中断)
-			if (!tmh.CreateKojiTraceabilityMng(ref structKojiTraceabilityMngInf, tmh.GetFunctionId()))
-			{
-				return new VmGaiyo();
-			}
-
-
-			List<D010Result> lstResult = await D010Helper.GetData(this.vm.Ks.KojiKey);
-
-
-			// 物件情報の作成
-			VmGaiyo vmGaiyo = this.vm.CreateVmGaiyo(lstResult);
-
-			this.vmGaiyo = vmGaiyo;
-
-
-			return vmGaiyo;
-		}
 		
 
 
@@ -683,18 +626,14 @@ namespace K_FN_CLIENT.View
 
 			Close();
 		}
-		
-		
+
 		/// <summary>
 		/// 内部で使用しているマスタデータの情報を内部でリロードします
 		/// </summary>
-		public async void ReloadFluctuationsMasterData()
+		public void ReloadFluctuationsMasterData()
 		{
-			// 集計区分INI 再読込み
-			new KoujiCommonHelper().ReloadShukeiKbnsByIni();
-
 			// データを読み直す
-			new ClientCommonUtility().ReloadFluctuationsMasterData();
+			this.ReloadData();
 		}
 	}
 }

@@ -103,7 +103,7 @@ namespace K_FN_CLIENT.View
 
         private void gaiyoCommentGrid_PreviewKeyDown(object sender, KeyEventArgs e)
         {
-            this.onXamDataGridPreviewKeyDown(D010_DATAGRID_KIND.GAIYO_COMMENT, e);
+            this.onXamDataGridPreviewKeyDown(D010_DATAGRID_KIND.GaiyoCommentGrid, e);
         }
 
         private void shiageKubunGrid_CellMouseLeftButtonDown(object sender, MouseButtonEventArgs e)
@@ -113,7 +113,7 @@ namespace K_FN_CLIENT.View
 
         private void shiageKubunGrid_PreviewKeyDown(object sender, KeyEventArgs e)
         {
-            this.onXamDataGridPreviewKeyDown(D010_DATAGRID_KIND.SHIAGE_KUBUN, e);
+            this.onXamDataGridPreviewKeyDown(D010_DATAGRID_KIND.ShiageKubunGrid, e);
         }
 
         private void typeGrid_CellMouseLeftButtonDown(object sender, MouseButtonEventArgs e)
@@ -123,7 +123,7 @@ namespace K_FN_CLIENT.View
 
         private void typeGrid_PreviewKeyDown(object sender, KeyEventArgs e)
         {
-            this.onXamDataGridPreviewKeyDown(D010_DATAGRID_KIND.TYPE, e);
+            this.onXamDataGridPreviewKeyDown(D010_DATAGRID_KIND.TypeGrid, e);
         }
 
         #endregion
@@ -520,20 +520,8 @@ namespace K_FN_CLIENT.View
 
         private async void KickCommandMasterReference_Execute(object parameter)
         {
-            if (this.K_EmptyMsgWindow.Visibility == Visibility.Visible)
-            {
-                this.K_EmptyMsgWindow.Visibility = Visibility.Hidden;
-            }
-            Globals.ApplicationMainWindow().LockPanels((Panel)this.Parent);
-
-            var backgroundAction = this.queryWorker(this.queryXamDataGridKind(parameter));
-            if (backgroundAction == null || !this.activatedCustomizedClients(() => this.queryXamDataGridKind(parameter)))
-            {
-                Globals.ApplicationMainWindow().UnlockPanels();
-                return;
-            }
-            await KExec(backgroundAction);
-            Globals.ApplicationMainWindow().UnlockPanels();
+            // 選択中のタブ（仕上区分設定・型式設定）のマスタを参照する
+            this.MeishoMasterRequestFromChild(null, default(SOLREMEX.Constant.FnCommonConstant.YOBIDASHI_MODE), null);
         }
         #endregion
 

@@ -26,7 +26,7 @@ namespace K_FN_CLIENT.View {
     public partial class D010_001_Gaiyo : KXamRibbonWindow, IReceivableFromParent, IReceivableFromParentMaster {
 
         /// <summary>Gets the build.</summary>
-        public static async Task<D010_001_Gaiyo> Build(C010_001_ProcessMenu processMenu) {
+        public static async Task<D010_001_Gaiyo> Execute(C010_001_ProcessMenu processMenu) {
             // 手配制御
             var haitaJoho = await Exclusion(FnCommonConstant.LOCK_KBN.SHOSAISEKKEI);
 
@@ -135,7 +135,7 @@ namespace K_FN_CLIENT.View {
         ///  用途マスタ検索を要求
         ///  コールバック処理
         /// </summary>
-        private async Task<IEnumerable<UdtMstYotoInf>> yotoSearchRequest() {
+        private async Task<IEnumerable<UdtMstYotoInf>> getYotoInf() {
             var httpClient = KHttpClient.Instance;
             var response = await httpClient.SendAbsoluteRequestAsync("D010_Gaiyo.svc/GetYotoMaster", this.wsQueryBukenBase);
             var status = ServiceUtility.GetStatus(response);

@@ -32,7 +32,7 @@ namespace K_FN_CLIENT.View
     public partial class D010_001_Gaiyo : KXamRibbonWindow, IReceivableFromParent, IReceivableFromParentMaster
     {
         #region 非同期メソッド
-        private async Task<IEnumerable<UdtMstKozoInf>> getMstKozoInfAsync()
+        private async Task<IEnumerable<UdtMstKozoInf>> getKozoInf()
         {
             // サーバーと通信する
             var client = KHttpClient.Instance;
@@ -49,7 +49,7 @@ namespace K_FN_CLIENT.View
             return null;
         }
 
-        private async Task<bool> UpdateGaiyo1InfAsync(UdtGaiyo1Inf gaiyo1, UdtMstComOptionInf comOption)
+        private async Task<bool> updateGaiyo1Inf(UdtGaiyo1Inf gaiyo1, UdtMstComOptionInf comOption)
         {
             var inf = new WsGaiyo1Inf();
 
@@ -75,7 +75,7 @@ namespace K_FN_CLIENT.View
             return false;
         }
 
-        private async Task<bool> UpdateShiageKbnSeteiInfAsync(IEnumerable<UdtShiageKbnSeteiInf> shiageKbnSeteiInf, UdtMstComOptionInf comOption)
+        private async Task<bool> updateShiageKbnSetei(IEnumerable<UdtShiageKbnSeteiInf> shiageKbnSeteiInf, UdtMstComOptionInf comOption)
         {
             var inf = new WsShiageKbnSetei()
             {
@@ -108,7 +108,7 @@ namespace K_FN_CLIENT.View
             return false;
         }
 
-        private async Task<bool> UpdateGaiyo3TypeInfAsync(IEnumerable<UdtGaiyo3TypeInf> gaiyo3TypeInf)
+        private async Task<bool> updateGaiyo3TypeInf(IEnumerable<UdtGaiyo3TypeInf> gaiyo3TypeInf)
         {
             var inf = new WsGaiyo3TypeInf();
 
@@ -132,7 +132,7 @@ namespace K_FN_CLIENT.View
             }
             return false;
         }
-        public async Task<bool> UpdateBukenUpdateDate()
+        public async Task<bool> UpdateBukenDataTime()
         {
             var client = KHttpClient.Instance;
             var inf = new WsCalcInitial();

@@ -77,7 +77,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// 画面のビューモデルを作成する
         /// </summary>
-        private async Task<VmGaiyo> loadVmGaiyo()
+        public async Task<VmGaiyo> createBukenInf()
         {
             vmGaiyo = new VmGaiyo();
 
@@ -105,7 +105,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// 外装紐付き情報表示ボタンクリック
         /// </summary>
-        private async void btnGaiso_Click(object sender, RoutedEventArgs e)
+        private async void CPGaiyoTorikomiBtnClick(object sender, RoutedEventArgs e)
         {
             try
             {

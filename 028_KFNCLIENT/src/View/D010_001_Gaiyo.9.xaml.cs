@@ -14,7 +14,7 @@ namespace K_FN_CLIENT.View
     /// </summary>
     public partial class D010_001_Gaiyo : KXamRibbonWindow
     {
-		async private void GetWork()
+		async private void RCGaiyoTorikomiBtnClick(object sender, RoutedEventArgs e)
 		{
 			try
 			{
@@ -44,7 +44,7 @@ namespace K_FN_CLIENT.View
 			}
 		}
 	
-		async private void GetWorkESCORT()
+		async private void ESGaiyoTorikomiBtnClick(object sender, RoutedEventArgs e)
 		{
 			try
 			{

@@ -230,7 +230,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async Task onExecuteFail()
         {
-            await this.ShowMessageAsync(Message.EI010, FubiInfoTextBox);
+            MessageBox.Show(this, Message.EI010, this.Title, MessageBoxButton.OK, MessageBoxImage.Warning);
             return;
         }
 
@@ -240,84 +240,21 @@ namespace K_FN_CLIENT.View
         /// <returns >クローズ可能かどうか</returns >
         private async Task<bool> onWindowClosing()
         {
-            // データ変更チェック
-            if (this.vmGaiyo.IsDataChanged())
+            // 登録確認（はい：概要設定・仕上区分設定・タイプ設定を登録して閉じる、いいえ：登録せずに閉じる）
+            switch (MessageBox.Show(this, Message.QY023, this.Title, MessageBoxButton.YesNoCancel, MessageBoxImage.Question))
             {
-                switch (await this.ShowMessageAsync(Message.QY023))
-                {
-                    case ButtonResult.Yes:
-                        this.onShowStart(this, null);
-
-                        // 概要設定
-                        await this.gaiyoCommentGrid.UpdateDataSourceAsync();
-                        var checkReult = this.checkGaiyoSetei(false);
-                        if (ClientCommonUtil.IsSuccess(checkReult.Item1) == false)
-                        {
-                            this.onExecuteFail();
-                            return false;
-                        }
-                        if (await this.deleteInsertRecords(checkReult.Item2, checkReult.Item3, checkReult.Item5, "UPK_T_GAIYO_INF") == false)
-                        {
-                            //論理削除新規登録分失敗時にメッセージ出して処理を終わる
-                            this.onExecuteFail();
-                            return false;
-                        }
-                        foreach (DataRow row in this.vmGaiyo.UpkGaiyoInf.Rows)
-                        {
-                            row.AcceptChanges();
-                        }
-
-                        // 仕上区分設定
-                        await this.shiageKubunGrid.UpdateDataSourceAsync();
-                        checkReult = this.checkShiageKubun(false);
-                        if (ClientCommonUtil.IsSuccess(checkReult.Item1) == false)
-                        {
-                            this.onExecuteFail();
-                            return false;
-                        }
-                        if (await this.deleteInsertRecords(checkReult.Item2, checkReult.Item3, checkReult.Item5, "UPK_T_SHIAGE_KBN_SETEI_INF") == false)
-                        {
-                            //論理削除新規登録分失敗時にメッセージ出して処理を終わる
-                            this.onExecuteFail();
-                            return false;
-                        }
-                        foreach (DataRow row in this.vmGaiyo.UpkShiageKbnSeteiInf.Rows)
-                        {
-                            row.AcceptChanges();
-                        }
-                        foreach (DataRow row in this.vmGaiyo.UpkShiageKbnKijunchiSeteiInf.Rows)
-                        {
-                            row.AcceptChanges();
-                        }
-
-                        // タイプ設定
-                        await this.typeGrid.UpdateDataSourceAsync();
-                        checkReult = this.checkType(false);
-                        if (ClientCommonUtil.IsSuccess(checkReult.Item1) == false)
-                        {
-                            this.onExecuteFail();
-                            return false;
-                        }
-                        if (await this.deleteInsertRecords(checkReult.Item2, checkReult.Item3, checkReult.Item5, "UPK_T_GAIYO_3TYPE_INF") == false)
-                        {
-                            //論理削除新規登録分失敗時にメッセージ出して処理を終わる
-                            this.onExecuteFail();
-                            return false;
-                        }
-                        foreach (DataRow row in this.vmGaiyo.UpkGaiyo3TypeInf.Rows)
-                        {
-                            row.AcceptChanges();
-                        }
-                        break;
-                    case ButtonResult.No:
-                        // 画面情報を再取得するのみ
-                        this.loadPage();
-                        this.onExecuteFail();
+                case MessageBoxResult.Yes:
+                    if (await this.UpdateDataAsync() == false)
+                    {
+                        await this.onExecuteFail();
                         return false;
+                    }
+                    break;
+                case MessageBoxResult.No:
+                    break;
 
-                    default:
-                        return false;
-                }
+                default:
+                    return false;
             }
             return true;
         }

@@ -225,7 +225,7 @@ namespace K_FN_CLIENT.View
         {
             // The current Title is passed as this window's name, so setWindowText must have run
             // before the window first becomes active.
-            processMenu.ActivateNotification(this.Title, this as IReceivable);
+            processMenu.ActivateNotification(this.Title, this);
         }
 
 
@@ -238,7 +238,7 @@ namespace K_FN_CLIENT.View
         {
             // The Closed notification uses the same Title and IReceivable pair as the Activated
             // notification.
-            processMenu.ClosedNotification(this.Title, this as IReceivable);
+            processMenu.ClosedNotification(this.Title, this);
 
             // 選択イベントを解除
             shukeiPattern.SelectionChanged -= shukeiPattern_SelectionChanged;
@@ -254,20 +254,10 @@ namespace K_FN_CLIENT.View
         /// <returns></returns>
         private async Task onExecuteFail()
         {
-            // Controls are re-enabled first, whichever branch below runs.
-            enableControls();
-            if (kamokubetsuGrid.IsActive)
-            {
-                // When the grid is active, the method waits one tenth of a second before
-                // collecting the editing cell. When the grid is not active, the active cell is
-                // reset instead.
-                await Task.Delay(TimeSpan.FromSeconds(.1), new DispatcherSynchronizationContext(Dispatcher.CurrentDispatcher));
-                kamokubetsuGrid.CollectEditingCell();
-            }
-            else
-            {
-                resetGridActiveCell();
-            }
+            // 処理に失敗した時は画面を操作できる状態に戻し、編集中のセルを確定する
+            windowContent.IsEnabled = true;
+            kamokubetsuGrid.CollectEditingCell();
+            await Task.Delay(1);
         }
 
         /// <summary>
@@ -276,75 +266,17 @@ namespace K_FN_CLIENT.View
         /// <returns></returns>
         private async Task<bool> onWindowClosing()
         {
-            // checkUnRegist has three outcomes. true makes this method return false at once, false
-            // skips every check and returns true, and null goes on to the unsaved-data check
-            // below.
-            var result = checkUnRegist();
-            if (result.HasValue && result.Value)
+            // 編集中のセルを確定し、登録するかを確認する（はい：登録して閉じる、いいえ：登録せずに閉じる）
+            kamokubetsuGrid.CollectEditingCell();
+            switch (MessageBox.Show(this, Resource.Message.QD010_011, Title, MessageBoxButton.YesNoCancel, MessageBoxImage.Question))
             {
-                return false;
+                case MessageBoxResult.Yes:
+                    return await saveViewData();
+                case MessageBoxResult.No:
+                    return true;
+                default:
+                    return false;
             }
-
-            if (!result.HasValue)
-            {
-                // The cell being edited is collected before checkDataChanged, so a value still in
-                // its editor counts as a change. gridEnabled stays false while the prompt is open.
-                kamokubetsuGrid.CollectEditingCell();
-                gridEnabled = false;
-
-                // Only a true result opens the prompt. A false or null result falls through to the
-                // final return true without touching gridEnabled again.
-                result = checkDataChanged();
-                if (result.HasValue && result.Value)
-                {
-                    var currentShukeiType = (SOLREMEX.DataObject.UserDataType.UdtCodeInf)shukeiPattern.SelectedItem;
-                    // The saved pattern is looked up by the CDVALUE of the current selection.
-                    // First throws if ShukeiPattern has no entry with that value, so the selected
-                    // item must come from that collection.
-                    var currentShukeiTypeDB = vmShukeiPatternSettei.ShukeiPattern.Where(x => x.CODE.CDVALUE == currentShukeiType.CODE.CDVALUE).First();
-                    var ret = MessageBox.Show(this, Resource.Message.QD010_011, Title, MessageBoxButton.YesNo, MessageBoxImage.Question);
-                    if (ret == MessageBoxResult.Yes)
-                    {
-                        // Yes saves with REGIST mode. The result of editShukeiPattern becomes this
-                        // method's result, so a failed save returns false.
-                        var isOk = await editShukeiPattern(EDIT_SHUKEI_MODE.REGIST);
-                        if (isOk)
-                        {
-                            // After a successful save, every row is marked unchanged with
-                            // ROW_STATUS true before SaveData runs, so the next checkDataChanged
-                            // starts from this saved state.
-                            vmShukeiPatternSettei.Gaiyo3KamokuInf.ForEach(x =>
-                            {
-                                x.CHANGED = false;
-                                x.ROW_STATUS = true;
-                            });
-                            vmShukeiPatternSettei.SaveData();
-                        }
-
-                        gridEnabled = true;
-                        return isOk;
-                    }
-                    else if (ret == MessageBoxResult.No)
-                    {
-                        // No discards the edits. The rows are rebuilt from deep copies of
-                        // Gaiyo3KamokuInfDB, so later edits do not reach the stored copies, and
-                        // the combo box source is narrowed to the pattern whose CDVALUE matches
-                        // the saved one.
-                        vmShukeiPatternSettei.Gaiyo3KamokuInf = new ObservableCollection<SOLREMEX.DataObject.UserDataType.UdtGaiyo3KamokuInf>(vmShukeiPatternSettei.Gaiyo3KamokuInfDB.ConvertAll(x => x.DeepCopy() as SOLREMEX.DataObject.UserDataType.UdtGaiyo3KamokuInf));
-                        shukeiPattern.ItemsSource = vmShukeiPatternSettei.ShukeiPattern.Where(x => x.CODE.CDVALUE == currentShukeiTypeDB.CODE.CDVALUE);
-                        gridEnabled = true;
-                        return true;
-                    }
-                    else
-                    {
-                        // Any other answer also restores gridEnabled and returns false.
-                        gridEnabled = true;
-                        return false;
-                    }
-                }
-            }
-
-            return true;
         }
 
         #endregion

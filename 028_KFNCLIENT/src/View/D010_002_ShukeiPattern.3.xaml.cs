@@ -177,130 +177,6 @@ namespace K_FN_CLIENT.View
 
 
         /// <summary>
-        /// 科目集計パターンを更新する。
-        /// </summary>
-        /// <param name="gaiyo3Kamoku">保存データ</param>
-        /// <param name="comOption">共通オプション設定マスタ</param>
-        /// <returns>処理結果</returns>
-        private async Task<Boolean> updateGaiyo3Kamoku(IEnumerable < UdtGaiyo3KamokuInf> gaiyo3Kamoku, UdtMstComOptionInf comOption)
-        {
-            // 処理結果の準備
-            Boolean result = false;
-
-            UdtGaiyo3KamokuPatternSetteiInfParameter para = new UdtGaiyo3KamokuPatternSetteiInfParameter(this, this.shukeiPattern.SelectedValue);
-            Int32? kmkShuType = Calc.IntEx(this.shukeiPattern.SelectedValue);
-            if (kmkShuType.HasValue)
-            {
-                para.BRIMENIX_SHIJI_FLG = this.kaibestuGroup.Visibility == Visibility.Visible;
-                if (para.BRIMENIX_SHIJI_FLG)
-                {
-                    para.BRIMENIX_KMK_SHU_UMU_FLG = this.kaibestuCheck.IsChecked ?? false;
-                    para.BRIMENIX_KMK_SHU_TYPE_KBN = this.kaibetsuShukei.IsChecked.HasValue && this.kaibetsuShukei.IsChecked.Value
-                                                                        ? (Int32)UdtGaiyo3KamokuPatternSetteiInfParameter.BRIMENIX_SHUKEI_PATTERN.Kaimei
-                                                                        : (Int32)UdtGaiyo3KamokuPatternSetteiInfParameter.BRIMENIX_SHUKEI_PATTERN.Kamoku;
-                }
-                para.COM_KMK_SHU_UMU_FLG = comOption.COM_KMK_SHU_UMU_FLG ?? false;
-                if (para.COM_KMK_SHU_UMU_FLG)
-                {
-                    para.COM_KMK_SHU_TYPE_KBN = comOption.COM_KMK_SHU_TYPE_KBN;
-                    para.COM_BRIMENIX_KMK_SHU_UMU_FLG = comOption.COM_BRIMENIX_KMK_SHU_UMU_FLG ?? false;
-                    if(para.COM_BRIMENIX_KMK_SHU_UMU_FLG)
-                    {
-                        para.COM_BRIMENIX_KMK_SHU_TYPE_KBN = comOption.COM_BRIMENIX_KMK_SHU_TYPE_KBN;
-                    }
-                    else
-                    {
-                        para.COM_BRIMENIX_KMK_SHU_TYPE_KBN = (Int32)UdtGaiyo3KamokuPatternSetteiInfParameter.BRIMENIX_SHUKEI_PATTERN.Kamoku;
-                    }
-                    para.COM_BRIMENIX_KMK_GET_PATTERN_KBN = comOption.COM_BRIMENIX_KMK_GET_PATTERN_KBN;
-                }
-                para.SHUKEI_PATTERN_KBN = (Int32)SHUKEI_PATTERN_KBN.UpdateSetting;
-                para.GetTabelName = kmkShuType.Value;
-                para.Data = gaiyo3Kamoku;
-                IMaster ken_df = new UdtGaiyo3KamokuPatternSetteiInf(para);
-                QueryBase query = new K_FN_QUERY.Gaiyo3KamokuPatternSetteiOfBK(ken_df, DBType.BK);
-                KSqlConnection ksqlCon = await getBkSqlConnection();
-                result = await new LogicBase().UpdateMasterAsync(ksqlCon, query);
-                ksqlCon.Close();
-            }
-            return result;
-        }
-
-        /// <summary>
-        /// BK登録者・BK登録時刻をクリアし、
-        /// システム時刻をセットする更新処理。
-        /// </summary>
-        private async Task<Boolean> UpdateBukenDataTime()
-        {
-            String leadSentense;
-            Int32 paraShukeiPatternKbn;
-            Int32? comKmkShuType = this.shukeiPattern.SelectedValue as Int32?;
-            Boolean brimenixShijiFlg = this.kaibestuGroup.Visibility == Visibility.Visible;
-            Boolean brimenixKmkShuUmuFlg = this.kaibestuCheck.IsChecked ?? false;
-
-            if (comKmkShuType != null)
-            {
-                paraShukeiPatternKbn = (brimenixShijiFlg && brimenixKmkShuUmuFlg == true) ?
-                                                (Int32)SHUKEI_PATTERN_KBN.IMkamokuAndIWkaimei :
-                                                (Int32)SHUKEI_PATTERN_KBN.IMkamoku;
-            }
-            else
-            {
-                paraShukeiPatternKbn = (Int32)SHUKEI_PATTERN_KBN.IMkamoku;
-            }
-
-            switch (paraShukeiPatternKbn)
-            {
-                case (Int32)SHUKEI_PATTERN_KBN.IMkamoku:
-                    leadSentense = "UPDATE %DATABASE_NAME%.dbo.TBL_MSTINF SET IM_KMK_BK_TOUROKUSHA_CD = NULL, ";
-                    leadSentense += "IM_KMK_BK_TOUROKUTIME = NULL, ";
-                    leadSentense += "IM_KMK_BK_TOUROKUTIME = convert(datetime, '" + DateTime.Now.ToString() + "') ";
-                    leadSentense += "WHERE IM_KMK_SYOKAI_FLG = 1";
-                    break;
-                case (Int32)SHUKEI_PATTERN_KBN.IMkamokuAndIWkaimei:
-                    List<string> leadSentenseList = new List<string> {
-                        "UPDATE %DATABASE_NAME%.dbo.TBL_MSTINF SET IM_KMK_BK_TOUROKUSHA_CD = NULL, ",
-                        "IM_KMK_BK_TOUROKUTIME = convert(datetime, '" + DateTime.Now.ToString() + "') ",
-                        "WHERE IM_KMK_SYOKAI_FLG = 1 ",
-                        "UPDATE %DATABASE_NAME%.dbo.TBL_MSTINF SET IW_KMK_BK_TOUROKUTIME = NULL, ",
-                        "IW_KMK_BK_TOUROKUSHA_CD = NULL, ",
-                        "IW_KMK_BK_TOUROKUTIME = convert(datetime, '" + DateTime.Now.ToString() + "') ",
-                        "WHERE IW_KMK_SYOKAI_FLG = 1"};
-                    leadSentense = string.Join(" ", leadSentenseList);
-                    break;
-                default:
-                    leadSentense = "";
-                    break;
-            }
-            // クエリの編集
-            QueryBase query = new UpdateMasterWithoutMasterEntity(this, DBType.BK)
-            {
-                    LeadSentence = leadSentense
-            };
-            // SQL接続
-            KSqlConnection con = await getBkSqlConnection();
-            // 更新処理の実行
-            Boolean result = await query.UpdateMasterAsyncMasterEntityRequestNo(con);
-            con.Close();
-            return result;
-        }
-
-        /// <summary>
-        /// 画面初期表示時のデータ
-        /// </summary>
-        /// <returns></returns>
-        private async Task<bool> loadViewData()
-        {
-            BkLogic logic = new BkLogic();
-            UdtMstComOptionInf comOption = await logic.GetComOptionAsync();
-
-            // 科目集計設定
-            IEnumerable<UdtGaiyo3KamokuInf> gaiyo3Kamoku = await logic.GetGaiyo3KamokuAsync();
-            vmShukeiPatternSettei.Gaiyo3KamokuInf = makeGridBindingData(gaiyo3Kamoku);
-            return true;
-        }
-
-        /// <summary>
         /// データ更新時の処理。
         /// </summary>
         private async Task<Boolean> updateMasterData()
@@ -308,8 +184,7 @@ namespace K_FN_CLIENT.View
             // 処理結果の準備
             Boolean result = false;
 
-            BkLogic logic = new BkLogic();
-            UdtMstComOptionInf comOption = await logic.GetComOptionAsync();
+            UdtMstComOptionInf comOption = await DataLoader.GetComOptionInf();
             result = await this.updateGaiyo3Kamoku(this.queryWriteTargetGaiyo3KamokuInf(), comOption);
             result = await this.UpdateBukenDataTime();
 
@@ -354,7 +229,7 @@ namespace K_FN_CLIENT.View
             { 
                 kaibestuGroupVisibility = Visibility.Visible;
                 kaibestuCheckIsChecked = comOption.COM_BRIMENIX_KMK_SHU_UMU_FLG ?? false;
-                if(comOption.COM_BRIMENIX_KMK_SHU_TYPE_KBN == (Int32)UdtGaiyo3KamokuPatternSetteiInfParameter.BRIMENIX_SHUKEI_PATTERN.Kamoku)
+                if(comOption.COM_BRIMENIX_KMK_SHU_TYPE_KBN == (Int32)BRIMENIX_KAMOKU_SHUKEI_TYPE.KAMOKU)
                 {
                     kaibetsuShukeiIsChecked = false;
                     kamokubetsuShukeiIsChecked = true;
@@ -549,8 +424,7 @@ namespace K_FN_CLIENT.View
             // 処理結果の準備
             Boolean result = false;
 
-            BkLogic logic = new BkLogic();
-            UdtMstComOptionInf comOption = await logic.GetComOptionAsync();
+            UdtMstComOptionInf comOption = await DataLoader.GetComOptionInf();
             result = await this.updateGaiyo3Kamoku(this.queryWriteTargetGaiyo3KamokuInf(), comOption);
 
             return result;

@@ -32,7 +32,7 @@ namespace K_FN_CLIENT.View
         /// 集計パターンリスト更新処理
         /// </summary>
         /// <returns>true : 成功,false  ：　失敗</returns>
-        private async Task<Boolean> executeUpdateShukeiPatternList(IEnumerable<UdtGaiyo3KamokuInf> gaiyo3Kamoku, UdtMstComOptionInf comOption)
+        private async Task<Boolean> updateGaiyo3Kamoku(IEnumerable<UdtGaiyo3KamokuInf> gaiyo3Kamoku, UdtMstComOptionInf comOption)
         {
             //ログイン情報の呼出
             DObjClientUserInfo loginInfo = DObjClientUserInfo.Instance;
@@ -66,7 +66,7 @@ namespace K_FN_CLIENT.View
         /// 物件情報UpdateDate更新処理
         /// </summary>
         /// <returns></returns>
-        private async Task<Boolean> executeUpdateBukenUpdateDate()
+        private async Task<Boolean> UpdateBukenDataTime()
         {
             //HTTP通信用インスタンスを取得
             KHttpClient http = KHttpClient.Instance;
@@ -96,7 +96,7 @@ namespace K_FN_CLIENT.View
         /// 初期化処理
         /// </summary>
         /// <returns></returns>
-        private async Task<Boolean> initShukeiPatternSettei()
+        private async Task<bool> loadViewData()
         {
 
             //共通オプション情報を取得

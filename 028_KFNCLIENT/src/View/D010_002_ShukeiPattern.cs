@@ -574,8 +574,11 @@ namespace K_FN_CLIENT.View
         /// <returns></returns>
         static async Task<UdtHaitaStatus> Exclusion(FnCommonConstant.LOCK_KBN kubun)
         {
-            return await new FnClientMediator().GetExclusiveLockStatus(kubun.GetHashCode(),
-                                                                       TaskUtility.DObjClientUserInfo);
+            return await ExclusionUtility.ExclusionControl(
+                FnCommonConstant.EXCUSION_KBN.SHUKEI_PATTERN,
+                DObjClientUserInfo.Instance.SystemUserInfo.USER_NM,
+                DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NM,
+                kubun);
         }
         #endregion
     }

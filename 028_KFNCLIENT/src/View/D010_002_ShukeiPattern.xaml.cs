@@ -259,6 +259,11 @@ namespace K_FN_CLIENT.View
         private enum SHUKEI_FIELD_KIND
         {
             /// <summary>
+            /// 種目
+            /// </summary>
+            SHUMOKU,
+
+            /// <summary>
             /// 科目
             /// </summary>
             KAMOKU,

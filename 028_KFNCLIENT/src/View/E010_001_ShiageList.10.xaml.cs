@@ -528,9 +528,9 @@ namespace K_FN_CLIENT.View
         /// <returns></returns>
         private Cell getMostLeftCell(DataRecord dataRecord)
         {
-            var leftCell = this.queryMovableCells(dataRecord).FirstOrDefault();
+            var leftCell = this.queryMovableShiageListCells(dataRecord).FirstOrDefault();
 
-            if (leftCell == null) leftCell = queryAlivedCells(dataRecord, this.shiageListGrid.ExceptSelectionFieldNames).FirstOrDefault();
+            if (leftCell == null) leftCell = queryAlivedCells(dataRecord).FirstOrDefault();
 
             return leftCell;
         }

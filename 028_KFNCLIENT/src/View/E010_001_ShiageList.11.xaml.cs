@@ -302,7 +302,7 @@ namespace K_FN_CLIENT.View
             return hasClipboardTextData();
         }
 
-        private bool isRowEditable(bool insertCopy)
+        private bool isRowEditable(bool insertCopy = false)
         {
             // 工程共通
             if (false == isKickableCoProcess())

@@ -13,6 +13,7 @@ using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.ViewEnum;
+using Cell = Infragistics.Windows.DataPresenter.Cell;
 
 namespace K_FN_CLIENT.View
 {
@@ -27,7 +28,7 @@ namespace K_FN_CLIENT.View
             {
                 return false;
             }
-            if (this.shiageListGrid.SelectedItems == null || !this.shiageListGrid.SelectedItems.Any())
+            if (this.shiageListGrid.SelectedItems == null || this.shiageListGrid.SelectedItems.Cells.Count == 0)
             {
                 return false;
             }
@@ -87,7 +88,7 @@ namespace K_FN_CLIENT.View
                             continue;
                         }
                         int? wInt = null;
-                        if ((wInt = (this.ParseIntegerValue(tsvCell, 5))).HasValue) vmShiageListGridInf.SaimokuInf[field.Column - this.saimoku.Column].SAIMOKU = wInt;
+                        if ((wInt = (ParseIntegerValue(tsvCell, 5))).HasValue) vmShiageListGridInf.SaimokuInf[field.Column - this.saimoku.Column].SAIMOKU = wInt;
                         fieldIndex++;
                     }
                     connect++;
@@ -172,7 +173,7 @@ namespace K_FN_CLIENT.View
                     // 特別な列は判定条件付きで個別処理する
                     if (wField == this.buiCdMeisai)
                     { // 建具コード区分
-                        if ((wInt = (this.ParseIntegerValue(wVal, 3))).HasValue) item.BuiCodeKbn = wInt;
+                        if ((wInt = (ParseIntegerValue(wVal, 3))).HasValue) item.BuiCodeKbn = wInt;
                     }
                     if (wField == this.shiageCdMeisai)
                     { // 仕上ｺｰﾄﾞ
@@ -199,7 +200,7 @@ namespace K_FN_CLIENT.View
                     }
                     if (wField == this.bashoCdMeisai)
                     { // 場所名区分
-                        if ((wInt = (this.ParseIntegerValue(wVal, 3))).HasValue) item.ShiageInf.BASHO_NM_CD_KBN = wInt;
+                        if ((wInt = (ParseIntegerValue(wVal, 3))).HasValue) item.ShiageInf.BASHO_NM_CD_KBN = wInt;
                     }
                     if (wField == this.bashoNmMeisai)
                     { // 場所名
@@ -271,11 +272,11 @@ namespace K_FN_CLIENT.View
                     }
                     if (wField == this.kamokuCdMeisai)
                     { // 科目コード区分
-                        if ((wInt = (this.ParseIntegerValue(wVal, 3))).HasValue) item.ShiageInf.KAMOKU_CD_KBN = wInt;
+                        if ((wInt = (ParseIntegerValue(wVal, 3))).HasValue) item.ShiageInf.KAMOKU_CD_KBN = wInt;
                     }
                     if (wField == this.shukeiCdMeisai)
                     { // 集計コード区分
-                        if ((wInt = (this.ParseIntegerValue(wVal, 2))).HasValue) item.ShiageInf.SHUKEI_CD_KBN = wInt;
+                        if ((wInt = (ParseIntegerValue(wVal, 2))).HasValue) item.ShiageInf.SHUKEI_CD_KBN = wInt;
                     }
                     if (wField == this.taniCdMeisai)
                     { // 単位コード
@@ -293,7 +294,7 @@ namespace K_FN_CLIENT.View
                     }
                     if (wField == this.shukeiBuiCdMeisai)
                     { // 集計先建具ｺｰﾄﾞ区分
-                        if ((wInt = (this.ParseIntegerValue(wVal, 3))).HasValue) item.ShiageInf.SHUKEISAKI_BUI_CD_KBN = wInt;
+                        if ((wInt = (ParseIntegerValue(wVal, 3))).HasValue) item.ShiageInf.SHUKEISAKI_BUI_CD_KBN = wInt;
                     }
                     if (wField == this.bikoMeisai)
                     { // 備考
@@ -313,7 +314,7 @@ namespace K_FN_CLIENT.View
                     }
                     if (wField.Column >= this.saimoku.Column)
                     { // 細目
-                        if ((wInt = (this.ParseIntegerValue(wVal, 5))).HasValue)
+                        if ((wInt = (ParseIntegerValue(wVal, 5))).HasValue)
                         {
                             int wIdx = wField.Column - this.saimoku.Column;
                             item.SaimokuInf[wIdx].SAIMOKU = wInt;
@@ -346,7 +347,7 @@ namespace K_FN_CLIENT.View
                     }
                     if (wField == this.cbTani)
                     {
-                        if ((wInt = (this.ParseIntegerValue(wVal, 2))).HasValue) item.ShiageInf.CB_TANI = wInt;
+                        if ((wInt = (ParseIntegerValue(wVal, 2))).HasValue) item.ShiageInf.CB_TANI = wInt;
                     }
                     if (wField == this.cbAtsu)
                     {

@@ -255,7 +255,7 @@ namespace K_FN_CLIENT.View
         /// <param name="grid">対象のグリッドコントロール</param>
         /// <param name="doRedo">やり直し(true) 元に戻す(false)</param> 
         /// <param name="e">編集-やり直し/元に戻すイベントのパラメータ</param>
-        private void editCommandRedoUndo(XamDataGrid grid, bool doRedo, System.Windows.Input.KeyEventArgs e)
+        private void editCommandRedoUndo(XamDataGrid grid, bool doRedo = false, System.Windows.Input.KeyEventArgs e = null)
         {
             // セルデータで編集中は、直接編集中の内容を元に戻す
             if (grid.ActiveCell != null && grid.ActiveCell.IsInEditMode)
@@ -751,7 +751,7 @@ namespace K_FN_CLIENT.View
 
             DObjShiageListRedoUndoItem item = new DObjShiageListRedoUndoItem
             {
-                Data = this.MakeSnapshot(this.vmShiageList.ShiageListGridInf),
+                Data = MakeSnapshot(this.vmShiageList.ShiageListGridInf),
                 RecordIndex = -1,
                 FieldIndex = -1,
                 RecordIndexMin = -1,

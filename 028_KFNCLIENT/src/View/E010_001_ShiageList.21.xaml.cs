@@ -86,7 +86,7 @@ namespace K_FN_CLIENT.View
                     // 対象データ有り
 
                     // 施工一覧情報の取得
-                    bool? readShiageListInf = await w.readShiageListInf();
+                    bool? readShiageListInf = await w.fillAsync();
 
                     if (readShiageListInf == false)
                     {
@@ -96,7 +96,7 @@ namespace K_FN_CLIENT.View
                         return false;
                     }
 
-                    w.makeShiageListGridInf(w.paramShiageCd);
+                    w.ReloadShiageList(w.paramShiageCd);
                 }
                 catch (Exception)
                 {

@@ -159,14 +159,14 @@ namespace K_FN_CLIENT.View
                 }
 
                 // 仕上げ表を読み込み
-                Nullable<bool> result = await this.readShiageListInf();
+                Nullable<bool> result = await this.fillAsync();
                 if (result == false)
                 {
                     return;
                 }
 
                 // グリッド作成
-                this.makeShiageListGridInf(null);
+                this.ReloadShiageList(null);
 
                 #region 振替モード
                 // コンボボックスの表示制御

@@ -92,11 +92,11 @@ namespace K_FN_CLIENT.View {
                 return;
             }
 
-            bool? retresult = await readShiageListInf();
+            bool? retresult = await fillAsync();
             if (retresult == false) {
                 return;
             }
-            this.makeShiageListGridInf();
+            this.ReloadShiageList(null);
             S150_001_ShiageListOutputSetting.Execute(this, this.commonOptionInfo.COM_SHIAGE_LIST_DB);
         }
 

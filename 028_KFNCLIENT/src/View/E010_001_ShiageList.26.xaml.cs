@@ -163,7 +163,7 @@ namespace K_FN_CLIENT.View
             try
             {
                 //注釈データ検出
-                bool? result = await readShiageListInfXXX(motoBui);
+                bool? result = await SelectDataMethod(motoBui);
                 if (result == null || result == false)
                 {
                     return result;
@@ -216,7 +216,7 @@ namespace K_FN_CLIENT.View
                 if (fromProofError)
                 {
                     // 仕上リストグリッドの情報Modelを作成する
-                    if (! await makeShiageListGridInf(null))
+                    if (! await ReloadShiageList(null))
                     {
                         return false;
                     }
@@ -224,7 +224,7 @@ namespace K_FN_CLIENT.View
                 else
                 {
                     // 仕上リストグリッドの情報Modelを作成する
-                    makeShiageListGridInf(null);
+                    ReloadShiageList(null);
                 }
 
                 // 建物独自列を表示

@@ -72,7 +72,7 @@ namespace K_FN_CLIENT.View
                     return;
                 }
 
-                blnRet = await this.readShiageListInf();
+                blnRet = await this.fillAsync();
                 if (blnRet == false)
                 {
                     return;
@@ -84,7 +84,7 @@ namespace K_FN_CLIENT.View
                     this.vmShiageList.AllowEdit = true;
                 }
 
-                blnRet = await this.makeShiageListGridInf(this.vmShiageList.ShiageCode);
+                blnRet = await this.ReloadShiageList(this.vmShiageList.ShiageCode);
 
                 //新規インスタンスの場合は、データの初期値を設定する
                 if (this.vmShiageList.ShiageListInf.Count() == 0)
@@ -177,9 +177,9 @@ namespace K_FN_CLIENT.View
 
                 // 切替WEBサービスの取得情報で再表示
                 this.resetShiageCodeFurikae();
-                blnRet = await this.readShiageListInf();
+                blnRet = await this.fillAsync();
                 if (blnRet == false) return;
-                this.makeShiageListGridInf(null);
+                this.ReloadShiageList(null);
             }
             catch (Exception)
             {

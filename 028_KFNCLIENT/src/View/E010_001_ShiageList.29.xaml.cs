@@ -133,7 +133,7 @@ namespace K_FN_CLIENT.View
                                 pasteLineIndex = this.getShiageCodeUpNextLineIndex();
                             }
 
-                            Cell topLeftCell = this.getShiageListGridSidesCell(pasteLineIndex, false);
+                            Cell topLeftCell = this.getShukeiEditGridSidesCell(pasteLineIndex, false);
                             await this.setNewShiageListActiveCell(topLeftCell);
                             e.Handled = true;
                         }
@@ -182,12 +182,12 @@ namespace K_FN_CLIENT.View
 
                                     if (isVerticalMove.Value == true)
                                     {
-                                        topLeftCell = this.getActiveUpDownCellEnterKey(this.shiageListGrid, isDownCell: true);
+                                        topLeftCell = this.getActiveUpDownCellEnterKey(this.shiageListGrid, direction: true);
                                         await this.setNewShiageListActiveCell(topLeftCell);
                                     }
                                     else
                                     {
-                                        topLeftCell = this.getActiveUpDownCellEnterKey(this.shiageListGrid, isDownCell: false);
+                                        topLeftCell = this.getActiveUpDownCellEnterKey(this.shiageListGrid, direction: false);
                                         await this.setNewShiageListActiveCell(topLeftCell);
                                     }
                                     e.Handled = true;
@@ -209,12 +209,12 @@ namespace K_FN_CLIENT.View
                                 {
                                     case MOVE_CELL_KEY_ASSIGN.UP:
                                         upDownLineIndex = this.getShiageCodeUpNextLineIndex();
-                                        Cell upCell = this.getShiageListGridSidesCell(upDownLineIndex, false);
+                                        Cell upCell = this.getShukeiEditGridSidesCell(upDownLineIndex, false);
                                         await this.setNewShiageListActiveCell(upCell);
                                         break;
                                     case MOVE_CELL_KEY_ASSIGN.DOWN:
                                         upDownLineIndex = this.getShiageCodeDownNextLineIndex();
-                                        Cell downCell = this.getShiageListGridSidesCell(upDownLineIndex, false);
+                                        Cell downCell = this.getShukeiEditGridSidesCell(upDownLineIndex, false);
                                         await this.setNewShiageListActiveCell(downCell);
                                         break;
                                 }

@@ -592,7 +592,7 @@ namespace K_FN_CLIENT.View
                 {
                     tateguMawariGrid.MultiRow.ReadOnly = true;
                     tateguMawariGrid.MultiRow.BackColor =
-                        vmTateguLandania.ReadOnlyCellBackground.Color.ToDrawingColor();
+                        ColorUtility.ToDrawingColor(vmTateguLandania.ReadOnlyCellBackground.Color);
                     return true;
                 }
             }

@@ -20,6 +20,7 @@ using BRATEFEN.Utility;
 using SOLREMEX.DataObject.ViewModel;
 using static SOLREMEX.Constant.ServiceStatusConstant;
 using SOLREMEX.DataObject.DObject;
+using K_FN_CLIENT.Utility;
 
 namespace K_FN_CLIENT.View
 {

@@ -18,6 +18,7 @@ using SOLREMEX.DataObject.ViewModel;
 using System.Windows.Forms;
 using System.Windows.Controls.Primitives;
 using Display = K_FN_CLIENT.Resource.Display;
+using ViewEnum = SOLREMEX.ViewEnum;
 
 namespace K_FN_CLIENT.View
 {

@@ -21,6 +21,7 @@ namespace K_FN_CLIENT.View
     using SOLREMEX.DataObject.UserDataType;
     using SOLREMEX.DataObject.ViewModel;
     using FN_LOGIC = SOLREMEX.Modeler.TateguLandaniaModeler;
+    using ViewEnum = SOLREMEX.ViewEnum;
     #endregion
 
     /// <summary>

@@ -137,7 +137,7 @@ namespace K_FN_CLIENT.View
             if (this.logicalFocusChanged == true || vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.TATEGU_MAWARI)
             {
                 // 入力チェック結果
-                var chkRslt = VALIDATE_MAWARI_RESULT.NOMAL;
+                var chkRslt = VALIDATE_MAWARI_RESULT.NO_ERROR;
 
                 this.logicalFocusChanged = false;
 
@@ -152,7 +152,7 @@ namespace K_FN_CLIENT.View
                         chkRslt = validationMawariData(rcrdIndx, ref errorCell);
 
                         // NGの場合は、設定しない（バリデートメッセージは表示必須）
-                        if (chkRslt != VALIDATE_MAWARI_RESULT.NOMAL)
+                        if (chkRslt != VALIDATE_MAWARI_RESULT.NO_ERROR)
                         {
                             e.Handled = true; // 手動でキャンセルを設定
                             atMawariValidateError(chkRslt, errorCell);
@@ -409,7 +409,7 @@ namespace K_FN_CLIENT.View
             if (this.logicalFocusChanged == true || vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.TATEGU_HONTAI)
             {
                 // 入力チェック結果
-                var chkRslt = VALIDATE_HONTAI_RESULT.NOMAL;
+                var chkRslt = VALIDATE_HONTAI_RESULT.NO_ERROR;
 
                 this.logicalFocusChanged = false;
 
@@ -424,7 +424,7 @@ namespace K_FN_CLIENT.View
                         chkRslt = validationHontaiData(rcrdIndx, ref errorCell, false);
 
                         // NGの場合は、設定しない（バリデートメッセージは表示必須）
-                        if (chkRslt != VALIDATE_HONTAI_RESULT.NOMAL)
+                        if (chkRslt != VALIDATE_HONTAI_RESULT.NO_ERROR)
                         {
                             e.Handled = true; // 手動でキャンセルを設定
                             atHontaiValidateError(chkRslt, errorCell);
@@ -488,7 +488,7 @@ namespace K_FN_CLIENT.View
                     var chkRslt = validationHontaiData(rcrdIndx, ref errorCell, false);
 
                     // NGの場合は、設定しない（バリデートメッセージは表示必須）
-                    if (chkRslt != VALIDATE_HONTAI_RESULT.NOMAL)
+                    if (chkRslt != VALIDATE_HONTAI_RESULT.NO_ERROR)
                     {
                         atHontaiValidateError(chkRslt, errorCell);
                         return;
@@ -502,7 +502,7 @@ namespace K_FN_CLIENT.View
                     var chkRslt = validationMawariData(rcrdIndx, ref errorCell);
 
                     // NGの場合は、設定しない（バリデートメッセージは表示必須）
-                    if (chkRslt != VALIDATE_MAWARI_RESULT.NOMAL)
+                    if (chkRslt != VALIDATE_MAWARI_RESULT.NO_ERROR)
                     {
                         atMawariValidateError(chkRslt, errorCell);
                         return;

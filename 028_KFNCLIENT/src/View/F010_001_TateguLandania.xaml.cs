@@ -12,7 +12,7 @@ using System.Windows;
 using System.Windows.Controls;
 using SOLREMEX.DataObject.DObject;
 using K_FN_CLIENT_USER;
-using CellPosition = SOLRADOR.CellPosition;
+using CellPosition = GrapeCity.Win.MultiRow.CellPosition;
 
 namespace K_FN_CLIENT.View
 {

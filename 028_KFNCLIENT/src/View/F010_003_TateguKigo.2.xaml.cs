@@ -12,6 +12,7 @@ using System.Windows.Controls.Primitives;
 using System.Windows.Input;
 using System.Windows.Threading;
 using Infragistics.Windows.DataPresenter;
+using Infragistics.Windows.DataPresenter.Events;
 using IG_CLIENT_CUSTOM;
 using IG_CLIENT_CUSTOM.XamDataGridField;
 using K_FN_CLIENT.Utility;
@@ -220,21 +221,6 @@ namespace K_FN_CLIENT.View
             }
             this.DataContext = vmTateguKigo;
             vmTateguKigo.Hoge();
-        }
-
-        /// <summary>
-        /// ウィンドウクローズ前の処理
-        /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
-        private async void KXamRibbonWindow_Closing(object sender, CancelEventArgs e)
-        {
-            // CANCELでもうちょいページに留まりたい場合の制御
-            bool isPageQuit = await vmTateguKigo.HandlePageClosingState();
-            if (!isPageQuit)
-            {
-                e.Cancel = true;
-            }
         }
 
         #endregion 単独処理(WindowEvents)

@@ -4,8 +4,7 @@
  * getActiveUpDownCell then picks the target for up and down moves, skipping rows whose shape
  * category does not use the current size column, and setNewMawariActiveCell activates that cell
  * and starts editing it. validationCheck walks every row, stops at the first rule it breaks, then
- * asks about duplicate marks. Only after that does writeEditData hand the whole data table to the
- * save controller on a worker thread.
+ * asks about duplicate marks; editHontaiData runs it before it writes the rows.
  */
 using System;
 using System.Collections.Generic;
@@ -219,39 +218,6 @@ namespace K_FN_CLIENT.View {
                     setAction(td);
                 }
             }
-        }
-
-        /// <summary>
-        /// 工事データ未登録の完成建具の場合は請求データを作成
-        /// </summary>
-        private async Task<bool> writeEditData() {
-            // The controller call runs on a worker thread so the window stays responsive while the
-            // save runs.
-            return await Task.Run(() => {
-                // The input carries the current grid data table, the checked floor numbers and the
-                // values kept in the old* fields, so the controller gets both current and earlier
-                // state.
-                var controllerInput = new Co_5011_ExecuteInputDataTable() {
-                    DataAccessSetting = setting,
-                    Config = config,
-                    UserInformation = user,
-                    DefaultCustomMessageBoxArgs = new CustomMessageBoxArgs(SystemMonitor.BatchProcessManager, SystemMonitor),
-                    FrameModeType = main.FrameModeType,
-                    QuotationNo = tsumikomiInfo.IN_QUO_NO,
-                    HaiFlag = 1,
-                    FloorNumbers = hontaiGrid.GetCheckedBox().Select(v => v.ToDecimal()).ToList(),
-                    TateguHontaiDataTable = vmTateguKigo.HontaiDataTable,
-                    TateguKigoInitData = TateguKigoInitData,
-                    DenKeshikomiFlag = (short)0,
-                    JutJutBikolInput = oldJutJutBiko,
-                    KokatsugouCheckedListInput = oldKokatsugouDic,
-                    SashocoCheckedListInput = oldSashoco,
-                };
-
-                // True only when the controller reports OPERATION_SUCCESS; any other status
-                // becomes false.
-                return FnCommonConstant.OPERATION_SUCCESS == _5011_ExecuteInputDataTable.Execute(controllerInput, out var controllerResult);
-            });
         }
 
         /// <summary>

@@ -68,12 +68,12 @@ namespace K_FN_CLIENT.View
             if (await wF010_003_TateguKigo.loadStaticData() == true)
             {
                 // 静的データ読込OKの場合
-                if (await wF010_003_TateguKigo.loadHontaiData() == true)
+                if (await wF010_003_TateguKigo.requestHontai() == true)
                 {
                     // 本体系データ読込OK場合
 
                     // 編集データ設定
-                    wF010_003_TateguKigo.loadEditData(wF010_003_TateguKigo.comOption.COM_SHUKEI_KAMOKU_CD_KBN_1);
+                    wF010_003_TateguKigo.loadEditData(wF010_003_TateguKigo.comOption.COM_SHUKEI_KAMOKU_CD_KBN_1, wF010_003_TateguKigo.comOption.COM_SHUKEI_CD_1);
 
                     // 画面表示
                     wF010_003_TateguKigo.ShowDialog();

@@ -111,7 +111,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// 終了処理
         /// </summary>
-        private async void closeWindow(object sender, CancelEventArgs e)
+        private async void KXamRibbonWindow_Closing(object sender, CancelEventArgs e)
         {
             // 閉じる許可がまだない場合
             if (!this.canClosing)
@@ -121,7 +121,7 @@ namespace K_FN_CLIENT.View
                 this.Cursor = Cursors.Wait;
                 this.windowContent.IsEnabled = false;               
 
-                this.canClosing = await this.writeEditData();
+                this.canClosing = await this.editHontaiData();
                 this.Cursor = null;
                 this.windowContent.IsEnabled = true;
 
@@ -218,7 +218,7 @@ namespace K_FN_CLIENT.View
                     this.windowContent.IsEnabled = false;
 
                     // 更新データを書き込み
-                    bool isSuccess = await this.writeEditData();
+                    bool isSuccess = await this.editHontaiData();
 
                     this.Cursor = null;
                     this.windowContent.IsEnabled = true;
@@ -290,7 +290,7 @@ namespace K_FN_CLIENT.View
                     this.windowContent.IsEnabled = false;
 
                     // 更新データを書き込み
-                    bool isSuccess = await this.writeEditData();
+                    bool isSuccess = await this.editHontaiData();
 
                     if (!isSuccess){ 
                         this.shukeiCombo.SelectionChanged -= shukeiCodeCheckOK;

@@ -67,7 +67,7 @@ namespace K_FN_CLIENT.View
                 // 編集中データの書込み
                 Cursor = Cursors.Wait;
                 windowContent.IsEnabled = false;
-                bool written = await writeEditData();
+                bool written = await editHontaiData();
                 Cursor = null;
                 windowContent.IsEnabled = true;
 
@@ -82,7 +82,7 @@ namespace K_FN_CLIENT.View
                 searchShukeiCode = shukeiCode;
                 shukeiCombo_ResetSelection(searchShukeiCode);
 
-                await Dispatcher.BeginInvoke(new Action(() => shukeiCombo_Decided(shukeiCode)), DispatcherPriority.SystemIdle);
+                await Dispatcher.BeginInvoke(new Action(() => loadEditData(searchKamokuCode, shukeiCode)), DispatcherPriority.SystemIdle);
             }
             finally
             {

@@ -51,7 +51,7 @@ namespace K_FN_CLIENT.View
             {
                 // 脱型かつ本体から追加データ(更新コードZ(ゼット))のみ登録
                 if (input.HontaiInfo.UPDATE_CD == "Z"
-                  || (from row in this.vmTateguKigoNaigai.HontaiData
+                  || (from row in this.vmTateguKigo.HontaiData
                       where row.HontaiInfo.KAMOKU_CD_KBN == input.HontaiInfo.KAMOKU_CD_KBN && row.HontaiInfo.SHUKEI_CD_KBN == input.HontaiInfo.SHUKEI_CD_KBN select row).Any())
                 {
                     addList.Add(input.HontaiInfo.DeepCopy());
@@ -129,7 +129,7 @@ namespace K_FN_CLIENT.View
             }
 
             // 他データ再取得
-            if (await this.loadHontaiData() == false) { return false; }
+            if (await this.requestHontai() == false) { return false; }
 
             // 部品名グリッド生成
             this.loadEditData(this.searchKamokuCode, this.searchShukeiCode);

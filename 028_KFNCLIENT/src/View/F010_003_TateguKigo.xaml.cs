@@ -385,7 +385,7 @@ namespace K_FN_CLIENT.View
                                         , MessageBoxImage.Warning);
 
                 // OKが押下された場合のみ後続処理へ進める。
-                if (msgResult != DialogResult.OK)
+                if (msgResult != MessageBoxResult.OK)
                 {
                     return null;
                 }
@@ -409,7 +409,7 @@ namespace K_FN_CLIENT.View
                                         , MessageBoxImage.Warning);
 
                 // OKが押下された場合のみ後続処理へ進める。
-                if (msgResult != DialogResult.OK)
+                if (msgResult != MessageBoxResult.OK)
                 {
                     return null;
                 }
@@ -446,25 +446,6 @@ namespace K_FN_CLIENT.View
             this.vmTateguKigo.UkiShin = senShuRiyoConvert.KBL_KHN_UWAKU_TATEGU;
             var senShuKouToukakuKbn = ConvertCDFunction.ConvertCdValue(FnConstant.UserKahenKbnInfo.SenShuKouToukakuKbn, this.comOption.SENSHU_KOUTOUKAKU_KBN, false);
             this.vmTateguKigo.SenShuKouToukaku = senShuKouToukakuKbn ? this.comOption.SENSHU_KOUTOUKAKU_TATEGU : senShuRiyoConvert.KBL_KHN_KOUTOUKAKU_TATEGU;
-
-            return true;
-        }
-
-        /// <summary>
-        /// 内容表示サービスを利用して、特殊な初期表示用のデータを読み込みます。
-        /// </summary>
-        /// <returns>トランザクションデータ読み込み状況</returns>
-        private async Task<bool> loadHontaiData()
-        {
-            // 建具本体のトランザクションデータを取得
-            var vmTateguHontai = await this.RequestHontaiData();
-            if (vmTateguHontai == null || !vmTateguHontai.ViewModelArray.Any())
-            {
-                var msg = string.Format(Message.IF010_010, K_FN_CLIENT.Resource.Display.TXT_TATEGU_KIGO);
-                this.Refresh(msg, null, InformationMessageType.Error);
-                return false;
-            }
-            this.requestHontaiResult = vmTateguHontai.ViewModelArray.ToList();
 
             return true;
         }

@@ -70,7 +70,7 @@ namespace K_FN_CLIENT.View
                 });
             }
             vmTateguKaibetsuSuryo.KamokuNameList = kamokuNameInfList;
-            vmTateguKaibetsuSuryo.ShukeiNameList = shukeiNameInfList.InsertBlankAtTop();
+            vmTateguKaibetsuSuryo.ShukeiNameList = new ObservableCollection<UdtMstShukeiNmInf>(shukeiNameInfList.InsertBlankAtTop());
 
             return true;
         }

@@ -45,10 +45,10 @@ namespace K_FN_CLIENT.View
 		{
 			var buiBetsu = new G010_001_ShiageRoomList();
 			buiBetsu.processsMenu = c010;
-			buiBetsu.shukeiKbn = shukeiKbn;
-			buiBetsu.vmShiageRoomList.NaigaiKbn = naigaiKbn ?? 0;
-			buiBetsu.shiageKbn = shiageKbn;
-			buiBetsu.naigaiKbn = naigaiKbn;
+			buiBetsu.shukeiKbn = (int)shukeiKbn;
+			buiBetsu.vmShiageRoomList.NaigaiKbn = (int?)naigaiKbn ?? 0;
+			buiBetsu.shiageKbn = (int?)shiageKbn;
+			buiBetsu.naigaiKbn = (int?)naigaiKbn;
 			buiBetsu.acquisitionFixedData();
 			await buiBetsu.acquisitionChangeData();
 			buiBetsu.correctParameter();
@@ -86,6 +86,68 @@ namespace K_FN_CLIENT.View
 			this.heyaListData.EditModeStarted += this.heyaListData_EditModeStarted;
 			this.heyaListData.PreviewKeyDown += this.heyaListData_PreviewKeyDown;
 			this.heyaListData.EditModeEnded += this.heyaListData_EditModeEnded;
+		}
+
+		/// <summary>部屋情報一覧のセルがクリックされた時のイベントをグリッドに渡す</summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		private void heyaListGrid_CellMouseLeftButtonDown(object sender, MouseButtonEventArgs e)
+		{
+			this.heyaListData.CellMouseLeftButtonDownHandler(sender, e);
+		}
+
+		/// <summary>部屋情報一覧のセルの変更値をレコードに反映する</summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		private void heyaListGrid_CellChanged(object sender, CellChangedEventArgs e)
+		{
+			e.Cell.Record.SetCellValue(e.Cell.Field, e.Editor.Value, true);
+		}
+
+		/// <summary>部屋情報一覧のセルセレクション（表示中のセルを行・列順に返す）</summary>
+		/// <returns>選択セル（編集を終了できない場合はnull）</returns>
+		private IList<Cell> queryHeyaCellSelection()
+		{
+			if (this.heyaListData.SelectedItems.Cells.Count > 1)
+			{
+				return this.heyaListData.SelectedItems.Cells
+					.Cast<Cell>().Where(x => x.Field.Visibility == Visibility.Visible)
+					.OrderBy(x => x.Record.Index)
+					.ThenBy(x => x.Field.Index)
+					.ToList();
+			}
+
+			if (this.heyaListData.SelectedItems.Cells.Count == 1) this.heyaListData.SelectedItems.Cells[0].IsActive = true;
+			var anchorCell = this.heyaListData.ActiveCell;
+			if (anchorCell == null) return null;
+			if (anchorCell.IsInEditMode)
+			{
+				// 編集モードを終了できなければ中止
+				if (!anchorCell.EndEditMode()) return null;
+			}
+			return new List<Cell>() { anchorCell };
+		}
+
+		/// <summary>部屋情報一覧のセル選択からクリップボード文字列を作成（列はタブ、行は改行で区切る）</summary>
+		/// <param name="cells">選択セル</param>
+		/// <returns>文字列</returns>
+		private string makeStringFromCellSelection(IList<Cell> cells)
+		{
+			System.Text.StringBuilder sb = new System.Text.StringBuilder();
+			int a = -1;
+			object value;
+			foreach (var cell in cells)
+			{
+				value = (cell.ConvertedValue != null) ? cell.ConvertedValue : cell.Value;
+				if (a != -1)
+				{
+					if (a != cell.Record.Index) sb.Append("\r\n");
+					else sb.Append("\t");
+				}
+				a = cell.Record.Index;
+				if (value != null) sb.Append(value.ToString());
+			}
+			return sb.ToString();
 		}
 
 		/// <summary>部屋情報一覧のセルスタイルにマウス左ボタン押下イベントを設定する</summary>
@@ -155,9 +217,9 @@ namespace K_FN_CLIENT.View
 		private bool isTargetNaigaiContent(SOLREMEX.DataObject.ViewModel.VmShiageLandaniaViewContent x)
 		{
 			return x.RoomBase.Any(y =>
-				(this.vmShiageRoomList.NaigaiKbn == SOLREMEX.Constant.FnCommonConstant.NAIGAI_KBN.NAIBU && y.BRIMENIX_CD_S != Display.TXT_GAIBU_BRIMENIX)
-				|| (this.vmShiageRoomList.NaigaiKbn == SOLREMEX.Constant.FnCommonConstant.NAIGAI_KBN.GAIBU && (y.BRIMENIX_CD_S == Display.TXT_GAIBU_BRIMENIX || y.BRIMENIX_CD_S == Display.TXT_ZATSU_BRIMENIX))
-				|| (this.vmShiageRoomList.NaigaiKbn == SOLREMEX.Constant.FnCommonConstant.NAIGAI_KBN.NAIGAI && y.BRIMENIX_CD_S != Display.TXT_ZATSU_BRIMENIX));
+				(this.vmShiageRoomList.NaigaiKbn == (int)SOLREMEX.Constant.FnCommonConstant.NAIGAI_KBN.NAIBU && y.BRIMENIX_CD_S != Display.TXT_GAIBU_BRIMENIX)
+				|| (this.vmShiageRoomList.NaigaiKbn == (int)SOLREMEX.Constant.FnCommonConstant.NAIGAI_KBN.GAIBU && (y.BRIMENIX_CD_S == Display.TXT_GAIBU_BRIMENIX || y.BRIMENIX_CD_S == Display.TXT_ZATSU_BRIMENIX))
+				|| (this.vmShiageRoomList.NaigaiKbn == (int)SOLREMEX.Constant.FnCommonConstant.NAIGAI_KBN.NAIGAI && y.BRIMENIX_CD_S != Display.TXT_ZATSU_BRIMENIX));
 		}
 
 		/// <summary>新規部屋キーに該当する部屋か判定する</summary>

@@ -225,7 +225,7 @@ namespace K_FN_CLIENT.View
         private async void masterSanshoExecuted(object parameter)
         {
             var openRow = this.heyaListData.ActiveCell.Record.DataItem as VmShiageRoomInf;
-            if (string.IsNullOrWhiteSpace(openRow.BrimenixCdS) || string.IsNullOrWhiteSpace(openRow.TypeCd))
+            if (string.IsNullOrWhiteSpace(openRow.BRIMENIX_CD_S) || string.IsNullOrWhiteSpace(openRow.TYPE_CD))
             {
                 // 何もしない
                 return;
@@ -507,7 +507,7 @@ namespace K_FN_CLIENT.View
             {
                 e.Handled = true;
             }
-            Infragistics.Windows.DataPresenter.DataPresenterBase.SelectedItemHolder sel
+            Infragistics.Windows.DataPresenter.SelectedItemHolder sel
                    = heyaListData.SelectedItems;
 
             await CustomMessageBox.ShowError("挿入できませんでした。");
@@ -591,7 +591,7 @@ namespace K_FN_CLIENT.View
         /// <param name="e">シフト＋削除</param>
         private void clearCommand(KeyEventArgs e)
         {
-            Infragistics.Windows.DataPresenter.DataPresenterBase.SelectedItemHolder sel = null;
+            Infragistics.Windows.DataPresenter.SelectedItemHolder sel = null;
             sel = heyaListData.SelectedItems;
 
             var redoInf = new DobjShiageRoomListRedoUndoItem
@@ -751,7 +751,7 @@ namespace K_FN_CLIENT.View
             #endregion
 
             // 確認を取った選択セルについてRedoUndoを有効とする
-            Infragistics.Windows.DataPresenter.DataPresenterBase.SelectedItemHolder sel = null;
+            Infragistics.Windows.DataPresenter.SelectedItemHolder sel = null;
             DobjShiageRoomListRedoUndoItem redoInf = null;
             DobjShiageRoomListRedoUndoItem undoInf = null;
 

@@ -1,3 +1,4 @@
+using CellPosition = GrapeCity.Win.MultiRow.CellPosition;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -34,7 +34,7 @@ namespace K_FN_CLIENT.View
 
         private void EditCommandClear_Execute(object parameter)
         {
-            DataPresenterBase.SelectedItemHolder currentRowData;
+            SelectedItemHolder currentRowData;
             GridCell activeRowData;
             bool alreadyPushed = false;
 
@@ -635,6 +635,68 @@ namespace K_FN_CLIENT.View
                 default:
                     return false;
             }
+        }
+        #endregion
+
+        #region セルクリア
+        /// <summary>
+        /// 部屋一覧（MultiRow）のセルをクリア（文字列項目は空文字、それ以外はnull）
+        /// </summary>
+        /// <param name="cell">クリアセル</param>
+        private void heyaCellValueClear(MultiRowCell cell)
+        {
+            // その列のデフォルト値
+            if (cell.Name == heyaListData.template.BrimenixCdSColumnName
+                || cell.Name == heyaListData.template.BrimenixCdEColumnName
+                || cell.Name == heyaListData.template.HeyaNmColumnName
+                || cell.Name == heyaListData.template.BashoNmColumnName
+                || cell.Name == heyaListData.template.BikoColumnName
+                || cell.Name == heyaListData.template.TantoColumnName)
+            {
+                cell.Value = string.Empty;
+                return;
+            }
+            cell.Value = null;
+        }
+
+        /// <summary>
+        /// 拾い明細のセルをクリア（名称・メモ項目は空文字、それ以外はnull）
+        /// </summary>
+        /// <param name="cell">クリアセル</param>
+        private void meisaiCellValueClear(MultiRowCell cell)
+        {
+            switch (cell.Name)
+            {
+                case var _ when cell.Name == landaniaMeisaiData.template.BashoNmColumnName:
+                case var _ when cell.Name == landaniaMeisaiData.template.ShiageNmJodanColumnName:
+                case var _ when cell.Name == landaniaMeisaiData.template.ShiageNmGedanColumnName:
+                case var _ when cell.Name == landaniaMeisaiData.template.KikakuNmJodanColumnName:
+                case var _ when cell.Name == landaniaMeisaiData.template.KikakuNmGedanColumnName:
+                case var _ when cell.Name == landaniaMeisaiData.template.MemoColumnName:
+                    cell.Value = string.Empty;
+                    break;
+                default:
+                    cell.Value = null;
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// 部屋編集グリッドのセルをクリア（文字列項目は空文字、それ以外はnull）
+        /// </summary>
+        /// <param name="cell">クリアセル</param>
+        private void roomEditCellValueClear(GridCell cell)
+        {
+            cell.Value = (cell.Value is string) ? string.Empty : null;
+        }
+
+        /// <summary>
+        /// 部屋寸法グリッドのセルをクリア（寸法は未入力にする）
+        /// </summary>
+        /// <param name="cell">クリアセル</param>
+        private void roomSunpoCellValueClear(GridCell cell)
+        {
+            cell.Value = null;
         }
         #endregion
     }

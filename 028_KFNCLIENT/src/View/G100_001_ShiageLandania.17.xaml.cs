@@ -409,6 +409,15 @@ namespace K_FN_CLIENT.View
         }
 
         /// <summary>
+        /// 部屋情報を再読込する
+        /// </summary>
+        /// <param name="parameter"> ボタンにバインドされているパラメータ </param>
+        private async void KickCommandRefreshHeyaInf_Execute(object parameter)
+        {
+            await this.reloadHeyaInf();
+        }
+
+        /// <summary>
         /// タグ付けの実行可否をチェックする
         /// </summary>
         /// <param name="parameter"> タグの色 </param>

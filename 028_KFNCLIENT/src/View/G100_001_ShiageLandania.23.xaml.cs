@@ -382,7 +382,7 @@ namespace K_FN_CLIENT.View
             {
                 return false;
             }
-            return (CommonUtility.CheckStrLenB(value) == value.Length) ? false : true;
+            return (CommonUtility.CheckStrLenB(value, Int32.MaxValue) == value.Length) ? false : true;
         }
         /// <summary>
         /// 明細共通 貼付

@@ -699,5 +699,63 @@ private Cell getHeyaSizeInfSidesCell(int index, bool sideKind) {
                     }));
         }
         #endregion
+
+        #region アクティブ状態支援メソッド
+        /// <summary>
+        /// グリッドのアクティブレコードを取得
+        /// </summary>
+        /// <param name="grid">グリッド</param>
+        /// <returns>アクティブレコード（無い場合はnull）</returns>
+        private Record getActiveRecord(XamDataGrid grid)
+        {
+            return grid.ActiveRecord;
+        }
+
+        /// <summary>
+        /// グリッドの選択状態とアクティブ状態をクリア
+        /// </summary>
+        /// <param name="grid">グリッド</param>
+        private void clearActiveSeclect(XamDataGrid grid)
+        {
+            grid.SelectedItems.Records.Clear();
+            grid.SelectedItems.Cells.Clear();
+            grid.ActiveRecord = null;
+            grid.ActiveCell = null;
+        }
+
+        /// <summary>
+        /// 明細グリッドの選択状態とカレントセルをクリア
+        /// </summary>
+        /// <param name="grid">明細グリッド</param>
+        private void clearActiveSeclect(GrapeCity.Win.MultiRow.GcMultiRow grid)
+        {
+            grid.ClearSelection();
+            grid.CurrentCell = null;
+        }
+        #endregion
+
+        #region フォーカス設定メソッド
+        /// <summary>
+        /// 部屋一覧にフォーカスを設定し、論理フォーカスを部屋一覧にする
+        /// </summary>
+        internal void setFocusHeyaList()
+        {
+            winFormsHostHeyaList.Focus();
+            heyaListData.MultiRow.Focus();
+            vmShiageLandania.LogicalFocus = G100_FOCUS_POSITION.HEYA_LIST;
+            System.Windows.Input.CommandManager.InvalidateRequerySuggested();
+        }
+
+        /// <summary>
+        /// 拾い明細にフォーカスを設定し、論理フォーカスを拾い明細にする
+        /// </summary>
+        internal void setFocusMeisai()
+        {
+            winFormsHostLandaniaMeisai.Focus();
+            landaniaMeisaiData.MultiRow.Focus();
+            vmShiageLandania.LogicalFocus = G100_FOCUS_POSITION.LANDANIA_MEISAI_DATA;
+            System.Windows.Input.CommandManager.InvalidateRequerySuggested();
+        }
+        #endregion
     }
 }

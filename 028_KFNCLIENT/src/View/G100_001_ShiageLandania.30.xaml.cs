@@ -1,3 +1,4 @@
+using Regex = System.Text.RegularExpressions.Regex;
 using Infragistics.Windows.DataPresenter;
 using SOLREMEX;
 using SOLREMEX.DataObject.UserDataType;

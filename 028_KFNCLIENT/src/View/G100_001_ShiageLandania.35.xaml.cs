@@ -1,3 +1,4 @@
+using Message = K_FN_CLIENT.Resource.Message;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -53,7 +54,7 @@ namespace K_FN_CLIENT.View
             return msg.GetResponseObject<IEnumerable<UdtShiageTypeLinkInf>>();
         }
 
-		private async Task<bool> GetShiageHeyaDataAsync(G100_TREE_SYUTOKU_KBN syutokuKbn, G100_NAIGAI_KBN naigaiKbn, ZENRARIA.DataObject.ViewModel.VmTree<UdtShiageHeyaTreeInf> vmShiageRoomTreeNode, bool isRootSelect)
+		private async Task<bool> ReadHeyaListData(G100_TREE_SYUTOKU_KBN syutokuKbn, G100_NAIGAI_KBN naigaiKbn, ZENRARIA.DataObject.ViewModel.VmTree<UdtShiageHeyaTreeInf> vmShiageRoomTreeNode, bool isRootSelect = false)
         {
             // 階区分
             var brimenixKbn = 0;
@@ -93,7 +94,7 @@ namespace K_FN_CLIENT.View
             return await GetShiageHeyaList(syutokuKbn, naigaiKbn, brimenixKbn, shiageShuKei, brimenixCdS, brimenixCdE, gaiyoType, isRootSelect);
         }
 
-		private async Task<bool> GetShiageHeyaDataAsync(G100_TREE_SYUTOKU_KBN syutokuKbn, G100_NAIGAI_KBN naigaiKbn, G100_SHIBORIKOMI_KBN shiboricomiKbn, string shiageKbn, string brimenixCdS, string brimenixCdE, int? gaiyoType, bool isRootSelect)
+		private async Task<bool> ReadHeyaListData(G100_TREE_SYUTOKU_KBN syutokuKbn, G100_NAIGAI_KBN naigaiKbn, G100_SHIBORIKOMI_KBN shiboricomiKbn = G100_SHIBORIKOMI_KBN.NORMAL, string shiageKbn = null, string brimenixCdS = null, string brimenixCdE = null, int? gaiyoType = null, bool isRootSelect = false)
 		{
 			return await GetShiageHeyaList(syutokuKbn, naigaiKbn, (int)shiboricomiKbn, shiageKbn, brimenixCdS, brimenixCdE, gaiyoType, isRootSelect);
 		}

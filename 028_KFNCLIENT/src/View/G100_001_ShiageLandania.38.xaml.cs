@@ -35,7 +35,7 @@ namespace K_FN_CLIENT.View
     /// </summary>
     public partial class G100_001_ShiageLandania : KXamRibbonWindow, IReceivableFromParent, IReceivableFromParentMaster
     {
-        private async Task<bool> getTateguHontaiInfAsync(bool isReCalc = false)
+        private async Task<bool> ReloadGetTateguList(bool isReCalc = false)
         {
             bool result = true;
             HttpResponseMessage response;

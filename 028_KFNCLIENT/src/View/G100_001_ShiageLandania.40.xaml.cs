@@ -1,3 +1,4 @@
+using Message = K_FN_CLIENT.Resource.Message;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,3 +1,4 @@
+using ViewEnum = SOLREMEX.ViewEnum;
 using IG_CLIENT_CUSTOM;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;

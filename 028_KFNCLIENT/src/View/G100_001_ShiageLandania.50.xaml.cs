@@ -1,3 +1,4 @@
+using ViewEnum = SOLREMEX.ViewEnum;
 using IG_CLIENT_CUSTOM;
 using ZENRARIA.DataObject.ViewModel;
 using GALBELOR.Utility;
@@ -116,7 +117,7 @@ namespace K_FN_CLIENT.View
                 }
 
                 // データを読込み
-                await this.ReadLandaniaInf(this.vmShiageLandania.SelectedTreeInf);
+                await this.GetShiageLandaniaInf(this.vmShiageLandania.SelectedTreeInf);
                 this.heyaSizeInf.ActiveDataItem = this.vmShiageLandania.RoomData.FirstOrDefault().Room;
                 this.heyaListGrid.ActiveDataItem = this.vmShiageLandania.RoomData.FirstOrDefault().Room;
                 this.heyaListData.SetDataSource();

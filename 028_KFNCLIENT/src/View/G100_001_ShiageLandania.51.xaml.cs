@@ -220,7 +220,7 @@ namespace K_FN_CLIENT.View
                     // --------------------------
 
                     vmShiageLandania.ShiageHeyaKeyInf = shiageHeyaKey;
-                    await ReadLandaniaInf(vmShiageLandania.SelectedTreeInf);
+                    await GetShiageLandaniaInf(vmShiageLandania.SelectedTreeInf);
 
                     heyaSizeInf.ActiveDataItem = vmShiageLandania.RoomData.FirstOrDefault().Room;
                     this.heyaListGrid.ActiveDataItem = vmShiageLandania.RoomData.FirstOrDefault().Room;
@@ -240,7 +240,7 @@ namespace K_FN_CLIENT.View
                 // ~~施工部屋変更判定
                 else if (reLoadFlg)
                 {
-                    await ReadLandaniaInf(vmShiageLandania.SelectedTreeInf);
+                    await GetShiageLandaniaInf(vmShiageLandania.SelectedTreeInf);
 
                     // 施工明細情報を再取得
                     landaniaMeisaiData.SetDataSource();

@@ -68,7 +68,7 @@ namespace K_FN_CLIENT.View
             return rtn;
         }
 
-        private async void FileListRef_Execute()
+        private async Task KickCommandShiageListFileReference_ExecuteAsync()
         {
             if (this.ShiageListFile != null)
             {
@@ -93,7 +93,7 @@ namespace K_FN_CLIENT.View
             }
         }
 
-        private async void TateguSanshoRef_Execute()
+        private async Task KickCommandTateguReference_ExecuteAsync()
         {
             if (this.tateguSansho != null)
             {
@@ -120,7 +120,7 @@ namespace K_FN_CLIENT.View
             }
         }
 
-        private async void KaikoHokyoRef_Execute()
+        private async Task KickCommandTateguKaikoReference_ExecuteAsync()
         {
             if (this.tateguKaikoHokyo != null)
             {
@@ -146,7 +146,7 @@ namespace K_FN_CLIENT.View
             }
         }
 
-        private async void ShiageLandaniaRef_Execute()
+        private async void KickCommandOtherRoomReference_Execute(object parameter)
         {
             this.isOtherRoomReferenceing = true;
             try

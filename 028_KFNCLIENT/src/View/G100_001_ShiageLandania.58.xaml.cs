@@ -325,7 +325,7 @@ namespace K_FN_CLIENT.View
 
 
                         // 検索実行
-                        await this.ReadLandaniaInf(this.vmShiageLandania.SelectedTreeInf);
+                        await this.GetShiageLandaniaInf(this.vmShiageLandania.SelectedTreeInf);
 
                         // 先頭の部屋をアクティブにする
                         this.heyaSizeInf.ActiveDataItem = this.vmShiageLandania.RoomData.FirstOrDefault().Room;

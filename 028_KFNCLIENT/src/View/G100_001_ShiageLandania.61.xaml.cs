@@ -294,7 +294,7 @@ namespace K_FN_CLIENT.View
                                     keyInf.SHIAGE_HEYA_NO = this.vmShiageLandania.ReadShiageLandaniaRoom.RoomBase.FirstOrDefault().SHIAGE_HEYA_NO;
 
                                     //部屋追加のエラー情報を再設定する
-                                    if (await this.ReadLandaniaInf(keyInf))
+                                    if (await this.GetShiageLandaniaInf(keyInf))
                                     {
                                         this.addHeyaTsuikaErrorInfToErrorInf();
                                     }
@@ -391,7 +391,7 @@ namespace K_FN_CLIENT.View
 
                         if (newSelection.Tree.SHIAGE_HEYA_NO != null)
                         {
-                            allReset = await this.ReadLandaniaInf(newSelection);
+                            allReset = await this.GetShiageLandaniaInf(newSelection);
                         }
                         else
                         {

@@ -34,7 +34,7 @@ namespace K_FN_CLIENT.View
         /// 指定された部屋をツリー上で選択する
         /// </summary>
         /// <param name="udtShiageHeyaInf"></param>
-        private async Task selectRoomTreeNode(UdtShiageHeyaInf udtShiageHeyaInf)
+        internal async Task selectRoomTreeNode(UdtShiageHeyaInf udtShiageHeyaInf)
         {
             UdtShiageHeyaKeyInf keyInf = new UdtShiageHeyaKeyInf();
             keyInf.TYPE_BETSU_FLG = udtShiageHeyaInf.TYPE_BETSU_FLG;

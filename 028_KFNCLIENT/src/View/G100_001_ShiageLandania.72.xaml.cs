@@ -1,3 +1,4 @@
+using ViewEnum = SOLREMEX.ViewEnum;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
 using Infragistics.Windows.Editors;
@@ -167,7 +168,7 @@ namespace K_FN_CLIENT.View
                                 this.vmShiageLandania.ShiageHeyaKeyInf = NewShiageHeyaKeyInf;
                             }
 
-                            await ReadLandaniaInf(vmShiageLandania.SelectedTreeInf);
+                            await GetShiageLandaniaInf(vmShiageLandania.SelectedTreeInf);
 
                             // アクティブデータの更新
                             this.heyaSizeInf.ActiveDataItem = this.vmShiageLandania.RoomData.FirstOrDefault().Room;

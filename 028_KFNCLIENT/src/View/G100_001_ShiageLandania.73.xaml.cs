@@ -42,29 +42,29 @@ namespace K_FN_CLIENT.View
             vmShiageLandania.MatomeShiageKubunList = new ObservableCollection<UdtShiageKbnSeteiInf>(list2.InsertBlankAtTop());
 
             vmShiageLandania.CalFloorList = await DataLoader.GetBrimenix(vmShiageLandania.QueryBukenBase);
-            vmShiageLandania.OrgFloorList = vmShiageLandania.CalFloorList.InsertBlankAtTop();
+            vmShiageLandania.OrgFloorList = new ObservableCollection<VmCodeNamePair<string, string>>(vmShiageLandania.CalFloorList.InsertBlankAtTop());
             vmShiageLandania.OrgFloorList.FirstOrDefault().Code = string.Empty;
 
             // 初期化だけしておく
             var nashiFloorList = new ObservableCollection<VmCodeNamePair<string, string>>();
-            vmShiageLandania.NashiFloorList = nashiFloorList.InsertBlankAtTop();
+            vmShiageLandania.NashiFloorList = new ObservableCollection<VmCodeNamePair<string, string>>(nashiFloorList.InsertBlankAtTop());
             vmShiageLandania.NashiFloorList.FirstOrDefault().Code = string.Empty;
 
             // 耐風計算で外装3データを解析、取込ため、取込で設定した値を参照して、「タイプ」コンボボックスに設定
-            vmShiageLandania.TypeList = (await DataLoader.GetGaiyo3TypeInf(vmShiageLandania.QueryBukenBase)).InsertBlankAtTop();
+            vmShiageLandania.TypeList = new ObservableCollection<UdtGaiyo3TypeInf>((await DataLoader.GetGaiyo3TypeInf(vmShiageLandania.QueryBukenBase)).InsertBlankAtTop());
             vmShiageLandania.TypeList.FirstOrDefault().TYPE_CD = string.Empty;
 
             vmShiageLandania.HeyaNameList = await DataLoader.GetHeyaNmInf(vmShiageLandania.QueryBukenBase);
             vmShiageLandania.BashoNmList = await DataLoader.GetBashoNmInf(vmShiageLandania.QueryBukenBase);
 
-            vmShiageLandania.BuiNmList = (await DataLoader.GetBuiNmInf(vmShiageLandania.QueryBukenBase)).InsertBlankAtTop();
+            vmShiageLandania.BuiNmList = new ObservableCollection<UdtMstBuiNmInf>((await DataLoader.GetBuiNmInf(vmShiageLandania.QueryBukenBase)).InsertBlankAtTop());
 
             vmShiageLandania.ShiageNameList = await DataLoader.GetShiageNmInf(null, vmShiageLandania.QueryBukenBase);
 
             vmShiageLandania.KikakuNameList = await DataLoader.GetKikakuNmInf(null, vmShiageLandania.QueryBukenBase);
 
-            vmShiageLandania.TaniList = (await DataLoader.GetTaniInf(vmShiageLandania.QueryBukenBase)).InsertBlankAtTop();
-            vmShiageLandania.BindTaniList = new ObservableCollection<UdtMstTaniInf>(vmShiageLandania.TaniList.Where(a => a.TANI_NM != null && a.TANI_NM != string.Empty)).InsertBlankAtTop();
+            vmShiageLandania.TaniList = new ObservableCollection<UdtMstTaniInf>((await DataLoader.GetTaniInf(vmShiageLandania.QueryBukenBase)).InsertBlankAtTop());
+            vmShiageLandania.BindTaniList = new ObservableCollection<UdtMstTaniInf>(vmShiageLandania.TaniList.Where(a => a.TANI_NM != null && a.TANI_NM != string.Empty).InsertBlankAtTop());
 
             switch (vmShiageLandania.NaigaiKbnSave)
             {

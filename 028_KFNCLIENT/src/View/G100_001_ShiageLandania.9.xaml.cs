@@ -698,7 +698,7 @@ namespace K_FN_CLIENT.View
                         {
                             // With a current cell present, that cell is judged as it stands, with
                             // no change to the selection or the edit state.
-                            Cell cell = landaniaMeisaiData.MultiRow.CurrentCell;
+                            GrapeCity.Win.MultiRow.Cell cell = landaniaMeisaiData.MultiRow.CurrentCell;
                             if (cell != null)
                             {
                                 return landaniaMeisaiData.judgeZogenshikiField();

@@ -381,7 +381,7 @@ namespace K_FN_CLIENT.View
             }
 
             brimenixTypeInfComb.ItemsSource = null;
-            brimenixTypeKoumokuInf = brimenixTypeKoumokuInf.InsertBlankAtTop();
+            brimenixTypeKoumokuInf = new ObservableCollection<VmCodeNamePair<string, string>>(brimenixTypeKoumokuInf.InsertBlankAtTop());
             brimenixTypeInfComb.ItemsSource = brimenixTypeKoumokuInf;
         }
 

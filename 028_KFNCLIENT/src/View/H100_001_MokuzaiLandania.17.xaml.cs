@@ -95,7 +95,7 @@ namespace K_FN_CLIENT.View
                 if (newOyaNo.HasValue)
                 {
                     vmMokuzaiLandania.HeyaTree.FirstOrDefault().OYA_NO = null;
-                    VmTree<UdtMokuzaiHeyaTreeInf> newNode = searchNode(vmMokuzaiLandania.TreeInfo[0], newOyaNo, null);
+                    ZENRARIA.DataObject.ViewModel.VmTree<UdtMokuzaiHeyaTreeInf> newNode = searchNode(vmMokuzaiLandania.TreeInfo[0], newOyaNo, null);
                     if (newNode != null)
                     {
                         newNode.IsSelected = true;
@@ -103,7 +103,7 @@ namespace K_FN_CLIENT.View
                 }
                 if (isFactor == TREE_UPDATE_FACTOR.DELETE_HEYA)
                 {
-                    VmTree<UdtMokuzaiHeyaTreeInf> parentNode = searchNode(vmMokuzaiLandania.TreeInfo[0], null, selectedOyaNo);
+                    ZENRARIA.DataObject.ViewModel.VmTree<UdtMokuzaiHeyaTreeInf> parentNode = searchNode(vmMokuzaiLandania.TreeInfo[0], null, selectedOyaNo);
                     if (parentNode != null)
                     {
                         clearSelectItem(vmMokuzaiLandania.TreeInfo[0]);

@@ -536,25 +536,25 @@ namespace K_FN_CLIENT.View
 			case SOLREMEX.ViewEnum.H100_LOGICAL_FOCUS.HEYA_LIST:
 				if (this.vmMokuzaiLandania.AllowEditHeya)
 				{
-					return new SOLREMEX.ViewEnum.H100_MASTER_SHUBETSU?(this.heyaListGrid.GetMasterMeshoKbn());
+					return this.heyaListGrid.GetMasterMeshoKbn();
 				}
 				break;
 			case SOLREMEX.ViewEnum.H100_LOGICAL_FOCUS.HEYA_INF:
 				if (this.vmMokuzaiLandania.AllowEditLandania)
 				{
-					return new SOLREMEX.ViewEnum.H100_MASTER_SHUBETSU?(this.heyaGrid.GetMasterMeshoKbn());
+					return this.heyaGrid.GetMasterMeshoKbn();
 				}
 				break;
 			case SOLREMEX.ViewEnum.H100_LOGICAL_FOCUS.MEISAI:
 				if (this.vmMokuzaiLandania.AllowEditLandania)
 				{
-					return new SOLREMEX.ViewEnum.H100_MASTER_SHUBETSU?(this.meisaiGrid.GetMasterMeshoKbn());
+					return this.meisaiGrid.GetMasterMeshoKbn();
 				}
 				break;
 			case SOLREMEX.ViewEnum.H100_LOGICAL_FOCUS.TOSO:
 				if (this.vmMokuzaiLandania.AllowEditLandania)
 				{
-					return new SOLREMEX.ViewEnum.H100_MASTER_SHUBETSU?(this.tosoGrid.GetMasterMeshoKbn());
+					return this.tosoGrid.GetMasterMeshoKbn();
 				}
 				break;
 			}

@@ -217,7 +217,7 @@ namespace K_FN_CLIENT.View
     /// <param name="e"></param>
     private async void HeyaTree_Checked(object sender, RoutedPropertyChangedEventArgs<object> e)
     {
-      if (!(e.NewValue is VmTree<UdtMokuzaiHeyaTreeInf> newSelection))
+      if (!(e.NewValue is ZENRARIA.DataObject.ViewModel.VmTree<UdtMokuzaiHeyaTreeInf> newSelection))
       {
         return;
       }

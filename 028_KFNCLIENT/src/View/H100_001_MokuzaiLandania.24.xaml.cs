@@ -127,7 +127,7 @@ namespace K_FN_CLIENT.View
                     //  更新時に木材部屋ツリーを再取得する必要があるかを判定
                     if (needUpdate)
                     {
-                        VmTree<UdtMokuzaiHeyaTreeInf> treeNode = this.searchNode(vmMokuzaiLandania.TreeInfo[0], heyaData.MOKUZAI_HEYA_NO, null);
+                        ZENRARIA.DataObject.ViewModel.VmTree<UdtMokuzaiHeyaTreeInf> treeNode = this.searchNode(vmMokuzaiLandania.TreeInfo[0], heyaData.MOKUZAI_HEYA_NO, null);
 
                         //  ツリーに部屋が存在しない場合は再取得を行うようにする
                         if (treeNode == null)

@@ -22,10 +22,10 @@ namespace K_FN_CLIENT.View {
         #region メソッド
 
         /// <summary>
-        /// 図面更新チェック
+        /// 物件更新日を更新する
         /// </summary>
         /// <returns>非同期Task</returns>
-        private async Task<bool> CheckUpdatedZumen() {
+        private async Task<bool> UpdateBukenDataTime() {
             var httpClient = KHttpClient.Instance;
             var clientUserInfo = DObjClientUserInfo.Instance;
             var param = new WsCalcInitial();

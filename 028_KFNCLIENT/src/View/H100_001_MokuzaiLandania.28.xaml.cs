@@ -168,7 +168,7 @@ namespace K_FN_CLIENT.View
             }
             else
             {
-                var nodeInfo = this.heyaTree.SelectedItem as VmTree<UdtMokuzaiHeyaTreeInf>;
+                var nodeInfo = this.heyaTree.SelectedItem as ZENRARIA.DataObject.ViewModel.VmTree<UdtMokuzaiHeyaTreeInf>;
                 this.wsMokuzaiHeyaKey.SHORI_KBN = nodeInfo.Tree.DATA_KAISO;
                 this.wsMokuzaiHeyaKey.SHIAGE_KBN = nodeInfo.Tree.SHIAGE_KBN;
                 this.wsMokuzaiHeyaKey.BRIMENIX_CD_S = nodeInfo.Tree.BRIMENIX_CD_S;

@@ -455,8 +455,8 @@ namespace K_FN_CLIENT.View
                 MokuzaiLandania.MokuzaiTosoCalc(vmMokuzaiLandania.LandaniaList);
 
             // スタック/バッファへのプッシュ
-            this.mokuzaiRedoUndoBuffer.UndoPushReserve(redoUndo);
-            this.mokuzaiRedoUndoBuffer.UndoPushCollect(redoUndoTemp);
+            this.mokuzaiRedoUndoBuffer.UndoPushReserve(new DObjMokuzaiLandaniaRedoUndoItem[] { redoUndo });
+            this.mokuzaiRedoUndoBuffer.UndoPushCollect(new DObjMokuzaiLandaniaRedoUndoItem[] { redoUndoTemp });
 
             return true;
         }

@@ -411,8 +411,8 @@ namespace K_FN_CLIENT.View {
 
 
 
-            this.mokuzaiRedoUndoBuffer.UndoPushReserve(pasteRedoBufferForUndo);  // 貼り付け時
-            this.mokuzaiRedoUndoBuffer.UndoPushCollect(pasteRedoBuffer); // 貼り付け内容
+            this.mokuzaiRedoUndoBuffer.UndoPushReserve(new DObjMokuzaiLandaniaRedoUndoItem[] { pasteRedoBufferForUndo });  // 貼り付け時
+            this.mokuzaiRedoUndoBuffer.UndoPushCollect(new DObjMokuzaiLandaniaRedoUndoItem[] { pasteRedoBuffer }); // 貼り付け内容
             return true;
         }
 

@@ -62,7 +62,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// 物件更新日を更新する
         /// </summary>
-        public async Task<bool> DoRecalculateAsync()
+        public async Task<bool> UpdateBukenDataTime()
         {
             try
             {
@@ -161,14 +161,14 @@ namespace K_FN_CLIENT.View
                 foreach (var path in paths)
                 {
                     if (!this.processMenu.pdfUtility.ReadPDF(
-                              strPDFPath: path
-                            , registerShiageList: this.wsRegisterShiageList
-                            , bukenNo: null
-                            , BukenGakushuMst: this.BukenGakushuMst
-                            , calcConditonOptionInfo: this.calcConditonOptionInfo
-                            , tanList: vmShiageHyo.TaniList
-                            , shiageHeyaTeikeiList: shiageHeyaTeikeiList
-                            , shiageHeyaTeikeiUsePdf: this.shiageHeyaTeikeiUsePdf
+                              filePath: path
+                            , wsRegisterShiageList: this.wsRegisterShiageList
+                            , buiCd: null
+                            , mstGakushu: this.BukenGakushuMst
+                            , calcOption: this.calcConditonOptionInfo
+                            , taniList: vmShiageHyo.TaniList
+                            , shiageHeyaTeikei: shiageHeyaTeikeiList
+                            , vmShiageHyo: this.shiageHeyaTeikeiUsePdf
                             , shotBuiMst: this.shotBuiMst
                             ))
                     {

@@ -168,7 +168,7 @@ namespace K_FN_CLIENT.View
             return true;
         }
 
-        async Task<bool> loadHeyaListGrid(int naigaiTypeKubun, IList<VmShiagehyoShiageList> shiageListData)
+        async Task<bool> makeHeyaListViewData(int naigaiTypeKubun, IList<VmShiagehyoShiageList> shiageListData)
         {
             IEnumerable<UdtShiageHeyaTeikeiInf> rawData = await readShiageHeyaTeikeiList(naigaiTypeKubun);
 

@@ -24,7 +24,7 @@ namespace K_FN_CLIENT.View
     /// </summary>
     public partial class J010_001_ShiageHyo : KXamRibbonWindow, IReceivableFromParent
     {
-        private async Task<bool> initFuka()
+        private async Task<bool> loadMasterData()
         {
             #region 各種統合マスタ特定のデータ取得
 

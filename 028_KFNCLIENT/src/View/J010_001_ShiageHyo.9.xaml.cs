@@ -102,7 +102,7 @@ namespace K_FN_CLIENT.View
         /// 部屋リスト更新処理
         /// </summary>
         /// <returns>false：中断</returns>
-        private async Task<bool> HeyaListUpdate(int naigaiTypeKubun, IEnumerable<VmShiagehyoHeyaList> heyaListGridData)
+        private async Task<bool> wirteHeyaData(int naigaiTypeKubun, IEnumerable<VmShiagehyoHeyaList> heyaListGridData)
         {
             var checkedList = this.queryHeyaInputList(naigaiTypeKubun, heyaListGridData);
             if (!this.validateHeyaList(checkedList))

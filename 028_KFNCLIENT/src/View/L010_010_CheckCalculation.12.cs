@@ -27,7 +27,6 @@ using static SOLREMEX.CheckCalc.Tategu;
 using static K_FN_CLIENT.Utility.CalcOptionUtility;
 using static System.Windows.MessageBox;
 using static SOLREMEX.Modeler.MokuzaiLandaniaModeler;
-using static SOLREMEX.DataObject.DObject.DObjCurrentStatus;
 #endregion
 
 namespace K_FN_CLIENT.View

@@ -6,6 +6,7 @@ using PRINELIX.Utility;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.WebService;
+using DObject = SOLREMEX.DataObject.DObject;
 
 namespace K_FN_CLIENT.View
 {
@@ -14,7 +15,7 @@ namespace K_FN_CLIENT.View
         private async Task<bool> deleteDummyLandaniaObject()
         {
             var httpClient = BRATEFEN.Utility.KHttpClient.Instance;
-            HttpResponseMessage response = await httpClient.SendAbsoluteRequestAsync<WsQueryBukenBase>("L010_CheckCalc.svc/DeleteDummyLandaniaData", this.queryBukenBase);
+            HttpResponseMessage response = await httpClient.SendAbsoluteRequestAsync<WsQueryBukenBase>("L010_CheckCalc.svc/DeleteDummyLandaniaData", queryBukenBase);
             this.resultStatus = BRATEFEN.Utility.ServiceUtility.GetStatus(response);
             if (this.resultStatus.ToEnum<ServiceStatusConstant.L010_PRE_CALCULATING_PROCESS>() != ServiceStatusConstant.L010_PRE_CALCULATING_PROCESS.SUCCESS)
             {
@@ -28,7 +29,7 @@ namespace K_FN_CLIENT.View
         private async Task<bool> preCalculatingProcess()
         {
             var httpClient = BRATEFEN.Utility.KHttpClient.Instance;
-            HttpResponseMessage response = await httpClient.SendAbsoluteRequestAsync<WsQueryBukenBase>("L010_CheckCalc.svc/PreCalculatingProcess", this.queryBukenBase);
+            HttpResponseMessage response = await httpClient.SendAbsoluteRequestAsync<WsQueryBukenBase>("L010_CheckCalc.svc/PreCalculatingProcess", queryBukenBase);
             this.resultStatus = BRATEFEN.Utility.ServiceUtility.GetStatus(response);
             if (this.resultStatus.ToEnum<ServiceStatusConstant.L010_PRE_CALCULATING_PROCESS>() != ServiceStatusConstant.L010_PRE_CALCULATING_PROCESS.SUCCESS)
             {
@@ -56,9 +57,9 @@ namespace K_FN_CLIENT.View
             {
                 BUKEN_NO = DObject.DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NO,
                 GAIYO3_FLG = true,
-                MstComOptionInf = this.comOption,
-                DBConnection = this.queryBukenBase.DBConnection,
-                BukenName = this.queryBukenBase.BukenName,
+                MstComOptionInf = comOption,
+                DBConnection = queryBukenBase.DBConnection,
+                BukenName = queryBukenBase.BukenName,
             };
             HttpResponseMessage response = await httpClient.SendAbsoluteRequestAsync<WsCalcInitial>("L010_CheckCalc.svc/InitializeCalculatingProcess", parameter);
             this.resultStatus = BRATEFEN.Utility.ServiceUtility.GetStatus(response);
@@ -103,11 +104,11 @@ namespace K_FN_CLIENT.View
         {
             var requestData = new WsCheckInf()
             {
-                DBConnection = this.queryBukenBase.DBConnection,
+                DBConnection = queryBukenBase.DBConnection,
                 SystemUserName = DObject.DObjClientUserInfo.Instance.SystemUserInfo.USER_NM,
                 BukenName = DObject.DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NM,
-                MstHanyoNmDataInf = this.hanyoData,
-                COM_KMK_SHU_TYPE_KBN = this.comOption.COM_KMK_SHU_TYPE_KBN,
+                MstHanyoNmDataInf = hanyoData,
+                COM_KMK_SHU_TYPE_KBN = comOption.COM_KMK_SHU_TYPE_KBN,
                 MstHanyoNmNaigaiInf = null
             };
 
@@ -145,11 +146,11 @@ namespace K_FN_CLIENT.View
         {
             WsCheckInf requestData = new WsCheckInf()
             {
-                DBConnection = this.queryBukenBase.DBConnection,
+                DBConnection = queryBukenBase.DBConnection,
                 SystemUserName = DObject.DObjClientUserInfo.Instance.SystemUserInfo.USER_NM,
                 BukenName = DObject.DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NM,
-                MstHanyoNmDataInf = this.hanyoData,
-                COM_KMK_SHU_TYPE_KBN = this.comOption.COM_KMK_SHU_TYPE_KBN,
+                MstHanyoNmDataInf = hanyoData,
+                COM_KMK_SHU_TYPE_KBN = comOption.COM_KMK_SHU_TYPE_KBN,
             };
 
             var httpClient = BRATEFEN.Utility.KHttpClient.Instance;

@@ -24,11 +24,11 @@ namespace K_FN_CLIENT.View
                 // Webサービス実行用パラメータ
                 WsCheckInf parameter = new WsCheckInf
                 {
-                    SystemUserName = this.queryBukenBase.SystemUserName,
-                    BukenName = this.queryBukenBase.BukenName,
-                    DBConnection = this.queryBukenBase.DBConnection,
-                    MstHanyoNmDataInf = this.hanyoData,
-                    COM_KMK_SHU_TYPE_KBN = this.comOption.COM_KMK_SHU_TYPE_KBN
+                    SystemUserName = queryBukenBase.SystemUserName,
+                    BukenName = queryBukenBase.BukenName,
+                    DBConnection = queryBukenBase.DBConnection,
+                    MstHanyoNmDataInf = hanyoData,
+                    COM_KMK_SHU_TYPE_KBN = comOption.COM_KMK_SHU_TYPE_KBN
                 };
 
                 // Webサービス起動
@@ -102,11 +102,11 @@ namespace K_FN_CLIENT.View
                 // Webサービス実行用パラメータ
                 WsCheckInf parameter = new WsCheckInf
                 {
-                    SystemUserName = this.queryBukenBase.SystemUserName,
-                    BukenName = this.queryBukenBase.BukenName,
-                    DBConnection = this.queryBukenBase.DBConnection,
-                    MstHanyoNmDataInf = this.hanyoData,
-                    MstHanyoNmNaigaiInf = this.hanyoNaigai
+                    SystemUserName = queryBukenBase.SystemUserName,
+                    BukenName = queryBukenBase.BukenName,
+                    DBConnection = queryBukenBase.DBConnection,
+                    MstHanyoNmDataInf = hanyoData,
+                    MstHanyoNmNaigaiInf = hanyoNaigai
                 };
 
                 // Webサービス起動
@@ -182,11 +182,11 @@ namespace K_FN_CLIENT.View
                 // Webサービス実行用パラメータ
                 WsCheckInf parameter = new WsCheckInf
                 {
-                    SystemUserName = this.queryBukenBase.SystemUserName,
-                    BukenName = this.queryBukenBase.BukenName,
-                    DBConnection = this.queryBukenBase.DBConnection,
-                    MstHanyoNmDataInf = this.hanyoData,
-                    MstHanyoNmNaigaiInf = this.hanyoNaigai
+                    SystemUserName = queryBukenBase.SystemUserName,
+                    BukenName = queryBukenBase.BukenName,
+                    DBConnection = queryBukenBase.DBConnection,
+                    MstHanyoNmDataInf = hanyoData,
+                    MstHanyoNmNaigaiInf = hanyoNaigai
                 };
 
                 // Webサービス起動
@@ -262,12 +262,12 @@ namespace K_FN_CLIENT.View
                 // Webサービス実行用パラメータ
                 WsCheckInf parameter = new WsCheckInf
                 {
-                    SystemUserName = this.queryBukenBase.SystemUserName,
-                    BukenName = this.queryBukenBase.BukenName,
-                    DBConnection = this.queryBukenBase.DBConnection,
-                    MstHanyoNmDataInf = this.hanyoData,
-                    MstHanyoNmNaigaiInf = this.hanyoNaigai,
-                    COM_KMK_SHU_TYPE_KBN = this.comOption.COM_KMK_SHU_TYPE_KBN
+                    SystemUserName = queryBukenBase.SystemUserName,
+                    BukenName = queryBukenBase.BukenName,
+                    DBConnection = queryBukenBase.DBConnection,
+                    MstHanyoNmDataInf = hanyoData,
+                    MstHanyoNmNaigaiInf = hanyoNaigai,
+                    COM_KMK_SHU_TYPE_KBN = comOption.COM_KMK_SHU_TYPE_KBN
                 };
 
                 // Webサービス起動

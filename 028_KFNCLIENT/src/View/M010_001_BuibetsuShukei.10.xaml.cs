@@ -12,6 +12,7 @@ using BRATEFEN.Utility;
 using PRINELIX.Utility;
 
 using K_FN_CLIENT.Resource;
+using DObject = SOLREMEX.DataObject.DObject;
 
 namespace K_FN_CLIENT.View
 {

@@ -457,7 +457,7 @@ namespace K_FN_CLIENT.View
         private bool judgeShitajizaiField(GrapeCity.Win.MultiRow.Cell cell, ref int index, ref bool isKikakuitem)
         {
             // 下地文言のセルの場合
-            if (cell.CellIndex >= shiageListGrid.Template.ShitajiShiageNm1.CellIndex && shiageListGrid.Template.ShitajiKikakuNm39.CellIndex >= cell.CellIndex)
+            if (cell.CellIndex >= shiageListGrid.Template.ShitajiShiageNm1.CellIndex && shiageListGrid.Template.ShitajiKikakuCell39.CellIndex >= cell.CellIndex)
             {
                 // デザイナに定義したセルのインデックスで指定しているので、shitajizaiに対応する位置で補正
                 int tmpIndex = cell.CellIndex - shiageListGrid.Template.ShitajiShiageNm1.CellIndex;

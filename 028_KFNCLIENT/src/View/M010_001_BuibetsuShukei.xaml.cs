@@ -13,6 +13,7 @@ using GALBELOR.Utility;
 using SOLREMEX.Utility;
 using SOLREMEX.DataObject.UserDataType;
 using BRATEFEN;
+using ViewEnum = SOLREMEX.ViewEnum;
 
 namespace K_FN_CLIENT.View
 {    
@@ -56,11 +57,11 @@ namespace K_FN_CLIENT.View
             // エンターキー動作モードをユーザーの設定値から取得する
             if (Properties.Settings.Default.M010_BUIBETSU_SHUKEI_SWITCH_ENTER_MODE)
             {
-                this.vmBuibetsuShukei.EnterMoveMode = ViewEnum.M010_SWITCH_MOVE_ENTER_MODE.DOWN_RIGHT;
+                this.vmBuibetsuShukei.EnterMoveMode = ViewEnum.M010_SWITCH_MOVE_ENTER_MODE.BILATERAL;
             }
             else
             {
-                this.vmBuibetsuShukei.EnterMoveMode = ViewEnum.M010_SWITCH_MOVE_ENTER_MODE.RIGHT_DOWN;
+                this.vmBuibetsuShukei.EnterMoveMode = ViewEnum.M010_SWITCH_MOVE_ENTER_MODE.HORIZONTAL_MOVE;
             }
         }
         /// <summary>

@@ -96,7 +96,7 @@ namespace K_FN_CLIENT.View
                 // 新選択値が末端階層である場合のみ、ロック・アンロック処理を行います。
                 if (newData != null)
                 {
-                    lockMode = lockMode == null ? ROW_LOCK_MODE.ONLY_LOCK : ROW_LOCK_MODE.LOCK_AND_UNLOCK;
+                    lockMode = lockMode == null ? ROW_LOCK_MODE.ONLY_LOCK : ROW_LOCK_MODE.UNLOCK_LOCK;
                 }
                 bool allowEdit = false;
                 if (lockMode != null)

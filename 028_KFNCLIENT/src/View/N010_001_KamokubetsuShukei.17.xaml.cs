@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Input;
 using System.Collections.ObjectModel;
-using SOLREMEX.DataObject.ViewModel;
 using Infragistics.Windows.DataPresenter;
 using SOLREMEX.DataObject.UserDataType;
 using BRATEFEN.Utility;
@@ -153,7 +152,7 @@ namespace K_FN_CLIENT.View
             if (beforeReload == null)
                 findMeisaiNode(rootNode.Children);
 
-            VmKamokubetsuShukei cnt = vmKamokubetsuShukei;
+            SOLREMEX.DataObject.ViewModel.VmKamokubetsuShukei cnt = vmKamokubetsuShukei;
             cnt.TreeData = new ObservableCollection<VmTree<UdtKamokuKagamiInf>>()
             {
                 rootNode

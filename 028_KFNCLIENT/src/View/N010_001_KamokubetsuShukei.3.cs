@@ -31,7 +31,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         /// <param name="targetKagami">選択科目鏡</param>
         /// <returns>科目別集計データ取得情報</returns>
-        private async Task<bool> makeKamokubetsuGridData(UdtKamokuKagamiInf targetKagami)
+        private async Task<bool> makeGridData(UdtKamokuKagamiInf targetKagami)
         {
             CellPosition pos = this.shukeiEditGrid.MultiRow.FirstDisplayedCellPosition;
 
@@ -142,7 +142,7 @@ namespace K_FN_CLIENT.View
         /// 科目鏡のUpdateDateを更新し、データを排他のためにロックをかける
         /// </summary>
         /// <returns>排他処理可否情報</returns>
-        private async Task<bool?> ExclusiveKamokubetsuDataAsync(ROW_LOCK_MODE mode, UdtKamokuKagamiInf org, UdtKamokuKagamiInf dst)
+        private async Task<bool?> exclusionRecord(ROW_LOCK_MODE mode, UdtKamokuKagamiInf org, UdtKamokuKagamiInf dst)
         {
             var userInfo = DObjClientUserInfo.Instance;
 

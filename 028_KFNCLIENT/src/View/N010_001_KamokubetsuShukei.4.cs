@@ -205,6 +205,34 @@ namespace K_FN_CLIENT.View
             ONLY_DISPLAY_MODE = 2,  //表示モードのみ保存
         }
 
+        /// <summary>
+        /// ショートカットキーを割り当てる機能の番号（ショートカットキー設定の kinouNum）
+        /// </summary>
+        private enum KinouNum
+        {
+            SelectMoveLine = 0,     //移動行選択
+            DeselectMoveLine,       //移動行選択解除
+            InsertMoveLine,         //行挿入（移動）
+            SortBySaimoku,          //細目順ソート
+            InsertKikakuLine,       //規格複数行挿入
+            DeleteKikakuLine,       //規格複数行削除
+            Shukei,                 //集計
+            Search,                 //検索
+            Replace,                //置換
+            MasterReference,        //マスター参照
+            EditShortCutKey,        //ショートカットキー編集
+            RefreshData,            //最新の情報に更新
+            ChangeOutputOrder,      //科目鑑データ出力順変更
+            ReturnToSelected,       //種目・科目・集計選択時に戻す
+            StandardDisplay,        //標準表示
+            NameAllDisplay,         //名称全表示
+            KamokuDisplay,          //科目集計表示
+            SuryoDisplay,           //数量表示
+            TankaDisplay,           //単価・備考表示
+            RightArrow,             //Enter移動→
+            UnderArrow,             //Enter移動↓
+        }
+
         #endregion
 
         #region Inner struct
@@ -229,13 +257,13 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// 科目別集計データの更新を行う
         /// </summary>
-        private async Task<DATA_UPDATE_RESULT> updateKamokubetsuData()
+        private async Task<DATA_UPDATE_RESULT> dataUpdate()
         {
             if (!vmKamokubetsuShukei.AllowEdit)
             {
                 return DATA_UPDATE_RESULT.NO_CHANGE;
             }
-            IList<VmKamokuBetsuShukeiInf> targetData = vmKamokubetsuShukei.GridData.Where(x => isTargetRow(x)).ToList();
+            IList<VmKamokuBetsuShukeiInf> targetData = vmKamokubetsuShukei.GridData.Where(x => isNotBlankData(x)).ToList();
             if (!dataValidationCheck(selectedTreeItem.Tree, targetData))
             {
                 return DATA_UPDATE_RESULT.FAIL;
@@ -278,16 +306,16 @@ namespace K_FN_CLIENT.View
             }
 
             //追加データ
-            bool isInserted = targetData.Where(x => isNewRow(x)).Any();
-            foreach (var item in targetData.Where(x => isNewRow(x)))
+            bool isInserted = targetData.Where(x => isNewInputData(x)).Any();
+            foreach (var item in targetData.Where(x => isNewInputData(x)))
             {
                 item.LineData.UPDATE_CD = "I";
             }
 
             //更新データ
             var kamokuKagamiList = await readKamokuKagamiList();
-            bool isUpdated = targetData.Where(x => isChangedRow(x)).Any();
-            foreach (var item in targetData.Where(x => isChangedRow(x)))
+            bool isUpdated = targetData.Where(x => isChangedReadData(x)).Any();
+            foreach (var item in targetData.Where(x => isChangedReadData(x)))
             {
                 item.LineData.UPDATE_CD = "U";
                 if (!kamokuKagamiList.Any(x => isMatchedKamokuKagami(x, item)))
@@ -315,7 +343,7 @@ namespace K_FN_CLIENT.View
                 return DATA_UPDATE_RESULT.NO_CHANGE;
             }
 
-            IList<UdtKamokuBetsuShukeiInf> updateList = targetData.Select(x => x.LineData).Where(x => isUpdateTarget(x)).ToList();
+            IList<UdtKamokuBetsuShukeiInf> updateList = targetData.Select(x => x.LineData).Where(x => isNotNullLineData(x)).ToList();
             var treeData = getTreeDataIfTerminalTree(selectedTreeItem);
             foreach (var update in updateList)
             {
@@ -335,6 +363,44 @@ namespace K_FN_CLIENT.View
             }
             isChangedData = true;
             return DATA_UPDATE_RESULT.SUCCESS;
+        }
+
+        /// <summary>
+        /// 科目鏡が行の種目・科目・集計の組み合わせと一致するか
+        /// </summary>
+        private static bool isMatchedKamokuKagami(UdtKamokuKagamiInf kagami, VmKamokuBetsuShukeiInf item)
+        {
+            return isSameKamokuKagami(kagami, item) && kagami.SHUKEI_CD_KBN_1 == item.LineData.SHUMOKU_CD_KBN;
+        }
+
+        /// <summary>
+        /// 科目鏡（明細）が行の科目・集計と同じか（種目は問わない）
+        /// </summary>
+        private static bool isSameKamokuKagami(UdtKamokuKagamiInf kagami, VmKamokuBetsuShukeiInf item)
+        {
+            return kagami.MEISAI_FLG == true
+                && kagami.KAMOKU_CD_KBN == item.LineData.KAMOKU_CD_KBN
+                && kagami.SHUKEI_CD_KBN == item.LineData.SHUKEI_CD_KBN;
+        }
+
+        /// <summary>
+        /// 読込時の行が画面から削除されたか（どの行の読込時データにもなっていない）
+        /// </summary>
+        private static bool isDeletedRow(UdtKamokuBetsuShukeiInf readData, IList<VmKamokuBetsuShukeiInf> targetData)
+        {
+            return !targetData.Any(x => ReferenceEquals(x.CopyData, readData));
+        }
+
+        /// <summary>
+        /// ツリーの項目が科目別集計明細（末端）ならその科目鏡を、そうでなければ null を返す
+        /// </summary>
+        private UdtKamokuKagamiInf getTreeDataIfTerminalTree(ZENRARIA.DataObject.ViewModel.VmTree<UdtKamokuKagamiInf> treeItem)
+        {
+            if (treeItem == null || treeItem.Tree == null || treeItem.Tree.MEISAI_FLG != true)
+            {
+                return null;
+            }
+            return treeItem.Tree;
         }
 
         ///科目別集計情報の書き込みを行う
@@ -374,7 +440,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// 物件の最終更新日を更新します
         /// </summary>
-        private async Task<bool> updateBukenLastUpdated()
+        private async Task<bool> UpdateBukenDataTime()
         {
             var clientHttp = KHttpClient.Instance;
             var commonInfo = DObjClientUserInfo.Instance;

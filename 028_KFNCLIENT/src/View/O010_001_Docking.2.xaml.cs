@@ -38,7 +38,7 @@ namespace K_FN_CLIENT.View
             checkCommon = common.IsChecked == true ? true : false;
             checkCalcCondision = calcCondision.IsChecked == true ? true : false;
             checkCompass = compass.IsChecked == true ? true : false;
-            if (await callHaiaControl(this, FnCommonConstant.EXCUSION_KBN.ファミリ請求書出力, FnCommonConstant.LOCK_KBN.客先保存用ファイル読込中のロック, DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NM) == false)
+            if (await this.LockSimeControlAsync(this, FnCommonConstant.EXCUSION_KBN.ファミリ請求書出力, FnCommonConstant.LOCK_KBN.客先保存用ファイル読込中のロック, DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NM) == false)
             {
                 return;
             }
@@ -182,7 +182,7 @@ namespace K_FN_CLIENT.View
             bool ret;
             if (motoUrl == null)
             {
-                ret = await readWriteData();
+                ret = await this.Execute();
                 if (ret)
                 {
                     MessageBox.Show(K_FN_CLIENT.Resource.Message.IR500_010, Title, MessageBoxButton.OK, MessageBoxImage.Information);
@@ -190,7 +190,7 @@ namespace K_FN_CLIENT.View
             }
             else
             {
-                ret = await readWriteData(motoUrl);
+                ret = await this.Execute();
                 if (ret)
                 {
                     MessageBox.Show(K_FN_CLIENT.Resource.Message.IR500_010, Title, MessageBoxButton.OK, MessageBoxImage.Information);
@@ -199,7 +199,7 @@ namespace K_FN_CLIENT.View
             }
 
             // 排他を消す
-            await callHaiaControl(this, FnCommonConstant.EXCUSION_KBN.ファミリ請求書出力, FnCommonConstant.LOCK_KBN.客先保存用ファイル書込中のロック, DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NM);
+            await this.LockSimeControlAsync(this, FnCommonConstant.EXCUSION_KBN.ファミリ請求書出力, FnCommonConstant.LOCK_KBN.客先保存用ファイル書込中のロック, DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NM);
 
             printProgress.cancelClick = true;
             printProgress.Close();
@@ -207,81 +207,5 @@ namespace K_FN_CLIENT.View
             IsEnabled = true;
         }
 
-        /// <summary>
-        /// ドッキング処理
-        /// </summary>
-        /// <param name="baseUrl">ドッキング元のサービス基点Url:nullの場合は移動先と同じWebAPIインスタンス、URLを指す</param>
-        /// <returns></returns>
-        async Task<bool> readWriteData(string baseUrl = null)
-        {
-            // ドッキング先での進捗管理 現在の進捗値
-            int nowCount = 0;
-
-            UdtMstComOptionInf comOptInf;
-            if (baseUrl == null)
-            {
-                comOptInf = await DataLoader.GetComOptionInf(baseMoto);
-            }
-            else
-            {
-                comOptInf = await DataLoader.GetComOptionInfUseMotoUrl(baseUrl, baseMoto);
-            }
-
-            WsDockingShiageListInf paramKihon = new WsDockingShiageListInf
-            {
-                // 元図面・先図面のファイルパスを渡す
-                baseMoto = baseMoto,
-                baseSaki = baseSaki,
-                // 明照・積算基盤DBのデータベース名を渡す
-                pMeishoMaetoDB = comOptInf.COM_MEISHO_MST_DB,
-                pUldMasterDB = comOptInf.COM_SEKKEI_MST_DB,
-                pInstance = DObjClientUserInfo.Instance.DBConnection.InstanceName,
-                pSaimokuKaishaCD = DObjClientUserInfo.Instance.SelectedBuken.BUKEN_MST.SAIMOKU_KAISHA_CD,
-                // 選択したドッキング集計仕様
-                pSyukeiPettern = UDTSyukeiPettern.syukeiPettern,
-                // 請求コード
-                pSeikyuCD = UDTSyukeiPettern.seikyuCD,
-                // 請求名
-                pSeikyuName = UDTSyukeiPettern.seikyuNM
-            };
-
-            // 先図面が正
-            paramKihon.Dockingbase = 2;
-
-            // 新得意先コード
-            paramKihon.baseShinTokuisakiCD = "";
-            paramKihon.confShinTokuisakiCD = "";
-
-            // 上記新得意先に１対１で紐づく契約先企業コード
-            paramKihon.baseSeikyushaKigyoCD = "";
-            paramKihon.confSeikyushaKigyoCD = "";
-
-            paramKihon.majorVersion = "0000";
-
-            // ドッキング元WebAPIが異なる場合はそのWebAPIに処理を依頼する
-            HttpResponseMessage response;
-            KHttpClient client = KHttpClient.Instance;
-            if (baseUrl != null)
-            {
-                paramKihon.DBConnection = new DObjDBConnectionInfo
-                {
-                    InstanceName = baseMoto.DBConnection.InstanceName,
-                    Password = baseMoto.DBConnection.Password,
-                    UserName = baseMoto.DBConnection.UserName
-                };
-                paramKihon.BukenName = baseMoto.BukenName;
-            }
-            if (baseUrl == null)
-            {
-                response = await client.SendAbsoluteRequestAsync("FV010_Docking.svc/DockingDataExe", paramKihon);
-            }
-            else
-            {
-                response = await client.SendAbsoluteRequestAsync(baseUrl, "FV010_Docking.svc/DockingDataExe", paramKihon);
-            }
-
-            return await ServiceUtility.CheckStatusExecuted<bool, ProcessConstant.FV010_DOCKING_DATA_EXE>(response);
-
-        }
     }
 }

@@ -21,6 +21,13 @@ namespace K_FN_CLIENT.View
     {
         #region 関数
 
+        /// <summary>
+        /// ドッキング元（元図面）のサービス基点Url
+        /// </summary>
+        private string motoBaseUri
+        {
+            get { return K_FN_CLIENT.Utility.WebServiceCallUtility.GetBaseURL(this.baseMoto.DBConnection.InstanceName); }
+        }
 
         /// <summary>
         /// 「図面更新」ボタン押下時処理

@@ -11,40 +11,6 @@ namespace K_FN_CLIENT.View
     /// </summary>
     public partial class P010_001_PrintChohyo : KXamRibbonWindow
     {
-        private async Task<bool> ReadFixedFluctuationData()
-        {
-
-            try
-            {
-                var ret = await ProductPrimaryDb._.K_FN_Db.ReadFixedFluctuationData(this.DataContext2.SelectedMode.ToString(), this.OptDatMei1);
-
-                if (ret == ReadFixedFluctuationDataRes.Succeeded && ProductPrimaryDb._.K_FN_Db.ReadData != null)
-                {
-                    ProductPrimaryDb._.K_FN_Db.GetTran("");
-
-                    // 共通オプションマスタを取得
-                    var getcomRet = await ProductPrimaryDb._.K_FN_Db.SelUdtMstComOption(TranInf.BIMAN_DATABASE);
-                    switch (getcomRet)
-                    {
-                        case GetComOptionRes.Succeeded:
-                        case GetComOptionRes.NonExist:
-                            break;
-                        case GetComOptionRes.Error:
-                        default:
-                            await ProductPrimaryDb._.K_FN_Db.RollBackTran("");
-                            return false;
-                    }
-
-                    await ProductPrimaryDb._.K_FN_Db.RollBackTran("");
-                }
-                return true;
-            }
-            catch (Exception)
-            {
-                return false;
-            }
-        }
-
         /// <summary>
         /// 科目集計指定登録
         /// </summary>

@@ -341,7 +341,7 @@ namespace K_FN_CLIENT.View
             else
             {
                 DateTime vTime = (DateTime)this.printDate.SelectedDate;
-                printInf.OUTPUT_HIZUKE = vTime.ToString(printInf.HIZUKE_FORMAT);
+                printInf.OUTPUT_HIZUKE = vTime.ToString(Convert.ToString(printInf.HIZUKE_FORMAT));
             }
             #endregion
 
@@ -349,138 +349,6 @@ namespace K_FN_CLIENT.View
 
         }
 
-
-        /// <summary>
-        /// プレビュー
-        /// </summary>
-        /// <param name="printKbn">作表=true, 再表示=false</param>
-        private async void outPreview(bool printKbn)
-        {
-            var cmd = viewModel.outPutShowCommand;
-
-            // ウィンドウ操作禁止にする
-            this.windowControlArea.IsEnabled = false;
-            Mouse.OverrideCursor = Cursors.Wait;
-
-            //プレビュー用に出力
-            if (itemCheck())
-            {
-
-                var pdfInf = await viewModel.outPutShowCommand.PrintCheckDataSave(this.printKbn.IsChecked == true);
-
-                printInf.setParameters(this.printKbn.IsChecked == true, this.shimeiNd.IsChecked == true);
-                //出力準備
-                //パラメータにセットしたものを各帳票用に変換する
-                printInf.setPdfPreview(pdfInf);
-
-                //出力開始
-                await cmd.StartOutPrint(printInf);
-
-            }
-            // ウィンドウ操作禁止を解除する
-            this.windowControlArea.IsEnabled = true;
-            Mouse.OverrideCursor = null;
-        }
-
-        /// <summary>
-        /// 印刷ボタンを押したときの処理
-        /// </summary>
-        /// <param name="printKbn">作表=true, 再表示=false</param>
-        private async void outPrint(bool printKbn)
-        {
-            var cmd = viewModel.outPutPrintCommand;
-
-            this.isExcelOut.IsChecked = false;
-
-            #region XMLＤＢ紐付け
-            XmlReadWrite xmlCom = new XmlReadWrite();
-            xmlCom.DbsSetting = ChouhyoVModel.commonSetting.SettingInfomation;
-
-
-            #endregion XMLＤＢ紐付け
-
-
-            // ウィンドウ操作禁止にする
-            this.windowControlArea.IsEnabled = false;
-            Mouse.OverrideCursor = Cursors.Wait;
-
-            //項目チェック
-            if (itemCheck())
-            {
-
-                #region PDF場所変更
-                var pdfInf = await viewModel.outPutShowCommand.PrintCheckDataSave(this.printKbn.IsChecked == true, printInf.DB_COMMON_PATH);
-                #endregion PDF場所変更
-
-                printInf.ConfigPath = printInf.DB_COMMON_PATH;
-                printInf.setParameters(this.printKbn.IsChecked == true, this.shimeiNd.IsChecked == true);
-                //出力準備
-                //パラメータにセットしたものを各帳票用に変換する
-                printInf.setPdfPreview(pdfInf);
-
-                //プリンター名入れる
-                printInf.displayOut.PrintoutSetNm = this.printSet.Text;
-                printInf.displayOut.BackGround = KCnst.PrintOut.BackGround_ON;
-                //強制上書き
-                printInf.displayOut.IsOverWrite = KCnst.PrintOut.OverWrite_ON;
-                //印刷部数
-                printInf.displayOut.PrintSuu = this.printSuuPos.Text;
-
-                //出力開始
-                await cmd.StartOutPrint(printInf);
-            }
-            // ウィンドウ操作禁止を解除する
-            this.windowControlArea.IsEnabled = true;
-            Mouse.OverrideCursor = null;
-        }
-
-        /// <summary>
-        /// ファイルを生成する
-        /// </summary>
-        /// <param name="printKbn">作表=true, 再表示=false</param>
-        private async void outFile(bool printKbn)
-        {
-            var cmd = viewModel.outPutFileCommand;
-            #region XMLＤＢ紐付け
-            XmlReadWrite xmlCom = new XmlReadWrite();
-            xmlCom.DbsSetting = ChouhyoVModel.commonSetting.SettingInfomation;
-            #endregion XMLＤＢ紐付け
-
-
-            // ウィンドウ操作禁止にする
-            this.windowControlArea.IsEnabled = false;
-            Mouse.OverrideCursor = Cursors.Wait;
-
-            //項目チェック
-            if (itemCheck())
-            {
-                var pdfInf = await viewModel.outPutShowCommand.PrintCheckDataSave(this.printKbn.IsChecked == true);
-
-                printInf.setParameters(this.printKbn.IsChecked == true, this.shimeiNd.IsChecked == true);
-                //出力準備
-                //パラメータにセットしたものを各帳票用に変換する
-                printInf.setPdfPreview(pdfInf);
-
-                //エクセルだけ変更
-                if (this.isExcelOut.IsChecked == true)
-                {
-                    printInf.displayOut.OutPutKbn = KCnst.PrintOut.OUTPUT_EXCEL;
-                }
-                //バックグラウンド出力しない
-                printInf.displayOut.BackGround = KCnst.PrintOut.BackGround_OFF;
-
-                //出力開始
-                bool retFlg = await cmd.StartOutPrint(printInf);
-
-                if (retFlg)
-                {
-                    await outputExcelFile(printKbn);
-                }
-            }
-            // ウィンドウ操作禁止を解除する
-            this.windowControlArea.IsEnabled = true;
-            Mouse.OverrideCursor = null;
-        }
 
     }
 }

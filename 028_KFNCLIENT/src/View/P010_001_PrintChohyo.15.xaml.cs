@@ -16,13 +16,13 @@ namespace K_FN_CLIENT.View
     {
         public static async Task<P010_001_PrintChohyo> Execute(C010_001_ProcessMenu processMenu)
         {
-            if (!await callHaiaControl(FnCommonConstant.EXCUSION_KBN.EXCUSION_GR, FnCommonConstant.LOCK_KBN.LOCK))
+            if (!await PreEnvironmentCheck(FnCommonConstant.EXCUSION_KBN.EXCUSION_GR, FnCommonConstant.LOCK_KBN.LOCK))
             {
                 return null;
             }
 
             var wind = new P010_001_PrintChohyo() { processMenu = processMenu };
-            if (!await wind.ReadFixedFluctuationData())
+            if (!await wind.Initialize())
             {
                 return null;
             }
@@ -50,13 +50,13 @@ namespace K_FN_CLIENT.View
             param.IshikiPrintJunSeteiInf = ishikiPrintJunSeteiInf;
             param.CalcOptionInf = calcOption;
 
-            if (! await updatePrintInf(param))
+            if (! await WritePrintInf(param))
             {
                 e.Cancel = true;
                 return;
             }
 
-            await callHaiaControl(FnCommonConstant.EXCUSION_KBN.EXCUSION_GR, FnCommonConstant.LOCK_KBN.UNLOCK);
+            await PreEnvironmentCheck(FnCommonConstant.EXCUSION_KBN.EXCUSION_GR, FnCommonConstant.LOCK_KBN.UNLOCK);
         }
 
         private async void buttonTab1OtherBukenSansho(object sender, RoutedEventArgs e)
@@ -147,7 +147,7 @@ namespace K_FN_CLIENT.View
 
             try
             {
-                if (!await checkConnections())
+                if (!await checkCompareBukenConnection())
                 {
                     return;
                 }
@@ -160,7 +160,7 @@ namespace K_FN_CLIENT.View
                 param.PrintJunSeteiInf = printJunSeteiInf;
                 param.IshikiPrintJunSeteiInf = ishikiPrintJunSeteiInf;
 
-                if (! await updatePrintInf(param))
+                if (! await WritePrintInf(param))
                 {
                     return;
                 }
@@ -172,15 +172,15 @@ namespace K_FN_CLIENT.View
 
             if (printInf.OUTPUT_KBN == 1)
             {
-                outPreview(false);
+                GoPrintExcel(false);
             }
             else if (printInf.OUTPUT_KBN == 2)
             {
-                outPrint(false);
+                AllChohyoPrint(false);
             }
             else if ((printInf.OUTPUT_KBN == 3) || (printInf.OUTPUT_KBN == 4))
             {
-                outFile(false);
+                AllChohyoExport(false);
             }
 
         }
@@ -198,7 +198,7 @@ namespace K_FN_CLIENT.View
 
             try
             {
-                if (!await checkConnections())
+                if (!await checkCompareBukenConnection())
                 {
                     return;
                 }
@@ -211,7 +211,7 @@ namespace K_FN_CLIENT.View
                 param.PrintJunSeteiInf = printJunSeteiInf;
                 param.IshikiPrintJunSeteiInf = ishikiPrintJunSeteiInf;
 
-                if (!await updatePrintInf(param))
+                if (!await WritePrintInf(param))
                 {
                     return;
                 }
@@ -232,15 +232,15 @@ namespace K_FN_CLIENT.View
 
             if (printInf.OUTPUT_KBN == 1)
             {
-                outPreview(true);
+                GoPrintExcel(true);
             }
             else if (printInf.OUTPUT_KBN == 2)
             {
-                outPrint(true);
+                AllChohyoPrint(true);
             }
             else if ((printInf.OUTPUT_KBN == 3) || (printInf.OUTPUT_KBN == 4))
             {
-                outFile(true);
+                AllChohyoExport(true);
             }
         }
     }

@@ -136,14 +136,14 @@ namespace K_FN_CLIENT.View
             }
 
             // 科目鏡リスト取得
-            if (!await this.getKamokuKagamiList())
+            if (!await this.ReadKamokuKagamiList())
             {
                 MessageBox.Show(Message.EZ999_008, this.Title, MessageBoxButton.OK, MessageBoxImage.Exclamation);
                 return false;
             }
 
             // 科目階鏡リスト取得
-            if (!await this.getKamokuBrimenixKagamiList())
+            if (!await this.ReadKamokuBrimenixKagamiList())
             {
                 MessageBox.Show(Message.EZ999_008, this.Title, MessageBoxButton.OK, MessageBoxImage.Exclamation);
                 return false;
@@ -159,13 +159,13 @@ namespace K_FN_CLIENT.View
             }
 
             // 印刷情報取得
-            if (!await this.getPrintInf())
+            if (!await this.ReadChoHyoOutputShijiList())
             {
                 MessageBox.Show(Message.EZ999_008, this.Title, MessageBoxButton.OK, MessageBoxImage.Exclamation);
                 return false;
             }
 
-            if (!await this.getPrintJunSetei())
+            if (!await this.ReadPrintJunSetei())
             {
                 MessageBox.Show(Message.EZ999_008, this.Title, MessageBoxButton.OK, MessageBoxImage.Exclamation);
                 return false;
@@ -183,7 +183,7 @@ namespace K_FN_CLIENT.View
             GC.Collect();
 
             // 集計表情報取得
-            if (!await this.getShukeihyoInf())
+            if (!await this.ReadChoHyoOutputShijHeyaBrimenixList())
             {
                 MessageBox.Show(Message.EZ999_008, this.Title, MessageBoxButton.OK, MessageBoxImage.Exclamation);
                 return false;
@@ -218,7 +218,7 @@ namespace K_FN_CLIENT.View
                 webPrintInf.BukenName = DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NM;
                 webPrintInf.PrintJunSeteiInf = newPrintJunSetei;
 
-                if (!await this.updatePrintInf(webPrintInf))
+                if (!await this.WritePrintInf(webPrintInf))
                 {
                     return false;
                 }

@@ -412,7 +412,7 @@ namespace K_FN_CLIENT.View
                         outPrintCnt++;
 
                         //プリント処理
-                        b_outputPrintFlg = await this.createPrintImage(xlsxCreator, pjs.HANYO_MEISHO_KBN, pjs.PRINT_NM);
+                        b_outputPrintFlg = await this.PrintShori(xlsxCreator, pjs.HANYO_MEISHO_KBN, pjs.PRINT_NM);
                         if (!b_outputPrintFlg)
                         {
                             break;

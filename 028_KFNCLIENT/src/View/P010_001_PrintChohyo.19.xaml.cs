@@ -41,7 +41,7 @@ namespace K_FN_CLIENT.View
         /// <param name="haitaKbn"></param>
         /// <param name="lockKbn"></param>
         /// <returns>環境チェックを行い正常で終了しているか</returns>
-        public async Task<bool> PreEnvironmentCheck(FnCommonConstant.EXCUSION_KBN haitaKbn, FnCommonConstant.LOCK_KBN lockKbn)
+        public static async Task<bool> PreEnvironmentCheck(FnCommonConstant.EXCUSION_KBN haitaKbn, FnCommonConstant.LOCK_KBN lockKbn)
         {
             UdtHaitaStatus haitaStatus = await ExclusionUtility.ExclusionControl(haitaKbn,
                                                                                 DObjClientUserInfo.Instance.SystemUserInfo.USER_NM,

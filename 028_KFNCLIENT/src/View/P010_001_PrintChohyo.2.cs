@@ -92,7 +92,7 @@
                             P010_002_PrintBuiShukeiHyo f002 = new P010_002_PrintBuiShukeiHyo();
                             f002.excelCreator = excelCreator;
                             f002.ChohyoOutInf = chohyoOutputInf;
-                            await f002.print(this);
+                            await f002.prn(this);
                             this.chohyoOutputInf = f002.ChohyoOutInf;
 
                             //次帳票印刷処理
@@ -111,7 +111,7 @@
                             P010_003_PrintShiageKeisansho f003 = new P010_003_PrintShiageKeisansho();
                             f003.excelCreater = excelCreator;
                             f003.ChohyoOutInf = chohyoOutputInf;
-                            await f003.print(this);
+                            await f003.Print(this);
                             this.chohyoOutputInf = f003.ChohyoOutInf;
 
                             //次帳票印刷処理
@@ -168,7 +168,7 @@
                             P010_007_PrintTateguShukei f007 = new P010_007_PrintTateguShukei();
                             f007.ExcelCreator = excelCreator;
                             f007.ChohyoOutInf = chohyoOutputInf;
-                            await f007.print(this);
+                            await f007.PrintProc(this);
                             this.chohyoOutputInf = f007.ChohyoOutInf;
 
                             //次帳票印刷処理

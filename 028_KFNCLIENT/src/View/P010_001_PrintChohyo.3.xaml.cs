@@ -187,7 +187,7 @@ namespace K_FN_CLIENT.View {
             //集計コンボボックスにコードを設定
             this.setupShukeiCodeSelection();
             //集計コンボボックスに連動変更イベントを登録
-            this.registerSelectionChangedEvent(flg: true);
+            this.registerSelectionChangedEvent(register: true);
             #endregion
             // バインド
             this.DataContext = printInf;

@@ -25,7 +25,7 @@ namespace K_FN_CLIENT.View
         ///    <param name="brimenixTypeFrom">カイ開始</param>
         ///     <param name="brimenixTypeTo">カイ終了</param>
         /// <returns>室リスト</returns>
-        private ObservableCollection<SOLREMEX.DataObject.ViewModel.VmCodeNamePair<int?, string>> getHeyaList(int landaniaKbn, bool typeFlg, int naigaiType, int? shiageKbnFrom, int? shiageKbnTo, string brimenixTypeFrom, string brimenixTypeTo)
+        private ObservableCollection<SOLREMEX.DataObject.ViewModel.VmCodeNamePair<int?, string>> getHeyaList(int landaniaKbn, bool typeFlg, int naigaiType, int? shiageKbnFrom, int? shiageKbnTo, string brimenixTypeFrom = null, string brimenixTypeTo = null)
         {
             ObservableCollection<SOLREMEX.DataObject.ViewModel.VmCodeNamePair<int?, string>> hinList = new ObservableCollection<SOLREMEX.DataObject.ViewModel.VmCodeNamePair<int?, string>>();
             IEnumerable<int?> list = null;

@@ -42,7 +42,7 @@ namespace K_FN_CLIENT.View
         private async Task<bool> ReadChoHyoOutputShijHeyaBrimenixList()
         {
             var srv = KHttpClient.Instance;
-            var response = await srv.SendAbsoluteRequestAsync<WsQueryBukenBase>($"P010_PrintChohyo.svc/{nameof(IP010_PrintChohyo.ReadChoHyoOutputShijHeyaBrimenixList)}", bukenBase);
+            var response = await srv.SendAbsoluteRequestAsync<WsQueryBukenBase>($"P010_PrintChohyo.svc/ReadChoHyoOutputShijHeyaBrimenixList", bukenBase);
 
             var status = ServiceUtility.GetStatus(response);
             if (status.ToEnum<ServiceStatusConstant.P010_PRINT_CHOHYO_READ_CHOHYO_OUTPUT_SHIJI_HEYA_BRIMENIX_LIST>()
@@ -61,7 +61,7 @@ namespace K_FN_CLIENT.View
         private async Task<bool> ReadKamokuKagamiList()
         {
             var srv = KHttpClient.Instance;
-            var response = await srv.SendAbsoluteRequestAsync<WsQueryBukenBase>($"P010_PrintChohyo.svc/{nameof(IP010_PrintChohyo.ReadKamokuKagamiList)}", bukenBase);
+            var response = await srv.SendAbsoluteRequestAsync<WsQueryBukenBase>($"P010_PrintChohyo.svc/ReadKamokuKagamiList", bukenBase);
 
             var status = ServiceUtility.GetStatus(response);
             if (status.ToEnum<ServiceStatusConstant.P010_PRINT_CHOHYO_READ_KAMOKU_KAGAMI_LIST>()
@@ -84,7 +84,7 @@ namespace K_FN_CLIENT.View
         private async Task<bool> ReadKamokuBrimenixKagamiList()
         {
             var srv = KHttpClient.Instance;
-            var response = await srv.SendAbsoluteRequestAsync<WsQueryBukenBase>($"P010_PrintChohyo.svc/{nameof(IP010_PrintChohyo.ReadKamokuBrimenixKagamiList)}", bukenBase);
+            var response = await srv.SendAbsoluteRequestAsync<WsQueryBukenBase>($"P010_PrintChohyo.svc/ReadKamokuBrimenixKagamiList", bukenBase);
 
             var status = ServiceUtility.GetStatus(response);
             if (status.ToEnum<ServiceStatusConstant.P010_PRINT_CHOHYO_READ_KAMOKU_BRIMENIX_KAGAMI_LIST>()
@@ -108,7 +108,7 @@ namespace K_FN_CLIENT.View
         private async Task<bool> ReadChoHyoOutputShijiList()
         {
             var srv = KHttpClient.Instance;
-            var response = await srv.SendAbsoluteRequestAsync<WsQueryBukenBase>($"P010_PrintChohyo.svc/{nameof(IP010_PrintChohyo.ReadChoHyoOutputShijiList)}", bukenBase);
+            var response = await srv.SendAbsoluteRequestAsync<WsQueryBukenBase>($"P010_PrintChohyo.svc/ReadChoHyoOutputShijiList", bukenBase);
 
             var status = ServiceUtility.GetStatus(response);
             if (status.ToEnum<ServiceStatusConstant.P010_PRINT_CHOHYO_READ_PRINT_INF>()
@@ -181,7 +181,7 @@ namespace K_FN_CLIENT.View
         private async Task<bool> ReadPrintJunSetei()
         {
             var srv = KHttpClient.Instance;
-            var response = await srv.SendAbsoluteRequestAsync<WsQueryBukenBase>($"P010_PrintChohyo.svc/{nameof(IP010_PrintChohyo.ReadPrintJunSetei)}", bukenBase);
+            var response = await srv.SendAbsoluteRequestAsync<WsQueryBukenBase>($"P010_PrintChohyo.svc/ReadPrintJunSetei", bukenBase);
 
             var status = ServiceUtility.GetStatus(response);
             if (status.ToEnum<ServiceStatusConstant.P010_PRINT_CHOHYO_READ_PRINT_JUN_SETEI>()
@@ -194,7 +194,7 @@ namespace K_FN_CLIENT.View
             {
                 var bukenBase = CommonUtility.DeepCopy(this.bukenBase);
                 bukenBase.BukenName = null;
-                response = await srv.SendAbsoluteRequestAsync<WsQueryBukenBase>($"P010_PrintChohyo.svc/{nameof(IP010_PrintChohyo.ReadPrintJunSetei)}", bukenBase);
+                response = await srv.SendAbsoluteRequestAsync<WsQueryBukenBase>($"P010_PrintChohyo.svc/ReadPrintJunSetei", bukenBase);
                 inf = ServiceUtility.GetResponseObject<IEnumerable<UdtPrintJunSeteiInf>>(response);
             }
             printJunSeteiInf = new ObservableCollection<UdtPrintJunSeteiInf>(inf);
@@ -209,7 +209,7 @@ namespace K_FN_CLIENT.View
         private async Task<bool> WritePrintInf(WsPrintInf printInf)
         {
             var srv = KHttpClient.Instance;
-            var response = await srv.SendAbsoluteRequestAsync<WsPrintInf>($"P010_PrintChohyo.svc/{nameof(IP010_PrintChohyo.WritePrintInf)}", printInf);
+            var response = await srv.SendAbsoluteRequestAsync<WsPrintInf>($"P010_PrintChohyo.svc/WritePrintInf", printInf);
 
             var status = ServiceUtility.GetStatus(response);
 
@@ -226,49 +226,5 @@ namespace K_FN_CLIENT.View
             return true;
         }
 
-        /// <summary>
-        /// 排他状態リストを取得
-        /// </summary>
-        /// <returns>排他状態用格納リスト</returns>
-        private async Task<bool> GetHaitaStatus(FnC.EXCUSION_KBN haitaKbn, FnC.LOCK_KBN lockKbn, UdtHaitaStatus haitaInf = null, string statusMessage = null, MessageBoxImage icon = MessageBoxImage.Information)
-        {
-            var haitaStatusList = await new Haita().GetHaitaStatus(bukenBase);
-
-            if (haitaKbn == FnC.EXCUSION_KBN.HAITA)
-            {
-                if (haitaInf != null)
-                    haitaStatusList.haitaInfList.Add(haitaInf);
-                else
-                    haitaStatusList.haitaLockKbn = lockKbn;
-            }
-            else if (haitaKbn == FnC.EXCUSION_KBN.KAIJYO)
-            {
-                if (haitaInf != null)
-                    haitaStatusList.haitaInfList.RemoveAll(x => x.USER_ID == haitaInf.USER_ID);
-                else
-                    haitaStatusList.haitaLockKbn = lockKbn;
-            }
-
-            //サーバーへの登録成否判定
-            var result = await new Haita().RegistHaitaStatus(haitaStatusList, haitaKbn, lockKbn);
-            if (result == false)
-            {
-                //次元情報が取得できなかったか、自分以外のユーザーが帳票出力指示部屋開をすでに開いていた場合
-                if (statusMessage != null)
-                {
-                    MessageBox.Show(statusMessage, Title, MessageBoxButton.OK, icon);
-
-                    var window = Window.GetWindow(this.parentWindow);
-                    window.DialogResult = true;
-                }
-                else
-                {
-                    MessageBox.Show(Message.EZ999_002, Title, MessageBoxButton.OK, MessageBoxImage.Error);
-                }
-
-                return false;
-            }
-            return true;
-        }
     }
 }

@@ -413,7 +413,7 @@ namespace K_FN_CLIENT.View
                 // 画像設定
                 String temp = this.shukeiPatternType.SelectedValue.ToString();
                 int index = Convert.ToInt32(temp);
-                this.shukeiPatternTypeImage.Source = patternImageList[index].Image;
+                this.shukeiPatternTypeImage.Source = new System.Windows.Media.Imaging.BitmapImage(new Uri(patternImageList[index].Image, UriKind.RelativeOrAbsolute));
 
             }
             else

@@ -710,67 +710,12 @@ namespace K_FN_CLIENT.View
 
         #region 印刷オプションを呼び込む
 
-        /// <summary>
-        /// 印刷オプションを呼び込む
-        /// </summary>
-        /// <returns></returns>
-        private async Task<bool> getBuiShukeiOption()
-        {
-            // 初期化
-            targetFlg = null;
-
-            UdtMstComOptionInf tmpOption;
-            using (var opt = new SelectMasterPageAccess())
-            {
-                IEnumerable<UdtMstComOptionInf> option = await opt.GetMstComOptInf(this.comOption.SHAIN_NO, this.comOption.BUKEN_NO);
-                tmpOption = option.FirstOrDefault();
-            }
-            if (tmpOption != null)
-            {
-                targetFlg = tmpOption.BUICD_ZERO_FLG;
-            }
-
-            return true;
-        }
-
         #endregion 印刷オプションを呼び込む
 
         #region 部位集計データを取得する(横)
-        /// <summary>
-        /// 部位集計データを取得する
-        /// </summary>
-        /// <param name="buiShukeiYoko">帳簿データ</param>
-        /// <returns>検索結果</returns>
-        private async Task<IEnumerable<UdtBuiShukeiYokoPrintInf>> getBuiShukeihyoYokoInf(WsBuiShukeiHyoYoko buiShukeiYoko)
-        {
-            using (var selPageData = new SelectProcessAccess())
-            {
-                UdtBuiShukeiYokoPrintInf[] result = await selPageData.GetBuiShukeiYokoPrintChohyo(buiShukeiYoko);
-
-                return await Task.FromResult(result);
-
-            }
-        }
-
         #endregion
 
         #region 仕上リスト規格名称を取得する
-        /// <summary>
-        /// 仕上リスト規格名称を取得する
-        /// </summary>
-        /// <param name="bukenBase">WsQueryBukenBase</param>
-        /// <returns></returns>
-        private async Task<IEnumerable<UdtShiageListKikakuInf>> getShiageListKikakuInf(WsQueryBukenBase bukenBase)
-        {
-            List<UdtShiageListKikakuInf> shiageListKikakuInf = new List<UdtShiageListKikakuInf>();
-
-            using (var page = new SelectMasterPageAccess())
-            {
-                shiageListKikakuInf = (await page.GetShiageListKikakuExcelCreator(bukenBase)).ToList();
-            }
-
-            return await Task.FromResult(shiageListKikakuInf);
-        }
         #endregion 仕上リスト規格名称を取得する
 
         #region バイトカウント関数

@@ -68,7 +68,7 @@ namespace K_FN_CLIENT.View
             chohyoNm = (from item in inf where item.HANYO_MEISHO_KBN == 4 select item.HANYO_NM).First();
             this.currentChohyoNm = chohyoNm;
             // 部位別集計表オプションの取得
-            if (await getBuiShukeiOption() == false)
+            if (await ReadOption() == false)
             {
                 MessageBox.Show(owner, Message.EP010_008, chohyoNm, MessageBoxButton.OK, MessageBoxImage.Exclamation);
                 chohyoOutInf.ResultFlg = RESULT_KBN.ERROR;
@@ -110,7 +110,7 @@ namespace K_FN_CLIENT.View
             }
 
             // 表示されている単価種類の品目仕上リスト規格情報
-            shiageListKikakuInfMoto = await this.getShiageListKikakuInf(bukenBase);
+            shiageListKikakuInfMoto = await this.ReadShiageKikakuPrintListAsync(bukenBase);
             if (shiageListKikakuInfMoto == null)
             {
                 MessageBox.Show(owner, Message.EP010_007, chohyoNm, MessageBoxButton.OK, MessageBoxImage.Exclamation);
@@ -121,7 +121,7 @@ namespace K_FN_CLIENT.View
             if (hikakuFlg == true)
             {
                 // データ比較するとき
-                shiageListKikakuInfSaki = await this.getShiageListKikakuInf(chohyoOutInf.BuiBetsuBukenDB);
+                shiageListKikakuInfSaki = await this.ReadShiageKikakuPrintListAsync(chohyoOutInf.BuiBetsuBukenDB);
                 if (shiageListKikakuInfSaki == null)
                 {
                     MessageBox.Show(owner, Message.EP010_007, chohyoNm, MessageBoxButton.OK, MessageBoxImage.Exclamation);
@@ -246,7 +246,7 @@ namespace K_FN_CLIENT.View
                     udtBuiShukeiYoko1.HikakuSakiInf.PrintInf = printInf;
                 }
 
-                IEnumerable<UdtBuiShukeiYokoPrintInf> list = await this.getBuiShukeihyoYokoInf(udtBuiShukeiYoko1);
+                IEnumerable<UdtBuiShukeiYokoPrintInf> list = await this.ReadBuiShukeiYokoListAsync(udtBuiShukeiYoko1);
                 if (list == null)
                 {
                     MessageBox.Show(owner, Message.EP010_005, chohyoNm, MessageBoxButton.OK, MessageBoxImage.Exclamation);
@@ -325,7 +325,7 @@ namespace K_FN_CLIENT.View
                 if (lopCount == 1 && (chohyoOutInf.ResultFlg != RESULT_KBN.EOF || chohyoOutInf.ResultFlg == null))
                 {
                     // シートコピー
-                    await this.sheetCopy(true, false);
+                    await this.preparationPrintTate(true, false);
                 }
 
                 // 内訳集計対象行数
@@ -340,7 +340,7 @@ namespace K_FN_CLIENT.View
                 this.PrintProgress = new Z670_001_PrintProgress();
                 this.PrintProgress.Configure(owner, totalCount, this.chohyoNm, null, this.progressCancelProcess, this.progressSuspendResume, Message.QP010_055, null);
                 this.PrintProgress.Show();
-                bool outputResult = await Task.Run(() => output(), this.tokenSource.Token).ConfigureAwait(true);
+                bool outputResult = await Task.Run(() => PrintProc(), this.tokenSource.Token).ConfigureAwait(true);
                 if (!outputResult)
                 {
                     return false;

@@ -29,9 +29,9 @@ namespace K_FN_CLIENT.View
                 if (!await outputHeaderInf(false)) {
                     return false;
                 }
-                while (yokoEndFlg != ViewEnum.RRINT_END_FLG.End || tateEndFlg != ViewEnum.RRINT_END_FLG2.End) {
+                while (yokoEndFlg != ViewEnum.RRINT_END_FLG.END || tateEndFlg != ViewEnum.RRINT_END_FLG2.END) {
                     // 明細出力処理
-                    if (!await outputDetailInf()) {
+                    if (!await outputTateDetail()) {
                         break;
                     }
                     if (tokenSource != null && tokenSource.IsCancellationRequested) {

@@ -385,7 +385,7 @@ namespace K_FN_CLIENT.View
                 if (this.typeBetsuFlg == false && this.detailCnt >= this.detailMaxRow || this.typeBetsuFlg == true && this.detailCnt >= this.detailMaxRow - 1)
                 {
                     this.newPageFlg = true;
-                    if (!await this.sheetCopy(false, true))
+                    if (!await this.preparationPrintTate(false, true))
                     {
                         return false;
                     }
@@ -469,7 +469,7 @@ namespace K_FN_CLIENT.View
                 if (this.detailCnt >= this.detailMaxRow)
                 {
                     this.newPageFlg = true;
-                    if (!await this.sheetCopy(false, false))
+                    if (!await this.preparationPrintTate(false, false))
                     {
                         return false;
                     }
@@ -611,7 +611,7 @@ namespace K_FN_CLIENT.View
             // 改ページ
             if (!(this.yokoEndFlg == ViewEnum.RRINT_END_FLG.END && this.tateEndFlg == ViewEnum.RRINT_END_FLG2.PRINT_END) && this.detailCnt > this.detailMaxRow)
             {
-                if (!await this.sheetCopy(false, false))
+                if (!await this.preparationPrintTate(false, false))
                 {
                     return false;
                 }

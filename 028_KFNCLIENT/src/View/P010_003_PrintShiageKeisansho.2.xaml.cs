@@ -410,7 +410,7 @@ namespace K_FN_CLIENT.View
         /// <param name="row_e">範囲の行終了</param>
         /// <param name="pos">罫線の位置</param>
         /// <param name="style">罫線のスタイル</param>
-        private void setBorder(int column_s, int row_s, int column_e, int row_e, BORDER_POS pos, JalvoRia.ExcelCreator.BorderStyle style)
+        private void setBorder(int column_s, int row_s, int column_e, int row_e, BORDER_POS pos, JalvoRia.ExcelCreator.BorderStyle style = JalvoRia.ExcelCreator.BorderStyle.Thin)
         {
             // テンプレートを複数ブロック使用している場合は、セルの行を調整
             int cellRow_s = getOutRow(row_s);

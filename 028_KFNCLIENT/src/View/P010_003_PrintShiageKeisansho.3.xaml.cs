@@ -40,8 +40,7 @@ namespace K_FN_CLIENT.View
             {
                 Application.Current.Dispatcher.Invoke(() =>
                 {
-                    KMessageBox.ShowError(
-                         string.Format(KMessages.E11_000001, KDElement.lblShiageKeisansho));
+                    MessageBox.Show(this.ownerWindow, Resource.Message.EP010_008, this.printLabelTitle, MessageBoxButton.OK, MessageBoxImage.Exclamation);
                 });
                 this.ChohyoOutInf.ResultFlg = RESULT_KBN.Exception;
                 return false;
@@ -67,8 +66,7 @@ namespace K_FN_CLIENT.View
                     {
                         Application.Current.Dispatcher.Invoke(() =>
                         {
-                            KMessageBox.ShowError(
-                                 string.Format(KMessages.E11_000001, KDElement.lblShiageKeisansho));
+                            MessageBox.Show(this.ownerWindow, Resource.Message.EP010_008, this.printLabelTitle, MessageBoxButton.OK, MessageBoxImage.Exclamation);
                         });
                         this.ChohyoOutInf.ResultFlg = RESULT_KBN.Exception;
                         return false;
@@ -97,8 +95,7 @@ namespace K_FN_CLIENT.View
                 {
                     Application.Current.Dispatcher.Invoke(() =>
                     {
-                        KMessageBox.ShowError(
-                             string.Format(KMessages.E11_000001, KDElement.lblShiageKeisansho));
+                        MessageBox.Show(this.ownerWindow, Resource.Message.EP010_008, this.printLabelTitle, MessageBoxButton.OK, MessageBoxImage.Exclamation);
                     });
                     this.ChohyoOutInf.ResultFlg = RESULT_KBN.Exception;
                     return false;
@@ -125,8 +122,7 @@ namespace K_FN_CLIENT.View
                 {
                     Application.Current.Dispatcher.Invoke(() =>
                     {
-                        KMessageBox.ShowError(
-                             string.Format(KMessages.E11_000001, KDElement.lblShiageKeisansho));
+                        MessageBox.Show(this.ownerWindow, Resource.Message.EP010_008, this.printLabelTitle, MessageBoxButton.OK, MessageBoxImage.Exclamation);
                     });
                     this.ChohyoOutInf.ResultFlg = RESULT_KBN.Exception;
                     return false;
@@ -153,8 +149,7 @@ namespace K_FN_CLIENT.View
                 {
                     Application.Current.Dispatcher.Invoke(() =>
                     {
-                        KMessageBox.ShowError(
-                             string.Format(KMessages.E11_000001, KDElement.lblShiageKeisansho));
+                        MessageBox.Show(this.ownerWindow, Resource.Message.EP010_008, this.printLabelTitle, MessageBoxButton.OK, MessageBoxImage.Exclamation);
                     });
                     this.ChohyoOutInf.ResultFlg = RESULT_KBN.Exception;
                     return false;
@@ -181,8 +176,7 @@ namespace K_FN_CLIENT.View
                 {
                     Application.Current.Dispatcher.Invoke(() =>
                     {
-                        KMessageBox.ShowError(
-                             string.Format(KMessages.E11_000001, KDElement.lblShiageKeisansho));
+                        MessageBox.Show(this.ownerWindow, Resource.Message.EP010_008, this.printLabelTitle, MessageBoxButton.OK, MessageBoxImage.Exclamation);
                     });
                     this.ChohyoOutInf.ResultFlg = RESULT_KBN.Exception;
                     return false;
@@ -209,8 +203,7 @@ namespace K_FN_CLIENT.View
                 {
                     Application.Current.Dispatcher.Invoke(() =>
                     {
-                        KMessageBox.ShowError(
-                             string.Format(KMessages.E11_000001, KDElement.lblShiageKeisansho));
+                        MessageBox.Show(this.ownerWindow, Resource.Message.EP010_008, this.printLabelTitle, MessageBoxButton.OK, MessageBoxImage.Exclamation);
                     });
                     this.ChohyoOutInf.ResultFlg = RESULT_KBN.Exception;
                     return false;

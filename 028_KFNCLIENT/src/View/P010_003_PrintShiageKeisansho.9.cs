@@ -34,40 +34,40 @@ namespace K_FN_CLIENT.View
                     {
                         return isShoriEnd.Value;
                     }
-                    isShoriEnd = await this.getShiageKeisanMeisaiInf();
+                    isShoriEnd = await this.GetShiageKeisanMeisaiInf();
                     if (isShoriEnd.HasValue)
                     {
                         return isShoriEnd.Value;
                     }
-                    isShoriEnd = await this.getShotZahyoInf();
+                    isShoriEnd = await this.GetShotZahyoInf();
                     if (isShoriEnd.HasValue)
                     {
                         return isShoriEnd.Value;
                     }
-                    isShoriEnd = await this.getShotInf();
+                    isShoriEnd = await this.GetShotInf();
                     if (isShoriEnd.HasValue)
                     {
                         return isShoriEnd.Value;
                     }
-                    isShoriEnd = await this.getShotKonkyoInf();
+                    isShoriEnd = await this.GetShotKonkyoInf();
                     if (isShoriEnd.HasValue)
                     {
                         return isShoriEnd.Value;
                     }
-                    isShoriEnd = await this.getShiageKeisanHashiraKataInf();
+                    isShoriEnd = await this.GetHashiraKataInf();
                     if (isShoriEnd.HasValue)
                     {
                         return isShoriEnd.Value;
                     }
-                    isShoriEnd = await this.getMemoryBukenInf();
+                    isShoriEnd = await this.GetMemoryBukenInf();
                     if (isShoriEnd.HasValue)
                     {
                         return isShoriEnd.Value;
                     }
-                    isShoriEnd = await this.getShiageListKikaku();
+                    isShoriEnd = await this.shiageKeisanShoIchiranSearch();
 
                     OUTPUT_REPORT_RESULT result = this.excelOutput();
-                    if (result != OUTPUT_REPORT_RESULT.OK)
+                    if (result != OUTPUT_REPORT_RESULT.SUCCESS)
                     {
                         this.outputResultErrorMes(result);
                         return false;
@@ -104,6 +104,24 @@ namespace K_FN_CLIENT.View
                     this.tokenSource = null;
                 }
             }
+        }
+
+        /// <summary>
+        /// 仕上計算書の部屋情報を取得する
+        /// </summary>
+        /// <returns>FALSE：取得失敗、NULL：取得成功</returns>
+        private async Task<bool?> getShiageKeisanHeyaInf()
+        {
+            HttpResponseMessage response = await KHttpClient.Instance.SendAbsoluteRequestAsync("P010_PrintCsv.svc/GetShiageKeisanHeyaInf", this.printTypeBetsuFlgInf);
+            string status = ServiceUtility.GetStatus(response);
+            if (status.ToEnum<ServiceStatusConstant.P010_PRINT_CSV_GET_SHIAGE_KEISAN_HEYA_INF>() != ServiceStatusConstant.P010_PRINT_CSV_GET_SHIAGE_KEISAN_HEYA_INF.Normal)
+            {
+                MessageBox.Show(this.ownerWindow, Resource.Message.EP010_008, this.printLabelTitle, MessageBoxButton.OK, MessageBoxImage.Exclamation);
+                this.ChohyoOutInf.ResultFlg = SOLREMEX.ViewEnum.RESULT_KBN.ERROR;
+                return false;
+            }
+            this.keisanHeyaInf = ServiceUtility.GetResponseObject<IEnumerable<UdtShiageKeisanHeyaInf>>(response);
+            return null;
         }
 
         private async Task<bool?> getShiageKeisanHeyaSu()

@@ -59,21 +59,17 @@ namespace K_FN_CLIENT.View
                 this.printDate = this.chohyoOutInf.Hizuke;
             }
 
-            //仕上情報を取得
-            getShiageInfo();
-
             //別フラグを引っ張ってくる
             this.typeBetsuFlg = this.chohyoOutInf.PrintType == null ? false : (bool)this.chohyoOutInf.PrintType;
 
             //汎用名称から帳票の名称を取得する
             var HANYO_NM = await HanyoMeishoUtility.Instance.GetPrintNm();
-            this.chohyoNm = HANYO_NM.Where(p => p.BUN_KBN == BUN_KBN_S
-                                             && p.BUN_KBN_CD == BUN_KBN_E)
+            this.chohyoNm = HANYO_NM.Where(p => p.HANYO_MEISHO_KBN == 8)
                                              .Select(p => p.HANYO_NM).First();
             this.brimenixTypeFlg = this.chohyoOutInf.TateguShukeiiBrimenixTypeShiji == true ? true : false;
 
             //帳票のオプション情報を取得する。
-            if (!await getCalcOptionInf())
+            if (!await GetCoptDataAsync())
             {
                 this.chohyoOutInf.ResultFlg = RESULT_KBN.RESULT_NG;
 
@@ -83,7 +79,7 @@ namespace K_FN_CLIENT.View
             }
 
             //建具単位情報を取得する
-            if (!await getTaniInf())
+            if (!await GetMstTaniDataAsync())
             {
                 this.chohyoOutInf.ResultFlg = RESULT_KBN.RESULT_NG;
 
@@ -93,7 +89,7 @@ namespace K_FN_CLIENT.View
             }
 
             //概要3区分情報を取得する
-            if (!await getGaiyo3Type())
+            if (!await GetGaiyo3TypeDataAsync())
             {
                 this.chohyoOutInf.ResultFlg = RESULT_KBN.RESULT_NG;
 
@@ -103,7 +99,7 @@ namespace K_FN_CLIENT.View
             }
 
             //階構成情報を取得する
-            if (!await getBrimenixKoseiInf())
+            if (!await GetBrimenixKoseiDataAsync())
             {
                 this.chohyoOutInf.ResultFlg = RESULT_KBN.RESULT_NG;
 
@@ -113,7 +109,7 @@ namespace K_FN_CLIENT.View
             }
 
             //内外の名称を取得する
-            if (!await getMstNaigaiNm())
+            if (!await GetNaigaiNmDataAsync())
             {
                 this.chohyoOutInf.ResultFlg = RESULT_KBN.RESULT_NG;
 
@@ -123,7 +119,7 @@ namespace K_FN_CLIENT.View
             }
 
             //仕上区分名称を取得する
-            if (!await getShiageKbnNm())
+            if (!await GetShiageKbnNmDataAsync())
             {
                 this.chohyoOutInf.ResultFlg = RESULT_KBN.RESULT_NG;
 
@@ -208,7 +204,7 @@ namespace K_FN_CLIENT.View
                 bool outDetailRet = true;
                 await Task.Run(() =>
                 {
-                    outDetailRet = outputChohyo();
+                    outDetailRet = outTateguShukei();
                 }, this.tokenSource.Token).ConfigureAwait(true);
 
                 //出力処理中にユーザーにより中止が選択された場合はここで終了

@@ -1270,16 +1270,16 @@ namespace K_FN_CLIENT.View
             switch (chohyoOutInf.PagePosition)
             {
                 // 右上(デフォルト)
-                case (int)DOBJ_CHOHYO_OUTPUT_INF.PageNumberPosition.RightUpper:
+                case (int)DobjChohyoOutputInf.PageNumberPosition.RightUpper:
                     excelCreator.Pos(pageRightUpColumnPos, pageRightUpRowPos).Str = pageString;
                     break;
                 // 下段中央
-                case (int)DOBJ_CHOHYO_OUTPUT_INF.PageNumberPosition.BottomCenter:
+                case (int)DobjChohyoOutputInf.PageNumberPosition.BottomCenter:
                     excelCreator.Pos(pageDownColumnPos, pageDownRowPos).Str = pageString;
                     excelCreator.Pos(pageDownColumnPos, pageDownRowPos).Attr.HorizontalAlignment = HorizontalAlignment.CENTER;
                     break;
                 // 下段右寄り
-                case (int)DOBJ_CHOHYO_OUTPUT_INF.PageNumberPosition.BottomRight:
+                case (int)DobjChohyoOutputInf.PageNumberPosition.BottomRight:
                     excelCreator.Pos(pageDownColumnPos, pageDownRowPos).Str = pageString;
                     excelCreator.Pos(pageDownColumnPos, pageDownRowPos).Attr.HorizontalAlignment = HorizontalAlignment.RIGHT;
                     break;

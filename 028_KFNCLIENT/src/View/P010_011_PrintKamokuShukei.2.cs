@@ -132,7 +132,7 @@ namespace K_FN_CLIENT.View
         /// <param name="useSeqNo">順序なし付加企画を通常の順序で連番を用いて判定する場合は true</param>
         /// <param name="chkKikaku">順序なし付加企画を判定する場合は true</param>
         /// <returns>判定結果：true（変化なし）/false（変化あり)</returns>
-        private bool isNoChangeFromPrevValue(UdtKamokuBetsuShukeiPrintInf info, bool useSeqNo, bool chkKikaku)
+        private bool isNoChangeFromPrevValue(UdtKamokuBetsuShukeiPrintInf info, bool useSeqNo, bool chkKikaku = false)
         {
             if (prevShiageKubun == info.SHIAGE_KBN &&
                 prevNaigaiKubun == info.NAIGAI_KBN &&

@@ -384,14 +384,14 @@ namespace K_FN_CLIENT.View
 
             if (buiKamokuShukeiInfo != null && buiKamokuShukeiTypeInfo != null)
             {
-                return string.Format("{0}P{1}-{2}　P{3}-{4}", Print.PRT_LBL_UCHI_KBN, buiKamokuShukeiInfo.PageNo, buiKamokuShukeiInfo.ColumnPos, buiKamokuShukeiTypeInfo.PageNo, buiKamokuShukeiTypeInfo.ColumnPos);
+                return string.Format("{0}P{1}-{2}　P{3}-{4}", Resource.Print.PRT_LBL_UCHI_KBN, buiKamokuShukeiInfo.PageNo, buiKamokuShukeiInfo.ColumnPos, buiKamokuShukeiTypeInfo.PageNo, buiKamokuShukeiTypeInfo.ColumnPos);
             }
 
             Func<DObjBuiKamokuShukeiInf, string> getByUchiKbn = delegate(DObjBuiKamokuShukeiInf info)
             {
                 string naigai1 = substring(info.Naigai, 0, 8);
                 string naigai2 = substring(info.Naigai, 9, 4);
-                return string.Format("{0}{1} {2}{3} {4}{5}", naigai1, naigai2, info.PageNo, Print.PRT_LBL_PAGE, info.ColumnPos, Print.PRT_LBL_RETSU_ME);
+                return string.Format("{0}{1} {2}{3} {4}{5}", naigai1, naigai2, info.PageNo, Resource.Print.PRT_LBL_PAGE, info.ColumnPos, Resource.Print.PRT_LBL_RETSU_ME);
             };
 
             if (buiKamokuShukeiInfo != null)

@@ -278,7 +278,7 @@ namespace K_FN_CLIENT.View
             // 数量
             if (compareFlag)
             {
-                if (processMode == PROCESS_MODE.SRC_SERACH)
+                if (processMode == PROCESS_MODE.SRC_ALIVED)
                 {
                     switch (compareState)
                     {
@@ -377,7 +377,7 @@ namespace K_FN_CLIENT.View
             }
             if (ChohyoOutInf.KamokuShukeiSuryo == 2) //数量
             {
-                hencho = current.HENKAN_KEISU_2;
+                hencho = current.HENKAN_KEISU_2 == null ? (decimal?)null : Convert.ToDecimal(current.HENKAN_KEISU_2);
             }
             if (hencho.GetValueOrDefault(0) != 0)
             {
@@ -399,7 +399,7 @@ namespace K_FN_CLIENT.View
                     }
                     if (ChohyoOutInf.KamokuShukeiSuryo == 2) //数量
                     {
-                        biko = makeBikoBySuAndKeisu(true, current.BIKO, current.SU_2, current.HENKAN_KEISU_2);
+                        biko = makeBikoBySuAndKeisu(true, current.BIKO, current.SU_2, current.HENKAN_KEISU_2 == null ? (decimal?)null : Convert.ToDecimal(current.HENKAN_KEISU_2));
                     }
                     break;
                 case 2: //集計条件
@@ -412,7 +412,7 @@ namespace K_FN_CLIENT.View
                     }
                     if (ChohyoOutInf.KamokuShukeiSuryo == 2) //数量
                     {
-                        biko = makeBikoBySuAndKeisu(false, null, current.SU_2, current.HENKAN_KEISU_2);
+                        biko = makeBikoBySuAndKeisu(false, null, current.SU_2, current.HENKAN_KEISU_2 == null ? (decimal?)null : Convert.ToDecimal(current.HENKAN_KEISU_2));
                     }
                     break;
             }

@@ -173,11 +173,7 @@ namespace K_FN_CLIENT.View
         async Task<WsKamokuBetsuOption> getKamokuBetsuOption(WsQueryBukenBase request)
         {
             //非同期で取得を開始し完了を待つ
-            var wsKamokuBetsuOption = new WsKamokuBetsuOption();
-            ExecFuncKamokuBetsuOption(request, wsKamokuBetsuOption);
-            await MyWaitingTask();
-
-            return wsKamokuBetsuOption;
+            return await wsGetKamokuBetsuOptionAsync(request);
         }
 
         /// <summary>
@@ -187,9 +183,7 @@ namespace K_FN_CLIENT.View
         /// <returns></returns>
         async Task<IEnumerable<UdtKamokuKagamiInf>> getKamokuKagami(WsQueryBukenBase request)
         {
-            var list = new List<UdtKamokuKagamiInf>();
-            await ExecFuncKamokuKagami(request, list);
-            return list;
+            return await wsGetKamokuKagamiAsync(request);
         }
 
         /// <summary>
@@ -199,10 +193,7 @@ namespace K_FN_CLIENT.View
         /// <returns></returns>
         async Task<IEnumerable<UdtKamokuBetsuShukeiPrintInf>> getKamokuBetsuShukei(WsQueryBukenBase request)
         {
-            var list = new List<UdtKamokuBetsuShukeiPrintInf>();
-            await ExecFuncKamokuBetsuShukei(makeKamokuBetsuShukeiHyoRequest(request), list);
-
-            return list;
+            return await wsGetKamokuBetsuShukeiAsync(request);
         }
 
         /// <summary>
@@ -212,10 +203,7 @@ namespace K_FN_CLIENT.View
         /// <returns></returns>
         async Task<IEnumerable<UdtKamokuBrimenixKagamiInf>> getKamokuBrimenixKagami(WsQueryBukenBase request)
         {
-            var list = new List<UdtKamokuBrimenixKagamiInf>();
-            await ExecFuncKamokuBrimenixKagami(request, list);
-
-            return list;
+            return await wsGetKamokuBrimenixKagamiAsync(request);
         }
 
         /// <summary>
@@ -225,10 +213,7 @@ namespace K_FN_CLIENT.View
         /// <returns></returns>
         async Task<IEnumerable<UdtKamokuBetsuShukeiPrintInf>> getBrimenixKamokuBetsuShukei(WsQueryBukenBase request)
         {
-            var list = new List<UdtKamokuBetsuShukeiPrintInf>();
-            await ExecFuncBrimenixKamokuBetsuShukei(makeKamokuBetsuShukeiHyoRequest(request), list);
-
-            return list;
+            return await wsGetBrimenixKamokuBetsuShukeiAsync(request);
         }
 
         /// <summary>

@@ -31,6 +31,8 @@ namespace K_FN_CLIENT.View
             HAS_ONLY_SRC,
             /// <summary>先値のみ</summary>
             HAS_ONLY_DST,
+            /// <summary>比較なし</summary>
+            NONE,
         }
 
         /// <summary>処理モード</summary>
@@ -59,7 +61,9 @@ namespace K_FN_CLIENT.View
             /// <summary>６：場所名称行</summary>
             BASHO,
             /// <summary>７：仕上区分</summary>
-            SHIAGE_KUBUN
+            SHIAGE_KUBUN,
+            /// <summary>未設定</summary>
+            NONE = -1
         }
 
         #region WebService

@@ -31,7 +31,7 @@ namespace K_FN_CLIENT.View
         private bool hasBashoMeisho { get; set; } = false;
         private ROW_CONTROL_TYPE nextRowType { get; set; } = ROW_CONTROL_TYPE.NONE;
         private COMPARE_STATE compareState { get; set; } = COMPARE_STATE.NONE;
-        private PROCESS_MODE processMode { get; set; } = PROCESS_MODE.SOURCE;
+        private PROCESS_MODE processMode { get; set; } = PROCESS_MODE.SRC_ALIVED;
 
         private int? saveShukeiCode1 { get; set; }
         private int? saveShukeiCode2 { get; set; }
@@ -128,7 +128,7 @@ namespace K_FN_CLIENT.View
             {
                 switch (processMode)
                 {
-                    case PROCESS_MODE.SOURCE:
+                    case PROCESS_MODE.SRC_ALIVED:
                         return kamokuBetsuShukeiListSrc;
                     default:
                         return kamokuBetsuShukeiListDstQueried;
@@ -147,7 +147,7 @@ namespace K_FN_CLIENT.View
                 UdtKamokuBetsuShukeiPrintInf result;
                 switch (processMode)
                 {
-                    case PROCESS_MODE.SOURCE:
+                    case PROCESS_MODE.SRC_ALIVED:
                         result = kamokuBetsuShukeiSrcReader.Current;
                         break;
                     default:
@@ -232,14 +232,7 @@ namespace K_FN_CLIENT.View
         /// <returns></returns>
         internal async Task<bool> Print(KAMOKU_SHUKEI_PROGRAM_KBN programKubun, Window owner)
         {
-            return await base.Print
-            (
-                programKubun,
-                owner,
-                P010_011_KagamiSeteiInput.KAGAMI_KUBUN.KAMOKU_SHUKEI,
-                REPORT_PDF_NAME.KAMOKU_SHUKEI_KICHO,
-                REPORT_SIZE.A4_TATE
-            );
+            return await this.atPrintDataOutput(owner, programKubun);
         }
 
         /// <summary>

@@ -533,9 +533,9 @@ namespace K_FN_CLIENT.View {
 
             if ((henkanKeisu ?? 0) != 0) {
                 StringBuilder sB = new StringBuilder();
-                sB.Append(string.Format("{0:#######0.000}", CommonUtility.EffectiveDigit(su, 3, CommonUtility.EFFECTIVE_TYPE.AUTO_SHOSU)).PadLeft(12).Substring(0, 12));
+                sB.Append(string.Format("{0:#######0.000}", CommonUtility.EffectiveDigit(su, 3, CommonUtility.EFFECTIVE_TYPE.ROUND)).PadLeft(12).Substring(0, 12));
                 sB.Append(Print.PRT_LBL_KAKERU);
-                sB.Append(string.Format("{0:##0.000}", CommonUtility.EffectiveDigit(henkanKeisu, 3, CommonUtility.EFFECTIVE_TYPE.AUTO_SHOSU)).PadLeft(7).Substring(0, 7));
+                sB.Append(string.Format("{0:##0.000}", CommonUtility.EffectiveDigit(henkanKeisu, 3, CommonUtility.EFFECTIVE_TYPE.ROUND)).PadLeft(7).Substring(0, 7));
                 return sB.ToString();
             }
             return null;

@@ -20,7 +20,7 @@ namespace K_FN_CLIENT.View
         /// <returns>処理成功の有無</returns>
         public async System.Threading.Tasks.Task<bool> print(System.Windows.Window owner)
         {
-            return await this.Print(ViewEnum.KAMOKU_SHUKEI_PROGRAM_KBN.BrimenixKamoku, owner);
+            return await this.Print(ViewEnum.KAMOKU_SHUKEI_PROGRAM_KBN.KAMOKU_BRIMENIX_SHUKEI, owner);
         }
 
         #endregion

@@ -381,7 +381,7 @@ namespace K_FN_CLIENT.View
                 }
                 if (!isFirstIndex)
                 {
-                    this.rowCounter = MAX_ROW + 1;
+                    this.rowCounter = MEISAI_ROW_COUNT + 1;
                 }
                 isFirstIndex = false;
 
@@ -904,7 +904,7 @@ namespace K_FN_CLIENT.View
             this.suryo1 = 0M;
 
             // 空白か明細の行をセット
-            if (this.rowCounter != this.MAX_ROW)
+            if (this.rowCounter != MEISAI_ROW_COUNT)
             {
                 this.isBlankRow = true;
             }
@@ -988,7 +988,7 @@ namespace K_FN_CLIENT.View
                 return false;
             }
             // ページの一番下かつ次の行が集計以外の場合には空行に
-            if (this.rowCounter == MAX_ROW)
+            if (this.rowCounter == MEISAI_ROW_COUNT)
             {
                 if (this.nextRowType != ROW_CONTROL_TYPE.SHOKEI)
                 {
@@ -1021,7 +1021,7 @@ namespace K_FN_CLIENT.View
                 }
                 // 次の行が場所名の行で今の行が最終行の手前ならば、
                 // 現在のページの最終行は空行にして場所名行を次のページに持っていく
-                if (this.rowCounter == (this.MAX_ROW - 1) && rowType == ROW_CONTROL_TYPE.BASHO)
+                if (this.rowCounter == (MEISAI_ROW_COUNT - 1) && rowType == ROW_CONTROL_TYPE.BASHO)
                 {
                     this.nextRowType = rowType;
                     rowType = ROW_CONTROL_TYPE.BLANK;
@@ -1058,7 +1058,7 @@ namespace K_FN_CLIENT.View
                     }
                     break;
             }
-            if (this.rowCounter == this.MAX_ROW)
+            if (this.rowCounter == MEISAI_ROW_COUNT)
             {
                 // 最終行ならば
                 if (this.isEof)

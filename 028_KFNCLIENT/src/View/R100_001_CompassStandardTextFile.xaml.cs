@@ -176,8 +176,8 @@ namespace K_FN_CLIENT.View
         /// 画面表示
         /// </summary>
         /// <param name="owner">親画面</param>
-        /// <param name="buken">物件情報</param>
-        public static async void Execute(Window owner, UdtBukenKanri buken)
+        /// <param name="buken">物件情報（null：出力設定のみ）</param>
+        public static async void Execute(Window owner, UdtBukenKanri buken = null)
         {
             // 物件ロック処理を呼出す
             if (!await callHaiaControl(FnCommonConstant.LOCK_KBN.UPDATE_LOCK, buken))
@@ -1239,13 +1239,13 @@ namespace K_FN_CLIENT.View
 
             switch (excusionStatus.Status)
             {
-                case FnCommonConstant.EXCUSION_STATUS_KBN.BUKEN_IN_USE:
+                case (int)FnCommonConstant.EXCUSION_STATUS_KBN.BUKEN_IN_USE:
                     message = string.Format(Message.IZ999_009, excusionStatus.UserName);
                     break;
-                case FnCommonConstant.EXCUSION_STATUS_KBN.BUKEN_MODOSHI_IN_USE:
+                case (int)FnCommonConstant.EXCUSION_STATUS_KBN.BUKEN_MODOSHI_IN_USE:
                     message = string.Format(Message.IZ999_010, excusionStatus.UserName);
                     break;
-                case FnCommonConstant.EXCUSION_STATUS_KBN.OTHERS:
+                case (int)FnCommonConstant.EXCUSION_STATUS_KBN.OTHERS:
                     message = lockKbn == FnCommonConstant.LOCK_KBN.UPDATE_LOCK ? Message.EZ999_015 : Message.EZ999_016;
                     image = MessageBoxImage.Exclamation;
                     break;

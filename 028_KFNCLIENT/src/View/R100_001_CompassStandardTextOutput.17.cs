@@ -1,8 +1,8 @@
 /*
  * Exports aggregated breakdown rows to a text file, or only builds the per-building, per-room
- * totals for the caller. CompassDataOutput loads data, picks aggregation routines from
+ * totals for the caller. CompassExport loads data, picks aggregation routines from
  * DataOutputType, then writes a header and the sorted rows through outputMain.
- * CompassShiageDataOutput loads data and builds only the building and room aggregation, storing it
+ * CompassExportForBuiHeyaShukeiList loads data and builds only the building and room aggregation, storing it
  * in BuiHeyaBetsuShukeiData without writing any file. Both methods first store owner and
  * vmCompassExport, then reset the dictionary, the lists and the two 13-slot counter arrays that
  * the routines fill, so every call starts from fresh state. A loading error is shown at once; an
@@ -55,7 +55,7 @@ namespace K_FN_CLIENT.View
         /// <param name="owner">親ウィンドウ</param>
         /// <param name="compassExport">会社用データ（所属会社用・ビューア用）情報</param>
         /// <returns>false:エラー、true:正常終了</returns>
-        public async System.Threading.Tasks.Task<bool> CompassDataOutput(
+        public async System.Threading.Tasks.Task<bool> CompassExport(
             R100_001_CompassStandardTextFile owner
             , VmCompassExportInf compassExport)
         {
@@ -233,11 +233,11 @@ namespace K_FN_CLIENT.View
         /// <param name="owner">親ウィンドウ</param>
         /// <param name="compassExport">会社用データ（所属会社用・ビューア用）情報</param>
         /// <returns>false:エラー、true:正常終了</returns>
-        public async System.Threading.Tasks.Task<bool> CompassShiageDataOutput(
+        public async System.Threading.Tasks.Task<bool> CompassExportForBuiHeyaShukeiList(
             Window owner
             , VmCompassExportInf compassExport)
         {
-            // Same setup as CompassDataOutput, except that owner can be any Window here.
+            // Same setup as CompassExport, except that owner can be any Window here.
             this.owner = owner;
             this.vmCompassExport = compassExport;
 
@@ -300,7 +300,7 @@ namespace K_FN_CLIENT.View
             // チェック結果判定が失敗の場合
             if (!checkResult)
             {
-                // The same message choice as in CompassDataOutput: isMaxOver selects ER100_020
+                // The same message choice as in CompassExport: isMaxOver selects ER100_020
                 // over ER100_015.
                 System.Windows.MessageBox.Show(this.owner, this.isMaxOver ? Resource.Message.ER100_020 : Resource.Message.ER100_015, this.owner.Title, MessageBoxButton.OK, MessageBoxImage.Exclamation);   // Q00001
             }

@@ -9,7 +9,7 @@ using System.IO;
 
 namespace K_FN_CLIENT.View {
     public partial class R100_001_CompassStandardTextOutput {
-        private async Task<bool> standardTextOutputAsync() {
+        private async Task<bool> outputMainBuibetsuHeyabetsu() {
             var encoding = Encoding.GetEncoding(Properties.Settings.Default.FILE_ENCODING);
             try
             {

@@ -26,7 +26,7 @@ namespace K_FN_CLIENT.View
         /// 仕上リストを取得し、科目別集計データから内訳明細を作成します
         /// </summary>
         /// <returns>処理結果コード true:正常終了　false:異常終了</returns>
-        private async Task<bool> DalInformationCommnon()
+        private async Task<bool> makeKamokubetsuShukeiMeisai()
         {
             // 内訳キー作成処理
             Func<StringBuilder, UdtKamokuBetsuShukeiInf, StringBuilder> createUchiwakeKey = (sb, ks) =>

@@ -50,12 +50,12 @@ namespace K_FN_CLIENT.View
         /// <param name="landania">広域区分</param>
         /// <param name="naigai">内外区分</param>
         /// <param name="categoryKbn">カテゴリー区分</param>
-        private IList<VmCodeNamePair<int?, string>> makeHeyaNmList(LANDANIA_KBN landania, NAIGAI_KBN? naigai, int categoryKbn, int daibuiKbn, bool isDaibuiCondition, TYPE_FLAG typeFlag, string typeCd)
+        private IList<VmCodeNamePair<int?, string>> makeHeyaNmList(LANDANIA_KBN landania, NAIGAI_KBN? naigai, int categoryKbn, int daibuiKbn, bool isDaibuiCondition, TYPE_FLAG typeFlag, string typeCd = null)
         {
             IList<VmCodeNamePair<int?, string>> returnList = new List<VmCodeNamePair<int?, string>>();
 
             bool findBrimenix = false;
-            if (typeFlag == TYPE_FLAG.HEYA)
+            if (typeFlag == TYPE_FLAG.HEYA_TYPE)
             {
                 // 内外区分
                 if (naigai != null)
@@ -161,7 +161,7 @@ namespace K_FN_CLIENT.View
                     returnList.Add(new VmCodeNamePair<int?, string>() { Code = item.Key.HEYA_KASHO, Name = name });
                 }
             }
-            else if (typeFlag == TYPE_FLAG.HEYA)
+            else if (typeFlag == TYPE_FLAG.HEYA_TYPE)
             {
                 //階突合がない場合
 

@@ -26,7 +26,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// データ取得
         /// </summary>
-        public async Task<bool> getData()
+        public async Task<bool> makeBuibetsuHeyabetsuMeisai()
         {
             // コーナー別集計表の場合は代表物件のCDを取得
             if (this.shukeiPattern == 0)

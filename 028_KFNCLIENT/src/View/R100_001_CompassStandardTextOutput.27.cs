@@ -76,7 +76,7 @@ namespace K_FN_CLIENT.View
 
         /// <summary>施工区分毎に部位別部屋別明細を作成する</summary>
         /// <returns>処理結果</returns>
-        private async Task<bool> makeBuibetsuHeyabetsuMeisaiShiageKbn()
+        private async Task<bool> makeBuibetsuHeyabetsuShiageKubunMeisai()
         {
             int kaisoLevel = 1;
 

@@ -11,6 +11,7 @@ using PRINELIX.Utility;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
+using UdtKamokuBrimenixKagamiInf = JALNOLIO.DataObject.UserDataType.FN.UdtKamokuBrimenixKagamiInf;
 using SOLREMEX.Utility;
 using static SOLREMEX.Constant.FnCommonConstant;
 using static SOLREMEX.Constant.ServiceStatusConstant;
@@ -26,7 +27,7 @@ namespace K_FN_CLIENT.View
         /// 複合単価表標準ﾃｷｽﾄ出力CSV情報一覧を取得する
         /// </summary>
         /// <returns>処理結果メッセージ</returns>
-        public async Task<string> GetCompassOutputContent()
+        public async Task<string> getData()
         {
             // 単位情報の取得処理
             taniList = await DataLoader.GetTaniInf(wsQuery, true);

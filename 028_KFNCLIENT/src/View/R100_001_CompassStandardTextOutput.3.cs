@@ -400,7 +400,7 @@ namespace K_FN_CLIENT.View
         /// <param name="val"></param>
         /// <param name="rendo">0:連動しない</param>
         /// <param name="isRounding">四捨五入から計算時の端数区分無視する場合はTrue</param>
-        private int prepMarume(ref decimal val, int rendo, bool isRounding)
+        private int prepMarume(ref decimal val, int rendo, bool isRounding = false)
         {
             bool minus = false;
             if (0 > val)

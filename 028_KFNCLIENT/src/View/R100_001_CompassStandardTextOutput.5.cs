@@ -36,7 +36,7 @@ namespace K_FN_CLIENT.View
             }
 
             //加工リストの件数分ループしてキーの作成およびレコードを書き込み
-            foreach (var shiageObj in shiageList.Where(a => a.LIST_EDA_NO == 1))
+            foreach (var shiageObj in shiageList.Where(a => a.EDA_NO == 1))
             {
                 // 下部企画項目のリストを作成
                 var kikakuGyoListShitaAll = kamokubetsuShukeiOriginal.Where(a => shiageObj.SHIAGE_ID == 0

@@ -328,7 +328,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         /// <param name="dic">部屋情報の辞書</param>
         /// <param name="isDaibui">大部位の有無</param>
-        private async System.Threading.Tasks.Task makeHeyabetuKamokuKaisoData(Dictionary<string, DObjHeyaInfo> dic, bool isDaibui)
+        private async System.Threading.Tasks.Task makeHeyabetuKamokuKaisoData(Dictionary<string, DObjHeyaInfo> dic, bool isDaibui = false)
         {
             //// [Item1 = 部位CD Item2 = 階CD Item3 = 面積 Item4 = 面積が存在するか]
             IList<Tuple<int?, int?, decimal, bool>> partAreaList = await this.analysePartHeyaGrouping();

@@ -9,6 +9,7 @@ namespace K_FN_CLIENT.View
     using SOLREMEX.DataObject.ViewModel;
     using System;
     using SOLREMEX.Constant;
+    using K_FN_CLIENT.Properties;
     
     
     public partial class R100_001_CompassStandardTextOutput
@@ -16,7 +17,7 @@ namespace K_FN_CLIENT.View
         /// <summary>内部-部屋別-階別データを作成します。</summary>
         private void makeNaibuHeyabetsuKaibetsuKaisoData()
         {
-            var heyaNmList = this.makeHeyaNmList(R100_001_CompassStandardTextOutput.LANDANIA_KBN.SHIAGE, FnCommonConstant.NAIGAI_KBN.NAIBU, kojiValue: 0, kanaMeisho: 0, isChochiku: false, flag: R100_001_CompassStandardTextOutput.TYPE_FLAG.KAIBETSU, typeCode: string.Empty);
+            var heyaNmList = this.makeHeyaNmList(R100_001_CompassStandardTextOutput.LANDANIA_KBN.SHIAGE, FnCommonConstant.NAIGAI_KBN.NAIBU, 0, 0, false, R100_001_CompassStandardTextOutput.TYPE_FLAG.KAIBETSU, string.Empty);
             if (heyaNmList.Any() == false)
             {
                 return;
@@ -30,22 +31,22 @@ namespace K_FN_CLIENT.View
             }
 
             var kaisoCd = this.kaiso1Array[0] + 1;
-            var outputJun = this.getOutputJun(kaiso1: kaisoCd);
-            this.makeKaisoKey(kaisoCd1: kaisoCd, heyaCt: heyaNmList.Count, kaisoYobi2: outputJun);
+            var outputJun = this.getOutputJun(kaisoCd);
+            this.makeKaisoKey(kaisoCd, heyaNmList.Count, outputJun);
 
             var ichiban = 0;
             this.naibuHeyaDic = new Dictionary<string, DObjHeyaInfo>();
             foreach (var vmHeya in heyaNmList)
             {
                 var bango = CompassUtility.Space2Zero((ichiban + 1) /* 1～ */, 3);
-                var heya = this.makeHeyaInfo(code: vmHeya.Name, flag: R100_001_CompassStandardTextOutput.TYPE_FLAG.KAIBETSU);
+                var heya = this.makeHeyaInfo(vmHeya.Name, R100_001_CompassStandardTextOutput.TYPE_FLAG.KAIBETSU);
                 var heyaApp = ("0" + heya.TypeCd + heya.BrimenixCd + heya.HeyaNo).PadRight(20, ' ') + heya.HeyaNm;
-                var data = this.makeSuryoData(meisai: this.temporaryMeisaiList[ichiban++], kaisoCd1: kaisoCd, hyoJiYmKing: "S", hyoJiYmLabor: hyoJiYm, keiHyoGen: "M", keiHyogenSp: "計", isSum: true, kaisoText2SP: "室", kaisoText: heyaApp, kbCd: vmHeya.Code, isBui: true, sheetJun: bango, kasho: 0);
-                data = this.setKaisoData(data: data, kaisoNo1: null);
+                var data = this.makeSuryoData(this.temporaryMeisaiList[ichiban++], kaisoCd, "S", hyoJiYm, "M", "計", true, "室", heyaApp, vmHeya.Code, true, bango, 0);
+                data = this.setKaisoData(data, null);
 
                 if (this.shukeiPattern == R100_001_CompassStandardTextOutput.PATTERN.P_12 || this.shukeiPattern == R100_001_CompassStandardTextOutput.PATTERN.P_13)
                 {
-                    this.appendHeyaDic(dic: this.naibuHeyaDic, landaniaKbn: R100_001_CompassStandardTextOutput.LANDANIA_KBN.SHIAGE, naigaiKbn: FnCommonConstant.NAIGAI_KBN.NAIBU, bubanValue: 0, heyaInfo: heya, kasho: 0, textData: heyaApp);
+                    this.appendHeyaDic(this.naibuHeyaDic, R100_001_CompassStandardTextOutput.LANDANIA_KBN.SHIAGE, FnCommonConstant.NAIGAI_KBN.NAIBU, 0, heya, 0, heyaApp);
                 }
 
                 this.uchiwakeMeisaiList.Add(data);
@@ -61,7 +62,7 @@ namespace K_FN_CLIENT.View
         /// </returns>
         private Dictionary<string, DObjHeyaInfo> makeNaibuHeyabetsuTypebetsuKaisoData()
         {
-            var typeDic = this.createTypeDic(landaniaKbn: R100_001_CompassStandardTextOutput.LANDANIA_KBN.SHIAGE, naigaiKbn: FnCommonConstant.NAIGAI_KBN.NAIBU, bubanValue: 0, kojiValue: 0, isMokuzai: false, typeFlag: null);
+            var typeDic = this.createTypeDic(R100_001_CompassStandardTextOutput.LANDANIA_KBN.SHIAGE, FnCommonConstant.NAIGAI_KBN.NAIBU, 0, 0, false, null);
 
             if (typeDic.Any() == false)
             {
@@ -75,8 +76,8 @@ namespace K_FN_CLIENT.View
             }
 
             var kaisoCd = this.kaiso1Array[0] + 1;
-            var outputJun = this.getOutputJun(kaiso1: kaisoCd);
-            this.makeKaisoKey(kaisoCd1: kaisoCd, heyaCt: typeDic.Count - 1, kaisoYobi2: outputJun);
+            var outputJun = this.getOutputJun(kaisoCd);
+            this.makeKaisoKey(kaisoCd, typeDic.Count - 1, outputJun);
 
             var ichiban = 0;
             foreach (var key in typeDic.Keys)
@@ -88,8 +89,8 @@ namespace K_FN_CLIENT.View
 
                 var bango = CompassUtility.Space2Zero((ichiban + 1) /* 1～ */, 3);
                 var heyaApp = CompassUtility.PadRight("0" + key, 20, ' ') + heya.HeyaNm;
-                var data = this.makeSuryoData(meisai: this.temporaryMeisaiList[ichiban++], kaisoCd1: kaisoCd, hyoJiYmKing: "S", hyoJiYmLabor: "S", keiHyoGen: "M", keiHyogenSp: "計", isSum: true, kaisoText2SP: "式", kaisoText: heyaApp, kbCd: heya.Kasho, isBui: false, sheetJun: bango, kasho: 0);
-                data = this.setKaisoData(data: data, kaisoNo1: null);
+                var data = this.makeSuryoData(this.temporaryMeisaiList[ichiban++], kaisoCd, "S", "S", "M", "計", true, "式", heyaApp, heya.Kasho, false, bango, 0);
+                data = this.setKaisoData(data, null);
                 this.uchiwakeMeisaiList.Add(data);
                 this.debugOut(data);
             }
@@ -105,7 +106,7 @@ namespace K_FN_CLIENT.View
             this.typeHeyaDic = new Dictionary<string, DObjHeyaInfo>();
             foreach (var key in typeDic.Keys)
             {
-                var heyaNmList = this.makeHeyaNmList(landaniaKbn: R100_001_CompassStandardTextOutput.LANDANIA_KBN.SHIAGE, naigaiKbn: FnCommonConstant.NAIGAI_KBN.NAIBU, kojiValue: 0, kanaMeisho: 0, isChochiku: false, flag: R100_001_CompassStandardTextOutput.TYPE_FLAG.TYPE_TYPE, typeCode: key);
+                var heyaNmList = this.makeHeyaNmList(R100_001_CompassStandardTextOutput.LANDANIA_KBN.SHIAGE, FnCommonConstant.NAIGAI_KBN.NAIBU, 0, 0, false, R100_001_CompassStandardTextOutput.TYPE_FLAG.TYPE_TYPE, key);
                 if (heyaNmList.Any() == false || typeDic.TryGetValue(key, out var heya) == false)
                 {
                     continue;
@@ -118,22 +119,22 @@ namespace K_FN_CLIENT.View
                 }
 
                 var kaisoCd = this.kaiso1Array[0] + 1;
-                var outputJun = this.getOutputJun(kaiso1: kaisoCd);
-                this.makeKaisoKey(kaisoCd1: kaisoCd, heyaCt: heyaNmList.Count, kaisoYobi2: outputJun);
+                var outputJun = this.getOutputJun(kaisoCd);
+                this.makeKaisoKey(kaisoCd, heyaNmList.Count, outputJun);
 
                 var ichiban = 0;
                 foreach (var vmHeya in heyaNmList)
                 {
                     var bango = CompassUtility.Space2Zero((ichiban + 1) /* 1～ */, 3);
 
-                    heya = this.makeHeyaInfo(code: vmHeya.Name, flag: R100_001_CompassStandardTextOutput.TYPE_FLAG.TYPE_TYPE);
+                    heya = this.makeHeyaInfo(vmHeya.Name, R100_001_CompassStandardTextOutput.TYPE_FLAG.TYPE_TYPE);
                     var heyaApp = ("0" + heya.TypeCd + heya.BrimenixCd + heya.HeyaNo).PadRight(20, ' ') + heya.HeyaNm;
-                    var data = this.makeSuryoData(meisai: this.temporaryMeisaiList[ichiban++], kaisoCd1: kaisoCd, hyoJiYmKing: "S", hyoJiYmLabor: hyoJiYmLabor, keiHyoGen: "M", keiHyogenSp: "計", isSum: true, kaisoText2SP: "室", kaisoText: heyaApp, kbCd: vmHeya.Code, isBui: true, sheetJun: bango, kasho: 0);
-                    data = this.setKaisoData(data: data, kaisoNo1: null);
+                    var data = this.makeSuryoData(this.temporaryMeisaiList[ichiban++], kaisoCd, "S", hyoJiYmLabor, "M", "計", true, "室", heyaApp, vmHeya.Code, true, bango, 0);
+                    data = this.setKaisoData(data, null);
 
                     if (this.shukeiPattern == R100_001_CompassStandardTextOutput.PATTERN.P_12 || this.shukeiPattern == R100_001_CompassStandardTextOutput.PATTERN.P_13)
                     {
-                        this.appendHeyaDic(dic: this.typeHeyaDic, landaniaKbn: R100_001_CompassStandardTextOutput.LANDANIA_KBN.SHIAGE, naigaiKbn: FnCommonConstant.NAIGAI_KBN.NAIBU, bubanValue: 0, heyaInfo: heya, kasho: 0, textData: heyaApp);
+                        this.appendHeyaDic(this.typeHeyaDic, R100_001_CompassStandardTextOutput.LANDANIA_KBN.SHIAGE, FnCommonConstant.NAIGAI_KBN.NAIBU, 0, heya, 0, heyaApp);
                     }
 
                     this.uchiwakeMeisaiList.Add(data);
@@ -196,7 +197,7 @@ namespace K_FN_CLIENT.View
                     naigaiKbn = (FnCommonConstant.NAIGAI_KBN)Enum.ToObject(typeof(FnCommonConstant.NAIGAI_KBN), iCntNaigai);
                     sheetJun = "M" + iCntNaigai.ToString();
 
-                    var heyaNmList = this.makeHeyaNmList(landaniaKbn: landaniaKbn.Value, naigaiKbn: naigaiKbn, kojiValue: bubanValue, kanaMeisho: 0, isChochiku: false, flag: R100_001_CompassStandardTextOutput.TYPE_FLAG.KAIBETSU, typeCode: string.Empty);
+                    var heyaNmList = this.makeHeyaNmList(landaniaKbn.Value, naigaiKbn, bubanValue, 0, false, R100_001_CompassStandardTextOutput.TYPE_FLAG.KAIBETSU, string.Empty);
                     if (heyaNmList.Any() == false)
                     {
                         continue;
@@ -208,8 +209,8 @@ namespace K_FN_CLIENT.View
                     }
 
                     var kaisoCd = this.kaiso1Array[0] + 1;
-                    var outputJun = this.getOutputJun(kaiso1: kaisoCd);
-                    this.makeKaisoKey(kaisoCd1: kaisoCd, heyaCt: heyaNmList.Count, kaisoYobi2: outputJun);
+                    var outputJun = this.getOutputJun(kaisoCd);
+                    this.makeKaisoKey(kaisoCd, heyaNmList.Count, outputJun);
 
                     var ichiban = 0;
                     foreach (var vmHeya in heyaNmList)
@@ -217,8 +218,8 @@ namespace K_FN_CLIENT.View
                         var bango = CompassUtility.Space2Zero((ichiban + 1) /* 1～ */, 3);
 
                         var textData = sheetJun + string.Empty.PadLeft(12, ' ') + vmHeya.Name;
-                        var data = this.makeSuryoData(meisai: this.temporaryMeisaiList[ichiban++], kaisoCd1: kaisoCd, hyoJiYmKing: "S", hyoJiYmLabor: "M", keiHyoGen: "M", keiHyogenSp: SHOKEI, isSum: true, kaisoText2SP: "室", kaisoText: textData, kbCd: vmHeya.Code, isBui: true, sheetJun: bango, kasho: 0);
-                        data = this.setKaisoData(data: data, kaisoNo1: null);
+                        var data = this.makeSuryoData(this.temporaryMeisaiList[ichiban++], kaisoCd, "S", "M", "M", SHOKEI, true, "室", textData, vmHeya.Code, true, bango, 0);
+                        data = this.setKaisoData(data, null);
                         this.uchiwakeMeisaiList.Add(data);
                         this.debugOut(data);
                     }
@@ -226,7 +227,7 @@ namespace K_FN_CLIENT.View
             }
             else
             {
-                var heyaNmList = this.makeHeyaNmList(landaniaKbn: landaniaKbn.Value, naigaiKbn: naigaiKbn, kojiValue: bubanValue, kanaMeisho: 0, isChochiku: false, flag: R100_001_CompassStandardTextOutput.TYPE_FLAG.KAIBETSU, typeCode: string.Empty);
+                var heyaNmList = this.makeHeyaNmList(landaniaKbn.Value, naigaiKbn, bubanValue, 0, false, R100_001_CompassStandardTextOutput.TYPE_FLAG.KAIBETSU, string.Empty);
                 if (heyaNmList.Any() == false)
                 {
                     return;
@@ -238,8 +239,8 @@ namespace K_FN_CLIENT.View
                 }
 
                 var kaisoCd = this.kaiso1Array[0] + 1;
-                var outputJun = this.getOutputJun(kaiso1: kaisoCd);
-                this.makeKaisoKey(kaisoCd1: kaisoCd, heyaCt: heyaNmList.Count, kaisoYobi2: outputJun);
+                var outputJun = this.getOutputJun(kaisoCd);
+                this.makeKaisoKey(kaisoCd, heyaNmList.Count, outputJun);
 
                 var ichiban = 0;
                 foreach (var vmHeya in heyaNmList)
@@ -247,8 +248,8 @@ namespace K_FN_CLIENT.View
                     var bango = CompassUtility.Space2Zero((ichiban + 1) /* 1～ */, 3);
 
                     var textData = CompassUtility.PadRight(sheetJun, 14, ' ') + vmHeya.Name;
-                    var data = this.makeSuryoData(meisai: this.temporaryMeisaiList[ichiban++], kaisoCd1: kaisoCd, hyoJiYmKing: "S", hyoJiYmLabor: "M", keiHyoGen: "M", keiHyogenSp: SHOKEI, isSum: true, kaisoText2SP: "室", kaisoText: textData, kbCd: vmHeya.Code, isBui: true, sheetJun: bango, kasho: 0);
-                    data = this.setKaisoData(data: data, kaisoNo1: null);
+                    var data = this.makeSuryoData(this.temporaryMeisaiList[ichiban++], kaisoCd, "S", "M", "M", SHOKEI, true, "室", textData, vmHeya.Code, true, bango, 0);
+                    data = this.setKaisoData(data, null);
                     this.uchiwakeMeisaiList.Add(data);
                     this.debugOut(data);
                 }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using System.IO.Compression;
 using System.Windows;
 using System.Windows.Input;
 using K_FN_CLIENT.Resource;

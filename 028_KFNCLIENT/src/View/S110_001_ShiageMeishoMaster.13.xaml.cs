@@ -559,21 +559,7 @@ namespace K_FN_CLIENT.View
         /// <param name="kamokuCode"></param>
         private async Task<bool> getShiageNmKikakuNm(int? kamokuCode)
         {
-            var webServiceResult = await WebServiceProxys.S110_001_ShiageMeishoMasterWebServices.getShiageNmKikakuNm(null, 0);
-
-            if (!WebService.checkResult(this, webServiceResult))
-            {
-                return false;
-            }
-
-            this.udtMstShiageNmInf = ObservableCollectionConverter
-                .ToObservableCollection(webServiceResult.DataList.First().UdtMstShiageNmInf);
-            this.udtMstKikakuNmInf = ObservableCollectionConverter
-                .ToObservableCollection(webServiceResult.DataList.First().UdtMstKikakuNmInf);
-            this.udtMstShiageNmInf.ToList().ForEach(x => udtMstShiageNmInf.Add(x));
-            this.udtMstKikakuNmInf.ToList().ForEach(x => udtMstKikakuNmInf.Add(x));
-
-            return true;
+            return await this.GetShiageNmInf(kamokuCode);
         }
 
         /// <summary>
@@ -679,15 +665,7 @@ namespace K_FN_CLIENT.View
         /// <returns></returns>
         private async Task<bool> WriteShumokuMeisho(WsMstShumokuNmInf wsShumokuNmInf)
         {
-            // 保存
-            var webServiceResult = await WebServiceProxys.S110_001_ShiageMeishoMasterWebServices.setMstShumokuNmInf(wsShumokuNmInf);
-
-            if (!WebService.checkResult(this, webServiceResult))
-            {
-                return false;
-            }
-
-            return true;
+            return await this.UpdateShumokuMeishoinfo(wsShumokuNmInf);
         }
 
         /// <summary>
@@ -697,15 +675,7 @@ namespace K_FN_CLIENT.View
         /// <returns></returns>
         private async Task<bool> WriteKamokuMeisho(WsMstKamokuNmInf wsKamokuNmInf)
         {
-            // 保存
-            var webServiceResult = await WebServiceProxys.S110_001_ShiageMeishoMasterWebServices.setMstKamokuNmInf(wsKamokuNmInf);
-
-            if (!WebService.checkResult(this, webServiceResult))
-            {
-                return false;
-            }
-
-            return true;
+            return await this.UpdateKamokuMeishoinfo(wsKamokuNmInf);
         }
 
         /// <summary>
@@ -715,16 +685,7 @@ namespace K_FN_CLIENT.View
         /// <returns></returns>
         private async Task<bool> WriteBuiMeisho(WsMstBuiNmInf wsBuiNmInf)
         {
-
-            // 保存
-            var webServiceResult = await WebServiceProxys.S110_001_ShiageMeishoMasterWebServices.setMstBuiNmInf(wsBuiNmInf);
-
-            if (!WebService.checkResult(this, webServiceResult))
-            {
-                return false;
-            }
-
-            return true;
+            return await this.UpdateBuiMeishoinfo(wsBuiNmInf);
         }
 
         /// <summary>
@@ -734,15 +695,7 @@ namespace K_FN_CLIENT.View
         /// <returns></returns>
         private async Task<bool> WriteShukeiMeisho(WsMstShukeiNmInf wsShukeiNmInf)
         {
-            // 保存
-            var webServiceResult = await WebServiceProxys.S110_001_ShiageMeishoMasterWebServices.setMstShukeiNmInf(wsShukeiNmInf);
-
-            if (!WebService.checkResult(this, webServiceResult))
-            {
-                return false;
-            }
-
-            return true;
+            return await this.UpdateShukeiMeishoinfo(wsShukeiNmInf);
         }
 
         /// <summary>
@@ -752,15 +705,7 @@ namespace K_FN_CLIENT.View
         /// <returns></returns>
         private async Task<bool> WriteNaigaiMeisho(WsMstNaigaiNmInf wsNaigaiNmInf)
         {
-            // 保存
-            var webServiceResult = await WebServiceProxys.S110_001_ShiageMeishoMasterWebServices.setMstNaigaiNmInf(wsNaigaiNmInf);
-
-            if (!WebService.checkResult(this, webServiceResult))
-            {
-                return false;
-            }
-
-            return true;
+            return await this.UpdateNaigaiMeishoinfo(wsNaigaiNmInf);
         }
 
         /// <summary>
@@ -770,15 +715,7 @@ namespace K_FN_CLIENT.View
         /// <returns></returns>
         private async Task<bool> WriteShiageKbnMeisho(WsMstShiageKbnNmInf wsShiageKbnNmInf)
         {
-            // 保存
-            var webServiceResult = await WebServiceProxys.S110_001_ShiageMeishoMasterWebServices.setMstShiageKbnNmInf(wsShiageKbnNmInf);
-
-            if (!WebService.checkResult(this, webServiceResult))
-            {
-                return false;
-            }
-
-            return true;
+            return await this.UpdateShiageKbnMeishoinfo(wsShiageKbnNmInf);
         }
 
         /// <summary>
@@ -788,15 +725,7 @@ namespace K_FN_CLIENT.View
         /// <returns></returns>
         private async Task<bool> WriteHeyaTypeMeisho(WsMstHeyaTypeNmInf wsHeyaTypeNmInf)
         {
-            // 保存
-            var webServiceResult = await WebServiceProxys.S110_001_ShiageMeishoMasterWebServices.setMstHeyaTypeNmInf(wsHeyaTypeNmInf);
-
-            if (!WebService.checkResult(this, webServiceResult))
-            {
-                return false;
-            }
-
-            return true;
+            return await this.UpdateHeyaTypeMeishoinfo(wsHeyaTypeNmInf);
         }
 
         /// <summary>
@@ -806,15 +735,7 @@ namespace K_FN_CLIENT.View
         /// <returns></returns>
         private async Task<bool> WriteHeyaMeisho(WsMstHeyaNmInf wsHeyaNmInf)
         {
-            // 保存
-            var webServiceResult = await WebServiceProxys.S110_001_ShiageMeishoMasterWebServices.setMstHeyaNmInf(wsHeyaNmInf);
-
-            if (!WebService.checkResult(this, webServiceResult))
-            {
-                return false;
-            }
-
-            return true;
+            return await this.UpdateHeyaMeishoinfo(wsHeyaNmInf);
         }
 
         /// <summary>
@@ -824,15 +745,7 @@ namespace K_FN_CLIENT.View
         /// <returns></returns>
         private async Task<bool> WriteBashoMeisho(WsMstBashoNmInf wsBashoNmInf)
         {
-            // 保存
-            var webServiceResult = await WebServiceProxys.S110_001_ShiageMeishoMasterWebServices.setMstBashoNmInf(wsBashoNmInf);
-
-            if (!WebService.checkResult(this, webServiceResult))
-            {
-                return false;
-            }
-
-            return true;
+            return await this.UpdateBashoMeishoinfo(wsBashoNmInf);
         }
 
         /// <summary>
@@ -842,15 +755,7 @@ namespace K_FN_CLIENT.View
         /// <returns></returns>
         private async Task<bool> WriteShiageMeishoGrp(WsMstShiageMeishoGrpInf wsShiageMeishoGrpInf)
         {
-            // 保存
-            var webServiceResult = await WebServiceProxys.S110_001_ShiageMeishoMasterWebServices.setMstShiageMeishoGrpInf(wsShiageMeishoGrpInf);
-
-            if (!WebService.checkResult(this, webServiceResult))
-            {
-                return false;
-            }
-
-            return true;
+            return await this.ShiageMeishoGrpSave(wsShiageMeishoGrpInf);
         }
         /// <summary>
         /// 仕上げ名称マスタ参照保存
@@ -859,15 +764,7 @@ namespace K_FN_CLIENT.View
         /// <returns></returns>
         private async Task<bool> WriteShiageMeisho(WsMstShiageNmInf wsShiageNmInf)
         {
-            // 保存
-            var webServiceResult = await WebServiceProxys.S110_001_ShiageMeishoMasterWebServices.setMstShiageNmInf(wsShiageNmInf);
-
-            if (!WebService.checkResult(this, webServiceResult))
-            {
-                return false;
-            }
-
-            return true;
+            return await this.ShiageNmSave(wsShiageNmInf);
         }
 
         /// <summary>
@@ -877,15 +774,7 @@ namespace K_FN_CLIENT.View
         /// <returns></returns>
         private async Task<bool> WriteKikakuMeisho(WsMstKikakuNmInf wsKikaNmInf)
         {
-            // 保存
-            var webServiceResult = await WebServiceProxys.S110_001_ShiageMeishoMasterWebServices.setMstKikakuNmInf(wsKikaNmInf);
-
-            if (!WebService.checkResult(this, webServiceResult))
-            {
-                return false;
-            }
-
-            return true;
+            return await this.KikaNmSave(wsKikaNmInf);
         }
 
         /// <summary>

@@ -183,9 +183,9 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// 【共通】検索押下時の処理
         /// </summary>
-        private async void MasterReferExecuted(object sender, ExecutedRoutedEventArgs e)
+        private void MasterReferExecuted(object sender, ExecutedRoutedEventArgs e)
         {
-            await showDialogReferMasterAndReload();
+            this.showReferMaster();
         }
 
         /// <summary>
@@ -201,108 +201,9 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// 【共通】印刷押下時の処理
         /// </summary>
-        private async void PrintExecuted(object sender, ExecutedRoutedEventArgs e)
+        private void PrintExecuted(object sender, ExecutedRoutedEventArgs e)
         {
-            //表示フラグが非表示の場合は印刷しない
-            if (Utility.UserPropertyUtility.LOAD_PRINT_INVISIBLE() == true)
-            {
-                KMessageBoxWindow _KMessageBoxWindow = null;
-                _KMessageBoxWindow = new KMessageBoxWindow
-                {
-                    Owner = this,
-                    KMessageBoxWindowStartupLocation = KMessageBoxWindowStartupLocation.CenterOwnerDialog
-                };
-                KMessageBoxWindowCommonMethodsCustom.ShowOK("メモリスト印刷機能は表示されません。", _KMessageBoxWindow);
-                return;
-            }
-
-            int selectedCount = 0;
-
-            await Task.Run(() =>
-            {
-                // 文書書出し情報の取得
-                printObject.GetPrintExportInfo();
-
-                selectedCount = gridUtil.GetSelectedRecordCount();
-
-                if (selectedCount > 100)
-                {
-                    // 出力が100件以上のため、処理を中断してメッセージを表示します。出力を中止するには 'Esc' キーを押してください。
-                    infoBarText = GetResourceString("W007");
-                    infoBarShow();
-
-                    RALRARIX.PdfPrintState state = printObject.GetPrintState();
-
-                    if (state != RALRARIX.PdfPrintState.Success)
-                    {
-                        // 帳票出力に失敗しました。
-                        infoBarText = GetResourceString("W006");
-                        infoBarShow();
-                    }
-                    else
-                    {
-                        // 処理を終了しました。
-                        infoBarText = GetResourceString("I004");
-                        infoBarShow();
-                    }
-
-                    return;
-                }
-
-                // 帳票出力
-                bool result = printObject.ExecuteCrystalReport();
-
-                // 帳票出力を行います。よろしいですか？
-                string message = GetMessageResources("MI201");
-                var messageResult = getInfoBarWindowResult(message, InfoBarButtons.OKCancel);
-
-                if (messageResult != InfoBarWindowResult.OK)
-                {
-                    printObject.CancelReportExecute();
-                    infoBarShow();
-                    return;
-                }
-
-                blurVisibility(true); // 排他用のBlurEffectをかける
-
-                InfoBarWindowResult pdfResult;
-
-                pdfResult = printObject.ExecutePdf(screenName);
-                result = (int)pdfResult <= 0;
-
-                blurVisibility();
-
-                if (!result)
-                {
-                    switch ((int)pdfResult)
-                    {
-                        case (int)PDF_EXIT:
-                            gridUtil.AddCellLock(pdfYesLockCell); //YESボタンだけ押下不可
-                            break;
-                        case (int)PDF_ERROR:
-                            // 帳票出力に失敗しました。
-                            infoBarText = GetResourceString("W006");
-                            infoBarShow();
-                            break;
-                        case (int)PDF_INUSE:
-                            // 出力しようとしているファイル、またはフォルダは現在使用されています。対象ファイルが開いていないか、他のユーザーに使用されていないかご確認ください。
-                            infoBarText = GetResourceString("W007");
-                            infoBarShow();
-                            break;
-                        default:
-                            // 帳票出力に失敗しました。
-                            infoBarText = GetResourceString("W006");
-                            infoBarShow();
-                            break;
-                    }
-                }
-                else
-                {
-                    // 処理を終了しました。
-                    infoBarText = GetResourceString("I004");
-                    infoBarShow();
-                }
-            });
+            this.printShiageMeisho();
         }
         #endregion
 

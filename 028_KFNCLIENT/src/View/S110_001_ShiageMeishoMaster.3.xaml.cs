@@ -399,7 +399,7 @@ namespace K_FN_CLIENT.View
             setFilter((int?)selectCombo.SelectedValue);
         }
 
-        private void setFilter(int? filVal)
+        private void setFilter(int? filVal = null)
         {
             FieldLayout fieldLayout = masterGrid.FieldLayouts[0];
 

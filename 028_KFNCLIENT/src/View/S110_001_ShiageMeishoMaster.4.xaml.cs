@@ -20,27 +20,25 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private void ConnectLayoutEvents()
         {
-            Loaded += KXamRibbonWindow_Loaded;
+            Loaded += Window_Loaded;
             Activated += KXamRibbonWindow_Activated;
             Closed += KXamRibbonWindow_Closed;
-            Closing += KXamRibbonWindow_Closing;
 
-            shumoku.Click += button_Click;
-            kamoku.Click += button_Click;
-            bui.Click += button_Click;
-            shukei.Click += button_Click;
-            naigai.Click += button_Click;
-            kubun.Click += button_Click;
-            type.Click += button_Click;
-            heya.Click += button_Click;
-            basho.Click += button_Click;
-            siage.Click += button_Click;
-            kikaku.Click += button_Click;
-            siagegroup.Click += button_Click;
+            shumoku.Click += FunctionButton_Click;
+            kamoku.Click += FunctionButton_Click;
+            bui.Click += FunctionButton_Click;
+            shukei.Click += FunctionButton_Click;
+            naigai.Click += FunctionButton_Click;
+            kubun.Click += FunctionButton_Click;
+            type.Click += FunctionButton_Click;
+            heya.Click += FunctionButton_Click;
+            basho.Click += FunctionButton_Click;
+            siage.Click += FunctionButton_Click;
+            kikaku.Click += FunctionButton_Click;
+            siagegroup.Click += FunctionButton_Click;
 
             selectCombo.SelectionChanged += selectCombo_SelectionChanged;
 
-            masterGrid.SelectedItemsChanged += SelectedItemsChanged_Click;
             masterGrid.EditModeEnded += MeishoGrid_EditModeEnded;
             masterGrid.RecordsDeleting += masterGrid_RecordsDeleting;
             masterGrid.CellChanged += masterGrid_CellChanged;

@@ -130,7 +130,7 @@ namespace K_FN_CLIENT.View
         /// <param name="nameKbn">名称マスタ区分</param>
         /// <param name="kamokuCode">科目コード</param>
         /// <returns>排他制御に成功した場合はtrue</returns>
-        private async Task<bool> exclusionControl(FnCommonConstant.LOCK_KBN lockKbn, FnCommonConstant.MEISHO_MASTER_KBN? nameKbn, int? kamokuCode)
+        private async Task<bool> exclusionControl(FnCommonConstant.LOCK_KBN lockKbn, FnCommonConstant.MEISHO_MASTER_KBN? nameKbn = null, int? kamokuCode = null)
         {
             bool result = false;
             UdtHaitaStatus haitaStatus;

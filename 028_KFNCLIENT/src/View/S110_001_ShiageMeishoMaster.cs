@@ -72,61 +72,6 @@ namespace K_FN_CLIENT.View
             }
         }
 
-        /// <summary>
-        /// 仕上名称マスタの実行を行います。
-        /// </summary>
-        /// <param name="owner">親ウィンドウ</param>
-        public static async void Execute(B010_001_BukenMenu owner)
-        {
-            if (owner.invokeType == (int)K_FN_Common.Common.DefineBodyKind.ParentFormType.FORM_TYPE_BUKENMENU)
-            {
-                owner.childwin1 = new S110_001_ShiageMeishoMaster();
-
-                owner.childwin1.Owner = owner;
-                owner.childwin1.openMode = OpenMode.MultiOpen;  
-            }
-            else
-            {
-                owner.childwin1 = new S110_001_ShiageMeishoMaster();
-
-                owner.childwin1.Owner = owner;
-                owner.childwin1.openMode = OpenMode.SingleOpen;
-            }
-
-            owner.childwin1.Id = typeof(S110_001_ShiageMeishoMaster).Name;
-            owner.childwin1.parent = owner;
-            owner.childwin1.invokeType = owner.invokeType;
-
-            if (owner.invokeType == (int)K_FN_Common.Common.DefineBodyKind.ParentFormType.FORM_TYPE_BUKENMENU)
-            {
-                owner.childwin1.Show();
-            }
-            else
-            {
-                var processMenu = new C010_001_ProcessMenu(owner.childwin1);
-                await processMenu.ShowDialogAsync();
-            }
-        }
-
-        /// <summary>
-        /// 仕上名称マスタの実行を行います。
-        /// </summary>
-        /// <param name="processMenu">親ウィンドウ</param>
-        public static async Task<S110_001_ShiageMeishoMaster> Execute(C010_001_ProcessMenu processMenu)
-        {
-            var child = new S110_001_ShiageMeishoMaster();
-
-            child.Owner = processMenu.Owner;
-            child.openMode = OpenMode.SingleOpen;
-            child.Id = typeof(S110_001_ShiageMeishoMaster).Name;
-            child.parent = processMenu;
-            child.invokeType = processMenu.Owner.invokeType;
-
-            await processMenu.ShowDialogAsync(child);
-
-            return child;
-        }
-
         private S110_001_ShiageMeishoMaster()
         {
             InitializeComponent();
@@ -150,7 +95,7 @@ namespace K_FN_CLIENT.View
             this.menuFile.Header = Display.MENU_FILE_F;
             this.close.Header = Display.MENU_CLOSE_C;
             if (invokeType ==
-                (int)K_FN_Common.Common.DefineBodyKind.ParentFormType.FORM_TYPE_BUKENMENU_EXTERNAL_CREATOR)
+                InvokeType.T_INVOKE_ING)
             {
                 this.Title = Display.WIN_K010_001;
             }
@@ -229,72 +174,11 @@ namespace K_FN_CLIENT.View
         }
 
         /// <summary>
-        /// 画面イベント：KXamRibbonWindowのLoadedイベントに連携し実行する処理を記述します。
-        /// </summary>
-        private async void KXamRibbonWindow_Loaded(object sender, RoutedEventArgs e)
-        {
-
-            try
-            {
-                // 呼び出し元で設定した親子関係を解消します。
-                this.Owner = null;
-                
-                
-                using (var msg = new PleaseWaitMsgUtility())
-                {
-                    msg.MessageLabelText = "";
-                    msg.MessagePleaseComplete = Display.S110_MSG_PLEASE_COMPLETE;
-                    msg.MessageRequest = Msg.Display.S110_MSG_NOW_LOADING;
-                    msg.Instruction = Msg.Display.S110_MSG_INSTRUCTION;
-
-                    var workItems = new List<Task>();
-
-                    // アニメーション表示を開始する
-                    msg.Show();
-
-                    workItems.Add(Task.Factory.StartNew(() =>
-                                {
-                                    searchlDB();      // DB参照
-                                }));
-
-
-                    // DB参照の終了を待つ
-                    await Task.WhenAll(workItems);
-
-                    // アニメーション表示を終了する
-                    msg.Dispose();
-                }
-
-                referGrid.DataSourceChanged += referGrid_DataSourceChanged;
-            }
-            catch (Exception ex)
-            {
-                var rsCode = Functions.ShowMSG(ex, true, BaseLogic.MSG_PATTERN_1, this.Id);
-
-                if (rsCode == DbConnectUtility.MsgboxResultFailure)
-                {
-                    this.IsEnabled = false; // 画面操作を閉じるを除き操作不可
-                    return;
-                }
-                if (rsCode == DbConnectUtility.MsgboxResultClose)
-                {
-                    this.Close();
-                    return;
-                }
-                if (rsCode == DbConnectUtility.MsgboxResultReTry)
-                {
-                    this.Close();
-                    return;
-                }
-            }
-        }
-
-        /// <summary>
         /// 画面イベント：KXamRibbonWindowのActivatedイベントに連携し実行する処理を記述します。
         /// </summary>
         private void KXamRibbonWindow_Activated(object sender, EventArgs e)
         {
-            if (invokeType == (int)K_FN_Common.Common.DefineBodyKind.ParentFormType.FORM_TYPE_BUKENMENU_EXTERNAL_CREATOR)
+            if (invokeType == InvokeType.T_INVOKE_ING)
             {
                 processMenu.ActivateNotification(this.Title, this);
             }
@@ -314,212 +198,14 @@ namespace K_FN_CLIENT.View
         }
 
         /// <summary>
-        /// SelectItemChangedイベントの実装
-        /// </summary>
-        private async void SelectedItemsChanged_Click(object sender, SelectedItemsChangedEventArgs e)
-        {
-            try
-            {
-                if (masterGrid.ActiveCell == null)
-                {
-                    return;
-                }
-
-                if (masterGrid.ActiveRecord is DataRecord)
-                {
-                    tblAllCode.DataSource = null;
-                    tblSetCode.DataSource = null;
-                    tblEdit.DataSource = null;
-                    referGrid.DataSource = null;
-
-                    DataRecord record = masterGrid.ActiveRecord as DataRecord;
-
-                    display();      // 表示項目から表示処理を実行する
-
-                    searchSubWindowData();  // 参照データ
-
-                    return;
-                }
-            }
-            catch (Exception ec)
-            {
-                var rsCode = Functions.ShowMSG(ec, true, BaseLogic.MSG_PATTERN_1, this.Id);
-
-                if (rsCode == DbConnectUtility.MsgboxResultFailure)
-                {
-                    this.IsEnabled = false; // 画面操作を閉じるを除き操作不可
-                    return;
-                }
-                if (rsCode == DbConnectUtility.MsgboxResultClose)
-                {
-                    this.Close();
-                    return;
-                }
-                if (rsCode == DbConnectUtility.MsgboxResultReTry)
-                {
-                    this.Close();
-                    return;
-                }
-            }
-
-        }
-
-        /// <summary>
-        /// ボタンのクリックイベントの実装
-        /// </summary>
-        private async void button_Click(object sender, RoutedEventArgs e)
-        {
-            try
-            {
-                // 追加ボタンが押下される前にタブが変わっている場合は処理を行わない(表示と内部処理が一致しない)
-                if (!this.masterGrid.IsVisible)
-                {
-                    return;
-                }
-
-                using (var msg = new PleaseWaitMsgUtility())
-                {
-                    msg.MessageLabelText = "";
-                    msg.MessagePleaseComplete = Display.S110_MSG_PLEASE_COMPLETE;
-                    msg.MessageRequest = Display.S110_MSG_NOW_ADDING_DATA;
-                    msg.Instruction = Display.S110_MSG_INSTRUCTION;
-
-                    var workItems = new List<Task>();
-
-                    // アニメーション表示を開始する
-                    msg.Show();
-
-                    workItems.Add(Task.Factory.StartNew(() =>
-                        {
-                            addlDB();       // データベース操作
-                            searchlDB();    // データベース参照
-                        }));
-                    
-                    // UIスレッド以外でデータを操作する場合は、
-                    // データバインドが行われているコントロールリソースのバックスレッドから確保してアクセスする
-                    Dispatcher.Invoke((Action)(() =>
-                    {
-                        if (null == masterGrid.DataSource)
-                        {
-                            masterGrid.DataSource = udtMstShumokuNmInf;
-                        }
-
-                        if (null == referGrid.DataSource)
-                        {
-                            referGrid.DataSource = udtMstAllUchiwakeInf;
-                        }
-                    }));
-
-                    masterGridSuspendSelectionChangedEvent = false;
-
-                    workItems.Add(Task.Factory.StartNew(() =>
-                        masterGrid.InvokeOnUI(()=>
-                        {
-                            // マスタグリッドの一行目をアクティブにして画面更新
-                            masterGridSetActiveRecord(masterGrid.Records.First());
-                        })
-                    ));
-
-                    // DB操作（add/searchDB）の終了を待つ
-                    await Task.WhenAll(workItems);
-
-                    // アニメーション表示を終了する
-                    msg.Dispose();
-                }
-            }
-            catch (Exception ec)
-            {
-                var rsCode = Functions.ShowMSG(ec, true, BaseLogic.MSG_PATTERN_1, this.Id);
-
-                if (rsCode == DbConnectUtility.MsgboxResultFailure)
-                {
-                    this.IsEnabled = false; // 画面操作を閉じるを除き操作不可
-                    return;
-                }
-                if (rsCode == DbConnectUtility.MsgboxResultClose)
-                {
-                    this.Close();
-                    return;
-                }
-                if (rsCode == DbConnectUtility.MsgboxResultReTry)
-                {
-                    this.Close();
-                    return;
-                }
-            }
-        }
-
-        /// <summary>
         /// 画面イベント：KXamRibbonWindowのClosedイベントに連携し実行する処理を記述します。
         /// </summary>
         private void KXamRibbonWindow_Closed(object sender, EventArgs e)
         {
             // 親ウィンドウが指されている場合
-            if (invokeType == (int)K_FN_Common.Common.DefineBodyKind.ParentFormType.FORM_TYPE_BUKENMENU_EXTERNAL_CREATOR)
+            if (invokeType == InvokeType.T_INVOKE_ING)
             {
                 processMenu.ClosedNotification(this.Title, this);
-            }
-        }
-
-        /// <summary>
-        /// 画面イベント：KXamRibbonWindowのClosingイベントを受けて、画面制御を行います
-        /// </summary>
-        private async void KXamRibbonWindow_Closing(object sender, System.ComponentModel.CancelEventArgs e)
-        {
-            try
-            {
-                using (var msg = new PleaseWaitMsgUtility())
-                {
-                    msg.MessageLabelText = "";
-                    msg.MessagePleaseComplete = Display.S110_MSG_PLEASE_COMPLETE;
-                    msg.MessageRequest = Display.S110_MSG_NOW_UPDATING_DATA;
-                    msg.Instruction = Display.S110_MSG_INSTRUCTION;
-
-                    var workItems = new List<Task>();
-
-                    // アニメーション表示を開始する
-                    msg.Show();
-
-                    workItems.Add(Task.Factory.StartNew(() => { canClosing = true; return canClosing; }));
-                    workItems.Add(Task.Factory.StartNew(() =>
-                        this.Dispatcher.Invoke(() => { canClosing = onWindowClosing().Result; return canClosing; })));
-
-                    // 終了処理を実施する
-                    workItems.Add(Task.Factory.StartNew(() => { commit(); return true; }));
-
-                    // DB操作（commitDB）の終了を待つ
-                    await Task.WhenAll(workItems);
-
-                    // アニメーション表示を終了する
-                    msg.Dispose();
-                }
-
-                if (!canClosing)
-                {
-                    e.Cancel = true; // キャンセル
-                    return;
-                }
-            }
-            catch (Exception ec)
-            {
-                var rsCode = Functions.ShowMSG(ec, true, BaseLogic.MSG_PATTERN_1, this.Id);
-
-                if (rsCode == DbConnectUtility.MsgboxResultFailure)
-                {
-                    this.IsEnabled = false; // 画面操作を閉じるを除き操作不可
-                    e.Cancel = true; // キャンセル
-                    return;
-                }
-                if (rsCode == DbConnectUtility.MsgboxResultClose)
-                {
-                    this.Close();
-                    return;
-                }
-                if (rsCode == DbConnectUtility.MsgboxResultReTry)
-                {
-                    this.Close();
-                    return;
-                }
             }
         }
 

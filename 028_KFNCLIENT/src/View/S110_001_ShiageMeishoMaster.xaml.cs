@@ -319,5 +319,99 @@ namespace K_FN_CLIENT.View
             }
         }
         #endregion
+
+        #region 画面コード・排他コード
+
+        /// <summary>
+        /// 表示中のマスタ(画面コード)。FunctionButton_Click で screenCode に設定する値
+        /// </summary>
+        private enum SCREEN
+        {
+            無し = 0,
+            種目 = 1,
+            科目 = 2,
+            部位 = 3,
+            集計 = 4,
+            内外 = 5,
+            仕上 = 6,
+            タイプ = 7,
+            室 = 8,
+            場所 = 9,
+            仕上明細名称 = 10,
+            規格名称 = 11,
+            仕上グループ名称 = 12,
+        }
+
+        /// <summary>
+        /// 仕上名称マスタの区分(画面コードと同じ値)
+        /// </summary>
+        private enum ShiageMeishoKbn
+        {
+            SHUMOKU = SCREEN.種目,
+            KAMOKU = SCREEN.科目,
+            BUI = SCREEN.部位,
+            SHUKEI = SCREEN.集計,
+            NAIGAI = SCREEN.内外,
+            SHIAGE_KBN = SCREEN.仕上,
+            HEYA_TYPE = SCREEN.タイプ,
+            HEYA = SCREEN.室,
+            BASHO = SCREEN.場所,
+            SHIAGE = SCREEN.仕上明細名称,
+            KIKAKU = SCREEN.規格名称,
+            SHIAGE_MEISHO_GRP = SCREEN.仕上グループ名称,
+        }
+
+        /// <summary>
+        /// 画面コード(screenCode の値)
+        /// </summary>
+        private static class ConstantsScreenCode
+        {
+            public const int S110_001_ShiageMeishoMaster_Shumoku = (int)SCREEN.種目;
+            public const int S110_001_ShiageMeishoMaster_Kamoku = (int)SCREEN.科目;
+            public const int S110_001_ShiageMeishoMaster_Bui = (int)SCREEN.部位;
+            public const int S110_001_ShiageMeishoMaster_Shukei = (int)SCREEN.集計;
+            public const int S110_001_ShiageMeishoMaster_NaigaiKbn = (int)SCREEN.内外;
+            public const int S110_001_ShiageMeishoMaster_ShiageKbn = (int)SCREEN.仕上;
+            public const int S110_001_ShiageMeishoMaster_HeyaType = (int)SCREEN.タイプ;
+            public const int S110_001_ShiageMeishoMaster_Heya = (int)SCREEN.室;
+            public const int S110_001_ShiageMeishoMaster_Basho = (int)SCREEN.場所;
+            public const int S110_001_ShiageMeishoMaster_Shiage = (int)SCREEN.仕上明細名称;
+            public const int S110_001_ShiageMeishoMaster_Kikaku = (int)SCREEN.規格名称;
+            public const int S110_001_ShiageMeishoMaster_ShiageGroup = (int)SCREEN.仕上グループ名称;
+        }
+
+        /// <summary>
+        /// 排他コード(haitaCode の値：表示中のマスタの名称マスタ区分)
+        /// </summary>
+        private static class ConstantsHaitaCode
+        {
+            public const int S110_001_ShiageMeishoMaster_ShumokuMeishoMasterTab = (int)SOLREMEX.Constant.FnCommonConstant.MEISHO_MASTER_KBN.SHUMOKU;
+            public const int S110_001_ShiageMeishoMaster_KamokuMeishoMasterTab = (int)SOLREMEX.Constant.FnCommonConstant.MEISHO_MASTER_KBN.KAMOKU;
+            public const int S110_001_ShiageMeishoMaster_BuiMeishoMasterTab = (int)SOLREMEX.Constant.FnCommonConstant.MEISHO_MASTER_KBN.BUI;
+            public const int S110_001_ShiageMeishoMaster_ShukeiMeishoMasterTab = (int)SOLREMEX.Constant.FnCommonConstant.MEISHO_MASTER_KBN.SHUKEI;
+            public const int S110_001_ShiageMeishoMaster_NaigaiKbnMeishoMasterTab = (int)SOLREMEX.Constant.FnCommonConstant.MEISHO_MASTER_KBN.NAIGAI;
+            public const int S110_001_ShiageMeishoMaster_ShiageKbnMeishoMasterTab = (int)SOLREMEX.Constant.FnCommonConstant.MEISHO_MASTER_KBN.SIAGE_KBN;
+            public const int S110_001_ShiageMeishoMaster_HeyaTypeMeishoMasterTab = (int)SOLREMEX.Constant.FnCommonConstant.MEISHO_MASTER_KBN.TYPE;
+            public const int S110_001_ShiageMeishoMaster_HeyaMeishoMasterTab = (int)SOLREMEX.Constant.FnCommonConstant.MEISHO_MASTER_KBN.HEYA;
+            public const int S110_001_ShiageMeishoMaster_BashoMeishoMasterTab = (int)SOLREMEX.Constant.FnCommonConstant.MEISHO_MASTER_KBN.BASHO;
+            public const int S110_001_ShiageMeishoMaster_ShiageMeishoMasterTab = (int)SOLREMEX.Constant.FnCommonConstant.MEISHO_MASTER_KBN.SHIAGE;
+            public const int S110_001_ShiageMeishoMaster_ShiageKikakuMeishoMasterTab = (int)SOLREMEX.Constant.FnCommonConstant.MEISHO_MASTER_KBN.KIKAKU;
+            public const int S110_001_ShiageMeishoMaster_ShiageGroupMeishoMasterTab = (int)SOLREMEX.Constant.FnCommonConstant.MEISHO_MASTER_KBN.SHIAGE_GROUP;
+        }
+
+        /// <summary>
+        /// 起動方式(invokeType の値)
+        /// </summary>
+        private static class InvokeType
+        {
+            /// <summary>物件メニューから起動(共通の名称マスタ)</summary>
+            public const int P_INVOKE_ING = 0;
+            /// <summary>処理メニューから起動(物件の名称マスタ)</summary>
+            public const int T_INVOKE_ING = 1;
+            /// <summary>マスタ参照ができる起動方式(処理メニューから起動)</summary>
+            public const int MASTERREFER = T_INVOKE_ING;
+        }
+
+        #endregion
     }
 }

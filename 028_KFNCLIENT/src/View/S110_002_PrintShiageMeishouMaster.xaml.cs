@@ -28,6 +28,17 @@ namespace K_FN_CLIENT.View
     /// </summary>
     public partial class S110_002_PrintShiageMeishouMaster : KXamRibbonWindow
     {
+        /// <summary>
+        /// 仕上名称リストの分類(汎用名称区分[130]の区分)のうち、科目を指定できる分類
+        /// </summary>
+        private enum ShiageMeishoListBunrui
+        {
+            /// <summary>概算</summary>
+            Ensan = 1,
+            /// <summary>見積</summary>
+            Mitsumori = 2,
+        }
+
         #region プロパティ
 
         /// <summary>

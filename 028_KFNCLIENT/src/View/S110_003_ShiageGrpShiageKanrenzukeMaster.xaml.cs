@@ -179,7 +179,7 @@ namespace K_FN_CLIENT.View {
                 DBConnection = this.clientUserInfo.DBConnection,
                 SystemUserName = this.clientUserInfo.SystemUserInfo.USER_NM,
 
-                ShoriKubun = (int)ServiceShoriKubunConstant.Select,  //検索
+                ShoriKubun = 1,  //検索
                 MeishoMasterName = this.udtMstComOptionInf.COM_MEISHO_MST_DB,
                 KamokuCodeKbn = null,
                 ShiageMeishoGrpCodeKbn = null,

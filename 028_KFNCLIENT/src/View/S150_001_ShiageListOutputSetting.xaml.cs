@@ -400,8 +400,8 @@ namespace K_FN_CLIENT.View
                 // 参照モードDB
                 this.chohyoOutputInf.RefereneDbFlg = true;
                 // 部位
-                this.chohyoOutputInf.PrintInf.SAG_LIST_RG_BUI_S = null;
-                this.chohyoOutputInf.PrintInf.SAG_LIST_RG_BUI_E = null;
+                this.chohyoOutputInf.PrintInf.SAG_LIST_RG_BUI_S = 0;
+                this.chohyoOutputInf.PrintInf.SAG_LIST_RG_BUI_E = 0;
 
                 this.chohyoOutputInf.ExcelCreaterFileName = FilceCopy_NewName;
                 if (this.dateTypeSelect.SelectedItem != null)

@@ -239,7 +239,7 @@ namespace K_FN_CLIENT.View
 				return;
 			}
 
-			var records = this.tateguDataInfoGrid.SelectedItems.Cast<DataRecord>();
+			var records = this.tateguDataInfoGrid.SelectedItems.Records.Cast<DataRecord>();
 			IList<UdtMstTateguKanrenInf> items = records.Select(x => x.DataItem as UdtMstTateguKanrenInf).ToList();
 			foreach (var item in items)
 			{

@@ -30,6 +30,12 @@ namespace K_FN_CLIENT.View
         private IEnumerable<UdtMstShiageNmInf> shiageNmInf { get; set; }
         /// <summary>計区分一覧</summary>
         private IEnumerable<UdtMstKikakuNmInf> kikakuNmInf { get; set; }
+        /// <summary>科目名一覧</summary>
+        private IEnumerable<UdtMstKamokuNmInf> kamokuNmInf { get; set; }
+        /// <summary>集計明細名一覧</summary>
+        private IEnumerable<UdtMstShukeiNmInf> shukeiNmInf { get; set; }
+        /// <summary>単位一覧</summary>
+        private IEnumerable<UdtMstTaniInf> taniInf { get; set; }
 
         #region "IReceivableFromParent実装"
         public void SelectDataReceived(FnCommonConstant.MASTER_SHUBETSU masterShubetsu, object selectData)
@@ -105,129 +111,13 @@ namespace K_FN_CLIENT.View
         /// <param name="glass">ガラス有無区分</param>
         private async Task<bool> getTateguKanrenInf(bool glass, int? naigai, int? kamoku, int? shukei, int? keijo, bool habaki)
         {
-            //フィールド初期化
-            this.columnWidthSetting = new Dictionary<bool, Dictionary<int, double>>();
-            this.shiageNmInf = null;
-            this.kikakuNmInf = null;
-            this.vmTateguKanren = new VM.VmTateguKanren();
-
-            //工管理積算工区分名
-            var recvSetShiageNm = await this.DbAccessAgent.GetSetShiageNmAsync();
-            if (recvSetShiageNm.Status)
-            {
-                this.shiageNmInf = recvSetShiageNm.Data;
-                this.kamokuSelect.ItemsSource = await this.getKamokuNmInfAsyncTask(glass, naigai, null, habaki);
-            }
-            else
-            {
-                this.showKMessageResultAsync(recvSetShiageNm);
-                return false;
-            }
-
-            //工管理積算計区分名
-            var recvSetKikakuNm = await this.DbAccessAgent.GetSetKikakuNmAsync();
-            if (recvSetKikakuNm.Status)
-            {
-                this.kikakuNmInf = recvSetKikakuNm.Data;
-            }
-            else
-            {
-                this.showKMessageResultAsync(recvSetKikakuNm);
-                return false;
-            }
-
-            //工管理積算工区分名、工管理積算計区分名、経費工区分名
-            var taniTask = this.getTaniCodeNameInfAsyncTask();
-
-            //科目名
-            var shiageTask = this.kamokuSelect_SearchComboSourceTask();
-
-            //集計名
-            this.vmTateguKanren.ShukeiKanren = false;
-            var shukeiTask = this.shukeiSelect_SearchComboSourceTask();
-
-            //建具連携情報
-            UdtMstTateguKanrenInf item = new UdtMstTateguKanrenInf();
-            var list = new List<UdtMstTateguKanrenInf>();
-
-            if (kamoku != null && shukei != null && keijo != null)
-            {
-                var recvTatgKrnInf = await this.DbAccessAgent.GetMstTateguKanrenInfAsync(glass, naigai, kamoku, shukei, keijo);
-                if (recvTatgKrnInf.Status)
-                {
-                    item = recvTatgKrnInf.Data;
-                    item.SHIAGE_NM_JODAN = CopyAndPasteUtility.CutByteStrings(item.SHIAGE_NM_JODAN ?? string.Empty, this.vmTateguKanren.ShiageJodanLength);
-                    item.SHIAGE_NM_GEDAN = CopyAndPasteUtility.CutByteStrings(item.SHIAGE_NM_GEDAN ?? string.Empty, this.vmTateguKanren.ShiageGedanLength);
-                    item.KIKAKU_NM_JODAN = CopyAndPasteUtility.CutByteStrings(item.KIKAKU_NM_JODAN ?? string.Empty, this.vmTateguKanren.KikakuJodanLength);
-                    item.KIKAKU_NM_GEDAN = CopyAndPasteUtility.CutByteStrings(item.KIKAKU_NM_GEDAN ?? string.Empty, this.vmTateguKanren.KikakuGedanLength);
-                }
-                else
-                {
-                    //設定DBにないのでチェックは行わない
-                    this.ShowK1013Message(SOLREMEX.Constant.CommonMessage.GetInstance().MSG_TEXT_NO_EDIT_DATA);
-                    return false;
-                }
-
-                list.Add(item);
-
-                //行追加
-                this.appendBlankRows(list);
-            }
-            else
-            {
-                list.Add(item);
-
-                //行追加
-                this.appendBlankRows(list);
-
-                //下家品と金物の空欄を明示する為OnCheckCell
-                this.tateguDataInfoGrid.OnCheckCell(0, this.shiageDown, null, this.tateguDataInfoGrid.DropIndicatorSource, null, true);
-            }
-
-            //データセット
-            await Task.WhenAll(taniTask, shiageTask, shukeiTask);
-            this.tateguDataInfoGrid.DataSource = list;
-
-            this.switchViewMode(true);
-
-            return true;
+            return await this.writeAndReadTateguKanrenInf(glass, naigai, kamoku, shukei, keijo, habaki);
         }
 
         /// <summary>建具連携情報データ更新</summary>
         private async Task<bool> updateTateguKanrenInf()
         {
-            var result = this.tateguDataInfoGrid.InformUpdatedOutOfEditor(this.vmTateguKanren);
-            if (result.isWarning)
-            {
-                await this.showK1006AwaitResult(this, result.message, false, new string[] { CommonMessage.FRAME.Close });
-                return false;
-            }
-            else if (result.isError)
-            {
-                await this.showK1006AwaitResult(this, result.message, false, new string[] { CommonMessage.FRAME.Close });
-                return false;
-            }
-
-            if (this.vmTateguKanren.recordCount == 0)
-            {
-                return true;
-            }
-
-            var reqMstTateguKanrenPut = new ReqMstTateguKanrenPut();
-            reqMstTateguKanrenPut.UdtMstTateguKanrenInf = this.vmTateguKanren.UdtMstTateguKanrenInf;
-            var recvMstTateguKanrenPut = await this.DbAccessAgent.PutMstTateguKanrenUpdateInfAsync(reqMstTateguKanrenPut);
-            if (!recvMstTateguKanrenPut.Status)
-            {
-                await this.showKMessageResultAwaitAsync(
-                    recvMstTateguKanrenPut,
-                    new string[] { CommonMessage.FRAME.Close },
-                    this.ShowK1006Message,
-                    (m, d) => { return $"{m}({d["ErrorMessage"]})"; }
-                );
-                return false;
-            }
-
-            return true;
+            return await this.IsExecuteCheck();
         }
 
         /// <summary>常設物件形状マスタ閉じた事を受け取るメソッド</summary>

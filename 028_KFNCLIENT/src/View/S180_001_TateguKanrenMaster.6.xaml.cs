@@ -23,7 +23,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// 立上げ時の排他制御処理を行います
         /// </summary>
-        public static async Task<S180_001_TateguKanrenMaster> StartErgodicForYear(Window parent)
+        public static async Task<S180_001_TateguKanrenMaster> Execute(Window parent)
         {
             var udtStatus = await Exclusion(FnCommonConstant.LOCK_KBN.CONTROL);
 
@@ -45,7 +45,7 @@ namespace K_FN_CLIENT.View
                 parentGamen = parent
             };
 
-            if (await window.dataSetting())
+            if (await window.init_S180_001_TateguKanrenMaster())
             {
                 window.Owner = parent;
                 window.WindowStartupLocation = WindowStartupLocation.CenterOwner;
@@ -73,6 +73,14 @@ namespace K_FN_CLIENT.View
             }
 
             return await ExclusionUtility.ExclusionControl(FnCommonConstant.EXCUSION_KBN.TATEGU_KANREN_MASTER, clientUserInfo.SystemUserInfo.USER_NM, buknNmae, kubun);
+        }
+
+        /// <summary>
+        /// 画面の初期化に失敗した時の処理(立上げ時の排他を解除する)
+        /// </summary>
+        private async Task failOnExecute()
+        {
+            await Exclusion(FnCommonConstant.LOCK_KBN.UNLOCK);
         }
 
         /// <summary>

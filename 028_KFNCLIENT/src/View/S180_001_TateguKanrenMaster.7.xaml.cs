@@ -167,6 +167,14 @@ namespace K_FN_CLIENT.View
 				System.Windows.Threading.DispatcherPriority.SystemIdle,
 				null);
 		}
+
+		/// <summary>
+		/// 画面表示後、アイドル時の処理（一覧にフォーカスを移す）
+		/// </summary>
+		private void onIdleAfterDisplayed()
+		{
+			this.tateguDataInfoGrid.Focus();
+		}
 		#endregion
 
 

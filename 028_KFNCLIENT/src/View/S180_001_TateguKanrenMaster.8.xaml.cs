@@ -79,7 +79,7 @@ namespace K_FN_CLIENT.View
                     return;
                 }
 
-                this.naigaiKbnSelect.SelectedItem = this.vmTateguKanren.HanyoNaigaiKbnInf.Where(hanyo => hanyo.HANYO_KCODE == this.naigaiKubun).FirstOrDefault();//取得出来なかった場合元に戻す
+                this.naigaiKbnSelect.SelectedItem = this.vmTateguKanren.HanyoNaigaiKbnInf.Where(hanyo => hanyo.HANYO_MEISHO_KBN == this.naigaiKubun).FirstOrDefault();//取得出来なかった場合元に戻す
             }
             finally
             {

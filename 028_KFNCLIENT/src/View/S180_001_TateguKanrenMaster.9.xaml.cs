@@ -12,6 +12,7 @@ using SOLRADOR;
 using PRINELIX.Utility;
 using SOLREMEX;
 using SOLREMEX.Constant;
+using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
 
@@ -87,7 +88,7 @@ namespace K_FN_CLIENT.View
                 {
                     this.keijoList.SelectedItem = this.vmTateguKanren.TateguPattern.Where(d =>
                     {
-                        return d.ValueMember.ToInt(0) == this.tateguKeijoType;
+                        return d.Code == this.tateguKeijoType;
                     })
                         .FirstOrDefault();
                 }
@@ -131,7 +132,7 @@ namespace K_FN_CLIENT.View
                 }
                 else
                 {
-                    this.habakiKetsujo.SelectedItem = this.vmTateguKanren.HabakiKetsujo.Where(d => Equals(d.ValueMember, this.habakiKetsujoFlag))
+                    this.habakiKetsujo.SelectedItem = this.vmTateguKanren.HabakiKetsujo.Where(d => Equals(d.Code, this.habakiKetsujoFlag))
                                                                               .FirstOrDefault();
 
                 }

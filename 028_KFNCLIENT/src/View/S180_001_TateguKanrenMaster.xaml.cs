@@ -234,16 +234,10 @@ namespace K_FN_CLIENT.View
         /// </summary>
         /// <param name="sender">sender</param>
         /// <param name="e">rounted event argument</param>
-        private async void KXamRibbonWindow_Loaded(object sender, RoutedEventArgs e)
+        private void KXamRibbonWindow_Loaded(object sender, RoutedEventArgs e)
         {
-            //クラス初期化ログ開始
-            LogUtility.StartClassInit(this.GetType().FullName);
-
-            //共通ウインドウ初期化
-            ////※画面間連携で、連携で使用する変数を親以下のWindowにも配置する場合、ここに共通メソッドを配置して呼ぶように実装すると抑制できます。
-            await base.InitWindow(this, true);
-
-            LogUtility.EndClassInit(this.GetType().FullName);
+            // 画面提示後の処理
+            this.doProcessWhenDisplayed();
         }
 
         private async void CompareMaster_Executed(object sender, ExecutedRoutedEventArgs e)

@@ -505,7 +505,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private void CellInsertSpaceExecute(object sender, ExecutedRoutedEventArgs e)
         {
-            var selectedItems = from DataRecord x in this.gakushuMstDataGrid.SelectedItems select x;
+            var selectedItems = from DataRecord x in this.gakushuMstDataGrid.SelectedItems.Records select x;
 
             var DataItemList = selectedItems.ToList();
 
@@ -556,7 +556,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private void CellInsertCopyExecute(object sender, ExecutedRoutedEventArgs e)
         {
-            var selectedItems = from DataRecord x in this.gakushuMstDataGrid.SelectedItems select x;
+            var selectedItems = from DataRecord x in this.gakushuMstDataGrid.SelectedItems.Records select x;
 
             var DataItemList = selectedItems.ToList();
 
@@ -636,7 +636,7 @@ namespace K_FN_CLIENT.View
 
             if (res == MessageBoxResult.No) return;
 
-            var selectedItems = from DataRecord x in this.gakushuMstDataGrid.SelectedItems select x;
+            var selectedItems = from DataRecord x in this.gakushuMstDataGrid.SelectedItems.Records select x;
 
             var MstInfo = selectedItems.Select(x => x.DataItem as UdtMstGakushuInf).ToList();
 

@@ -1335,7 +1335,7 @@ namespace K_FN_CLIENT.View
             UdtHaitaStatus resultHaitaStatus = await ExclusionUtility.ExclusionControl(
                 this.haitaKbn,
                 DObjClientUserInfo.Instance.SystemUserInfo.USER_NM,
-                exlusionKbn: FnCommonConstant.LOCK_KBN.SREACH);
+                lockKbn: FnCommonConstant.LOCK_KBN.SREACH);
 
             string msg = null;
             bool haitaCheckResult = true;
@@ -1369,7 +1369,7 @@ namespace K_FN_CLIENT.View
             UdtHaitaStatus resultHaitaStatus = await ExclusionUtility.ExclusionControl(
                 this.haitaKbn,
                 DObjClientUserInfo.Instance.SystemUserInfo.USER_NM,
-                exlusionKbn: FnCommonConstant.LOCK_KBN.RELEASE);
+                lockKbn: FnCommonConstant.LOCK_KBN.RELEASE);
 
             bool haitaCheckResult = true;
 

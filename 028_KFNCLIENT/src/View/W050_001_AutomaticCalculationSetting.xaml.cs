@@ -46,7 +46,7 @@ namespace K_FN_CLIENT.View
     /// <summary>
     /// 画像種別コンボの画像リスト
     /// </summary>
-    ObservableCollection<VmMappedImage<int?>> imageType { get; set; }
+    System.Collections.Generic.IList<VmMappedImage<int?>> imageType { get; set; }
 
     /// <summary>
     /// 物件照会用の接続情報

@@ -363,7 +363,7 @@ namespace K_FN_CLIENT.View
         private void outline1Spread_CellChanged(object sender, CellChangedEventArgs e)
         {
 
-            e.Cell.Record.SetCellValue(e.Cell.Field, e.Editor.Value);
+            e.Cell.Record.SetCellValue(e.Cell.Field, e.Editor.Value, true);
 
         }
         #endregion

@@ -655,7 +655,7 @@ namespace K_FN_CLIENT.View
 
             // 遷移先の画面番号の取得
             var ID = this.getGamenID(inf.DATA_ID);
-            String error = await this.c010.LandaniaGamenRequest(ID, inf);
+            String error = await this.c010.ExecCurrentPathAsync(ID, inf);
 
             //エラーがあればメッセージを表示して終了
             if (error != null)

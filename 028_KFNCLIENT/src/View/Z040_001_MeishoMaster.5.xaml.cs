@@ -132,7 +132,7 @@ namespace K_FN_CLIENT.View
 
             this.userInfo = DObjClientUserInfo.Instance;
 
-            var result = await getMeishoMasterInf();
+            var result = await 名称取得();
             await this.Dispatcher.BeginInvoke(new Action(() =>
             {
                 if (!result)
@@ -174,7 +174,7 @@ namespace K_FN_CLIENT.View
                 {
                     if (inputValueCheck())
                     {
-                        if (!(await updateMeishoMaster()))
+                        if (!(await WriteMeishoMaster()))
                         {
                             MessageBox.Show(K_FN_CLIENT.Resource.Message.EZ999_004, this.Title, MessageBoxButton.OK, MessageBoxImage.Exclamation);
                         }
@@ -192,7 +192,7 @@ namespace K_FN_CLIENT.View
                 }
 
                 // 排他情報削除
-                await haitaUnLock();
+                await exclusionUnlock();
             }
 
             // ユーザー設定保存
@@ -223,17 +223,17 @@ namespace K_FN_CLIENT.View
                 // 入力チェック
                 if (!inputValueCheck())
                 {
-                    await haitaUnLock();
+                    await exclusionUnlock();
 
                     this.append.IsChecked = true;
                     return;
                 }
 
-                if (!(await updateMeishoMaster()))
+                if (!(await WriteMeishoMaster()))
                 {
                     MessageBox.Show(K_FN_CLIENT.Resource.Message.EZ999_004, this.Title, MessageBoxButton.OK, MessageBoxImage.Exclamation);
 
-                    await haitaUnLock();
+                    await exclusionUnlock();
 
                     this.append.IsChecked = true;
                     return;
@@ -249,7 +249,7 @@ namespace K_FN_CLIENT.View
             // 新規登録/修正切り替え
             if (this.isLoadedFlg)
             {
-                await haitaUnLock();
+                await exclusionUnlock();
 
                 // グリッドを編集不可にする
                 this.grid.FieldSettings.AllowEdit = false;

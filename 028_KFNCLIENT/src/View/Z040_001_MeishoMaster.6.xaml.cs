@@ -29,7 +29,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async void btnSearchButtonDo()
         {
-            if (!await this.haitaLock())
+            if (!await this.exclusionLock())
             {
                 ((ToggleButton)this.reference).IsChecked = true;
                 return;

@@ -39,7 +39,7 @@ namespace K_FN_CLIENT.View
             };
 
             //会社オプションマスタ情報を取得
-            UdtMstComOptionInf info = await DataLoader.GetComOptionInf((this.callerBukkenWindow == null && this.callerMasterWindow != null ? null : query));
+            UdtMstComOptionInf info = await DataLoader.GetComOptionInf((this.c010 == null && this.b010 != null ? null : query));
             if (info == null)
             {
                 MessageBox.Show(Message.EZ999_008, this.Title, MessageBoxButton.OK,MessageBoxImage.Warning);

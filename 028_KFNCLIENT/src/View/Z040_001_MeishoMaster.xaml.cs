@@ -135,7 +135,7 @@ namespace K_FN_CLIENT.View
         private async void KXamRibbonWindow_Loaded(object sender, RoutedEventArgs e)
         {
             // ユーザ情報取得
-            this.userInfo = DObjClientUserInfo.GetObjClientUserInfo();
+            this.userInfo = DObjClientUserInfo.Instance;
 
             // プロパティの初期化
             this.search.FocusVisualStyle = null;
@@ -162,6 +162,70 @@ namespace K_FN_CLIENT.View
         }
 
         /// <summary>
+        /// 名称データを読み込み、画面に表示する
+        /// </summary>
+        private async System.Threading.Tasks.Task loadMeishoDataAsync()
+        {
+            // 画面タイトル設定
+            GetTitle(this.masterShubetu);
+
+            if (!await this.名称取得())
+            {
+                MessageBox.Show(Message.EZ999_008, this.Title, MessageBoxButton.OK, MessageBoxImage.Warning);
+                return;
+            }
+
+            // 画面表示処理
+            dispScreen();
+        }
+
+        /// <summary>
+        /// 表示するマスタを切り替える前の処理
+        /// </summary>
+        /// <returns>true:切り替え可、false:切り替え不可</returns>
+        private bool beforeMoveMaster()
+        {
+            // 追加・更新中のデータは入力チェックを通ったものだけ切り替える
+            return !this.addUpdateFlg || this.inputValueCheck();
+        }
+
+        /// <summary>
+        /// 終了前の確認が必要かを判定する
+        /// </summary>
+        /// <returns>true:確認が必要(追加モード)、false:不要</returns>
+        private bool isBeforeClosed()
+        {
+            return this.append.IsChecked == true;
+        }
+
+        /// <summary>
+        /// 名称マスタの変更を登録する
+        /// </summary>
+        /// <param name="isClosing">終了時の登録か</param>
+        /// <returns>true:正常、false:異常</returns>
+        private async System.Threading.Tasks.Task<bool> commitMeishoMasterAsync(bool isClosing)
+        {
+            if (!this.inputValueCheck())
+            {
+                return false;
+            }
+
+            if (!await this.WriteMeishoMaster())
+            {
+                MessageBox.Show(Message.EZ999_004, this.Title, MessageBoxButton.OK, MessageBoxImage.Exclamation);
+                return false;
+            }
+
+            if (isClosing)
+            {
+                // 排他情報削除
+                await this.exclusionUnlock();
+            }
+
+            return true;
+        }
+
+        /// <summary>
         /// ウィンドウが閉じる際のイベント定義
         /// </summary>
         private async void KXamRibbonWindow_Closing(object sender, System.ComponentModel.CancelEventArgs e)
@@ -172,9 +236,9 @@ namespace K_FN_CLIENT.View
             }
 
             // 変更があった場合
-            if (grid.BeforeCommitRowsCount != 0)
+            if (this.addUpdateFlg)
             {
-                var winDialog = Z010_001_MsgBox.Show(Msg.CONFIRM_EXIT_MASTER_DATA_CHANGE, Display.TITLE_CONFIRM, MessageBoxButton.OKCancel, MessageBoxImage.Question, MessageBoxResult.Cancel);
+                var winDialog = Z010_001_MsgBox.Show(Message.CONFIRM_EXIT_MASTER_DATA_CHANGE, Display.TITLE_CONFIRM, MessageBoxButton.OKCancel, MessageBoxImage.Question, MessageBoxResult.Cancel);
 
                 if (winDialog.Result == MessageBoxResult.Cancel)
                 {
@@ -498,7 +562,7 @@ namespace K_FN_CLIENT.View
         private void selectDataNotification()
         {
             // 選択されたセルを取る。
-            DataPresenterBase.SelectedItemHolder selected = this.grid.SelectedItems;
+            var selected = this.grid.SelectedItems;
             
             // 格納用の変数
             object selectData = null;

@@ -187,7 +187,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private void gridShiage_SelectedItemsChanging(object sender, SelectedItemsChangingEventArgs e)
         {
-            DataPresenterBase.SelectedItemHolder selectedProperty = this.gridShiage.SelectedItems;
+            var selectedProperty = this.gridShiage.SelectedItems;
             Object data = null;
             data = selectedProperty.DataPresenter.ActiveDataItem as UdtMstShiageNmInf;
 
@@ -226,7 +226,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private void selectShiageDataNotification()
         {
-            DataPresenterBase.SelectedItemHolder selectedProperty = this.gridShiage.SelectedItems;
+            var selectedProperty = this.gridShiage.SelectedItems;
             Object data = null;
             data = selectedProperty.DataPresenter.ActiveDataItem as UdtMstShiageNmInf;
             if (((UdtMstShiageNmInf)data).KAMOKU_CD_KBN == null)
@@ -249,7 +249,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private void selectKikakuDataNotification()
         {
-            DataPresenterBase.SelectedItemHolder selectedProperty = this.gridKikaku.SelectedItems;
+            var selectedProperty = this.gridKikaku.SelectedItems;
             Object data = null;
             data = selectedProperty.DataPresenter.ActiveDataItem as UdtMstKikakuNmInf;
             if (((UdtMstKikakuNmInf)data).KAMOKU_CD_KBN == null)
@@ -277,7 +277,7 @@ namespace K_FN_CLIENT.View
             var result4 = await this.getShiageKikakuKanrenzukeInf();
 
             //データ取得ができていない場合はエラー
-            if (!CommonProcess.CheckKekkaNasi(result1, result2, result3, result4))
+            if (!(result1 && result2 && result3 && result4))
             {
                 error = true;
             }
@@ -289,8 +289,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async Task<bool> getShiageGrpShiageKanrenzukeInf()
         {
-            var error = false;
-            return error;
+            return await this.RequestGetShiageGrpShiageKanrenzukeInfList();
         }
 
         /// <summary>
@@ -298,8 +297,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async Task<bool> getShiageKikakuKanrenzukeInf()
         {
-            var error = false;
-            return error;
+            return await this.RequestGetShiageKikakuKanrenzukeInfList();
         }
 
         /// <summary>
@@ -307,452 +305,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async Task<bool> updateMeishoMaster()
         {
-            var tran = new FnTransactionUtil(false);
-            var error = false;
-
-            //ロック確認
-            var resultCallLock1 = await this.haitaLock();
-            var resultCallLock2 = await this.combineExclusionLock();
-            if (!resultCallLock1 || !resultCallLock2)
-            {
-                return false;
-            }
-
-            /*処理区分：仕上名称---------------------------------------------------------------*/
-            foreach (var entity in this.shiageNmInf.Where(x => x.SHIAGE_NM_CD_KBN != null))
-            {
-                //履歴管理DTOを作成
-                var checkDto = new UdtHistoryManagementDto();
-
-                CommonProcess.HensyuRirekiSakuseiJohoSet(entity, checkDto, false);
-
-                if (entity.INSERTED_DATETIME != entity.UPDATED_DATETIME)
-                {
-                    var meishoMasterCom = new WsMeishoMasterComInf();
-                    meishoMasterCom.ShoriKbn = UdtMstShiageNmInf.ProcessCode;
-                    meishoMasterCom.KamokuCodeKbn = this.kamokuCdKbn;
-                    meishoMasterCom.ShiageMeishoCodeKbn = entity.SHIAGE_NM_CD_KBN;
-                    meishoMasterCom.ShiageMeishoJodanDisp = entity.SHIAGE_NM_JODAN == null ? null : entity.SHIAGE_NM_JODAN;
-                    meishoMasterCom.ShiageMeishoGedanDisp = entity.SHIAGE_NM_GEDAN == null ? null : entity.SHIAGE_NM_GEDAN;
-
-                    if (this.addUpdateFlg)
-                    {
-                        entity.CRUD = CommConst.CRUD_KBN_UPDATE;
-                        checkDto.HenshuRirekiDtUpdFlg = true;
-                    }
-                    else
-                    {
-                        entity.CRUD = CommConst.CRUD_KBN_INSERT;
-                        checkDto.HenshuRirekiDtAddFlg = true;
-                    }
-
-                    //VJワークテーブルへ登録する
-                    var toroku = await tran.Regist(true, masterShubetu, meishoMasterCom, entity
-                                                , checkDto, false);
-
-                    if (!toroku)
-                    {
-                        error = true;
-                        break;
-                    }
-                }
-            }
-
-            /*処理区分：名称（企画名称）-------------------------------------------------------*/
-            foreach (var entity in this.kikakuNmInf.Where(x => x.KIKAKU_CD_KBN != null))
-            {
-                //履歴管理DTOを作成
-                var checkDto = new UdtHistoryManagementDto();
-
-                CommonProcess.HensyuRirekiSakuseiJohoSet(entity, checkDto, false);
-
-                if (entity.INSERTED_DATETIME != entity.UPDATED_DATETIME)
-                {
-                    var meishoMasterCom = new WsMeishoMasterComInf();
-                    meishoMasterCom.ShoriKbn = UdtMstKikakuNmInf.ProcessCode;
-                    meishoMasterCom.KamokuCodeKbn = this.kamokuCdKbn;
-                    meishoMasterCom.ShiageMeishoCodeKbn = entity.KIKAKU_CD_KBN;
-                    meishoMasterCom.ShiageMeishoJodanDisp = entity.KIKAKU_NM_JODAN == null ? null : entity.KIKAKU_NM_JODAN;
-                    meishoMasterCom.ShiageMeishoGedanDisp = entity.KIKAKU_NM_GEDAN == null ? null : entity.KIKAKU_NM_GEDAN;
-
-                    if (this.addUpdateFlg)
-                    {
-                        entity.CRUD = CommConst.CRUD_KBN_UPDATE;
-                        checkDto.HenshuRirekiDtUpdFlg = true;
-                    }
-                    else
-                    {
-                        entity.CRUD = CommConst.CRUD_KBN_INSERT;
-                        checkDto.HenshuRirekiDtAddFlg = true;
-                    }
-
-                    //VJワークテーブルへ登録する
-                    var toroku = await tran.Regist(true, masterShubetu, meishoMasterCom, entity
-                                                , checkDto, false);
-
-                    if (!toroku)
-                    {
-                        error = true;
-                        break;
-                    }
-                }
-            }
-
-            /*処理区分：仕上名称グループ・仕上名称関連付（仕上名称グループ）-------------------*/
-            if (!this.shiageNmGrpCdKbn.HasValue)
-            {
-                this.shiageNmGrpCdKbn = (from n in this.shiageNmGrpInf
-                                         where n.SHIAGE_MEISHO_COD_KBN == this.shiageNmCdKbn
-                                         select n.SHIAGE_MEISHO_GRP_COD_KBN).FirstOrDefault();
-                if (!this.shiageNmGrpCdKbn.HasValue)
-                {
-                    var romakanaKeyKbn = (from n in this.shiageNmInf
-                                          where n.SHIAGE_NM_CD_KBN == this.shiageNmCdKbn
-                                          select n.ROMAKANA_KEY_KBN).FirstOrDefault();
-
-                    //未指定略称区分と仕上略称区分が「あ行」のいずれかに該当する場合
-                    if ((shiageNmCdKbn == 0 || shiageNmCdKbn == 10 || shiageNmCdKbn == 11 || shiageNmCdKbn == 12 || shiageNmCdKbn == 13 || shiageNmCdKbn == 14)
-                        && romakanaKeyKbn != null)
-                    {
-                        this.shiageNmGrpCdKbn = romakanaKeyKbn;
-                    }
-                    else
-                    {
-                        this.shiageNmGrpCdKbn = 99;
-                    }
-                }
-            }
-
-            UdtMstShiageMeishoGrpInf grpData = null;
-            grpData = (from n in this.shiageNmGrpInf
-                       where n.SHIAGE_MEISHO_GRP_COD_KBN == this.shiageNmGrpCdKbn
-                       select n).FirstOrDefault();
-
-            if (grpData != null && grpData.INSERTED_DATETIME != grpData.UPDATED_DATETIME)
-            {
-                var checkDto = new UdtHistoryManagementDto();
-
-                CommonProcess.HensyuRirekiSakuseiJohoSet(grpData, checkDto, false);
-
-                if (this.addUpdateFlg)
-                {
-                    checkDto.HenshuRirekiDtUpdFlg = true;
-                }
-                else
-                {
-                    checkDto.HenshuRirekiDtAddFlg = true;
-                }
-
-                //VJワークテーブルへ登録する
-                var toroku = await tran.Regist(false, masterShubetu, this.meishoMasterCom, grpData
-                                            , checkDto);
-
-                if (!toroku)
-                {
-                    error = true;
-                    return error;
-                }
-            }
-
-            /*処理区分：仕上名称グループ・仕上名称関連付（仕上名称--企画名称）-------------------*/
-            //履歴管理DTOを作成
-            var checkDto1 = new UdtHistoryManagementDto();
-            CommonProcess.HensyuRirekiSakuseiJohoSet(this.kamokuNmInf.FirstOrDefault(), checkDto1, false);
-            checkDto1.HenshuRirekiDtAddFlg = true;
-
-            if (this.kamokuCdKbn == CommKamokuCdKbn.SHIAGE && this.shiageNmCdKbn != 0)
-            {
-                this.meishoMasterCom.RomaKanaDel = false;
-            }
-            else if (this.kamokuCdKbn == CommKamokuCdKbn.KIKAKU && this.shiageNmCdKbn != 0)
-            {
-                this.meishoMasterCom.RomaKanaDel = true;
-            }
-
-            //VJワークテーブルへ登録する
-            var toroku1 = await tran.Regist(this.meishoMasterCom, 1, checkDto1);
-
-            if (!toroku1)
-            {
-                error = true;
-                return error;
-            }
-
-            /*処理区分：仕上名称グループ・仕上名称関連付-------------------------------------*/
-            var resultData = new List<UdtMstShiageGrpShiageKanrenzukeInf>();
-
-            //新規モードで既存の関連付情報が1件も存在しない場合、初期値登録を行う
-            if (shiageGrpShiageKanrenInf.Count() == 0)
-            {
-                foreach (var entity in this.shiageNmInf.Where(x => x.SHIAGE_NM_CD_KBN != null))
-                {
-                    UdtMstKikakuNmInf nmVal = (from n in this.kikakuNmInf
-                                               where n.KIKAKU_CD_KBN == entity.SHIAGE_NM_CD_KBN
-                                               select n).FirstOrDefault();
-
-                    UdtMstShiageGrpShiageKanrenzukeInf saveData = new UdtMstShiageGrpShiageKanrenzukeInf();
-                    saveData.SHIAGE_MEISHO_GRP_COD_KBN = entity.ROMAKANA_KEY_KBN;
-                    saveData.KIKAKU_COD_KBN = entity.SHIAGE_NM_CD_KBN;
-                    saveData.KIKAKU_NM_JODAN = nmVal == null ? null : nmVal.KIKAKU_NM_JODAN;
-                    saveData.KIKAKU_NM_GEDAN = nmVal == null ? null : nmVal.KIKAKU_NM_GEDAN;
-                    saveData.CRUD = CommConst.CRUD_KBN_INSERT;
-                    resultData.Add(saveData);
-
-                    //履歴管理DTOを作成
-                    var checkDto2 = new UdtHistoryManagementDto();
-
-                    CommonProcess.HensyuRirekiSakuseiJohoSet(saveData, checkDto2, false);
-
-                    checkDto2.HenshuRirekiDtAddFlg = true;
-
-                    UdtMstShiageMeishoGrpInf saveGrpData = new UdtMstShiageMeishoGrpInf();
-                    saveGrpData.SHIAGE_MEISHO_GRP_COD_KBN = entity.ROMAKANA_KEY_KBN;
-                    saveGrpData.CRUD = CommConst.CRUD_KBN_INSERT;
-
-                    //履歴管理DTOを作成
-                    var checkDto3 = new UdtHistoryManagementDto();
-
-                    CommonProcess.HensyuRirekiSakuseiJohoSet(saveGrpData, checkDto3, false);
-
-                    checkDto3.HenshuRirekiDtAddFlg = true;
-
-                    //VJワークテーブルへ登録する
-                    var toroku = await tran.Regist(false, this.masterShubetu, null, saveGrpData
-                                                , checkDto3);
-
-                    if (!toroku)
-                    {
-                        error = true;
-                        return error;
-                    }
-
-                    //ロック解除
-                    await this.haitaUnLock();
-                    return error;
-                }
-            }
-
-            foreach (var entity in this.shiageNmInf.Where(x => x.SHIAGE_NM_CD_KBN != null))
-            {
-                UdtMstShiageMeishoGrpInf nmGrpData = (from n in this.shiageNmGrpInf
-                                                      where n.SHIAGE_MEISHO_GRP_COD_KBN == entity.ROMAKANA_KEY_KBN
-                                                      select n).FirstOrDefault();
-
-                if (nmGrpData != null && nmGrpData.INSERTED_DATETIME != nmGrpData.UPDATED_DATETIME)
-                {
-                    var checkDto2 = new UdtHistoryManagementDto();
-
-                    CommonProcess.HensyuRirekiSakuseiJohoSet(nmGrpData, checkDto2, false);
-
-                    if (this.addUpdateFlg)
-                    {
-                        checkDto2.HenshuRirekiDtUpdFlg = true;
-                    }
-                    else
-                    {
-                        checkDto2.HenshuRirekiDtAddFlg = true;
-                    }
-
-                    //VJワークテーブルへ登録する
-                    var toroku = await tran.Regist(false, masterShubetu, this.meishoMasterCom, nmGrpData
-                                                , checkDto2);
-
-                    if (!toroku)
-                    {
-                        error = true;
-                        break;
-                    }
-                }
-
-                UdtMstShiageGrpShiageKanrenzukeInf sGrpData = (from m in this.shiageGrpShiageKanrenInf
-                                                               where m.SHIAGE_MEISHO_GRP_COD_KBN == entity.ROMAKANA_KEY_KBN &&
-                                                                     m.KIKAKU_COD_KBN == entity.SHIAGE_NM_CD_KBN
-                                                               select m).FirstOrDefault();
-
-                if (sGrpData == null)
-                {
-                    UdtMstKikakuNmInf nmVal = (from n in this.kikakuNmInf
-                                               where n.KIKAKU_CD_KBN == entity.SHIAGE_NM_CD_KBN
-                                               select n).FirstOrDefault();
-
-                    UdtMstShiageGrpShiageKanrenzukeInf saveData = new UdtMstShiageGrpShiageKanrenzukeInf();
-                    saveData.SHIAGE_MEISHO_GRP_COD_KBN = entity.ROMAKANA_KEY_KBN;
-                    saveData.KIKAKU_COD_KBN = entity.SHIAGE_NM_CD_KBN;
-                    saveData.KIKAKU_NM_JODAN = nmVal == null ? null : nmVal.KIKAKU_NM_JODAN;
-                    saveData.KIKAKU_NM_GEDAN = nmVal == null ? null : nmVal.KIKAKU_NM_GEDAN;
-                    saveData.CRUD = CommConst.CRUD_KBN_INSERT;
-
-                    //履歴管理DTOを作成
-                    var checkDto3 = new UdtHistoryManagementDto();
-
-                    CommonProcess.HensyuRirekiSakuseiJohoSet(saveData, checkDto3, false);
-
-                    checkDto3.HenshuRirekiDtAddFlg = true;
-
-                    //VJワークテーブルへ登録する
-                    var toroku = await tran.Regist(false, masterShubetu, this.meishoMasterCom, saveData
-                                                , checkDto3);
-
-                    if (!toroku)
-                    {
-                        error = true;
-                        break;
-                    }
-                }
-                else
-                {
-                    UdtMstKikakuNmInf nmVal = (from n in this.kikakuNmInf
-                                               where n.KIKAKU_CD_KBN == entity.SHIAGE_NM_CD_KBN
-                                               select n).FirstOrDefault();
-
-                    if (nmVal != null &&
-                        sGrpData.INSERTED_DATETIME != sGrpData.UPDATED_DATETIME &&
-                       (sGrpData.KIKAKU_NM_JODAN != nmVal.KIKAKU_NM_JODAN || sGrpData.KIKAKU_NM_GEDAN != nmVal.KIKAKU_NM_GEDAN))
-                    {
-                        sGrpData.KIKAKU_NM_JODAN = nmVal.KIKAKU_NM_JODAN;
-                        sGrpData.KIKAKU_NM_GEDAN = nmVal.KIKAKU_NM_GEDAN;
-
-                        if (this.addUpdateFlg)
-                        {
-                            sGrpData.CRUD = CommConst.CRUD_KBN_UPDATE;
-                        }
-                        else
-                        {
-                            sGrpData.CRUD = CommConst.CRUD_KBN_INSERT;
-                        }
-
-                        //履歴管理DTOを作成
-                        var checkDto3 = new UdtHistoryManagementDto();
-
-                        CommonProcess.HensyuRirekiSakuseiJohoSet(sGrpData, checkDto3, false);
-
-                        if (this.addUpdateFlg)
-                        {
-                            checkDto3.HenshuRirekiDtUpdFlg = true;
-                        }
-                        else
-                        {
-                            checkDto3.HenshuRirekiDtAddFlg = true;
-                        }
-
-                        //VJワークテーブルへ登録する
-                        var toroku = await tran.Regist(false, masterShubetu, this.meishoMasterCom, sGrpData
-                                                    , checkDto3);
-
-                        if (!toroku)
-                        {
-                            error = true;
-                            break;
-                        }
-                    }
-                }
-            }
-            /*処理区分：仕上名称・企画名称関連付-------------------------------------*/
-            if (shiageKikakuKanrenInf.Count() == 0)
-            {
-                foreach (var entity in this.shiageNmInf.Where(x => x.SHIAGE_NM_CD_KBN != null))
-                {
-                    UdtMstKikakuNmInf nmVal = (from n in this.kikakuNmInf
-                                               where n.KIKAKU_CD_KBN == entity.SHIAGE_NM_CD_KBN
-                                               select n).FirstOrDefault();
-
-                    UdtMstShiageKikakuKanrenzukeInf saveData = new UdtMstShiageKikakuKanrenzukeInf();
-                    saveData.SHIAGE_NM_CD_KBN = entity.SHIAGE_NM_CD_KBN;
-                    saveData.KIKAKU_NM_CD_KBN = entity.SHIAGE_NM_CD_KBN;
-                    saveData.STATE_SENTAKU_KBN = nmVal == null ? null : nmVal.STATE_SENTAKU_KBN;
-
-                    //履歴管理DTOを作成
-                    var checkDto3 = new UdtHistoryManagementDto();
-
-                    CommonProcess.HensyuRirekiSakuseiJohoSet(saveData, checkDto3, false);
-
-                    checkDto3.HenshuRirekiDtAddFlg = true;
-
-                    var toroku = await tran.Regist(false, masterShubetu, this.meishoMasterCom, saveData
-                                                , checkDto3);
-
-                    if (!toroku)
-                    {
-                        error = true;
-                        break;
-                    }
-                }
-            }
-            else
-            {
-                foreach (var entity in this.shiageNmInf.Where(x => x.SHIAGE_NM_CD_KBN != null))
-                {
-                    UdtMstShiageKikakuKanrenzukeInf sKikakuData = (from m in this.shiageKikakuKanrenInf
-                                                                   where m.SHIAGE_NM_CD_KBN == entity.SHIAGE_NM_CD_KBN &&
-                                                                         m.KIKAKU_NM_CD_KBN == entity.SHIAGE_NM_CD_KBN
-                                                                   select m).FirstOrDefault();
-
-                    if (sKikakuData == null)
-                    {
-                        UdtMstKikakuNmInf nmVal = (from n in this.kikakuNmInf
-                                                   where n.KIKAKU_CD_KBN == entity.SHIAGE_NM_CD_KBN
-                                                   select n).FirstOrDefault();
-
-                        UdtMstShiageKikakuKanrenzukeInf saveData = new UdtMstShiageKikakuKanrenzukeInf();
-                        saveData.SHIAGE_NM_CD_KBN = entity.SHIAGE_NM_CD_KBN;
-                        saveData.KIKAKU_NM_CD_KBN = entity.SHIAGE_NM_CD_KBN;
-                        saveData.STATE_SENTAKU_KBN = nmVal == null ? null : nmVal.STATE_SENTAKU_KBN;
-
-                        //履歴管理DTOを作成
-                        var checkDto3 = new UdtHistoryManagementDto();
-
-                        CommonProcess.HensyuRirekiSakuseiJohoSet(saveData, checkDto3, false);
-
-                        checkDto3.HenshuRirekiDtAddFlg = true;
-
-                        var toroku = await tran.Regist(false, masterShubetu, this.meishoMasterCom, saveData
-                                                    , checkDto3);
-
-                        if (!toroku)
-                        {
-                            error = true;
-                            break;
-                        }
-                    }
-                    else
-                    {
-                        UdtMstKikakuNmInf nmVal = (from n in this.kikakuNmInf
-                                                   where n.KIKAKU_CD_KBN == entity.SHIAGE_NM_CD_KBN
-                                                   select n).FirstOrDefault();
-
-                       if (nmVal != null &&
-                            sKikakuData.INSERTED_DATETIME != sKikakuData.UPDATED_DATETIME &&
-                            sKikakuData.STATE_SENTAKU_KBN != nmVal.STATE_SENTAKU_KBN)
-                        {
-                            sKikakuData.STATE_SENTAKU_KBN = nmVal.STATE_SENTAKU_KBN;
-
-                            //履歴管理DTOを作成
-                            var checkDto3 = new UdtHistoryManagementDto();
-
-                            CommonProcess.HensyuRirekiSakuseiJohoSet(sKikakuData, checkDto3, false);
-
-                            checkDto3.HenshuRirekiDtUpdFlg = true;
-
-                            var toroku = await tran.Regist(false, masterShubetu, this.meishoMasterCom, sKikakuData
-                                                        , checkDto3);
-
-                            if (!toroku)
-                            {
-                                error = true;
-                                break;
-                            }
-                        }
-                    }
-                }
-            }
-
-            // DBの登録・更新を行います
-            var commit = await tran.Commit();
-
-            //ロック解除
-            await this.haitaUnLock();
-
-            return error;
+            return await this.WriteShiageMeishoList();
         }
 
         /// <summary>

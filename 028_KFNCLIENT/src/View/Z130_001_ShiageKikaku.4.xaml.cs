@@ -8,6 +8,7 @@ using Infragistics.Windows.Controls;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
 using IG_CLIENT_CUSTOM;
+using static SOLRADOR.KFnXamDataGrid;
 
 namespace K_FN_CLIENT.View
 {

@@ -136,9 +136,9 @@ namespace K_FN_CLIENT.View
             shiageGrpDown.Click += pageDn_Click;
             refApp = new KStackPanel();
             reference = new RadioButton();
-            reference.Checked += reference_Click;
+            reference.Checked += reference_Checked;
             append = new RadioButton();
-            append.Checked += append_Click;
+            append.Checked += append_Checked;
             refApp.Children.Add(reference);
             refApp.Children.Add(append);
             shiageMeisho = new KLabel();

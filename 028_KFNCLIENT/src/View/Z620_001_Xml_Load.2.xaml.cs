@@ -629,7 +629,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         /// <param name="owner"></param>
         /// <returns>なし</returns>
-        public async static Task<Z620_001_Xml_Load> CreateInstance(
+        public async static Task<Z620_001_Xml_Load> Execute(
          Window owner,
           List<UdtMstShiageKbnNmInf> uIShiage,
           IEnumerable<UdtShiageListInf> uIShList,

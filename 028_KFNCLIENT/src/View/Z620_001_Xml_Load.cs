@@ -179,7 +179,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// 2015/03/31 データローダのメソッドから呼び出すように変更
         /// </summary>
-        private static async Task<List<UdtMstShiageKbnNmInf>> getShiageKbnNmInf()
+        internal static async Task<List<UdtMstShiageKbnNmInf>> readShiageKbnAsync()
         {
             ObservableCollection<UdtMstShiageKbnNmInf> data_list = await DataLoader.GetShiageKbnNmInf(null, FnCommonConstant.MASTER_KETSUGO_KBN.KETSUGO);
             List<UdtMstShiageKbnNmInf> dat = new List<UdtMstShiageKbnNmInf>();
@@ -198,7 +198,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// 引数で渡されたテーブル情報を作成する
         /// </summary>
-        private static async Task<IEnumerable<UdtShiageListInf>> make_DT_SHIAGE_LIST()
+        internal static async Task<IEnumerable<UdtShiageListInf>> readShiageListAsync()
         {
             VmShiageLandania model = new VmShiageLandania();
 
@@ -217,7 +217,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// 2015/04/03 データローダクラスから呼び出すように変更
         /// </summary>
-        private static async Task<IEnumerable<UdtShiageListKikakuInf>> make_DT_SHIAGE_LIST_KIKAKU()
+        internal static async Task<IEnumerable<UdtShiageListKikakuInf>> readShiageListKikakuAsync()
         {
             VmShiageLandania model = new VmShiageLandania();
 
@@ -236,7 +236,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// 2015/04/27 サーバからダウンロードしたデータの確認を行うメソッド
         /// </summary>
-        private static async Task<WsQueryShiageLandaniaInfoResult> check_master(VmShiageLandania model)
+        internal static async Task<WsQueryShiageLandaniaInfoResult> readWsShiageAsync(VmShiageLandania model = null)
         {
             model = new VmShiageLandania();
 
@@ -256,7 +256,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// ガイヨウ３タイプ情報取得
         /// </summary>
-        private static async Task<IEnumerable<UdtGaiyo3TypeInf>> make_DT_GAIYO_3TYPE()
+        internal static async Task<IEnumerable<UdtGaiyo3TypeInf>> readGaiyo3TypeAsync()
         {
             var model = new VmShiageLandania();
             model.QueryBukenBase = new WsQueryBukenBase();

@@ -512,7 +512,7 @@ namespace K_FN_CLIENT.View
                     {
                         // 各データをリストに格納
                         //文字列中に出てくるエスケープシーケンスを開放する
-                        pageText.Add(Regex.Unescape(temp).Split(splitChr, StringSplitOptions.None).ToList());
+                        pageText.Add(System.Text.RegularExpressions.Regex.Unescape(temp).Split(splitChr, StringSplitOptions.None).ToList());
                     }
                 }
 

@@ -43,7 +43,7 @@ namespace K_FN_CLIENT.WindowsForm {
                     }
                     break;
                 // 全行
-                case F010_SET_FUSEN_COLOR_MODE.ALL_ROWS:
+                case F010_SET_FUSEN_COLOR_MODE.ALL:
                 default:
                     break;
             }
@@ -64,7 +64,7 @@ namespace K_FN_CLIENT.WindowsForm {
             var inputSciFusenRows = colorSettingRows.Where(x => (x.DataBoundItem as VmTateguHontaiMergeInf).SHITEI_COLOR != null).ToList();
 
             // 行フセンカラーをセット
-            inputSciFusenRows.ForEach(x => x.BackColor = (x.DataBoundItem as VmTateguHontaiMergeInf).SHITEI_COLOR != null ? (x.DataBoundItem as VmTateguHontaiMergeInf).SHITEI_COLOR.Value.Int24ToColor() : vmTateguLandania.EditableCellBackground.Color.ToDrawingColor());
+            inputSciFusenRows.ForEach(x => x.BackColor = (x.DataBoundItem as VmTateguHontaiMergeInf).SHITEI_COLOR != null ? ColorUtility.ToDrawingColor(ColorUtility.Int24ToColor((x.DataBoundItem as VmTateguHontaiMergeInf).SHITEI_COLOR.Value)) : ColorUtility.ToDrawingColor(vmTateguLandania.EditableCellBackground.Color));
 
             //行フセンが指定されているセルは?
             var inputSciFusenCells = inputSciFusenRows.SelectMany(x => x.Cells).Where(x => !(x is HeaderCell) && x.Style.BackColor != Color.Transparent).ToList();
@@ -77,7 +77,7 @@ namespace K_FN_CLIENT.WindowsForm {
             //行フセン未設定は初期化
             //SHITEI_COLORに入力がない行
             var otherSciFusenRows = colorSettingRows.Where(x => (x.DataBoundItem as VmTateguHontaiMergeInf).SHITEI_COLOR == null).ToList();
-            otherSciFusenRows.Where(x => x.BackColor != vmTateguLandania.EditableCellBackground.Color.ToDrawingColor()).ToList().ForEach(x => x.BackColor = vmTateguLandania.EditableCellBackground.Color.ToDrawingColor());
+            otherSciFusenRows.Where(x => x.BackColor != ColorUtility.ToDrawingColor(vmTateguLandania.EditableCellBackground.Color)).ToList().ForEach(x => x.BackColor = ColorUtility.ToDrawingColor(vmTateguLandania.EditableCellBackground.Color));
 
 
             /***********************/
@@ -211,7 +211,7 @@ namespace K_FN_CLIENT.WindowsForm {
                     if (this.MultiRow.EditingControl != null) {
                         this.MultiRow.EndEdit();
                     }
-                    var nextCell = this.getTateguHontaiGridNextCell();
+                    var nextCell = this.getTateguHontaiGridNextCell(true);
                     if (nextCell != null) {
                         setNewHontaiActiveCell(nextCell);
                     }
@@ -225,7 +225,7 @@ namespace K_FN_CLIENT.WindowsForm {
                         if (this.MultiRow.EditingControl != null) {
                             this.MultiRow.EndEdit();
                         }
-                        var nextCell = this.getTateguHontaiGridNextCell();
+                        var nextCell = this.getTateguHontaiGridNextCell(true);
                         if (nextCell != null) {
                             setNewHontaiActiveCell(nextCell);
                         }

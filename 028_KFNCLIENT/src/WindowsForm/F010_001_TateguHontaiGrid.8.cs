@@ -625,8 +625,8 @@ namespace K_FN_CLIENT.WindowsForm
                 {
                     x.ReadOnly = true;
                     x.Value = null;
-                    x.Style.BackColor = vmTateguLandania.ReadOnlyCellBackground.Color.ToDrawingColor();
-                    x.Style.DisabledBackColor = vmTateguLandania.ReadOnlyCellBackground.Color.ToDrawingColor();
+                    x.Style.BackColor = K_FN_CLIENT.Utility.ColorUtility.ToDrawingColor(vmTateguLandania.ReadOnlyCellBackground.Color);
+                    x.Style.DisabledBackColor = K_FN_CLIENT.Utility.ColorUtility.ToDrawingColor(vmTateguLandania.ReadOnlyCellBackground.Color);
                 });
 
                 // The remaining cell is unlocked with a transparent background, while
@@ -635,7 +635,7 @@ namespace K_FN_CLIENT.WindowsForm
                 {
                     x.ReadOnly = false;
                     x.Style.BackColor = Color.Transparent;
-                    x.Style.DisabledBackColor = vmTateguLandania.ReadOnlyCellBackground.Color.ToDrawingColor();
+                    x.Style.DisabledBackColor = K_FN_CLIENT.Utility.ColorUtility.ToDrawingColor(vmTateguLandania.ReadOnlyCellBackground.Color);
                 });
             }
         }
@@ -664,7 +664,7 @@ namespace K_FN_CLIENT.WindowsForm
                 {
                     x.ReadOnly = false;
                     x.Style.BackColor = Color.Transparent;
-                    x.Style.DisabledBackColor = vmTateguLandania.ReadOnlyCellBackground.Color.ToDrawingColor();
+                    x.Style.DisabledBackColor = K_FN_CLIENT.Utility.ColorUtility.ToDrawingColor(vmTateguLandania.ReadOnlyCellBackground.Color);
                 });
             }
         }
@@ -693,8 +693,8 @@ namespace K_FN_CLIENT.WindowsForm
                 {
                     x.ReadOnly = true;
                     x.Value = null;
-                    x.Style.BackColor = vmTateguLandania.ReadOnlyCellBackground.Color.ToDrawingColor();
-                    x.Style.DisabledBackColor = vmTateguLandania.ReadOnlyCellBackground.Color.ToDrawingColor();
+                    x.Style.BackColor = K_FN_CLIENT.Utility.ColorUtility.ToDrawingColor(vmTateguLandania.ReadOnlyCellBackground.Color);
+                    x.Style.DisabledBackColor = K_FN_CLIENT.Utility.ColorUtility.ToDrawingColor(vmTateguLandania.ReadOnlyCellBackground.Color);
                 });
             }
         }
@@ -757,7 +757,7 @@ namespace K_FN_CLIENT.WindowsForm
                 {
                     aliveRow = 1;
                 }
-                cell = getTateguHontaiGridSidesCell(aliveRow);
+                cell = getTateguHontaiGridSidesCell(aliveRow, true);
 
                 this.parent.lastData_Row = cell.RowIndex;
             }

@@ -81,7 +81,6 @@ namespace K_FN_CLIENT.WindowsForm
             this.マスター参照ToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.M)));
             this.マスター参照ToolStripMenuItem.Size = new System.Drawing.Size(256, 38);
             this.マスター参照ToolStripMenuItem.Text = "マスター参照";
-            this.マスター参照ToolStripMenuItem.Click += new System.EventHandler(this.MasterSansyouToolStripMenuItem_Click);
             // 
             // toolStripSeparator1
             // 
@@ -94,7 +93,6 @@ namespace K_FN_CLIENT.WindowsForm
             this.切り取りToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.X)));
             this.切り取りToolStripMenuItem.Size = new System.Drawing.Size(256, 38);
             this.切り取りToolStripMenuItem.Text = "切り取り";
-            this.切り取りToolStripMenuItem.Click += new System.EventHandler(this.CutTateguHontaiToolStripMenuItem_Click);
             // 
             // コピーToolStripMenuItem
             // 
@@ -102,7 +100,6 @@ namespace K_FN_CLIENT.WindowsForm
             this.コピーToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.C)));
             this.コピーToolStripMenuItem.Size = new System.Drawing.Size(256, 38);
             this.コピーToolStripMenuItem.Text = "コピー";
-            this.コピーToolStripMenuItem.Click += new System.EventHandler(this.CopyTateguHontaiToolStripMenuItem_Click);
             // 
             // 貼り付けToolStripMenuItem
             // 
@@ -110,42 +107,36 @@ namespace K_FN_CLIENT.WindowsForm
             this.貼り付けToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.V)));
             this.貼り付けToolStripMenuItem.Size = new System.Drawing.Size(256, 38);
             this.貼り付けToolStripMenuItem.Text = "貼り付け";
-            this.貼り付けToolStripMenuItem.Click += new System.EventHandler(this.PasteTateguHontaiToolStripMenuItem_Click);
             // 
             // 行挿入空白ToolStripMenuItem
             // 
             this.行挿入空白ToolStripMenuItem.Name = "行挿入空白ToolStripMenuItem";
             this.行挿入空白ToolStripMenuItem.Size = new System.Drawing.Size(256, 38);
             this.行挿入空白ToolStripMenuItem.Text = "行挿入(空白)";
-            this.行挿入空白ToolStripMenuItem.Click += new System.EventHandler(this.RowInsertBlankTateguHontaiToolStripMenuItem_Click);
             // 
             // 行挿入ｺﾋﾟｰToolStripMenuItem
             // 
             this.行挿入ｺﾋﾟｰToolStripMenuItem.Name = "行挿入ｺﾋﾟｰToolStripMenuItem";
             this.行挿入ｺﾋﾟｰToolStripMenuItem.Size = new System.Drawing.Size(256, 38);
             this.行挿入ｺﾋﾟｰToolStripMenuItem.Text = "行挿入(自行ｺﾋﾟｰ)";
-            this.行挿入ｺﾋﾟｰToolStripMenuItem.Click += new System.EventHandler(this.RowInsertCopyTateguHontaiToolStripMenuItem_Click);
             // 
             // クリアToolStripMenuItem
             // 
             this.クリアToolStripMenuItem.Name = "クリアToolStripMenuItem";
             this.クリアToolStripMenuItem.Size = new System.Drawing.Size(256, 38);
             this.クリアToolStripMenuItem.Text = "クリア";
-            this.クリアToolStripMenuItem.Click += new System.EventHandler(this.ClearTateguHontaiToolStripMenuItem_Click);
             // 
             // 行削除ToolStripMenuItem
             // 
             this.行削除ToolStripMenuItem.Name = "行削除ToolStripMenuItem";
             this.行削除ToolStripMenuItem.Size = new System.Drawing.Size(256, 38);
             this.行削除ToolStripMenuItem.Text = "行削除";
-            this.行削除ToolStripMenuItem.Click += new System.EventHandler(this.RowDeleteTateguHontaiToolStripMenuItem_Click);
             // 
             // 行追加ToolStripMenuItem
             // 
             this.行追加ToolStripMenuItem.Name = "行追加ToolStripMenuItem";
             this.行追加ToolStripMenuItem.Size = new System.Drawing.Size(256, 38);
             this.行追加ToolStripMenuItem.Text = "行追加";
-            this.行追加ToolStripMenuItem.Click += new System.EventHandler(this.RowAddTateguHontaiToolStripMenuItem_Click);
             // 
             // toolStripSeparator2
             // 
@@ -157,14 +148,12 @@ namespace K_FN_CLIENT.WindowsForm
             this.細目コピーToolStripMenuItem.Name = "細目コピーToolStripMenuItem";
             this.細目コピーToolStripMenuItem.Size = new System.Drawing.Size(256, 38);
             this.細目コピーToolStripMenuItem.Text = "細目コピー";
-            this.細目コピーToolStripMenuItem.Click += new System.EventHandler(this.HosokuCopyTateguLandaniaToolStripMenuItem_Click);
             // 
             // 細目クリアToolStripMenuItem
             // 
             this.細目クリアToolStripMenuItem.Name = "細目クリアToolStripMenuItem";
             this.細目クリアToolStripMenuItem.Size = new System.Drawing.Size(256, 38);
             this.細目クリアToolStripMenuItem.Text = "細目クリア";
-            this.細目クリアToolStripMenuItem.Click += new System.EventHandler(this.HosokuClearTateguLandaniaToolStripMenuItem_Click);
             // 
             // 建具連番ToolStripMenuItem
             // 
@@ -172,7 +161,6 @@ namespace K_FN_CLIENT.WindowsForm
             this.建具連番ToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.F6;
             this.建具連番ToolStripMenuItem.Size = new System.Drawing.Size(256, 38);
             this.建具連番ToolStripMenuItem.Text = "建具連番";
-            this.建具連番ToolStripMenuItem.Click += new System.EventHandler(this.TateguRenbanToolStripMenuItem_Click);
             // 
             // F010_001_TateguHontaiGrid
             // 

@@ -407,6 +407,30 @@ namespace K_FN_CLIENT.WindowsForm
         }
 
         /// <summary>
+        /// 行毎の物理上のフォーカスの初期値
+        /// </summary>
+        private const F010_LOGICAL_FOCUS CELL_FOCUS_INITIALIZE = F010_LOGICAL_FOCUS.NONE;
+
+        /// <summary>
+        /// MultiRow（建具本体）にRowEnterイベントを定義。
+        /// 入った行の建具周りを読み込む（読込中は親画面を閉じさせない）
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        public async void MultiRow_RowEnter(object sender, CellEventArgs e)
+        {
+            this.parent.isInRowEnter = true;
+            try
+            {
+                await this.parent.loadMawari(e.RowIndex);
+            }
+            finally
+            {
+                this.parent.isInRowEnter = false;
+            }
+        }
+
+        /// <summary>
         /// 以下、ロジック判定用項目の設定
         ///  ・金額へ反映項目変更
         ///   ・表示方法変更

@@ -40,7 +40,7 @@ namespace K_FN_CLIENT.WindowsForm
             {
                 List<GrapeCity.Win.MultiRow.Row> shiteiColorRows = targetRows.Where(x => (x.DataBoundItem as VmTateguHontaiMergeInf).SHITEI_COLOR.HasValue).ToList();
 
-                shiteiColorRows.ForEach(x => x.BackColor = (x.DataBoundItem as VmTateguHontaiMergeInf).SHITEI_COLOR.HasValue ? (x.DataBoundItem as VmTateguHontaiMergeInf).SHITEI_COLOR.Value.Int24ToColor() : this.vmTateguLandania.EditableCellBackground.Color.ToDrawingColor());
+                shiteiColorRows.ForEach(x => x.BackColor = (x.DataBoundItem as VmTateguHontaiMergeInf).SHITEI_COLOR.HasValue ? ColorUtility.ToDrawingColor(ColorUtility.Int24ToColor((x.DataBoundItem as VmTateguHontaiMergeInf).SHITEI_COLOR.Value)) : ColorUtility.ToDrawingColor(this.vmTateguLandania.EditableCellBackground.Color));
 
                 var hdrCells = shiteiColorRows.SelectMany(x => x.Cells)
                     .Where(x => !(x is GrapeCity.Win.MultiRow.HeaderCell) && x.Style.BackColor != System.Drawing.Color.Transparent).ToList();
@@ -53,10 +53,10 @@ namespace K_FN_CLIENT.WindowsForm
 
                 List<GrapeCity.Win.MultiRow.Row> rows = targetRows.Where(x => (x.DataBoundItem as VmTateguHontaiMergeInf).SHITEI_COLOR.HasValue == false).ToList();
 
-                var backGroundColorLight = rows.Where(x => x.BackColor != this.vmTateguLandania.EditableCellBackground.Color.ToDrawingColor()).ToList();
+                var backGroundColorLight = rows.Where(x => x.BackColor != ColorUtility.ToDrawingColor(this.vmTateguLandania.EditableCellBackground.Color)).ToList();
                 backGroundColorLight.ForEach(x =>
                 {
-                    x.BackColor = this.vmTateguLandania.EditableCellBackground.Color.ToDrawingColor();
+                    x.BackColor = ColorUtility.ToDrawingColor(this.vmTateguLandania.EditableCellBackground.Color);
                 });
                 var rowTmp = rows.FirstOrDefault();
                 if (rowTmp != null)

@@ -1156,7 +1156,7 @@ namespace K_FN_CLIENT.WindowsForm
 
                 // Gives every other cell of the bottom row the read-only background before the
                 // whole row is made read-only.
-                cell.Style.BackColor = this.viewModel.ReadOnlyCellBackground.Color.ToDrawingColor();
+                cell.Style.BackColor = ColorUtility.ToDrawingColor(this.viewModel.ReadOnlyCellBackground.Color);
             }
             // Sets ReadOnly on the whole row, not on single cells.
             rows.ReadOnly = true;
@@ -1287,43 +1287,43 @@ namespace K_FN_CLIENT.WindowsForm
                 else{
                     // The row gets the editable background, and then single cells are overridden
                     // with the read-only, finish/spec or unit colours.
-                    item.BackColor = this.viewModel.EditableCellBackground.Color.ToDrawingColor();
-                    item.Cells[1].Style.BackColor = this.viewModel.ReadOnlyCellBackground.Color.ToDrawingColor();
+                    item.BackColor = ColorUtility.ToDrawingColor(this.viewModel.EditableCellBackground.Color);
+                    item.Cells[1].Style.BackColor = ColorUtility.ToDrawingColor(this.viewModel.ReadOnlyCellBackground.Color);
                     // 印刷時対応
-                    item.Cells[2].Style.BackColor = this.viewModel.ReadOnlyCellBackground.Color.ToDrawingColor();
-                    item.Cells[3].Style.BackColor = this.viewModel.ReadOnlyCellBackground.Color.ToDrawingColor();
-                    item.Cells[4].Style.BackColor = this.viewModel.ReadOnlyCellBackground.Color.ToDrawingColor();
-                    item.Cells[5].Style.BackColor = this.viewModel.ReadOnlyCellBackground.Color.ToDrawingColor();
-                    item.Cells[6].Style.BackColor = this.viewModel.ShiageKikakuCellBackground.Color.ToDrawingColor();
+                    item.Cells[2].Style.BackColor = ColorUtility.ToDrawingColor(this.viewModel.ReadOnlyCellBackground.Color);
+                    item.Cells[3].Style.BackColor = ColorUtility.ToDrawingColor(this.viewModel.ReadOnlyCellBackground.Color);
+                    item.Cells[4].Style.BackColor = ColorUtility.ToDrawingColor(this.viewModel.ReadOnlyCellBackground.Color);
+                    item.Cells[5].Style.BackColor = ColorUtility.ToDrawingColor(this.viewModel.ReadOnlyCellBackground.Color);
+                    item.Cells[6].Style.BackColor = ColorUtility.ToDrawingColor(this.viewModel.ShiageKikakuCellBackground.Color);
                     // Cell 7 stays editable only when AllowEditShiageGedan is true. Otherwise it
                     // is coloured and made read-only. Cell 9 follows the same rule with
                     // AllowEditKikakuGedan.
                     if (this.viewModel.AllowEditShiageGedan)
                     {
-                        item.Cells[7].Style.BackColor = this.viewModel.ShiageKikakuCellBackground.Color.ToDrawingColor();
+                        item.Cells[7].Style.BackColor = ColorUtility.ToDrawingColor(this.viewModel.ShiageKikakuCellBackground.Color);
                     }
                     else
                     {
-                        item.Cells[7].Style.BackColor = this.viewModel.ReadOnlyCellBackground.Color.ToDrawingColor();
+                        item.Cells[7].Style.BackColor = ColorUtility.ToDrawingColor(this.viewModel.ReadOnlyCellBackground.Color);
                         // This method only sets ReadOnly to true and never sets it back to false,
                         // so a cell made read-only here stays read-only until something else
                         // changes it.
                         item.Cells[7].ReadOnly = true;
                     }
-                    item.Cells[8].Style.BackColor = this.viewModel.ShiageKikakuCellBackground.Color.ToDrawingColor();
+                    item.Cells[8].Style.BackColor = ColorUtility.ToDrawingColor(this.viewModel.ShiageKikakuCellBackground.Color);
                     if (viewModel.AllowEditKikakuGedan)
                     {
-                        item.Cells[9].Style.BackColor = this.viewModel.ShiageKikakuCellBackground.Color.ToDrawingColor();
+                        item.Cells[9].Style.BackColor = ColorUtility.ToDrawingColor(this.viewModel.ShiageKikakuCellBackground.Color);
                     }
                     else
                     {
-                        item.Cells[9].Style.BackColor = this.viewModel.ReadOnlyCellBackground.Color.ToDrawingColor();
+                        item.Cells[9].Style.BackColor = ColorUtility.ToDrawingColor(this.viewModel.ReadOnlyCellBackground.Color);
                         item.Cells[9].ReadOnly = true;
                     }
-                    item.Cells[10].Style.BackColor = this.viewModel.TaniCellBackground.Color.ToDrawingColor();
-                    item.Cells[13].Style.BackColor = this.viewModel.ReadOnlyCellBackground.Color.ToDrawingColor();
-                    item.Cells[15].Style.BackColor = this.viewModel.ReadOnlyCellBackground.Color.ToDrawingColor();
-                    item.Cells[17].Style.BackColor = this.viewModel.ReadOnlyCellBackground.Color.ToDrawingColor();
+                    item.Cells[10].Style.BackColor = ColorUtility.ToDrawingColor(this.viewModel.TaniCellBackground.Color);
+                    item.Cells[13].Style.BackColor = ColorUtility.ToDrawingColor(this.viewModel.ReadOnlyCellBackground.Color);
+                    item.Cells[15].Style.BackColor = ColorUtility.ToDrawingColor(this.viewModel.ReadOnlyCellBackground.Color);
+                    item.Cells[17].Style.BackColor = ColorUtility.ToDrawingColor(this.viewModel.ReadOnlyCellBackground.Color);
                 }
             }
             SetLastRows();
@@ -1359,11 +1359,11 @@ namespace K_FN_CLIENT.WindowsForm
                     // Only cell 8, and cell 9 when AllowEditKikakuGedan is true, stay editable
                     // with the finish/spec background. Navigation in this row can then land on
                     // those cells only.
-                    cell.Style.BackColor = this.viewModel.ShiageKikakuCellBackground.Color.ToDrawingColor();
+                    cell.Style.BackColor = ColorUtility.ToDrawingColor(this.viewModel.ShiageKikakuCellBackground.Color);
                 }
                 else
                 {
-                    cell.Style.BackColor = this.viewModel.ReadOnlyCellBackground.Color.ToDrawingColor();
+                    cell.Style.BackColor = ColorUtility.ToDrawingColor(this.viewModel.ReadOnlyCellBackground.Color);
                     // ReadOnly is set only on the cells coloured read-only, so
                     // isMovableHeyaListCell skips them.
                     cell.ReadOnly = true;

@@ -146,7 +146,7 @@ namespace K_FN_CLIENT.WindowsForm
         {
             this.MultiRow.SuspendLayout();
             this.viewModel = vm;
-            this.BackColor = viewModel.ReadOnlyCellBackground.Color.ToDrawingColor();
+            this.BackColor = ColorUtility.ToDrawingColor(viewModel.ReadOnlyCellBackground.Color);
 
             // Clearing DataSource first forces a full rebind even when HontaiData is the same list
             // instance as before.
@@ -163,7 +163,7 @@ namespace K_FN_CLIENT.WindowsForm
         {
             foreach (Row row in kFnGcMultiRow1.Rows)
             {
-                row.BackColor = viewModel.ReadOnlyCellBackground.Color.ToDrawingColor();
+                row.BackColor = ColorUtility.ToDrawingColor(viewModel.ReadOnlyCellBackground.Color);
             }
         }
 

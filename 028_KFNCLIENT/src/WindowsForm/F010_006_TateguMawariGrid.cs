@@ -597,41 +597,41 @@ namespace K_FN_CLIENT.WindowsForm
             {
                 //編集可能延長のセルを黄色い付箋風にする
                 //仕上・規格
-                row.BackColor = this.viewModel.EditableCellBackground.Color.ToDrawingColor();
-                row.Cells[(int)KIND_COL.仕上名称上].Style.BackColor = this.viewModel.ShiageKikakuCellBackground.Color.ToDrawingColor();
-                row.Cells[(int)KIND_COL.規格名称上].Style.BackColor = this.viewModel.ShiageKikakuCellBackground.Color.ToDrawingColor();
+                row.BackColor = ColorUtility.ToDrawingColor(this.viewModel.EditableCellBackground.Color);
+                row.Cells[(int)KIND_COL.仕上名称上].Style.BackColor = ColorUtility.ToDrawingColor(this.viewModel.ShiageKikakuCellBackground.Color);
+                row.Cells[(int)KIND_COL.規格名称上].Style.BackColor = ColorUtility.ToDrawingColor(this.viewModel.ShiageKikakuCellBackground.Color);
                 // The lower name cells take the editable colour only when the view model allows
                 // editing them; otherwise they take the read-only colour, and the template is made
                 // read-only for them after the loop.
                 if (this.viewModel.AllowEditShiageGedan)
                 {
-                    row.Cells[(int)KIND_COL.仕上名称下].Style.BackColor = this.viewModel.ShiageKikakuCellBackground.Color.ToDrawingColor();
+                    row.Cells[(int)KIND_COL.仕上名称下].Style.BackColor = ColorUtility.ToDrawingColor(this.viewModel.ShiageKikakuCellBackground.Color);
                 }
                 else
                 {
-                    row.Cells[(int)KIND_COL.仕上名称下].Style.BackColor = this.viewModel.ReadOnlyCellBackground.Color.ToDrawingColor();
+                    row.Cells[(int)KIND_COL.仕上名称下].Style.BackColor = ColorUtility.ToDrawingColor(this.viewModel.ReadOnlyCellBackground.Color);
                 }
 
                 if (this.viewModel.AllowEditKikakuGedan)
                 {
-                    row.Cells[(int)KIND_COL.規格名称下].Style.BackColor = this.viewModel.ShiageKikakuCellBackground.Color.ToDrawingColor();
+                    row.Cells[(int)KIND_COL.規格名称下].Style.BackColor = ColorUtility.ToDrawingColor(this.viewModel.ShiageKikakuCellBackground.Color);
                 }
                 else
                 {
-                    row.Cells[(int)KIND_COL.規格名称下].Style.BackColor = this.viewModel.ReadOnlyCellBackground.Color.ToDrawingColor();
+                    row.Cells[(int)KIND_COL.規格名称下].Style.BackColor = ColorUtility.ToDrawingColor(this.viewModel.ReadOnlyCellBackground.Color);
                 }
 
                 //単位
-                row.Cells[(int)KIND_COL.単位名称].Style.BackColor = this.viewModel.TaniCellBackground.Color.ToDrawingColor();
+                row.Cells[(int)KIND_COL.単位名称].Style.BackColor = ColorUtility.ToDrawingColor(this.viewModel.TaniCellBackground.Color);
                 //科目
-                row.Cells[(int)KIND_COL.科目名称].Style.BackColor = this.viewModel.ReadOnlyCellBackground.Color.ToDrawingColor();
+                row.Cells[(int)KIND_COL.科目名称].Style.BackColor = ColorUtility.ToDrawingColor(this.viewModel.ReadOnlyCellBackground.Color);
                 //集計
-                row.Cells[(int)KIND_COL.集計名称].Style.BackColor = this.viewModel.ReadOnlyCellBackground.Color.ToDrawingColor();
+                row.Cells[(int)KIND_COL.集計名称].Style.BackColor = ColorUtility.ToDrawingColor(this.viewModel.ReadOnlyCellBackground.Color);
                 //計算
-                row.Cells[(int)KIND_COL.数量].Style.BackColor = this.viewModel.ReadOnlyCellBackground.Color.ToDrawingColor();
+                row.Cells[(int)KIND_COL.数量].Style.BackColor = ColorUtility.ToDrawingColor(this.viewModel.ReadOnlyCellBackground.Color);
                 // Quantity and total quantity are shown in the read-only colour; suryoCollapse may
                 // hide these two columns.
-                row.Cells[(int)KIND_COL.合計数量].Style.BackColor = this.viewModel.ReadOnlyCellBackground.Color.ToDrawingColor();
+                row.Cells[(int)KIND_COL.合計数量].Style.BackColor = ColorUtility.ToDrawingColor(this.viewModel.ReadOnlyCellBackground.Color);
 
             }
 

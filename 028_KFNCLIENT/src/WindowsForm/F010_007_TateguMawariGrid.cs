@@ -209,7 +209,7 @@ namespace K_FN_CLIENT.WindowsForm
         {
             foreach (var row in MultiRow.Rows)
             {
-                row.BackColor = solidColorBrush.Color.ToDrawingColor();
+                row.BackColor = ColorUtility.ToDrawingColor(solidColorBrush.Color);
             }
         }
 

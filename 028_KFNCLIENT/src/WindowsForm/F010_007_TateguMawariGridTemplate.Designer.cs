@@ -1,3 +1,5 @@
+using GrapeCity.Win.MultiRow;
+
 namespace K_FN_CLIENT.WindowsForm
 {
     /// <summary>
@@ -1236,7 +1238,7 @@ namespace K_FN_CLIENT.WindowsForm
             listColumn7.DataDisplayType = ((System.Nullable<GrapeCity.Win.Editors.DataDisplayType>)(GrapeCity.Win.Editors.DataDisplayType.None));
             listColumn7.DataPropertyName = "TANI_CD";
             listColumn7.Header.Text = "TANI_CD";
-            listColumn7.Visible = ((System.Nullable<bool>)(false));
+            listColumn7.Visible = false;
             listColumn8.DataDisplayType = ((System.Nullable<GrapeCity.Win.Editors.DataDisplayType>)(GrapeCity.Win.Editors.DataDisplayType.None));
             listColumn8.DataPropertyName = "TANI_NM";
             listColumn8.Header.Text = "";
@@ -1280,13 +1282,13 @@ namespace K_FN_CLIENT.WindowsForm
             this.KAMOKU_CD_KBN_NM_Field.DropDownStyle = GrapeCity.Win.MultiRow.MultiRowComboBoxStyle.DropDownList;
             this.KAMOKU_CD_KBN_NM_Field.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.KAMOKU_CD_KBN_NM_Field.HighlightText = true;
-            listColumn9.AutoWidth = ((System.Nullable<bool>)(false));
+            listColumn9.AutoWidth = false;
             listColumn9.DataPropertyName = "KAMOKU_CD_KBN";
             listColumn9.Header.Text = "ｺｰﾄﾞ";
-            listColumn9.Width = ((System.Nullable<int>)(35));
+            listColumn9.Width = 35;
             listColumn10.DataPropertyName = "KAMOKU_NM";
             listColumn10.Header.Text = "名称";
-            listColumn10.Width = ((System.Nullable<int>)(85));
+            listColumn10.Width = 85;
             this.KAMOKU_CD_KBN_NM_Field.ListColumns.Add(listColumn9);
             this.KAMOKU_CD_KBN_NM_Field.ListColumns.Add(listColumn10);
             this.KAMOKU_CD_KBN_NM_Field.Location = new System.Drawing.Point(1465, 0);
@@ -1319,10 +1321,10 @@ namespace K_FN_CLIENT.WindowsForm
             this.SHUKEI_CD_KBN_NM_Field.HighlightText = true;
             listColumn11.DataPropertyName = "SHUKEI_CD_KBN";
             listColumn11.Header.Text = "ｺｰﾄﾞ";
-            listColumn11.Width = ((System.Nullable<int>)(35));
+            listColumn11.Width = 35;
             listColumn12.DataPropertyName = "SHUKEI_NM";
             listColumn12.Header.Text = "名称";
-            listColumn12.Width = ((System.Nullable<int>)(50));
+            listColumn12.Width = 50;
             this.SHUKEI_CD_KBN_NM_Field.ListColumns.Add(listColumn11);
             this.SHUKEI_CD_KBN_NM_Field.ListColumns.Add(listColumn12);
             this.SHUKEI_CD_KBN_NM_Field.Location = new System.Drawing.Point(1675, 0);

@@ -16,6 +16,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using PRINELIX.Sort;
 using GrapeCity.Win.MultiRow;
 using ZENRARIA.DataObject.Base;
 using ZENRARIA.Utility;
@@ -2301,7 +2302,7 @@ namespace K_FN_CLIENT.WindowsForm
                 return;
             }
 
-            await parant.SelectOrCreateTree(room);
+            await parant.selectRoomTreeNode(room.Room);
         }
 
         /// <summary>アクティブセル設定(選択行が表示項目以外の場合は、次のセルを設定)</summary>

@@ -3313,7 +3313,7 @@ namespace K_FN_CLIENT.WindowsForm
         }
         #endregion コンテキストメニュー終了
 
-        internal void SetFusenColor(G100_SET_FUSEN_COLOR_MODE mode, List<int> rowIdxList)
+        internal void SetFusenColor(G100_SET_FUSEN_COLOR_MODE mode, List<int> rowIdxList = null)
         {
             // Does nothing before SetData has supplied a view model.
             if (this.viewModdel == null)

@@ -303,17 +303,17 @@ namespace K_FN_CLIENT.WindowsForm
             }
 
             // 場所名
-            this.bashoNmField.Style.BackColor = cellColorShiageKikakuName.ToDrawingColor();
+            this.bashoNmField.Style.BackColor = ColorUtility.ToDrawingColor(cellColorShiageKikakuName);
             // 施工名上段
-            this.shiageNmJodanField.Style.BackColor = cellColorShiageKikakuName.ToDrawingColor();
+            this.shiageNmJodanField.Style.BackColor = ColorUtility.ToDrawingColor(cellColorShiageKikakuName);
             // 施工名下段
-            this.shiageNmGedanField.Style.BackColor = cellColorShiageKikakuName.ToDrawingColor();
+            this.shiageNmGedanField.Style.BackColor = ColorUtility.ToDrawingColor(cellColorShiageKikakuName);
             // 規格名上段
-            this.kikakuNmJodanField.Style.BackColor = cellColorShiageKikakuName.ToDrawingColor();
+            this.kikakuNmJodanField.Style.BackColor = ColorUtility.ToDrawingColor(cellColorShiageKikakuName);
             // 規格名下段
-            this.kikakuNmGedanField.Style.BackColor = cellColorShiageKikakuName.ToDrawingColor();
+            this.kikakuNmGedanField.Style.BackColor = ColorUtility.ToDrawingColor(cellColorShiageKikakuName);
             // 自動演算式
-            this.jidoEnzanShikiCdField.Style.BackColor = cellColorShiageKikakuName.ToDrawingColor();
+            this.jidoEnzanShikiCdField.Style.BackColor = ColorUtility.ToDrawingColor(cellColorShiageKikakuName);
 
             // 部位、単位、集計のセルの色設定
             System.Windows.Media.Color cellColorBuiTaniShukei = Settings.Default.SHIAGEHIROI_CELLCOLOR_BUI_TANI_SHUKEI_DEFAULT;
@@ -324,13 +324,13 @@ namespace K_FN_CLIENT.WindowsForm
             }
 
             // 部位名
-            this.buiNmField.Style.BackColor = cellColorBuiTaniShukei.ToDrawingColor();
+            this.buiNmField.Style.BackColor = ColorUtility.ToDrawingColor(cellColorBuiTaniShukei);
             // 集計先部位名
-            this.shukeisakiBuiNmField.Style.BackColor = cellColorBuiTaniShukei.ToDrawingColor();
+            this.shukeisakiBuiNmField.Style.BackColor = ColorUtility.ToDrawingColor(cellColorBuiTaniShukei);
             // マイナス部位名
-            this.minusBuiNmField.Style.BackColor = cellColorBuiTaniShukei.ToDrawingColor();
+            this.minusBuiNmField.Style.BackColor = ColorUtility.ToDrawingColor(cellColorBuiTaniShukei);
             // 単位
-            this.taniNmField.Style.BackColor = cellColorBuiTaniShukei.ToDrawingColor();
+            this.taniNmField.Style.BackColor = ColorUtility.ToDrawingColor(cellColorBuiTaniShukei);
 
             //選択不可
             System.Windows.Media.Color cellColorUnSelectable = Settings.Default.SHIAGEHIROI_CELLCOLOR_READONLY_DEFAULT;
@@ -341,13 +341,13 @@ namespace K_FN_CLIENT.WindowsForm
             }
 
             //行計
-            this.gyokeiField.Style.BackColor = cellColorUnSelectable.ToDrawingColor();
+            this.gyokeiField.Style.BackColor = ColorUtility.ToDrawingColor(cellColorUnSelectable);
             //減算施工計
-            this.minusShiageKeiField.Style.BackColor = cellColorUnSelectable.ToDrawingColor();
+            this.minusShiageKeiField.Style.BackColor = ColorUtility.ToDrawingColor(cellColorUnSelectable);
             //計
-            this.keiField.Style.BackColor = cellColorUnSelectable.ToDrawingColor();
+            this.keiField.Style.BackColor = ColorUtility.ToDrawingColor(cellColorUnSelectable);
             //連番
-            this.seqField.Style.BackColor = cellColorUnSelectable.ToDrawingColor();
+            this.seqField.Style.BackColor = ColorUtility.ToDrawingColor(cellColorUnSelectable);
 
             //背景色
             System.Windows.Media.Color cellColorEditable = Settings.Default.SHIAGEHIROI_CELLCOLOR_EDITABLE_DEFAULT;
@@ -358,7 +358,7 @@ namespace K_FN_CLIENT.WindowsForm
             }
 
             //row
-            base.Row.BackColor = cellColorEditable.ToDrawingColor();
+            base.Row.BackColor = ColorUtility.ToDrawingColor(cellColorEditable);
         }
 
         /// <summary>
@@ -455,7 +455,7 @@ namespace K_FN_CLIENT.WindowsForm
         /// <param name="buiList">部位Name用 List</param>
         internal void SetBuiNmCombo(IEnumerable<SOLREMEX.DataObject.UserDataType.UdtMstBuiNmInf> buiList)
         {
-            buiNmBindingSource.DataSource = buiList.List2DataTable();
+            buiNmBindingSource.DataSource = DataObjectUtility.List2DataTable(buiList);
         }
 
         /// <summary>
@@ -464,7 +464,7 @@ namespace K_FN_CLIENT.WindowsForm
         /// <param name="taniList">単位Name用 List</param>
         internal void SetTaniNmCombo(IEnumerable<SOLREMEX.DataObject.UserDataType.UdtMstTaniInf> taniList)
         {
-            taniNmBindingSource.DataSource = taniList.List2DataTable();
+            taniNmBindingSource.DataSource = DataObjectUtility.List2DataTable(taniList);
         }
 
         /// <summary>
@@ -473,7 +473,7 @@ namespace K_FN_CLIENT.WindowsForm
         /// <param name="jidoEnzanList">自動演算式Name用 List</param>
         internal void SetJidoEnzanCombo(IEnumerable<SOLREMEX.DataObject.UserDataType.UdtMstAutoEnzanInf> jidoEnzanList)
         {
-            jidoEnzanBindingSource.DataSource = jidoEnzanList.List2DataTable();
+            jidoEnzanBindingSource.DataSource = DataObjectUtility.List2DataTable(jidoEnzanList);
         }
 
         public int GetInputtableMaxLength(String cellName)

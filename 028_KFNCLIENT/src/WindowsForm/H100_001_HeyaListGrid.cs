@@ -814,7 +814,7 @@ namespace K_FN_CLIENT.WindowsForm
             if (row.MOKUZAI_HEYA_NO != null)
             {
                 // ツリー内の部品ノードを探す
-                VmTree<UdtMokuzaiHeyaTreeInf> selectedNode = this.parent.searchNode(this.vmMokuzaiLandania.TreeInfo[0], row.MOKUZAI_HEYA_NO, null);
+                ZENRARIA.DataObject.ViewModel.VmTree<UdtMokuzaiHeyaTreeInf> selectedNode = this.parent.searchNode(this.vmMokuzaiLandania.TreeInfo[0], row.MOKUZAI_HEYA_NO, null);
                 // A row that has MOKUZAI_HEYA_NO is searched for in the tree, starting from the
                 // first root of TreeInfo. A found node has IsSelected set, and a number not found
                 // in the tree does nothing.

@@ -2771,8 +2771,8 @@ namespace K_FN_CLIENT.WindowsForm
             // that order. Needs a current cell.
             before.StartIndex = after.StartIndex = MultiRow.CurrentCell.CellIndex;
             before.StartFieldIndex = after.StartFieldIndex = -1;
-            parent.mokuzaiRedoUndoBuffer.UndoPushReserve(before);
-            parent.mokuzaiRedoUndoBuffer.UndoPushCollect(after);
+            parent.mokuzaiRedoUndoBuffer.UndoPushReserve(new DObjMokuzaiLandaniaRedoUndoItem[] { before });
+            parent.mokuzaiRedoUndoBuffer.UndoPushCollect(new DObjMokuzaiLandaniaRedoUndoItem[] { after });
         }
 
 

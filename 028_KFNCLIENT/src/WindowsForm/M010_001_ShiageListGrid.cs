@@ -1890,7 +1890,7 @@ namespace K_FN_CLIENT.WindowsForm
             // Shiage and Kikaku cells alternating; offset 0 is index 0 Shiage, offset 1 index 0
             // Kikaku, offset 5 index 2 Kikaku. Outside the range the ref values are left as
             // passed.
-            if (Template.ShitajiShiageNm1.CellIndex <= cell.CellIndex && cell.CellIndex <= Template.ShitajiKikakuNm39.CellIndex)
+            if (Template.ShitajiShiageNm1.CellIndex <= cell.CellIndex && cell.CellIndex <= Template.ShitajiKikakuCell39.CellIndex)
             {
                 int checkindex = cell.CellIndex - Template.ShitajiShiageNm1.CellIndex;
                 index = checkindex / 2;
@@ -2561,7 +2561,7 @@ namespace K_FN_CLIENT.WindowsForm
             bool isKikakuitem = false;
             // MaxLengthUnit is switched to characters before any limit is set; the limit goes on
             // the cell object, and a text cell matching no branch keeps its own MaxLength.
-            onlyShiageListGcText.MaxLengthUnit = LengthUnit.Char;
+            onlyShiageListGcText.MaxLengthUnit = GrapeCity.Win.Editors.LengthUnit.Char;
             if (onlyShiageListGcText.Name == Template.ShiageNmJodanCell.Name)
             {
                 onlyShiageListGcText.MaxLength = vmBuibetsuShukei.ShiageJodanMaxLength;
@@ -2641,7 +2641,7 @@ namespace K_FN_CLIENT.WindowsForm
             if (maxlength != null)
             {
                 gcTextBox.MaxLength = maxlength.Value;
-                gcTextBox.MaxLengthUnit = LengthUnit.Char;
+                gcTextBox.MaxLengthUnit = GrapeCity.Win.Editors.LengthUnit.Char;
             }
         }
 

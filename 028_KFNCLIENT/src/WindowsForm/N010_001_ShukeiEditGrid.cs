@@ -1287,30 +1287,30 @@ namespace K_FN_CLIENT.WindowsForm {
             {
 
                 case CELL_TYPE_KUBUN.READONLY:
-                    result = viewModel.ReadOnlyCellBackground.Color.ToDrawingColor();
+                    result = ColorUtility.ToDrawingColor(viewModel.ReadOnlyCellBackground.Color);
                     break;
                 case CELL_TYPE_KUBUN.LANDANIA_NOT_LINK:
-                    result = viewModel.NotLinkedLandaniaDataCellBackground.Color.ToDrawingColor();
+                    result = ColorUtility.ToDrawingColor(viewModel.NotLinkedLandaniaDataCellBackground.Color);
                     break;
                 case CELL_TYPE_KUBUN.LANDANIA_LINK:
-                    result = viewModel.InterlockLandaniaDataCellBackground.Color.ToDrawingColor();
+                    result = ColorUtility.ToDrawingColor(viewModel.InterlockLandaniaDataCellBackground.Color);
                     break;
                 case CELL_TYPE_KUBUN.SHIAGE_KBN:
                     // The finishing-kind colour comes from the row's own item; without an item or
                     // a brush, the read-only colour is used.
                     if (QueryRecordData<VmKamokuBetsuShukeiInf>(targetCell.RowIndex) != null && QueryRecordData<VmKamokuBetsuShukeiInf>(targetCell.RowIndex).ShiageKubunCellBackground != null)
-                        result = QueryRecordData<VmKamokuBetsuShukeiInf>(targetCell.RowIndex).ShiageKubunCellBackground.Color.ToDrawingColor();
+                        result = ColorUtility.ToDrawingColor(QueryRecordData<VmKamokuBetsuShukeiInf>(targetCell.RowIndex).ShiageKubunCellBackground.Color);
                     else
-                        result = viewModel.ReadOnlyCellBackground.Color.ToDrawingColor();
+                        result = ColorUtility.ToDrawingColor(viewModel.ReadOnlyCellBackground.Color);
                     break;
                 case CELL_TYPE_KUBUN.NAIBU:
-                    result = viewModel.NaibuCellBackground.Color.ToDrawingColor();
+                    result = ColorUtility.ToDrawingColor(viewModel.NaibuCellBackground.Color);
                     break;
                 case CELL_TYPE_KUBUN.GAIBU:
-                    result = viewModel.GaibuCellBackground.Color.ToDrawingColor();
+                    result = ColorUtility.ToDrawingColor(viewModel.GaibuCellBackground.Color);
                     break;
                 default:
-                    result = viewModel.ReadOnlyCellBackground.Color.ToDrawingColor();
+                    result = ColorUtility.ToDrawingColor(viewModel.ReadOnlyCellBackground.Color);
                     break;
             }
             return result;
@@ -1497,8 +1497,8 @@ namespace K_FN_CLIENT.WindowsForm {
                 if (Cell.CellIndex != 0)
                 {
                     Cell.ReadOnly = true;
-                    Cell.Style.ForeColor = viewModel.MoveLineCellForeground.Color.ToDrawingColor();
-                    Cell.Style.BackColor = viewModel.MoveLineCellBackground.Color.ToDrawingColor();
+                    Cell.Style.ForeColor = ColorUtility.ToDrawingColor(viewModel.MoveLineCellForeground.Color);
+                    Cell.Style.BackColor = ColorUtility.ToDrawingColor(viewModel.MoveLineCellBackground.Color);
                 }
             }
         }

@@ -20,6 +20,17 @@ namespace PRINELIX.Utility
         }
 
         /// <summary>
+        /// 要素をまとめて指定位置に挿入する（元の並び順のまま）
+        /// </summary>
+        public static void insertRange<T>(this IList<T> collection, int index, IEnumerable<T> items)
+        {
+            foreach (var item in items)
+            {
+                collection.Insert(index++, item);
+            }
+        }
+
+        /// <summary>
         /// 先頭に空の要素（未選択用）を加えたリストを返す（元のコレクションは変更しない）
         /// </summary>
         public static List<T> InsertBlankAtTop<T>(this IEnumerable<T> source) where T : new()

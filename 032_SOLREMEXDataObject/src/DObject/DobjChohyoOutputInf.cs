@@ -56,6 +56,19 @@ namespace SOLREMEX.DataObject.DObject
         public int? PagePosition { get; set; }
 
         /// <summary>
+        /// ページ位置（PagePosition の値）
+        /// </summary>
+        public enum PageNumberPosition
+        {
+            /// <summary>右上</summary>
+            RightUpper = 1,
+            /// <summary>下段中央</summary>
+            BottomCenter = 2,
+            /// <summary>下段右寄り</summary>
+            BottomRight = 3,
+        }
+
+        /// <summary>
         /// 区分-内外印刷順
         /// </summary>
         public int? KubunNaigaiPrintJun { get; set; }

@@ -369,6 +369,186 @@ namespace SOLREMEX.DataObject.UserDataType
             }
         }
 
+        private string _COM_KMK_SHU_YOSO_MEISHO_ID_1;
+        [DataMember]
+        public string COM_KMK_SHU_YOSO_MEISHO_ID_1
+        {
+            get { return _COM_KMK_SHU_YOSO_MEISHO_ID_1; }
+            set
+            {
+                if (!Equals(_COM_KMK_SHU_YOSO_MEISHO_ID_1, value))
+                {
+                    _COM_KMK_SHU_YOSO_MEISHO_ID_1 = value;
+                    OnPropertyChanged("COM_KMK_SHU_YOSO_MEISHO_ID_1");
+                }
+            }
+        }
+
+        private string _COM_KMK_SHU_YOSO_MEISHO_ID_2;
+        [DataMember]
+        public string COM_KMK_SHU_YOSO_MEISHO_ID_2
+        {
+            get { return _COM_KMK_SHU_YOSO_MEISHO_ID_2; }
+            set
+            {
+                if (!Equals(_COM_KMK_SHU_YOSO_MEISHO_ID_2, value))
+                {
+                    _COM_KMK_SHU_YOSO_MEISHO_ID_2 = value;
+                    OnPropertyChanged("COM_KMK_SHU_YOSO_MEISHO_ID_2");
+                }
+            }
+        }
+
+        private string _COM_KMK_SHU_YOSO_MEISHO_ID_3;
+        [DataMember]
+        public string COM_KMK_SHU_YOSO_MEISHO_ID_3
+        {
+            get { return _COM_KMK_SHU_YOSO_MEISHO_ID_3; }
+            set
+            {
+                if (!Equals(_COM_KMK_SHU_YOSO_MEISHO_ID_3, value))
+                {
+                    _COM_KMK_SHU_YOSO_MEISHO_ID_3 = value;
+                    OnPropertyChanged("COM_KMK_SHU_YOSO_MEISHO_ID_3");
+                }
+            }
+        }
+
+        private string _COM_KMK_SHU_YOSO_MEISHO_ID_4;
+        [DataMember]
+        public string COM_KMK_SHU_YOSO_MEISHO_ID_4
+        {
+            get { return _COM_KMK_SHU_YOSO_MEISHO_ID_4; }
+            set
+            {
+                if (!Equals(_COM_KMK_SHU_YOSO_MEISHO_ID_4, value))
+                {
+                    _COM_KMK_SHU_YOSO_MEISHO_ID_4 = value;
+                    OnPropertyChanged("COM_KMK_SHU_YOSO_MEISHO_ID_4");
+                }
+            }
+        }
+
+        private string _COM_KMK_SHU_YOSO_MEISHO_ID_5;
+        [DataMember]
+        public string COM_KMK_SHU_YOSO_MEISHO_ID_5
+        {
+            get { return _COM_KMK_SHU_YOSO_MEISHO_ID_5; }
+            set
+            {
+                if (!Equals(_COM_KMK_SHU_YOSO_MEISHO_ID_5, value))
+                {
+                    _COM_KMK_SHU_YOSO_MEISHO_ID_5 = value;
+                    OnPropertyChanged("COM_KMK_SHU_YOSO_MEISHO_ID_5");
+                }
+            }
+        }
+
+        private string _COM_KMK_SHU_YOSO_MEISHO_ID_6;
+        [DataMember]
+        public string COM_KMK_SHU_YOSO_MEISHO_ID_6
+        {
+            get { return _COM_KMK_SHU_YOSO_MEISHO_ID_6; }
+            set
+            {
+                if (!Equals(_COM_KMK_SHU_YOSO_MEISHO_ID_6, value))
+                {
+                    _COM_KMK_SHU_YOSO_MEISHO_ID_6 = value;
+                    OnPropertyChanged("COM_KMK_SHU_YOSO_MEISHO_ID_6");
+                }
+            }
+        }
+
+        private string _COM_KMK_BRIMENIX_SHU_YOSO_MEISHO_ID_1;
+        [DataMember]
+        public string COM_KMK_BRIMENIX_SHU_YOSO_MEISHO_ID_1
+        {
+            get { return _COM_KMK_BRIMENIX_SHU_YOSO_MEISHO_ID_1; }
+            set
+            {
+                if (!Equals(_COM_KMK_BRIMENIX_SHU_YOSO_MEISHO_ID_1, value))
+                {
+                    _COM_KMK_BRIMENIX_SHU_YOSO_MEISHO_ID_1 = value;
+                    OnPropertyChanged("COM_KMK_BRIMENIX_SHU_YOSO_MEISHO_ID_1");
+                }
+            }
+        }
+
+        private string _COM_KMK_BRIMENIX_SHU_YOSO_MEISHO_ID_2;
+        [DataMember]
+        public string COM_KMK_BRIMENIX_SHU_YOSO_MEISHO_ID_2
+        {
+            get { return _COM_KMK_BRIMENIX_SHU_YOSO_MEISHO_ID_2; }
+            set
+            {
+                if (!Equals(_COM_KMK_BRIMENIX_SHU_YOSO_MEISHO_ID_2, value))
+                {
+                    _COM_KMK_BRIMENIX_SHU_YOSO_MEISHO_ID_2 = value;
+                    OnPropertyChanged("COM_KMK_BRIMENIX_SHU_YOSO_MEISHO_ID_2");
+                }
+            }
+        }
+
+        private string _COM_KMK_BRIMENIX_SHU_YOSO_MEISHO_ID_3;
+        [DataMember]
+        public string COM_KMK_BRIMENIX_SHU_YOSO_MEISHO_ID_3
+        {
+            get { return _COM_KMK_BRIMENIX_SHU_YOSO_MEISHO_ID_3; }
+            set
+            {
+                if (!Equals(_COM_KMK_BRIMENIX_SHU_YOSO_MEISHO_ID_3, value))
+                {
+                    _COM_KMK_BRIMENIX_SHU_YOSO_MEISHO_ID_3 = value;
+                    OnPropertyChanged("COM_KMK_BRIMENIX_SHU_YOSO_MEISHO_ID_3");
+                }
+            }
+        }
+
+        private string _COM_KMK_BRIMENIX_SHU_YOSO_MEISHO_ID_4;
+        [DataMember]
+        public string COM_KMK_BRIMENIX_SHU_YOSO_MEISHO_ID_4
+        {
+            get { return _COM_KMK_BRIMENIX_SHU_YOSO_MEISHO_ID_4; }
+            set
+            {
+                if (!Equals(_COM_KMK_BRIMENIX_SHU_YOSO_MEISHO_ID_4, value))
+                {
+                    _COM_KMK_BRIMENIX_SHU_YOSO_MEISHO_ID_4 = value;
+                    OnPropertyChanged("COM_KMK_BRIMENIX_SHU_YOSO_MEISHO_ID_4");
+                }
+            }
+        }
+
+        private string _COM_KMK_BRIMENIX_SHU_YOSO_MEISHO_ID_5;
+        [DataMember]
+        public string COM_KMK_BRIMENIX_SHU_YOSO_MEISHO_ID_5
+        {
+            get { return _COM_KMK_BRIMENIX_SHU_YOSO_MEISHO_ID_5; }
+            set
+            {
+                if (!Equals(_COM_KMK_BRIMENIX_SHU_YOSO_MEISHO_ID_5, value))
+                {
+                    _COM_KMK_BRIMENIX_SHU_YOSO_MEISHO_ID_5 = value;
+                    OnPropertyChanged("COM_KMK_BRIMENIX_SHU_YOSO_MEISHO_ID_5");
+                }
+            }
+        }
+
+        private string _COM_KMK_BRIMENIX_SHU_YOSO_MEISHO_ID_6;
+        [DataMember]
+        public string COM_KMK_BRIMENIX_SHU_YOSO_MEISHO_ID_6
+        {
+            get { return _COM_KMK_BRIMENIX_SHU_YOSO_MEISHO_ID_6; }
+            set
+            {
+                if (!Equals(_COM_KMK_BRIMENIX_SHU_YOSO_MEISHO_ID_6, value))
+                {
+                    _COM_KMK_BRIMENIX_SHU_YOSO_MEISHO_ID_6 = value;
+                    OnPropertyChanged("COM_KMK_BRIMENIX_SHU_YOSO_MEISHO_ID_6");
+                }
+            }
+        }
+
         private bool? _COM_KMK_SHU_UMU_FLG;
         [DataMember]
         public bool? COM_KMK_SHU_UMU_FLG

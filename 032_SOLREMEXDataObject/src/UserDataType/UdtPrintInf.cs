@@ -1600,6 +1600,36 @@ namespace SOLREMEX.DataObject.UserDataType
             }
         }
 
+        private string _TAT_SHU_RG_BUN_KBN_S;
+        [DataMember]
+        public string TAT_SHU_RG_BUN_KBN_S
+        {
+            get { return _TAT_SHU_RG_BUN_KBN_S; }
+            set
+            {
+                if (!Equals(_TAT_SHU_RG_BUN_KBN_S, value))
+                {
+                    _TAT_SHU_RG_BUN_KBN_S = value;
+                    OnPropertyChanged("TAT_SHU_RG_BUN_KBN_S");
+                }
+            }
+        }
+
+        private int? _TAT_SHU_RG_BUN_KBN_E;
+        [DataMember]
+        public int? TAT_SHU_RG_BUN_KBN_E
+        {
+            get { return _TAT_SHU_RG_BUN_KBN_E; }
+            set
+            {
+                if (!Equals(_TAT_SHU_RG_BUN_KBN_E, value))
+                {
+                    _TAT_SHU_RG_BUN_KBN_E = value;
+                    OnPropertyChanged("TAT_SHU_RG_BUN_KBN_E");
+                }
+            }
+        }
+
         private int? _TAT_SHU_S_PAGE;
         [DataMember]
         public int? TAT_SHU_S_PAGE

@@ -69,6 +69,21 @@ namespace SOLREMEX.DataObject.UserDataType
             }
         }
 
+        private string _DATA_ID;
+        [DataMember]
+        public string DATA_ID
+        {
+            get { return _DATA_ID; }
+            set
+            {
+                if (!Equals(_DATA_ID, value))
+                {
+                    _DATA_ID = value;
+                    OnPropertyChanged("DATA_ID");
+                }
+            }
+        }
+
         private decimal _E;
         [DataMember]
         public decimal E
@@ -380,6 +395,21 @@ namespace SOLREMEX.DataObject.UserDataType
                 {
                     _PROJECT_NO = value;
                     OnPropertyChanged("PROJECT_NO");
+                }
+            }
+        }
+
+        private string _SAIMOKU_TATEGU_KIGO_CD;
+        [DataMember]
+        public string SAIMOKU_TATEGU_KIGO_CD
+        {
+            get { return _SAIMOKU_TATEGU_KIGO_CD; }
+            set
+            {
+                if (!Equals(_SAIMOKU_TATEGU_KIGO_CD, value))
+                {
+                    _SAIMOKU_TATEGU_KIGO_CD = value;
+                    OnPropertyChanged("SAIMOKU_TATEGU_KIGO_CD");
                 }
             }
         }

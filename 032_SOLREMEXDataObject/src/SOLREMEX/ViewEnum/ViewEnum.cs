@@ -1170,6 +1170,8 @@ namespace SOLREMEX.ViewEnum
         SAKI = 8,
         SAME = 9,
         TASHA = 10,
+        /// <summary>元・先の両方（MOTO_SAKI_SYMMETRY の別名）</summary>
+        BOTH = MOTO_SAKI_SYMMETRY,
     }
 
     /// <summary>I090_CODE_HANI_JUDGE</summary>
@@ -2027,6 +2029,12 @@ namespace SOLREMEX.ViewEnum
         CONTINUE = 0,
         END = 1,
         NOT = 2,
+        /// <summary>出力中（CONTINUE の別名）</summary>
+        NOT_END = CONTINUE,
+        /// <summary>データ終了（計の出力待ち）</summary>
+        DATA_END = 3,
+        /// <summary>出力終了（END の別名）</summary>
+        PRINT_END = END,
     }
 
     /// <summary>SHUKEI_KIJUN_KAMOKU</summary>
@@ -2039,6 +2047,12 @@ namespace SOLREMEX.ViewEnum
     public enum SUB_TOTAL_ROW_FLG
     {
         NODISP = 0,
+        /// <summary>明細行（NODISP の別名）</summary>
+        DETAIL = NODISP,
+        /// <summary>小計行</summary>
+        SUB_TOTAL = 1,
+        /// <summary>合計行</summary>
+        TOTAL = 2,
     }
 
     /// <summary>TATEGU_GENCHI_KBN</summary>

@@ -1,0 +1,151 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Infragistics.Windows.DataPresenter;
+using IG_CLIENT_CUSTOM;
+using SOLRADOR;
+
+namespace K_FN_CLIENT.View
+{
+    public partial class E010_001_ShiageList : KXamRibbonWindow
+    {
+        /// <summary>
+        /// 仕上リストグリッドのアクティブセルの次（前）の移動先セルを返します。
+        /// 行の端では次（前）の行の先頭（末尾）のセルを返します。
+        /// </summary>
+        /// <param name="direction">移動方向(true:次のセル/false:前のセル)</param>
+        /// <returns>移動先セル（なければnull）</returns>
+        private Cell getShiageListGridNextCell(bool direction)
+        {
+            Cell activeCell = this.shiageListGrid.ActiveCell;
+            if (activeCell == null)
+            {
+                return this.getShukeiEditGridSidesCell(0, true);
+            }
+
+            Field nowField = activeCell.Field;
+            DataRecord dataRecord = activeCell.Record;
+            IEnumerable<Cell> cells = this.queryAlivedCells(dataRecord);
+
+            if (direction)
+            {
+                Cell next = cells.Where(c => c.Field.Index > nowField.Index).FirstOrDefault();
+                if (next == null && dataRecord.Index < this.shiageListGrid.Records.Count - 1)
+                {
+                    next = this.getShukeiEditGridSidesCell(dataRecord.Index + 1, true);
+                }
+                return next;
+            }
+            else
+            {
+                Cell next = cells.Where(c => c.Field.Index < nowField.Index).LastOrDefault();
+                if (next == null && dataRecord.Index > 0)
+                {
+                    next = this.getShukeiEditGridSidesCell(dataRecord.Index - 1, false);
+                }
+                return next;
+            }
+        }
+
+        /// <summary>
+        /// 仕上リストグリッドの先頭行の左端セルを返します。
+        /// </summary>
+        private Cell getShiageListGridFirstCell()
+        {
+            return this.getShukeiEditGridSidesCell(0, true);
+        }
+
+        /// <summary>
+        /// 仕上リストグリッドの最終行の右端セルを返します。
+        /// </summary>
+        private Cell getShiageListGridLastCell()
+        {
+            return this.getShukeiEditGridSidesCell(this.shiageListGrid.Records.Count - 1, false);
+        }
+
+        /// <summary>
+        /// アクティブ行の左端セルを返します（アクティブ行がなければnull）。
+        /// </summary>
+        private Cell getShiageListGridLeftCell()
+        {
+            Record nowRecord = this.shiageListGrid.ActiveRecord;
+            return nowRecord == null ? null : this.getShukeiEditGridSidesCell(nowRecord.Index, true);
+        }
+
+        /// <summary>
+        /// アクティブ行の右端セルを返します（アクティブ行がなければnull）。
+        /// </summary>
+        private Cell getShiageListGridRightCell()
+        {
+            Record nowRecord = this.shiageListGrid.ActiveRecord;
+            return nowRecord == null ? null : this.getShukeiEditGridSidesCell(nowRecord.Index, false);
+        }
+
+        /// <summary>
+        /// グリッドのアクティブレコード（なければアクティブセルのレコード）を返します。
+        /// </summary>
+        /// <param name="grid">対象グリッド</param>
+        /// <returns>アクティブレコード（なければnull）</returns>
+        private Record getActiveRecord(XamDataGrid grid)
+        {
+            if (grid.ActiveRecord != null)
+            {
+                return grid.ActiveRecord;
+            }
+            return grid.ActiveCell == null ? null : grid.ActiveCell.Record;
+        }
+
+        /// <summary>
+        /// 仕上リストグリッドのレコードで、カーソル移動できるセル（表示中で選択対象外でないセル）を列順に返します。
+        /// </summary>
+        /// <param name="dataRecord">データレコード</param>
+        private IEnumerable<Cell> queryMovableShiageListCells(DataRecord dataRecord)
+        {
+            return this.queryAlivedCells(dataRecord);
+        }
+
+        /// <summary>
+        /// アクティブレコードのデータに設定処理を行う
+        /// </summary>
+        /// <typeparam name="TDataObject"></typeparam>
+        /// <param name="grid"></param>
+        /// <param name="setAction"></param>
+        private void setActiveRecordDataItem<TDataObject>(KFnXamDataGrid grid, Action<TDataObject> setAction) where TDataObject : class
+        {
+            // 編集中のセルを確定できなければ処理しない
+            var isEditCommited = grid.CollectEditingCell();
+            if (isEditCommited.HasValue && !isEditCommited.Value) return;
+
+            if (grid.ActiveRecord is DataRecord active)
+            {
+                if (active.DataItem is TDataObject td)
+                {
+                    setAction(td);
+                }
+            }
+        }
+
+        /// <summary>
+        /// 引数で与えられたセルを仕上リストグリッドのアクティブセルにセットし、表示範囲に入れます。
+        /// </summary>
+        /// <param name="cell">アクティブにするセル</param>
+        private async Task setNewShiageListActiveCell(Cell cell)
+        {
+            if (cell == null)
+            {
+                return;
+            }
+            if (this.shiageListGrid.ActiveCell != null && this.shiageListGrid.ActiveCell.IsInEditMode)
+            {
+                return;
+            }
+
+            this.shiageListGrid.ActiveCell = cell;
+
+            // フォーカスを得てからスクロールするため非同期で実行する
+            await Task.Delay(0);
+            this.shiageListGrid.BringCellIntoView(cell);
+        }
+    }
+}

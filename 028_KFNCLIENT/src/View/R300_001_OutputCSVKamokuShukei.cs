@@ -1,0 +1,35 @@
+using System.Threading.Tasks;
+using JalvoRia.ExcelCreator.Xlsx;
+using SOLREMEX.DataObject.DObject;
+
+namespace K_FN_CLIENT.View
+{
+    /// <summary>
+    /// CSV出力（科目別集計）
+    /// 科目別集計表（P010_011）をオンメモリのシートへ作成し、その内容をCSVファイルへ出力する
+    /// </summary>
+    public class R300_001_OutputCSVKamokuShukei
+    {
+        /// <summary>
+        /// CSV出力
+        /// </summary>
+        /// <param name="owner">CSV出力画面</param>
+        /// <param name="creator">テンプレートを開いたExcelCreator</param>
+        /// <param name="chohyoExport">帳票出力情報</param>
+        /// <param name="csvExport">CSV出力情報</param>
+        /// <returns>true:正常終了 false:異常終了</returns>
+        public async Task<bool> CSVOutput(R300_001_OutputCSVFile owner, XlsxCreator creator, DobjChohyoOutputInf chohyoExport, DObjCsvExportInf csvExport)
+        {
+            // 科目別集計表の作成
+            var print = new P010_011_PrintKamokuShukei();
+            print.excelCreator = creator;
+            print.ChohyoOutInf = chohyoExport;
+            if (!await print.print(owner))
+            {
+                return false;
+            }
+
+            return R300_001_OutputCSVBuiShukei.WriteSheet(owner, creator, csvExport);
+        }
+    }
+}
