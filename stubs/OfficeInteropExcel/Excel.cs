@@ -49,6 +49,8 @@ namespace Microsoft.Office.Interop.Excel
     {
         dynamic this[object Index] { get; }
         void PrintPreview(object EnableChanges = null);
+        void PrintOut(object From = null, object To = null, object Copies = null, object Preview = null,
+            object ActivePrinter = null, object PrintToFile = null, object Collate = null, object PrToFileName = null);
     }
 
     public interface Worksheet

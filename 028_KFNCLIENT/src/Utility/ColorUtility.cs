@@ -12,7 +12,7 @@ using System.Xml.Serialization;
 using System.Drawing;
 
 namespace K_FN_CLIENT.Utility {
-    public class ColorUtility {
+    public static class ColorUtility {
         public static System.Windows.Media.Color Int32ToColor(int value) {
             // The unsigned cast lets negative inputs unpack cleanly, as happens whenever alpha is
             // 128 or more.
@@ -39,12 +39,12 @@ namespace K_FN_CLIENT.Utility {
             return (int)value.A << 24 | (int)value.B << 16 | (int)value.G << 8 | (int)value.R;
         }
 
-        public static int ColorToInt24(System.Windows.Media.Color value) {
+        public static int ColorToInt24(this System.Windows.Media.Color value) {
             return (int)value.B << 16 | (int)value.G << 8 | (int)value.R;
         }
 
 
-        public static System.Drawing.Color ToDrawingColor(System.Windows.Media.Color color) {
+        public static System.Drawing.Color ToDrawingColor(this System.Windows.Media.Color color) {
             return System.Drawing.Color.FromArgb(color.A, color.R, color.G, color.B);
         }
 

@@ -147,6 +147,38 @@ namespace K_FN_CLIENT.Utility
 		}
 
 		/// <summary>
+		/// Excelファイルを印刷
+		/// </summary>
+		/// <param name="excelFilePath">Excelファイルのフルパス</param>
+		public static void PrintExcel( string excelFilePath )
+		{
+			// PreviewExcel と同じく Excel を起動してブックを開き、全シートを既定のプリンターへ印刷する
+			Excel.Application app =
+				(Excel.Application)Activator.CreateInstance(
+					Type.GetTypeFromCLSID (new Guid ("00024500-0000-0000-C000-000000000046")));
+			app.Visible = false;
+
+			Excel.Workbooks books = app.Workbooks;
+			Excel.Workbook book = books.Open(
+				excelFilePath, 
+				Type.Missing, Type.Missing, Type.Missing, Type.Missing,
+				Type.Missing, Type.Missing, Type.Missing, Type.Missing,
+				Type.Missing, Type.Missing, Type.Missing, Type.Missing,
+				Type.Missing, Type.Missing
+			);
+			Excel.Sheets sheets = book.Sheets;
+			sheets.PrintOut( Type.Missing, Type.Missing, 1, false );
+
+			Marshal.ReleaseComObject( sheets );
+			book.Close( false, Type.Missing, Type.Missing );
+			Marshal.ReleaseComObject( book );
+			books.Close();
+			Marshal.ReleaseComObject( books );
+			app.Quit();
+			Marshal.ReleaseComObject( app );
+		}
+
+		/// <summary>
 		/// ExcelファイルをPDFに保存する
 		/// </summary>
 		/// <param name="excelFilePathName"></param>

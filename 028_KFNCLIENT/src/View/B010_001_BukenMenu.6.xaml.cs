@@ -91,7 +91,7 @@ namespace K_FN_CLIENT.View
             // DObject のチューニング実装対応
             IEnumerable<UdtBukenKanri> bList = this.bukenList;
 
-            R550_001_ShufukuMaster.Execute(this, bList);
+            await S800_001_MasterRestore.Execute();
         }
 
         /// <summary>
@@ -102,7 +102,7 @@ namespace K_FN_CLIENT.View
             // DObject のチューニング実装対応
             IEnumerable<UdtBukenKanri> bList = this.bukenList;
 
-            R555_001_ClearMasterHaita.Execute(this, bList);
+            this.Menu_MeishoMasterInput_Executed();
         }
 
         /// <summary>
@@ -113,7 +113,7 @@ namespace K_FN_CLIENT.View
             // DObject のチューニング実装対応
             IEnumerable<UdtBukenKanri> bList = this.bukenList;
 
-            R510_001_DirectBuken.Execute(this, bList);
+            this.Menu_BukenDB_Executed();
         }
 
         /// <summary>
@@ -148,7 +148,7 @@ namespace K_FN_CLIENT.View
             // DObject のチューニング実装対応
             IEnumerable<UdtBukenKanri> bList = this.bukenList;
 
-            R590_001_InputAshukuBuken.Execute(this, bList);
+            this.Menu_BukenInput_Executed();
         }
 
         /// <summary>
@@ -183,7 +183,7 @@ namespace K_FN_CLIENT.View
             // DObject のチューニング実装対応
             IEnumerable<UdtBukenKanri> bList = this.bukenList;
 
-            R620_001_OutputBukenFile.Execute(this, bList);
+            this.Menu_BukenCSV_Executed();
         }
 
         /// <summary>
@@ -294,7 +294,10 @@ namespace K_FN_CLIENT.View
             // DObject のチューニング実装対応
             IEnumerable<UdtBukenKanri> bList = this.bukenList;
 
-            R595_001_CheckFuseigo.Execute(this, bList, activeBuken);
+            if (await W110_001_DataListMismatch.Execute(this, this.selectTreeInfo.Tree.FolderPath))
+            {
+                await this.refreshBukenList();
+            }
         }
 
         /// <summary>
@@ -355,7 +358,7 @@ namespace K_FN_CLIENT.View
             // DObject のチューニング実装対応
             IEnumerable<UdtBukenKanri> bList = this.bukenList;
 
-            R300_001_DataUsedCheck.Execute(this, bList, FnCommonConstant.EXE_S_SHORI_KBN_CHECK_API.DataUsedCheck);
+            new C160_001_ShiyoDataYoryoKakunin() { Owner = this }.ShowDialog();
         }
 
         /// <summary>
@@ -478,7 +481,10 @@ namespace K_FN_CLIENT.View
             // ユーザセッティング選択チェック
             if (bukenList.Count() > 0 || checkBukenList.Count() > 0)
             {
-                R593_001_AshukuReadFNSSBuken.Execute(this, bList: bukenList, readMode: FnCommonConstant.BUKEN_FUNCTION_TYPE.FNSS_ASHUKU_READ_BUKEN);
+                if (B119_001_AshukuReadBuken.Execute(this, this.selectTreeInfo.Tree.FolderPath, FnCommonConstant.BUKEN_FUNCTION_TYPE.ASHUKU_BUKEN))
+                {
+                    await this.refreshBukenList();
+                }
             }
         }
 
@@ -487,7 +493,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private void DirectReadFNSSSystem_Executed(object sender, ExecutedRoutedEventArgs e)
         {
-            R600_001_DirectFNSSSystem.Execute(this);
+            R550_002_InputBukenFNSS.Execute(this, this.selectTreeInfo.Tree.FolderPath, G100_007_OtherBukenSansho.MODE.FNSStoFN20_SYSTEM_MASTER);
         }
 
         /// <summary>
@@ -495,7 +501,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private void DirectReadFNSSListFile_Executed(object sender, ExecutedRoutedEventArgs e)
         {
-            R600_002_DirectFNSSListFile.Execute(this);
+            R550_002_InputBukenFNSS.Execute(this, this.selectTreeInfo.Tree.FolderPath, G100_007_OtherBukenSansho.MODE.FNSStoFN20_SHIAGE_LIST);
         }
 
         /// <summary>
@@ -503,7 +509,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private void DirectReadFNSSMeisho_Executed(object sender, ExecutedRoutedEventArgs e)
         {
-            R600_003_DirectFNSSMeisho.Execute(this);
+            R550_002_InputBukenFNSS.Execute(this, this.selectTreeInfo.Tree.FolderPath, G100_007_OtherBukenSansho.MODE.FNSStoFN20_MEISHO_MASTER);
         }
 
         /// <summary>
@@ -513,7 +519,10 @@ namespace K_FN_CLIENT.View
         {
             // DObject のチューニング実装対応
             var bukenFNSSList = this.bukenList;
-            R600_004_DirectFNSSBuken.Execute(bukenFNSSList, this);
+            if (await R550_002_InputBukenFNSS.Execute(this, this.selectTreeInfo.Tree.FolderPath, G100_007_OtherBukenSansho.MODE.FNSStoFN20_BUKEN))
+            {
+                await this.refreshBukenList();
+            }
         }
 
         /// <summary>

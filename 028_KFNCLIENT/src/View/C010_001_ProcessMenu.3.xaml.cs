@@ -221,7 +221,7 @@ namespace K_FN_CLIENT.View
         /// <param name="e"></param>
         private async void KeisanJoken_Executed(object sender, ExecutedRoutedEventArgs e)
         {
-            W500_001_KeisanJoukenSetting.Execute(this);
+            await W030_001_SettingCondition.Execute(this);
         }
         #endregion 【コマンドコントロール】            
                 

@@ -127,7 +127,7 @@ namespace K_FN_CLIENT.View
       }
     }
 
-    private async Task<string> ExecCurrentPathAsync(string functionName, UdtProofErrorInf proofErrorInf)
+    internal async Task<string> ExecCurrentPathAsync(string functionName, UdtProofErrorInf proofErrorInf)
     {
       if (modalGamenType != MODAL_TYPE.NOTHING)
       {

@@ -118,8 +118,8 @@ namespace K_FN_CLIENT.View
                         saimokuInf.SAIMOKU_BUI_CD = null;
                         saimokuInf.SHIAGE_CD = null;
                         saimokuInf.EDA_NO = null;
-                        saimokuInf.SAIMOKU_KEY_1 = null;
-                        saimokuInf.SAIMOKU_KEY_2 = null;
+                        saimokuInf.SAIMOKU_KEY_1 = default(int);
+                        saimokuInf.SAIMOKU_KEY_2 = default(int);
                         saimokuInf.KAMOKU_CD_KBN = null;
                         saimokuInf.SHUKEI_CD_KBN = null;
                         saimokuInf.SAIMOKU = null;
@@ -176,7 +176,7 @@ namespace K_FN_CLIENT.View
         {
             if (this.shiageListGrid.SelectedItems.Cells.Count > 1)
             {
-                if (this.shiageListGrid.SelectedItems.Cells == null || !this.shiageListGrid.SelectedItems.Cells.Contains(this.shiageListGrid.SelectedItems.Cells)) this.shiageListGrid.SelectedItems.Cells[0].IsActive = true;
+                if (this.shiageListGrid.SelectedItems.Cells == null || !this.shiageListGrid.SelectedItems.Cells.Contains(this.shiageListGrid.ActiveCell)) this.shiageListGrid.SelectedItems.Cells[0].IsActive = true;
                 var selectedList = this.shiageListGrid.SelectedItems.Cells
                                    .Cast<Cell>().Where(x => x.Field.Visibility == Visibility.Visible && !this.shiageListGrid.ExceptSelectionFieldNames.Contains(x.Field.Name))
                                    .ToList();

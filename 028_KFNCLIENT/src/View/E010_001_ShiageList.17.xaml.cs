@@ -39,8 +39,7 @@ namespace K_FN_CLIENT.View
             string paramTaniCode = string.Empty;
             bool? paramGoseiFlg = false;
             int goseiCount = 0;
-            DataRecordCollection dataRecord = this.shiageListGrid.Records as DataRecordCollection;
-            var shiageInfList = dataRecord.DataPresenter.DataSource as IEnumerable<VmShiageListInf>;
+            var shiageInfList = this.shiageListGrid.DataSource as IEnumerable<VmShiageListInf>;
             var preGridInf = new KeyValuePair<int, VmShiageListInf>(-1, new VmShiageListInf());
 
             for (int i = 0; i < this.shiageListGrid.Records.Count(); i++)

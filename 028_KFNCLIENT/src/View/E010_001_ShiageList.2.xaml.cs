@@ -174,7 +174,7 @@ namespace K_FN_CLIENT.View
 
         private Dictionary<string, object> editStartValues { get; set; } = new Dictionary<string, object>();
 
-        private RedoUndoStack<DObjShiageListRedoUndoItem> redoUndoBuffer { get; set; } = new RedoUndoStack<DObjShiageListRedoUndoItem>();
+        private RedoUndoStack<DObjShiageListRedoUndoItem> redoUndoBuffer { get; set; } = new RedoUndoStack<DObjShiageListRedoUndoItem>(Properties.Settings.Default.REDOUNDO_SIZE);
 
         private UdtMstComOptionInf commonOptionInfo { get; set; } = null;
         private IEnumerable<UdtMstCalcOptionInf> calcConditonOptionInfo { get; set; } = null;
@@ -400,21 +400,14 @@ namespace K_FN_CLIENT.View
 
             if (otherConnection == null)
             {
-                if (processMenu == null || processMenu.koDbAccsessInfo == null)
+                // 選択中の物件に接続する（G010_001 と同じ）
+                var userInfo = DObjClientUserInfo.Instance;
+                window.QueryBukenBase = new WsQueryBukenBase
                 {
-                    //処理なしで終了
-                    processMenu?.common.LogWritter("ERR", "E010_" + callKbn.ToString() + "AA: 受け取ったDB接続情報が空", "");
-                    return null;
-                }
-
-                if (window.paramCallKbn == FnCommonConstant.CALL_KBN.SHIAGE_FILE)
-                {
-                    window.QueryBukenBase = window.paramProcessMenu.motoFileWsBukenData;
-                }
-                else
-                {
-                    window.QueryBukenBase = window.paramProcessMenu.queryBukenBase;
-                }
+                    BukenName = userInfo.SelectedBuken?.BUKEN_NM,
+                    DBConnection = userInfo.DBConnection,
+                    SystemUserName = userInfo.SystemUserInfo.USER_NM
+                };
             }
             else
             {
@@ -426,9 +419,6 @@ namespace K_FN_CLIENT.View
             window.initialStartupFlg = false;      //初期起動フラグ
             if (await window.commonExecute(window))
             {
-                //進捗状況表示の非表示処理
-                window.paramProcessMenu.common.ProgressBarStatus(false);
-
                 //他のコントロールがクリックされて発生したイベントを無視する
                 window.IsEnabled = false;
 

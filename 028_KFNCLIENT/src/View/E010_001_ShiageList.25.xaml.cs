@@ -40,7 +40,7 @@ namespace K_FN_CLIENT.View {
         private async void paramProcessMenu_MeishoMasterRequest(object parameter) {
             if (paramParent is B010_001_BukenMenu) {
                 //マスタ起動（共通部品連携）
-                ((B010_001_BukenMenu)paramParent).MeishoMasterRequest(FnCommonConstant.MASTER_SHUBETSU.M_SHIAGE, FnCommonConstant.YOBIDASHI_MODE.START);
+                ((B010_001_BukenMenu)paramParent).MeishoMasterRequest(FnCommonConstant.MASTER_SHUBETSU.M_SHIAGE, FnCommonConstant.YOBIDASHI_MODE.START, null);
             } else if (paramProcessMenu != null) {
                 //マスタ起動（マスタウィンドウインスタンス）
                 await paramProcessMenu.MeishoMasterRequest(FnCommonConstant.MASTER_SHUBETSU.M_SHIAGE, FnCommonConstant.YOBIDASHI_MODE.START);

@@ -40,6 +40,11 @@ namespace K_FN_CLIENT.View
         private List<UdtBuiShiage> deletedListForShiageLandania = new List<UdtBuiShiage>();
         #endregion
 
+        /// <summary>
+        /// 保存確認メッセージを出さないフラグ
+        /// </summary>
+        private bool noUpdMsg { get; set; }
+
         #endregion
 
         #region コンストラクタ

@@ -310,7 +310,7 @@ namespace K_FN_CLIENT.View
             bukenInfo.Header = TXT_BUKEN_INFO;
 
             //拾い表示
-            SetSanshoString(DObject.DObjDBConnectionInfo.IsReferenceModeClient);
+            SetSanshoString(SOLREMEX.DataObject.DObject.DObjDBConnectionInfo.IsReferenceModeClient);
 
         }
 

@@ -103,6 +103,76 @@ namespace K_FN_CLIENT.View
 
         }
 
+        /// <summary>
+        /// 画面を閉じるコマンドの実行可否
+        /// </summary>
+        private bool WindowToCloseCommand_CanExecute(object parameter)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// 画面を閉じるコマンド
+        /// </summary>
+        private void WindowToCloseCommand_Execute(object parameter)
+        {
+            this.Close();
+        }
+
+        /// <summary>
+        /// 列幅を標準に戻すコマンドの実行可否
+        /// </summary>
+        private bool ResetGridFieldWidthCommand_CanExecute(object parameter)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// 列幅を標準に戻すコマンド
+        /// </summary>
+        private void ResetGridFieldWidthCommand_Execute(object parameter)
+        {
+            this.resetColumnWidthSetting();
+            this.applyColumnConfig();
+        }
+
+        /// <summary>
+        /// 表示モード切替コマンドの実行可否
+        /// </summary>
+        private bool SwitchDisplayModeCommand_CanExecute(object parameter)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// 細目表示モード切替コマンドの実行可否
+        /// </summary>
+        private bool SwitchDisplayModeSaimokuCommand_CanExecute(object parameter)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// 表示モード切替コマンド（F010_006 の表示モード切替と同じ手順）
+        /// </summary>
+        private void SwitchDisplayModeCommand_Execute(object parameter)
+        {
+            if (parameter is SOLREMEX.ViewEnum.E010_DISPLAY_MODE)
+            {
+                var reqMode = (SOLREMEX.ViewEnum.E010_DISPLAY_MODE)parameter;
+                if (this.displayModeSetting != reqMode)
+                {
+                    // 現在の列状態を設定へ反映する
+                    this.synchronizedToColumnConfig(this.displayModeSetting);
+                    // 列の表示状態と列構成を切り替える
+                    this.resetColumnVisibles(reqMode);
+                    this.applyColumnConfig(reqMode);
+                    this.displayModeSetting = reqMode;
+                    this.vmShiageList.DisplayMode = reqMode;
+                }
+            }
+        }
+
 
         /// <summary>
         /// コンポーネントを設定します

@@ -764,9 +764,9 @@ namespace K_FN_CLIENT.View
         /// <remarks>参照モードを呼び出し</remarks>
         private async void KickCommandMasterReference_Execute(object parameter)
         {
-            // The handler is async void because the command signature returns nothing. The await
-            // keeps the UI thread free while the reference runs.
-            await referenceMaster();
+            // 参照は画面のマスタ参照ボタンと同じ処理で行う
+            this.MasterReference_Click(null, null);
+            await System.Threading.Tasks.Task.CompletedTask;
         }
         #endregion
 
@@ -824,28 +824,9 @@ namespace K_FN_CLIENT.View
         /// <remarks>他物件出来形一覧ファイルを呼出し</remarks>
         private async void KickCommandShiageListFile_Execute(object parameter)
         {
-            // When the check fails, nothing is opened.
-            if (!checkPreBukenDataExists())
-            {
-                // 項目チェックエラー（現在物件が更新された場合）
-                return;
-            }
-
-            // Both branches open the file window for OyakuBukknNoCd, passing it as both project
-            // numbers, with call kind SHIAGE_FILE. Only a caller of kind SHIAGE_REF_CLOSED adds
-            // closeSanshouMode.
-            if (paramCallKbn == FnCommonConstant.CALL_KBN.SHIAGE_REF_CLOSED)
-            {
-                //呼出し元が出来形一覧参照画面（非活性）の場合は、呼出し元を親として活性化して閉じる
-                await displayBukenSanshoE010("出来形一覧ファイル", vmShiageList.OyakuBukknNoCd,
-                    vmShiageList.OyakuBukknNoCd, FnCommonConstant.CALL_KBN.SHIAGE_FILE, closeSanshouMode: true);
-            }
-            else
-            {
-                //呼出し元が出来形一覧参照画面（非活性）以外は現在の物件番号で出来形一覧ファイル起動
-                await displayBukenSanshoE010("出来形一覧ファイル", vmShiageList.OyakuBukknNoCd,
-                    vmShiageList.OyakuBukknNoCd, FnCommonConstant.CALL_KBN.SHIAGE_FILE);
-            }
+            // 仕上リストファイルは画面の仕上リストファイルボタンと同じ処理で開く
+            this.ShiageListFile_Click(null, null);
+            await System.Threading.Tasks.Task.CompletedTask;
         }
         #endregion
 
@@ -909,8 +890,9 @@ namespace K_FN_CLIENT.View
         /// <remarks>他物件出来形一覧ファイルを呼出し</remarks>
         private async void KickCommandOtherBukenSanshou_Execute(object parameter)
         {
-            // Shows the other-project window; its field is closed when this window closes.
-            await displayShiageListOtherBuken();
+            // 他物件参照は画面の他物件参照ボタンと同じ処理で行う
+            this.OtherBukenReference_Click(null, null);
+            await System.Threading.Tasks.Task.CompletedTask;
             return;
         }
         #endregion
@@ -1072,7 +1054,8 @@ namespace K_FN_CLIENT.View
         {
             //■速報対応 2014/06/10 障害No.QP00377 Excel取込みバッチ運用対応(Impexp.exe) 修正
 
-            await appendBui(null);
+            this.AppendBui_Click(null, null);
+            await System.Threading.Tasks.Task.CompletedTask;
 
             //■速報対応 2014/06/10 障害No.QP00377 Excel取込みバッチ運用対応(Impexp.exe) 修正
         }

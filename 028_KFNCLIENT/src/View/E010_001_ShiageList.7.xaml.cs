@@ -472,7 +472,7 @@ namespace K_FN_CLIENT.View
 
             //かつ、コピー複数行選択の実装箇所の
             //クリックしたセルが一つ
-            if (shiageListGrid.SelectedItems.Count() == 1)
+            if (shiageListGrid.SelectedItems.Cells.Count == 1)
             {
                 //選択状態の行を確認
                 //複数行選択（非選択状態）

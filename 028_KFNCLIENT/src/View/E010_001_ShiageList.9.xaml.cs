@@ -110,7 +110,7 @@ namespace K_FN_CLIENT.View
                      }).ToList()).ToList();
 
             //追加する雛形列
-            XamDataGridField.KNumericField templateColumn = (XamDataGridField.KNumericField)this.shiageListGrid.FieldLayouts[0].Fields.Last();
+            KNumericField templateColumn = (KNumericField)this.shiageListGrid.FieldLayouts[0].Fields.Last();
             //追加する列インデックス
             int saimokuColumnCount = 0;
             //対象開始列番号
@@ -128,7 +128,7 @@ namespace K_FN_CLIENT.View
                 itemAlternateBinding.UpdateSourceTrigger = System.Windows.Data.UpdateSourceTrigger.PropertyChanged;
 
                 //列を作成する
-                XamDataGridField.KNumericField column = new XamDataGridField.KNumericField()
+                KNumericField column = new KNumericField()
                 {
                     Name = item.NaigaiKbn + String.Format("{0:D3}", item.ShiageKbn),
                     Visibility = templateColumn.Visibility,

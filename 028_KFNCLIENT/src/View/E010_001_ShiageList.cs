@@ -46,7 +46,7 @@ namespace K_FN_CLIENT.View
             var vm = this.vmShiageList;
 
             int count = (from rec in vm.ShiageListGridInf
-                         where string.IsNullOrEmpty(rec.BuiCode) == false &&
+                         where rec.BuiCodeKbn != null &&
                                 string.IsNullOrEmpty(rec.ShiageCode) == false
                          select rec).Count();
 
@@ -109,15 +109,8 @@ namespace K_FN_CLIENT.View
             // 処理中の画面更新用に仕上げ一覧を保持しておく
             this.deletedListForShiageLandania.Clear();
             foreach (var buiShiage in wsShiageList.ShiageListInf
-                                    .Where(x => x.LOCK_KBN != 0)
-                                    .Select(x => new UdtBuiShiage
-                                    {
-                                        SETSU_CD = x.SETSU_CD,
-                                        SETSU_BRA_NO = x.SETSU_BRA_NO,
-                                        BUI_CD_KBN = x.BUI_CD_KBN,
-                                        SHIAGE_CD_KBN = x.SHIAGE_CD_KBN,
-                                        SHIAGE_CD = x.SHIAGE_CD
-                                    }))
+                                    .Where(IsDeleted)
+                                    .Select(ToBuiShiage))
             {
                 this.deletedListForShiageLandania.Add(buiShiage);
             }

@@ -220,7 +220,6 @@ namespace K_FN_CLIENT.View
                     });
             }
             this.DataContext = vmTateguKigo;
-            vmTateguKigo.Hoge();
         }
 
         #endregion 単独処理(WindowEvents)

@@ -84,11 +84,8 @@ namespace K_FN_CLIENT.View
 
             await this.Dispatcher.BeginInvoke(new Action(() =>
             {
-                // 新規行が存在する場合は展開
-                var inputRow = this.tateguHontaiGrid.DataPresenterCommands.InputRow;
-
-                if (inputRow != null)
-                    inputRow.IsExpanded = true;
+                // 新規行を追加（この版の行追加処理）
+                this.appendRows();
 
             })).Task;
 
@@ -104,7 +101,7 @@ namespace K_FN_CLIENT.View
             {
                 if (this.tateguHontaiGrid.ActiveRecord != null)
                     return;
-                this.tateguHontaiGrid.DataPresenterCommands.FirstDataRow();
+                this.tateguHontaiGrid.ExecuteCommand(DataPresenterCommands.RecordFirstOverall);
             }), System.Windows.Threading.DispatcherPriority.SystemIdle);
         }
 

@@ -98,15 +98,10 @@ namespace K_FN_CLIENT.View
         /// <returns>タスク</returns>
         private async Task failOnExecute()
         {
-            await Task.Run(async () =>
-            {
-                // 情報メッセージ欄をクリアする。
-                await base.ClearSehinInf();
-                // 印刷完了を取得
-                await base.SetKanryoYmd();
-            });
-            // 更新権限取得
-            base.SetKengen(false);
+            // 読込に失敗した画面は保存せずに閉じる（F010_004 と同じ）
+            this.canClosing = true;
+            this.Close();
+            await Task.CompletedTask;
         }
 
         /// <summary>
@@ -421,31 +416,17 @@ namespace K_FN_CLIENT.View
                 this.canClosing = true;
             }
 
-            // 科目・集計コンボの選択処理
-            var srchInf = createTransactionSearchInf();
-            this.vmTateguKigo.KamokuInfo = kamokuSource.Where(p => p.KAMOKU_CD == srchInf.KA1).FirstOrDefault();
-            this.vmTateguKigo.ShukeiInfo = shukeiSource.Where(p => p.SHUKEI_CD == srchInf.SH1).FirstOrDefault();
-
-            var loadKamokuData = this.vmTateguKigo.KamokuInfo;
-            var loadShukeiData = shukeiSource.Where(p => p.KAMOKU_CD == searchKamokuCode && p.SHUKEI_CD == searchShukeiCode).FirstOrDefault();
-
-            // 科目・集計コンボの選択状態を設定
-            this.vmTateguKigo.KamokuInfo = loadKamokuData;
-            this.vmTateguKigo.ShukeiInfo = loadShukeiData;
-
-            // 線種利用マスタを取得
-            var senShuRiyoConvert = this.GetSenShuRiyo();
-            if (senShuRiyoConvert == null)
+            // 共通オプションを取得
+            this.comOption = await DataLoader.GetComOptionInf(null);
+            if (this.comOption == null)
             {
-                this.Refresh(Resource.Message.IF000_019, null, InformationMessageType.Error);
-                return null;
+                return false;
             }
 
-            // 読み込んだ線種利用マスタ情報をバインディング
-            this.vmTateguKigo.TateguSenShu = senShuRiyoConvert.KBL_KHN_TATEGU;
-            this.vmTateguKigo.UkiShin = senShuRiyoConvert.KBL_KHN_UWAKU_TATEGU;
-            var senShuKouToukakuKbn = ConvertCDFunction.ConvertCdValue(FnConstant.UserKahenKbnInfo.SenShuKouToukakuKbn, this.comOption.SENSHU_KOUTOUKAKU_KBN, false);
-            this.vmTateguKigo.SenShuKouToukaku = senShuKouToukakuKbn ? this.comOption.SENSHU_KOUTOUKAKU_TATEGU : senShuRiyoConvert.KBL_KHN_KOUTOUKAKU_TATEGU;
+            // 科目・集計コンボのデータソースを設定
+            this.vmTateguKigo.KamokuNmList = kamokuSource;
+            this.vmTateguKigo.HontaiKamokuList = TateguLandaniaModeler.MakeKamokuListUseHontai(kamokuSource, this.comOption);
+            this.vmTateguKigo.ShukeiNmList = shukeiSource;
 
             return true;
         }
@@ -549,26 +530,8 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async void tateguHontaiGrid_GotFocus(object sender, RoutedEventArgs e)
         {
-            // 線種利用マスタのレコードを探す。
-            var senShuRiyoSel = this.GetSenShuRiyo();
-
-            // （建具の）線種
-            if (senShuRiyoSel != null)
-            {
-                // 読み込んだ線種利用マスタ情報をバインディング
-                this.vmTateguKigo.TateguSenShu = senShuRiyoSel.KBL_KHN_TATEGU;
-
-                // 上窓区分判定
-                this.vmTateguKigo.UkiShin = senShuRiyoSel.KBL_KHN_UWAKU_TATEGU;
-            }
-            else
-            {
-                // 建具線種をクリアして抜ける
-                this.vmTateguKigo.TateguSenShu = string.Empty;
-
-                // 上窓区分をクリアして抜ける
-                this.vmTateguKigo.UkiShin = string.Empty;
-            }
+            // この版の建具記号画面には線種利用マスタが無いため、フォーカス取得時の処理はない
+            await Task.CompletedTask;
         }
         #endregion 共通イベントハンドラ実装
 

@@ -456,33 +456,6 @@ namespace K_FN_CLIENT.View
         }
 
         /// <summary>
-        /// フォームイベント：ウィンドウが閉じる前に動作します。
-        /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
-        private async void KXamRibbonWindow_Closing(object sender, System.ComponentModel.CancelEventArgs e)
-        {
-            if (this.vmTateguIkatsuInput.FnTateguMawari.Count == 0)
-                return;
-
-            var _result = false;
-            this.Cursor = Cursors.Wait;
-            await System.Threading.Tasks.Task
-                .Run(() => _result = Task.Run(writeEditData)
-                                         .Result);
-            this.Cursor = null;
-            if (_result)
-            {
-                e.Cancel = true;
-                var confirm = MessageBox.Show("入力途中のデータがあります。変更を保存して画面を終了しますか。", "", MessageBoxButton.YesNo, MessageBoxImage.Question, MessageBoxResult.Yes);
-                if (confirm == MessageBoxResult.Yes)
-                {
-                    doUpdate_Click(null, null);
-                }
-            }
-        }
-
-        /// <summary>
         /// フォームイベント：ウィンドウを閉じた際に動作
         /// </summary>
         /// <param name="sender"></param>
@@ -518,38 +491,14 @@ namespace K_FN_CLIENT.View
         #endregion
 
         /// <summary>
-        /// 更新ボタンイベント
-        /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
-        private async void doUpdate_Click(object sender, RoutedEventArgs e)
-        {
-            Cursor curr = Cursor;
-            Cursor = Cursors.Wait;
-
-            var _result = false;
-            await System.Threading.Tasks.Task.Run(() => (_result = Task.Run(writeEditData).Result));
-
-            if (_result)
-            {
-                ((Window)this).Close();
-                return;
-            }
-
-            Cursor = curr;
-        }
-
-
-        /// <summary>
         /// 編集済データをDB登録用型に変換する。
         /// </summary>
         private async Task<bool> writeEditData()
         {
             Debug.WriteLine("　＃＃編集済データをDB登録用型に変換記入＃＃" + DateTime.Now);
 
-            // 編集されたデータの取得
-            vmTateguIkatsuInput.writeTateguData();
-            return true;
+            // 編集されたデータを登録する
+            return await this.tateguIkkatsuTourokuRequest();
         }
         #endregion
     }

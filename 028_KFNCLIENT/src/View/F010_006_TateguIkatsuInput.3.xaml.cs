@@ -203,19 +203,15 @@ namespace K_FN_CLIENT.View
             // データグリッドにフォーカスを強制的に移す
              this.tateguMawariGrid.MultiRow.Focus();
 
-            switch (this.referenceMasterType())
+            // 参照するマスタを名称マスタ種別に変換して名称マスタを参照モードで開く（F010_001 と同じ）
+            var masterType = this.referenceMasterType();
+            if (masterType.HasValue)
             {
-                case F010_MASTER_SHUBETSU.TateguShiageMaster:
-                case F010_MASTER_SHUBETSU.TateguKikakuMaster:
-                    {
-                        await this.openTateguShiageKikakuMaster();
-                        break;
-                    }
-                case F010_MASTER_SHUBETSU.UnitPriceMaster:
-                    {
-                        await this.openUnitPriceMaster();
-                        break;
-                    }
+                var shubetsu = this.convertToMeishoMasterShubetsu(masterType.Value);
+                if (shubetsu != null)
+                {
+                    await this.processMenu.MeishoMasterRequest(shubetsu.Value, FnCommonConstant.YOBIDASHI_MODE.VIEW, this.queryMasterReferenceKickOption(shubetsu.Value));
+                }
             }
         }
 
@@ -306,53 +302,9 @@ namespace K_FN_CLIENT.View
         /// <param name="parameter">パラメータ</param>
         private async void SwitchDisplayModeCommand_Execute(object parameter)
         {
-            if (AuthorityUtility.ShowInabledMessage(Constants.FUNCTION_CODE_運賃詳細設定メンテナンス) == false)
-            {
-                return;
-            }
-            if (AuthorityUtility.SFncChkTantoshaRenkei(((UdtMenuGroupInf)parameter).MENU_CD.ToString().Substring(0, 3)) == false)
-            {
-                var distributionFlag = 0;
-                ICommonDataService CommonDataService = DataServiceFactoryUtility.GetCommonDataService(CommonConst.FUNCTION_ID_F010);
-                var MasterDownloadInfoList = CommonDataService.SelectAutoDownloadInf();
-                foreach (var item in MasterDownloadInfoList.Where(n => n.AUTO_DL_MASTER_CD == CommonConst.F010_TATEBOMA))
-                {
-                        distributionFlag = 1;
-                }
-
-                if (distributionFlag == 1)
-                {
-                    MessageBox.Show(Message.MD010_026, Title);
-                    return;
-                }
-            }
-            var lastMawariRowIndex = this.tateguMawariGrid.MultiRow.CurrentRow == null
-                ? -1
-                : this.tateguMawariGrid.MultiRow.CurrentRow.Index;
-
-            var task = DataCommunicationUtility.Download(() =>
-            {
-                this.isEditingF010 = false;
-            });
-            await task;
-            if (!task.IsCompleted || task.IsCanceled || task.IsFaulted)
-            {
-                return;
-            }
-
-            // 表示切替前に現在の状態を保存する
-            this.displayModeStateSave();
-            // 切替先の表示モードを求める
-            this.switchDisplayMode();
-            // 行の表示状態を状態と前回表示時の状態から切り替える
-
-            this.vmTateguIkatsuInput.UpdateMawariDataMemoCol();
-            this.vmTateguIkatsuInput.UpdateMawariDataMissCol();
-            if (!this.displayModeStateRestore(false, lastMawariRowIndex, null))
-            {
-                return;
-            };
-            this.tateguMawariGrid.MultiRow.Refresh();
+            // 表示モードの切替は親からの通知と同じ処理で行う
+            this.ReceiveFromParent(parameter, this.displayModeSetting);
+            await Task.CompletedTask;
         }
 
         /// <summary>

@@ -202,7 +202,7 @@ namespace K_FN_CLIENT.View
         /// <param name="processMenu">プロセスメニュー</param>
         /// <param name="caller">呼出元のWindow</param>
         /// <returns>終了コード</returns>
-        public static async Task<FnTateguLandaniaConstant.EXIT_CODE> Show(C010_001_ProcessMenu processMenu, F010_001_TateguLandania caller) {
+        public static async Task<FnTateguLandaniaConstant.EXIT_CODE> Execute(C010_001_ProcessMenu processMenu, F010_001_TateguLandania caller) {
             // 編集モードチェック
             bool? editResult = await F010_006_TateguIkatsuInput.exclusion(caller, FnCommonConstant.LOCK_KBN.LOCK);
             if (editResult is null) {
@@ -224,17 +224,17 @@ namespace K_FN_CLIENT.View
 
             window.Cursor = Cursors.Wait;
 
-            bool? staticData = await window.loadStaticData(); // 静的データのロード
+            bool? staticData = await window.InitializeValuesAsync(); // 静的データのロード
             if (staticData == false) {
                 // 読み込み失敗時は終了
-                await window.failOnExecute();
+                await window.close();
                 return FnTateguLandaniaConstant.EXIT_CODE.NG; // 画面は開かない
             }
 
             window.loadColumnConfig(true);
 
-            if (!(await window.loadHontaiData())) {
-                await window.failOnExecute();
+            if (!(await window.OnLoadHontaiList())) {
+                await window.close();
                 return FnTateguLandaniaConstant.EXIT_CODE.NG; // 画面は開かない
             }
 

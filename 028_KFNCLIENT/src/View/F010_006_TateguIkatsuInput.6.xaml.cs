@@ -199,7 +199,7 @@ namespace K_FN_CLIENT.View
             catch (Exception ex)
             {
                 // ログ出力
-                KLogger.Error(ex.Message, ex);
+                LogUtility.Error(ex.Message, ex);
             }
             return null;
         }

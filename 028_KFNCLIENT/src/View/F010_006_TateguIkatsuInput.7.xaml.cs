@@ -68,6 +68,14 @@ namespace K_FN_CLIENT.View
         }
 
         /// <summary>
+        /// 表示モード切替後に建具割付表を再描画する
+        /// </summary>
+        private void refreshDisplayMode()
+        {
+            this.tateguMawariGrid.MultiRow.Refresh();
+        }
+
+        /// <summary>
         /// 参照呼出リクエスト
         /// </summary>
         private async void masterReferenceRequest()
@@ -147,7 +155,7 @@ namespace K_FN_CLIENT.View
                 return;
             }
 
-            var tateguKanrenMasterData = await this.loadTateguKanrenMaster();
+            var tateguKanrenMasterData = await this.OnBatchMawari();
             if (tateguKanrenMasterData == null || tateguKanrenMasterData.Any() == false)
             {
                 return;
@@ -171,7 +179,7 @@ namespace K_FN_CLIENT.View
                     foreach (var first in tateguKanrenMasterData)
                     {
                         var wkKeisanShiki = first.MawariInfo.KEISAN_SHIKI.Replace(Display.TXT_W, keisanShikiW).Replace(Display.TXT_H, keisanShikiH);
-                        first.MawariInfo.KEISAN_SHIKI = wkKeisanShiki.CutByteStrings(MAX_L_KEISANSHIKI);
+                        first.MawariInfo.KEISAN_SHIKI = CopyAndPasteUtility.CutByteStrings(wkKeisanShiki, MAX_L_KEISANSHIKI);
                     }
                 }
             }
@@ -210,7 +218,7 @@ namespace K_FN_CLIENT.View
 
             // 回りデータをDBに書き込む情報に変換する
             // 通常入力
-            var writeData = TateguLandaniaModeler.MawariMergeToWriteData(mawariData, mawariBunruiList);
+            var writeData = TateguLandaniaModeler.MawariMergeToWriteData(mawariData, mawariBunruiList, null, null);
             if (writeData == null)
             {
                 return false;

@@ -143,7 +143,7 @@ namespace K_FN_CLIENT.View {
 
             int startIndex = TateguLandaniaModeler.QueryLastAlivedMawariRowIndex(this.vmTateguIkatsuInput.MawariData) + 1;
 
-            var converted = TateguLandaniaModeler.ConvertToMawariMerge(info.SugatazuMawariInf, info.SugatazuMawariKikakuInf);
+            var converted = TateguLandaniaModeler.ConvertToMawariMerge(info.SugatazuMawariInf, info.SugatazuMawariKikakuInf, false, null, null);
             if (converted.Any()) {
                 this.adjustTateguMawariJoGedanLength(converted);
                 TateguLandaniaModeler.InsertToMawariMerge(this.vmTateguIkatsuInput.MawariData, startIndex, converted);
@@ -252,37 +252,9 @@ namespace K_FN_CLIENT.View {
 		/// S &W 自動
 		/// </summary>
 		private async void doGlassAuto_Click(object sender, RoutedEventArgs e) {
-            try {
-                await Task.Run(() => {
-                    TateguLandaniaModeler.FillToMawariFromSelectionHontaiData(
-                        this.requestHontaiResult,
-                        this.vmTateguIkatsuInput.MawariData,
-                        this.vmTateguIkatsuInput.GlassAutoRule,
-                        this.vmTateguIkatsuInput.ShiageJodanLength,
-                        this.vmTateguIkatsuInput.ShiageGedanLength,
-                        this.vmTateguIkatsuInput.KikakuJodanLength,
-                        this.vmTateguIkatsuInput.KikakuGedanLength
-                    );
-                });
-                this.tateguMawariGrid.SetDataSource();
-                this.tateguMawariGrid.MultiRow.CurrentCell = this.tateguMawariGrid.MultiRow.GetTopCell();
-
-                if (this.vmTateguIkatsuInput.AllowEdit) {
-                    for (int row = 0; row < this.vmTateguIkatsuInput.MawariData.Count; ++row) {
-                        this.tateguMawariGrid.getheyaListDataSidesCell(row);
-                    }
-                }
-            } catch (Exception ex) {
-                if (ex is ApplicationException || ex is IrregularsException) {
-                    Exception outer = ex as Exception;
-                    String messages = outer.MessageExtend();
-                    while (outer.InnerException != null) {
-                        outer = outer.InnerException;
-                        messages += Environment.NewLine + outer.MessageExtend();
-                    }
-                    MessageBox.Show(this, messages, this.Title, MessageBoxButton.OK, MessageBoxImage.Error);
-                } else throw ex;
-            }
+            // 選択した本体に建具関連マスタのガラス回りを挿入する（この版の処理）
+            this.insertTateguKanrenMawari();
+            await Task.CompletedTask;
         }
         #endregion ============
 
@@ -303,7 +275,7 @@ namespace K_FN_CLIENT.View {
         }
 
         private void tateguMawariGrid_PreviewKeyDown(object sender, KeyEventArgs e) {
-            DATA_EDIT_KEY_ASSIGN assign_data_edit_key = KeyOperationUtility.GetAssignDataEditKey(mKey: e.Key, modifier_keys: Keyboard.Modifiers);
+            DATA_EDIT_KEY_ASSIGN assign_data_edit_key = KeyOperationUtility.GetAssignDataEditKey(e.Key, Keyboard.Modifiers);
             ICommand executable_command = null;
 
             switch (assign_data_edit_key) {
@@ -322,7 +294,7 @@ namespace K_FN_CLIENT.View {
                 if (executable_command.CanExecute(null)) executable_command.Execute(null);
                 e.Handled = true;
             } else {
-                MOVE_CELL_KEY_ASSIGN assign_move_cell_key = KeyOperationUtility.GetAssignMoveCellKey(mKey: e.Key, modifier_keys: Keyboard.Modifiers);
+                MOVE_CELL_KEY_ASSIGN assign_move_cell_key = KeyOperationUtility.GetAssignMoveCellKey(e.Key, Keyboard.Modifiers);
             }
         }
 
@@ -330,23 +302,6 @@ namespace K_FN_CLIENT.View {
             this.Dispatcher.BeginInvoke(new Action(() => { }));
         }
 
-        private async void tateguMawariGrid_GotFocus(object sender, RoutedEventArgs e) {
-            IWeakEventManager manager;
-
-            if (this.menuEdit.QueryWeakEventManager(out manager) == false) {
-                Exception exception = DebugHelper.AssamblyException("IWeakEventサポート関連");
-            }
-
-            if (manager.Subscribe(WeakEventPool.ToGoNextControlExecute, this, this.ToGoNextControlCommand_Execute)) {
-                KExternalFormOpener.DoCloseActiveF900MAOForm();
-            }
-
-            await Task.Run(() => {
-                if (this.tateguMawariGridCellValueEditorHelper == null) {
-                    this.tateguMawariGridCellValueEditorHelper = this.tateguMawariGrid.BindCellValueEditor(new KNumericTextBox(), new Cell(CELL_NAME.FN010_M002), CellValueEditorUtility.EDITOR_BIND_MODE.BOTH_WAY);
-                }
-            });
-        }
         #endregion ============
 
         #region コマンド

@@ -83,20 +83,20 @@ namespace K_FN_CLIENT.View
             // merge master.
             foreach (var elem in hontaiVm)
             {
-                var naigai = this.vmTateguIkatsuInput.NaigaiKubunList.Where(a => a.HANYO_CD.ToInt() == elem.HontaiInfo.NAIGAI_KBN).FirstOrDefault();
+                var naigai = this.vmTateguIkatsuInput.NaigaiKubunList.Where(a => a.HANYO_MEISHO_KBN == elem.HontaiInfo.NAIGAI_KBN).FirstOrDefault();
                 if (naigai != null)
                     elem.NaigaiKubunName = naigai.HANYO_NM;
 
-                var shiage = this.vmTateguIkatsuInput.ShiageKubunList.Where(a => a.SHIAGE_KBN_CD.ToInt() == elem.HontaiInfo.SHIAGE_PAINT_KBN).FirstOrDefault();
+                var shiage = this.vmTateguIkatsuInput.ShiageKubunList.Where(a => int.TryParse(a.SHIAGE_KBN_CD, out var shiageKbnCd) && shiageKbnCd == elem.HontaiInfo.SHIAGE_PAINT_KBN).FirstOrDefault();
                 elem.ShiageKubunName = shiage != null ? shiage.SHIAGE_KBN_NM : string.Empty;
             }
 
             var divideKamokuDtl = hontaiDtl.Select(x => x.KAMOKU_CD_KBN).Distinct().ToArray();
-            divideKamoku = vmTateguIkatsuInput.KamokuNameList.Where( x => divideKamokuDtl.Contains(x.KAMOKU_CD.ToInt()));
+            divideKamoku = vmTateguIkatsuInput.KamokuNameList.Where( x => divideKamokuDtl.Contains(x.KAMOKU_CD_KBN));
             vmTateguIkatsuInput.HontaiKamokuList = new ObservableCollection<UdtMstKamokuNmInf>(divideKamoku);
 
             var divideShukeiDtl = hontaiDtl.Select(x => x.SHUKEI_CD_KBN).Distinct().ToArray();
-            divideShukei = vmTateguIkatsuInput.ShukeiNameList.Where(x => divideShukeiDtl.Contains(x.SHUKEI_CD.ToInt()));
+            divideShukei = vmTateguIkatsuInput.ShukeiNameList.Where(x => divideShukeiDtl.Contains(x.SHUKEI_CD));
             vmTateguIkatsuInput.HontaiShukeiNameList = new ObservableCollection<UdtMstShukeiNmInf>(divideShukei);
 
             var divideFloorDtl = hontaiDtl.Select(x => x.BRIMENIX_CD_S).Distinct().ToArray();
@@ -104,7 +104,7 @@ namespace K_FN_CLIENT.View
             vmTateguIkatsuInput.FloorList = new ObservableCollection<VmCodeNamePair<string, string>>(divideFloor);
 
             var divideTypeCdDtl = hontaiDtl.Select(x => x.TYPE_CD).Distinct().ToArray();
-            divideType = vmTateguIkatsuInput.TypeList.Where(x => divideTypeCdDtl.Contains(x.TATEGU_TYPE_CD.ToInt().ToString("000")));
+            divideType = vmTateguIkatsuInput.TypeList.Where(x => divideTypeCdDtl.Contains(x.TYPE_CD));
             vmTateguIkatsuInput.TypeList = new ObservableCollection<UdtGaiyo3TypeInf>(divideType);
 
             this.requestHontaiResult = hontaiVm;
@@ -152,11 +152,11 @@ namespace K_FN_CLIENT.View
 
             var resultData = ServiceUtility.GetResponseObject<IEnumerable<UdtMstTateguKanrenInf>>(response);
 
-            var mawariMerge = TateguLandaniaModeler.ConvertToMawariMerge(resultData);
+            var mawariMerge = TateguLandaniaModeler.ConvertToMawariMerge(resultData, hontaiInf.TYPE_BETSU_FLG ?? false, hontaiInf.TATEGU_HONTAI_NO, null);
 
             return mawariMerge;
         }
-        private async void OnClosing(object sender, CancelEventArgs e)
+        private async void KXamRibbonWindow_Closing(object sender, CancelEventArgs e)
         {
             if (this.isSugatazuShowing)
             {
@@ -192,7 +192,7 @@ namespace K_FN_CLIENT.View
                 this.Close();
             }
         }
-        private async void ButtonCommon_Click(object sender, RoutedEventArgs e)
+        private async void doUpdate_Click(object sender, RoutedEventArgs e)
         {
             this.windowContent.IsEnabled = false;
 

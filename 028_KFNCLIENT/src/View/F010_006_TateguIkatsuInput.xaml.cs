@@ -52,49 +52,6 @@ namespace K_FN_CLIENT.View
 
         #region 処理モードメソッド
 
-        /// <summary>
-        /// 建具批量入力処理を実行します。
-        /// </summary>
-        /// <param name="processMenu"></param>
-        /// <param name="caller"></param>
-        /// <returns>終了ステータス。</returns>
-        public static async Task<EXIT_CODE> Execute(C010_001_ProcessMenu processMenu, F010_001_TateguLandania caller)
-        {
-            /// interface生成
-            F010_006_TateguIkatsuInput screen = new F010_006_TateguIkatsuInput();
-
-            /// 親プロセスの情報を受け取る。
-            screen.receiveInfoFromParent(processMenu, caller, processMenu.ViewModel.VmSearch);
-
-            /// ロードが終了しているか？
-            if (!screen.IsLoaded)
-            {
-                screen.Show();
-            }
-
-            /// 図面情報を取得する。
-            if (!await screen.loadHontaiData())
-            {
-                /// 何らかの理由で処理を実行できなかった
-                screen.failOnExecute();
-
-                /// 終了コード
-                return screen.exitCode;
-            }
-
-            /// 施工図マスターの照会表示状況を確認する。
-            if (screen.sugatazuMaster != null)
-            {
-                screen.doRefSugatazu_Click(screen.doRefSugatazu, null);
-            }
-
-            /// モーダル表示する
-            screen.ShowDialog();
-
-            /// 終了コードを返却する
-            return screen.exitCode;
-        }
-
 
         #endregion 処理モードメソッド
 
@@ -181,16 +138,6 @@ namespace K_FN_CLIENT.View
         #endregion 表示状態
 
         #endregion 自分で必要になる値
-
-        /// <summary>
-        /// 処理を実行できなかったときに動作するメソッドです。
-        /// </summary>
-        async Task failOnExecute()
-        {
-            bool refleshResult = await this.tateguMawariGrid.ExecRefleshAsyncWithR(true, false);
-            Failure(refleshResult);
-        }
-
         /// <summary>
         /// 画面を生成します。
         /// </summary>
@@ -310,132 +257,6 @@ namespace K_FN_CLIENT.View
         }
 
         #endregion テキスト設定
-
-        #region 画面データの読込
-
-        /// <summary>
-        /// 画面の共通マスター情報を初期化します。
-        /// </summary>
-        /// <returns>全項目の読込に成功したかどうか</returns>
-        private async Task<bool?> loadStaticData()
-        {
-            if (!await this.tateguMawariGrid.ExecLockAsyncWithR(true, LOCK_KBN.F010_003))
-            {
-                return false;
-            }
-
-            // 積算オプションは最新をデータベースから取得するが入力中のデータはこの画面に依存しないのでローダー表示未使用
-            var rr1 = this.processMenu.ClientDataModel.GetRefleshReceiver();
-            rr1.Chains(new Task(() => this.commonOptionInfo = this.processMenu.ClientDataModel.LastQueryCsHelper.MstComOptionInf.Rows[0]));
-
-            // ローダー表示する
-            if (!rr1.TryStart())
-            {
-                return false;
-            }
-
-            return true;
-        }
-
-        #endregion 画面データの読込
-
-        #region 本体の読込
-
-        /// <summary>
-        /// 建具図面情報を取得します。
-        /// </summary>
-        /// <returns></returns>
-        private async Task<bool> loadHontaiData()
-        {
-            // 排他制御＆M再表示
-            var checkresult = await exclusion(this, LOCK_KBN.F010_003);
-            if (checkresult == false)
-            {
-                return false;
-            }
-            else if (checkresult == null)
-            {
-                // 正常な排他制御失敗（メッセージ出力済み）
-                exitCode = EXIT_CODE.VIEW;
-                return false;
-            }
-
-            var queryResult = await processMenu.ClientDataModel.SelectTateguHontaiInfoForProcessMenu();
-            if (!queryResult)
-            {
-                // ビューモードで開かせるべき。
-                exitCode = EXIT_CODE.VIEW;
-                return false;
-            }
-
-            // テーブルの編集行を作成する。
-            SOLREMEX.EDataModel.TateguIkatsuSqlData sqlData = new SOLREMEX.EDataModel.TateguIkatsuSqlData(
-                processMenu.ClientDataModel.OpenDatabase,
-                processMenu.ClientDataModel.LastQueryCsHelper,
-                processMenu.OperationIdModel);
-            List<VmTateguBatchEditHontaiInf> editTarget = sqlData.MakeEditTargetList();
-
-            this.vmTateguIkatsuInput.EditableHontai = new ObservableCollection<VmTateguBatchEditHontaiInf>(editTarget);
-            // 検索対象のサジェスト候補を設定する
-            kigoSelectGrid.SetData(vmTateguIkatsuInput);
-            return true;
-        }
-
-        /// <summary>
-        /// 画面表示に必要な数分の建具割付表を取得します。
-        /// </summary>
-        /// <returns></returns>
-        private async Task<IList<VmTateguMawariMergeInf>> loadTateguKanrenMaster()
-        {
-            this.blockingStart();
-
-            // 割付建具マスター取得指定もOnにする
-            var qrr1 = this.tateguMawariGrid.GetQueryReceiver(DBAccessType.UseFromMultiRow);
-            qrr1.Chains(this.processMenu.ClientDataModel.LastQueryCsHelper.GetTateguKanrenMaster());
-
-            if (IsVoid(await qrr1.TryStart()))
-            {
-                return null;
-            }
-
-            /// 取得範囲内に未設定の本体があり続けないようにできる限り設定する
-            IList<VmTateguBatchViewHontaiInf> masterHontaiInfo = processMenu.ClientDataModel.LastQueryCsHelper.TateguKanrenMaster.ObservableHontaiInf.ToList();
-            foreach (VmTateguBatchViewHontaiInf hontaiInfo in masterHontaiInfo)
-            {
-                if (hontaiInfo.IsSetTatemsMawari)
-                {
-                    continue;
-                }
-
-                //// ほぼFirstのみだが他の箇所との整合性としてListで返ります
-                var tateguMawariInfo = this.processMenu.ClientDataModel.LastQueryCsHelper.TateguKanrenMaster.ObservableMawariInfo.Where(inf => inf.TatemsKigoMawari == hontaiInfo.TatemsKigo).First();
-                hontaiInfo.SetTatemsMawari(tateguMawariInfo);
-
-            }
-            IList<int> errors = processMenu.ClientDataModel.LastQueryCsHelper.TateguKanrenMaster.CheckValidTatemsHontai;
-            if (0 < errors.Count)
-            {
-                AddErrorForShow(this, L_004.資料0100015, string.Join("、", MessageArgumentUtility.MakeRowIndexString(errors)));
-            }
-
-            /// エラーチェクを走らせて取得範囲内に未設定の本体があったら抑止する。
-            IEnumerable<VmTateguMawariMergeInf> result = processMenu.ClientDataModel.LastQueryCsHelper.TateguKanrenMaster.VerifyThenCollectReferencedMaster(masterHontaiInfo.Select(I => I.Hontai));
-
-            // ローダー表示して結果を格納する
-            var rr1 = tateguMawariGrid.GetRefleshReceiver(DBAccessType.UseFromMultiRow);
-            rr1.Chains(new Task(() => this.vmTateguIkatsuInput.MawariData = new ObservableCollection<VmTateguMawariMergeInf>(result)));
-
-            var result2 = await rr1.TryStart();
-            if (VoidResult(result2))
-            {
-                return null;
-            }
-
-            this.blockingClose();
-
-            return result.ToList();
-        }
-        #endregion 本体の読込
 
         #region 割付建具表の制御
 

@@ -123,7 +123,7 @@ namespace K_FN_CLIENT.View
         /// <param name="udtShotKonkyoInf">根拠データ</param>
         /// <param name="delFlg">削除フラグ</param>
         /// <returns>製品番号</returns>
-        private async Task<int?> WriteShotDataItemAsync(UdtShotInf udtShotInf, IEnumerable<UdtShotZahyoInf> udtShotZahyoInf, IEnumerable<UdtShotKonkyoInf> udtShotKonkyoInf, bool delFlg)
+        private async Task<int?> WriteShotInf(UdtShotInf udtShotInf, IEnumerable<UdtShotZahyoInf> udtShotZahyoInf, IEnumerable<UdtShotKonkyoInf> udtShotKonkyoInf, bool delFlg)
         {
             int? pShotCd;
             //仕上げ一覧の特注品データを新規登録する
@@ -187,7 +187,7 @@ namespace K_FN_CLIENT.View
         /// <param name="udtShiageListInf">仕上げリスト情報</param>
         /// <param name="udtShiageListKikakuInf">仕上げリスト規格情報</param>
         /// <param name="udtShiageFuichiInf">歩掛情報</param>
-        private async Task<bool> WriteShiageLandaniaInfAsync(
+        private async Task<bool> WriteShiageLandania(
                FnShiageLandaniaConstant.TOROK_SYORI_KBN syoriKbn,
                IEnumerable<UdtShiageHeyaInf> udtShiageHeyaInf,
                IEnumerable<UdtHeyaKeijoInf> udtHeyaKeijoInf,
@@ -202,20 +202,20 @@ namespace K_FN_CLIENT.View
         {
             WsQueryShiageLandaniaEditedWrite qsShiageLandaniaWriteInf = new WsQueryShiageLandaniaEditedWrite()
             {
-                SyoriKubun = syoriKbn,
+                RegType = (int)syoriKbn,
                 DBConnection = vmShiageLandania.QueryBukenBase.DBConnection,
                 SystemUserName = vmShiageLandania.QueryBukenBase.SystemUserName,
                 BukenName = vmShiageLandania.QueryBukenBase.BukenName,
-                ShiageRoom = udtShiageHeyaInf,
-                RoomShape = udtHeyaKeijoInf,
+                RoomBase = udtShiageHeyaInf,
+                Figure = udtHeyaKeijoInf,
                 PillarShape = udtHashiraGataInf,
-                TempBookingMember = udtMemoryBukenInf,
-                ShiageLandaniaData = udtShiageLandaniaInf,
+                MemoryFormula = udtMemoryBukenInf,
+                LandaniaList = udtShiageLandaniaInf,
                 Shot = udtShotInf,
                 ShotCoordinates = udtShotZahyoInf,
                 ShiageList = udtShiageListInf,
-                ShiageListKikaku = udtShiageListKikakuInf,
-                ShiageFuichiList = udtShiageFuichiInf
+                KikakuList = udtShiageListKikakuInf,
+                UnMatchList = udtShiageFuichiInf
             };
 
             var httpClient = KHttpClient.Instance;

@@ -132,7 +132,7 @@ namespace K_FN_CLIENT.View
         /// F1起動時は建具参照、それ以外は名称マスタ参照を行う。
         /// </summary>
         /// <param name="parameter"></param>
-        private async void CommandTateguReference_ExecuteAsync(object parameter)
+        private async Task KickCommandMasterReference_ExecuteAsync(object parameter)
         {
             if (F1StartUpJudg())
             {
@@ -154,7 +154,7 @@ namespace K_FN_CLIENT.View
         /// 仕上リスト画面を表示する。
         /// 既に表示中の場合は前面に出す。
         /// </summary>
-        private async void ShowShiageListAsync()
+        private async Task KickCommandShiageListReference_ExecuteAsync()
         {
             if (!await overWriteAsyncLight()) return;
 

@@ -48,7 +48,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// 【非同期メソッド】「部屋」追加、データ更新処理
         /// </summary>
-        public async Task<ZENRARIA.DataObject.ViewModel.VmTree<UdtShiageHeyaTreeInf>> AsyncRoomAdd()
+        public async Task<ZENRARIA.DataObject.ViewModel.VmTree<UdtShiageHeyaTreeInf>> appendTreeElement()
         {
 
             #region 01.“部屋”情報新規作成

@@ -33,6 +33,14 @@ namespace K_FN_CLIENT.View
         private const string EG100_007_PARAM = "階Sと";
 
         /// <summary>
+        /// ツリーのデータ階層（部屋ノードは階層3）
+        /// </summary>
+        private enum ENUM_DATA_LEVEL
+        {
+            ROOM = 3,
+        }
+
+        /// <summary>
         /// 仕上げ区分：下限値
         /// </summary>
         private const int SHIAGE_KUBUN_MIN = 11;

@@ -1019,17 +1019,17 @@ namespace K_FN_CLIENT.View
 
         private bool SwitchDisplayModeCommand_CanExecute(Object parameter)
         {
-            // ShowMode and PatternShowMode need only the visible panel. PatternMode1 and
-            // PatternMode2 also need their saved custom column setting to be non-empty. A
+            // MEISHO and CODE need only the visible panel. CUSTOM1 and
+            // CUSTOM2 also need their saved custom column setting to be non-empty. A
             // parameter that is not an H100_DISPLAY_MODE disables the command.
             if (parameter is H100_DISPLAY_MODE)
             {
                 switch ((H100_DISPLAY_MODE)parameter)
                 {
-                    case H100_DISPLAY_MODE.ShowMode: return (this.landaniaPanel.Visibility == System.Windows.Visibility.Visible);
-                    case H100_DISPLAY_MODE.PatternShowMode: return (this.landaniaPanel.Visibility == System.Windows.Visibility.Visible);
-                    case H100_DISPLAY_MODE.PatternMode1: return (this.landaniaPanel.Visibility == System.Windows.Visibility.Visible) && !string.IsNullOrEmpty(Settings.Default.MOKUZAIHIROI_VISIBLE_COLUMNS_CUSTOM1);
-                    case H100_DISPLAY_MODE.PatternMode2: return (this.landaniaPanel.Visibility == System.Windows.Visibility.Visible) && !string.IsNullOrEmpty(Settings.Default.MOKUZAIHIROI_VISIBLE_COLUMNS_CUSTOM2);
+                    case H100_DISPLAY_MODE.MEISHO: return (this.landaniaPanel.Visibility == System.Windows.Visibility.Visible);
+                    case H100_DISPLAY_MODE.CODE: return (this.landaniaPanel.Visibility == System.Windows.Visibility.Visible);
+                    case H100_DISPLAY_MODE.CUSTOM1: return (this.landaniaPanel.Visibility == System.Windows.Visibility.Visible) && !string.IsNullOrEmpty(Settings.Default.MOKUZAIHIROI_VISIBLE_COLUMNS_CUSTOM1);
+                    case H100_DISPLAY_MODE.CUSTOM2: return (this.landaniaPanel.Visibility == System.Windows.Visibility.Visible) && !string.IsNullOrEmpty(Settings.Default.MOKUZAIHIROI_VISIBLE_COLUMNS_CUSTOM2);
                 }
             }
 

@@ -1026,14 +1026,14 @@ namespace K_FN_CLIENT.View
             this.tosoColumnSetting = new Dictionary<H100_DISPLAY_MODE, Dictionary<int, DObjColumnSetting>>();
             Dictionary<int, DObjColumnSetting> tosoCSetting = null;
 
-            // Every display-mode value is visited. STANDARD and CODE get entries for all three
-            // grids, while CUSTOM and ALL_OFF get entries only for the detail grid. Modes not
+            // Every display-mode value is visited. MEISHO and CODE get entries for all three
+            // grids, while CUSTOM1 and CUSTOM2 get entries only for the detail grid. Modes not
             // named in the switch get nothing here.
             foreach (H100_DISPLAY_MODE dispMode in Enum.GetValues(typeof(H100_DISPLAY_MODE)))
             {
                 switch (dispMode)
                 {
-                    case H100_DISPLAY_MODE.STANDARD:
+                    case H100_DISPLAY_MODE.MEISHO:
                     case H100_DISPLAY_MODE.CODE:
                         heyaCSetting = new Dictionary<int, DObjColumnSetting>();
                         foreach (Column column in this.heyaGrid.MultiRow.Columns)
@@ -1065,8 +1065,8 @@ namespace K_FN_CLIENT.View
 
                         break;
 
-                    case H100_DISPLAY_MODE.CUSTOM:
-                    case H100_DISPLAY_MODE.ALL_OFF:
+                    case H100_DISPLAY_MODE.CUSTOM2:
+                    case H100_DISPLAY_MODE.CUSTOM1:
                         meisaiCSetting = new Dictionary<int, DObjColumnSetting>();
                         foreach (Column column in this.meisaiGrid.MultiRow.Columns)
                         {
@@ -1077,9 +1077,9 @@ namespace K_FN_CLIENT.View
                         break;
                 }
             }
-            // BASE_CUSTOM is not filled in the loop. It shares STANDARD's dictionary instance, so
+            // Undefined is not filled in the loop. It shares MEISHO's dictionary instance, so
             // any change to one is seen through the other.
-            this.meisaiColumnSetting.Add(H100_DISPLAY_MODE.BASE_CUSTOM, this.meisaiColumnSetting[H100_DISPLAY_MODE.STANDARD]);
+            this.meisaiColumnSetting.Add(H100_DISPLAY_MODE.Undefined, this.meisaiColumnSetting[H100_DISPLAY_MODE.MEISHO]);
 
             //列サイズ
             //デフォルト値読み込み
@@ -1087,18 +1087,18 @@ namespace K_FN_CLIENT.View
             this.meisaiBaseColumnWidthSetting = new Dictionary<H100_DISPLAY_MODE, Dictionary<int, double>>();
             this.tosoBaseColumnWidthSetting = new Dictionary<H100_DISPLAY_MODE, Dictionary<int, double>>();
 
-            this.heyaBaseColumnWidthSetting.Add(H100_DISPLAY_MODE.STANDARD, makeWidthDictionary(K_FN_CLIENT.Properties.Settings.Default.MOKUZAIHIROI_HEYA_COLUMN_WIDTH_NAME_DEFAULT));
+            this.heyaBaseColumnWidthSetting.Add(H100_DISPLAY_MODE.MEISHO, makeWidthDictionary(K_FN_CLIENT.Properties.Settings.Default.MOKUZAIHIROI_HEYA_COLUMN_WIDTH_NAME_DEFAULT));
             this.heyaBaseColumnWidthSetting.Add(H100_DISPLAY_MODE.CODE, makeWidthDictionary(K_FN_CLIENT.Properties.Settings.Default.MOKUZAIHIROI_HEYA_COLUMN_WIDTH_CODE_DEFAULT));
-            this.tosoBaseColumnWidthSetting.Add(H100_DISPLAY_MODE.STANDARD, makeWidthDictionary(K_FN_CLIENT.Properties.Settings.Default.MOKUZAIHIROI_TOSO_COLUMN_WIDTH_NAME_DEFAULT));
+            this.tosoBaseColumnWidthSetting.Add(H100_DISPLAY_MODE.MEISHO, makeWidthDictionary(K_FN_CLIENT.Properties.Settings.Default.MOKUZAIHIROI_TOSO_COLUMN_WIDTH_NAME_DEFAULT));
             this.tosoBaseColumnWidthSetting.Add(H100_DISPLAY_MODE.CODE, makeWidthDictionary(K_FN_CLIENT.Properties.Settings.Default.MOKUZAIHIROI_TOSO_COLUMN_WIDTH_CODE_DEFAULT));
-            this.meisaiBaseColumnWidthSetting.Add(H100_DISPLAY_MODE.STANDARD, makeWidthDictionary(K_FN_CLIENT.Properties.Settings.Default.MOKUZAIHIROI_COLUMN_WIDTH_NAME_DEFAULT));
+            this.meisaiBaseColumnWidthSetting.Add(H100_DISPLAY_MODE.MEISHO, makeWidthDictionary(K_FN_CLIENT.Properties.Settings.Default.MOKUZAIHIROI_COLUMN_WIDTH_NAME_DEFAULT));
             this.meisaiBaseColumnWidthSetting.Add(H100_DISPLAY_MODE.CODE, makeWidthDictionary(K_FN_CLIENT.Properties.Settings.Default.MOKUZAIHIROI_COLUMN_WIDTH_CODE_DEFAULT));
-            // ALL_OFF reads the custom base widths. CUSTOM points to that same dictionary, and
-            // BASE_CUSTOM points to STANDARD's, so both are shared instances rather than separate
+            // CUSTOM1 reads the custom base widths. CUSTOM2 points to that same dictionary, and
+            // Undefined points to MEISHO's, so both are shared instances rather than separate
             // tables.
-            this.meisaiBaseColumnWidthSetting.Add(H100_DISPLAY_MODE.ALL_OFF, makeWidthDictionary(K_FN_CLIENT.Properties.Settings.Default.MOKUZAIHIROI_COLUMN_WIDTH_CUSTOM_BASE));
-            this.meisaiBaseColumnWidthSetting.Add(H100_DISPLAY_MODE.CUSTOM, this.meisaiBaseColumnWidthSetting[H100_DISPLAY_MODE.ALL_OFF]);
-            this.meisaiBaseColumnWidthSetting.Add(H100_DISPLAY_MODE.BASE_CUSTOM, this.meisaiBaseColumnWidthSetting[H100_DISPLAY_MODE.STANDARD]);
+            this.meisaiBaseColumnWidthSetting.Add(H100_DISPLAY_MODE.CUSTOM1, makeWidthDictionary(K_FN_CLIENT.Properties.Settings.Default.MOKUZAIHIROI_COLUMN_WIDTH_CUSTOM_BASE));
+            this.meisaiBaseColumnWidthSetting.Add(H100_DISPLAY_MODE.CUSTOM2, this.meisaiBaseColumnWidthSetting[H100_DISPLAY_MODE.CUSTOM1]);
+            this.meisaiBaseColumnWidthSetting.Add(H100_DISPLAY_MODE.Undefined, this.meisaiBaseColumnWidthSetting[H100_DISPLAY_MODE.MEISHO]);
         }
     }
 }

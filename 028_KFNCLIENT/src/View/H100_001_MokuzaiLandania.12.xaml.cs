@@ -52,10 +52,10 @@ namespace K_FN_CLIENT.View
             Settings.Default.MOKUZAIHIROI_VISIBLE_MODE_DISPLAY = string.Format("{0},{1}", this.convertToDisplayModeSettingValue(this.baseDisplayModeSetting), this.convertToDisplayModeSettingValue(this.displayModeSetting));
             if (saveMode != SAVE_CONFIG_TYPE.ONLY_DISPLAY_MODE)
             {
-                Settings.Default.MOKUZAIHIROI_COLUMN_WIDTH_NAME = this.serializeColumnWidths(this.meisaiColumnSetting[SOLREMEX.ViewEnum.H100_DISPLAY_MODE.Name]);
-                Settings.Default.MOKUZAIHIROI_COLUMN_WIDTH_CODE = this.serializeColumnWidths(this.meisaiColumnSetting[SOLREMEX.ViewEnum.H100_DISPLAY_MODE.Code]);
-                Settings.Default.MOKUZAIHIROI_COLUMN_WIDTH_CUSTOM1 = this.serializeColumnWidths(this.meisaiColumnSetting[SOLREMEX.ViewEnum.H100_DISPLAY_MODE.Custom1]);
-                Settings.Default.MOKUZAIHIROI_COLUMN_WIDTH_CUSTOM2 = this.serializeColumnWidths(this.meisaiColumnSetting[SOLREMEX.ViewEnum.H100_DISPLAY_MODE.Custom2]);
+                Settings.Default.MOKUZAIHIROI_COLUMN_WIDTH_NAME = this.serializeColumnWidths(this.meisaiColumnSetting[SOLREMEX.ViewEnum.H100_DISPLAY_MODE.MEISHO]);
+                Settings.Default.MOKUZAIHIROI_COLUMN_WIDTH_CODE = this.serializeColumnWidths(this.meisaiColumnSetting[SOLREMEX.ViewEnum.H100_DISPLAY_MODE.CODE]);
+                Settings.Default.MOKUZAIHIROI_COLUMN_WIDTH_CUSTOM1 = this.serializeColumnWidths(this.meisaiColumnSetting[SOLREMEX.ViewEnum.H100_DISPLAY_MODE.CUSTOM1]);
+                Settings.Default.MOKUZAIHIROI_COLUMN_WIDTH_CUSTOM2 = this.serializeColumnWidths(this.meisaiColumnSetting[SOLREMEX.ViewEnum.H100_DISPLAY_MODE.CUSTOM2]);
             }
 
             if (saveMode == SAVE_CONFIG_TYPE.ALL)
@@ -98,13 +98,13 @@ namespace K_FN_CLIENT.View
         {
             switch (value)
             {
-                case SOLREMEX.ViewEnum.H100_DISPLAY_MODE.Name:
+                case SOLREMEX.ViewEnum.H100_DISPLAY_MODE.MEISHO:
                     return 1;
-                case SOLREMEX.ViewEnum.H100_DISPLAY_MODE.Code:
+                case SOLREMEX.ViewEnum.H100_DISPLAY_MODE.CODE:
                     return 2;
-                case SOLREMEX.ViewEnum.H100_DISPLAY_MODE.Custom1:
+                case SOLREMEX.ViewEnum.H100_DISPLAY_MODE.CUSTOM1:
                     return 7;
-                case SOLREMEX.ViewEnum.H100_DISPLAY_MODE.Custom2:
+                case SOLREMEX.ViewEnum.H100_DISPLAY_MODE.CUSTOM2:
                     return 8;
                 case SOLREMEX.ViewEnum.H100_DISPLAY_MODE.Undefined:
                     return 9;
@@ -140,201 +140,14 @@ namespace K_FN_CLIENT.View
 
         }
 
-        private async void naigaiKubun_Checked(object sender, RoutedEventArgs e)
+        private void naigaiKubun_Checked(object sender, RoutedEventArgs e)
         {
             if (this.vmMokuzaiLandania == null)
             {
                 return;
             }
-            //内外部区分切り替え前の値を退避
-            int naigaiKubun = this.vmMokuzaiLandania.NaigaiKubunSave;
-            //検索条件を取得
-            MokuzaiLandaniaHeyaSearchWindow searchWindow = new MokuzaiLandaniaHeyaSearchWindow(this.vmMokuzaiLandania.NaigaiKubun);
-            Nullable<bool> result = searchWindow.ShowDialog();
-            if (result != true)
-            {
-                //内外部区分を切り替え前の値に戻す
-                this.vmMokuzaiLandania.NaigaiKubun = naigaiKubun;
-                return;
-            }
-
-            if (naigaiKubun != searchWindow.vmSearch.NaigaiKubun)
-            {
-                //木材部屋一覧を再検索
-                this.vmMokuzaiLandania.HeyaList = await K_FN_CLIENT.Data.loadMokuzaiStockData(this
-                    , searchWindow.vmSearch.NaigaiKubun, true, false, true);
-                //木材部屋ツリー
-                this.vmMokuzaiLandania.HeyaTree = new ObservableCollection<UdtMokuzaiHeyaTreeInf>((from x in this.vmMokuzaiLandania.HeyaList
-                                                                                                where (x.EDA_NO == 1)
-                                                                                                select x.GetTreeInf(ZENRARIA.ViewEnum.CLIENT_DB_MODE.READ_WRITE)).ToArray<UdtMokuzaiHeyaTreeInf>());
-                this.vmMokuzaiLandania.TreeInfo = ListenerGrid.PrepareInitialTable(this.vmMokuzaiLandania.HeyaTree);
-            }
-            //検索条件退避
-            this.vmMokuzaiLandania.NaigaiKubunSave = searchWindow.vmSearch.NaigaiKubun;
-        }
-
-        private async void heyaTree_SelectedItemChanged(object sender, RoutedPropertyChangedEventArgs<object> e)
-        {
-            if (this.vmMokuzaiLandania == null)
-            {
-                return;
-            }
-            if (ControlUtil.queryWindowActiveState() != true || this.heyaTree.IsMouseCaptureWithin)
-            {
-                if (this.heyaList.ActiveCell != null)
-                {
-                    this.heyaList.ActiveCell = null;
-                }
-                if (this.heyaGrid.ActiveCell != null)
-                {
-                    this.heyaGrid.ActiveCell = null;
-                }
-                UdtMokuzaiHeyaTreeInf selectTree;
-                UdtMokuzaiHeyaTreeInf saveTree;
-
-                if (this.vmMokuzaiLandania.SelectedTreeInf != null)
-                {
-                    selectTree = this.vmMokuzaiLandania.SelectedTreeInf.Tree;
-                }
-                else
-                {
-                    selectTree = null;
-                }
-
-                if (this.saveSelectTree != null)
-                {
-                    saveTree = this.saveSelectTree.Tree;
-                }
-                else
-                {
-                    saveTree = null;
-                }
-
-                if (saveTree == null || (selectTree != null && !selectTree.Equals(saveTree))) // 選択されてるノードの変更された時
-                {
-                    if (selectTree != null)
-                    {
-                        Boolean result = await this.onTreeItemSelectedChanged(this.vmMokuzaiLandania.SelectedTreeInf);
-
-                        if (result)
-                        {
-                            this.saveSelectTree = CommonUtility.DeepCopy<ZENRARIA.DataObject.ViewModel.VmTree<UdtMokuzaiHeyaTreeInf>>(this.vmMokuzaiLandania.SelectedTreeInf);
-                            this.heyaList.StateResetAllRow();
-                        }
-                        else
-                        {
-                            //検索条件存在
-                            if (this.isFilterOn)
-                            {
-                                //検索条件を解除変更しますか？
-                                Nullable<bool> resultClear = CommonProcess.ShowMessageConfirm(Resource.Message.S2);
-                                if (resultClear != true)
-                                {
-                                    return;
-                                }
-                                this.onTreeItemSelectedChangedErrorProcess();
-                            }
-                            else
-                            {
-                                BRATEFEN.ExControl.KMessageBox.Instance.KShow(Resource.Message.MOKUZAI_HEYA_LIST);
-                            }
-                        }
-                    }
-                    else
-                    {
-                        this.saveSelectTree = null;
-                        this.heyaList.StateResetAllRow();
-                    }
-                }
-            }
-            else
-            {
-                this.vmMokuzaiLandania.SelectedTreeInf = null;
-                this.vmMokuzaiLandania.SelectedTreeInf = (ZENRARIA.DataObject.ViewModel.VmTree<UdtMokuzaiHeyaTreeInf>)e.OldValue;
-                return;
-            }
-        }
-
-        private async Task<bool> onTreeItemSelectedChanged(ZENRARIA.DataObject.ViewModel.VmTree<UdtMokuzaiHeyaTreeInf> newSelection)
-        {
-            // ツリーを再描画
-            this.heyaTree.Items.Refresh();
-            // 木材部屋一覧の取得を非同期で行う（Getのみの場合も、inの同じのはキャッシュされており速いため）。
-            IEnumerable<UdtMokuzaiHeyaListInf> heyaList = await HeyaController.findRecord(vmMokuzaiLandania.NaigaiKubun, newSelection.Tree.NO);
-
-            //リスト再描画
-            IEnumerable<DataRecord> heyaListRecords = this.heyaList.Records.OfType<DataRecord>();
-            foreach (DataRecord record in heyaListRecords)
-            {
-                ControlUtil.FocuseCell(this.heyaList, record, "HEYA_NM_RYAKU");
-                VmMokuzaiLandaniaMergeInf vmInf = (VmMokuzaiLandaniaMergeInf)record.DataItem;
-
-                UdtMokuzaiHeyaListInf find = heyaList.SingleOrDefault(x => x.KEIJO_CD == vmInf.HeyaListInf.KEIJO_CD);
-                if (find == null)
-                {
-                    //存在しない場合、空欄
-                    vmInf.HeyaListInf.HEYA_NM_RYAKU = null;
-                    // 木材部屋名称表示用
-                    vmInf.HeyaListInf.HEYA_NM_RYAKU_DSP = null;
-                    vmInf.HeyaListInf.OYA_NO = null;
-                    vmInf.HeyaListInf.EDA_NO = null;
-                    vmInf.HeyaListInf.FLOOR_CD1 = null;
-                    vmInf.HeyaListInf.FLOOR_CD2 = null;
-                    vmInf.HeyaListInf.FLOOR_CD3 = null;
-                    vmInf.HeyaListInf.SPACING = null;
-                    vmInf.HeyaListInf.OUTSIZE_OVER = null;
-                    vmInf.HeyaListInf.NOMAL_SIZE = null;
-                    vmInf.HeyaListInf.OUTSIZE_UNDER = null;
-                    vmInf.HeyaListInf.ROOF_START = null;
-                    vmInf.HeyaListInf.ROOF_END = null;
-                    vmInf.HeyaListInf.NOKI_START = null;
-                    vmInf.HeyaListInf.NOKI_END = null;
-                    vmInf.HeyaListInf.TSUKASHI_START = null;
-                    vmInf.HeyaListInf.TSUKASHI_END = null;
-                    vmInf.HeyaListInf.IRIMA_START = null;
-                    vmInf.HeyaListInf.IRIMA_END = null;
-                    vmInf.HeyaListInf.SHIYO = 1;
-                    vmInf.HeyaListInf.NAIGAI_KBN = null;
-                }
-                else
-                {
-                    //存在する場合、更新
-                    //1行毎に取得したDOに更新対象の行が存在するかをチェック
-                    vmInf.HeyaListInf.OYA_NO = find.OYA_NO;
-                    vmInf.HeyaListInf.EDA_NO = find.EDA_NO;
-                    vmInf.HeyaListInf.FLOOR_CD1 = find.FLOOR_CD1;
-                    vmInf.HeyaListInf.FLOOR_CD2 = find.FLOOR_CD2;
-                    vmInf.HeyaListInf.FLOOR_CD3 = find.FLOOR_CD3;
-                    vmInf.HeyaListInf.SPACING = find.SPACING;
-                    vmInf.HeyaListInf.OUTSIZE_OVER = find.OUTSIZE_OVER;
-                    vmInf.HeyaListInf.NOMAL_SIZE = find.NOMAL_SIZE;
-                    vmInf.HeyaListInf.OUTSIZE_UNDER = find.OUTSIZE_UNDER;
-                    vmInf.HeyaListInf.ROOF_START = find.ROOF_START;
-                    vmInf.HeyaListInf.ROOF_END = find.ROOF_END;
-                    vmInf.HeyaListInf.NOKI_START = find.NOKI_START;
-                    vmInf.HeyaListInf.NOKI_END = find.NOKI_END;
-                    vmInf.HeyaListInf.TSUKASHI_START = find.TSUKASHI_START;
-                    vmInf.HeyaListInf.TSUKASHI_END = find.TSUKASHI_END;
-                    vmInf.HeyaListInf.IRIMA_START = find.IRIMA_START;
-                    vmInf.HeyaListInf.IRIMA_END = find.IRIMA_END;
-                    vmInf.HeyaListInf.SHIYO = find.SHIYO;
-                    vmInf.HeyaListInf.NAIGAI_KBN = find.NAIGAI_KBN;
-                    // 木材部屋名称表示用
-                    if (vmInf.HeyaListInf.FLOOR_CD2 == null)
-                    {
-                        vmInf.HeyaListInf.HEYA_NM_RYAKU_DSP = vmInf.HeyaListInf.HEYA_NM_RYAKU;
-                    }
-                    else
-                    {
-                        vmInf.HeyaListInf.HEYA_NM_RYAKU_DSP = vmInf.HeyaListInf.HEYA_NM_RYAKU + "_" + vmInf.HeyaListInf.FLOOR_CD2;                    
-                    }
-                }
-
-            }
-
-            this.heyaList.Refresh();
-
-            return true;
+            // 切り替えた内外区分で部屋一覧を表示する（取りやめ時は切り替え前の値に戻す）
+            this.showHeyaList();
         }
 
         private IEnumerable<Infragistics.Windows.DataPresenter.Cell> queryAlivedCells(DataRecord dataRecord, FieldNameCollection exceptFieldNames)
@@ -671,7 +484,7 @@ namespace K_FN_CLIENT.View
         {
 
             //データグリッドのレコードが０件の場合は処理を打ち切る。
-            if (heyaListGrid.Records.Count == 0 || heyaListGrid.ActiveCell != null)
+            if (heyaListGrid.RowCount == 0 || heyaListGrid.CurrentCell != null)
             {
                 return;
             }
@@ -685,7 +498,7 @@ namespace K_FN_CLIENT.View
         private async void heyaGrid_FocusContainer_GotLogicalFocus(object sender, RoutedEventArgs e)
         {
             //データグリッドのレコードが０件の場合は処理を打ち切る。
-            if (heyaGrid.Records.Count == 0 || heyaGrid.ActiveCell != null)
+            if (heyaGrid.RowCount == 0 || heyaGrid.CurrentCell != null)
             {
                 return;
             }
@@ -698,7 +511,7 @@ namespace K_FN_CLIENT.View
         /// <param name="e">イベントハンドラ</param>
         private async void meisaiGrid_FocusContainer_GotLogicalFocus(object sender, RoutedEventArgs e)
         {
-            if (meisaiGrid.Records.Count == 0 || meisaiGrid.ActiveCell != null)
+            if (meisaiGrid.RowCount == 0 || meisaiGrid.CurrentCell != null)
             {
                 return;
             }
@@ -712,7 +525,7 @@ namespace K_FN_CLIENT.View
         private async void tosoGrid_FocusContainer_GotLogicalFocus(object sender, RoutedEventArgs e)
         {
             //データグリッドのレコードが０件の場合は処理を打ち切る。
-            if (tosoGrid.Records.Count == 0 || tosoGrid.ActiveCell != null)
+            if (tosoGrid.RowCount == 0 || tosoGrid.CurrentCell != null)
             {
                 return;
             }

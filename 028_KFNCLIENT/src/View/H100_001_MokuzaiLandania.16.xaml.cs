@@ -74,7 +74,7 @@ namespace K_FN_CLIENT.View
 						{
 							if (vmMokuzaiLandania.SelectedTreeInf.Tree.DATA_KAISO != 3)
 							{
-								isHit = vmMokuzaiLandania.HeyaList.Where(a => !a.IsDeleted).Any();
+								isHit = vmMokuzaiLandania.HeyaList.Where(a => a.UPDATE_CD != "D").Any();
 							}
 							if (!isHit)
 							{
@@ -85,7 +85,7 @@ namespace K_FN_CLIENT.View
 									await Task.Delay(200);
 								}
 							}
-							var dataInf = vmMokuzaiLandania.HeyaList.Where(a => !a.IsDeleted).FirstOrDefault();
+							var dataInf = vmMokuzaiLandania.HeyaList.Where(a => a.UPDATE_CD != "D").FirstOrDefault();
 							if (dataInf != null)
 							{
 								foreach (var item in vmMokuzaiLandania.HeyaList)
@@ -102,7 +102,7 @@ namespace K_FN_CLIENT.View
 								{
 									this.heyaListGrid.MultiRow.ClearAllFilters();
 								}
-								var cell = row.Cells.Where(a => a.DataField == H100_MokuzaiHeyaListGridColumn.MOKUZAI_HEYA_NO).First();
+								var cell = row.Cells.Where(a => a.DataField == nameof(UdtMokuzaiHeyaInf.MOKUZAI_HEYA_NO)).First();
 								cell.Selected = true;
 								this.winFormHost_HeyaListGrid.Focus();
 							}
@@ -117,7 +117,7 @@ namespace K_FN_CLIENT.View
 							}
 							else
 							{
-								var targetNode = searchNode(vmMokuzaiLandania.TreeInfo[0], MOKUZAI_HEYA_NO);
+								var targetNode = searchNode(vmMokuzaiLandania.TreeInfo[0], MOKUZAI_HEYA_NO, null);
 								if (targetNode == null)
 								{
 									return;
@@ -135,7 +135,7 @@ namespace K_FN_CLIENT.View
 							}
 							if (isHit)
 							{
-								var dataInfSub = vmMokuzaiLandania.LandaniaList.Where(a => a.MOKUZAI_HEYA_NO.ToInt() == MOKUZAI_HEYA_NO).FirstOrDefault();
+								var dataInfSub = vmMokuzaiLandania.LandaniaList.Where(a => a.HontaiInfo.MOKUZAI_HEYA_NO == MOKUZAI_HEYA_NO).FirstOrDefault();
 								if (dataInfSub != null)
 								{
 									foreach (var item in vmMokuzaiLandania.LandaniaList)

@@ -87,7 +87,7 @@ namespace K_FN_CLIENT.View
             if (!await callHaiaControl(this, FnCommonConstant.LOCK_KBN.UNLOCK, FnCommonConstant.EXCUSION_KBN.MOKUZAI_LANDANIA_HEYA,
                         (int)this.vmMokuzaiLandania.NaigaiKubunSave))
             {
-                this.vmMokuzaiLandania.OnPropertyChanged(() => this.vmMokuzaiLandania.AllowEditHeya);
+                this.vmMokuzaiLandania.OnPropertyChanged("AllowEditHeya");
 
                 return false;
             }

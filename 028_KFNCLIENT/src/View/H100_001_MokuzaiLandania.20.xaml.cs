@@ -140,7 +140,7 @@ namespace K_FN_CLIENT.View
 					queryData.NeedTree = true;
 
 					//create upsertData
-					createHeyaUpdateData(queryData, this.vmMokuzaiLandania.HeyaList.FilterAlivedHeyaList(this.vmMokuzaiLandania.NaigaiKubunSave));
+					createHeyaUpdateData(queryData, MokuzaiLandaniaModeler.FilterAlivedHeyaList(this.vmMokuzaiLandania.HeyaList, this.vmMokuzaiLandania.NaigaiKubunSave));
 
 					foreach (var pasteHeyaData in pasteHeyaList)
 					{

@@ -151,8 +151,8 @@ namespace K_FN_CLIENT.View
           await this.Dispatcher.BeginInvoke(new Action(this.onHeyaListDisplayed));
 
           // SPREAD再描画前に、NarabijunをMAXに持たせてペーストやボタン押下に備える
-          this.maxNarabijun = this.vmMokuzaiLandania.HeyaList.Max(item => item.Narabijun).HasValue
-            ? this.vmMokuzaiLandania.HeyaList.Max(item => item.Narabijun).Value + 1
+          this.maxNarabijun = this.vmMokuzaiLandania.HeyaList.Max(item => item.NARABI_JUN).HasValue
+            ? this.vmMokuzaiLandania.HeyaList.Max(item => item.NARABI_JUN).Value + 1
             : 1;
         }
         else
@@ -243,7 +243,7 @@ namespace K_FN_CLIENT.View
       selectionTreeItem = newSelection;
 
       // 木材飛ツリー項目が変更された時の処理
-      if (!await this.onTreeItemSelectedChanged(newSelection))
+      if (!await this.onSelectedBaseTreeItemForCouriseten(newSelection))
       {
         this.treeItemSecectionCanceling = true;
 

@@ -39,7 +39,7 @@ namespace K_FN_CLIENT.View
         /// <param name="MOKUZAI_HEYA_NO">新規作成した部屋</param>
         /// <param name="stayTreeNode">更新処理で強制ツリー更新しない場合は True、強制更新する場合は False</param>
         /// <returns>更新処理の結果</returns>
-        private async Task<UPDATE_RESULT> UpdateLandaniaData(int? MOKUZAI_HEYA_NO, bool stayTreeNode)
+        private async Task<UPDATE_RESULT> updateLandaniaData(int? MOKUZAI_HEYA_NO, bool stayTreeNode = false)
         {
             #region 木材拾い出しのアップデート処理
             //  入力エラー時にフォーカスをセットするセル
@@ -192,13 +192,8 @@ namespace K_FN_CLIENT.View
                         //  ツリーの更新をかける
                         await this.Dispatcher.BeginInvoke(new Action(() =>
                         {
-                            // ツリービューの展開状態を保持する
-                            this.SetNodeFromTreeView(this.treeView);
-
-                            // ツリービューのアイテムソース更新処理
-                            this.treeView.ItemsSource = this.vmMokuzaiLandania.HeyaTree;
-                            // 展開状態をセットする
-                            this.expandTreeNode(this.treeView);
+                            // ツリービューのアイテムソース更新処理（選択中のノードを保持する）
+                            this.setHeyaTree(false);
                         }));
                     }
                 }
@@ -343,7 +338,7 @@ namespace K_FN_CLIENT.View
             }
             #endregion
 
-            return reDisplayTiming ?? UPDATE_RESULT.NOTHING;
+            return reDisplayTiming ?? UPDATE_RESULT.NONE;
             #endregion
         }
 

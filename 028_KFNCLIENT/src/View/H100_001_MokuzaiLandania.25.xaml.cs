@@ -27,7 +27,7 @@ namespace K_FN_CLIENT.View
         /// <param name="naigaiKbn">内外区分</param>
         /// <param name="heyaList">部屋情報(選択された内外のリスト)</param>
         /// <returns></returns>
-        private async Task<bool> PreRegistCheckAsync(H100_NAIGAI_KBN naigaiKbn, IEnumerable<UdtMokuzaiHeyaInf> heyaList)
+        private async Task<bool> errorCheckHeyaList(H100_NAIGAI_KBN naigaiKbn, IEnumerable<UdtMokuzaiHeyaInf> heyaList = null)
         {
             // エラーメッセージ
             string errorMessage = string.Empty;
@@ -76,7 +76,7 @@ namespace K_FN_CLIENT.View
                 {
                     // 選択セルを表示
                     MultiRow.Row row = this.heyaListGrid.MultiRow.Rows[rowIndex];
-                    MultiRow.Cell cell = row.Cells.Where(cellTmp => this.vmMokuzaiLandania.COLNO_HEYA == cellTmp.ColumnIndex).FirstOrDefault();
+                    MultiRow.Cell cell = row.Cells.Where(cellTmp => cellTmp.Name == this.heyaListGrid.template.HeyaNoColumnName).FirstOrDefault();
                     cell.Selected = true;
                 }
                 this.heyaListGrid.MultiRow.BeginEdit(true);
@@ -115,8 +115,8 @@ namespace K_FN_CLIENT.View
 
                         MessageBox.Show(this, string.Format(Message.EH100_009, firstRowIndex + 1, findIndex(mokuzaiHeyaChecked) + 1, paramErrorMessageShikiDaigaku), this.Title, MessageBoxButton.OK, MessageBoxImage.Warning);
                         MultiRow.Row beforeRow = this.heyaListGrid.MultiRow.Rows[firstRowIndex];
-                        MultiRow.Cell beforeCell = beforeRow.Cells.Where(cell => this.colNoHeya == cell.ColumnIndex).FirstOrDefault();
-                        this.setNewHeyaListActiveCell(beforeCell);   // 重複した部屋コードの1行目を表示
+                        MultiRow.Cell beforeCell = beforeRow.Cells.Where(cell => cell.Name == this.heyaListGrid.template.HeyaNoColumnName).FirstOrDefault();
+                        this.heyaListGrid.setNewHeyaListActiveCell(beforeCell);   // 重複した部屋コードの1行目を表示
                         this.winFormHost_HeyaListGrid.Focus();
 
                         return false;

@@ -76,7 +76,7 @@ namespace K_FN_CLIENT.View
                             if (tmpVmTreeInf.Tree.NO != int.MinValue)
                             {
                                 // 部材部屋選択状態を復元する
-                                UdtMokuzaiHeyaTreeInf udtMokuzaiHeyaTreeInf = this.searchNode(vmMokuzaiLandania.TreeInfo[0], null, tmpVmTreeInf.Tree.NO);
+                                ZENRARIA.DataObject.ViewModel.VmTree<UdtMokuzaiHeyaTreeInf> udtMokuzaiHeyaTreeInf = this.searchNode(vmMokuzaiLandania.TreeInfo[0], null, tmpVmTreeInf.Tree.NO);
                                 if (udtMokuzaiHeyaTreeInf != null)
                                 {
                                     udtMokuzaiHeyaTreeInf.IsSelected = true;

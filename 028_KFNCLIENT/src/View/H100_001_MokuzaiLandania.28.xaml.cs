@@ -36,7 +36,7 @@ namespace K_FN_CLIENT.View
     public partial class H100_001_MokuzaiLandania : KXamRibbonWindow, IReceivableFromParent
     {
         //非同期
-        public async Task<bool?> setData(int? targetKey, bool isDataNessary, bool? dataCheckReturn)
+        public async Task<bool?> getLandaniaData(int? targetKey, bool isDataNessary, bool? dataCheckReturn = null)
         {
             var data = new DObjMokuzaiLandaniaEditData()
             {
@@ -223,7 +223,7 @@ namespace K_FN_CLIENT.View
         /// 木材情報TREE内容を読み込む
         /// </summary>
         /// <returns>true/false</returns>
-        public async Task<bool> getHeyaData(bool isRootSelected)
+        public async Task<bool> getTree(bool isRootSelected)
         {
             this.wsMokuzaiHeyaKey.SHUTOKU_KBN |= 1;
             if (!await this.getHeyaData(H100_READ_HEYA_DATA_TYPE.ALL))

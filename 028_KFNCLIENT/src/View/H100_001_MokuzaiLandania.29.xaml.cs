@@ -24,7 +24,7 @@ namespace K_FN_CLIENT.View
 {
     public partial class H100_001_MokuzaiLandania : IG_CLIENT_CUSTOM.KXamRibbonWindow, IReceivableFromParent
     {
-        async Task<bool> GetViewData()
+        private async Task<bool> getCommonData()
         {
             var userInfo = DObjClientUserInfo.Instance;
             var data = new WsMokuzaiLandaniaCommonData

@@ -219,22 +219,9 @@ namespace K_FN_CLIENT.View {
       /// </summary>
       /// <param name="sender"></param>
       /// <param name="e"></param>
-      private async void KXamRibbonWindow_Closing(object sender, System.ComponentModel.CancelEventArgs e) {
-         #region 保存ボタン押下時
-         switch (await this.DoBeforeConclusionCommand()) {
-            case H100_CONCLUDE_TYPE.NONE:
-               e.Cancel = true;
-               return;
-         }
-         #endregion
-
-         #region カナ名保存確認
-         if (await vmMokuzaiLandania.HasUnsavedKanaInputAsync()) {
-            switchEnabled(false);
-            e.Cancel = true;
-            return;
-         }
-         #endregion
+      private void KXamRibbonWindow_Closing(object sender, System.ComponentModel.CancelEventArgs e) {
+         // 入力チェック・更新を行ってからクローズする
+         this.UpdateLandaniaDetailFormBeforeClose(sender, e);
       }
 
       private void KXamRibbonWindow_Closed(object sender, EventArgs e) {
@@ -371,8 +358,8 @@ namespace K_FN_CLIENT.View {
                 && this.vmMokuzaiLandania.AllowEditHeya;
       }
 
-      private async void KickCommandReferMode_Execute(object parameter) {
-         await vmMokuzaiLandania.ChangeToEditModeAsync();
+      private void KickCommandReferMode_Execute(object parameter) {
+         this.beginHeyaEdit(parameter);
       }
       #endregion
       #region kickコマンド(編集モード→参照モード)
@@ -387,14 +374,9 @@ namespace K_FN_CLIENT.View {
          return false;
       }
 
-      private async void KickCommandEditMode_Execute(object parameter) {
-         #region 析が総計比率に沿っていない場合のチェック
-         if (await vmMokuzaiLandania.HasUnsavedKensetsuBestCutInputAsync()) {
-            return;
-         }
-         #endregion
-
-         await this.vmMokuzaiLandania.ChangeToReferModeAsync();
+      private void KickCommandEditMode_Execute(object parameter) {
+         // 入力チェック・更新後に参照モードへ遷移する
+         this.endHeyaEdit(parameter);
       }
       #endregion
       #region kickコマンド(木配置一覧へ切り替わる)
@@ -410,8 +392,8 @@ namespace K_FN_CLIENT.View {
       /// <summary>
       /// 木配置一覧へ切り替わるボタンを押下するコマンドを実行します。
       /// </summary>
-      private async void KickCommandOverWrite_Execute(object parameter) {
-         await this.vmMokuzaiLandania.SaveAndGetLandaniaHaichiViewAsync();
+      private void KickCommandOverWrite_Execute(object parameter) {
+         this.showHeyaList();
       }
       #endregion
       #region kickコマンド(部材追加)

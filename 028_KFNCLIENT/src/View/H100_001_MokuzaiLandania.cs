@@ -31,58 +31,58 @@ namespace K_FN_CLIENT.View {
         private void loadColumnConfig(bool initLoad = true) {
             parseDisplayModeSetting();
 
-            loadColumnConfigVisibleLoader(heyaColumnSetting[ViewEnum.H100_DISPLAY_MODE.DisplayModeMurodome], Settings.Default.MOKUZAIHIROI_HEYA_VISIBLE_COLUMNS_NAME_DEFAULT);
-            loadColumnConfigVisibleLoader(heyaColumnSetting[ViewEnum.H100_DISPLAY_MODE.DisplayModeNouhin], Settings.Default.MOKUZAIHIROI_HEYA_VISIBLE_COLUMNS_CODE_DEFAULT);
+            loadColumnConfigVisibleLoader(heyaColumnSetting[ViewEnum.H100_DISPLAY_MODE.MEISHO], Settings.Default.MOKUZAIHIROI_HEYA_VISIBLE_COLUMNS_NAME_DEFAULT);
+            loadColumnConfigVisibleLoader(heyaColumnSetting[ViewEnum.H100_DISPLAY_MODE.CODE], Settings.Default.MOKUZAIHIROI_HEYA_VISIBLE_COLUMNS_CODE_DEFAULT);
 
-            loadColumnConfigVisibleLoader(meisaiColumnSetting[ViewEnum.H100_DISPLAY_MODE.DisplayModeMurodome], adjustVisibles, Settings.Default.MOKUZAIHIROI_VISIBLE_COLUMNS_NAME_DEFAULT, Settings.Default.MOKUZAIHIROI_VISIBLE_COLUMNS);
-            loadColumnConfigVisibleLoader(meisaiColumnSetting[ViewEnum.H100_DISPLAY_MODE.DisplayModeNouhin], adjustVisibles, Settings.Default.MOKUZAIHIROI_VISIBLE_COLUMNS_CODE_DEFAULT, Settings.Default.MOKUZAIHIROI_VISIBLE_COLUMNS);
-            loadColumnConfigVisibleLoader(meisaiColumnSetting[ViewEnum.H100_DISPLAY_MODE.DisplayModeCustom1], adjustVisibles, Settings.Default.MOKUZAIHIROI_VISIBLE_COLUMNS_CUSTOM1, Settings.Default.MOKUZAIHIROI_VISIBLE_COLUMNS);
-            loadColumnConfigVisibleLoader(meisaiColumnSetting[ViewEnum.H100_DISPLAY_MODE.DisplayModeCustom2], adjustVisibles, Settings.Default.MOKUZAIHIROI_VISIBLE_COLUMNS_CUSTOM2, Settings.Default.MOKUZAIHIROI_VISIBLE_COLUMNS);
+            loadColumnConfigVisibleLoader(meisaiColumnSetting[ViewEnum.H100_DISPLAY_MODE.MEISHO], adjustVisibles, Settings.Default.MOKUZAIHIROI_VISIBLE_COLUMNS_NAME_DEFAULT, Settings.Default.MOKUZAIHIROI_VISIBLE_COLUMNS);
+            loadColumnConfigVisibleLoader(meisaiColumnSetting[ViewEnum.H100_DISPLAY_MODE.CODE], adjustVisibles, Settings.Default.MOKUZAIHIROI_VISIBLE_COLUMNS_CODE_DEFAULT, Settings.Default.MOKUZAIHIROI_VISIBLE_COLUMNS);
+            loadColumnConfigVisibleLoader(meisaiColumnSetting[ViewEnum.H100_DISPLAY_MODE.CUSTOM1], adjustVisibles, Settings.Default.MOKUZAIHIROI_VISIBLE_COLUMNS_CUSTOM1, Settings.Default.MOKUZAIHIROI_VISIBLE_COLUMNS);
+            loadColumnConfigVisibleLoader(meisaiColumnSetting[ViewEnum.H100_DISPLAY_MODE.CUSTOM2], adjustVisibles, Settings.Default.MOKUZAIHIROI_VISIBLE_COLUMNS_CUSTOM2, Settings.Default.MOKUZAIHIROI_VISIBLE_COLUMNS);
 
-            loadColumnConfigVisibleLoader(tosoColumnSetting[ViewEnum.H100_DISPLAY_MODE.DisplayModeMurodome], Settings.Default.MOKUZAIHIROI_TOSO_VISIBLE_COLUMNS_NAME_DEFAULT);
-            loadColumnConfigVisibleLoader(tosoColumnSetting[ViewEnum.H100_DISPLAY_MODE.DisplayModeNouhin], Settings.Default.MOKUZAIHIROI_TOSO_VISIBLE_COLUMNS_CODE_DEFAULT);
+            loadColumnConfigVisibleLoader(tosoColumnSetting[ViewEnum.H100_DISPLAY_MODE.MEISHO], Settings.Default.MOKUZAIHIROI_TOSO_VISIBLE_COLUMNS_NAME_DEFAULT);
+            loadColumnConfigVisibleLoader(tosoColumnSetting[ViewEnum.H100_DISPLAY_MODE.CODE], Settings.Default.MOKUZAIHIROI_TOSO_VISIBLE_COLUMNS_CODE_DEFAULT);
 
             if (initLoad) {
-                loadColumnConfigWidthLoader(heyaColumnSetting[ViewEnum.H100_DISPLAY_MODE.DisplayModeMurodome], Settings.Default.MOKUZAIHIROI_HEYA_COLUMN_WIDTH_NAME_DEFAULT);
-                loadColumnConfigWidthLoader(heyaColumnSetting[ViewEnum.H100_DISPLAY_MODE.DisplayModeNouhin], Settings.Default.MOKUZAIHIROI_HEYA_COLUMN_WIDTH_CODE_DEFAULT);
+                loadColumnConfigWidthLoader(heyaColumnSetting[ViewEnum.H100_DISPLAY_MODE.MEISHO], Settings.Default.MOKUZAIHIROI_HEYA_COLUMN_WIDTH_NAME_DEFAULT);
+                loadColumnConfigWidthLoader(heyaColumnSetting[ViewEnum.H100_DISPLAY_MODE.CODE], Settings.Default.MOKUZAIHIROI_HEYA_COLUMN_WIDTH_CODE_DEFAULT);
 
-                loadColumnConfigWidthLoader(meisaiColumnSetting[ViewEnum.H100_DISPLAY_MODE.DisplayModeMurodome], Settings.Default.MOKUZAIHIROI_COLUMN_WIDTH_NAME_DEFAULT, Settings.Default.MOKUZAIHIROI_COLUMN_WIDTH_NAME);
-                loadColumnConfigWidthLoader(meisaiColumnSetting[ViewEnum.H100_DISPLAY_MODE.DisplayModeNouhin], Settings.Default.MOKUZAIHIROI_COLUMN_WIDTH_CODE_DEFAULT, Settings.Default.MOKUZAIHIROI_COLUMN_WIDTH_CODE);
-                loadColumnConfigWidthLoader(meisaiColumnSetting[ViewEnum.H100_DISPLAY_MODE.DisplayModeCustom1], Settings.Default.MOKUZAIHIROI_COLUMN_WIDTH_CUSTOM_BASE, Settings.Default.MOKUZAIHIROI_COLUMN_WIDTH_CUSTOM1);
-                loadColumnConfigWidthLoader(meisaiColumnSetting[ViewEnum.H100_DISPLAY_MODE.DisplayModeCustom2], Settings.Default.MOKUZAIHIROI_COLUMN_WIDTH_CUSTOM_BASE, Settings.Default.MOKUZAIHIROI_COLUMN_WIDTH_CUSTOM2);
+                loadColumnConfigWidthLoader(meisaiColumnSetting[ViewEnum.H100_DISPLAY_MODE.MEISHO], Settings.Default.MOKUZAIHIROI_COLUMN_WIDTH_NAME_DEFAULT, Settings.Default.MOKUZAIHIROI_COLUMN_WIDTH_NAME);
+                loadColumnConfigWidthLoader(meisaiColumnSetting[ViewEnum.H100_DISPLAY_MODE.CODE], Settings.Default.MOKUZAIHIROI_COLUMN_WIDTH_CODE_DEFAULT, Settings.Default.MOKUZAIHIROI_COLUMN_WIDTH_CODE);
+                loadColumnConfigWidthLoader(meisaiColumnSetting[ViewEnum.H100_DISPLAY_MODE.CUSTOM1], Settings.Default.MOKUZAIHIROI_COLUMN_WIDTH_CUSTOM_BASE, Settings.Default.MOKUZAIHIROI_COLUMN_WIDTH_CUSTOM1);
+                loadColumnConfigWidthLoader(meisaiColumnSetting[ViewEnum.H100_DISPLAY_MODE.CUSTOM2], Settings.Default.MOKUZAIHIROI_COLUMN_WIDTH_CUSTOM_BASE, Settings.Default.MOKUZAIHIROI_COLUMN_WIDTH_CUSTOM2);
 
-                loadColumnConfigWidthLoader(tosoColumnSetting[ViewEnum.H100_DISPLAY_MODE.DisplayModeMurodome], Settings.Default.MOKUZAIHIROI_TOSO_COLUMN_WIDTH_NAME_DEFAULT);
-                loadColumnConfigWidthLoader(tosoColumnSetting[ViewEnum.H100_DISPLAY_MODE.DisplayModeNouhin], Settings.Default.MOKUZAIHIROI_TOSO_COLUMN_WIDTH_CODE_DEFAULT);
+                loadColumnConfigWidthLoader(tosoColumnSetting[ViewEnum.H100_DISPLAY_MODE.MEISHO], Settings.Default.MOKUZAIHIROI_TOSO_COLUMN_WIDTH_NAME_DEFAULT);
+                loadColumnConfigWidthLoader(tosoColumnSetting[ViewEnum.H100_DISPLAY_MODE.CODE], Settings.Default.MOKUZAIHIROI_TOSO_COLUMN_WIDTH_CODE_DEFAULT);
             }
 
-            if (displayModeSetting == ViewEnum.H100_DISPLAY_MODE.DisplayModeNone) {
-                meisaiColumnSetting[ViewEnum.H100_DISPLAY_MODE.DisplayModeNone] = meisaiColumnSetting[baseDisplayModeSetting];
-                meisaiBaseColumnWidthSetting[ViewEnum.H100_DISPLAY_MODE.DisplayModeNone] = meisaiBaseColumnWidthSetting[ViewEnum.H100_DISPLAY_MODE.DisplayModeCustom1];
+            if (displayModeSetting == ViewEnum.H100_DISPLAY_MODE.Undefined) {
+                meisaiColumnSetting[ViewEnum.H100_DISPLAY_MODE.Undefined] = meisaiColumnSetting[baseDisplayModeSetting];
+                meisaiBaseColumnWidthSetting[ViewEnum.H100_DISPLAY_MODE.Undefined] = meisaiBaseColumnWidthSetting[ViewEnum.H100_DISPLAY_MODE.CUSTOM1];
             }
         }
 
         private void resetColumnWidthSetting() {
-            var heyaBaseMode = ViewEnum.H100_DISPLAY_MODE.DisplayModeMurodome;
+            var heyaBaseMode = ViewEnum.H100_DISPLAY_MODE.MEISHO;
 
             Dictionary<int, double> heyaBase = null, tosoBase = null, meisaiBase = null;
             switch (displayModeSetting) {
-            case ViewEnum.H100_DISPLAY_MODE.DisplayModeCustom1:
-            case ViewEnum.H100_DISPLAY_MODE.DisplayModeCustom2:
-            case ViewEnum.H100_DISPLAY_MODE.DisplayModeNone:
-                heyaBase = heyaBaseColumnWidthSetting[ViewEnum.H100_DISPLAY_MODE.DisplayModeMurodome];
-                tosoBase = tosoBaseColumnWidthSetting[ViewEnum.H100_DISPLAY_MODE.DisplayModeMurodome];
-                meisaiBase = meisaiBaseColumnWidthSetting[ViewEnum.H100_DISPLAY_MODE.DisplayModeCustom1];
+            case ViewEnum.H100_DISPLAY_MODE.CUSTOM1:
+            case ViewEnum.H100_DISPLAY_MODE.CUSTOM2:
+            case ViewEnum.H100_DISPLAY_MODE.Undefined:
+                heyaBase = heyaBaseColumnWidthSetting[ViewEnum.H100_DISPLAY_MODE.MEISHO];
+                tosoBase = tosoBaseColumnWidthSetting[ViewEnum.H100_DISPLAY_MODE.MEISHO];
+                meisaiBase = meisaiBaseColumnWidthSetting[ViewEnum.H100_DISPLAY_MODE.CUSTOM1];
                 break;
-            case ViewEnum.H100_DISPLAY_MODE.DisplayModeNouhin:
+            case ViewEnum.H100_DISPLAY_MODE.CODE:
                 heyaBaseMode = displayModeSetting;
-                heyaBase = heyaBaseColumnWidthSetting[ViewEnum.H100_DISPLAY_MODE.DisplayModeNouhin];
-                tosoBase = tosoBaseColumnWidthSetting[ViewEnum.H100_DISPLAY_MODE.DisplayModeNouhin];
-                meisaiBase = meisaiBaseColumnWidthSetting[ViewEnum.H100_DISPLAY_MODE.DisplayModeNouhin];
+                heyaBase = heyaBaseColumnWidthSetting[ViewEnum.H100_DISPLAY_MODE.CODE];
+                tosoBase = tosoBaseColumnWidthSetting[ViewEnum.H100_DISPLAY_MODE.CODE];
+                meisaiBase = meisaiBaseColumnWidthSetting[ViewEnum.H100_DISPLAY_MODE.CODE];
                 break;
-            case ViewEnum.H100_DISPLAY_MODE.DisplayModeMurodome:
-                heyaBase = heyaBaseColumnWidthSetting[ViewEnum.H100_DISPLAY_MODE.DisplayModeMurodome];
-                tosoBase = tosoBaseColumnWidthSetting[ViewEnum.H100_DISPLAY_MODE.DisplayModeMurodome];
-                meisaiBase = meisaiBaseColumnWidthSetting[ViewEnum.H100_DISPLAY_MODE.DisplayModeMurodome];
+            case ViewEnum.H100_DISPLAY_MODE.MEISHO:
+                heyaBase = heyaBaseColumnWidthSetting[ViewEnum.H100_DISPLAY_MODE.MEISHO];
+                tosoBase = tosoBaseColumnWidthSetting[ViewEnum.H100_DISPLAY_MODE.MEISHO];
+                meisaiBase = meisaiBaseColumnWidthSetting[ViewEnum.H100_DISPLAY_MODE.MEISHO];
                 break;
             }
 
@@ -109,30 +109,30 @@ namespace K_FN_CLIENT.View {
         }
 
         private void resetColumnVisibles(ViewEnum.H100_DISPLAY_MODE mode) {
-            var heyaMode = (mode == ViewEnum.H100_DISPLAY_MODE.DisplayModeNouhin) ? ViewEnum.H100_DISPLAY_MODE.DisplayModeNouhin : ViewEnum.H100_DISPLAY_MODE.DisplayModeMurodome;
+            var heyaMode = (mode == ViewEnum.H100_DISPLAY_MODE.CODE) ? ViewEnum.H100_DISPLAY_MODE.CODE : ViewEnum.H100_DISPLAY_MODE.MEISHO;
 
             var heyaDefaultVisibles = Settings.Default.MOKUZAIHIROI_HEYA_VISIBLE_COLUMNS_NAME_DEFAULT;
-            if (mode == ViewEnum.H100_DISPLAY_MODE.DisplayModeNouhin) {
+            if (mode == ViewEnum.H100_DISPLAY_MODE.CODE) {
                 heyaDefaultVisibles = Settings.Default.MOKUZAIHIROI_HEYA_VISIBLE_COLUMNS_CODE_DEFAULT;
             }
 
             string visibles;
             var doAllVisible = false;
             visibles = Settings.Default.MOKUZAIHIROI_VISIBLE_COLUMNS_NAME_DEFAULT;
-            if (mode == ViewEnum.H100_DISPLAY_MODE.DisplayModeNouhin) {
+            if (mode == ViewEnum.H100_DISPLAY_MODE.CODE) {
                 visibles = Settings.Default.MOKUZAIHIROI_VISIBLE_COLUMNS_CODE_DEFAULT;
             }
-            if (mode == ViewEnum.H100_DISPLAY_MODE.DisplayModeCustom1) {
+            if (mode == ViewEnum.H100_DISPLAY_MODE.CUSTOM1) {
                 visibles = Settings.Default.MOKUZAIHIROI_VISIBLE_COLUMNS_CUSTOM1;
                 doAllVisible = true;
             }
-            if (mode == ViewEnum.H100_DISPLAY_MODE.DisplayModeCustom2) {
+            if (mode == ViewEnum.H100_DISPLAY_MODE.CUSTOM2) {
                 visibles = Settings.Default.MOKUZAIHIROI_VISIBLE_COLUMNS_CUSTOM2;
                 doAllVisible = true;
             }
 
             var tosoDefaultVisibles = Settings.Default.MOKUZAIHIROI_TOSO_VISIBLE_COLUMNS_NAME_DEFAULT;
-            if (mode == ViewEnum.H100_DISPLAY_MODE.DisplayModeNouhin) {
+            if (mode == ViewEnum.H100_DISPLAY_MODE.CODE) {
                 tosoDefaultVisibles = Settings.Default.MOKUZAIHIROI_TOSO_VISIBLE_COLUMNS_CODE_DEFAULT;
             }
 
@@ -145,7 +145,7 @@ namespace K_FN_CLIENT.View {
         }
 
         private void parseDisplayModeSetting() {
-            baseDisplayModeSetting = displayModeSetting = ViewEnum.H100_DISPLAY_MODE.DisplayModeMurodome;
+            baseDisplayModeSetting = displayModeSetting = ViewEnum.H100_DISPLAY_MODE.MEISHO;
 
             var mode = Settings.Default.MOKUZAIHIROI_VISIBLE_MODE_DISPLAY;
             if (string.IsNullOrEmpty(mode)) {
@@ -160,10 +160,10 @@ namespace K_FN_CLIENT.View {
                 }
             }
 
-            if ((baseDisplayModeSetting == ViewEnum.H100_DISPLAY_MODE.DisplayModeNone) && (displayModeSetting == ViewEnum.H100_DISPLAY_MODE.DisplayModeNone)) {
-                baseDisplayModeSetting = ViewEnum.H100_DISPLAY_MODE.DisplayModeMurodome;
+            if ((baseDisplayModeSetting == ViewEnum.H100_DISPLAY_MODE.Undefined) && (displayModeSetting == ViewEnum.H100_DISPLAY_MODE.Undefined)) {
+                baseDisplayModeSetting = ViewEnum.H100_DISPLAY_MODE.MEISHO;
             }
-            if ((displayModeSetting != ViewEnum.H100_DISPLAY_MODE.DisplayModeNone) && (baseDisplayModeSetting != displayModeSetting)) {
+            if ((displayModeSetting != ViewEnum.H100_DISPLAY_MODE.Undefined) && (baseDisplayModeSetting != displayModeSetting)) {
                 baseDisplayModeSetting = displayModeSetting;
             }
         }
@@ -173,19 +173,19 @@ namespace K_FN_CLIENT.View {
             if (int.TryParse(value, out intValue)) {
                 switch (intValue) {
                 case 1:
-                    return ViewEnum.H100_DISPLAY_MODE.DisplayModeMurodome;
+                    return ViewEnum.H100_DISPLAY_MODE.MEISHO;
                 case 2:
-                    return ViewEnum.H100_DISPLAY_MODE.DisplayModeNouhin;
+                    return ViewEnum.H100_DISPLAY_MODE.CODE;
                 case 7:
-                    return ViewEnum.H100_DISPLAY_MODE.DisplayModeCustom1;
+                    return ViewEnum.H100_DISPLAY_MODE.CUSTOM1;
                 case 8:
-                    return ViewEnum.H100_DISPLAY_MODE.DisplayModeCustom2;
+                    return ViewEnum.H100_DISPLAY_MODE.CUSTOM2;
                 case 9:
-                    return ViewEnum.H100_DISPLAY_MODE.DisplayModeNone;
+                    return ViewEnum.H100_DISPLAY_MODE.Undefined;
                 }
             }
 
-            return ViewEnum.H100_DISPLAY_MODE.DisplayModeMurodome;
+            return ViewEnum.H100_DISPLAY_MODE.MEISHO;
         }
 
         private void loadColumnConfigVisibleLoader(Dictionary<int, DObject.DObjColumnSetting> columnSetting, Func<IList<int>, IList<int>> visiblesAdjuster, string appVisibleSetting, string usrVisibleSetting, bool doAllVisible = false) {
@@ -317,16 +317,16 @@ namespace K_FN_CLIENT.View {
 
         private void applyColumnConfig(ViewEnum.H100_DISPLAY_MODE mode) {
             var baseMode = mode;
-            if (mode == ViewEnum.H100_DISPLAY_MODE.DisplayModeNone) {
+            if (mode == ViewEnum.H100_DISPLAY_MODE.Undefined) {
                 baseMode = queryDisplayModeBaseSettingValue();
             }
-            if (baseMode != ViewEnum.H100_DISPLAY_MODE.DisplayModeNouhin) {
-                baseMode = ViewEnum.H100_DISPLAY_MODE.DisplayModeMurodome;
+            if (baseMode != ViewEnum.H100_DISPLAY_MODE.CODE) {
+                baseMode = ViewEnum.H100_DISPLAY_MODE.MEISHO;
             }
 
             Dictionary<int, DObject.DObjColumnSetting> columnSetting = heyaColumnSetting[baseMode];
             Dictionary<int, double> baseColumnWidthSetting = heyaBaseColumnWidthSetting[baseMode];
-            var isNaidaikaku = vmMokuzaiLandania.NaigaiKubunSave == ViewEnum.H100_NAIGAI_KBN.Naidaikaku;
+            var isNaidaikaku = vmMokuzaiLandania.NaigaiKubunSave == ViewEnum.H100_NAIGAI_KBN.NAIBU;
             foreach (GrapeCity.Win.MultiRow.Column column in heyaGrid.MultiRow.Columns) {
                 if (column.Name == heyaGrid.template.HeaderColNm) {
                     continue;
@@ -405,15 +405,15 @@ namespace K_FN_CLIENT.View {
 
         private void synchronizedToColumnConfig(ViewEnum.H100_DISPLAY_MODE mode) {
             var baseMode = mode;
-            if (mode == ViewEnum.H100_DISPLAY_MODE.DisplayModeNone) {
+            if (mode == ViewEnum.H100_DISPLAY_MODE.Undefined) {
                 baseMode = queryDisplayModeBaseSettingValue();
             } else {
-                if (mode == ViewEnum.H100_DISPLAY_MODE.DisplayModeCustom1 || mode == ViewEnum.H100_DISPLAY_MODE.DisplayModeCustom2) {
-                    baseMode = ViewEnum.H100_DISPLAY_MODE.DisplayModeMurodome;
+                if (mode == ViewEnum.H100_DISPLAY_MODE.CUSTOM1 || mode == ViewEnum.H100_DISPLAY_MODE.CUSTOM2) {
+                    baseMode = ViewEnum.H100_DISPLAY_MODE.MEISHO;
                 }
             }
-            if (baseMode != ViewEnum.H100_DISPLAY_MODE.DisplayModeNouhin) {
-                baseMode = ViewEnum.H100_DISPLAY_MODE.DisplayModeMurodome;
+            if (baseMode != ViewEnum.H100_DISPLAY_MODE.CODE) {
+                baseMode = ViewEnum.H100_DISPLAY_MODE.MEISHO;
             }
 
             Dictionary<int, DObject.DObjColumnSetting> columnSetting = heyaColumnSetting[baseMode];

@@ -66,46 +66,19 @@ namespace K_FN_CLIENT.View
 
         public static async Task<H100_001_MokuzaiLandania> Execute(C010_001_ProcessMenu processMenu, bool fromProofError = false)
         {
-            await Task.Yield();
-
-            H100_001_MokuzaiLandania wnd = new H100_001_MokuzaiLandania();
-
-            wnd.processMenu = processMenu;
-            wnd.fromProofError = fromProofError;
-
-            return wnd;
+            return await ShowWindowAsync(processMenu, fromProofError);
         }
 
 
 
         /// <summary>
-        /// 配置一覧タブを表示するかどうかをoutput
+        /// 部屋一覧を編集できるかどうか（排他状態）を返す
         /// </summary>
         /// <returns></returns>
         private async Task<bool> HaitaChkHeyaIchiran()
         {
-            UdtMstBukkenInf mstBukkenInf = new UdtMstBukkenInf();
-
-            VmDbException dbEx;
-
-            using (var dao = new BukkenDataAccess())
-            {
-                dbEx = dao.FindMstBukkenInf(processMenu.UserInf, ref mstBukkenInf);
-
-                if (dbEx != null)
-                {
-                    throw new DispatchException("物件情報取得", new string[] { "物件情報マスタの取得に失敗しました。" }, ErrorMsgAppend.EXCEPTION_OCCURED_MSG + dbEx.Message);
-                }
-            }
-
-            if (mstBukkenInf.EigyoShoruikanriFlg.GetValueOrDefault() == (int)SOLREMEX.ViewEnum.K_FN_APPROVE_FLG.APPROVE)
-            {
-                return false;
-            }
-            else
-            {
-                return true;
-            }
+            // 部屋一覧の排他制御を行い、他のユーザーによるロック状態を確認する
+            return await this.getData();
         }
 
 

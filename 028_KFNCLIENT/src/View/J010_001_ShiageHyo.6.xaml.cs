@@ -39,7 +39,7 @@ namespace K_FN_CLIENT.View
                 switchEnabled(false);
 
                 // マスタ値更新
-                await this.reloadMasterData();
+                await this.loadMasterData();
             }
             finally
             {

@@ -70,7 +70,7 @@ namespace K_FN_CLIENT.View
             #endregion
 
 
-            if (!await this.getShortBui())
+            if (!await this.getShotBui())
             {
                 return false;
             }

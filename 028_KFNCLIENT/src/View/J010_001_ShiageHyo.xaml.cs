@@ -307,10 +307,7 @@ namespace K_FN_CLIENT.View
         /// <returns>仕上表フォームのインスタンス</returns>
         public static async Task<J010_001_ShiageHyo> Execute(C010_001_ProcessMenu processMenu, bool costbim = false)
         {
-            J010_001_ShiageHyo shiageHyo = new J010_001_ShiageHyo(costbim);
-            shiageHyo.processMenu = processMenu;
-
-            return shiageHyo;
+            return await createWindow(processMenu, costbim);
         }
 
         #endregion execute
@@ -326,26 +323,11 @@ namespace K_FN_CLIENT.View
         /// <returns><see cref="UdtHaitaStatus"/>がtrue（現在編集中なら）falseを、falseなら（編集可能なら）trueを含むインスタンス</returns>
         protected static async Task<UdtHaitaStatus> Exclusion(FnCommonConstant.LOCK_KBN kubun)
         {
-            bool compleate = false;
-            bool isExecution = false;
-            int db = FnCommonDataContainer.Instance.Db;
-
-            //物件仕様研掲プロパティの割愛範囲がtrue(表示更新)ならDB側に排他フラグ更新が必要
-            if (FnCommonDataContainer.Instance.kenmei.HaitaFlg == 1 && db == 0)
-            {
-                (compleate, isExecution) = await Task.Run<(bool, bool)>(() =>
-                {
-                    var Task1 =  new DaoCmnExclusion().UpdBukenHaita(
-                        FnCommonDataContainer.Instance.kenmei.BukenGroup,
-                        FnCommonDataContainer.Instance.kenmei.Gousya,
-                        (int)kubun,
-                        1,
-                        Initialize.ClientIP());
-                    return Task1;
-
-                });
-            }
-            return new UdtHaitaStatus { Compleate = compleate, IsExecution = isExecution };
+            // 物件の仕上表について排他制御サービスを呼び出す
+            return await ExclusionUtility.ExclusionControl(FnCommonConstant.EXCUSION_KBN.SHIAGE,
+                DObjClientUserInfo.Instance.SystemUserInfo.USER_NM,
+                DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NM,
+                kubun);
         }
 
         #endregion 排他チェック共通（プロパティ指定）

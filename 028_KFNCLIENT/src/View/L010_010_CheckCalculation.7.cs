@@ -38,7 +38,7 @@ namespace K_FN_CLIENT.View
                 return false;
             }
 
-            this.tokenSource.Token.ThrowIfCancellationRequested();
+            tokenSource.Token.ThrowIfCancellationRequested();
 
             updateProgress(Resource.Display.TXT_INIT_CALC);
             if (await this.initializeCalcProcess() != null)
@@ -119,7 +119,7 @@ namespace K_FN_CLIENT.View
             if (this.resultStatus.ToEnum<ServiceStatusConstant.L010_CHECK_GAIYO>() != ServiceStatusConstant.L010_CHECK_GAIYO.SUCCESS)
             {
                 Application.Current.Dispatcher.Invoke(
-                    () => MessageBox.Show(this.processMenu, Resource.Message.EL001_005, Resource.Display.MSG_HAITA_TITLE, MessageBoxButton.OK, MessageBoxImage.Exclamation));
+                    () => MessageBox.Show(processMenu, Resource.Message.EL001_005, Resource.Display.MSG_HAITA_TITLE, MessageBoxButton.OK, MessageBoxImage.Exclamation));
                 return false;
             }
             switch (processResult)

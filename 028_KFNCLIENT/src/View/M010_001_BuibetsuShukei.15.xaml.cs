@@ -28,8 +28,8 @@ namespace K_FN_CLIENT.View
         private async Task<bool> Init(bool reloadFlg)
         {
             UdtMstComOptionInf commonOptionInfo = await DataLoader.GetComOptionInf();
-            IEnumerable<UdtMstCalcOptionInf> calcConditonOptionInfo = await DataLoader.GetCalcOptionInf(CAL_OPTION_SHORI_KBN.M010_BUIBETSUKEI);
-            ObservableCollection<UdtMstBuiNmInf> buiNmList = await DataLoader.GetBuiNmInf(MASTER_KETSUGO_KBN.KETSUGO);
+            IEnumerable<UdtMstCalcOptionInf> calcConditonOptionInfo = await DataLoader.GetCalcOptionInf(shoriKbn: CAL_OPTION_SHORI_KBN.M010_BUIBETSUKEI);
+            ObservableCollection<UdtMstBuiNmInf> buiNmList = await DataLoader.GetBuiNmInf(shutokuKbn: MASTER_KETSUGO_KBN.KETSUGO);
             List<DObjBuibetsuShukeiBuiNmInf> buiNmInfos = new List<DObjBuibetsuShukeiBuiNmInf>();
             foreach (UdtMstBuiNmInf buiNm in buiNmList)
             {
@@ -39,8 +39,8 @@ namespace K_FN_CLIENT.View
                 buiNmInfos.Add(buiNmInfo);
             }
             IEnumerable<DObjBuibetsuShukeiBuiNmInf> buiNms = buiNmInfos;
-            IEnumerable<UdtMstTaniInf> taniList = await DataLoader.GetTaniInf(false);
-            ObservableCollection<UdtMstShiageKbnNmInf> shiageKbnNmList = await DataLoader.GetShiageKbnNmInf(MASTER_KETSUGO_KBN.KETSUGO);
+            IEnumerable<UdtMstTaniInf> taniList = await DataLoader.GetTaniInf(isAll: false);
+            ObservableCollection<UdtMstShiageKbnNmInf> shiageKbnNmList = await DataLoader.GetShiageKbnNmInf(shutokuKbn: MASTER_KETSUGO_KBN.KETSUGO);
 
             #region 内外幅区分取得処理
 

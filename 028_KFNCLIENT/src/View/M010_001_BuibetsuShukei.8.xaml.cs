@@ -22,7 +22,7 @@ namespace K_FN_CLIENT.View
 	public partial class M010_001_BuibetsuShukei : KXamRibbonWindow, IReceivableFromParent, IComponentConnector
 	{
 
-		public static async Task<M010_001_BuibetsuShukei> Show(C010_001_ProcessMenu processMenu)
+		public static async Task<M010_001_BuibetsuShukei> Execute(C010_001_ProcessMenu processMenu)
 		{
 			UdtHaitaStatus haitaStatus = await Exclusion(FnCommonConstant.LOCK_KBN.SHUSEI);
 			if (haitaStatus == null || !haitaStatus.Status.HasValue || haitaStatus.Status.Value == 3 || haitaStatus.Status.Value == 1 || haitaStatus.Status.Value == 2)

@@ -141,7 +141,7 @@ namespace K_FN_CLIENT.View
             await this.getDataSetGrid(true, false);
 
             // 部屋リストの左端が見えるようにスクロールバーを設定する
-            var border = VisualTreeHelper.GetChild(this.heyaListDataGrid, 0) as Border;
+            var border = VisualTreeHelper.GetChild(this.heyaListDataGrid, 0) as System.Windows.Controls.Border;
             var scrollViewer = border.Child as ScrollViewer;
             scrollViewer.ScrollToLeftEnd();
         }

@@ -97,7 +97,7 @@ namespace K_FN_CLIENT.View
 
                 GrapeCity.Win.MultiRow.Cell currentCell = this.shiageListGrid.MultiRow.CurrentCell;
 
-                if (this.judgeShitajizaiField(currentCell, out index, out lowerFlag)) 
+                if (this.judgeShitajizaiField(currentCell, ref index, ref lowerFlag)) 
                 {
                     MessageBox.Show(Resource.Message.EE010_029, this.Title, MessageBoxButton.OK, MessageBoxImage.Information);
                 }
@@ -141,7 +141,7 @@ namespace K_FN_CLIENT.View
                 // 集計一覧グリッドで選択されているセル
                 GrapeCity.Win.MultiRow.Cell currentCell = this.shiageListGrid.MultiRow.CurrentCell;
 
-                if (this.judgeShitajizaiField(currentCell, out index, out lowerFlag))
+                if (this.judgeShitajizaiField(currentCell, ref index, ref lowerFlag))
                 {
                     string jogedanNm = jodanMeisho;
 
@@ -186,7 +186,7 @@ namespace K_FN_CLIENT.View
                 // 集計一覧グリッドで選択されているセル
                 GrapeCity.Win.MultiRow.Cell currentCell = this.shiageListGrid.MultiRow.CurrentCell;
                 
-                if (this.judgeShitajizaiField(currentCell, out index, out lowerFlag))
+                if (this.judgeShitajizaiField(currentCell, ref index, ref lowerFlag))
                 {
                     string jogedanNm = jodanMeisho;
 

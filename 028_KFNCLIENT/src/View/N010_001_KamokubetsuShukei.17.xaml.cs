@@ -36,7 +36,7 @@ namespace K_FN_CLIENT.View
         /// </para>
         /// <param name="beforeReload"></param>
         /// <returns>科目別集計ツリーの作成結果</returns>
-        public async Task<bool> MakeTree(UdtKamokuKagamiInf beforeReload = null)
+        public async Task<bool> makeTreeData(UdtKamokuKagamiInf beforeReload = null)
         {
             // 科目鏡リストの読込
             IEnumerable<UdtKamokuKagamiInf> list = await readKamokuKagamiList();
@@ -52,7 +52,7 @@ namespace K_FN_CLIENT.View
             }
 
             /* 科目別集計調査書表示用科目鏡フィルタリング */
-            foreach (UdtKamokuKagamiInf tmp in list.Where(this.filterKamokuKagamiList))
+            foreach (UdtKamokuKagamiInf tmp in list.Where(this.isLoginUserData))
             {
                 tmp.USER_NM = null;
             }

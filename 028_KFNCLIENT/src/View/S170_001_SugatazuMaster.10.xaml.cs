@@ -274,7 +274,7 @@ namespace K_FN_CLIENT.View
         /// <remarks>本画面と子画面でウィンドウ名が同一にならないために必要です</remarks>
         public override void setWindowText()
         {
-            if (shoriMode == SHORI_MODE.Edit)
+            if (shoriMode == SHORI_MODE.MAINTENANCE)
             {
                 Title = Resource.Display.WIN_S170_001;
             }
@@ -427,29 +427,7 @@ namespace K_FN_CLIENT.View
         /// <remarks>物件メニュー画面から呼び出す場合に使用します</remarks>
         public static async Task<S170_001_SugatazuMaster> Execute(B010_001_BukenMenu bukenMenu)
         {
-            S170_001_SugatazuMaster result = new S170_001_SugatazuMaster()
-            {
-                //物件メニュー画面
-                bukenMenu = bukenMenu,
-                //管理番号は形状図画面を呼び出している場合はある。そうでない場合は次画面へのデータの引渡しとして使用
-                sugatazuNo = -1,
-                //ページ番号
-                sugatazuKeijoPage = -1,
-                //管理番号は形状図画面を呼び出している場合はある。そうでない場合は次画面へのデータの引渡しとして使用
-                kariSugatazuMawariNo = -1,
-
-                //見積原価の初期設定
-                masterShubetsu = FnCommonConstant.MASTER_SHUBETSU.MITSUMORI,
-                //自身を呼び出しているAPの設定
-                yobidashiMode = FnCommonConstant.YOBIDASHI_MODE.MITSUMORI,
-                //実行モードを取得
-                exectuteMode = bukenMenu != null
-            };
-
-            //画面表示後の初期化処理
-            await result.InitializeAfterLoad();
-
-            return result;
+            return await CreateWinInstanceMaintenanceAsync(bukenMenu);
         }
 
         /// <summary>
@@ -464,37 +442,7 @@ namespace K_FN_CLIENT.View
         /// <remarks>子画面か外部からの起動を想定</remarks>
         public static async Task<S170_001_SugatazuMaster> Execute(Window owner, Action onClosedAction, Func<bool, SUGATAZU_REQUEST_TYPE> onDataGaveQueryFunc, Action<DObjSugatazuMasterInf> onNotifyAction, Action onLoaded)
         {
-            S170_001_SugatazuMaster result = new S170_001_SugatazuMaster()
-            {
-                //他の画面のID
-                onClosedAction = onClosedAction,
-                //問い合わせ用のメソッド
-                valueSelectContactAction = onDataGaveQueryFunc,
-                //結果返却用のメソッド
-                valueSelectCallbackAction = onNotifyAction,
-                //形状図ページ番号
-                sugatazuKeijoPage = -1,
-                //管理番号
-                kariSugatazuMawariNo = -1,
-                //仮入力番号
-                sugatazuNo = -1,
-                //通常の実行モード
-                shoriMode = SHORI_MODE.Edit,
-                //見積原価の初期設定(1：仕上げ、2：形状)
-                masterShubetsu = FnCommonConstant.MASTER_SHUBETSU.MITSUMORI,
-                //自身を呼び出しているAPの設定
-                yobidashiMode = FnCommonConstant.YOBIDASHI_MODE.MITSUMORI,
-                //実行モードを取得
-                exectuteMode =
-                    onDataGaveQueryFunc(false) == SUGATAZU_REQUEST_TYPE.All ||
-                    onDataGaveQueryFunc(false) == SUGATAZU_REQUEST_TYPE.Selected,
-            };
-
-            result.notificateWindowLoaded = onLoaded;
-            //画面表示後の初期化処理
-            await result.InitializeAfterLoad();
-
-            return result;
+            return await CreateWinInstanceHiroinAsync(owner, onDataGaveQueryFunc, onNotifyAction, onClosedAction, onLoaded);
         }
 
         /// <summary>
@@ -506,27 +454,7 @@ namespace K_FN_CLIENT.View
         /// <returns>形状マスタ登録画面</returns>
         public static async Task<S170_001_SugatazuMaster> Execute(Window owner, Action onClosedAction, Action onLoaded)
         {
-            S170_001_SugatazuMaster result = new S170_001_SugatazuMaster()
-            {
-                //他の画面のID
-                onClosedAction = onClosedAction,
-                //形状図ページ番号
-                sugatazuKeijoPage = -1,
-                //管理番号
-                kariSugatazuMawariNo = -1,
-                //仮入力番号
-                sugatazuNo = -1,
-                //見積原価の初期設定
-                masterShubetsu = FnCommonConstant.MASTER_SHUBETSU.MITSUMORI,
-                //自身を呼び出しているAPの設定
-                yobidashiMode = FnCommonConstant.YOBIDASHI_MODE.MITSUMORI,
-            };
-
-            result.notificateWindowLoaded = onLoaded;
-            //画面表示後の初期化処理
-            await result.InitializeAfterLoad();
-
-            return result;
+            return await CreateNewAsync(owner, onClosedAction, onLoaded);
         }
 
         #endregion
@@ -539,160 +467,9 @@ namespace K_FN_CLIENT.View
         /// <param name="sender">Object(使用しません)</param>
         /// <param name="e">RoutedEventArgs(使用しません)</param>
         /// <remarks>主に画面データの初期化処理を記述します</remarks>
-        private async void KXamRibbonWindow_Loaded(object sender, RoutedEventArgs e)
+        private void KXamRibbonWindow_Loaded(object sender, RoutedEventArgs e)
         {
-            //フォーカス位置の付け替え
-            selectSide.Focus();
-
-            //画面オープン中は操作不可とし待機カーソルを表示
-            IsEnabled = false;
-            Keyboard.Focus(selectSide);
-            Mouse.OverrideCursor = System.Windows.Input.Cursors.Wait;
-            await Task.Delay(25);
-
-            #region ビルトインミューテックス(単一起動用)
-
-            //単一起動チェック
-            if (ApplicationUtility.IsAOrMoreBOpen(1))
-            {
-                //既に起動している画面を前面に表示
-                ApplicationUtility.ActiveForeWindow(2);
-
-                Close();
-            }
-
-            #endregion
-
-            #region 実行前の各種データ取得
-
-            //ユーザー情報取得
-            clientUserInfo = GetClientUserInfo();
-
-            //物件情報取得
-            bukenBase = new WsQueryBukenBase(clientUserInfo, DObjDBConnectionInfo.IsReferenceModeClient);
-
-            try
-            {
-                FnCommonConstant.INPUT_TYPE inputTypeKbn = bukenBase.GenkaInputTypeKbn;
-
-                //形状帳票の発注元が指定されている場合は強制で上書き
-                if (yobidashiMode == FnCommonConstant.YOBIDASHI_MODE.FORM)
-                {
-                    //設計見積か
-                    if (masterShubetsu == FnCommonConstant.MASTER_SHUBETSU.MITSUMORI)
-                    {
-                        inputTypeKbn = FnCommonConstant.INPUT_TYPE.SEKKEI_MITSUMORI;
-                    }
-                    //実行予算か
-                    else
-                    {
-                        inputTypeKbn = FnCommonConstant.INPUT_TYPE.JISSEKI;
-                    }
-                }
-
-                //マスタデータ取得
-                sugatazuHontaiInf = new WsQuerySugatazu(clientUserInfo, DObjDBConnectionInfo.IsReferenceModeClient)
-                    .GetMstSugatazuHontaiInf(masterShubetsu);
-                sugatazuMawariInf = new WsQuerySugatazu(clientUserInfo, DObjDBConnectionInfo.IsReferenceModeClient)
-                    .GetMstSugatazuMawariInf(masterShubetsu);
-                sugatazuHontaiKikakuInf = new WsQuerySugatazu(clientUserInfo, DObjDBConnectionInfo.IsReferenceModeClient)
-                    .GetMstSugatazuHontaiKikakuInf(masterShubetsu);
-                sugatazuMawariKikakuInf = new WsQuerySugatazu(clientUserInfo, DObjDBConnectionInfo.IsReferenceModeClient)
-                    .GetMstSugatazuMawariKikakuInf(masterShubetsu);
-                keisuInf = new WsQueryHanyoNmInf(clientUserInfo, DObjDBConnectionInfo.IsReferenceModeClient)
-                    .GetMstHanyoNmInf(FnSugatazuConstant.HANYO_KEISU);  //係数の名称情報
-
-                //画面表示に使うデータ
-                sugatazuHontaiMergeInf = new WsQuerySugatazu(clientUserInfo, DObjDBConnectionInfo.IsReferenceModeClient)
-                    .GetSugatazuHontaiMergeInf(masterShubetsu, inputTypeKbn);
-                sugatazuMawariMergeInf = new WsQuerySugatazu(clientUserInfo, DObjDBConnectionInfo.IsReferenceModeClient)
-                    .GetSugatazuMawariMergeInf(masterShubetsu, inputTypeKbn);
-
-                //画面の名称項目用データ
-                shiageNmInf = new WsQueryShiageNmInf(clientUserInfo, DObjDBConnectionInfo.IsReferenceModeClient)
-                    .GetMstShiageNmInf();
-                kamokuNmInf = new WsQueryKikakuNmInf(clientUserInfo, DObjDBConnectionInfo.IsReferenceModeClient)
-                    .GetMstKikakuNmInf();
-                sugatazuTosoKeisu = new WsQuerySugatazu(clientUserInfo, DObjDBConnectionInfo.IsReferenceModeClient)
-                    .GetMstHanyoNmInfForMappedImage(FnSugatazuConstant.HANYO_TOSSO, FnSugatazuConstant.HANYO_TOSSO_COLS);
-
-                //分類マスタ
-                vmSugatazuSetting.BunruiItemSource = new WsQueryBunruiMap(clientUserInfo, DObjDBConnectionInfo.IsReferenceModeClient)
-                    .GetFormVmBunruiMappedKamokuInf(0, false, 0);
-
-                //図面属性の値を取得
-                menType = new WsQueryHanyoNmInf(clientUserInfo, DObjDBConnectionInfo.IsReferenceModeClient)
-                    .GetMstHanyoNmInf(FnSugatazuConstant.HANYO_MENTYPE);
-            }
-            catch (SymetecException ex)
-            {
-                SOLREMEX.Utility.InformationUtility.DisplayUnExpectedEx(ex);
-                Mouse.OverrideCursor = null;
-                Close();
-                return;
-            }
-            catch (System.Exception ex)
-            {
-                SOLREMEX.Utility.InformationUtility.DisplayException(ex);
-                Mouse.OverrideCursor = null;
-                Close();
-                return;
-            }
-
-            #endregion
-
-            #region 画面関連の調整
-            //更新、参照に応じて見た目を調整する
-            if (shoriMode == SHORI_MODE.Select)
-            {
-                //選択画面の場合
-                //選択ボタンを表示して閉じるボタン、ファンクションボタンを非表示
-                doSelect.Visibility = Visibility.Visible;
-                doClose.Visibility = Visibility.Hidden;
-                func05.Visibility = Visibility.Hidden;
-                //コンボタイトル
-                vmSugatazuSetting.ComboTitleCode = Resource.Display.TXT_COMBOTITLE_CODE;
-                vmSugatazuSetting.ComboTitleName = Resource.Display.TXT_COMBOTITLE_NAME;
-
-                //ユーザーからの編集をできなくする
-                groupDetail.IsEnabled = false;
-            }
-            else
-            {
-                //ユーザーからの編集を可能にする
-                groupDetail.IsEnabled = true;
-
-                //形状印字用の係数選択を非表示 この画面では不要
-                keisuLabel.Visibility = Visibility.Hidden;
-                inputKeisu.Visibility = Visibility.Hidden;
-                infoKeisu.Visibility = Visibility.Hidden;
-                func02.Visibility = Visibility.Hidden;
-            }
-
-            #endregion
-
-            CreateGridData();
-
-            //クリアの貼り付けの反映
-            sugatazuDataInfoGrid.SetValueForClear();
-
-            #region グリッド表示
-
-            //グリッド生成後のメニュー設定
-            GridMenuUtility.SetContextMenu(sugatazuDataInfoGrid, menu);
-
-            //計上行列表幅設定
-            DisplayColumnUtility.SetKeijoGyoColumnWidth(sugatazuDataInfoGrid);
-
-            //計上行列の背景色・文字色設定
-            Dictionary<int, DObjColumnSetting> wakgyo = DisplayColumnUtility.GetKeijoGyoColumn(bukenBase.GenkaInputTypeKbn, DObjDBConnectionInfo.IsReferenceModeClient);
-            DataInfoGridUtility.SetBackgroundColor(wakgyo, sugatazuDataInfoGrid);
-            DataInfoGridUtility.SetForegroundColor(wakgyo, sugatazuDataInfoGrid);
-
-            #endregion
-            Mouse.OverrideCursor = null;
-            IsEnabled = true;
-
+            // 画面データは起動時(setBukenBase / initializeOnShow)に取得済み。表示完了を通知する
             setWindowText();
             notificateWindowLoaded?.Invoke();
         }

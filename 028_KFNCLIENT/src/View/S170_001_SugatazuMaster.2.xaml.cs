@@ -26,42 +26,6 @@ namespace K_FN_CLIENT.View
     public partial class S170_001_SugatazuMaster : KXamRibbonWindow, IReceivableFromParent
     {
 
-        /// <summary>
-        /// 形状情報を作成する
-        /// </summary>
-        /// <returns><c>true</c> 正常に終了した<c>false</c>異常に終了した</returns>
-        private async System.Threading.Tasks.Task<bool> createSugatazuInf()
-        {
-            if (this.isAppClosing || this.isAppClosed)
-            {
-                // この時点でウィンドウが閉じているなら、元々意味が無い処理なので次に進んでおく。
-                return true;
-            }
-            if (!this.sugatazuFileSupply.IsImportedFileSupplied ||
-                this.sugatazuFileSupply.ImportedDxfStringList == null)
-            {
-                // ファイルを選択させて読む
-                if (!await this.importDxfDataCore(this.sugatazuNo, this.sugatazuVer))
-                {
-                    return false;
-                }
-                await this.refreshSugatazuData();
-                await this.setAfterImportDxfFileProc(Controller.RibbonMenu.MenuConstant.MenuButtonConstants.Ribbon_SugatazuMaker_IMPORT_DXF, null, Modeler.CBH.S170.S170KanriSugataPickupKenshutaiImportConstant.ExecuteMode.UsuallyMode, null);
-            }
-            else
-            {
-                List<string> dxfLines = new List<string>(this.sugatazuFileSupply.ImportedDxfStringList);
-                // ファイルの取込作業を行う
-                // ※S170_001_IMPORT_DXF:の同内容 fileStringListを ImportedDxfStringList参照に変更
-                await this.importDxfDataCoreWithSetting(this.sugatazuNo, this.sugatazuVer, dxfLines);
-
-                this.sugatazuFileSupply.ClearSugatazuFileList();
-                this.sugatazuFileSupply.IsImportedFileSupplied = false;
-            }
-
-            return true;
-        }
-
         private bool isMawariMergeHasValue(VmSugatazuMawariMergeInf elem, bool checkKikaku)
         {
             var mawariHasValue =
@@ -106,7 +70,8 @@ namespace K_FN_CLIENT.View
 
             this.bukenMenu.MeishoMasterRequest(
                 this.masterShubetsu,
-                this.yobidashiMode);
+                this.yobidashiMode,
+                null);
         }
 
         /// <summary>
@@ -116,7 +81,7 @@ namespace K_FN_CLIENT.View
         /// <param name="e"></param>
         private void CellCut_Execute(object sender, ExecutedRoutedEventArgs e)
         {
-            if (this.shoriMode != ShoriMode.SHORI_MODE_NONE)
+            if (this.shoriMode != SHORI_MODE.DO_NOTHING)
             {
                 return;
             }
@@ -231,10 +196,10 @@ namespace K_FN_CLIENT.View
                 // UIで入っているUPDATE_CDは変更UPD等で意味はないはずだがdelete指示を運べないので使える形にしてから先に進める。
                 // 所属の関連情報を消しておく。(親情報が失われた場合に子情報が特定されず、管理単位を越えて存在するゾンビが発生するため、所属の関連情報は運んではいけない)
                 cd.MawariInf.UPDATE_CD = "Z";
-                cd.MawariInf.SUGATAZU_NO = null;
+                cd.MawariInf.SUGATAZU_NO = 0;
                 cd.MawariInf.SUGATAZU_MAWARI_NO = null;
                 cd.KikakuInf.UPDATE_CD = "Z";
-                cd.KikakuInf.SUGATAZU_NO = null;
+                cd.KikakuInf.SUGATAZU_NO = 0;
                 cd.KikakuInf.SUGATAZU_MAWARI_NO = null;
             }
             return copyData;
@@ -264,7 +229,7 @@ namespace K_FN_CLIENT.View
         /// <param name="e"></param>
         private void CellCopy_Execute(object sender, ExecutedRoutedEventArgs e)
         {
-            if (this.shoriMode != ShoriMode.SHORI_MODE_NONE)
+            if (this.shoriMode != SHORI_MODE.DO_NOTHING)
             {
                 return;
             }
@@ -312,7 +277,7 @@ namespace K_FN_CLIENT.View
         /// <param name="e"></param>
         private void CellPaste_Execute(object sender, ExecutedRoutedEventArgs e)
         {
-            if (this.shoriMode != ShoriMode.SHORI_MODE_NONE)
+            if (this.shoriMode != SHORI_MODE.DO_NOTHING)
             {
                 return;
             }
@@ -364,7 +329,7 @@ namespace K_FN_CLIENT.View
 
         private void sugatazuDataInfoGrid_PreviewKeyDown(object sender, KeyEventArgs e)
         {
-            if (this.shoriMode != ShoriMode.SHORI_MODE_NONE)
+            if (this.shoriMode != SHORI_MODE.DO_NOTHING)
             {
                 return;
             }
@@ -469,7 +434,7 @@ namespace K_FN_CLIENT.View
                     {
                         // 材料区分コードの場合は、トリムして連携
                         int? value = null;
-                        if (CopyAndPasteUtility.ParseIntegerValue(eachLineCellContent, ref value, maxLengthIsSigned: 0, ignoreException: true))
+                        if (CopyAndPasteUtility.ParseIntegerValue(eachLineCellContent, ref value, 0))
                         {
                             if (this.vmSugatazuSetting.BunruiInf.Any(x => x.HANYO_MEISHO_KBN == value))
                             {
@@ -480,7 +445,7 @@ namespace K_FN_CLIENT.View
                     if (targetField == this.shiageCodeKamoku)
                     {
                         int? value = null;
-                        if (CopyAndPasteUtility.ParseIntegerValue(eachLineCellContent, ref value, maxLengthIsSigned: 3, ignoreException: true))
+                        if (CopyAndPasteUtility.ParseIntegerValue(eachLineCellContent, ref value, 3))
                         {
                             eachLine.MawariInf.SHIAGE_NM_CD_KBN_KAMOKU = value;
                             this.setShiageNameFromCode(
@@ -491,7 +456,7 @@ namespace K_FN_CLIENT.View
                     if (targetField == this.shiageCodeShiage)
                     {
                         int? value = null;
-                        if (CopyAndPasteUtility.ParseIntegerValue(eachLineCellContent, ref value, maxLengthIsSigned: 3, ignoreException: true))
+                        if (CopyAndPasteUtility.ParseIntegerValue(eachLineCellContent, ref value, 3))
                         {
                             eachLine.MawariInf.SHIAGE_NM_CD_KBN_SHIAGE = value;
                             this.setShiageNameFromCode(
@@ -512,7 +477,7 @@ namespace K_FN_CLIENT.View
                     if (targetField == this.KikakuCodeKamoku)
                     {
                         int? value = null;
-                        if (CopyAndPasteUtility.ParseIntegerValue(eachLineCellContent, ref value, maxLengthIsSigned: 3, ignoreException: true))
+                        if (CopyAndPasteUtility.ParseIntegerValue(eachLineCellContent, ref value, 3))
                         {
                             eachLine.KikakuInf.KIKAKU_NM_CD_KBN_KAMOKU = value;
                             this.setKikakuNameFromCode(
@@ -523,7 +488,7 @@ namespace K_FN_CLIENT.View
                     if (targetField == this.KikakuCodeKikaku)
                     {
                         int? value = null;
-                        if (CopyAndPasteUtility.ParseIntegerValue(eachLineCellContent, ref value, maxLengthIsSigned: 3, ignoreException: true))
+                        if (CopyAndPasteUtility.ParseIntegerValue(eachLineCellContent, ref value, 3))
                         {
                             eachLine.KikakuInf.KIKAKU_NM_CD_KBN_KIKAKU = value;
                             this.setKikakuNameFromCode(
@@ -552,7 +517,7 @@ namespace K_FN_CLIENT.View
                     if (targetField == this.kamokuCode)
                     {
                         int? value = null;
-                        if (CopyAndPasteUtility.ParseIntegerValue(eachLineCellContent, ref value, maxLengthIsSigned: targetField.ValueConstraint.MaxLength, ignoreException: true))
+                        if (CopyAndPasteUtility.ParseIntegerValue(eachLineCellContent, ref value, targetField.ValueConstraint.MaxLength))
                         {
                             eachLine.MawariInf.KAMOKU_CD_KBN = value;
                         }
@@ -560,7 +525,7 @@ namespace K_FN_CLIENT.View
                     if (targetField == this.shukeiCode)
                     {
                         int? value = null;
-                        if (CopyAndPasteUtility.ParseIntegerValue(eachLineCellContent, ref value, maxLengthIsSigned: targetField.ValueConstraint.MaxLength, ignoreException: true))
+                        if (CopyAndPasteUtility.ParseIntegerValue(eachLineCellContent, ref value, targetField.ValueConstraint.MaxLength))
                         {
                             eachLine.MawariInf.SHUKEI_CD_KBN = value;
                         }
@@ -578,7 +543,7 @@ namespace K_FN_CLIENT.View
                     if (targetField == this.baisu)
                     {
                         decimal? value = null;
-                        if (CopyAndPasteUtility.ParseDecimalValue(eachLineCellContent, ref value, maxLengthIsSigned: 3, decimalScale: 1, ignoreException: true))
+                        if (CopyAndPasteUtility.ParseDecimalValue(eachLineCellContent, ref value, 3, 1))
                         {
                             eachLine.MawariInf.TATEGU_BAISU = value;
                         }
@@ -633,7 +598,7 @@ namespace K_FN_CLIENT.View
 
         private void InsertSpaceLine_Execute(object sender, ExecutedRoutedEventArgs e)
         {
-            if (this.shoriMode != ShoriMode.SHORI_MODE_NONE)
+            if (this.shoriMode != SHORI_MODE.DO_NOTHING)
             {
                 return;
             }

@@ -218,7 +218,7 @@ namespace K_FN_CLIENT.View
 
             int lines = 0;
 
-            var dataRecords = sugatazuDataInfoGrid.SelectedItems.Cast<DataRecord>();
+            var dataRecords = sugatazuDataInfoGrid.SelectedItems.Records.Cast<DataRecord>();
             var selectedMerge = dataRecords.Select(x => x.DataItem as VmSugatazuMawariMergeInf).ToList();
 
             foreach (VmSugatazuMawariMergeInf merge in selectedMerge)
@@ -272,7 +272,7 @@ namespace K_FN_CLIENT.View
         /// <param name="e">実行時イベント</param>
         private void Kamoku_Execute(object sender, ExecutedRoutedEventArgs e)
         {
-            bukenMenu.MeishoMasterRequest(FnCommonConstant.MASTER_SHUBETSU.T_MST_KAMOKU, yobidashiMode);
+            bukenMenu.MeishoMasterRequest(FnCommonConstant.MASTER_SHUBETSU.T_MST_KAMOKU, yobidashiMode, null);
         }
 
         /// <summary>
@@ -282,7 +282,7 @@ namespace K_FN_CLIENT.View
         /// <param name="e">実行時イベント</param>
         private void Shukei_Execute(object sender, ExecutedRoutedEventArgs e)
         {
-            bukenMenu.MeishoMasterRequest(FnCommonConstant.MASTER_SHUBETSU.T_MST_SHUKEI, yobidashiMode);
+            bukenMenu.MeishoMasterRequest(FnCommonConstant.MASTER_SHUBETSU.T_MST_SHUKEI, yobidashiMode, null);
         }
 
         /// <summary>
@@ -292,7 +292,7 @@ namespace K_FN_CLIENT.View
         /// <param name="e">実行時イベント</param>
         private void Shiage_Execute(object sender, ExecutedRoutedEventArgs e)
         {
-            bukenMenu.MeishoMasterRequest(FnCommonConstant.MASTER_SHUBETSU.T_MST_SHIAGE, yobidashiMode);
+            bukenMenu.MeishoMasterRequest(FnCommonConstant.MASTER_SHUBETSU.T_MST_SHIAGE, yobidashiMode, null);
         }
 
         /// <summary>
@@ -302,7 +302,7 @@ namespace K_FN_CLIENT.View
         /// <param name="e">実行時イベント</param>
         private void Kikaku_Execute(object sender, ExecutedRoutedEventArgs e)
         {
-            bukenMenu.MeishoMasterRequest(FnCommonConstant.MASTER_SHUBETSU.T_MST_SHIAGE, yobidashiMode);
+            bukenMenu.MeishoMasterRequest(FnCommonConstant.MASTER_SHUBETSU.T_MST_SHIAGE, yobidashiMode, null);
         }
 
         /// <summary>
@@ -312,7 +312,7 @@ namespace K_FN_CLIENT.View
         /// <param name="e">実行時イベント</param>
         private void Tani_Execute(object sender, ExecutedRoutedEventArgs e)
         {
-            bukenMenu.MeishoMasterRequest(FnCommonConstant.MASTER_SHUBETSU.T_MST_TANI, yobidashiMode);
+            bukenMenu.MeishoMasterRequest(FnCommonConstant.MASTER_SHUBETSU.T_MST_TANI, yobidashiMode, null);
         }
         #endregion
 

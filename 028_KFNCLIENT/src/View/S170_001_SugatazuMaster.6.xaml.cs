@@ -49,7 +49,7 @@ namespace K_FN_CLIENT.View
             vmSugatazuSetting.SugatazuHontaiDisplayInf.HontaiInf.MEMO = this.inputMemo.Text;
             vmSugatazuSetting.SugatazuHontaiDisplayInf.HontaiInf.MEN_SHIJI = this.selectSide.Text;
 
-            if (inputKeisu.TextLength > 0)
+            if (inputKeisu.Text.Length > 0)
             {
                 vmSugatazuSetting.SugatazuHontaiDisplayInf.HontaiInf.TATEGU_TOSO_KEISU = Decimal.Parse(inputKeisu.Text);
             }
@@ -113,7 +113,7 @@ namespace K_FN_CLIENT.View
                 }
             }
 
-            var mawariMerge = vmSugatazuSetting.SugatazuMawariDisplayInf.Where(x => x.SIZE_SHUBETSU != "0").ToList();
+            var mawariMerge = vmSugatazuSetting.SugatazuMawariDisplayInf.Where(x => x.MawariInf.SIZE_SHUBETSU != "0").ToList();
 
             var sugatazuMawari = new List<UdtMstSugatazuMawariInf>();
             var sugatazuMawariKikaku = new List<UdtMstSugatazuMawariKikakuInf>();
@@ -135,8 +135,8 @@ namespace K_FN_CLIENT.View
                 {
                     if (elemMawari.KAMOKU_CD_KBN == null)
                     {
-                        elemMawari.KAMOKU_CD_KBN = vmSugatazuSetting.BunruiInf.Where(x => x.BUNRUI_CD == elemMawari.BUNRUI_CD && x.KAMOKU_CD == elemMawari.KAMOKU_CD && x.BUMON_CD == elemMawari.BUMON_CD)
-                                                                              .Select(x => x.KAMOKU_CD_KBN).DefaultIfEmpty().First();
+                        elemMawari.KAMOKU_CD_KBN = vmSugatazuSetting.BunruiInf.Where(x => x.HANYO_MEISHO_KBN == elemMawari.ZAIRYO_KBN)
+                                                                              .Select(x => x.KamokuCodeKbn).DefaultIfEmpty().First();
                     }
 
                     if (!sugatazuMawariUI.Any(x => x.SUGATAZU_MAWARI_NO == elemMawari.SUGATAZU_MAWARI_NO))

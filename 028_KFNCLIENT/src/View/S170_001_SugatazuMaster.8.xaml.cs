@@ -29,6 +29,19 @@ namespace K_FN_CLIENT.View
     /// </summary>
     public partial class S170_001_SugatazuMaster : KXamRibbonWindow, IReceivableFromParent
     {
+        /// <summary>
+        /// 排他状態(UdtHaitaStatus.Status の値)
+        /// </summary>
+        private static class HaitaStatus
+        {
+            /// <summary>他のユーザーが使用中</summary>
+            public const int IriagariSaki = 1;
+            /// <summary>他のユーザーが予約中</summary>
+            public const int SpareMonitor = 2;
+            /// <summary>排他制御できない(スタンドアロン)</summary>
+            public const int StandAlone = 3;
+        }
+
         public async Task<bool> InitializeFormData(bool bukenCall)
         {
             this.haitaChecked = false;    //ペイン表示等を行うため、データセット前に各処理を行えるようにする
@@ -49,7 +62,7 @@ namespace K_FN_CLIENT.View
 
             #region 画面情報
             //画面初回起動時排他解除
-            if (this.shoriMode == PROCESS_DIV.NOMAL_MODE)
+            if (this.shoriMode == SHORI_MODE.MAINTENANCE)
             {
                 var haitaStatus = await ExclusionUtility.ExclusionControl(FnCommonConstant.EXCUSION_KBN.ExclusionKBN0206,
                     clientUserInfo.SystemUserInfo.USER_NM, null, FnCommonConstant.LOCK_KBN.UNLOCK);

@@ -50,6 +50,10 @@ namespace K_FN_CLIENT.View
             LANDANIA_NOT_CONTACT = 2,
             /// <summary>建具関連</summary>
             TATEGU_KANREN = 3,
+            /// <summary>編集（標準メンテ）</summary>
+            EDIT = MAINTENANCE,
+            /// <summary>処理なし</summary>
+            DO_NOTHING = -1,
         }
         #endregion
 

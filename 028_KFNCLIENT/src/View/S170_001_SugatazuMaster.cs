@@ -32,7 +32,7 @@ namespace K_FN_CLIENT.View
         /// <param name="e"></param>
         private void sugatazuDataInfoGrid_EditModeEnded(object sender, Infragistics.Windows.DataPresenter.Events.EditModeEndedEventArgs e)
         {
-            if (shoriMode != Constant.SHORI_MODE.CREATE)
+            if (shoriMode != SHORI_MODE.EDIT)
             {
                 return;
             }
@@ -173,158 +173,8 @@ namespace K_FN_CLIENT.View
         /// </returns>
         private async Task<bool> onClosingProcess()
         {
-            // 編集中データが残っていたら確定する
-            this.sugatazuDataInfoGrid.FlushData();
-
-            // 変更があった場合は、登録するかユーザに対してメッセージを表示
-            if (this.vm.IsDataChanged)
-            {
-                // 施主名設定画面
-                if (this.sugatazuKakushukoSettingWindow != null)
-                {
-                    String SETTEI_NM;
-
-                    // Text項目取得
-                    SETTEI_NM = this.sugatazuKakushukoSettingWindow.inputMeisho.Text;
-
-                    // 各Windowを閉じる
-                    this.sugatazuKakushukoSettingWindow.Close();
-                    this.sugatazuKakushukoSettingWindow = null;
-
-                    this.vmSugatazuSetting.KakushukoShoshiki.SETTEI_NM = SETTEI_NM;
-                }
-
-                // 施工方法設定
-                if (this.kojiHohoSettingWindow != null)
-                {
-                    String SETTEI_NM;
-
-                    // Text項目取得
-                    SETTEI_NM = this.kojiHohoSettingWindow.inputMeisho.Text;
-
-                    // 各Windowを閉じる
-                    this.kojiHohoSettingWindow.Close();
-                    this.kojiHohoSettingWindow = null;
-
-                    this.vmSugatazuSetting.KojiHoho.SETTEI_NM = SETTEI_NM;
-                }
-
-                // ユーザーに対してメッセージを表示
-                switch (this.vmSugatazuSetting.isDataInfoValid())
-                {
-                    case DinoDefine.CONFIRM_YES:
-                        if (this.bukenMenu.validateAllForms() == false)
-                        {
-                            break;
-                        }
-
-                        // 入力チェック
-                        IList<ErrorInfo> lstError = InputValidation.inputValidationAll(
-                            doValidateNaked: this.sugatazuDataInfoGrid,
-                            doValidator: this.vmSugatazuSetting,
-                            appConfig: Settings.Default);
-                        if (lstError.Count != 0)
-                        {
-                            foreach (ErrorInfo error in lstError)
-                            {
-                                if (error.doValidateNaked != null)
-                                {
-                                    // （画面項目）エラー発生画面項目のナビゲート
-                                    this.sugatazuDataInfoGrid.ScrollActiveCellIntoView();
-
-                                    Field errorField = this.sugatazuDataInfoGrid.FieldLayouts[0].Fields
-                                        .Where((x) => x.Name == error.errorFieldName).FirstOrDefault();
-
-                                    Record row = null;
-
-                                    foreach (Record record in this.sugatazuDataInfoGrid.Records)
-                                    {
-                                        if (record is DataRecord &&
-                                            (record as DataRecord).DataItem == error.doValidator)
-                                        {
-                                            row = record;
-                                            break;
-                                        }
-                                    }
-
-                                    if (errorField != null && row != null)
-                                    {
-                                        this.sugatazuDataInfoGrid.ExecuteCommand(DataPresenterCommands.CellExit);
-                                        this.sugatazuDataInfoGrid.SetActiveCell(errorField,
-                                            row);
-                                        this.sugatazuDataInfoGrid.ScrollCellIntoView(row, errorField);
-                                    }
-                                }
-                            }
-                            return false;
-                        }
-
-                        // 更新データ セット
-                        this.vmSugatazuSetting.DataInfo.SUGATAZU_SETUMEI = this.bukenMenu.ucSugatazuSetumei.vmSugatazuSetumei.DataInfo.SUGATAZU_SETUMEI;
-
-                        // ベースデータをリセットする
-                        this.vmSugatazuSetting.Reset();
-                        this.bukenMenu.setDataPath();
-
-                        ////////////////// 図形名称付け ///////////////////
-                        // カレントページがキャプションページ、展開図ページ、作図ページの場合に図形名称付けメソッド呼び出し
-                        BkenFncUtility.onNamingProcesss(this.bukenMenu.vmBaseSetting.CurrentPageRow.K_no,
-                            this.bukenMenu.vmBaseSetting.getCurrentMenuBuken2SchemeIchikeys());
-
-                        // 施主図マスターデータを登録
-                        await this.vmSugatazuSetting.save(this.vm.SugatazuFilePath, this.vm.XYMarkPath, this.vm.PathCount);
-                        this.bukenMenu.sugatazuPathCount = this.vm.PathCount;
-                        this.bukenMenu.bukenCADToolAdval.SetSugatazuContour(this.vm.SugatazuFilePath, this.vm.XYMarkPath);
-
-                        this.vmSugatazuSetting.execReCalculationSugatazu();
-                        if (!this.vmSugatazuSetting.Modified)
-                        {
-                            Exception exception
-                                = new Exception(KouteiSetteiLogic.createSergeErrorMessage(
-                                    new string[] { MessageShisakuCreateLogic.GetMessageNo("W00100") }, Settings.Default));
-                            SergeException serge = new SergeException(exception, "W00100");
-                            await this.bukenMenu.serverStatusError(serge, this.kinoId);
-                        }
-
-                        // 開発者モードでない場合、画面を閉じる
-                        if (!GlobalDefine.IsDeveloper)
-                        {
-                            this.doCallMenu = false;
-                            this.Close();
-                        }
-
-                        break;
-                    case DinoDefine.CONFIRM_NO:
-                        break;
-                    case DinoDefine.CONFIRM_CANCEL:
-                        return false;
-                }
-            }
-
-            // 開発者モードの場合は物件メニューを「閉じる」動作しない
-            if (GlobalDefine.IsDeveloper)
-            {
-                return true;
-            }
-
-            if (this.bukenMenu == null)
-            {
-                return true;
-            }
-
-            if (this.doCallMenu)
-            {
-                await this.bukenMenu.setBukenBase(false);
-            }
-
-            if (this.bukenMenu.bukenBaseWindow != null)
-            {
-                this.bukenMenu.bukenBaseWindow.Close();
-                this.bukenMenu.bukenBaseWindow = null;
-            }
-            this.bukenMenu.ClosedNotification(this.KinoName, this);
-
-            return true;
+            // 姿図マスタ情報を保存する
+            return await this.writeSugatazuMasterInf();
         }
 
         #endregion
@@ -338,33 +188,10 @@ namespace K_FN_CLIENT.View
         /// <param name="e"></param>
         private async void KXamRibbonWindow_Closing(object sender, CancelEventArgs e)
         {
-            try
+            // 終了通知
+            if (await this.onClosingProcess() == false)
             {
-                // バックグラウンド処理中の場合、画面を閉じない
-                if (this.mainViewModel.IsBusy == true)
-                {
-                    // ビジーインジケーターを非表示とする(Falseに設定し、処理中を解除する)
-                    this.mainViewModel.IsBusy = false;
-                    e.Cancel = true;
-
-                    return;
-                }
-
-                // 終了通知
-                if (await this.onClosingProcess() == false)
-                {
-                    e.Cancel = true;
-                    return;
-                }
-            }
-            catch (Exception ex)
-            {
-                // 異常終了通知
-                if (await this.exceptionProcess(ex) == false)
-                {
-                    e.Cancel = true;
-                    return;
-                }
+                e.Cancel = true;
             }
         }
 
@@ -392,7 +219,7 @@ namespace K_FN_CLIENT.View
         /// <returns></returns>
         private async Task<bool> setBukenBase(bool bukenCall)
         {
-            return await this.bukenMenu.setBukenBase(bukenCall);
+            return await this.InitializeFormData(bukenCall);
         }
 
         #endregion
@@ -405,47 +232,7 @@ namespace K_FN_CLIENT.View
         /// </returns>
         private async Task<bool> readSugatazu()
         {
-            // リボンメニューを初期化します.
-            this.menuSheetBackColor.DataContext = this;
-            this.menuSheetFont.DataContext = this;
-            this.menuSheetMemo.DataContext = this;
-
-            this.vmSugatazuSetting = this.mainViewModelSugatazuMaster.VmSugatazuSetting;
-
-            // 施主図の一覧情報を取得
-            await this.vmSugatazuSetting.SetDataInfoList(
-                this.vm.CurrentBuken2Scheme.BUKEN_NO,
-                this.vm.CurrentBuken2Scheme.SCHEME_NO);
-
-            // 施主図の情報を取得
-            this.vm.CurrentMasterInf = await this.vmSugatazuSetting.GetData(
-                this.vm.CurrentBuken2Scheme.BUKEN_NO,
-                this.vm.CurrentBuken2Scheme.SCHEME_NO,
-                this.vm.CurrentBuken2Scheme.SUGATAZU_NO,
-                this.vm.SelectedDataInfoVersionNo);
-            if (this.vm.CurrentMasterInf == null)
-            {
-                return false;
-            }
-
-            this.vmSugatazuSetting.BunruiInf =
-                this.mainViewModelSugatazuMaster.VmBunruiMappedKamoku;
-
-            this.vmSugatazuSetting.DataInfo = this.vm.CurrentMasterInf.DataInfo;
-
-            bool readFlg = await this.vmSugatazuSetting.SetData(
-                this.vm.CurrentMasterInf.DataInfo.BUKEN_NO,
-                this.vm.CurrentMasterInf.DataInfo.SCHEME_NO,
-                this.vm.CurrentMasterInf.DataInfo.SUGATAZU_NO);
-            if (!readFlg)
-            {
-                // 施主名称データ読込時に異常が発生した場合は処理を中断する
-                return false;
-            }
-
-            this.shoriMode = this.vmSugatazuSetting.SetShoriMode();
-
-            return true;
+            return await this.SugatazuMasterRead();
         }
 
         private void inputMeishoLower_LostFocus(object sender, RoutedEventArgs e)

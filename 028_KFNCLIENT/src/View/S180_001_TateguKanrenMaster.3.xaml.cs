@@ -287,28 +287,6 @@ namespace K_FN_CLIENT.View
             this.Close();
         }
 
-        private async void doSugatazu_Click(object sender, RoutedEventArgs e)
-        {
-            if (!isSugatazuShowing)
-            {
-                if (!vmTateguKanren.IsVisibleSquare())
-                {
-                    SOLREMEX.Utility.KnErrorLogger.NotSupportedSquareMaterialWarningLog();
-                    string msg = KAppResource.GetMessage("K0190");
-                    SrrCreateUtility.Instance().ShowError("KnWarningLogger", msg);
-                    return;
-                }
-                Rect sugatazuRect = new Rect(Rect.Parse(this.View.GetViewUniqueStateValue("SugatazuMaximizeStatus")).Location, new Size(800, 500));
-                kuromonji.Visibility = System.Windows.Visibility.Visible;
-                this.Cursor = System.Windows.Input.Cursors.Wait;
-                isSugatazuShowing = true;
-                Objects.FnCadWriter.KCadRecord cadRecord = vmTateguKanren.Get.TateguModeler.GetMstCadTemplate().ToKCadRecord();
-                byte[] bCad = cadRecord.ToByteArray();
-                Parameter.SetParentWindow(this);
-                await Logic.KCommonLogic.ShowCADAsync(S040_001_CadSokudoInputForm.FCAD_CMD_SHOW_567, bCad, null, false, sugatazuRect.X, sugatazuRect.Y, sugatazuRect.Width, sugatazuRect.Height, this.View);
-            }
-        }
-
         private void sugatazuLoadedNotification()
         {
             if (isSugatazuShowing)
@@ -317,154 +295,11 @@ namespace K_FN_CLIENT.View
             }
         }
 
-        private async void doSwitchGlassTategu_Click(object sender, RoutedEventArgs e)
-        {
-            // ジャンルがＫＳ３か判定。
-            if (UserProfile.Jangl.JanglMei != "KS3")
-            {
-                // H0016 = {0}は{1}では機能しません。
-                SrrCreateUtility.Instance().ShowPurchaseError("H0016", ((MenuItem)sender).Header,
-                    UserProfile.Jangl.JanglMei);
-                return;
-            }
-
-            // 組を選択していない場合、メッセージ表示
-            if (tateguDataInfoGrid.SelectedItems.Records.Count == 0)
-            {
-                SrrCreateUtility.Instance().ShowError("H0008");
-                return;
-            }
-
-            DataRecord firstRecord = tateguDataInfoGrid.SelectedItems.Records[0] as DataRecord;
-            UdtMstTateguKanrenInf firstUdtKanren = firstRecord.DataItem as UdtMstTateguKanrenInf;
-
-            // 組を選択していない場合、メッセージ表示
-            if (firstUdtKanren == null)
-            {
-                SrrCreateUtility.Instance().ShowError("H0008");
-                return;
-            }
-
-            // 複数選択している場合
-            if (tateguDataInfoGrid.SelectedItems.Records.Count > 1)
-            {
-                DataRecord lastRecord = tateguDataInfoGrid.SelectedItems.Records[tateguDataInfoGrid.SelectedItems.Records.Count - 1] as DataRecord;
-                if (firstRecord.Index + tateguDataInfoGrid.SelectedItems.Records.Count - 1 != lastRecord.Index)
-                {
-                    SrrCreateUtility.Instance().ShowError("K0144");
-                    return;
-                }
-
-                foreach (var record in tateguDataInfoGrid.SelectedItems.Records)
-                {
-                    DataRecord dataRecord = record as DataRecord;
-                    UdtMstTateguKanrenInf udt = dataRecord.DataItem as UdtMstTateguKanrenInf;
-                    if (udt.ZAIRYO_KBN != firstUdtKanren.ZAIRYO_KBN)
-                    {
-                        SrrCreateUtility.Instance().ShowError("K0144");
-                        return;
-                    }
-                }
-            }
-
-            // ガラスフラグを切り替える部材の組を取得
-            List<UdtMstTateguKanrenInf> swGlsTategus = new List<UdtMstTateguKanrenInf>();
-
-            // 選択したレコード位置から取得
-            for (int i = firstRecord.Index; i < tateguDataInfoGrid.Records.Count; i++)
-            {
-                DataRecord tmpRecord = (tateguDataInfoGrid.Records[i] as DataRecord);
-                if (tmpRecord is Infragistics.Windows.DataPresenter.DataRecord)
-                {
-                    // 組データを取得
-                    UdtMstTateguKanrenInf tateguKanrenInf = (tateguDataInfoGrid.Records[i] as DataRecord).DataItem as UdtMstTateguKanrenInf;
-
-                    // 取得した組のガラス区分が選択した材料でない場合、ループ
-                    if (tateguKanrenInf.ZAIRYO_KBN != firstUdtKanren.ZAIRYO_KBN)
-                    {
-                        continue;
-                    }
-
-                    // ガラスフラグを切り替える部材の組リストに格納
-                    swGlsTategus.Add(tateguKanrenInf);
-                }
-            }
-
-            // 確認メッセージ表示
-            // S0237 = ガラス部材として登録している組を ガラスの無い部材に 変更しますか？
-            // W0270 = ガラスの無い部材として登録している組を ガラス部材に 変更しますか？
-            if (!await SrrCreateUtility.Instance().ShowQuestionAsync(firstUdtKanren.GLASS_FLG == 1 ? "W0270" : "S0237"))
-            {
-                // 処理中止
-                return;
-            }
-
-
-            // 切り替え対象からガラス部材と同名称の組み合わせを取得
-            IList<VmTateguKanren> vmTateguKanrenList = TateguLandaniaModeler.ConvertToVmTateguKanren(swGlsTategus.Select(x => new RecTmpLocalVTategukanren(x)).ToList());
-
-            IList<string> sameNameBigTateGlsList1 = null;
-            IList<string> sameNameBigTateGlsList2 = null;
-            if (!TateguLandaniaModeler.IsSameNameGlassTategu(vmTateguKanrenList, out sameNameBigTateGlsList1, out sameNameBigTateGlsList2))
-            {
-                // 処理中止
-                return;
-            }
-
-            // 切り替え。取得した組情報のガラスフラグをリバース
-            for (int i = 0; i < swGlsTategus.Count; i++)
-            {
-                swGlsTategus[i].GLASS_FLG = ((swGlsTategus[i].GLASS_FLG == 1) ? 2 : 1);
-            }
-
-            // 切り替えたので、再描写
-            tateguDataInfoGrid.DataSource = null;
-            tateguDataInfoGrid.DataSource = vmTateguKanren.Get.TateguLandaniaModeler.ConvertToVmTateguKanren(vmTateguKanren.Get.TateguLandaniaModeler.KanrenInf.Select(x => new RecTmpLocalVTategukanren(x)).ToList());
-        }
-
-        private async void naigaiKbnSelect_SelectionChanged(object sender, SelectionChangedEventArgs e)
-        {
-            if (naigaiKbnSelect_IsDeciding) return;
-            try
-            {
-                naigaiKbnSelect_IsDeciding = true;
-                string key = naigaiKbnSelect.SelectedValue as string;
-                if (key == null) return;
-                string targetTanpinKbn = key.Substring(0, key.IndexOf("_"));
-                string lastTanpinKbn = key.Substring(key.IndexOf("_") + 1);
-                if (lastTanpinKbn == "ALL")
-                {
-                    // S0222 = 排他中の部材を強制解除して糸属性構成を編集しますか？
-                    if (!await SrrCreateUtility.Instance().ShowQuestionAsync("S0222"))
-                    {
-                        return;
-                    }
-                }
-                else if (lastTanpinKbn != targetTanpinKbn)
-                {
-                    // S0221 = 他で排他中の部材を強制解除して編集状態に切り替えますか？
-                    if (!await SrrCreateUtility.Instance().ShowQuestionAsync("S0221"))
-                    {
-                        return;
-                    }
-                }
-                if (!vmTateguKanren.ChangeTanpinKbn(targetTanpinKbn))
-                {
-                    return;
-                }
-            }
-            finally
-            {
-                naigaiKbnSelect_IsDeciding = false;
-            }
-        }
-
         private bool naigaiKbnSelect_IsDeciding { get; set; }
 
         private async void kamokuSelect_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             if (kamokuSelect_IsDeciding) return;
-            if (kamokuSelect.IgnoreSelectionChanged) return;
             try
             {
                 kamokuSelect_IsDeciding = true;
@@ -483,7 +318,7 @@ namespace K_FN_CLIENT.View
             {
                 kamokuSelect_IsDeciding = true;
                 int? code = decodeInputCode(kamokuSelect);
-                if (vmTateguKanren.KamokuCode == code) return;
+                if (this.hontaiKamokuCode == code) return;
                 await onDecidedKamokuCode(false);
             }
             finally
@@ -497,72 +332,18 @@ namespace K_FN_CLIENT.View
         private async Task onDecidedKamokuCode(bool bySelectionChanged)
         {
             int? code = decodeInputCode(kamokuSelect);
-            if (!bySelectionChanged)
+            if (!bySelectionChanged && code == null) return;
+            if (this.hontaiKamokuCode == code) return;
+
+            //データベースから型関連情報を取得
+            if (await this.writeAndReadTateguKanrenInf(this.glassFlag, this.naigaiKubun, code, this.hontaiShukeiCode, this.tateguKeijoType, this.habakiKetsujoFlag))
             {
-                if (code == null) return;
-                var kamokuExist = vmTateguKanren.KamokuNameList.Where(x => x.KAMOKU_CD_KBN == code).FirstOrDefault();
-                if (kamokuExist == null)
-                {
-                    // H0098 指定のコードは登録されていません。
-                    SrrCreateUtility.Instance().HasErrorAndDo("H0098", (result) =>
-                    {
-                        kamokuSelect.Focus();
-                    });
-                    kamokuSelect_ResetSelection(vmTateguKanren.KamokuCode);
-                    return;
-                }
-            }
-            if (vmTateguKanren.KamokuCode == code)
-            {
+                this.hontaiKamokuCode = code;
                 return;
             }
-            // S0209 = 科目コード変更時に先頭３桁から始まり15桁かつ計33桁である
-            //         鋼板名称のデータには科目コードがXX付与されます。よろしいですか？
-            Action func = delegate ()
-            {
-                foreach (var item in vmTateguKanren.KanrenInf)
-                {
-                    if (!isTateguDataInfoInputTarget(item)) continue;
-                    if (item.TATEGU_KBN == (int)BuzaiKbn.鋼板
-                        && item.SHIAGE_NM_CD_KBN_KAMOKU == 0
-                        && item.SHIAGE_NM_JODAN.Length >= 15
-                        && (item.SHIAGE_NM_JODAN + item.SHIAGE_NM_GEDAN).Length == 33)
-                    {
-                        item.SHIAGE_NM_CD_KBN_KAMOKU = vmTateguKanren.KamokuCode;
-                    }
-                    if (item.TATEGU_KBN == (int)BuzaiKbn.鋼板
-                        && item.KIKAKU_NM_CD_KBN_KAMOKU == 0
-                        && item.KIKAKU_NM_JODAN.Length >= 15
-                        && (item.KIKAKU_NM_JODAN + item.KIKAKU_NM_GEDAN).Length == 33)
-                    {
-                        item.KIKAKU_NM_CD_KBN_KAMOKU = vmTateguKanren.KamokuCode;
-                    }
-                }
-            };
-            this.vmTateguKanren.SetPropertyValue(VmTateguKanren.KAMOKU_CODE_PROPERTY, code);
-            if (vmTateguKanren.KamokuNameList.Where(x => x.KAMOKU_CD_KBN == code).Any())
-            {
-                if (vmTateguKanren.HasChangedItem())
-                {
-                    // S0209 = 科目コード変更時に先頭３桁から始まり15桁かつ計33桁である
-                    //         鋼板名称のデータには科目コードがXX付与されます。よろしいですか？
-                    await SrrCreateUtility.Instance().ShowQuestionAsync("S0209", (result) =>
-                    {
-                        if (result)
-                        {
-                            func();
-                        }
-                        else
-                        {
-                            kamokuSelect_ResetSelection(vmTateguKanren.KamokuCode);
-                        }
-                    });
-                }
-                else
-                {
-                    func();
-                }
-            }
+
+            //取得出来なかった場合元に戻す
+            kamokuSelect_ResetSelection(this.hontaiKamokuCode);
         }
 
         private void kamokuSelect_ResetSelection(int? kamokuCode)
@@ -575,7 +356,6 @@ namespace K_FN_CLIENT.View
         private async void shukeiSelect_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             if (shukeiSelect_IsDeciding) return;
-            if (shukeiSelect.IgnoreSelectionChanged) return;
             try
             {
                 shukeiSelect_IsDeciding = true;
@@ -594,7 +374,7 @@ namespace K_FN_CLIENT.View
             {
                 shukeiSelect_IsDeciding = true;
                 int? code = decodeInputCode(shukeiSelect);
-                if (vmTateguKanren.ShukeiCode == code) return;
+                if (this.hontaiShukeiCode == code) return;
                 await onDecidedShukeiCode(false);
 
             }
@@ -609,96 +389,18 @@ namespace K_FN_CLIENT.View
         private async Task onDecidedShukeiCode(bool bySelectionChanged)
         {
             int? code = decodeInputCode(shukeiSelect);
-            if (!bySelectionChanged)
+            if (!bySelectionChanged && code == null) return;
+            if (this.hontaiShukeiCode == code) return;
+
+            //データベースから型関連情報を取得
+            if (await this.writeAndReadTateguKanrenInf(this.glassFlag, this.naigaiKubun, this.hontaiKamokuCode, code, this.tateguKeijoType, this.habakiKetsujoFlag))
             {
-                if (code == null) return;
-                var shukeiExist = vmTateguKanren.ShukeiNameList.Where(x => x.SHUKEI_CD_KBN == code).FirstOrDefault();
-                if (shukeiExist == null)
-                {
-                    // H0098 指定のコードは登録されていません。
-                    SrrCreateUtility.Instance().HasErrorAndDo("H0098", (result) =>
-                    {
-                        shukeiSelect.Focus();
-                    });
-                    shukeiSelect_ResetSelection(vmTateguKanren.ShukeiCode);
-                    return;
-                }
-            }
-            if (vmTateguKanren.ShukeiCode == code)
-            {
+                this.hontaiShukeiCode = code;
                 return;
             }
-            // S0210 = 集計コード変更時に科目名称が【集計】から始まる
-            //         データには新しい集計コードが付与されます。よろしいですか？
-            Action func = delegate ()
-            {
-                foreach (var item in vmTateguKanren.KanrenInf)
-                {
-                    if (!isTateguDataInfoInputTarget(item)) continue;
-                    string SHUKEI = "集計";
-                    if (item.TATEGU_KBN == (int)BuzaiKbn.鋼板
-                        && item.SHIAGE_NM_CD_KBN_KAMOKU == 0)
-                    {
-                        if (item.SHIAGE_NM_JODAN.Length >= 8)
-                        {
-                            if (item.SHIAGE_NM_JODAN.IndexOf(SHUKEI) == 0)
-                            {
-                                item.SHIAGE_NM_CD_KBN_KAMOKU = vmTateguKanren.ShukeiCode;
-                            }
-                        }
-                        if (item.SHIAGE_NM_JODAN.Length >= 5
-                            && (item.SHIAGE_NM_JODAN + item.SHIAGE_NM_GEDAN).Length >= 8)
-                        {
-                            if ((item.SHIAGE_NM_JODAN + item.SHIAGE_NM_GEDAN).IndexOf(SHUKEI) == 1)
-                            {
-                                item.SHIAGE_NM_CD_KBN_KAMOKU = vmTateguKanren.ShukeiCode;
-                            }
-                        }
-                    }
-                    if (item.TATEGU_KBN == (int)BuzaiKbn.鋼板
-                        && item.KIKAKU_NM_CD_KBN_KAMOKU == 0)
-                    {
-                        if (item.KIKAKU_NM_JODAN.Length >= 8)
-                        {
-                            if (item.KIKAKU_NM_JODAN.IndexOf(SHUKEI) == 0)
-                            {
-                                item.KIKAKU_NM_CD_KBN_KAMOKU = vmTateguKanren.ShukeiCode;
-                            }
-                        }
-                        if (item.KIKAKU_NM_JODAN.Length >= 5
-                            && (item.KIKAKU_NM_JODAN + item.KIKAKU_NM_GEDAN).Length >= 8)
-                        {
-                            if ((item.KIKAKU_NM_JODAN + item.KIKAKU_NM_GEDAN).IndexOf(SHUKEI) == 1)
-                            {
-                                item.KIKAKU_NM_CD_KBN_KAMOKU = vmTateguKanren.ShukeiCode;
-                            }
-                        }
-                    }
-                }
-            };
-            this.vmTateguKanren.SetPropertyValue(VmTateguKanren.SHUKEI_CODE_PROPERTY, code);
-            if (vmTateguKanren.ShukeiNameList.Where(x => x.SHUKEI_CD_KBN == code).Any())
-            {
-                if (vmTateguKanren.HasChangedItem())
-                {
-                    // S0210 = 集計コード変更時に科目名称が【集計】から始まる項目がある場合
-                    await SrrCreateUtility.Instance().ShowQuestionAsync("S0210", (result) =>
-                    {
-                        if (result)
-                        {
-                            func();
-                        }
-                        else
-                        {
-                            shukeiSelect_ResetSelection(vmTateguKanren.ShukeiCode);
-                        }
-                    });
-                }
-                else
-                {
-                    func();
-                }
-            }
+
+            //取得出来なかった場合元に戻す
+            shukeiSelect_ResetSelection(this.hontaiShukeiCode);
         }
 
         private void shukeiSelect_ResetSelection(int? shukeiCode)
@@ -717,39 +419,6 @@ namespace K_FN_CLIENT.View
             return null;
         }
 
-        private async void keijoList_SelectionChanged(object sender, SelectionChangedEventArgs e)
-        {
-            if (keijoList_IsDeciding) return;
-            try
-            {
-                keijoList_IsDeciding = true;
-                int? keijoKbn = keijoList.SelectedValue as int?;
-
-                var tateguLandaniaModeler = vmTateguKanren.TateguLandaniaModeler;
-                if (keijoKbn == tateguLandaniaModeler.TateguKanrenConfig.KeijoKbn)
-                {
-                    return;
-                }
-
-                if (vmTateguKanren.HasChangedItem())
-                {
-                    // S0206 = 形状を変更するとデータがクリアされますが良いですか？
-                    if (!await SrrCreateUtility.Instance().ShowQuestionAsync("S0206"))
-                    {
-                        // 「いいえ」なら選択状態をもとに戻し、処理終了
-                        keijoList.SelectedValue = tateguLandaniaModeler.TateguKanrenConfig.KeijoKbn;
-                        return;
-                    }
-                }
-
-                _ = tateguLandaniaModeler.SetKeijoKbn(keijoKbn);
-            }
-            finally
-            {
-                keijoList_IsDeciding = false;
-            }
-        }
-
         private bool keijoList_IsDeciding { get; set; }
 
 
@@ -758,47 +427,10 @@ namespace K_FN_CLIENT.View
 
         private async void KXamRibbonWindow_Closing(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            if (vmTateguKanren.HasChangedItem() && !vmTateguKanren.ChangingData)
+            // ウインドウを閉じる前の処理（型関連情報の登録・排他解除）
+            if (!await this.onWindowClosing())
             {
-                // S0077 （新規入力時）入力中のデータがあります。保存しますか？
-                // S0017 （更新時）入力中のデータがあります。保存しますか？
-                await SrrCreateUtility.Instance().ShowSaveConfirmDialogAsync(async (result) =>
-                {
-                    if (result == MessageBoxResult.Yes)
-                    {
-                        if (!await vmTateguKanren.DoSave())
-                        {
-                            e.Cancel = true;
-                        }
-                    }
-                    else if (result == MessageBoxResult.No)
-                    {
-                        // 続行
-                        await SrrCreateUtility.Instance().AddCompanionTaskAsync(this, () =>
-                        {
-                            vmTateguKanren = null;
-                            tateguDataInfoGrid.DataSource = null;
-                        });
-                    }
-                    else
-                    {
-                        e.Cancel = true;
-                    }
-                });
-
-                // S0196 = 面材選択メニューを選択し直さないと再度排他されませんので、ご注意ください
-                if (!vmTateguKanren.Tan && !e.Cancel)
-                {
-                    SrrCreateUtility.Instance().ShowWarning("S0196");
-                }
-            }
-            else
-            {
-                await SrrCreateUtility.Instance().AddCompanionTaskAsync(this, () =>
-                {
-                    vmTateguKanren = null;
-                    tateguDataInfoGrid.DataSource = null;
-                });
+                e.Cancel = true;
             }
         }
     }

@@ -294,11 +294,11 @@ namespace K_FN_CLIENT.View
         /// <summary>現在編集対象のセルに対応するマスタ種別を返す</summary>
         private FnCommonConstant.MASTER_SHUBETSU queryMasterShubetsu()
         {
-            if (this.kamokuSelect.IsInEditing)
+            if (this.kamokuSelect.IsKeyboardFocusWithin)
             {
                 return FnCommonConstant.MASTER_SHUBETSU.Kamoku;
             }
-            else if (this.shukeiSelect.IsInEditing)
+            else if (this.shukeiSelect.IsKeyboardFocusWithin)
             {
                 return FnCommonConstant.MASTER_SHUBETSU.Shukei;
             }

@@ -93,7 +93,7 @@ namespace K_FN_CLIENT.View
 
             // 内外区分
             naigaiKbnSelect.SelectedItem = vmTateguKanren.HanyoNaigaiKbnInf.Where(x => x.HANYO_MEISHO_KBN == naigaiKubun).FirstOrDefault();
-            this.naigaiKbnSelect.SelectionChanged += this.naigaiKbnSelect_SelectionChanged;
+            this.naigaiKbnSelect.SelectionChanged += this.hanyoNaigaiKbnSelect_SelectionChange;
 
             // 幅木欠除
             habakiKetsujo.SelectedItem = vmTateguKanren.HabakiKetsujo.Where(x => x.Code == habakiKetsujoFlag).FirstOrDefault();
@@ -109,7 +109,7 @@ namespace K_FN_CLIENT.View
 
             // 建具形状
             keijoList.SelectedItem = vmTateguKanren.TateguPattern.Where(x => x.Code == tateguKeijoType).FirstOrDefault();
-            this.keijoList.SelectionChanged += this.keijoList_SelectionChanged;
+            this.keijoList.SelectionChanged += this.tateguKeijo_SelectionChanged;
         }
 
         #endregion "Initialize"

@@ -240,34 +240,10 @@ namespace K_FN_CLIENT.View
             this.doProcessWhenDisplayed();
         }
 
-        private async void CompareMaster_Executed(object sender, ExecutedRoutedEventArgs e)
+        private void CompareMaster_Executed(object sender, ExecutedRoutedEventArgs e)
         {
-            int? selectingItemNum = null;
-
-            var masterRecord = tateguDataInfoGrid.QueryActiveRecord();
-            if (masterRecord != null)
-            {
-                if (masterRecord is DataRecord)
-                {
-                    var udtDataItem = (DataRecord)masterRecord;
-                    if (this.tateguKeijoType == (int)TATEGU_KEIJO_TYPE.MAWARI)
-                    {
-                        selectingItemNum = int.Parse(udtDataItem.DataItem + "");
-                    }
-                    else
-                    {
-                        selectingItemNum = int.Parse(udtDataItem.Cells[2].Value + "");
-                    }
-                }
-            }
-
-            this.sugatazuMaster = await S170_001_SugatazuMaster.Execute(this, selectingItemNum, MODORU_KBN.TATEGU_KANREN_MASTER);
-            this.Visibility = Visibility.Hidden;
-            if (this.sugatazuMaster.ShowDialog() == false)
-            {
-                this.Visibility = Visibility.Visible;
-                this.SetActive();
-            }
+            // 参照マスタの表示要求
+            this.sugatazuMasterShowRequest();
         }
 
         #region パブリック関数

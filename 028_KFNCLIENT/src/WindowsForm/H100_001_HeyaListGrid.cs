@@ -1769,7 +1769,7 @@ namespace K_FN_CLIENT.WindowsForm
         /// 先頭行の最初の移動可能なセルを取得します。
         /// </summary>
         /// <returns>先頭行の最初の移動可能なセル</returns>
-        private GrapeCity.Win.MultiRow.Cell getheyaListGridFirstCell()
+        internal GrapeCity.Win.MultiRow.Cell getheyaListGridFirstCell()
         {
             return this.getheyaListGridSidesCell(0, true);
 
@@ -1903,7 +1903,7 @@ namespace K_FN_CLIENT.WindowsForm
         /// 部屋一覧の指定のセルを編集中にします
         /// </summary>
         /// <param name="cell">格子のセル</param>
-        private void setNewHeyaListActiveCell(GrapeCity.Win.MultiRow.Cell cell)
+        internal void setNewHeyaListActiveCell(GrapeCity.Win.MultiRow.Cell cell)
         {
             
             // 次のセルの取得に失敗した場合は処理しない

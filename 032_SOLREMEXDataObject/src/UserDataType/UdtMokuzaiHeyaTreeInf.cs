@@ -113,5 +113,95 @@ namespace SOLREMEX.DataObject.UserDataType
                 }
             }
         }
+
+        private int? _MOKUZAI_HEYA_NO;
+        [DataMember]
+        public int? MOKUZAI_HEYA_NO
+        {
+            get { return _MOKUZAI_HEYA_NO; }
+            set
+            {
+                if (!Equals(_MOKUZAI_HEYA_NO, value))
+                {
+                    _MOKUZAI_HEYA_NO = value;
+                    OnPropertyChanged("MOKUZAI_HEYA_NO");
+                }
+            }
+        }
+
+        private int? _HEYA_NO;
+        [DataMember]
+        public int? HEYA_NO
+        {
+            get { return _HEYA_NO; }
+            set
+            {
+                if (!Equals(_HEYA_NO, value))
+                {
+                    _HEYA_NO = value;
+                    OnPropertyChanged("HEYA_NO");
+                }
+            }
+        }
+
+        private int? _SHIAGE_KBN;
+        [DataMember]
+        public int? SHIAGE_KBN
+        {
+            get { return _SHIAGE_KBN; }
+            set
+            {
+                if (!Equals(_SHIAGE_KBN, value))
+                {
+                    _SHIAGE_KBN = value;
+                    OnPropertyChanged("SHIAGE_KBN");
+                }
+            }
+        }
+
+        private string _BRIMENIX_CD_S;
+        [DataMember]
+        public string BRIMENIX_CD_S
+        {
+            get { return _BRIMENIX_CD_S; }
+            set
+            {
+                if (!Equals(_BRIMENIX_CD_S, value))
+                {
+                    _BRIMENIX_CD_S = value;
+                    OnPropertyChanged("BRIMENIX_CD_S");
+                }
+            }
+        }
+
+        private string _BRIMENIX_CD_E;
+        [DataMember]
+        public string BRIMENIX_CD_E
+        {
+            get { return _BRIMENIX_CD_E; }
+            set
+            {
+                if (!Equals(_BRIMENIX_CD_E, value))
+                {
+                    _BRIMENIX_CD_E = value;
+                    OnPropertyChanged("BRIMENIX_CD_E");
+                }
+            }
+        }
+
+        private string _HEYA_NM;
+        [DataMember]
+        public string HEYA_NM
+        {
+            get { return _HEYA_NM; }
+            set
+            {
+                if (!Equals(_HEYA_NM, value))
+                {
+                    _HEYA_NM = value;
+                    OnPropertyChanged("HEYA_NM");
+                }
+            }
+        }
     }
 }

@@ -99,6 +99,24 @@ namespace SOLREMEX.DataObject.UserDataType
             }
         }
 
+        private int? _KARI_SUGATAZU_MAWARI_NO;
+        /// <summary>
+        /// 仮姿図回り番号（登録前の回り情報との対応付けに使用）
+        /// </summary>
+        [DataMember]
+        public int? KARI_SUGATAZU_MAWARI_NO
+        {
+            get { return _KARI_SUGATAZU_MAWARI_NO; }
+            set
+            {
+                if (!Equals(_KARI_SUGATAZU_MAWARI_NO, value))
+                {
+                    _KARI_SUGATAZU_MAWARI_NO = value;
+                    OnPropertyChanged("KARI_SUGATAZU_MAWARI_NO");
+                }
+            }
+        }
+
         private string _SIZE_SHUBETSU;
         [DataMember]
         public string SIZE_SHUBETSU

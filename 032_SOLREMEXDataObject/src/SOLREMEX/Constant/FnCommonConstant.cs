@@ -1172,6 +1172,8 @@ namespace SOLREMEX.Constant
             部屋タイプ名称 = 173,
             部屋名称 = 174,
             集計表示名称 = 175,
+            /// <summary>メニューバーから表示要求されたマスタ</summary>
+            MENUBA = 176,
         }
 
         /// <summary>MEISHO_MASTER_HANYO_MEISHO_KBN_VAL</summary>

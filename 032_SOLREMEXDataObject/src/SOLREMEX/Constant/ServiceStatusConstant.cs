@@ -1412,6 +1412,13 @@ namespace SOLREMEX.Constant
             OK = 0,
         }
 
+        /// <summary>R550_BUKEN_TAKING の処理結果(x-status)</summary>
+        public enum R550_BUKEN_TAKING
+        {
+            SUCCESS = 0,
+            NG = 1,
+        }
+
         /// <summary>R560_MASTER_TAKING の処理結果(x-status)</summary>
         public enum R560_MASTER_TAKING
         {
