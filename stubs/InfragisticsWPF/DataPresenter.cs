@@ -164,6 +164,8 @@ namespace Infragistics.Windows.DataPresenter
         public bool? AllowEdit { get { return this.Settings.AllowEdit; } set { this.Settings.AllowEdit = value; } }
         /// <summary>Style of this field's cell editors (Settings.EditorStyle).</summary>
         public Style EditorStyle { get { return this.Settings.EditorStyle; } set { this.Settings.EditorStyle = value; } }
+        /// <summary>Style of this field's cell value presenters (Settings.CellValuePresenterStyle).</summary>
+        public Style CellValuePresenterStyle { get { return this.Settings.CellValuePresenterStyle; } set { this.Settings.CellValuePresenterStyle = value; } }
         public bool IsReadOnly { get { return this.AllowEdit == false; } set { this.AllowEdit = !value; } }
         public bool IsEnabled { get; set; } = true;
         public bool IsTabStop { get; set; } = true;

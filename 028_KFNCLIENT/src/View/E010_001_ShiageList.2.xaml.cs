@@ -432,17 +432,12 @@ namespace K_FN_CLIENT.View
         public static async Task<bool?> Execute(FnCommonConstant.CALL_KBN callKbn, C010_001_ProcessMenu processMenu, WsBuibestuShiageListParam buibestuShiageListParam)
         {
             E010_001_ShiageList window = new E010_001_ShiageList();
-            int buiCd = 0;
+            int buiCd = buibestuShiageListParam.BuiCdKbn ?? 0;
             int shiageCd = 0;
-            if (buibestuShiageListParam.ParamBuiCdRange != null
-            && !string.IsNullOrWhiteSpace(buibestuShiageListParam.ParamBuiCdRange))
+            if (buibestuShiageListParam.ShiageCd != null
+            && !string.IsNullOrWhiteSpace(buibestuShiageListParam.ShiageCd))
             {
-                int.TryParse(buibestuShiageListParam.ParamBuiCdRange.Split(',')[0], out buiCd);
-            }
-            if (buibestuShiageListParam.ParamShiageCd != null
-            && !string.IsNullOrWhiteSpace(buibestuShiageListParam.ParamShiageCd))
-            {
-                int.TryParse(buibestuShiageListParam.ParamShiageCd, out shiageCd);
+                int.TryParse(buibestuShiageListParam.ShiageCd, out shiageCd);
             }
 
             //パラメータセット
@@ -451,16 +446,13 @@ namespace K_FN_CLIENT.View
             window.paramShiageCd = shiageCd.ToString();
             window.paramParent = null;
             window.paramProcessMenu = processMenu;
-            window.paramOtherConnection = processMenu.queryBukenBase;
+            window.paramOtherConnection = buibestuShiageListParam;
             window.paramBuibestuShiageListParam = buibestuShiageListParam;
-            window.QueryBukenBase = window.paramProcessMenu.queryBukenBase;
+            window.QueryBukenBase = buibestuShiageListParam;
 
             window.initialStartupFlg = false;      //初期起動フラグ
             if (await window.commonExecute(window))
             {
-                //進捗状況表示の非表示処理
-                window.paramProcessMenu.common.ProgressBarStatus(false);
-
                 bool result = false;
                 //名前を付けて保存処理呼出
                 window.btnShiageSaveAs_Click(null, null);

@@ -362,19 +362,19 @@ namespace K_FN_CLIENT.View
                 // active cell.
                 case MOVE_CELL_KEY_ASSIGN.LEFT:
                     e.Handled = true;
-                    shiageListGrid.ActiveCell.NavigateTo(NavigationAction.PreviousCell);
+                    shiageListGrid.ExecuteCommand(DataPresenterCommands.CellLeft);
                     break;
                 case MOVE_CELL_KEY_ASSIGN.RIGHT:
                     e.Handled = true;
-                    shiageListGrid.ActiveCell.NavigateTo(NavigationAction.NextCell);
+                    shiageListGrid.ExecuteCommand(DataPresenterCommands.CellRight);
                     break;
                 case MOVE_CELL_KEY_ASSIGN.ROW_TOP:
                     e.Handled = true;
-                    shiageListGrid.ActiveCell.NavigateTo(NavigationAction.FirstCellInRow);
+                    shiageListGrid.ExecuteCommand(DataPresenterCommands.CellFirstInRecord);
                     break;
                 case MOVE_CELL_KEY_ASSIGN.ROW_END:
                     e.Handled = true;
-                    shiageListGrid.ActiveCell.NavigateTo(NavigationAction.LastCellInRow);
+                    shiageListGrid.ExecuteCommand(DataPresenterCommands.CellLastInRecord);
                     break;
                 case MOVE_CELL_KEY_ASSIGN.GRID_TOP:
                     e.Handled = true;

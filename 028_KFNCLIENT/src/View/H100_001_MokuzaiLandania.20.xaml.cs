@@ -147,10 +147,10 @@ namespace K_FN_CLIENT.View
 
 						foreach (var pasteHeya in pasteHeyaData.HeyaInf)
 						{
-							if (pasteHeya.UPDATE_CD != UpdateKubunConst.I) continue;
+							if (pasteHeya.UPDATE_CD != "I") continue;
 							foreach (var pasteHontai in pasteHeyaData.HontaiList)
 							{
-								pasteHontai.UPDATE_CD = UpdateKubunConst.I;
+								pasteHontai.UPDATE_CD = "I";
 								pasteHontai.KARI_MOKUZAI_HEYA_NO = pasteHeya.KARI_MOKUZAI_HEYA_NO;
 								pasteHontai.GYO_NO = null;
 
@@ -159,7 +159,7 @@ namespace K_FN_CLIENT.View
 
 							foreach (var pasteKikaku in pasteHeyaData.KikakuList)
 							{
-								pasteKikaku.UPDATE_CD = UpdateKubunConst.I;
+								pasteKikaku.UPDATE_CD = "I";
 								pasteKikaku.KARI_MOKUZAI_HEYA_NO = pasteHeya.KARI_MOKUZAI_HEYA_NO;
 							}
 							((List<UdtMokuzaiHontaiKikakuInf>)queryData.KikakuList).AddRange(pasteHeyaData.KikakuList);
@@ -167,7 +167,7 @@ namespace K_FN_CLIENT.View
 
 							foreach (var pasteToso in pasteHeyaData.TosoList)
 							{
-								pasteToso.UPDATE_CD = UpdateKubunConst.I;
+								pasteToso.UPDATE_CD = "I";
 								pasteToso.KARI_MOKUZAI_HEYA_NO = pasteHeya.KARI_MOKUZAI_HEYA_NO;
 								pasteToso.GYO_NO = null;
 
@@ -176,7 +176,7 @@ namespace K_FN_CLIENT.View
 
 							foreach (var pasteTosoKikaku in pasteHeyaData.TosoKiKakuList)
 							{
-								pasteTosoKikaku.UPDATE_CD = UpdateKubunConst.I;
+								pasteTosoKikaku.UPDATE_CD = "I";
 								pasteTosoKikaku.KARI_MOKUZAI_HEYA_NO = pasteHeya.KARI_MOKUZAI_HEYA_NO;
 							}
 							((List<UdtMokuzaiTosoKikakuInf>)queryData.TosoKiKakuList).AddRange(pasteHeyaData.TosoKiKakuList);

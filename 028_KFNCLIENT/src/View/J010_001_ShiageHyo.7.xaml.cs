@@ -154,7 +154,7 @@ namespace K_FN_CLIENT.View
                 }
             }
             var shuyakuRemoveData = vmShiageHyo.BuiFilterList.Where(x => shuyakuCodeList.Contains(
-               x.HANYO_CD != null ? (Int32?)Convert.ToInt32(x.HANYO_CD.TrimStart('0')) : null)).ToList();
+               x.HANYO_MEISHO_KBN)).ToList();
 
             foreach (UdtMstHanyoNmInf view in shuyakuRemoveData)
             {

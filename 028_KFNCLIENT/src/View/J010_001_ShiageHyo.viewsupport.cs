@@ -43,5 +43,33 @@ namespace K_FN_CLIENT.View
             }
             return null;
         }
+
+        /// <summary>
+        /// 室リストグリッドの最初の動的列（仕上チェック列）の位置（＝定義済み列の数）
+        /// </summary>
+        private int firstDynaIndex
+        {
+            get { return this.heyaListGridConstDefinedFields.Count; }
+        }
+
+        /// <summary>
+        /// 室リストグリッドの選択セル変更時、仕上リストの選択行を連動させる
+        /// </summary>
+        private void heyaListGrid_CellChanged(object sender, System.EventArgs e)
+        {
+            DataGridColumn column = this.heyaListGrid.CurrentCell.Column;
+            if (column == null)
+            {
+                return;
+            }
+
+            // 仕上チェック列は仕上リストの行と同じ順に並ぶ
+            int index = column.DisplayIndex - this.firstDynaIndex;
+            if (index < 0 || index >= this.shiageListGrid.MultiRow.RowCount)
+            {
+                return;
+            }
+            this.shiageListGrid.MultiRow.CurrentCellPosition = new GrapeCity.Win.MultiRow.CellPosition(index, 0);
+        }
     }
 }

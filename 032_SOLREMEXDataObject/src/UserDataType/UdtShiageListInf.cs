@@ -28,6 +28,24 @@ namespace SOLREMEX.DataObject.UserDataType
             } 
         }
 
+        private string _KENGU_CD;
+        /// <summary>
+        /// 建具コード
+        /// </summary>
+        [DataMember()]
+        public string KENGU_CD
+        {
+            get { return _KENGU_CD; }
+            set
+            {
+                if (_KENGU_CD != value)
+                {
+                    _KENGU_CD = value;
+                    OnPropertyChanged("KENGU_CD");
+                }
+            }
+        }
+
         private int? _SHIAGE_LIST_NO;
         /// <summary>
         /// 仕上リストＮＯ
