@@ -615,16 +615,18 @@ namespace K_FN_CLIENT.View
         /// <returns>処理結果(true:成功/false:失敗)</returns>
         private async Task<bool> UpdateBukenDataTime()
         {
-            DateTime currentDateTime = DateTime.Now;
-
-            if (!await T_BUKENUpdateMethod.KetteiCancelProcessExecute())
+            // 物件の更新日時をサーバーで更新する（D010_001 と同じ）
+            var inf = new SOLREMEX.DataObject.WebService.WsCalcInitial
             {
-                return false;
-            }
-
-            //工事データ更新日時を更新
-            this.vmCommon.vmInfo.vmBukenInfo.UPDATE_DATE = currentDateTime;
-            return true;
+                BUKEN_NO = SOLREMEX.DataObject.DObject.DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NO,
+                DBConnection = this.QueryBukenBase.DBConnection,
+                BukenName = this.QueryBukenBase.BukenName
+            };
+            var response = await BRATEFEN.Utility.KHttpClient.Instance.SendAbsoluteRequestAsync<SOLREMEX.DataObject.WebService.WsCalcInitial>(
+                "Z010_BukenKanri.svc/UpdateBukenUpdateDate",
+                inf);
+            string status = BRATEFEN.Utility.ServiceUtility.GetStatus(response);
+            return PRINELIX.Utility.EnumExtensions.ToEnum<ServiceStatusConstant.Z010_BUKEN_UPDATE_DATE>(status) == ServiceStatusConstant.Z010_BUKEN_UPDATE_DATE.GOOD;
         }
 
         #endregion

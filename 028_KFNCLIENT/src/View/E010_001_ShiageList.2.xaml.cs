@@ -429,50 +429,6 @@ namespace K_FN_CLIENT.View
         }
 
 
-        public static async Task<bool?> Execute(FnCommonConstant.CALL_KBN callKbn, C010_001_ProcessMenu processMenu, WsBuibestuShiageListParam buibestuShiageListParam)
-        {
-            E010_001_ShiageList window = new E010_001_ShiageList();
-            int buiCd = buibestuShiageListParam.BuiCdKbn ?? 0;
-            int shiageCd = 0;
-            if (buibestuShiageListParam.ShiageCd != null
-            && !string.IsNullOrWhiteSpace(buibestuShiageListParam.ShiageCd))
-            {
-                int.TryParse(buibestuShiageListParam.ShiageCd, out shiageCd);
-            }
-
-            //パラメータセット
-            window.paramCallKbn = callKbn;
-            window.paramBuiCd = buiCd;
-            window.paramShiageCd = shiageCd.ToString();
-            window.paramParent = null;
-            window.paramProcessMenu = processMenu;
-            window.paramOtherConnection = buibestuShiageListParam;
-            window.paramBuibestuShiageListParam = buibestuShiageListParam;
-            window.QueryBukenBase = buibestuShiageListParam;
-
-            window.initialStartupFlg = false;      //初期起動フラグ
-            if (await window.commonExecute(window))
-            {
-                bool result = false;
-                //名前を付けて保存処理呼出
-                window.btnShiageSaveAs_Click(null, null);
-
-                // キャンセルされて画面が閉じていない時は失敗で判定する
-                if (window.IsLoaded)
-                {
-                    result = false;
-                }
-                else
-                {
-                    result = true;
-                }
-
-                return result;
-            }
-            return null;
-        }
-
-
     }
 }
 #pragma warning restore 1591

@@ -46,7 +46,7 @@ namespace K_FN_CLIENT.View
         /// <param name="processMenu">処理メニュー</param>
         /// <param name="buibestuShiageListParam">施工一覧用のパラメータ</param>
         /// <returns></returns>
-        public static async Task<bool?> Show(FnCommonConstant.CALL_KBN callKbn, C010_001_ProcessMenu processMenu, WsBuibestuShiageListParam buibestuShiageListParam)
+        public static async Task<bool?> Execute(FnCommonConstant.CALL_KBN callKbn, C010_001_ProcessMenu processMenu, WsBuibestuShiageListParam buibestuShiageListParam)
         {
             E010_001_ShiageList w = new E010_001_ShiageList();
 
@@ -128,6 +128,17 @@ namespace K_FN_CLIENT.View
         }
 
         /// <summary>
+        /// 起動失敗時の後処理（画面を閉じる）
+        /// </summary>
+        private async Task failOnExecute()
+        {
+            this.Closing -= this.KXamRibbonWindow_Closing;
+            this.Closed -= this.KXamRibbonWindow_Closed;
+            this.Close();
+            await Task.CompletedTask;
+        }
+
+        /// <summary>
         /// 施工一覧TOP画面(初期化処理)
         /// </summary>
         private async Task<bool> commonExecute(E010_001_ShiageList window)
@@ -138,7 +149,7 @@ namespace K_FN_CLIENT.View
 
             //Gridの列情報を工程版数マスターに合わせて読み取る
 
-            if (! await window.readKoteiHendoData(false))
+            if (! await window.ReadShiageListData(false))
             {
                 await window.failOnExecute();
 

@@ -37,7 +37,7 @@ namespace K_FN_CLIENT.View {
             }
         }
 
-        private async void paramProcessMenu_MeishoMasterRequest(object parameter) {
+        private async void KickCommandMeishoMasterReference_Execute(object parameter) {
             if (paramParent is B010_001_BukenMenu) {
                 //マスタ起動（共通部品連携）
                 ((B010_001_BukenMenu)paramParent).MeishoMasterRequest(FnCommonConstant.MASTER_SHUBETSU.M_SHIAGE, FnCommonConstant.YOBIDASHI_MODE.START, null);
@@ -47,11 +47,11 @@ namespace K_FN_CLIENT.View {
             }
         }
 
-        private async void paramProcessMenu_Refresh(object parameter) {
-            await readKoteiHendoData(true);
+        private async void ReloadMasterDataCommand_Execute(object parameter) {
+            await ReadShiageListData(true);
         }
 
-        private async void paramProcessMenu_RefreshList(object parameter) {
+        private async void MasterOutputCommand_Execute(object parameter) {
             await writeShiageListData();
 
             string title = K_FN_CLIENT.Resource.Display.BTN_SHIAGELIST;

@@ -137,6 +137,30 @@ namespace K_FN_CLIENT.View
         }
 
         /// <summary>
+        /// 名称マスタ参照コマンドの実行可否
+        /// </summary>
+        private bool KickCommandMeishoMasterReference_CanExecute(object parameter)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// 最新名称反映コマンドの実行可否
+        /// </summary>
+        private bool ReloadMasterDataCommand_CanExecute(object parameter)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// マスタ出力コマンドの実行可否
+        /// </summary>
+        private bool MasterOutputCommand_CanExecute(object parameter)
+        {
+            return true;
+        }
+
+        /// <summary>
         /// 表示モード切替コマンドの実行可否
         /// </summary>
         private bool SwitchDisplayModeCommand_CanExecute(object parameter)

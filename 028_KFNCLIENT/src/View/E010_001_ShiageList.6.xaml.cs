@@ -155,17 +155,12 @@ namespace K_FN_CLIENT.View
             vmShiageList.FilterModeFlg = false;
             headerHeight.Height = new GridLength(60);
         }
-        private void listOrder_Checked(object sender, RoutedEventArgs e)
+        private async void listOrder_Checked(object sender, RoutedEventArgs e)
         {
             // Guards the case where the Checked event arrives before vmShiageList is assigned.
             if (vmShiageList == null) { return; }
-            // When setSortItem returns false, the displayed order is left unchanged.
-            if (!setSortItem(vmShiageList.ShiageListGridInf)) { return; }
-            // Sorts the rows currently displayed, filtered or not, by SHIAGE_KBN and then
-            // SHIAGE_CD. OrderBy is stable, so rows equal on both keys keep their previous
-            // relative order. The result is a new collection, so the full set keeps its own order.
-            vmShiageList.ShiageListGridInf = new ObservableCollection<VmShiageListInf>(
-                vmShiageList.ShiageListGridInf.OrderBy(inf => inf.ShiageInf.SHIAGE_KBN).ThenBy(inf => inf.ShiageInf.SHIAGE_CD));
+            // 並び順（コード・名称・場所）は仕上リスト再表示でラジオボタンの状態から並べ替える
+            await this.ReloadShiageList(null);
         }
         /// <summary>
         /// Enters transfer mode only after the inputs in shiageTransferGroup pass relational
@@ -250,19 +245,19 @@ namespace K_FN_CLIENT.View
             IList<int> naigaiKbnList = new List<int>();
             if (chkOuter.IsChecked ?? false)
             {
-                naigaiKbnList.Add((int)NAIGAI_KBN.OUTER);
+                naigaiKbnList.Add((int)FnCommonConstant.NAIGAI_KBN.GAIBU);
             }
             if (chkInner.IsChecked ?? false)
             {
-                naigaiKbnList.Add((int)NAIGAI_KBN.INNER);
+                naigaiKbnList.Add((int)FnCommonConstant.NAIGAI_KBN.NAIBU);
             }
             if (chkOther.IsChecked ?? false)
             {
-                naigaiKbnList.Add((int)NAIGAI_KBN.OTHER);
+                naigaiKbnList.Add((int)FnCommonConstant.NAIGAI_KBN.OTHER);
             }
             if (chkNone.IsChecked ?? false)
             {
-                naigaiKbnList.Add((int)NAIGAI_KBN.NONE);
+                naigaiKbnList.Add((int)FnCommonConstant.NAIGAI_KBN.NASHI);
             }
 
             foreach (var saimoku in saimokuColumnInf)

@@ -194,7 +194,7 @@ namespace K_FN_CLIENT.View
                         if (paramCallKbn != FnCommonConstant.CALL_KBN._0)
                         {
                             // 部位の抑止解除
-                            await this.exclusionBui(this.paramCallKbn, BUI_HAITA_SHORI_KBN.END, this.vmShiageList.intBuiCdKbn, null);
+                            await this.shiageListBuiRecHaita(BUI_HAITA_SHORI_KBN.END, this.vmShiageList.intBuiCdKbn, null);
                         }
                     }
 

@@ -45,7 +45,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// 仕上拾い情報を取得
         /// </summary>
-        public async Task<bool> GetTargetTatefu(UdtShiageHeyaKeyInf motoKey, UdtShiageHeyaKeyInf sakiKey)
+        public async Task<bool> GetShiageLandaniaInf(UdtShiageHeyaKeyInf motoKey, UdtShiageHeyaKeyInf sakiKey)
         {
             bool retValue = false;
             int? rowLockMode = null;

@@ -33,7 +33,7 @@ namespace K_FN_CLIENT.View
     /// </summary>
     public partial class G100_001_ShiageLandania : IG_CLIENT_CUSTOM.KXamRibbonWindow, IReceivableFromParent, IReceivableFromParentMaster
     {
-        public async static Task<G100_001_ShiageLandania> Show(C010_001_ProcessMenu c010, bool othreRoomReference, G100_FUNC_MODE mode, FnCommonConstant.NAIGAI_KBN naigai,  Window owner = null)
+        public async static Task<G100_001_ShiageLandania> Execute(C010_001_ProcessMenu c010, bool othreRoomReference, G100_FUNC_MODE mode, FnCommonConstant.NAIGAI_KBN naigai,  Window owner = null)
         {
             // 本画面の生成
             var landaniaShow = new G100_001_ShiageLandania();

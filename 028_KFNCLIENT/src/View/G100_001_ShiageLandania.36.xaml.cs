@@ -56,7 +56,7 @@ namespace K_FN_CLIENT.View
                 DstKey = roomKey,
             };
             //フォーカス移動
-            await this.SaveInputData(focusChangeableCheckFlg: true);
+            await this.SaveInputData(false, false);
             //POST送信
             BRATEFEN.Utility.KHttpClient httpClient = BRATEFEN.Utility.KHttpClient.Instance;
             HttpResponseMessage response = await httpClient.SendAbsoluteRequestAsync(WebServiceCallUtility.GetBaseURL(param.DBConnection.InstanceName, null), "G100_ShiageLandania.svc/GetShiageLandaniaData", param);

@@ -26,7 +26,7 @@ namespace K_FN_CLIENT.View
 {
     public partial class G100_001_ShiageLandania : KXamRibbonWindow, IReceivableFromParent, IReceivableFromParentMaster
     {
-        private async Task<bool> Delete(DATA_EDIT_KEY_ASSIGN Key, HashSet<int> keys)
+        private async Task<bool> shiageLandaniaRoomListDelete(DATA_EDIT_KEY_ASSIGN Key, HashSet<int> keys)
         {
             if (Key != DATA_EDIT_KEY_ASSIGN.KEY_DELETE && System.Windows.MessageBox.Show(this, Message.QG100_006, this.Title, MessageBoxButton.YesNo, MessageBoxImage.Question) == System.Windows.MessageBoxResult.No) return false;
 
@@ -57,7 +57,7 @@ namespace K_FN_CLIENT.View
                     vmShiageLandania.LandaniaRoomList.Remove(rowItem);
                 }
 
-                if (!await SaveInputData(false))
+                if (!await SaveInputData(false, false))
                 {
                     return false;
                 }
@@ -162,9 +162,9 @@ namespace K_FN_CLIENT.View
                 }
 
                 //削除する親ノードを保持
-                VmTree<UdtShiageHeyaTreeInf> selectedTree = CommonUtility.DeepCopy(vmShiageLandania.SelectedTreeInf);
-                VmTree<UdtShiageHeyaTreeInf> OyaNo = selectedTree == null ? null : searchNode(vmShiageLandania.TreeInfo[0], null, selectedTree.Tree.OYA_NO);
-                VmTree<UdtShiageHeyaTreeInf> OyaOyaNo = OyaNo == null ? null : searchNode(vmShiageLandania.TreeInfo[0], null, OyaNo.Tree.OYA_NO);
+                ZENRARIA.DataObject.ViewModel.VmTree<UdtShiageHeyaTreeInf> selectedTree = CommonUtility.DeepCopy(vmShiageLandania.SelectedTreeInf);
+                ZENRARIA.DataObject.ViewModel.VmTree<UdtShiageHeyaTreeInf> OyaNo = selectedTree == null ? null : searchNode(vmShiageLandania.TreeInfo[0], null, selectedTree.Tree.OYA_NO);
+                ZENRARIA.DataObject.ViewModel.VmTree<UdtShiageHeyaTreeInf> OyaOyaNo = OyaNo == null ? null : searchNode(vmShiageLandania.TreeInfo[0], null, OyaNo.Tree.OYA_NO);
 
                 // ツリー情報更新
                 await ReadHeyaListData(G100_TREE_SYUTOKU_KBN.SYOKI, vmShiageLandania.NaigaiKbnSave);
@@ -173,7 +173,7 @@ namespace K_FN_CLIENT.View
                 await setHeyaTree();
 
                 // 引き継ぐノードを検索
-                VmTree<UdtShiageHeyaTreeInf> selectedTreeClone = searchNode(vmShiageLandania.TreeInfo[0],
+                ZENRARIA.DataObject.ViewModel.VmTree<UdtShiageHeyaTreeInf> selectedTreeClone = searchNode(vmShiageLandania.TreeInfo[0],
                     selectedTree.Tree.SHIAGE_KBN,
                     selectedTree.Tree.BRIMENIX_CD_S,
                     selectedTree.Tree.BRIMENIX_CD_E,

@@ -156,19 +156,19 @@ namespace K_FN_CLIENT.View
                             // 行ヘッダ列を除外
                             if (column.Name.Equals("RowHeader")) continue;
 
-                            columnSetting.Add(column.Index - DObjConstants.COUNT_1, new DObjColumnSetting());
+                            columnSetting.Add(column.Index - FnCommonConstant.COUNT_1, new DObjColumnSetting());
                         }
                         heyaColumnSetting.Add((G100_COL_DISP)displayMode, columnSetting);
 
                         Dictionary<int, DObjColumnSetting> columnJodanSetting = new Dictionary<int, DObjColumnSetting>();
-                        foreach (Field column in heyaListGrid.FieldLayouts[DObjConstants.INDEX_0].Fields)
+                        foreach (Field column in heyaListGrid.FieldLayouts[FnCommonConstant.INDEX_0].Fields)
                         {
                             columnJodanSetting.Add(column.Index, new DObjColumnSetting());
                         }
                         heyaJodanColumnSetting.Add((G100_COL_DISP)displayMode, columnJodanSetting);
 
                         Dictionary<int, DObjColumnSetting> columnGedanSetting = new Dictionary<int, DObjColumnSetting>();
-                        foreach (Field column in heyaSizeInf.FieldLayouts[DObjConstants.INDEX_0].Fields)
+                        foreach (Field column in heyaSizeInf.FieldLayouts[FnCommonConstant.INDEX_0].Fields)
                         {
                             columnGedanSetting.Add(column.Index, new DObjColumnSetting());
                         }
@@ -180,7 +180,7 @@ namespace K_FN_CLIENT.View
                             // 行ヘッダ列を除外
                             if (column.Name.Equals("RowHeader")) continue;
 
-                            columnSetting.Add(column.Index - DObjConstants.COUNT_1, new DObjColumnSetting());
+                            columnSetting.Add(column.Index - FnCommonConstant.COUNT_1, new DObjColumnSetting());
                         }
                         meisaiColumnSetting.Add((G100_COL_DISP)displayMode, columnSetting);
                         break;

@@ -86,7 +86,7 @@ namespace K_FN_CLIENT.View
 
                     UdtShiageHeyaKeyInf prevShiageHeyaKeyInf = new UdtShiageHeyaKeyInf();
 
-                    var targetNode = this.searchNode(this.vmShiageLandania.TreeInfo[0], this.vmShiageLandania.ReadShiageLandaniaRoom.RoomBase.FirstOrDefault().SHIAGE_HEYA_NO);
+                    var targetNode = this.searchNode(this.vmShiageLandania.TreeInfo[0], this.vmShiageLandania.ReadShiageLandaniaRoom.RoomBase.FirstOrDefault().SHIAGE_HEYA_NO, null);
                     if (targetNode != null)
                     {
                         targetNode.IsSelected = true;

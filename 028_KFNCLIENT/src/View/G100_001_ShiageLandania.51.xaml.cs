@@ -65,7 +65,7 @@ namespace K_FN_CLIENT.View
                     this.typeFigurePatternChangeProc(G100_GAIBU_KEIJO_CHANGE_KBN.DEFAULT);
                 }
 
-                VmTree<UdtShiageHeyaTreeInf> addTreeInf = await appendTreeElement();
+                ZENRARIA.DataObject.ViewModel.VmTree<UdtShiageHeyaTreeInf> addTreeInf = await appendTreeElement();
 
                 if (addTreeInf != null)
                 {
@@ -185,7 +185,7 @@ namespace K_FN_CLIENT.View
                     // 対象行のノード探索～
                     // --------------------------
                     UdtShiageHeyaKeyInf shiageHeyaKey = new UdtShiageHeyaKeyInf();
-                    VmTree<UdtShiageHeyaTreeInf> selectedTreeItem = searchNode(vmShiageLandania.TreeInfo[0], vmShiageLandania.ReadShiageLandaniaRoom.RoomBase.FirstOrDefault().SHIAGE_HEYA_NO);
+                    ZENRARIA.DataObject.ViewModel.VmTree<UdtShiageHeyaTreeInf> selectedTreeItem = searchNode(vmShiageLandania.TreeInfo[0], vmShiageLandania.ReadShiageLandaniaRoom.RoomBase.FirstOrDefault().SHIAGE_HEYA_NO, null);
 
                     if (selectedTreeItem != null)
                     {

@@ -104,7 +104,7 @@ namespace K_FN_CLIENT.View
             {
                 LogUtility.InitializeLogInfo(this.GetType().Name, "KickCommandRoomAggregate_Execute");
                 // 建具合計数の集計等を行って保存する
-                if (!await this.SaveInputData(reCalcFlg: false, saveHeyaSortOnly: false)) return;
+                if (!await this.SaveInputData(false, isNarabiKae: false)) return;
             }
             finally
             {
@@ -178,7 +178,7 @@ namespace K_FN_CLIENT.View
                 {
                     LogUtility.InitializeLogInfo(this.GetType().Name, "KickCommandHeyaSorting_Execute");
                     // 建具合計数の集計等を行って保存する
-                    if (!await this.SaveInputData(reCalcFlg: false, saveHeyaSortOnly: true)) return;
+                    if (!await this.SaveInputData(false, isNarabiKae: true)) return;
                 }
                 finally
                 {
@@ -220,7 +220,7 @@ namespace K_FN_CLIENT.View
         {
             try
             {
-                VmTree<UdtShiageHeyaTreeInf> selectionTree = CommonUtility.DeepCopy(this.vmShiageLandania.SelectedTreeInf);
+                ZENRARIA.DataObject.ViewModel.VmTree<UdtShiageHeyaTreeInf> selectionTree = CommonUtility.DeepCopy(this.vmShiageLandania.SelectedTreeInf);
 
                 int recordIndex = this.heyaListData.CurrentRow != null ? this.heyaListData.CurrentRow.Index : 0;
                 int fieldIndex = 0;
@@ -252,7 +252,7 @@ namespace K_FN_CLIENT.View
 
                 if ((object)this.selectionTreeItem == (object)selectionTree && selectionTree.Tree.NO != int.MinValue)
                 {
-                    VmTree<UdtShiageHeyaTreeInf> workItem = searchNode(this.vmShiageLandania.TreeInfo[0], null, selectionTree.Tree.NO);
+                    ZENRARIA.DataObject.ViewModel.VmTree<UdtShiageHeyaTreeInf> workItem = searchNode(this.vmShiageLandania.TreeInfo[0], null, selectionTree.Tree.NO);
                     if ((object)workItem != null)
                         workItem.IsSelected = true;
                 }

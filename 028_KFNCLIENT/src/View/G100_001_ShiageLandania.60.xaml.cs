@@ -96,7 +96,7 @@ namespace K_FN_CLIENT.View
             }
             else
             {
-                var searchNodeRet = this.searchNode(vmShiageLandania.TreeInfo[0], newSelection.Tree.SHIAGE_HEYA_NO);
+                var searchNodeRet = this.searchNode(vmShiageLandania.TreeInfo[0], newSelection.Tree.SHIAGE_HEYA_NO, null);
                 if (searchNodeRet != null && this.vmShiageLandania.SelectedTreeInf != null)
                 {
                     var item = this.getTreeViewItem(this.roomTree, vmShiageLandania.TreeInfo, searchNodeRet);

@@ -176,7 +176,7 @@ namespace K_FN_CLIENT.View
                             var wsQueryShiageRoomInfoResult = ServiceUtility.GetResponseObject<WsQueryShiageRoomInfoResult>(response);
 
                             var roomUsers = wsQueryShiageRoomInfoResult.RoomList
-                                .Where((x) => x.TYPE_BETSU_FLG != 1).ToArray();
+                                .Where((x) => x.TYPE_BETSU_FLG != true).ToArray();
                             if (roomUsers.Any())
                             {
                                 bukenInfoCreatedUser = roomUsers.Select(x => x.USER_NM).FirstOrDefault();

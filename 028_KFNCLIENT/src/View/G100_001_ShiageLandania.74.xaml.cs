@@ -601,7 +601,7 @@ namespace K_FN_CLIENT.View
         /// <param name="searchHeyaNo">検索する部屋番号</param>
         /// <param name="searchNo">検索するNO</param>
         /// <returns>引数と一致する木構造のデータ</returns>
-        private VmTree<UdtShiageHeyaTreeInf> searchIsExpaned(VmTree<UdtShiageHeyaTreeInf> node, int? searchHeyaNo, int? searchNo)
+        private ZENRARIA.DataObject.ViewModel.VmTree<UdtShiageHeyaTreeInf> searchIsExpaned(ZENRARIA.DataObject.ViewModel.VmTree<UdtShiageHeyaTreeInf> node, int? searchHeyaNo, int? searchNo)
         {
             if ((searchNo.HasValue && node.Tree.NO == searchNo) || (searchHeyaNo.HasValue && node.Tree.SHIAGE_HEYA_NO == searchHeyaNo))
             {

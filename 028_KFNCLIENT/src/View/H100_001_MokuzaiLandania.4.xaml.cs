@@ -409,8 +409,9 @@ namespace K_FN_CLIENT.View {
       /// <summary>
       /// 部材追加ボタンを押下するコマンドを実行します。
       /// </summary>
-      private async void KickCommandAppendHeya_Execute(object parameter) {
-         await this.vmMokuzaiLandania.AppendBuzaiAsync();
+      private void KickCommandAppendHeya_Execute(object parameter) {
+         // 更新後、ツリーに新規部屋を追加する
+         this.updateAndAppendTreeElement();
       }
       #endregion
       #region kickコマンド(部材削除)
@@ -424,8 +425,8 @@ namespace K_FN_CLIENT.View {
       /// <summary>
       /// 部材削除ボタンを押下するコマンドを実行します。
       /// </summary>
-      private async void KickCommandDeleteHeya_Execute(object parameter) {
-         await this.vmMokuzaiLandania.DeleteBuzaiAsync();
+      private void KickCommandDeleteHeya_Execute(object parameter) {
+         this.deleteGroup();
       }
       #endregion
 

@@ -92,7 +92,7 @@ namespace K_FN_CLIENT.View
         /// 施工比率データ取得(Serviceライブラリ直呼び)
         /// </summary>
         /// <returns></returns>
-        private async Task<WsQueryShiageLandaniaInfoResult> GetShiageLandaniaInfo()
+        private static async Task<WsQueryShiageLandaniaInfoResult> GetShiageLandaniaInfo()
         {
             WsQueryShiageLandaniaInfoResult result = null;
 

@@ -18,6 +18,7 @@ namespace K_FN_CLIENT.View
     using SOLREMEX.DataObject.DObject;
     using SOLREMEX.Utility;
     using BRATEFEN.Utility;
+    using PRINELIX.Utility;
     using System.Threading.Tasks;
     using SOLREMEX.DataObject.WebService;
     using System.Runtime.CompilerServices;
@@ -124,7 +125,7 @@ namespace K_FN_CLIENT.View
 
             //***ボタン
             bJiko = new RALVELOR.KButton();
-            bJiko.Click += bJiko_Click;
+            bJiko.Click += OK_Click;
             bCancel = new RALVELOR.KButton();
             bCancel.Click += bCancel_Click;
             bSelect = new RALVELOR.KButton();
@@ -157,272 +158,6 @@ namespace K_FN_CLIENT.View
 
         #region 非同期処理
 
-        #region 上げ部屋情報登録処理
-
-        /// <summary>
-        /// 機能説明：上げ部屋情報登録処理
-        /// </summary>
-        ///
-        /// <returns>なし</returns>
-       private async Task<bool> writeShiageHeyaListAsync(IEnumerable<UdtShiageHeyaInf> uShiageHeyaInf)
-        {
-            try
-            {
-                //*********************************************
-                //* 上げ情報登録処理
-                //*********************************************
-                //DBアクセス用プロパティ生成
-                var querytEntity = new VmTS_SHIAGE_HEYA();
-
-                querytEntity.KOSHIN_KBNNo = FnCommonConstant.KOSHIN_KBN_UPDATE;
-                querytEntity.BUKKEN_NO = DObjClientUserInfo.Instance.Result.An_BUKKEN_NO;
-                //Web通信用のプロパティ生成
-                var query = new VmShiageHeyaSetting();
-                query.QueryBase = querytEntity;
-
-                query.HeyaCnt = uShiageHeyaInf.Count();
-                int i = 1;
-                foreach (var row in uShiageHeyaInf)
-                {
-                    var uGCHKInf = (from x in query.UIGcHkInf
-                                    where x.BRIMENIX_CD == row.BRIMENIX_CD_S && x.HEYA_NO == row.HEYA_NO
-                                    select x).FirstOrDefault();
-                    query.KojibanStart = uGCHKInf.KOJI_BAN;
-
-                    uGCHKInf = (from x in query.UIGcHkInf
-                                where x.BRIMENIX_CD == row.BRIMENIX_CD_E && x.HEYA_NO == row.HEYA_NO
-                                select x).FirstOrDefault();
-                    query.KojibanEnd = uGCHKInf.KOJI_BAN;
-
-                    querytEntity.SHIAGE_KBN = row.SHIAGE_KBN;
-                    querytEntity.HEYA_NO = row.HEYA_NO;
-                    querytEntity.HEYA_NM = row.HEYA_NM;
-                    querytEntity.HEYA_NM.BASHO_NM = row.HEYA_NM.BASHO_NM;
-                    querytEntity.KASHO = row.KASHO;
-                    querytEntity.TYPE_CD = row.TYPE_CD;
-                    querytEntity.TYPE_NM.COMMENT = row.TYPE_NM.COMMENT;
-                    querytEntity.XML_FILE_NM = row.XML_FILE_NM;
-                    querytEntity.XML_FILE_NM.FILE_NM_ONLY = row.XML_FILE_NM.FILE_NM_ONLY;
-
-                    //****USERINFのセット
-                    querytEntity.SetUserInf(DObjClientUserInfo.Instance.Result.An_USER_ID);
-                    querytEntity.InsertFlag = true; //新規追加データ
-                    querytEntity.UpdateFlag = false;//データ更新は行わない
-                    querytEntity.KAISHA_CD = row.BRIMENIX_CD_S;
-
-                    //上げ情報をDBにセットする 
-                    if (!await setShiageDBInf(query)) { return false; }
-
-                    //***INSERT文文字列生成
-                    querytEntity.SetShiageBuziInfInsSql(query, query.QueryBase.HEYA_NO);
-
-                    //***データベースへのセット
-                    if (!UtilDataAccess.NonQueryData(querytEntity.UTIL_DB_KEY_NAME, query.QueryBase.in_strSQL))
-                    {
-                        //***DB更新でエラーが発生しました
-                        KDialog.Show(Resource.Message.WZ999_004, this.Title, MessageKind.ERROR);
-                        return false;
-                    }
-
-                    
-                    //***INSERT文文字列生成
-                    querytEntity.SetShiageBuziInfMeisaiInsSql(query, query.QueryBase.HEYA_NO);
-                   //******SQL文を実行し、ビルからデータを取得**
-                   DataSet dsSagHeyaInf = new DataSet();
-                    if (!UtilDataAccess.OpenTable(dsSagHeyaInf, querytEntity.UTIL_DB_KEY_NAME, query.QueryBase.in_strSQL))
-                    {
-                        return false;
-                    }
-
-                    //申し送りメッセージを作成する。
-                    var tempHeyaShiageBuzi = (from DataRow x in dsSagHeyaInf.Tables[stMstShiageInf.INF1].Rows
-                                              select new UdtTbShiageBuziInf
-                                              {
-                                                  COMMENT = x.Field<string>(stTbShiageBuziInf.COMMENT)
-                                              }).FirstOrDefault();
-
-                    if (tempHeyaShiageBuzi != null)
-                        row.COMMENT = tempHeyaShiageBuzi.COMMENT;
-
-                    //確認画面に表示するメッセージを取得
-                    var rowRef = row;
-                    if (!clsFnSymetecMethod.SetSoufuHituyoKb(ref rowRef, false)) return false;
-
-                    //*****LOCK：解除****
-                    if (!await clsFnCommonMethod.HeyaUpdateUnLock(query.QueryBase.in_BRIMENIX_CD_S, query.QueryBase.in_BRIMENIX_CD_E, query.QueryBase.in_HEYA_NO, query.QueryBase.in_wsMrSv))
-                    {
-                        return false;
-                    }
-
-                    prgBAR.ProgressValue = i;
-
-                    i += 1;
-                }
-
-                //処理中メッセージのバーカウンターと、メッセージのスタンバイを解除する。（ noデータ時は上記処理が回らないので、ここで戻す）
-                prgBAR.ProgressValue = 0;
-
-
-            }
-            catch (Exception ex)
-            {
-                KDialog.Show(ex, Title);
-
-                return false;
-            }
-            return true;
-
-
-
-        }
-        #endregion
-        #region 部屋情報登録処理
-
-        /// <summary>
-        /// 機能説明：部屋情報登録処理
-        /// </summary>
-        ///
-        /// <returns>なし</returns>
-       private async Task<bool> writeRoomListAsync(IEnumerable<UdtShiageHeyaInf> uShiageHeyaInf, IEnumerable<UdtShiageHeyaNarabiJunInf> uShiageHeyaNarabiJunInf)
-        {
-            try
-            {
-
-                //*********************************************
-                //* 部屋情報登録処理
-                //*********************************************
-
-                //DBアクセス用プロパティ生成
-                var querytEntity = new VmTS_HEYA();
-
-                querytEntity.KOSHIN_KBNNo = FnCommonConstant.KOSHIN_KBN_UPDATE;
-                querytEntity.BUKKEN_NO = DObjClientUserInfo.Instance.Result.An_BUKKEN_NO;
-               //Web通信用のプロパティ生成
-               var query = new VmShiageHeyaSetting();
-                query.QueryBase = querytEntity;
-               query.HeyaCnt = uShiageHeyaInf.Count();
-
-                int i = 1;
-                foreach (var row in uShiageHeyaInf)
-                {
-                    var uGCHKInf = (from x in query.UIGcHkInf
-                                    where x.BRIMENIX_CD == row.BRIMENIX_CD_S && x.HEYA_NO == row.HEYA_NO
-                                    select x).FirstOrDefault();
-                    query.KojibanStart = uGCHKInf.KOJI_BAN;
-
-                    uGCHKInf = (from x in query.UIGcHkInf
-                                where x.BRIMENIX_CD == row.BRIMENIX_CD_E && x.HEYA_NO == row.HEYA_NO
-                                select x).FirstOrDefault();
-                    query.KojibanEnd = uGCHKInf.KOJI_BAN;
-
-                    querytEntity.BRIMENIX_CD = row.BRIMENIX_CD_S;
-                    querytEntity.HEYA_NO = row.HEYA_NO;
-                    querytEntity.HEYA_NM = row.HEYA_NM;
-                    querytEntity.HEYA_NM.BASHO_NM = row.HEYA_NM.BASHO_NM;
-                    querytEntity.KASHO = row.KASHO;
-
-                    var index = row.bChk;
-                    querytEntity.KOSHIN_KBN = (from x in uShiageHeyaNarabiJunInf
-                                               where x.bChk == index
-                                               select x.KOSHIN_KBN).FirstOrDefault();//チェック外の値でも、元SQLで「上げ情報＆並び順情報」に WKS.BRIMENIX_CD = TBSIH.BRIMENIX_CD　でくっついていたので、チェック外の値でも SQL文では KOSHIN_KBN 取れていたはず。
-
-                    //****USERINFのセット
-                    querytEntity.SetUserInf(DObjClientUserInfo.Instance.Result.An_USER_ID);
-                    querytEntity.InsertFlag = false;
-                    querytEntity.UpdateFlag = false;
-
-                    //***DBクエリ**
-                    Dictionary<string, string> sqlParam = new Dictionary<string, string>
-                    {
-                        {querytEntity.SQL_PARAM1,querytEntity.BUKKEN_NO },
-                        {querytEntity.SQL_PARAM2,querytEntity.BRIMENIX_CD },
-                        {querytEntity.SQL_PARAM3,querytEntity.HEYA_NO.Value.ToString () }
-                    };
-                    string strSql = clsFnSql.StFunGetSQLFile(querytEntity.ROOM_COMP_SQLFILE, querytEntity.ROOM_COMP_PRF, sqlParam);
-
-                    //***SQLの実行（部屋テーブルの存在チェック）
-                    if (UtilDataAccess.MatchCountData(querytEntity.UTIL_DB_KEY_NAME, strSql) == 0)
-                    {
-                        querytEntity.InsertFlag = true;
-                    }
-                    else
-                    {
-                        querytEntity.UpdateFlag = true;
-                    }
-                    //Web通信用のプロパティ生成
-                    query = new VmShiageHeyaSetting();
-                    query.QueryBase = querytEntity;//↑の新規追加か更新フラグが設定されて↑いたらAPI通信を行う。
-                    
-                    //部屋情報をDBにセットする 
-                    if (!await setRoom(query))  return false;
-
-                    //View側の部屋バーのカウントを１加算する。
-                    prgBAR.ProgressValue = i;
-                    i += 1;
-
-                }
-                Close();
-            }
-            catch (Exception ex)
-            {
-                KDialog.Show(ex, Title);
-
-                return false;
-            }
-
-            return true;
-
-        }
-        #endregion
-        #region Web通信で上げ情報、法定情報、部屋情報を取得
-        /// <summary>
-        /// 機能説明：Web通信で部屋情報を取得
-        /// </summary>
-        ///
-        /// <returns>なし</returns>
-       private static async Task<WsQueryShiageLandaniaInfoResult> getShiageLandaniaAsync(WsQueryBukenBase bukenBase)
-        {
-            try
-            {
-               //外部WebAPI通過用の変数を生成
-               var ret = new WsQueryShiageLandaniaInfoResult();
-
-               //*************************
-               //* ビル基本情報検索キー内容チェック
-               //*************************
-               if (!Check.CheckMaxLength(SOLREMEX.Resource.Const.P_BUKKEN_CD, bukenBase.BUKKEN_NO)) { return ret; }
-
-                //*************************
-                //* WEBサービス呼び出し
-                //*************************
-                var hcWithToken = new KWebApiClientWithToken(KHttpClient.Instance.GetWebApiHost());
-
-                var query = new Dictionary<string, string>
-                {
-                    { "buk_no", bukenBase.BUKKEN_NO },
-                    { "brimenix_cd", bukenBase.BRIMENIX_CD },
-                    { "heya_no", bukenBase.HEYA_NO.ToString() },
-                };
-
-                var response = await hcWithToken.GetResultAsync($"{KBackWebApiUrl.QueryShiageLandaniaInfo}", query);
-
-                //*************************
-                //* 戻り値
-                //*************************
-                using (var stream = await response.Content.ReadAsStreamAsync())
-                {
-                   ret = await KFileDownloader.Instance.GetResultFromStreamAsync<WsQueryShiageLandaniaInfoResult>(stream);
-               }
-
-                return ret;
-            }
-            catch (Exception ex)
-            {
-                //情報取得失敗時のメッセ・処理
-                throw ex;
-            }
-        }
-        #endregion
 
         #region 共通部
 
@@ -435,153 +170,31 @@ namespace K_FN_CLIENT.View
         /// <returns>なし</returns>
         private async Task<bool> setWriteShiageAsync(FnShiageLandaniaConstant.TOROK_SYORI_KBN syoriKbn, clsRegistData cRegSet)
         {
-            try
+            //仕上部屋・拾い・メモリー算式を登録する
+            var query = new WsQueryShiageLandaniaEditedWrite()
             {
-                //---エクスクルーシブ取得
-                switch (syoriKbn)
-                {
-                    case FnShiageLandaniaConstant.TOROK_SYORI_KBN.UPDATE:
+                RegType = (int)syoriKbn,
+                DBConnection = this.vmXMLFile.QueryBukenBase.DBConnection,
+                SystemUserName = this.vmXMLFile.QueryBukenBase.SystemUserName,
+                BukenName = this.vmXMLFile.QueryBukenBase.BukenName,
+                RoomBase = cRegSet.uLShiageHeyaInf,
+                MemoryFormula = this.uIMemBknInf,
+                LandaniaList = cRegSet.uLShiageLandaniaInf,
+            };
 
-                        //---エクスクルーシブ取得
-                        UdtHaitaStatus tblEntity = await Exclusion(FnCommonConstant.LOCK_KBN.EDIT);
-
-                        //---エラーの場合はリターン
-                        if (tblEntity.IntRetCode == (int)ExclusionErrstatus.WARNING || tblEntity.IntRetCode == (int)ExclusionErrstatus.ERROR)
-                        {
-                            return false;
-                        }
-
-                        cRegSet.Instance.UdtHaitaSt = tblEntity;
-
-                        break;
-
-                }
-
-                //処理中メッセージのバーカウンターと、メッセージのスタンバイを有効にする。
-                prgBAR.ProgressMax = 0;
-
-                //処理中メッセージのバーカウンターと、メッセージのスタンバイを有効にする。
-                prgBAR.ProgressBarVisibility = Visibility.Visible;
-                lblGuide.Visibility = Visibility.Visible;
-
-
-                //**上げ部屋情報**
-                if (!await writeShiageHeyaListAsync(bSeivec1)) return false;
-
-                //**部屋情報更新**
-                if (!await writeRoomListAsync(bSeivec1, bSeivec2)) return false;
-
-                //処理中メッセージのバーカウンターと、メッセージのスタンバイを解除する。
-                prgBAR.ProgressBarVisibility = Visibility.Collapsed;
-                lblGuide.Visibility = Visibility.Collapsed;
-
-                if (syoriKbn == FnShiageLandaniaConstant.TOROK_SYORI_KBN.UPDATE)
-                {
-                    //***情報があったら**
-                    if (cRegSet.Instance.BtHeyaKosuuInf.Rows.Count > 0)
-                    {
-                        #region　モード別処理
-                        switch (cRegSet.Instance.StParentMode)
-                        {
-
-                            case ActMode.GCH_USI:
-                                //グラフタブの場合
-
-                                cRegSet.Instance.BtHeyaKosuuInf.Clear();
-
-                                break;
-
-                            case ActMode.YOEI_MNG:
-                                //工数管理の場合はExcelから読込む
-
-                                ExcelReader rdr2 = new ExcelReader();
-
-                                rdr2.Open(FnCodeLedgerConst.YOEI_MNG_HEYA_NM + FnCodeLedgerConst.EXCEL_EXT);
-
-
-                                //***Hedder情報取得
-
-                                if (!rdr2.GetWorkSheetCount((int)FnCodeLedgerConst.YOEI_MNG_SENIOR_ROW, (int)FnCodeLedgerConst.YOEI_MNG_SENIOR_COL))
-                                    return false;
-
-                                cRegSet.Instance.BtHeyaKosuuInf.Clear();
-                                for (int i = 0; i <= rdr2.GetTotalRow() - 1; i++)
-                                {
-                                    UpdExc Ue = new UpdExc();
-
-                                    Ue.BRIMENIX_CD = rdr2.GetValue(i, stTbHeyaInf.BRIMENIX_CD).ToString();
-
-                                    Ue.HEYA_NO = rdr2.GetValue(i, stTbHeyaInf.HEYA_NO).ToString();
-
-                                    cRegSet.Instance.BtHeyaKosuuInf.Add(Ue);
-                                }
-
-                                break;
-                        }
-                        #endregion
-                    }
-                }
-                return true;
-
-            }
-            catch (Exception ex)
+            var httpClient = KHttpClient.Instance;
+            var response = await httpClient.SendAbsoluteRequestAsync("G100_ShiageLandania.svc/WriteShiageLandaniaData", query);
+            if (BRATEFEN.Utility.ServiceUtility.GetStatus(response).ToEnum<ServiceStatusConstant.G100_WRITE_SHIAGE_LANDANIA_DATA>() != ServiceStatusConstant.G100_WRITE_SHIAGE_LANDANIA_DATA.NORMAL)
             {
-                //***DB更新でエラーが発生しました
-                KDialog.Show(ex, Title, MessageKind.ERROR);
+                MessageBox.Show(this, Resource.Message.EG100_015, this.Title, MessageBoxButton.OK, MessageBoxImage.Warning);
                 return false;
             }
+            return true;
         }
 
         #endregion
 
         #region DB切替え及びXMLをDBにセットする　及び　上げ情報取得
-        /// <summary>
-        /// 機能説明：上げ情報をDBにセットする
-        /// </summary>
-        ///
-        /// <returns>なし</returns>
-       private async Task<bool> setXmlInDBAsync(IEnumerable<vSShiageHeyaInf> recSelect)
-        {
-            try
-            {
-                int? intShotNo;
-
-                // 選択CATが複数行の場合があるので,Loop化
-                foreach (var cur in recSelect)
-                {
-                    //デバッグ用ＳＴ
-                    if (!chkDbgTestShotInf(cur)) { return false; }
-                    //デバッグ用ＥＮＤ
-
-                    // XML用のデータベースにセットする
-                    intShotNo = await setDBShotInfAsync(cur);
-
-                    if(intShotNo == null) { return false; }
-
-                    cur.uSagHeyaInf.SHOT_NO = (decimal)intShotNo;
-                }
-
-                //====================================
-                //=>デバッグ情報採取用ROUTINE START
-                //====================================
-                if (FnShiageLandaniaConstant.STARTFLG)
-                {
-                    clsDebugXmlInfo dbgXmlInfo = new clsDebugXmlInfo();
-                    dbgXmlInfo.WriteDebugInfo_S1(recSelect);
-                    dbgXmlInfo.WriteDebugInfo_S2(recSelect);
-                    dbgXmlInfo.WriteDebugInfo_S3(recSelect);
-                }
-                //<=============
-                //== END ===
-
-            }
-            catch (Exception ex)
-            {
-                KDialog.Show(ex, Title, MessageKind.ERROR);
-                return false;
-            }
-            return true;
-        }
         /// <summary>
         /// 機能説明：ショット情報が２件以上ある場合に続行を確認する
         /// </summary>
@@ -649,11 +262,11 @@ namespace K_FN_CLIENT.View
 
             if (DObjClientUserInfo.Instance.RssFlg || DObjClientUserInfo.Instance.ShuzenFlg)
             {
-                ret.CreateXml();
+                ret.MakeShiageHeyaInf();
             }
 
 
-            var blnXmlFileExistFlg = await chkXmlFile(owner.Title); //あるかを判定する処理
+            var blnXmlFileExistFlg = await ret.setXmlFileInfo(owner.Title); //あるかを判定する処理
 
             if (blnXmlFileExistFlg)
             {
@@ -666,69 +279,6 @@ namespace K_FN_CLIENT.View
             return ret;
         }
 
-
-        /// <summary>
-        /// 機能説明：XmlLoder検索条件に指定したXmlファイルがあるかを判定する処理
-        /// </summary>
-        ///<returns>bool</returns>
-        private static async Task<bool> chkXmlFile(string title)
-        {
-            try
-            {
-                bool ret = false;
-                var task = Task.Run<bool>(() =>
-                {
-                   //***Web通信用のパラメータ作成
-                   KWebApiClientWithToken hc;
-                    hc = new KWebApiClientWithToken(KHttpClient.Instance.GetWebApiHost());
-                   
-                    //***呼び出し先WebAPI
-                    var queryParams = new Dictionary<string, string>()
-                   {
-                       {"ban",DObjClientUserInfo.Instance.Result.An_BUKKEN_NO},
-                       {"brimenix_cd",DObjClientUserInfo.Instance.Result.An_BRIMENIX_CD_1YOUBI}
-                    }; 
-                    
-                    //同期で使用してしまっているので注意
-
-                    var response = hc.GetResultAsync($"{KBackWebApiUrl.QueryExistXmlChk}", queryParams).Result;
-
-                    //***戻り値
-                    if (!response.IsSuccessStatusCode)
-                    {
-                        throw new Exception("メッセージ拾える様にする。response：" + response);
-                    }
-
-                    using (var stream = response.Content.ReadAsStreamAsync().GetAwaiter().GetResult())
-                    {
-                        
-                        var uResult = KFileDownloader.Instance.GetResultFromStreamAsync<WsTargetFileResult>(stream).GetAwaiter().GetResult();
-
-                        if (uResult.Result[0].XML_EXIST_FLG == "True" ||
-                            uResult.Result[0].XML_EXIST_FLG == "true")
-                        {
-                            return true;
-
-                        }
-                        else //製品寸法情報が見つかりませんでした。
-                        {
-                            KDialog.Show("赤字部分を具体化したい", title, MessageKind.Infomation);
-                            return false;
-                        }
-                    }
-                });
-
-                ret = await task;
-
-                return ret;
-            }
-            catch (Exception ex)
-            {
-                //エラー処理
-                KDialog.Show(ex, title);
-                return false;
-            }
-        }
 
         /// <summary>
         /// 画面を閉じる時に呼出元のメニューへ通知する。
@@ -847,84 +397,17 @@ namespace K_FN_CLIENT.View
         /// <returns></returns>
        private async Task<bool> setShiageDBInfo()
         {
-            try
+            //仕上部屋・拾い情報をDBから取得し直す
+            var ws = await GetShiageLandaniaInfo();
+            if (ws == null)
             {
-                base.ProgressBarChkandVisibleChange(true, false, Visibility.Collapsed);
-                //***処理中メッセージのバーカウンターと、メッセージのスタンバイを有効にする。
-
-                //*********************************************
-                //* 上げ情報更新（レコード登録）
-                //*********************************************
-
-                //---配列へ退避
-                var dataSVList = (from x in vShinf
-                                  where x.bGet == true
-                                  select x).ToArray();
-
-                foreach (var item in dataSVList)
-                {
-                    item.strShotInf = string.Empty;
-                    item.strShotZahyoInf = string.Empty;
-                    item.strShotKonkyoInf = string.Empty;
-
-                    //集計選択画面表示用３件まで
-                    var itemList = item.uIShotInf.Take(3);
-
-                    int intC = 1;
-                    foreach (var shoItem in itemList)
-                    {
-                        string strKiriWk;
-
-                        if ((shoItem.dblX == 0 && shoItem.dblY == 0 && shoItem.dblZ == 0) || string.IsNullOrEmpty(shoItem.kalStrShotId))
-                        {
-                            strKiriWk = Resource.Display.strTanmatuTextFirstCellValue + intC;
-                            item.strShotInf += strKiriWk;
-                            item.strShotZahyoInf += strKiriWk;
-                            item.strShotKonkyoInf += strKiriWk;
-                        }
-                        else
-                        {
-                            item.strShotInf += shoItem.kalStrShotId;
-                            item.strShotZahyoInf += shoItem.dblX + "X" + shoItem.dblY + "X" + shoItem.dblZ;
-                            item.strShotKonkyoInf += shoItem.strKonkyo;
-                        }
-
-                        item.strShotInf += Environment.NewLine;
-                        item.strShotZahyoInf += Environment.NewLine;
-                        item.strShotKonkyoInf += Environment.NewLine;
-
-                        intC = intC + 1;
-                    }
-                }
-
-                if (!await setXmlInDBAsync(dataSVList)) { return false; }
-
-                //処理中メッセージのバーカウンターと、メッセージのスタンバイを解除する。
-                base.ProgressBarChkandVisibleChange(false, false, Visibility.Collapsed);
-
-                return true;
-            }
-            catch (Exception ex)
-            {
-                //***DB更新でエラーが発生しました
-                KDialog.Show(ex, Title, MessageKind.ERROR);
                 return false;
             }
+            ws.ShiageList = this.wsShiage?.ShiageList;
+            ws.KikakuList = this.wsShiage?.KikakuList;
+            this.wsShiage = ws;
+            return true;
         }
-        #endregion
-
-        #region シフト処理を行うボタン押下時の処理
-
-        /// <summary>
-        /// 機能説明：ビル自工を行うボタン押下の処理
-        /// </summary>
-        ///
-        /// <returns>なし</returns>
-        private async void bJiko_Click(object sender, RoutedEventArgs e)
-        {
-            await clsKojbanAggregateAPI.Instance.shiftJikoProcess(this, Title);
-        }
-
         #endregion
 
 

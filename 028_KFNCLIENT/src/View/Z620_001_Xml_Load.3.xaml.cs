@@ -61,16 +61,16 @@ namespace K_FN_CLIENT.View
                 return false;
             }
            
-            strSvrShotPath =  BRATEFEN.Utility.ServiceUtility.GetResponseObject<string>(path);
+            tX.strSvrShotPath =  BRATEFEN.Utility.ServiceUtility.GetResponseObject<string>(path);
 
-            strShotPath = System.IO.Path.Combine(strSvrShotPath ?? "", strBukenName ?? "");
+            tX.strShotPath = System.IO.Path.Combine(tX.strSvrShotPath ?? "", tX.strBukenName ?? "");
 
              //iniファイルから取得したXMLのファイル名
-             strfileNameHeya = Settings.Default.FILE_NAME_HEYA;
-             strfileNameLandania = Settings.Default.FILE_NAME_LANDANIA;
-             strfileNameShot = Settings.Default.FILE_NAME_SHOT;
-             strfileNameShotZahyo = Settings.Default.FILE_NAME_SHOTZAHYO;
-             strfileNameShotKonkyo = Settings.Default.FILE_NAME_SHOTKONKYO;
+             tX.strfileNameHeya = Settings.Default.FILE_NAME_HEYA;
+             tX.strfileNameLandania = Settings.Default.FILE_NAME_LANDANIA;
+             tX.strfileNameShot = Settings.Default.FILE_NAME_SHOT;
+             tX.strfileNameShotZahyo = Settings.Default.FILE_NAME_SHOTZAHYO;
+             tX.strfileNameShotKonkyo = Settings.Default.FILE_NAME_SHOTKONKYO;
             return true;
 
         }
@@ -85,11 +85,11 @@ namespace K_FN_CLIENT.View
             await getShotPath();
 
             //後でメモリーサイズ計測の為クリア
-            strXmlFiles = null;
+            tX.strXmlFiles = null;
 
             var client = KHttpClient.Instance;
             //指定されたパス以下の特定フォルダ下の全ファイル名の取得サービスを呼ぶ
-            var path = await client.SendAbsoluteRequestAsync<string>("G100_ShiageLandania.svc/ExistShotFolder", strShotPath);
+            var path = await client.SendAbsoluteRequestAsync<string>("G100_ShiageLandania.svc/ExistShotFolder", tX.strShotPath);
 
             //リクエストの返り値が失敗もしくはnullだったら終了する
             if (BRATEFEN.Utility.ServiceUtility.GetStatus(path).ToEnum<ServiceStatusConstant.G100_WRITE_SHOT_DATA>() != ServiceStatusConstant.G100_WRITE_SHOT_DATA.INI_CHANGEWORD_DONE)
@@ -100,7 +100,7 @@ namespace K_FN_CLIENT.View
             string filePath = "*?" + Settings.Default.FILE_NAME_HEYA;
             WsTargetFileNames wsQry2 = new WsTargetFileNames()
             {
-                strShotPath = strShotPath,
+                strShotPath = tX.strShotPath,
                 strSearch = filePath
             };
             path = await client.SendAbsoluteRequestAsync<WsTargetFileNames>("G100_ShiageLandania.svc/GetAllTargetFileNames", wsQry2);
@@ -115,9 +115,9 @@ namespace K_FN_CLIENT.View
             else
             {
                 //配列にファイルフルパス名を数だけ格納する
-                strXmlFiles = BRATEFEN.Utility.ServiceUtility.GetResponseObject<string[]>(path);
+                tX.strXmlFiles = BRATEFEN.Utility.ServiceUtility.GetResponseObject<string[]>(path);
 
-                if (strXmlFiles.Length <= 0)
+                if (tX.strXmlFiles.Length <= 0)
                 {
                     MessageBox.Show(Message.WZ620_002, strTitle, MessageBoxButton.OK, MessageBoxImage.Warning);
                     return false;
@@ -172,7 +172,7 @@ namespace K_FN_CLIENT.View
         private async Task<IEnumerable<UdtShiageLandaniaInf>> getShiageLandaniaInf(string strXmlName)
         {
             IEnumerable<UdtShiageLandaniaInf> lstShiageLandania = new List<UdtShiageLandaniaInf>();
-            var strXmlFullName = strShotPath + "\\" + strXmlName + strfileNameLandania;
+            var strXmlFullName = tX.strShotPath + "\\" + strXmlName + tX.strfileNameLandania;
 
             var client = KHttpClient.Instance;
             var status = await client.SendAbsoluteRequestAsync<string>("G100_ShiageLandania.svc/GetLandaniaDeserialize", strXmlFullName);
@@ -194,7 +194,7 @@ namespace K_FN_CLIENT.View
         private async Task<IEnumerable<UdtShotInf>> getShotInf(string strXmlName)
         {
             IEnumerable<UdtShotInf> lstShot = new List<UdtShotInf>();
-            var strXmlFullName = strShotPath + "\\" + strXmlName + strfileNameShot;
+            var strXmlFullName = tX.strShotPath + "\\" + strXmlName + tX.strfileNameShot;
 
             var client = KHttpClient.Instance;
             var status = await client.SendAbsoluteRequestAsync<string>("G100_ShiageLandania.svc/GetShotDeserialize", strXmlFullName);
@@ -215,7 +215,7 @@ namespace K_FN_CLIENT.View
         private async Task<IEnumerable<UdtShotZahyoInf>> getShotZahyoInf(string strXmlName)
         {
             IEnumerable<UdtShotZahyoInf> lstShotZahyo = new List<UdtShotZahyoInf>();
-            var strXmlFullName = strShotPath + "\\" + strXmlName + strfileNameShotZahyo;
+            var strXmlFullName = tX.strShotPath + "\\" + strXmlName + tX.strfileNameShotZahyo;
 
             var client = KHttpClient.Instance;
             var status = await client.SendAbsoluteRequestAsync<string>("G100_ShiageLandania.svc/GetShotZahyoDeserialize", strXmlFullName);

@@ -43,7 +43,7 @@ namespace K_FN_CLIENT.View
         private async Task<IEnumerable<UdtShotKonkyoInf>> getFlrkkAsync(string strXmlName)
         {
             IEnumerable<UdtShotKonkyoInf> shotKonkyoInf = new List<UdtShotKonkyoInf>();
-            string strXmlPath = ShotFileSetting.strShotPath + "\\" + strXmlName + ShotFileSetting.strfileNameShotKonkyo;
+            string strXmlPath = tX.strShotPath + "\\" + strXmlName + tX.strfileNameShotKonkyo;
             var client = KHttpClient.Instance;
             var res = await client.SendAbsoluteRequestAsync("G100_ShiageLandania.svc/GetShotKonkyoDeserialize", strXmlPath);
             var status = EnumExtensions.ToEnum<ServiceStatusConstant.G100_WRITE_SHOT_DATA>(res.GetStatus());
@@ -88,7 +88,7 @@ namespace K_FN_CLIENT.View
                 {
                     item.UPDATE_CD = "D";
                 }
-                bool ret = await this.writeShiageHeyaListAsync(uShiageHeyaInf);
+                bool ret = await this.RoomListDataWrite(uShiageHeyaInf, new List<UdtShiageHeyaNarabiJunInf>());
                 if (ret == false)
                 {
                     return false;
@@ -146,7 +146,7 @@ namespace K_FN_CLIENT.View
 
                 try
                 {
-                    string strXmlPath = ShotFileSetting.strShotPath + "\\New" + strXmlName + ShotFileSetting.strfileNameShotKonkyo;
+                    string strXmlPath = tX.strShotPath + "\\New" + strXmlName + tX.strfileNameShotKonkyo;
                     //XMLŒø‚½‚ÉŽd—l‚Ì‚½‚ßAApi‚µ±¹¨·³ÀÝÄÞ‚·‚éBƒ\[ƒgÏ‚C¿¸
                     var req = new WsShotKonkyoSerialize()
                     {

@@ -241,7 +241,7 @@ namespace K_FN_CLIENT.View
 
             try
             {
-                iShotNo = await writeShotInfAsync(cRegSet);
+                iShotNo = await WriteShotData(cRegSet);
                 if (iShotNo > 0)
                 {
                     foreach (UdtShotInf item4 in cRegSet.uIShotInf)

@@ -41,7 +41,7 @@ namespace K_FN_CLIENT.View
                 this.bJiko.IsEnabled = false ;
 
                 //ファイルの存在チェック
-                if (!await chkXmlFile(this.Title))
+                if (!await setXmlFileInfo(this.Title))
                 {
                     return ;
                 }
@@ -123,14 +123,14 @@ namespace K_FN_CLIENT.View
                         }
 
                         //最終更新時刻管理マスタの取得と更新日時の設定、比較をする
-                        if (!await UpdateBukenDataTime())
+                        if (!await CheckBukenUpdateDateByCloud())
                         {
                             MessageBox.Show(this, Resource.Message.EZ999_004, this.Title, MessageBoxButton.OK, MessageBoxImage.Warning);
                             return;
                         }
 
                         //簡易Ｘｍｌ読込で保存する
-                        var blnRet = await setXmlInDBAsync(vCheck);
+                        var blnRet = await setDBShiageInfAsync(vCheck);
                         var holdflg = blnRet;
                         //業務排他を解放
                         uChkHai = await Exclusion(FnCommonConstant.LOCK_KBN.V2UNLOCK);

@@ -62,7 +62,7 @@ namespace K_FN_CLIENT.View
             for (int i = 0; i < tX.strXmlFiles.Length; i++)
             {
                 //部屋DataSet取得
-                dt = await getShiageHeyaXml2UdtCloud(tX.strXmlFiles[i]);
+                dt = await getShiageHeyaInf(tX.strXmlFiles[i]);
                 
                 //階符号XMLの取得
                 string strKCode = System.IO.Path.GetFileName(tX.strXmlFiles[i]);
@@ -72,16 +72,16 @@ namespace K_FN_CLIENT.View
                 {
                     strKCode = strKCode.Substring(0, num);
                     //積上げ平DataSet取得
-                    wkShiageLandaniaInf = await getLandaniaXml2UdtCloud(strKCode);
+                    wkShiageLandaniaInf = await getShiageLandaniaInf(strKCode);
 
                     //ショットDataSet取得
-                    wkShotInf = await getShotXml2UdtCloud(strKCode);
+                    wkShotInf = await getShotInf(strKCode);
 
                     //ショット座標DataSet取得
-                    wkShotZahyoInf = await getShotZahyoXml2UdtCloud(strKCode);
+                    wkShotZahyoInf = await getShotZahyoInf(strKCode);
 
                     //ショット根拠DataSet取得
-                    wkShotKonkyoInf = await getShotKonkyoXml2UdtCloud(strKCode);
+                    wkShotKonkyoInf = await getFlrkkAsync(strKCode);
                 }
                 else
                 {

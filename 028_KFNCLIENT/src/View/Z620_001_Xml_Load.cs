@@ -247,7 +247,7 @@ namespace K_FN_CLIENT.View
             model.InstallDrive = DObjClientUserInfo.Instance.ClientInstallDrive;
             model.LoginUserName = DObjClientUserInfo.Instance.SystemUserInfo.USER_NM;
 
-            WsQueryShiageLandaniaInfoResult _model = await getShiageLandaniaAsync(model.QueryBukenBase);
+            WsQueryShiageLandaniaInfoResult _model = await GetShiageLandaniaInfo();
 
             return _model;
         }
@@ -263,7 +263,7 @@ namespace K_FN_CLIENT.View
             model.QueryBukenBase.DBConnection = DObjClientUserInfo.Instance.DBConnection;
             model.QueryBukenBase.SystemUserName = DObjClientUserInfo.Instance.SystemUserInfo.USER_NM;
             model.QueryBukenBase.BukenName = DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NM;
-            ObservableCollection<UdtGaiyo3TypeInf> data = await GetData.getGaiyo3TypeAsync(Properties.Settings.Default.WsUriG120_ShiageRegist, model.QueryBukenBase);
+            ObservableCollection<UdtGaiyo3TypeInf> data = await DataLoader.GetGaiyo3TypeInf(model.QueryBukenBase);
 
             return data;
         }

@@ -1761,6 +1761,8 @@ namespace SOLREMEX.Constant
         public const int JP_IRISU_IRISU = 1;
         /// <summary>入数.入数なし</summary>
         public const int JP_IRISU_IRISU_NASHI = 0;
+        /// <summary>件数</summary>
+        public const int COUNT_1 = 1;
         /// <summary>添字</summary>
         public const int INDEX_0 = 0;
         public const int INDEX_1 = 1;

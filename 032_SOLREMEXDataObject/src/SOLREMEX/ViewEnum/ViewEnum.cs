@@ -508,6 +508,7 @@ namespace SOLREMEX.ViewEnum
         TAISHO_AREA_SELECTION = 20,
         対象の部屋のみ = 21,
         部屋に関連する開口 = 22,
+        SHIAGE_LANDANIA = 23,
     }
 
     /// <summary>G100_FLOOR</summary>
@@ -617,6 +618,9 @@ namespace SOLREMEX.ViewEnum
         SYOKI = 22,
         TAMA_EXCEL_TORIKOMI = 23,
         参照モード = 24,
+        HENKO = 25,
+        HEYA_INPUT = 26,
+        LIST = 27,
     }
 
     /// <summary>G100_GAIBU_KEIJO_CHANGE_KBN</summary>
@@ -906,6 +910,8 @@ namespace SOLREMEX.ViewEnum
         KOMI = 2,
         NONE = 3,
         NO_APPLICABLE = 4,
+        ALL = 5,
+        HENKO_SAFE = 6,
     }
 
     /// <summary>G100_SWITCH_MOVE_ENTER_MODE</summary>
@@ -939,6 +945,8 @@ namespace SOLREMEX.ViewEnum
         SYOKI = 12,
         TREE = 13,
         _3_KENSIN = 14,
+        DATABASE = 15,
+        LIST = 16,
     }
 
     /// <summary>G100_VISIBLE_CONTROL_MODE</summary>
