@@ -463,7 +463,7 @@ namespace K_FN_CLIENT.View
 
             redoUndoBufferReserve(E010_OPERATION.CELL_VALUE_CHANGED);
 
-            if (activeRecord.Index < QueryLastAlivedShiageListRowIndex())
+            if (activeRecord.Index < this.getLastBlankIndex())
             {
                 // 「仕上コード」が登録されていない行以下に行挿入できない
                 int index = getShiageCodeFirstLine();

@@ -293,7 +293,7 @@ namespace K_FN_CLIENT.View
         }
         private static int? getDeleteMarkAddedKariShotNo(UdtShotInf x)
         {
-            return x.KARI_SHOT_NO = x.SHOT_NO;
+            return x.KARI_SHOT_NO = x.SHOT_NO ?? 0;
         }
         private static bool IsUdtShotZahyoInf(UdtShotZahyoInf x)
         {
@@ -305,7 +305,7 @@ namespace K_FN_CLIENT.View
         }
         private static int? getDeleteMarkAddedKariShotNo(UdtShotZahyoInf x)
         {
-            return x.KARI_SHOT_NO = x.SHOT_NO;
+            return x.KARI_SHOT_NO = x.SHOT_NO ?? 0;
         }
         private static bool IsUdtShiageLandaniaInf(UdtShiageLandaniaInf x)
         {

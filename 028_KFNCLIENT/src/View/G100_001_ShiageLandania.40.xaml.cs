@@ -46,7 +46,7 @@ namespace K_FN_CLIENT.View
                 IEnumerable<VmShiageRoomInf> rowItems = null;
                 if (Key == DATA_EDIT_KEY_ASSIGN.KEY_DELETE)
                 {
-                    rowItems = vmShiageLandania.LandaniaRoomList.Where(x => keys.Contains(x.Room.GYO_NO)).ToArray();
+                    rowItems = vmShiageLandania.LandaniaRoomList.Where(x => x.Room.GYO_NO.HasValue && keys.Contains(x.Room.GYO_NO.Value)).ToArray();
                 }
                 else
                 {
@@ -71,7 +71,7 @@ namespace K_FN_CLIENT.View
 
                 if (Key == DATA_EDIT_KEY_ASSIGN.KEY_DELETE)
                 {
-                    rowItems = vmShiageLandania.LandaniaRoomList.Where(x => keys.Contains(x.Room.GYO_NO)).ToList();
+                    rowItems = vmShiageLandania.LandaniaRoomList.Where(x => x.Room.GYO_NO.HasValue && keys.Contains(x.Room.GYO_NO.Value)).ToList();
                 }
                 else
                 {
@@ -170,7 +170,7 @@ namespace K_FN_CLIENT.View
                 await ReadHeyaListData(G100_TREE_SYUTOKU_KBN.SYOKI, vmShiageLandania.NaigaiKbnSave);
 
                 // ツリー情報更新処理完了
-                await setHeyaTree();
+                await setHeyaTree(false);
 
                 // 引き継ぐノードを検索
                 ZENRARIA.DataObject.ViewModel.VmTree<UdtShiageHeyaTreeInf> selectedTreeClone = searchNode(vmShiageLandania.TreeInfo[0],

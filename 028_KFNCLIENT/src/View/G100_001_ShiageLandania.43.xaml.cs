@@ -131,7 +131,7 @@ namespace K_FN_CLIENT.View
             if ( result != 0 )
             {
                 this.errorInf.RemoveAll(x => x.ModuleNo == SOLREMEX.ViewEnum.L010_MODULE_NO.KI );
-                workErroInf.AddRange(SOLREMEX.CheckCalc.ShiageLandania.MakeErrorInf(blankShiageList.Where(x => x.Code.HasValue ).ToList(), this.vmShiageLandania.NaigaiKbnSave,
+                workErroInf.AddRange(SOLREMEX.CheckCalc.ShiageLandania.MakeErrorInf(blankShiageList.ToList(), this.vmShiageLandania.NaigaiKbnSave,
                                                                                                 this.vmShiageLandania.RoomData.FirstOrDefault(), this.vmShiageLandania.LandaniaListData));
             }
             this.errorInf.AddRange(workErroInf);

@@ -251,7 +251,7 @@ namespace K_FN_CLIENT.View
                     UdtShiageHeyaKeyInf selectedHeyaKey = new UdtShiageHeyaKeyInf();
                     selectedHeyaKey.TYPE_BETSU_FLG = vmShiageLandania.SelectedTreeInf.Tree.TYPE_BETSU_FLG;
                     selectedHeyaKey.SHIAGE_HEYA_NO = vmShiageLandania.SelectedTreeInf.Tree.SHIAGE_HEYA_NO;
-                    await GetShiageLandaniaInfLight(vmShiageLandania.ShiageHeyaKeyInf, selectedHeyaKey);
+                    await GetShiageLandaniaInf(vmShiageLandania.ShiageHeyaKeyInf, selectedHeyaKey);
                 }
             }
             finally

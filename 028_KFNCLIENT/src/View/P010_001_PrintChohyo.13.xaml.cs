@@ -171,6 +171,15 @@ namespace K_FN_CLIENT.View
         }
 
         /// <summary>
+        /// 科目別集計・部位別集計に連動するオプションの活性化状態を再設定する。
+        /// </summary>
+        /// <param name="checkState"> true:活性 / false:非活性 </param>
+        private void resetKamokubetsuBuibetsuRendoState(bool checkState)
+        {
+            this.kamokuOptionPanel.IsEnabled = checkState;
+        }
+
+        /// <summary>
         /// チェックボックスによる科目範囲の活性化状態を再設定する。
         /// </summary>
         /// <param name="checkState"> true:活性 / false:非活性 </param>

@@ -434,21 +434,5 @@ namespace K_FN_CLIENT.View
             }
         }
 
-        /// <summary>
-        /// 上下データ取得
-        /// </summary>
-        /// <param name="queryBukenBase">物件基本情報取得クエリ</param>
-        /// <param name="typeBetsuFlg">比較単位を展開するか(true:展開 null:分岐なし false:非展開)</param>
-        /// <param name="suryoKuhakuGyoFlg">数量限度区分(true:繰る false:繰らない null:分岐なし)</param>
-        /// <param name="sidePageNo">ページNo</param>
-        /// <param name="hikakuMoto">元の横データを取得</param>
-        /// <returns>取得データ</returns>
-        private async Task<IEnumerable<UdtBuiShukeiTatePrintInf>> getBuiShukeihyoTateInf(WsQueryBukenBase queryBukenBase, bool? typeBetsuFlg, bool? suryoKuhakuGyoFlg, int sidePageNo, bool hikakuMoto)
-        {
-            var buiShukeiTatePrintInf = await KBLSQL.Fn.P010_BuiShukeiPrintTateInf(queryBukenBase, typeBetsuFlg, suryoKuhakuGyoFlg, this.sidePageNo, hikakuMoto);
-
-            return buiShukeiTatePrintInf;
-        }
-
     }
 }

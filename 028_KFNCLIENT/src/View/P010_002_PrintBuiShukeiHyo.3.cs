@@ -38,6 +38,15 @@ namespace K_FN_CLIENT.View
 
         #endregion 仕上規格名称を取得する
 
+        /// <summary>
+        /// 2面印刷のページ位置(先頭は左ページ)
+        /// </summary>
+        private enum EnumShiage2Side
+        {
+            /// <summary>左ページ</summary>
+            PAGE_LEFT = 1,
+        }
+
         #region ヘッダーデータセット
 
         /// <summary>

@@ -18,6 +18,41 @@ namespace K_FN_CLIENT.View
     public partial class P010_003_PrintShiageKeisansho
     {
         /// <summary>
+        /// 仕上計算書で使う区分値
+        /// </summary>
+        private static class CommonConstants
+        {
+            /// <summary>形状区分(部屋形状の欠け)</summary>
+            public enum KEIJO_KBN
+            {
+                /// <summary>長方(四角)</summary>
+                KEIJO_KBN_NAGAHO = 1,
+                /// <summary>横面(三角)</summary>
+                KEIJO_KBN_YOKOMEN = 2,
+            }
+
+            /// <summary>柱欠除区分</summary>
+            public enum HASHIRA_KETSUJO_KBN
+            {
+                /// <summary>寸法(0.5以下は控除しない)</summary>
+                HASHIRA_KETSUJO_KBN_SUNPO = 1,
+                /// <summary>面積(0.1以下は控除しない)</summary>
+                HASHIRA_KETSUJO_KBN_MENSEKI = 2,
+            }
+
+            /// <summary>ページ番号の位置</summary>
+            public enum PAGE_POSITION
+            {
+                /// <summary>上</summary>
+                POSITION_POST = 1,
+                /// <summary>下</summary>
+                POSITION_UNDER = 2,
+                /// <summary>上下</summary>
+                POSITION_BOTH = 3,
+            }
+        }
+
+        /// <summary>
         ///計算式をセットします
         /// </summary>
         /// <param name="heya">仕上計算部屋情報</param>

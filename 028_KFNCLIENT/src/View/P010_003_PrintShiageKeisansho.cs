@@ -126,6 +126,46 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private const int COL_MINUS_BUI_NM_LABEL = 19;
 
+        /// <summary>
+        /// 明細の出力列(名称シートの列番号)
+        /// </summary>
+        private enum ExcelShiageKeisanshoColmun
+        {
+            /// <summary>部位名称</summary>
+            BUI_MEISYO = COL_MEI_BUI_MEISHO,
+            /// <summary>仕上表No(仕上コード)</summary>
+            SHIAGE_HYO_NO = COL_MEI_SHIAGE_CD,
+            /// <summary>場所名称</summary>
+            SHIAGE_BASYO_NM = COL_MEI_BASHO_MEISHO,
+            /// <summary>仕上名称</summary>
+            SHIAGE_NM = COL_MEI_SHIAGE_MEISHO,
+            /// <summary>規格名称</summary>
+            KIKAKU_NM = COL_MEI_KIKAKU_MEISHO,
+            /// <summary>換算係数</summary>
+            HENKAN_KEISU = COL_MEI_HENKAN_KEISU,
+            /// <summary>メモ</summary>
+            MEMO = COL_MEI_MEMO,
+            /// <summary>計算式(増減式)</summary>
+            KEISANSHIKI = COL_MEI_ZOUGENSHIKI,
+            /// <summary>内訳切り_部位名称</summary>
+            MINUS_BUI_NM = COL_MINUS_BUI_NM_LABEL,
+            /// <summary>仕上数量</summary>
+            SURYO = COL_MEI_SURYO,
+            /// <summary>数量計(内訳切り計)</summary>
+            SURYO_KEI = COL_MEI_MINUS_SHIAGE_KEI,
+            /// <summary>単位</summary>
+            TANI = COL_MEI_TANI,
+        }
+
+        /// <summary>
+        /// 数量の丸め桁数
+        /// </summary>
+        private enum PRECION_DIGIT
+        {
+            /// <summary>仕上数量(SURYO_FORMAT:小数2桁)</summary>
+            SURYO = 2,
+        }
+
         #endregion
 
         #region ヘッダー部 列情報
