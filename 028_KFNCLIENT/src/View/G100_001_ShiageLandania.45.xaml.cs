@@ -25,7 +25,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// [INTERNAL]データ更新命令
         /// </summary>
-        private async Task<bool> UpdateShiageLandaniaData()
+        private async Task<bool> shiageLandaniaWrite()
         {
             //テーブル保存用データを作成
             var ahhPost = new List<UdtShiageHeyaInf>();

@@ -164,6 +164,8 @@ namespace K_FN_CLIENT.View
         {
             /// <summary>仕上数量(SURYO_FORMAT:小数2桁)</summary>
             SURYO = 2,
+            /// <summary>換算係数(仕上リストと同じ小数3桁)</summary>
+            HENKAN_KEISU = 3,
         }
 
         #endregion
