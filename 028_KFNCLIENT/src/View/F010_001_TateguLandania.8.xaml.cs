@@ -28,9 +28,9 @@ namespace K_FN_CLIENT.View
         /// 表示順変更Commandの実行
         /// </summary>
         /// <param name="parameter">CommandParameterにバインドされた値</param>
-        private async void KickCommandHyojijunHenko_Execute(object parameter)
+        private void KickCommandHyojijunHenko_Execute(object parameter)
         {
-            await vmTateguLandania.KickCommandHyojijunHenko();
+            this.executeTateguSort();
         }
 
         #endregion  //"★KickCommand★-表示順変更"
@@ -52,55 +52,9 @@ namespace K_FN_CLIENT.View
         /// グリッド表示項目設定Commandの実行
         /// </summary>
         /// <param name="parameter">CommandParameterにバインドされた値</param>
-        private async void KickCommandGridFieldSetting_Execute(object parameter)
+        private void KickCommandGridFieldSetting_Execute(object parameter)
         {
-            if (vmTateguLandania.LogicalFocus != F010LogicalFocus.GridHontai &&
-                vmTateguLandania.LogicalFocus != F010LogicalFocus.GridMawari)
-            {
-                await vmTateguLandania.SetLogicalFocusAsync(F010LogicalFocus.GridShiagedata);
-            }
-
-            tateguHontaiGrid.EndEdit();
-            tateguMawariGrid.EndEdit();
-
-            adjustMawariVisibles(mawariColumnSetting[baseDisplayModeSetting].Keys.ToList());
-
-            var gridestForm = new F010_005_TateguLandaniaGridFieldSetting(tateguHontaiGrid, tateguMawariGrid, vmTateguLandania.LogicalFocus)
-            {
-                Owner = this
-            };
-
-            gridestForm.ShowDialog();
-
-            if (gridestForm.DialogResult == true)
-            {
-                vmTateguLandania.LogicalFocus = gridestForm.FieldConfig;
-                if (vmTateguLandania.LogicalFocus == F010LogicalFocus.GridHontai ||
-                    vmTateguLandania.LogicalFocus == F010LogicalFocus.GridMawari)
-                {
-                    var mode = queryDisplayModeBaseSettingValue();
-                    if ((int)mode == int.MinValue)
-                    {
-                        mode = baseDisplayModeSetting;
-                    }
-
-                    hontaiColumnSetting[mode] = gridestForm.HontaiColumn;
-                    mawariColumnSetting[mode] = gridestForm.MawariColumn;
-
-                    if (displayModeSetting != default)
-                    {
-                        adjustMawariVisibles(mawariColumnSetting[mode].Keys.ToList(), true);
-                    }
-                }
-                else
-                {
-                    adjustMawariVisibles(mawariColumnSetting[baseDisplayModeSetting].Keys.ToList());
-                }
-
-                await vmTateguLandania.SetLogicalFocusAsync(gridestForm.FieldConfig);
-            }
-
-            applyColumnConfig(false);
+            this.executeSetting();
         }
 
         #endregion  //"★KickCommand★-グリッド表示項目設定"
@@ -122,29 +76,9 @@ namespace K_FN_CLIENT.View
         /// タグ付けCommandの実行
         /// </summary>
         /// <param name="parameter">CommandParameterにバインドされた値</param>
-        private async void AttachTagCommand_Execute(object parameter)
+        private void AttachTagCommand_Execute(object parameter)
         {
-            if (vmTateguLandania.LogicalFocus != F010LogicalFocus.GridHontai &&
-                vmTateguLandania.LogicalFocus != F010LogicalFocus.GridMawari)
-            {
-                //見積矩計図データフォーカスがない場合、見積本体データにフォーカスする
-                await vmTateguLandania.SetLogicalFocusAsync(F010LogicalFocus.GridShiagedata);
-            }
-
-            var EDAMode = true;
-            if (parameter != null)
-            {
-                //ボタンの割り当て位置が違う場合は、ここでFlgを反転させる
-                if (Convert.ToBoolean(parameter) == false)
-                {
-                    EDAMode = false;
-                    await vmTateguLandania.KickCommandEdaMado();
-                }
-            }
-
-            await vmTateguLandania.KickCommandTagTsuke(EDAMode);
-
-            vmTateguLandania.LogicalFocus = F010LogicalFocus.CodeKensetsu;
+            this.executeTagColorChange(parameter);
         }
 
         #endregion  //"★AttachTagCommand★-タグ付け"
@@ -166,18 +100,9 @@ namespace K_FN_CLIENT.View
         /// タグ付け削除Commandの実行
         /// </summary>
         /// <param name="parameter">CommandParameterにバインドされた値</param>
-        private async void DetachTagCommand_Execute(object parameter)
+        private void DetachTagCommand_Execute(object parameter)
         {
-            if (vmTateguLandania.LogicalFocus != F010LogicalFocus.GridHontai &&
-                vmTateguLandania.LogicalFocus != F010LogicalFocus.GridMawari)
-            {
-                //見積矩計図データフォーカスがない場合、見積本体データにフォーカスする
-                await vmTateguLandania.SetLogicalFocusAsync(F010LogicalFocus.GridShiagedata);
-            }
-
-            await vmTateguLandania.KickCommandTagOrStrikeOut();
-
-            vmTateguLandania.LogicalFocus = F010LogicalFocus.CodeKensetsu;
+            this.executeTagColorClear();
         }
 
         #endregion //"★DetachTagCommand★-タグ外し"
@@ -199,83 +124,9 @@ namespace K_FN_CLIENT.View
         /// マスタ更新Commandの実行
         /// </summary>
         /// <param name="parameter">CommandParameterにバインドされた値</param>
-        private async void ReloadMasterDataCommand_Execute(object parameter)
+        private void ReloadMasterDataCommand_Execute(object parameter)
         {
-            tateguMawariGrid.EndEdit();
-            tateguHontaiGrid.EndEdit();
-
-            // 材積合計・数量用マスタロード
-            await vmTateguLandania.MstZaiseki.Reload();
-            // 金物用マスタロード
-            await vmTateguLandania.MstKanamono.Reload();
-
-            IA006CatSearchItem[] appendItems = {
-                     new IA006CatSearchItem ()
-                         {
-                             ItemName = ZENRARIA.Utility.CommonUtility.GetPropertyName<TaniQuantity>(x => x.FullPriceTanka)
-                         },
-                     new IA006CatSearchItem ()
-                     {
-                         ItemName = ZENRARIA.Utility.CommonUtility.GetPropertyName<TaniQuantity>(x => x.PackTanka)
-                     },
-                     new IA006CatSearchItem ()
-                     {
-                         ItemName = ZENRARIA.Utility.CommonUtility.GetPropertyName<TaniQuantity>(x => x.PackBetchg1Tanka)
-                     },
-                     new IA006CatSearchItem ()
-                     {
-                         ItemName = ZENRARIA.Utility.CommonUtility.GetPropertyName<TaniQuantity>(x => x.PackBetchg2Tanka)
-                     },
-                     new IA006CatSearchItem ()
-                     {
-                         ItemName = ZENRARIA.Utility.CommonUtility.GetPropertyName<TaniQuantity>(x => x.PackBetchg3Tanka)
-                     },
-                     new IA006CatSearchItem ()
-                     {
-                         ItemName = ZENRARIA.Utility.CommonUtility.GetPropertyName<TaniQuantity>(x => x.GengaTableOrUriage)
-                     }
-                 };
-
-            // 品質表示拡張選択Prvider 再登録
-            vmTateguLandania.ShitsuTen.SetSearchOrder(appendItems);
-
-            // 部材在庫表示条件
-            appendItems = new[]
-            {
-                new IA006CatSearchItem
-                {
-                    ItemName =
-                        ZENRARIA.Utility.CommonUtility.GetPropertyName<BuzaiStock>(x =>
-                            x.NaiojoTekiseiKbn)
-                },
-                new IA006CatSearchItem
-                {
-                    ItemName =
-                        ZENRARIA.Utility.CommonUtility.GetPropertyName<BuzaiStock>(x =>
-                            x.OngenZairyoSuryoKbn)
-                }
-            };
-
-            //  設計使用品質（品質選択画面用）Provider 再登録
-            vmTateguLandania.MstShitsu.SetSearchOrder(appendItems);
-
-            // 金物コード在庫表示条件
-            appendItems = new[]
-            {
-                new IA006CatSearchItem
-                {
-                    ItemName =
-                        ZENRARIA.Utility.CommonUtility.GetPropertyName<ScGyohanyoSub>(x =>
-                            x.OngenZairyoSuryoKbn)
-                }
-            };
-
-            //  金物コードProvider 再登録
-            vmTateguLandania.MstScGyohanyoSub.SetSearchOrder(appendItems);
-
-            // 現場情報遷移後、部材品質-設計使用品質、部材品質-名称の背景表示制御のみを行う
-            vmTateguLandania.TateguLandaniaMasterProvider.UpdateReadOnlyPropertySetAndColumnColor();
-            vmTateguLandania.EndLocalInitilize();
+            this.executeReloadMaster();
         }
 
         #endregion //"★ReloadMasterDataCommand★-マスタ更新"
@@ -304,22 +155,9 @@ namespace K_FN_CLIENT.View
             return true;
         }
 
-        private async void SwitchDisplayModeCommand_Execute(object parameter)
+        private void SwitchDisplayModeCommand_Execute(object parameter)
         {
-            var newMode = convertFromDisplayModeSettingValue(parameter as string);
-            if (newMode == default) return;
-
-            // 一時的に表示モードを切り替え
-            if (displayModeSetting == newMode) return;
-            displayModeSetting = newMode;
-
-            applyColumnConfig(false);
-            adjustMawariVisibles(mawariColumnSetting[baseDisplayModeSetting].Keys.ToList(), true);
-            applyColumnVisibles();
-
-            vmTateguLandania.UpdateLogicalFocusMessage();
-
-            await vmTateguLandania.SetBaseCurrentCell();
+            this.executeDisplayModeChange(parameter);
         }
 
         #endregion  //"★SwitchDisplayModeCommand★-コメントの表示モード切替"
@@ -392,22 +230,18 @@ namespace K_FN_CLIENT.View
         /// CommandのExecuteメソッド
         /// </summary>
         /// <param name="parameter">Buttonに登録したCommand.CommandParameter</param>
-        private async void EditCommandEditModeNomalCommand_Execute(object parameter)
+        private void EditCommandEditModeNomalCommand_Execute(object parameter)
         {
-            await this.vmTateguLandania.DoCommandEditModeNormal();
-
-            this.applyColumnVisibles();
+            this.cmnModeAllEvent(this, null);
         }
 
         /// <summary>
         /// CommandのExecuteメソッド
         /// </summary>
         /// <param name="parameter">Buttonに登録したCommand.CommandParameter</param>
-        private async void EditCommandEditModeAllCommand_Execute(object parameter)
+        private void EditCommandEditModeAllCommand_Execute(object parameter)
         {
-            await this.vmTateguLandania.DoCommandEditModeAll();
-
-            this.applyColumnVisibles();
+            this.cmnModeCopyEvent(this, null);
         }
 
         #endregion  //EditCommand

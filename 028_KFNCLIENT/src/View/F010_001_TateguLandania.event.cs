@@ -460,11 +460,8 @@ namespace K_FN_CLIENT.View
         /// <returns>保存処理の結果</returns>
         public async Task<bool> onTateguHontaiGridActiveRecordChanged2(int? oldRecord, int? newRecord)
         {
-            // 立具本体一覧の現在の行をデータオブジェクト化
-            var rowData = tateguHontaiGrid.MultiRow.CurrentRow.DataBoundItem as VmTateguHontaiMergeInf;
-
-            // 現在の立具本体リソースの保存処理
-            return await this.localSaveTateguHontaiForProperties(rowData, tateguMawariGridCacheState);
+            // 現在の立具本体リソースの保存処理(起票一時保管の編集データを追加・更新する)
+            return await this.saveEditData(this.vmTateguLandania.LogicalFocus);
         }
 
         /// <summary>
@@ -476,55 +473,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async Task<bool> onWindowClosing()
         {
-            if (isProcessing)
-                return false;
-            isProcessing = true;
-            Action<UdtTateguHontaiInf> replaceAfterLocalSave = (inf) =>
-            {
-                // 進捗区分が設定されていないか終了以下である場合
-                if ((inf.PRG_KBN == null || (int)inf.PRG_KBN <= (int)DObjConst.PRG_KBN_OWARI))
-                    //進捗区分に終了を設定
-                    inf.PRG_KBN = DObjConst.PRG_KBN_OWARI;
-
-                // 更新区分が2以外である場合
-                if (inf.UPDATE_CD != "2")
-                    //更新区分に9を設定
-                    inf.UPDATE_CD = "9";
-
-                //プロパティにtrueを設定
-                this.vmTateguLandania.UpdateTateguHontaiIgnoreParam = true;
-                //最終更新社員コードを設定
-                inf.SAISHU_KOUSHINSHA_CD = CommonUtil.WinFormUserCD;
-
-                //最終更新日時を設定
-                inf.SAISHU_KOUSHIN_DT = CommonUtil.GetJavaMiliDateTimeString(DateTime.Now);
-
-                //プロパティにfalseを設定
-                this.vmTateguLandania.UpdateTateguHontaiIgnoreParam = false;
-
-                // 更新区分プロパティが3である場合
-                if (inf.UPDATE_CD == "3")
-                {
-                    //形状CADプロパティにnullを設定
-                    inf.KEIJO_CAD = null;
-                    // 進捗区分プロパティが削除である場合
-                    if (inf.PRG_KBN == (int)PRG_KBN_MAINTENANCE.DELETED)
-                        //進捗区分プロパティにnullを設定
-                        inf.PRG_KBN = null;
-                }
-            };
-
-            var dao = new TateguHontaiDao();
-            this.dSet = await dao.GetTateguHontaiDataAsync(this.dSet, this.tateguHontaiGridCacheState);
-            var data = dSet.Data;
-            foreach (var inf in data.TateguHontaiInfList)
-            {
-                replaceAfterLocalSave(inf);
-            }
-            await dao.EntryTateguHontaiDataAsync(dSet);
-
-            isProcessing = false;
-            return true;
+            return await this.saveOnWindowClose();
         }
 
         /// <summary>
@@ -533,49 +482,7 @@ namespace K_FN_CLIENT.View
         /// <param name="value">タグ色値</param>
         public async Task<bool> onTagColorChanged(int? value)
         {
-            if (isProcessing)
-                return false;
-            isProcessing = true;
-            try
-            {
-                MusaApiArgs musaApiIn = new MusaApiArgs
-                {
-                    HostProgID = SOLREMEX.Dao.Consts.CommonConst.ProgIDTateguLandania,   //呼出元機能ID
-                    ProcessName = "studyNotAsyncUserNIjouEntryChangedInf",      //処理名
-                    HeavyConnectable = true                                     //高負荷通信実施フラグON
-                }.Invoke(CommonUtil.InvokeApi);
-                TateguHontaiDao dao = new TateguHontaiDao();
-                var eData = await dao.GetTateguHontaiDataAsync(this.dSet, this.tateguHontaiGridCacheState);
-                //データを取得し、タグ色項目を更新して登録する
-                var dat = eData.Data;
-                foreach (var d in dat.TateguHontaiInfList)
-                    d.TAG_IRO_GROUP = value;
-                dao.EntryTateguHontaiData(dat);
-                musaApiIn.DisConnect(CommonUtil.InvokeApi);
-
-                this.tateguHontaiGrid.SetAndKickCacheState(value);
-
-                this.vmTateguLandania.UpdateTateguHontaiIgnoreParam = true;
-
-                MapListSearchTehaideeu2(dSet);
-
-                this.vmTateguLandania.UpdateTateguHontaiIgnoreParam = false;
-
-                //変更されたタグ色を立具巻タグ色管理一覧に設定する
-                this.tateguMawariTagColor = value.HasValue ? new SortedSet<int> { value.Value } : new SortedSet<int>();
-
-                this.vmTateguLandania.UpdateTateguHontaiIgnoreParam = true;
-
-                this.tateguMawariGrid.SetAndKickCacheState(this.vmTateguLandania.SelectedHontaiTagColorState.View.Cast<VmTateguMawariMergeInf>().Where((mge) => tateguMawariTagColor.Any((color) => mge.MawariInfo.TAG_IRO == color)));
-
-                this.vmTateguLandania.UpdateTateguHontaiIgnoreParam = false;
-
-                return true;
-            }
-            finally
-            {
-                isProcessing = false;
-            }
+            return await this.setShiteiColor(value);
         }
 
         /// <summary>
@@ -583,226 +490,15 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async Task<bool> kickSaimokuCopy(F010_LOGICAL_FOCUS logicalFocus)
         {
-            if (isProcessing)
-                return false;
-            isProcessing = true;
-
-            try
-            {
-                if (logicalFocus != F010_LOGICAL_FOCUS.HONTAI_GRID && logicalFocus != F010_LOGICAL_FOCUS.MAWARI_GRID)
-                    return false;
-
-                // コピー元の有無
-                var dataChk = true;
-
-                // 本体と巻でマージした立具本体リストデータを保持する
-                List<VmTateguHontaiMergeInf> hontaiTemp = null;
-                // 本体と巻でマージした立具巻リストデータを保持する
-                List<VmTateguMawariMergeInf> mawariTemp = null;
-                // 新立具本体リストクラス
-                NewDataHontai newData = null;
-                //処理 呼出単位機能ID
-                var callFunctionId = logicalFocus == F010_LOGICAL_FOCUS.HONTAI_GRID ? FN_FUNCTION_DEFINE.HontaiRebirthHontai : FN_FUNCTION_DEFINE.HontaiRebirthMawari;
-                // 処理 立具本体再生処理
-                var musaApiIn = callFunctionId.InvokeMusaApi();
-                //立具本体一覧編集中なら
-                if (logicalFocus == F010_LOGICAL_FOCUS.HONTAI_GRID)
-                {
-
-                    // マージ立具本体リスト一時保存に設定されているマージ立具本体リストをリスト化した値を取得
-                    hontaiTemp = this.vmTateguLandania.HontaiTempDim.ToList();
-                    if (hontaiTemp?.Count() == 0)
-                    {
-                        //コピー元が無い場合本体コピーは行わない
-                        dataChk = false;
-                    }
-                    else
-                    {
-                        //処理 立具巻再生処理
-                        FN_FUNCTION_DEFINE.MawariRebirthMawari.InvokeMusaApi(xxx =>
-                        {
-                            //立具本体リストクラスを生成
-                            newData = new NewDataHontai(this.tateguHontaiGrid, this.vmTateguLandania, this.dSet);
-                            //立具本体/立具巻の再生対象リストを取得
-                            Tuple<List<UdtTateguHontaiInf>, List<UdtTateguMawariInf>> mergeData = newData.mergeData();
-                            //立具本体再生対象リストを取得
-                            var hontai = mergeData.Item1;
-                            //立具巻再生対象リストを取得
-                            var mawari = mergeData.Item2;
-                            //カンマ区切りの文字列リストを作成
-                            var sendDtilist = new List<List<string>>();
-                            //立具本体再生対象リストの行数分繰り返す
-                            foreach (var d in hontai)
-                            {
-                                //行の文字列リストを宣言
-                                List<string> yocoList = null;
-                                //立具巻再生対象リストの行数分繰り返す
-                                foreach (var m in mawari)
-                                {
-                                    //立具本体と立具巻の新規タイムスタンプが等しい場合
-                                    if (d.NEW_SAISHU_KOUSHIN_DT == m.NEW_SAISHU_KOUSHIN_DT)
-                                    {
-                                        var val =
-                                            m.CHODAI_CD + "," + m.CHODAI_ENO + "," //立具巻情報
-                                          + d.TATEGU_FUKURO_KBN + "," + d.TATEGU_HONTAI_NO + "," + d.TATEGU_KEIJO_KBN; //立具本体情報
-                                        if (yocoList == null)
-                                            yocoList = new List<string>
-                                            {
-                                            val
-                                            };
-                                        else
-                                            yocoList.Add(val);
-                                    }
-                                }
-                                //行の文字列リストを追加
-                                sendDtilist.Add(yocoList ?? new List<string>());
-                            }
-                            //文字列リストをソートして返却
-                            return sendDtilist.OrderBy(x => x.Count);
-                        });
-
-                        //処理 立具巻再生処理
-                        FN_FUNCTION_DEFINE.MawariRebirthMawari.InvokeMusaApi(dataChk, null,
-                            (xxx, eData) =>
-                            {
-                                var checkApiIn = new MusaApiArgs
-                                {
-                                    HostProgID = SOLREMEX.Dao.Consts.CommonConst.ProgIDTateguLandania,   //呼出元機能ID
-                                    ProcessName = "dataChk",      //処理名
-                                    HeavyConnectable = true                                     //高負荷通信実施フラグON
-                                }.Invoke(CommonUtil.InvokeApi);
-                                //取得した立具巻再生対象リスト
-                                var myaData = new NewDataHontaiMawari(newData.HontaiDb, newData.MawariDb, eData);
-                                //立具本体再生対象リストを取得
-                                var hontai = myaData.mergeData().Item1;
-                                //立具巻再生対象リストを取得
-                                var mawari = myaData.mergeData().Item2;
-                                //立具巻と対応する立具本体の有無を返却
-                                return hontai.Count(h => mawari.Any(m => m.NEW_SAISHU_KOUSHIN_DT == h.NEW_SAISHU_KOUSHIN_DT)) > 0;
-
-                            }, (xxx) =>
-                            {
-                                //立具本体/立具巻の再生対象リストを取得
-                                Tuple<List<UdtTateguHontaiInf>, List<UdtTateguMawariInf>> mergeData = newData.mergeData();
-                                //立具本体再生対象リストを取得
-                                var hontai = mergeData.Item1;
-                                //立具巻再生対象リストを取得
-                                var mawari = mergeData.Item2;
-                                //更新フラグを返却
-                                return new UpdateFlags(hontai, mawari);
-                            }
-                           );
-                    }
-                }
-                else
-                {
-                    // マージ立具巻リスト一時保存に設定されているマージ立具巻リストをリスト化した値を取得
-                    mawariTemp = this.vmTateguLandania.MawariTempDim.ToList();
-                    if (mawariTemp.Count() == 0)
-                    {
-                        //コピー元が無い場合巻コピーは行わない
-                        dataChk = false;
-                    }
-                    else
-                    {
-                        //処理 立具巻再生処理
-                        FN_FUNCTION_DEFINE.MawariRebirthMawari.InvokeMusaApi(xxx =>
-                        {
-                            //立具本体リストクラスを生成
-                            newData = new NewDataHontai(this.tateguHontaiGrid, this.vmTateguLandania, this.dSet);
-                            //立具本体/立具巻の再生対象リストを取得
-                            Tuple<List<UdtTateguHontaiInf>, List<UdtTateguMawariInf>> mergeData = newData.mergeData();
-                            //立具本体再生対象リストを取得
-                            var hontai = mergeData.Item1;
-                            //立具巻再生対象リストを取得
-                            var mawari = mergeData.Item2;
-                            //カンマ区切りの文字列リストを作成
-                            var sendDtilist = new List<List<string>>();
-                            //立具本体再生対象リストの行数分繰り返す
-                            foreach (var d in hontai)
-                            {
-                                //行の文字列リストを宣言
-                                List<string> yocoList = null;
-                                //先頭の立具巻と新規タイムスタンプが一致している立具本体
-                                foreach (var h in hontai.Where(h => h.NEW_SAISHU_KOUSHIN_DT == mergeData.Item2[0].NEW_SAISHU_KOUSHIN_DT))
-                                {
-                                    var val =
-                                        mergeData.Item2[0].CHODAI_CD + "," + mergeData.Item2[0].CHODAI_ENO + "," //立具巻情報
-                                        + h.TATEGU_FUKURO_KBN + "," + h.TATEGU_HONTAI_NO + "," + h.TATEGU_KEIJO_KBN; //立具本体情報
-                                    if (yocoList == null)
-                                        yocoList = new List<string> { val };
-                                    else
-                                        yocoList.Add(val);
-                                }
-                                //行の文字列リストを追加
-                                sendDtilist.Add(yocoList ?? new List<string>());
-                            }
-                            //文字列リストをソートして返却
-                            return sendDtilist.OrderBy(x => x.Count);
-                        });
-                    }
-                }
-                // コピー元が無い場合
-                if (dataChk == false)
-                {
-                    //メッセージを作成
-                    var message =
-                        createSaimokuErrMessage("コピー元存在しません",
-                            logicalFocus == F010_LOGICAL_FOCUS.HONTAI_GRID
-                            ? "FN_W_TATEGUHONTAI_COPY"
-                            : "FN_W_TATEGUMAWARI_COPY",
-                            logicalFocus == F010_LOGICAL_FOCUS.HONTAI_GRID);
-                    //メッセージを表示
-                    KnMessageBox.Show(message, "エラー",
-                        System.Windows.MessageBoxButton.OK,
-                        System.Windows.MessageBoxImage.Information);
-                    return false;
-                }
-
-                // 再生対象リストをビューモデルに反映するクラス
-                var reflector = new NewDataReflector(this.vmTateguLandania, this.tateguHontaiGrid.MultiRow);
-                // {立具本体リスト指し変え/立具本体リスト/立具巻リスト}
-                var list = reflector.replaceAll(this.dSet, newData);
-
-                // 立具本体リストの行数が0より大きい場合
-                if (list.Item2.Count() > 0)
-                {
-                    // 返却された立具本体リストから立具本体一覧の空値開始行IDを取得
-                    var tateguHontaiBlankStart = list.Item2.Min(x => x.BLANK_ROW_ID);
-                    // 立具本体一覧と立具本体リストへ挿入
-                    this.vmTateguLandania.bindFromBaseDriveInsertSonkeiTateguHongtai(list.Item1.Item2, list.Item2);
-                    // 立具本体リストへ挿入
-                    this.vmTateguLandania.hontaiSaisei(tateguHontaiBlankStart);
-                }
-                //本体コピー
-                // 立具本体一時保存を再生
-                if (hontaiTemp != null)
-                    this.vmTateguLandania.bindFromHontaiTempInsertSonkeiTateguHongtai(hontaiTemp);
-                //立具巻コピー
-                if (logicalFocus == F010_LOGICAL_FOCUS.MAWARI_GRID)
-                    // 立具巻一時保存を再生
-                    this.vmTateguLandania.bindFromMawariTempInsertSonkeiTateguHongtai(mawariTemp);
-
-                musaApiIn.DisConnect(CommonUtil.InvokeApi);
-                return true;
-            }
-            finally
-            {
-                isProcessing = false;
-            }
+            return await this.executeTateguHontaiSaimokuSyounin(logicalFocus);
         }
 
         /// <summary>
         /// 論理フォーカスに応じて立具本体または立具巻のクリア処理を実施する
         /// </summary>
-        private async void kickSaimokuClear(F010_LOGICAL_FOCUS logicalFocus)
+        private void kickSaimokuClear(F010_LOGICAL_FOCUS logicalFocus)
         {
-            //立具本体一覧の編集中
-            if (logicalFocus == F010_LOGICAL_FOCUS.HONTAI_GRID)
-                this.vmTateguLandania.kickHontaiClearAction();
-            // 立具巻一覧の編集中
-            else
-                this.vmTateguLandania.kickMawariClearAction();
+            this.executeTateguHontaiSaimokuKaijo(logicalFocus);
         }
         #endregion
 
@@ -995,10 +691,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async Task<bool> deleteTateguHontaiRecord()
         {
-            // 選択行の立具本体をデータオブジェクト化して配列化
-            var delHontaiList = this.vmTateguLandania.SelectHontaiIndexes.Select(x => this.tateguHontaiGrid.MultiRow.Rows[x].DataBoundItem).Cast<VmTateguHontaiMergeInf>().ToList();
-
-            return await this.deleteTateguHontaiRecord(delHontaiList);
+            return await this.deleteSelectRow();
         }
 
         /// <summary>
@@ -1006,24 +699,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async Task<bool> deleteTateguHontaiRecord(IList<VmTateguHontaiMergeInf> delHontiList)
         {
-            if (isProcessing)
-                return false;
-            isProcessing = true;
-            try
-            {
-                // 対象立具本体の個数分繰り返す
-                foreach (var data in delHontiList)
-                    // 対象立具本体の個別削除処理
-                    this.bindFromBaseDriveDeleteSonkeiTateguHongtai(data);
-
-                await this.deletetMawariDatas(delHontiList);
-
-                return true;
-            }
-            finally
-            {
-                isProcessing = false;
-            }
+            return await this.delTateguHhontaiData(delHontiList);
         }
 
         /// <summary>
@@ -1031,65 +707,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async Task<bool> insertTateguHontaiBlankRows()
         {
-            if (isProcessing)
-                return false;
-            isProcessing = true;
-            try
-            {
-                //立具本体リストの空値開始行IDをビューモデルから取得
-                var blankStartRowId = this.vmTateguLandania.TateguHontaiDim.BlankRowStartWithAdd;
-                //立具本体一覧の現在行
-                var targetRow = tateguHontaiGrid.MultiRow.CurrentRow as Row;
-                //現在行を保存
-                await this.localSaveTateguHontaiForProperties(targetRow.DataBoundItem as VmTateguHontaiMergeInf, tateguMawariGridCacheState);
-                // 処理 立具本体空値挿入
-                var musaApiIn = FN_FUNCTION_DEFINE.HontaiBlankInsert.InvokeMusaApi(blankStartRowId,
-                    (responceStartRowId, eData) =>
-                    {
-                        //キーが空値の立具本体リストを取得
-                        var tateguHontaiL = eData.Data.TateguHontaiInfList.Where(x => x.TATEGU_FUKURO_KBN == null && x.TATEGU_HONTAI_NO == null && x.TATEGU_KEIJO_KBN == null);
-                        //空値の件数が追加件数と一致するか
-                        var val = tateguHontaiL.Count() == (VmTateguHontaiMergeInf.ADD_RECORD_COUNT * 2 + 2);
-                        return val || tateguHontaiL.Any(x => x.NEW_SAISHU_KOUSHIN_DT == null);
-                    },
-            (responceStartRowId, eData) =>
-            {
-                var list = new MusaApiArgs
-                {
-                    HostProgID = SOLREMEX.Dao.Consts.CommonConst.ProgIDTateguLandania,   //呼出元機能ID
-                    ProcessName = "insertedAfterDboutCach",      //処理名
-                    HeavyConnectable = true                                     //高負荷通信実施フラグON
-                }.Invoke(CommonUtil.InvokeApi);
-                // 立具本体リストのローカル保存を行う
-                return this.localSaveFilter(vmTateguLandania.TateguHontaiDim, blankStartRowId, true, eData, xxx =>
-                {
-                    list.DisConnect(CommonUtil.InvokeApi);
-                }, invokeParam: false);
-            },
-            (responceStartRowId, eData) =>
-            {
-                //空値開始行より後の立具本体リスト
-                var data = eData.Data.TateguHontaiInfList.Where(x => x.BLANK_ROW_ID > responceStartRowId);
-                var delAll = data.Where(x => x.PRG_KBN == 9).ToArray();
-                foreach (var item in delAll)
-                    eData.Data.TateguHontaiInfList.Remove(item);
-                //立具本体のキーと新規タイムスタンプを連結した文字列リストを返却
-                return data.Select(z => (z.PRG_KBN == 9) ? string.Empty : z.TATEGU_FUKURO_KBN + z.TATEGU_HONTAI_NO + z.TATEGU_KEIJO_KBN + z.NEW_SAISHU_KOUSHIN_DT).ToList();
-            });
-
-                isProcessing = false;
-
-                //処理 立具巻再生処理
-                FN_FUNCTION_DEFINE.MawariRebirthMawari.InvokeMusaApi(xxx =>
-                {
-                    return Enumerable.Empty<string[]>();
-                });
-                return true;
-            }
-            finally
-            {
-                isProcessing = false;
-            }
+            return await this.insertTateguHontaiRowNonData();
         }
 
         /// <summary>
@@ -1097,71 +715,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async Task<bool> insertHontaiCopiedRows()
         {
-            if (isProcessing)
-                return false;
-            isProcessing = true;
-            try
-            {
-                // 編集中の立具本体リソースを一時保存用に反映
-                var data = await this.precedeEditedTateguHontaiForTemporary(this.dSet);
-
-                // 処理 立具本体挿入
-                var musaApiIn = FN_FUNCTION_DEFINE.HontaiInsert.InvokeMusaApi(
-            (args, eData) =>
-            {
-                return eData.Data.TateguHontaiInfList.Any(x => x.NEW_SAISHU_KOUSHIN_DT != null);
-            },
-            (args, eData) =>
-            {
-                var musaApiIn1 = new MusaApiArgs
-                {
-                    HostProgID = SOLREMEX.Dao.Consts.CommonConst.ProgIDTateguLandania,              //呼出元機能ID
-                    ProcessName = "targetLocalSave",                          //処理名
-                    HeavyConnectable = true                         //高負荷通信実施フラグON
-                }.Invoke(CommonUtil.InvokeApi);
-                // 立具本体ディムの残存及び変更となっている立具本体リソースのローカル保存を行う
-                var val = this.targetLocalSave(eData.Data,
-                x =>
-                {
-                    return x.LocalDim.TateguHontaiDim.RelatedMainData;
-                },
-                (eData.Data == null ? new Dictionary<SModeFlags, Func<AbstractTateguHontaiModel, bool>>()
-                {
-                            { SModeFlags.DELETED, x => true }
-                } : new Dictionary<SModeFlags, Func<AbstractTateguHontaiModel, bool>>()
-                {
-                            { SModeFlags.UNCHANGED, x => false }
-                }).ToArray(), false);
-                // ローカル保存された立具本体リスト
-                var result = val.Skip(1).Where(x => x != null).DefaultIfEmpty(null).FirstOrDefault();
-                if (result == null)
-                    throw new Exception("年齢半角引数不備.");
-
-                var didok = eData.Data.TateguHontaiInfList.Where(x => x.BLANK_ROW_ID <= data.TateguHontaiDim.BlankRowStartWithAdd).ToList();
-                result.AddRange(didok);
-                musaApiIn1.DisConnect(CommonUtil.InvokeApi);//処理終了
-
-                return result;
-            },
-             (xxx, dSet) =>
-                {
-                    var val = this.insertedAfter(TateguHontaiModel.StudyGroupChanged(xxx.MainDataList.Cast<DObjTateguHontaiEditData.DObjTateguHontaiInf>().Select(z => new VmTateguHontaiInf(z)).ToList(), null));
-                    return val;
-                }
-        );
-
-                this.vmTateguLandania.HontaiMergeDim.View.Refresh();
-                //空値開始行が一覧の行数より小さい場合
-                if (data.TateguHontaiDim.BlankRowStartWithAdd < this.vmTateguLandania.HontaiMergeDim.View.Count())
-                    //空値開始行を選択する
-                    this.tateguHontaiGrid.MultiRow.Rows[data.TateguHontaiDim.BlankRowStartWithAdd].Selected = true;
-                isProcessing = false;
-                return true;
-            }
-            finally
-            {
-                isProcessing = false;
-            }
+            return await this.insertTateguHontaiRowClipboardData();
         }
     }
 }

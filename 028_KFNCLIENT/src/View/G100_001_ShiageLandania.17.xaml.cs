@@ -181,32 +181,6 @@ namespace K_FN_CLIENT.View
                 || shiageLandaniaReadOnlyFlg;  // 表示専用なら実行可とする
         }
 
-        /// <summary>
-        /// 室集計を実行する
-        /// </summary>
-        /// <param name="obj"> ボタンにバインドされているパラメータ </param>
-        private async void KickCommandRoomAggregate_Execute(object obj)
-        {
-            //チェックON
-            if(vmShiageLandania.RoomData.FirstOrDefault().IsCheckVisibility)
-            {
-                // The first room's IsCheckVisibility decides the aggregate value written to the
-                // selected tree node. Both branches then await firstCalcSplitScreenHeyaClass
-                // before ClearTreeFlg, so the flags are cleared only after the recalculation has
-                // completed.
-                vmShiageLandania.SelectedTreeInf.Tree.IS_ROOM_AGGREGATE = this.setAgregateValueForTreeNode(true);
-                await this.firstCalcSplitScreenHeyaClass();
-                treeView.ClearTreeFlg();
-            }
-            //チェックOFF
-            else
-            {
-                vmShiageLandania.SelectedTreeInf.Tree.IS_ROOM_AGGREGATE = this.setAgregateValueForTreeNode(false);
-                await this.firstCalcSplitScreenHeyaClass();
-                treeView.ClearTreeFlg();
-            }
-        }
-
         private bool KickCommandSetBashoMeisho_CanExecute(object parameter)
         {
             // Needs the MEISAI view and an editable window, because the action writes into

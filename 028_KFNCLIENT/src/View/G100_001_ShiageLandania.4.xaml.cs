@@ -250,7 +250,7 @@ namespace K_FN_CLIENT.View
             this.vmShiageLandania.KickCommandRoomAggregate = new RelayCommand
             {
                 CanExecuteHandler = KickCommandRoomAggregate_CanExecute,
-                ExecuteHandler = KickCommandRoomAggregate_Execute
+                ExecuteHandler = o => ReCalcRoomAggregateKickCommand_Execute()
             };
 
             this.vmShiageLandania.KickCommandSetBashoMeisho = new RelayCommand

@@ -274,8 +274,8 @@ namespace K_FN_CLIENT.View
                     this.landaniaMeisaiData.gethiroiMeisaiDataSidesCell(RePasteItem.StartIndex, true, false));
 
                 // Redo,Undoバッファ記録
-                this.shiageRedoUndoBuffer.UndoPushReserve(RePasteItem);
-                this.shiageRedoUndoBuffer.UndoPushCollect(UnPasteItem);
+                this.shiageRedoUndoBuffer.UndoPushReserve(new DObjShiageLandaniaRedoUndoItem[] { RePasteItem });
+                this.shiageRedoUndoBuffer.UndoPushCollect(new DObjShiageLandaniaRedoUndoItem[] { UnPasteItem });
                 this.landaniaMeisaiData.SetFusenColor(
                     G100_001_LandaniaMeisaiDataGrid.G100_SET_FUSEN_COLOR_MODE.SELECTED_ROWS,
                     replacementList);
