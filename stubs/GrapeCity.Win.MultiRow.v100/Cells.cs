@@ -49,6 +49,10 @@ namespace GrapeCity.Win.MultiRow
         }
         private bool collapsed;
         internal int ExpandedWidth;
+        /// <summary>Folds the cell to zero width (as Column.Collapse does for each of its cells).</summary>
+        public void Collapse() { if (!this.collapsed) { this.ExpandedWidth = this.Width; this.Width = 0; this.collapsed = true; } }
+        /// <summary>Gives a folded cell its width back.</summary>
+        public void Expand() { if (this.collapsed) { this.Width = this.ExpandedWidth; this.collapsed = false; } }
         public object Tag { get; set; }
         public ContextMenuStrip ContextMenuStrip { get; set; }
         public ResizeMode ResizeMode { get; set; }

@@ -74,6 +74,13 @@ namespace GrapeCity.Win.MultiRow
     }
     public class SelectedCellCollection : Collection<Cell> { }
 
+    /// <summary>The grid's columns, by index or by the name of a column's cell.</summary>
+    public class ColumnCollection : ReadOnlyCollection<Column>
+    {
+        internal ColumnCollection(IList<Column> list) : base(list) { }
+        public Column this[string name] { get { return this.FirstOrDefault(c => c.Cells.Any(x => x.Name == name)); } }
+    }
+
     /// <summary>The grid.</summary>
     public class GcMultiRow : Control
     {
@@ -131,6 +138,12 @@ namespace GrapeCity.Win.MultiRow
         public bool CompatibleSettingDisplayValueTruncation { get; set; }
         public FastLayoutMode FastLayoutMode { get; set; }
         public int ItemHeight { get; set; } = 21;
+        /// <summary>Height of a row whose prototype gives none (rows are at least this high).</summary>
+        public int DefaultRowHeight { get; set; }
+        public DefaultScrollMode DefaultScrollMode { get; set; }
+        public bool EnableCellMirroring { get; set; }
+        /// <summary>What Enter does after editing (the stand-in moves to the next cell).</summary>
+        public EnterKeyBehavior EnterKeyBehavior { get; set; } = EnterKeyBehavior.MoveToNextCell;
         /// <summary>Grid-wide cell style (text alignment etc.) the callers adjust.</summary>
         public CellStyle DefaultCellStyle { get; set; } = new CellStyle();
 
@@ -308,6 +321,7 @@ namespace GrapeCity.Win.MultiRow
                 if (!value.IsEmpty) this.OnCellEnter(new CellEventArgs(value.RowIndex, value.CellIndex, this.CellAt(value.RowIndex, value.CellIndex).Name));
                 var h = this.CurrentCellPositionChanged;
                 if (h != null) h(this, EventArgs.Empty);
+                this.OnSelectionChanged(EventArgs.Empty);
                 this.Invalidate();
             }
         }
@@ -330,6 +344,7 @@ namespace GrapeCity.Win.MultiRow
             this.SelectedRows.Clear();
             foreach (var c in this.SelectedCells) c.Selected = false;
             this.SelectedCells.Clear();
+            this.OnSelectionChanged(EventArgs.Empty);
             this.Invalidate();
         }
 
@@ -340,6 +355,7 @@ namespace GrapeCity.Win.MultiRow
             var row = this.Rows[rowIndex];
             if (!this.SelectedRows.Contains(row)) this.SelectedRows.Add(row);
             foreach (var c in row.Cells) { c.Selected = true; if (!this.SelectedCells.Contains(c)) this.SelectedCells.Add(c); }
+            this.OnSelectionChanged(EventArgs.Empty);
             this.Invalidate();
         }
 
@@ -350,6 +366,7 @@ namespace GrapeCity.Win.MultiRow
             var c = this.Rows[rowIndex].Cells[cellIndex];
             c.Selected = true;
             if (!this.SelectedCells.Contains(c)) this.SelectedCells.Add(c);
+            this.OnSelectionChanged(EventArgs.Empty);
             this.Invalidate();
         }
 
@@ -360,6 +377,7 @@ namespace GrapeCity.Win.MultiRow
             var row = this.Rows[rowIndex];
             this.SelectedRows.Remove(row);
             foreach (var c in row.Cells) { c.Selected = false; this.SelectedCells.Remove(c); }
+            this.OnSelectionChanged(EventArgs.Empty);
             this.Invalidate();
         }
 
@@ -370,11 +388,14 @@ namespace GrapeCity.Win.MultiRow
             var c = this.Rows[rowIndex].Cells[cellIndex];
             c.Selected = false;
             this.SelectedCells.Remove(c);
+            this.OnSelectionChanged(EventArgs.Empty);
             this.Invalidate();
         }
 
         /// <summary>The cell at a row and cell index.</summary>
         public Cell this[int rowIndex, int cellIndex] { get { return this.CellAt(rowIndex, cellIndex); } }
+        /// <summary>The cell at a row index and cell name.</summary>
+        public Cell this[int rowIndex, string cellName] { get { return this.CellAt(rowIndex, cellName); } }
 
         /// <summary>Index of the last cell frozen at the left edge (-1: none).</summary>
         public int FreezeLeftCellIndex { get; set; } = -1;
@@ -414,12 +435,12 @@ namespace GrapeCity.Win.MultiRow
         }
 
         /// <summary>The grid's columns: the template row's cells grouped by left edge.</summary>
-        public ReadOnlyCollection<Column> Columns
+        public ColumnCollection Columns
         {
             get
             {
                 var proto = this.template == null ? new Row() : this.template.Row;
-                return new ReadOnlyCollection<Column>(proto.Cells.GroupBy(c => c.Left).OrderBy(g => g.Key).Select((g, i) => new Column(i, g.ToList())).ToList());
+                return new ColumnCollection(proto.Cells.GroupBy(c => c.Left).OrderBy(g => g.Key).Select((g, i) => new Column(i, g.ToList())).ToList());
             }
         }
 
@@ -551,6 +572,8 @@ namespace GrapeCity.Win.MultiRow
         public event EventHandler<MultiRowBindingCompleteEventArgs> DataBindingComplete;
         public event EventHandler CurrentCellDirtyStateChanged;
         public event EventHandler CurrentCellPositionChanged;
+        /// <summary>Raised when the selection or the current cell changes.</summary>
+        public event EventHandler SelectionChanged;
         public event EventHandler<RowsAddedEventArgs> RowsAdded;
         public event EventHandler<RowsRemovedEventArgs> RowsRemoved;
 
@@ -570,6 +593,7 @@ namespace GrapeCity.Win.MultiRow
         protected virtual void OnCellFormatting(CellFormattingEventArgs e) { var h = this.CellFormatting; if (h != null) h(this, e); }
         protected virtual void OnEditingControlShowing(EditingControlShowingEventArgs e) { var h = this.EditingControlShowing; if (h != null) h(this, e); }
         protected virtual void OnDataError(DataErrorEventArgs e) { var h = this.DataError; if (h != null) h(this, e); }
+        protected virtual void OnSelectionChanged(EventArgs e) { var h = this.SelectionChanged; if (h != null) h(this, e); }
         protected virtual void OnClipboardOperating(ClipboardOperationEventArgs e) { var h = this.ClipboardOperating; if (h != null) h(this, e); }
 
         internal bool RaiseClipboardOperating(ClipboardOperation operation)
@@ -584,7 +608,7 @@ namespace GrapeCity.Win.MultiRow
         #region mouse, keys and painting
 
         private int HeaderHeight { get { return this.ColumnHeaders.Sum(s => Math.Max(s.Height, s.Cells.Count == 0 ? 0 : s.Cells.Max(c => c.Bottom))); } }
-        private int RowHeight(Row r) { return Math.Max(r.Height, r.Cells.Count == 0 ? 0 : r.Cells.Max(c => c.Bottom)); }
+        private int RowHeight(Row r) { return Math.Max(Math.Max(r.Height, this.DefaultRowHeight), r.Cells.Count == 0 ? 0 : r.Cells.Max(c => c.Bottom)); }
 
         /// <summary>The cell under a client point, or null.</summary>
         public Cell HitTestCell(Point point)

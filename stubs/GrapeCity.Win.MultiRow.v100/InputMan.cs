@@ -172,6 +172,7 @@ namespace GrapeCity.Win.MultiRow.InputMan
         public bool AllowDeleteToNull { get; set; } = true;
         public string DisplayFormat { get; set; }
         public DecimalMode AcceptsDecimal { get; set; }
+        public CrLfMode AcceptsCrLf { get; set; }
         public System.Drawing.Color NegativeColor { get; set; }
         public PopUpCalculator PopUpCalculator { get; } = new PopUpCalculator();
 
@@ -198,9 +199,9 @@ namespace GrapeCity.Win.MultiRow.InputMan
         public ColumnHeaderInfo Header { get; set; } = new ColumnHeaderInfo();
         public string DataPropertyName { get; set; }
         public int Width { get; set; } = 80;
-        public bool Visible { get; set; } = true;
+        public bool? Visible { get; set; } = true;
         public string Name { get; set; }
-        public bool AutoWidth { get; set; }
+        public bool? AutoWidth { get; set; }
         public DataDisplayType? DataDisplayType { get; set; }
         public SortOrder SortOrder { get; set; }
     }

@@ -45,6 +45,7 @@ namespace GrapeCity.Win.MultiRow
         public Border() { }
         public Border(LineStyle style, Color color) { this.All = new Line(style, color); }
         public Border(Line all) { this.All = all; }
+        public Border(Line left, Line top, Line right, Line bottom) { this.Left = left; this.Top = top; this.Right = right; this.Bottom = bottom; }
         public Line Left { get; set; }
         public Line Top { get; set; }
         public Line Right { get; set; }

@@ -109,22 +109,10 @@ namespace K_FN_CLIENT.View
 
                     //企画内訳一覧情報情報
                     IEnumerable<UdtShiageListKikakuInf> f = this.vmShiageList.ShiageListKikakuInf
-                            .Where(m => m.SAIMOKU_KMK_CD == n.SAIMOKU_KMK_CD &&
-                     m.SHIAGE_CD == n.SHIAGE_CD &&
-                    (string.IsNullOrEmpty(n.BUI_CD) || m.BUI_CD == n.BUI_CD) &&
-                    (string.IsNullOrEmpty(n.BUI_CD_KBN) || m.BUI_CD_KBN == n.BUI_CD_KBN) &&
-                    (string.IsNullOrEmpty(n.KOJI_SHUBETSU_CD) || m.KOJI_SHUBETSU_CD == n.KOJI_SHUBETSU_CD) &&
-                    (string.IsNullOrEmpty(n.FUNSHITSU_HIGAWARI_CD) || m.FUNSHITSU_HIGAWARI_CD == n.FUNSHITSU_HIGAWARI_CD) &&
-                    (string.IsNullOrEmpty(n.RECHECK_SOURCE_CD) || m.RECHECK_SOURCE_CD == n.RECHECK_SOURCE_CD) &&
-                    (string.IsNullOrEmpty(n.REPAIR_SOURCE_CD) || m.REPAIR_SOURCE_CD == n.REPAIR_SOURCE_CD) &&
-                    (string.IsNullOrEmpty(n.KOJI_TANKA_BUNSAN_USER_CD) || m.KOJI_TANKA_BUNSAN_USER_CD == n.KOJI_TANKA_BUNSAN_USER_CD) &&
-                    (string.IsNullOrEmpty(n.KOJI_TANKA_BUNSAN_USER_CD) || m.KOJI_TANKA_BUNSAN_USER_CD == n.KOJI_TANKA_BUNSAN_USER_CD) &&
-                    (string.IsNullOrEmpty(n.TENPU_USER_CD) || m.TENPU_USER_CD == n.TENPU_USER_CD) &&
-                    (m.KIKAKU_NO != null && m.KIKAKU_NO != 0)
-                    );
+                            .Where(m => m.SHIAGE_LIST_NO == n.SHIAGE_LIST_NO);
 
 
-                    var headRowMax = f.Max(m => m.KIGO_NO);
+                    var headRowMax = f.Max(m => (int?)m.KIGO_NO);
 
                     if (headRowMax == null)
                     {

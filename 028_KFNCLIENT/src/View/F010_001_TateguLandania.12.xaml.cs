@@ -299,58 +299,20 @@ namespace K_FN_CLIENT.View
 
         private async Task<bool> reloadAfterCoProcess()
         {
-            this.logicalFocusChanged = false;
-
-            this.vmTateguLandania.EditorPageVisibility = Visibility.Visible;
-
-            vmTateguLandania.Inf = ZENRARIA
-                                .Utility
-                                .CommonUtility
-                                .DeepCopy(vmTateguLandania.CopyObject.Inf);
-
-            (bool KOSHIN_KA, bool SEKO_KA) =
-                await TategumawariTanto.fetchShokuchi(globalInf
-                                                     ,this.vmTateguLandania.ProjectId.Value);
-
-            TategumawariTanto.refleshTexts(vmTateguLandania);
-
-            // このなかで表示進捗依存部分を変更できる
-            TategumawariTanto.getInstance(vmTateguLandania.ProjectId.Value)
-                             .changeStateIfProgressHasChanged
-                             .Invoke();
-
-            TategumawariTanto.refleshStateText(vmTateguLandania);
-
-            vmTateguLandania.KOSHIN_KA = KOSHIN_KA;
-            vmTateguLandania.SEKO_KA = SEKO_KA;
-
-            vmTateguLandania.CheckTateguKigoChofuku = null;
-            vmTateguLandania.IsEditModeAll          = false;
-
-
-            this.copyVmPropToVMTateguLandania();
-
-            // カスタムコントロールのボーダー対応
-            vmTateguLandania.IsTateguMawariModeAll = false;
-
-            // 通常モードに修正
-            changeMode(prependValidation: () => true);
-
-            this.logicalFocusChanged = false;
-
-            return true;
+            // 建具本体表示データを再作成する
+            return await this.refreshTateguHontaiData();
         }
 
         private async Task<bool> clearRowLock()
         {
-            await Proxy.getInstance()
-                       .ExcuteAsync(new cKintoneRequest(
-                                        (cTgKFNTAB)ZENRARIA.Utility.CommonUtility
-                                                    .DeepCopy(TategumawariTanto.getInstance(vmTateguLandania.ProjectId.Value)
-                                                                               .tgKFNTAB))
-                                   );
-
-            return true;
+            // 現在の建具本体の行ロックを解除する(アンロックのみ実施)
+            if (this.currentHontaiKey == null)
+            {
+                return true;
+            }
+            var result = await this.readMawariData((int)ROW_LOCK_MODE.ONLY_UNLOCK,
+                new List<UdtTateguHontaiKeyInf> { this.currentHontaiKey }, new List<UdtTateguHontaiKeyInf>(), false);
+            return result != null;
         }
 
         /// <summary>
@@ -360,134 +322,7 @@ namespace K_FN_CLIENT.View
         /// <returns></returns>
         private async Task<bool> readMawariEditingLinkedHontai(IList<UdtTateguHontaiInf> checkHontaiData)
         {
-            ALLEDITING_ROWDATAXONLYMAWARI_CONTAINED_LIST container = null;
-
-            IList<FrameCarried> gongu = new List<FrameCarried>() { new FrameCarried {SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf = tateguMawariGrid.MultiRow.CurrentRow.DataBoundItem
-                                                                                                                 as UdtTateguHontaiInf } };
-
-            using (VmTateguLandaniaViewContent qa = new VmTateguLandaniaViewContent()
-            {
-                HontaiEditData = null
-            })
-            {
-                container = await interp_getAlledNewerdHontaiList_Content(
-                        qa,
-                        false,
-                        vmTateguLandania.HontaiData,
-                        vmTateguLandania.InspectionResultList,
-                        vmTateguLandania.MawariData,
-                        vmTateguLandania.MawariListTouchedColumnNames,
-                        thirdFilter: checkHontaiData,
-                        fourthFilter: gongu
-                    );
-            }
-
-            if (container != null)
-            {
-                vmTateguLandania.HontaiData = container.HontaiList.Select(x =>
-                    new VmTateguHontaiMergeInf()
-                    {
-                        HontaiInfo =  x,
-                        KikakuCare =  x.SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf
-                                       .TATEGU_HONTAI_NO ==
-                                      vmTateguLandania.CopyObject
-                                                  .HontaiList
-                                                  .SOLREMEX_DataObject_UserDataType_UdtTateguHontaiListInf
-                                                  .Value
-                                                  .Where(y => y.SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf
-                                                               .TATEGU_HONTAI_NO ==
-                                                              x.TATEGU_HONTAI_NO)
-                                                  .Select(y => y.KikakuCare)
-                                                  .FirstOrDefault()
-                ,
-                        KikakuList =    x.SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf
-                                         .TATEGU_HONTAI_NO ==
-                                        vmTateguLandania.CopyObject
-                                                    .HontaiList
-                                                    .SOLREMEX_DataObject_UserDataType_UdtTateguHontaiListInf
-                                                    .Value
-                                                    .Where(y => y.SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf
-                                                                .TATEGU_HONTAI_NO ==
-                                                                x.TATEGU_HONTAI_NO)
-                                                    .Select(y => y.KikakuList)
-                                                    .FirstOrDefault()
-                ,
-                        HontaiCopy  =   vmTateguLandania.CopyObject
-                                                    .HontaiList
-                                                    .SOLREMEX_DataObject_UserDataType_UdtTateguHontaiListInf
-                                                    .Value
-                                                    .Where(y => y.SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf
-                                                                .TATEGU_HONTAI_NO ==
-                                                            x.TATEGU_HONTAI_NO)
-                                                    .Select(y => y.SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf)
-                                                    .FirstOrDefault()
-                ,
-                        resultData =    x.resultData
-                    }).ToList();
-
-                // お客様用数量1と数量2を計算結果に再計算
-                vmTateguLandania.HontaiData
-                    .Select(x => x.resultData.ViewHandler)
-                    .ForEach(x => x.ForEach(y =>
-                        {
-                            if (y.Dest.Item1 == SOLREMEX.ViewEnum.DGYOHANI_D.KOJO)
-                            {
-                                var cells = tateguHontaiGrid.MultiRow.Template.GetCellCollection(y.Dest.Item2);
-                                if (cells.Count == 1)
-                                {
-                                    var mergeData = tateguHontaiGrid.MultiRow.Template.Row[0].DataBoundItem as VmTateguHontaiMergeInf;
-
-                                    if (mergeData != null)
-                                    {
-                                        var cell = cells[0];
-                                        mergeData[cell.Name] = y.Value;
-                                    }
-                                }
-                            }
-                        }
-                    ));
-
-                vmTateguLandania.MawariData = container.MawariList.Select(x =>
-                    new VmTateguMawariMergeInf()
-                    {
-                        MawariInfo =        x,
-                        MawariInfoCopy =    x,
-                        KikakuInfo =        container.HontaiList
-                                                     .Where(y => y.TATEGU_HONTAI_NO ==
-                                                                 x.TATEGU_HONTAI_NO)
-                                                     .Select(h => h.KikakuList.Where(z => z.TATEGU_MAWARI_EDA_NO ==
-                                                                                          x.TATEGU_MAWARI_EDA_NO)
-                                                                                          .FirstOrDefault())
-                                                     .FirstOrDefault(),
-                        KikakuInfoCopy =    container.HontaiList
-                                                     .Where(y => y.TATEGU_HONTAI_NO ==
-                                                                 x.TATEGU_HONTAI_NO)
-                                                     .Select(h => h.KikakuList.Where(z => z.TATEGU_MAWARI_EDA_NO ==
-                                                                                          x.TATEGU_MAWARI_EDA_NO)
-                                                                                          .FirstOrDefault()
-                                                                                          .SideEffect(a=>
-                                                                                          {
-                                                                                              a.UPD_DT = x.UPD_DT;
-                                                                                              a.UPDATE_KEY = x.UPDATE_KEY;
-                                                                                              a.UPD_ID = x.UPD_ID;
-                                                                                              a.UPD_NM = x.UPD_NM;
-                                                                                          })
-                                                                                          )
-                                                     .FirstOrDefault(),
-                        CalcResult = x.CalcResult
-                    }).SideEffect(x =>
-                        {
-                            foreach (var y in x)
-                            {
-                                y.setNameOfReset(tateguHontaiGrid.template.DetailMergeComponent);
-                            }
-                        })
-                    .ToList();
-
-                return true;
-            }
-
-            return false;
+            return await this.checkEdittingTategu(checkHontaiData);
         }
 
         private async Task<IList<VmTateguLandaniaViewContent>> readHontaiRowCopyData()

@@ -556,7 +556,7 @@ namespace K_FN_CLIENT.View
             return false;
         }
 
-        private bool isRowEditable(F010_LOGICAL_FOCUS focus, bool insertCopy)
+        private bool isRowEditable(F010_LOGICAL_FOCUS focus, bool insertCopy = false)
         {
             if (DObjDBConnectionInfo.IsReferenceModeClient && vmTateguLandania.IsEditModeAll == false &&
                 focus == F010_LOGICAL_FOCUS.HONTAI)

@@ -24,6 +24,7 @@ using K_FN_CLIENT.View;
 using RALVELOR;
 using GrapeCity.Win.Editors;
 using Microsoft.VisualBasic;
+using CellPosition = SOLRADOR.CellPosition;
 
 namespace K_FN_CLIENT.View
 {

@@ -29,10 +29,7 @@ namespace K_FN_CLIENT.View
         }
         private async Task<bool> ClearExclusionTateguAll()
         {
-
-            var excludeList = await CommonProcess.ClearExclusionTateguAllInspectionAsync(this, vmTateguLandania.HontaiData);
-
-            return excludeList;
+            return await this.clearExclusionTateguAll();
         }
 
         #endregion

@@ -28,7 +28,7 @@ namespace K_FN_CLIENT.View
             // フォーカス位置により処理を切替
             if (this.vmTateguLandania.LogicalFocus == ViewEnum.F010_LOGICAL_FOCUS.FOCUS_HONTAI)
             {
-                await this.hontaiEditCommandPaste();
+                await this.pasteTateguHontai();
 
                 // 編集関連関連用変数を初期化
                 this.isScopeSelectedCell = false;
@@ -50,7 +50,7 @@ namespace K_FN_CLIENT.View
         /// <remarks>非同期で実行します。</remarks>
         private async void editCommandPasteHontai()
         {
-            await this.hontaiEditCommandPaste();
+            await this.pasteTateguHontai();
 
             // 建具 本体 編集モード「行」時設定処理
             if (this.vmTateguLandania.IsEditModeAll)
@@ -237,7 +237,7 @@ namespace K_FN_CLIENT.View
         private async void referenceMaster()
         {
             // フォーカスに応じて参照画面を切替
-            await this.executeMasterReference(this.vmTateguLandania.LogicalFocus);
+            this.runMasterProcess(this.referenceMasterType(this.vmTateguLandania.LogicalFocus));
         }
 
         /// <summary>参照ボタン処理(決定入力セルダブルクリック時に呼び出される)
@@ -247,7 +247,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async void referenceMasterKetteiCell()
         {
-            await this.executeMasterReference(ViewEnum.F010_LOGICAL_FOCUS.FOCUS_HONTAI);
+            this.runMasterProcess(this.referenceMasterType(ViewEnum.F010_LOGICAL_FOCUS.FOCUS_HONTAI));
         }
 
         /// <summary>参照ボタン処理(数量入力セルダブルクリック時に呼び出される)
@@ -257,7 +257,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async void referenceMasterSuryoCell()
         {
-            await this.executeMasterReference(ViewEnum.F010_LOGICAL_FOCUS.FOCUS_MAWARI);
+            this.runMasterProcess(this.referenceMasterType(ViewEnum.F010_LOGICAL_FOCUS.FOCUS_MAWARI));
         }
 
         #endregion

@@ -35,7 +35,7 @@ namespace K_FN_CLIENT.View {
         private async void onSugatazuMasterCalled() {
             if (this.inputKikaku != null) {
                 var isSaved = this.inputKikaku.saveKikaku();
-                this.saveAfterKikaku(isSaved);
+                this.saveAfterKikaku(isSaved, true, null);
             }
             if (this.sugatazuMaster != null) {
                 if (this.sugatazuMaster.WindowState == WindowState.Minimized) {
@@ -78,7 +78,7 @@ namespace K_FN_CLIENT.View {
             MASTER_SHUBETSU? shubetsu = null;
             if (parameter is F010_MASTER_SHUBETSU) {
                 if ((shubetsu = this.convertToMeishoMasterShubetsu((F010_MASTER_SHUBETSU)parameter)) != null) {
-                    await processMenu.MeishoMasterRequest(shubetsu.Value, YOBIDASHI_MODE.VIEW, this.queryMasterReferenceKickOption(shubetsu.Value));
+                    await processMenu.MeishoMasterRequest(shubetsu.Value, YOBIDASHI_MODE.VIEW, this.queryMasterReferenceKickOption(shubetsu.Value, true));
                 }
             }
         }
@@ -103,7 +103,7 @@ namespace K_FN_CLIENT.View {
         private async void onTateguMawariSanshoCalled() {
             if (this.inputKikaku != null) {
                 var isSaved = this.inputKikaku.saveKikaku();
-                this.saveAfterKikaku(isSaved);
+                this.saveAfterKikaku(isSaved, true, null);
             }
             if (this.tateguMawariSansho != null) {
                 if (this.tateguMawariSansho.WindowState == WindowState.Minimized) {

@@ -47,7 +47,7 @@ namespace K_FN_CLIENT.View
                 if (inputKikaku != null)
                 {
                     var result = this.inputKikaku.saveKikaku();
-                    this.saveAfterKikaku(result);
+                    this.saveAfterKikaku(result, true, null);
                 }
 
                 // 起票一時保管の編集データを追加・更新する
@@ -140,7 +140,7 @@ namespace K_FN_CLIENT.View
                 if (inputKikaku != null)
                 {
                     var kikakuResult = this.inputKikaku.saveKikaku();
-                    this.saveAfterKikaku(kikakuResult);
+                    this.saveAfterKikaku(kikakuResult, true, null);
                 }
 
                 // 起票一時保管の編集データを追加・更新する
@@ -177,7 +177,7 @@ namespace K_FN_CLIENT.View
             if (inputKikaku != null)
             {
                 var result = this.inputKikaku.saveKikaku();
-                this.saveAfterKikaku(result);
+                this.saveAfterKikaku(result, true, null);
             }
 
             // 起票一時保管の編集データを追加・更新する
@@ -202,7 +202,7 @@ namespace K_FN_CLIENT.View
             if (inputKikaku != null)
             {
                 var kikakuResult = this.inputKikaku.saveKikaku();
-                this.saveAfterKikaku(kikakuResult);
+                this.saveAfterKikaku(kikakuResult, true, null);
             }
 
             // 起票一時保管の編集データを追加・更新する

@@ -83,7 +83,7 @@ namespace K_FN_CLIENT.View
 
                     // 明細行一覧リストを再取得する
                     int currentRowIndex = ((GrapeCity.Win.MultiRow.Section)tateguHontaiGrid.CurrentRow).Index;
-                    await this.loadEditData(null, currentRowIndex);
+                    await this.changeYaneHontai(null, currentRowIndex);
 
                     // IsEnabledを復旧
                     this.switchEnabled(true);

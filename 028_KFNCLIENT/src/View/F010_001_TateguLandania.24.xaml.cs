@@ -99,7 +99,7 @@ namespace K_FN_CLIENT.View
                     {
                         Cell errCell = null;
                         VALIDATE_HONTAI_RESULT hontaiResult = this.validationHontaiData(rowIndex, ref errCell, false);
-                        if (hontaiResult != VALIDATE_HONTAI_RESULT.OK)
+                        if (hontaiResult != VALIDATE_HONTAI_RESULT.NO_ERROR)
                         {
                             this.atHontaiValidateError(hontaiResult, errCell);
                             return false;
@@ -114,7 +114,7 @@ namespace K_FN_CLIENT.View
                     {
                         this.counter = i;
                         VALIDATE_HONTAI_RESULT hontaiResult = this.validationHontaiData(i, ref errCell, this.processMenu.VmMenu.IsTateguDuplicationCheckAri);
-                        if (hontaiResult != VALIDATE_HONTAI_RESULT.OK)
+                        if (hontaiResult != VALIDATE_HONTAI_RESULT.NO_ERROR)
                         {
                             this.atHontaiValidateError(hontaiResult, errCell);
                             return false;
@@ -126,7 +126,7 @@ namespace K_FN_CLIENT.View
                 {
                     Cell errCell = null;
                     VALIDATE_MAWARI_RESULT mawariResult = this.validationMawariData(rowIndex, ref errCell);
-                    if (mawariResult != VALIDATE_MAWARI_RESULT.OK)
+                    if (mawariResult != VALIDATE_MAWARI_RESULT.NO_ERROR)
                     {
                         this.atMawariValidateError(mawariResult, errCell);
                         return false;

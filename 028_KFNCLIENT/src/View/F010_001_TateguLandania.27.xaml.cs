@@ -215,7 +215,7 @@ private async Task<bool> deleteSelectRow()
             }
 
             // 編集データを再読込
-            if (!await this.loadEditData(null, activeRowindex))
+            if (!await this.changeYaneHontai(null, activeRowindex))
             {
                 return await this.atEditDataReadFail();
             }

@@ -235,7 +235,7 @@ namespace K_FN_CLIENT.View
                 copyText = this.makeStringFromCellSelection(selectedCells.Where(this.isCopyableHontaiCell).ToList());
             }
 
-            if (selectedCells.Max(x => maxRowIndexSelector(x)) == selectedCells.Min(x => minRowIndexSelector(x))) {
+            if (selectedCells.Max(x => x.RowIndex) == selectedCells.Min(x => x.RowIndex)) {
                 this.hontaiRedoUndoBufferReserve();
                 if (!this.squareLineClearTateguHontai()) {
                     this.hontaiRedoUndoBufferCollect(true);
@@ -254,6 +254,35 @@ namespace K_FN_CLIENT.View
                 return false;
             }
             CopyAndPasteUtility.SaveClipboard(copyText);
+            this.tateguHontaiGrid.MultiRow.Refresh();
+            return true;
+        }
+
+        /// <summary>
+        /// 方立表の選択範囲をクリアします。
+        /// </summary>
+        /// <returns>タスク</returns>
+        private async Task<bool> hontaiEditCommandClear() {
+            this.isScopeSelectedCell = false;
+            var selectedCells = this.queryHontaiCellSelection();
+            if (selectedCells == null || selectedCells.Count == 0) {
+                return false;
+            }
+
+            if (selectedCells.Max(x => x.RowIndex) == selectedCells.Min(x => x.RowIndex)) {
+                this.hontaiRedoUndoBufferReserve();
+                if (!this.squareLineClearTateguHontai()) {
+                    this.hontaiRedoUndoBufferCollect(true);
+                    return false;
+                }
+                this.hontaiRedoUndoBufferCollect(false);
+            }
+            else {
+                this.isScopeSelectedCell = true;
+                if (!await this.squareClearTateguHontai()) {
+                    return false;
+                }
+            }
             this.tateguHontaiGrid.MultiRow.Refresh();
             return true;
         }

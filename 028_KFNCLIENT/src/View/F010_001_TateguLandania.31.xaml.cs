@@ -17,6 +17,7 @@ using KXMI = Infragistics.Windows.Editors;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using System.Threading.Tasks;
+using Cell = GrapeCity.Win.MultiRow.Cell;
 
 namespace K_FN_CLIENT.View
 {
@@ -44,7 +45,7 @@ namespace K_FN_CLIENT.View
                 {
                     // B-I-3
                     // メッセージ：IF010_002 アイテムを選択してください。
-                    this.showMessageBox(MessageUtility.GetMessage(new IF010_002()));
+                    this.showMessageBox(K_FN_CLIENT.Resource.Message.IF010_002, MessageBoxButton.OK, MessageBoxImage.Asterisk);
                     return false;
                 }
                 else
@@ -75,6 +76,39 @@ namespace K_FN_CLIENT.View
                 CopyAndPasteUtility.SaveClipboard(copiedCellValue);
             }
             return true;
+        }
+
+        /// <summary>
+        /// 指定したセル選択の値を、タブ・改行区切りの文字列にする。
+        /// </summary>
+        /// <param name="cells">セル選択</param>
+        private string makeStringFromCellSelection(IList<Cell> cells)
+        {
+            System.Text.StringBuilder sb = new System.Text.StringBuilder();
+            var lastRow = -1;
+            foreach (var cell in cells)
+            {
+                var value = cell.Value;
+                if (lastRow != -1)
+                {
+                    if (lastRow != cell.RowIndex)
+                    {
+                        sb.Append("\r\n");
+                    }
+                    else
+                    {
+                        sb.Append("\t");
+                    }
+                }
+
+                lastRow = cell.RowIndex;
+
+                if (value != null)
+                {
+                    sb.Append(value.ToString());
+                }
+            }
+            return sb.ToString();
         }
 
         private async Task<bool> cutHantaiData()

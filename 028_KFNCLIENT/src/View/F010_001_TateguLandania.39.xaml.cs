@@ -178,7 +178,7 @@ namespace K_FN_CLIENT.View
                     }
                     return true;
                 }
-                var isSuccessRead = await loadEditData(oldRecord, newRecord);
+                var isSuccessRead = await changeYaneHontai(oldRecord, newRecord);
 
                 if (!isSuccessRead)
                 {

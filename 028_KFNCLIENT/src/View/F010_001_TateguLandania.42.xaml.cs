@@ -94,7 +94,7 @@ namespace K_FN_CLIENT.View
                             {
                                 Cell errorCell = null;
                                 var rc = validationMawariData(activeRecord, ref errorCell);
-                                if (rc != VALIDATE_MAWARI_RESULT.validateNormal)
+                                if (rc != VALIDATE_MAWARI_RESULT.NO_ERROR)
                                 {
                                     atMawariValidateError(rc, errorCell);
                                     return;
@@ -125,7 +125,7 @@ namespace K_FN_CLIENT.View
                         {
                             Cell errorCell = null;
                             var rc = validationHontaiData(activeRecord, ref errorCell, false);
-                            if (rc != VALIDATE_HONTAI_RESULT.validateNormal)
+                            if (rc != VALIDATE_HONTAI_RESULT.NO_ERROR)
                             {
                                 atHontaiValidateError(rc, errorCell);
                                 return;
@@ -305,7 +305,7 @@ namespace K_FN_CLIENT.View
         {
             if (vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.tateguHontaiGrid)
             {
-                await hontaiEditCommandCut();
+                await cutTateguHontai();
 
                 // フォーカスがgridにない時の「中央Main_InBody」に対するCommandBidingでのFire動作防止
                 isScopeSelectedCell = false;
@@ -321,7 +321,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         public async void atTateguHontaiCommandCutAsync()
         {
-            await hontaiEditCommandCut();
+            await cutTateguHontai();
 
             // フォーカスがgridにない時の「中央Main_InBody」に対するCommandBidingでのFire動作防止
             isScopeSelectedCell = false;
@@ -334,7 +334,7 @@ namespace K_FN_CLIENT.View
         {
             if (vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.tateguHontaiGrid)
             {
-                await hontaiEditCommandCopy();
+                await copyHantaiData();
             }
             else
             {
@@ -347,7 +347,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         public async void atTateguHontaiCommandCopyAsync()
         {
-            await hontaiEditCommandCopy();
+            await copyHantaiData();
         }
         #endregion
     }

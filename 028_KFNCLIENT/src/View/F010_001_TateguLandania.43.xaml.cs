@@ -493,7 +493,7 @@ namespace K_FN_CLIENT.View
             foreach (var infMerge in selectedRecords)
             {
                 infMerge.MawariInfo.KEISAN_SHIKI = itemData.CalcFormula;
-                CheckCalc.Tategu.CalcTateguMawari(infMerge, vmTateguHontaiMergeInf.HontaiInfo);
+                SOLREMEX.CheckCalc.Tategu.CalcTateguMawari(infMerge, vmTateguHontaiMergeInf.HontaiInfo);
             }
             this.mawariRedoUndoBufferCollect(false);
             this.tateguMawariGrid.MultiRow.EndEdit();
@@ -533,7 +533,7 @@ namespace K_FN_CLIENT.View
 
         private async void EditHontaiCommandCut_Execute(object parameter)
         {
-            await this.hontaiEditCommandCut();
+            await this.cutTateguHontai();
         }
 
         private void EditMawariCommandCut_Execute(object parameter)
@@ -575,7 +575,7 @@ namespace K_FN_CLIENT.View
 
         private async void EditHontaiCommandCopy_Execute(object parameter)
         {
-            await this.hontaiEditCommandCopy();
+            await this.copyHantaiData();
         }
 
         private void EditMawariCommandCopy_Execute(object parameter)
@@ -616,7 +616,7 @@ namespace K_FN_CLIENT.View
 
         private async void EditHontaiCommandPaste_Execute(object parameter)
         {
-            await this.hontaiEditCommandPaste();
+            await this.pasteTateguHontai();
         }
 
         private void EditMawariCommandPaste_Execute(object parameter)

@@ -275,7 +275,7 @@ namespace K_FN_CLIENT.View
 
                         // 値入れ替え
                         currentHontaiData.HontaiInfo.HABAKI_KETSUJO_FLG = addedItem.Code;
-                        this.calcTateguHontaiOne(currentHontaiData);
+                        this.calcTateguHontaiOne(currentHontaiData, true);
 
                         // RedoUndoリスト　値更新
                         this.hontaiRedoUndoBufferCollect(undo, false);
@@ -314,7 +314,7 @@ namespace K_FN_CLIENT.View
 
                     // 値入れ替え
                     editModeHontai.HontaiInfo.HABAKI_KETSUJO_FLG = addedItem.Code;
-                    this.calcTateguHontaiOne(editModeHontai);
+                    this.calcTateguHontaiOne(editModeHontai, true);
                 }
 
                 // RedoUndoリスト　値更新
@@ -333,7 +333,7 @@ namespace K_FN_CLIENT.View
         private void tateguMawariGrid_GotFocus_1(object sender, EventArgs e)
         {
             setLogicalFocusValue(F010_LOGICAL_FOCUS.TATEGU_MAWARI);
-            MawariOnFocus = new CellPosition(tateguHontaiGrid.CurrentRow.Index, tateguHontaiGrid.CurrentCell.CellIndex);
+            MawariOnFocus = new GrapeCity.Win.MultiRow.CellPosition(tateguHontaiGrid.CurrentRow.Index, tateguHontaiGrid.CurrentCell.CellIndex);
         }
 
         private void tateguMawariGrid_EditModeStarting(object sender, EditModeStartingEventArgs e)
@@ -530,172 +530,12 @@ namespace K_FN_CLIENT.View
 
         private async void SetMawariJidoCommand_Execute(object parameter)
         {
-            var kakuhanKeijoNum = this.tateguHontaiGrid.QueryActiveRecordData<VmTateguHontaiMergeInf>().HontaiInfo.KAKUHAN_KEIJO_NUM;
-
-            string jidoInputSttngPath = FilePathUtil.GetFilePath(
-                    FilePathUtil.FileKbn.KNR, GlobalVariable.KoujiKaishaCd, Constant.PATH_JIDOINPUTSTTNG);
-            
-            string joKakuhanFilePath = await this.mk.GetCodeMasterValueAsync(
-                mf.ccm.BUIN_CD_TP031, mf.ccm.CODE_IDX_TP031_PATH, jidoInputSttngPath, mf.ccm.DEFAULT_TP031_PATH);
-
-            // フォルダの選択ダイアログ表示
-            var objDialog = new System.Windows.Forms.FolderBrowserDialog();
-            objDialog.SelectedPath = joKakuhanFilePath;
-            objDialog.Description = mf.ccm.TITLE_FOLDER_SELECT_JO01;
-            if (objDialog.ShowDialog(this.GetIWin32Window()) != System.Windows.Forms.DialogResult.OK) { return; }
-
-            string strSelectedPath = objDialog.SelectedPath;
-            bool chkFile = false;
-
-            for (int i = 1; i < kakuhanKeijoNum + 1; i++)
+            // 左右の建具を関連マスターから取得し、建具巻一覧に挿入する
+            var mawari = await this.SearchTateguMawariMergeInf(false);
+            if (mawari != null)
             {
-                string fileName = mf.ccm.FILE_NAME_KEIJO + i.ToString() + ".allmawari";
-
-                // ファイルの存在チェック
-                if (System.IO.File.Exists(strSelectedPath + "\\" + fileName))
-                {
-                    chkFile = true;
-                    break;
-                }
+                this.onTateguMamariSanshoInsertDataReceived(mawari);
             }
-
-            // ファイルが存在しないとき
-            if (!chkFile) { this.ShowMessage("I00000046"); return; }
-
-            DObjCheckTateguMawariFileResData results = null;
-
-            results = await this.mc.CheckMawariFileAsync(strSelectedPath, kakuhanKeijoNum);
-
-            if (!results.catchErr)
-            {
-                this.ShowMessage("I00000052"); return;
-            }
-            else if (results.hasErrKakuhan.Contains(true))
-            {
-                string sKakuhanStr = string.Join("、", results.hasErrKakuhan);
-
-                this.ShowMessage("W00020092", sKakuhanStr); return;
-            }
-
-            foreach (DObjTateguMawariFileData data in results.DObjData)
-            {
-                foreach (DObjTateguMawariResultData detailData in data.DObjTateguMawariResRow)
-                {
-                    if (detailData.buinCd10 != "")
-                    {
-                        this.tateguHontaiGrid.ActiveRecordId = data.SameGroupIdList.FirstOrDefault();
-
-                        // 対象行がロックされている場合は何もしない
-                        if (this.activeRecordIsMawariLocked()) return;
-
-                        List<VmTateguMawariMergeInf> mawariRecordInfos = data.GetRedoUndoHistory().Last().TateguMawariInfos;
-
-                        // 対象行を探す
-                        var matchItems = this.tateguMawariGrid.MultiRow.EnumerateRecords()
-                            .Where(record => record.Index != null)
-                            .Where(
-                                record => {
-                                    var mawariRecord = record.DataItem as VmTateguMawariMergeInf;
-                                    if (mawariRecord == null) return false;
-
-                                    var result = mawariRecordInfos.Count(mawariRecordInfo => {
-                                        // RedoUndoで保持しているIDとロックされている対象行IDが異なる場合何もせず戻る
-                                        if (mawariRecord.Wk934Id != mawariRecordInfo.Wk934Id) return false;
-                                        if (mawariRecord.Wk934Id2 != mawariRecordInfo.Wk934Id2) return false;
-                                        if (mawariRecord.Wk561Id != mawariRecordInfo.Wk561Id) return false;
-
-                                        var DLOCK_FLG = this.mk.GetNotifyCacheData<bool?>(
-                                            mawariRecord.Wk934Id.Value,
-                                            mf.ccm.PROP_TBL_WK934_LOCK_FZK051,
-                                            mawariRecord.Wk561Id.Value,
-                                            mawariRecordInfo.MawariInfo.E, mawariRecordInfo.MawariInfo.M);
-
-                                        if (!DLOCK_FLG.HasValue || DLOCK_FLG == true) return false;
-
-                                        return true;
-                                    });
-
-                                    if (result == 0) return false;
-
-                                    return true;
-                                });
-
-                        var recordList = matchItems.ToList();
-
-                        //　RedoUndoバッファー退避
-                        this.mawariRedoUndoBufferReserve(recordList);
-
-                        // 足りない分の要素を作る
-                        if (mawariRecordInfos.Count() != recordList.Count())
-                        {
-                            // 足りない分の要素を作る
-                            var diff = mawariRecordInfos.Count() - recordList.Count();
-
-                            for (int tmp = 0; tmp < diff; tmp++)
-                            {
-                                recordList.Add(new RecordInformation() { DataItem = new VmTateguMawariMergeInf() });
-                            }
-                        }
-
-                        #region 当図面登録実行
-
-                        mawariRecordInfos.Zip(recordList, (mawariRecordInfo, recordInfo) => {
-                            var mawariRecord = recordInfo.DataItem as VmTateguMawariMergeInf;
-                            if (mawariRecord == null)
-                            {
-                                mawariRecord = new VmTateguMawariMergeInf();
-                                recordInfo.DataItem = mawariRecord;
-                            }
-
-                            mawariRecord.MawariInfo = mawariRecordInfo.MawariInfo.DeepCopy();
-                            mawariRecord.KikakuInfo = mawariRecordInfo.KikakuInfo.DeepCopy();
-                            mawariRecord.KenmeiInfo = mawariRecordInfo.KenmeiInfo.DeepCopy();
-                            mawariRecord.BuzaiInfo = mawariRecordInfo.BuzaiInfo.DeepCopy();
-                            mawariRecord.BuinInfo = mawariRecordInfo.BuinInfo.DeepCopy();
-                            if ((mawariRecord.MawariInfo.M == 10 || mawariRecord.MawariInfo.M == 80) && mawariRecord.BuinInfo.ISEKI_REMS == null)
-                            {
-                                mawariRecord.BuinInfo.ISEKI_REMS = mawariRecord.BuinInfo.ISEKI_REM1;
-                            }
-
-                            // まわり1段に設定
-                            mawariRecord.BuzaiInfoGedan = mawariRecordInfo.BuzaiInfoGedan.DeepCopy();
-                            mawariRecord.BuinInfoGedan = mawariRecordInfo.BuinInfoGedan.DeepCopy();
-                            if ((mawariRecord.MawariInfo.M == 10 || mawariRecord.MawariInfo.M == 80) && mawariRecord.BuinInfoGedan.ISEKI_REMS == null)
-                            {
-                                mawariRecord.BuinInfoGedan.ISEKI_REMS = mawariRecord.BuinInfoGedan.ISEKI_REM1;
-                            }
-
-
-                            if (mawariRecord.MawariInfo.M == 280)
-                            {
-                                this.mk.GetCodeMasterFromCd(mf.ccm.BUIN_CD_DT017, this.mk.GetFlagValueBln(mf.ccm.ReadSpAplSentakuFlg));
-
-                                F010_SpAplUtil.SetSpAplInfo(mawariRecord, this.m_Vmtateguhiro.TATEGU_KEIJO_TYPE_CD,
-                                    this.mk.GetZairyoList(), this.mk.GetZairyoPatternList(), this.mk.GetYosetsuSyuruiList()
-                                    );
-                            }
-
-                            return recordInfo;
-                        }).First();
-                        #endregion
-
-                        #region 本体へのRedoUndoバッファー退避（当図面登録後の値を退避する必要があるのでここで退避する）
-                        var undo = this.tateguHontaiGrid.QueryActiveRecordData<VmTateguHontaiMergeInf>().GetRedoUndoHistory();
-
-                        if (undo == null)
-                        {
-                            undo = new List<DObjTateguLandaniaRedoUndoItem>();
-                        }
-
-                        // RedoUndoバッファー表示.
-                        mawariRedoUndoBufferCollect(recordList, false);
-                        #endregion
-                    }
-                }
-            }
-            this.tateguMawariGrid.MultiRow.EndEdit();
-
-            calcTateguRow();
         }
 
         private bool SetGlassJidoCommand_CanExecute(object parameter)
@@ -709,174 +549,12 @@ namespace K_FN_CLIENT.View
         /// <param name="parameter"></param>
         private async void SetGlassJidoCommand_Execute(object parameter)
         {
-            var kakuhanKeijoNum = this.tateguHontaiGrid.QueryActiveRecordData<VmTateguHontaiMergeInf>().HontaiInfo.KAKUHAN_KEIJO_NUM;
-
-            string jidoInputSttngPath = FilePathUtil.GetFilePath(
-                    FilePathUtil.FileKbn.KNR, GlobalVariable.KoujiKaishaCd, Constant.PATH_JIDOINPUTSTTNG);
-
-            string joKakuhanFilePath = await this.mk.GetCodeMasterValueAsync(
-                mf.ccm.BUIN_CD_TP031, mf.ccm.CODE_IDX_TP031_PATH, jidoInputSttngPath, mf.ccm.DEFAULT_TP031_PATH);
-
-            // フォルダの選択ダイアログ表示
-            var objDialog = new System.Windows.Forms.FolderBrowserDialog();
-            objDialog.SelectedPath = joKakuhanFilePath;
-            objDialog.Description = mf.ccm.TITLE_FOLDER_SELECT_JO01;
-            if (objDialog.ShowDialog(this.GetIWin32Window()) != System.Windows.Forms.DialogResult.OK) { return; }
-
-            string strSelectedPath = objDialog.SelectedPath;
-            bool chkFile = false;
-
-            for (int i = 1; i < kakuhanKeijoNum + 1; i++)
+            // 硝子の建具を関連マスターから取得し、建具巻一覧に挿入する
+            var mawari = await this.SearchTateguMawariMergeInf(true);
+            if (mawari != null)
             {
-                string fileName = mf.ccm.FILE_NAME_KEIJO + i.ToString() + ".allmawari";
-
-                // ファイルの存在チェック
-                if (System.IO.File.Exists(strSelectedPath + "\\" + fileName))
-                {
-                    chkFile = true;
-                    break;
-                }
+                this.onTateguMamariSanshoInsertDataReceived(mawari);
             }
-
-            // ファイルが存在しないとき
-            if (!chkFile) { this.ShowMessage("I00000046"); return; }
-
-            DObjCheckTateguMawariFileResData results = null;
-
-            results = await this.mc.CheckMawariFileAsync(strSelectedPath, kakuhanKeijoNum);
-
-            if (!results.catchErr)
-            {
-                this.ShowMessage("I00000052"); return;
-            }
-            else if (results.hasErrKakuhan.Contains(true))
-            {
-                string sKakuhanStr = string.Join("、", results.hasErrKakuhan);
-
-                this.ShowMessage("W00020092", sKakuhanStr); return;
-            }
-
-            foreach (DObjTateguMawariFileData data in results.DObjData)
-            {
-                foreach (DObjTateguMawariResultData detailData in data.DObjTateguMawariResRow)
-                {
-                    // eが110、又は140以外
-                    if (detailData.elementCd != 110 && detailData.elementCd != 140)
-                    {
-                        this.tateguHontaiGrid.ActiveRecordId = data.SameGroupIdList.FirstOrDefault();
-
-                        // 対象行がロックされている場合は何もしない
-                        if (this.activeRecordIsMawariLocked()) return;
-
-                        List<VmTateguMawariMergeInf> mawariRecordInfos = data.GetRedoUndoHistory().Last().TateguMawariInfos;
-
-                        // 対象行を探す
-                        var matchItems = this.tateguMawariGrid.MultiRow.EnumerateRecords()
-                            .Where(record => record.Index != null)
-                            .Where(
-                                record => {
-                                    var mawariRecord = record.DataItem as VmTateguMawariMergeInf;
-                                    if (mawariRecord == null) return false;
-
-                                    var result = mawariRecordInfos.Count(mawariRecordInfo => {
-                                        // RedoUndoで保持しているIDとロックされている対象行IDが異なる場合何もせず戻る
-                                        if (mawariRecord.Wk934Id != mawariRecordInfo.Wk934Id) return false;
-                                        if (mawariRecord.Wk934Id2 != mawariRecordInfo.Wk934Id2) return false;
-                                        if (mawariRecord.Wk561Id != mawariRecordInfo.Wk561Id) return false;
-
-                                        var DLOCK_FLG = this.mk.GetNotifyCacheData<bool?>(
-                                            mawariRecord.Wk934Id.Value,
-                                            mf.ccm.PROP_TBL_WK934_LOCK_FZK051,
-                                            mawariRecord.Wk561Id.Value,
-                                            mawariRecordInfo.MawariInfo.EBC, mawariRecordInfo.MawariInfo.M);
-
-                                        if (!DLOCK_FLG.HasValue || DLOCK_FLG == true) return false;
-
-                                        return true;
-                                    });
-
-                            if (result == 0) return false;
-
-                            return true;
-                        });
-
-
-                        var recordList = matchItems.ToList();
-
-                        //　RedoUndoバッファー退避
-                        this.mawariRedoUndoBufferReserve(recordList);
-
-                        // 足りない分の要素を作る
-                        if (mawariRecordInfos.Count() != recordList.Count())
-                        {
-                            // 足りない分の要素を作る
-                            var diff = mawariRecordInfos.Count() - recordList.Count();
-
-                            for (int tmp = 0; tmp < diff; tmp++)
-                            {
-                                recordList.Add(new RecordInformation() { DataItem = new VmTateguMawariMergeInf() });
-                            }
-                        }
-
-                        #region 当図面登録実行
-
-                        mawariRecordInfos.Zip(recordList, (mawariRecordInfo, recordInfo) => {
-                            var mawariRecord = recordInfo.DataItem as VmTateguMawariMergeInf;
-                            if (mawariRecord == null)
-                            {
-                                mawariRecord = new VmTateguMawariMergeInf();
-                                recordInfo.DataItem = mawariRecord;
-                            }
-
-                            mawariRecord.MawariInfo = mawariRecordInfo.MawariInfo.DeepCopy();
-                            mawariRecord.KikakuInfo = mawariRecordInfo.KikakuInfo.DeepCopy();
-                            mawariRecord.KenmeiInfo = mawariRecordInfo.KenmeiInfo.DeepCopy();
-                            mawariRecord.BuzaiInfo = mawariRecordInfo.BuzaiInfo.DeepCopy();
-                            mawariRecord.BuinInfo = mawariRecordInfo.BuinInfo.DeepCopy();
-                            if ((mawariRecord.MawariInfo.M == 10 || mawariRecord.MawariInfo.M == 80) && mawariRecord.BuinInfo.ISEKI_REMS == null)
-                            {
-                                mawariRecord.BuinInfo.ISEKI_REMS = mawariRecord.BuinInfo.ISEKI_REM1;
-                            }
-
-                            // まわり1段に設定
-                            mawariRecord.BuzaiInfoGedan = mawariRecordInfo.BuzaiInfoGedan.DeepCopy();
-                            mawariRecord.BuinInfoGedan = mawariRecordInfo.BuinInfoGedan.DeepCopy();
-                            if ((mawariRecord.MawariInfo.M == 10 || mawariRecord.MawariInfo.M == 80) && mawariRecord.BuinInfoGedan.ISEKI_REMS == null)
-                            {
-                                mawariRecord.BuinInfoGedan.ISEKI_REMS = mawariRecord.BuinInfoGedan.ISEKI_REM1;
-                            }
-
-
-                            if (mawariRecord.MawariInfo.M == 280)
-                            {
-                                this.mk.GetCodeMasterFromCd(mf.ccm.BUIN_CD_DT017, this.mk.GetFlagValueBln(mf.ccm.ReadSpAplSentakuFlg));
-
-                                F010_SpAplUtil.SetSpAplInfo(mawariRecord, this.m_Vmtateguhiro.TATEGU_KEIJO_TYPE_CD,
-                                    this.mk.GetZairyoList(), this.mk.GetZairyoPatternList(), this.mk.GetYosetsuSyuruiList()
-                                    );
-                            }
-
-                            return recordInfo;
-                        }).First();
-                        #endregion
-
-                        #region 本体へのRedoUndoバッファー退避（当図面登録後の値を退避する必要があるのでここで退避する）
-                        var undo = this.tateguHontaiGrid.QueryActiveRecordData<VmTateguHontaiMergeInf>().GetRedoUndoHistory();
-
-                        if (undo == null)
-                        {
-                            undo = new List<DObjTateguLandaniaRedoUndoItem>();
-                        }
-
-                        // RedoUndoバッファー表示.
-                        mawariRedoUndoBufferCollect(recordList, false);
-                        #endregion
-                    }
-                }
-            }
-            this.tateguMawariGrid.MultiRow.EndEdit();
-
-            calcTateguRow();
         }
 
         private bool SetMensekiCommand_CanExecute(object parameter)

@@ -333,8 +333,8 @@ namespace K_FN_CLIENT.View
             configValue = Properties.Settings.Default.TATEGUHIROI_DOCK_STATUS;
             if (string.IsNullOrEmpty(configValue))
             {
-                this.rightPane.Width = Properties.Settings.Default.TATEGUHIROI_DOCK_RIGHTPANE_INIT_WIDTH;
-                this.bottomPane.Height = Properties.Settings.Default.TATEGUHIROI_DOCK_BOTTOMPANE_INIT_HEIGHT;
+                this.rightPane.Width = new GridLength(Properties.Settings.Default.TATEGUHIROI_DOCK_RIGHTPANE_INIT_WIDTH);
+                this.bottomPane.Height = new GridLength(Properties.Settings.Default.TATEGUHIROI_DOCK_BOTTOMPANE_INIT_HEIGHT);
             }
             else
             {

@@ -60,8 +60,8 @@ namespace K_FN_CLIENT.View {
             };
 
             var response = await KHttpClient.Instance.SendAbsoluteRequestAsync<WsQueryTateguWrite>(
-                serviceEndPoint: "F010_TateguLandania.svc/WriteTateguData",
-                post: obj
+                requestUri: "F010_TateguLandania.svc/WriteTateguData",
+                obj: obj
             );
             var status = ServiceUtility.GetStatus(
                 response: response
@@ -90,8 +90,8 @@ namespace K_FN_CLIENT.View {
             };
 
             var response = await KHttpClient.Instance.SendAbsoluteRequestAsync<WsUpdateTateguLandaniaHontaiFusen>(
-                serviceEndPoint: "F010_TateguLandania.svc/UpdateTateguLandaniaHontaiFusen",
-                post: obj
+                requestUri: "F010_TateguLandania.svc/UpdateTateguLandaniaHontaiFusen",
+                obj: obj
             );
             var status = ServiceUtility.GetStatus(
                 response: response
@@ -122,8 +122,8 @@ namespace K_FN_CLIENT.View {
             };
 
             var response = await KHttpClient.Instance.SendAbsoluteRequestAsync<WsSaimokuClearInf>(
-                serviceEndPoint: "F010_TateguLandania.svc/ClearTateguSaimoku",
-                post: obj
+                requestUri: "F010_TateguLandania.svc/ClearTateguSaimoku",
+                obj: obj
             );
             var status = ServiceUtility.GetStatus(
                 response: response
@@ -215,7 +215,7 @@ namespace K_FN_CLIENT.View {
             if (this.vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.HONTAI && this.vmTateguLandania.AllowEditHontai) {
                 Cell currentCell = null;
                 var hontaiResult = this.validationHontaiData(record, ref currentCell, false);
-                if (hontaiResult != VALIDATE_HONTAI_RESULT.SUCCESS) {
+                if (hontaiResult != VALIDATE_HONTAI_RESULT.NO_ERROR) {
                     this.atHontaiValidateError(hontaiResult, currentCell);
                     return false;
                 }
@@ -225,7 +225,7 @@ namespace K_FN_CLIENT.View {
             if (this.vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.MAWARI && this.vmTateguLandania.AllowEditMawari) {
                 Cell currentCell = null;
                 var mawariResult = this.validationMawariData(record, ref currentCell);
-                if (mawariResult != VALIDATE_MAWARI_RESULT.SUCCESS) {
+                if (mawariResult != VALIDATE_MAWARI_RESULT.NO_ERROR) {
                     this.atMawariValidateError(mawariResult, currentCell);
                     return false;
                 }

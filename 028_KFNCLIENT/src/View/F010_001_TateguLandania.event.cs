@@ -215,14 +215,12 @@ namespace K_FN_CLIENT.View
         /// <param name="oldRowIndex">変更前の行インデックス</param>
         /// <param name="newColIndex">変更後の列インデックス</param>
         /// <param name="newRowIndex">変更後の行インデックス</param>
-        private async void replaceEditData(DObjTateguLandaniaEditData data, bool rowChanged, int oldRowIndex, int newColIndex, int newRowIndex)
+        private void replaceEditData(DObjTateguLandaniaEditData data, bool rowChanged, int oldRowIndex, int newColIndex, int newRowIndex)
         {
             // 論理フォーカス
             var focus = vmTateguLandania.LogicalFocus;
             //反映したデータをビューモデルに反映
-            await replaceMergeVmDatas(data);
-            // セルバッファよる直前の再編集の可能性をクリア
-            vmTateguLandania.ResetEditBufferOnRedoSnatch();
+            this.gridData_SelectedCellsChanged(data, rowChanged, oldRowIndex, newColIndex, newRowIndex);
 
             // 諸元処理中の場合
             if (this.isKickableCoProcess(this.vmTateguLandania.LogicalFocus))
@@ -460,8 +458,8 @@ namespace K_FN_CLIENT.View
         /// <returns>保存処理の結果</returns>
         public async Task<bool> onTateguHontaiGridActiveRecordChanged2(int? oldRecord, int? newRecord)
         {
-            // 現在の立具本体リソースの保存処理(起票一時保管の編集データを追加・更新する)
-            return await this.saveEditData(this.vmTateguLandania.LogicalFocus);
+            // 立具本体の編集データを保存し、移動先の編集データを読み込む
+            return await this.gridData_PreviewSelectionChanged(oldRecord, newRecord);
         }
 
         /// <summary>

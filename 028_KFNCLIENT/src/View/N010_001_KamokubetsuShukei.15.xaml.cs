@@ -77,7 +77,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// 科目の呼出しボタンを押下した時
         /// </summary>
-        private async Task<bool> ShukeiListCallCommand()
+        private async Task<bool> EditSuryoCommand()
         {
             var activeRec = getActiveRecord();
             if (activeRec == null)

@@ -104,13 +104,13 @@ namespace K_FN_CLIENT.WindowsForm
             this.kFnGcMultiRow1.Name = "kFnGcMultiRow1";
             this.kFnGcMultiRow1.ReadOnly = true;
             this.kFnGcMultiRow1.Template = this.m010_001_HeyaListGridTemplate1;
-            this.kFnGcMultiRow1.CellValidated += new GrapeCity.Win.MultiRow.CellValidatedEventHandler(this.kFnGcMultiRow1_CellValidated);
-            this.kFnGcMultiRow1.CellParsing += new GrapeCity.Win.MultiRow.CellParsingEventHandler(this.kFnGcMultiRow1_CellParsing);
+            this.kFnGcMultiRow1.CellValidated += new System.EventHandler<GrapeCity.Win.MultiRow.CellEventArgs>(this.kFnGcMultiRow1_CellValidated);
+            this.kFnGcMultiRow1.CellParsing += new System.EventHandler<GrapeCity.Win.MultiRow.CellParsingEventArgs>(this.kFnGcMultiRow1_CellParsing);
             this.kFnGcMultiRow1.SelectionChanged += new System.EventHandler(this.kFnGcMultiRow1_SelectionChanged);
             this.kFnGcMultiRow1.ClipboardOperating += new GrapeCity.Win.MultiRow.ClipboardOperatingEventHandler(this.kFnGcMultiRow1_ClipboardOperating);
             this.kFnGcMultiRow1.Scroll += new System.Windows.Forms.ScrollEventHandler(this.kFnGcMultiRow1_Scroll);
-            this.kFnGcMultiRow1.EditingControlShowing += new GrapeCity.Win.MultiRow.EditingControlShowingEventHandler(this.kFnGcMultiRow1_EditingControlShowing);
-            this.kFnGcMultiRow1.CellDoubleClick += new GrapeCity.Win.MultiRow.CellEventHandler(this.kFnGcMultiRow1_CellDoubleClick);
+            this.kFnGcMultiRow1.EditingControlShowing += new System.EventHandler<GrapeCity.Win.MultiRow.EditingControlShowingEventArgs>(this.kFnGcMultiRow1_EditingControlShowing);
+            this.kFnGcMultiRow1.CellDoubleClick += new System.EventHandler<GrapeCity.Win.MultiRow.CellEventArgs>(this.kFnGcMultiRow1_CellDoubleClick);
             // 
             // M010_001_HeyaListGrid
             // 

@@ -647,6 +647,13 @@ namespace K_FN_CLIENT.WindowsForm
         }
 
         /// <summary>
+        /// MultiRowのCellValidatedイベント（値はCellParsingで反映済みのため処理なし）
+        /// </summary>
+        private void kFnGcMultiRow1_CellValidated(object sender, CellEventArgs e)
+        {
+        }
+
+        /// <summary>
         /// MultiRowのCellParsingイベント
         /// </summary>
         /// <param name="sender"></param>

@@ -859,9 +859,9 @@ namespace K_FN_CLIENT.WindowsForm {
 		/// <param name="e"></param>
 		private void MultiRow_CellEndEdit(object sender, CellEndEditEventArgs e) {
 			// Cancelled edits still close the undo entry reserved in CellBeginEdit, with
-			// msgCancelUse set.
+			// cancel set.
 			if (e.EditCanceled) {
-				parentWindow.redoUndoBufferCollect(msgCancelUse: true);
+				parentWindow.redoUndoBufferCollect(cancel: true);
 				return;
 			}
 			// Tests for a change against the start value. Null to a value and a value to null
