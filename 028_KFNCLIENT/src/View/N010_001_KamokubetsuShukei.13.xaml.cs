@@ -24,7 +24,11 @@ namespace K_FN_CLIENT.View
     /// </summary>
     public partial class N010_001_KamokubetsuShukei : KXamRibbonWindow, IReceivableFromParent
     {
-        private async Task<bool> finishEditing()
+        /// <summary>
+        /// 閉じる時にする処理
+        /// </summary>
+        /// <returns> true:閉じてよい,false:閉じない</returns>
+        private async Task<bool> onWindowClosing()
         {
             if (isProcessing)
             {

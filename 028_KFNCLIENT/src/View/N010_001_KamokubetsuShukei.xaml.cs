@@ -499,91 +499,11 @@ namespace K_FN_CLIENT.View
         private async void KXamRibbonWindow_Closing(object sender, CancelEventArgs e)
         {
             //　編集チェック・保存
-            e.Cancel = await this.onWindowClosing();
+            e.Cancel = !await this.onWindowClosing();
         }
 
         // 重複保存防止のためのフラグ
         private bool isProcessing { get; set; }
-
-        /// <summary>
-        /// 閉じる時にする処理
-        /// </summary>
-        /// <returns> true:キャンセルする,false:キャンセルしない</returns>
-        private async Task<bool> onWindowClosing()
-        {
-            // キャンセルフラグ初期化
-            bool isCanceled = false;
-
-            // 編集チェック
-            UdtEditCheckInf editCheck = await this.getEditCheckInfo();
-            //いずれかのエラーが存在した場合
-            if(PRINELIX.Common.CommonEditCheckLogic.errorType != Common.UdtEditCheckLogic.errorTypeEnum.None)
-            {
-                // 変更した場合かつ、コマンドの内容が終了ではなく実行の場合
-                if (Common.CommonEditCheckLogic.errorType == Common.UdtEditCheckLogic.errorTypeEnum.Close)
-                {
-                    var result = PRINELIX.Common.CommonEditCheckLogic.DialogAnswerCheck(false);
-                    // キャンセルされた場合
-                    if (result == ReturnResult.Cancel)
-                    {
-                        return true;
-                    }
-
-                }
-            }
-
-            // 編集チェックエラー時にキャンセル
-            if (editCheck.IsExecuteError) return true;
-
-            // 多重動作防止 (ここまでで処理続行確定)
-            if (this.isProcessing == true)
-            {
-                return false;
-            }
-            this.isProcessing = true;
-
-            // 状態復元
-            this.closeDialog();
-
-            // 初回表示しない
-            this.initialized = false;
-
-            // 初回表示しない
-            initializeCompletionCheck = false;
-
-            // ローディング表示
-            base.ShowLoadingDialog();
-
-            // 保存処理
-            isCanceled = await this.saveDataOnClosing();
-            base.CloseLoadingDialog();
-            if (isCanceled)
-            {
-                this.isProcessing = false;
-                return true;
-            }
-
-            // APIサーバーとの通信を終了
-            await this.closeApiConnection();
-
-            initializeCompletionCheck = true;
-            this.closed = true;
-
-            // IoT接続通知
-            if(VmMain.IsIoTControl)BRATEFEN.Utility.IoTUtility.IoTConnectionClosed("10110");
-
-            // 操作ログ出力
-            if (DObjApiConnectionInfo.IsReferenceModeClient == false)
-            {
-                // ローディング表示
-                base.ShowLoadingDialog();
-                Common.OperationLogger.OperationDetailLog operationLogger = new Common.OperationLogger.OperationDetailLog();
-                operationLogger.LogData.FUNCTION_NO = "10110";
-                await Task.Run(() => operationLogger.Logging_END());
-                base.CloseLoadingDialog();
-            }
-            return await Task.FromResult(isCanceled);
-        }
 
         #region 画面の編集状態を取得する
         #endregion
