@@ -17,7 +17,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// 勘定科目集計・連結・配賦画面の表示
         /// </summary>
-        public static async Task<N010_001_KamokubetsuShukei> Start(C010_001_ProcessMenu processMenu)
+        public static async Task<N010_001_KamokubetsuShukei> Execute(C010_001_ProcessMenu processMenu)
         {
             // 排他チェック
             SOLREMEX.DataObject.UserDataType.UdtHaitaStatus haitaStatus = await Exclusion(FnCommonConstant.LOCK_KBN.Shukei);
@@ -77,12 +77,22 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// Exclusion
         /// </summary>
+        /// <param name="kubun">チェック・開放区分</param>
         /// <returns></returns>
-        private async Task<SOLREMEX.DataObject.UserDataType.UdtHaitaStatus> Exclusion()
+        private static async Task<SOLREMEX.DataObject.UserDataType.UdtHaitaStatus> Exclusion(FnCommonConstant.LOCK_KBN kubun)
         {
             var info = SOLREMEX.DataObject.DObject.DObjClientUserInfo.Instance;
-            var haitaStatus = await ExclusionUtility.ExclusionControl(FnCommonConstant.EXCUSION_KBN.L170_LOGIN, info.SystemUserInfo.USER_NM, info.SelectedBuken.BUKEN_NM, FnCommonConstant.LOCK_KBN.Shukei);
+            var haitaStatus = await ExclusionUtility.ExclusionControl(FnCommonConstant.EXCUSION_KBN.L170_LOGIN, info.SystemUserInfo.USER_NM, info.SelectedBuken.BUKEN_NM, kubun);
             return haitaStatus;
+        }
+
+        /// <summary>
+        /// 他ユーザー起動チェック（Status=1：他ユーザーが使用中）
+        /// </summary>
+        /// <returns>排他状態</returns>
+        private static Task<SOLREMEX.DataObject.UserDataType.UdtHaitaStatus> ExclusionOtherUserCheck()
+        {
+            return Exclusion(FnCommonConstant.LOCK_KBN.CHECK);
         }
 
         #region メソッド:handle_CloseButtonClicked

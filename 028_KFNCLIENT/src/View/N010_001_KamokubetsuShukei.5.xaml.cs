@@ -607,14 +607,14 @@ namespace K_FN_CLIENT.View
         {
             try
             {
-                startProcess();
+                switchEnabled(false);
 
                 // 数量編集実行する
                 await EditSuryoCommand();
             }
             finally
             {
-                stopProcess();
+                switchEnabled(true);
             }
         }
         #endregion
