@@ -136,7 +136,7 @@ namespace K_FN_CLIENT.View
             errorList.AddRange(Gaiyo.CheckShukeiPattern(gaiyo3Kamoku, comOption));
 
             //物件概要3集計情報更新
-            if (!await updateGaiyo3Kamoku(gaiyo3Kamoku,comOption))
+            if (!await DataUpdateGaiyo3KamokuAsync(gaiyo3Kamoku,comOption))
             {
                 Application.Current.Dispatcher.Invoke(new Action(() =>
                 {

@@ -106,7 +106,7 @@ namespace K_FN_CLIENT.View
         return false;
       }
 
-      var hontaiMergeList = TateguLandaniaModeler.MakeHontaiMerge(tateguData.HontaiList, tateguData.HontaiKikakuList);
+      var hontaiMergeList = TateguLandaniaModeler.MakeHontaiMerge(tateguData.HontaiList, tateguData.HontaiKikakuList, 0);
 
       // 並び順を昇順で再取得
       hontaiMergeList = hontaiMergeList.OrderBy(x => x.HontaiInfo.NARABI_JUN).ToList();
@@ -128,7 +128,7 @@ namespace K_FN_CLIENT.View
           .Where(x => x.TYPE_BETSU_FLG == hontaiKey.TYPE_BETSU_FLG && x.TATEGU_HONTAI_NO == hontaiKey.TATEGU_HONTAI_NO)
           .ToList();
 
-        var mawariMerge = TateguLandaniaModeler.MakeMawariMerge(hontaiKey, mawariInfoList, tateguData.MawariKikakuList);
+        var mawariMerge = TateguLandaniaModeler.MakeMawariMerge(hontaiKey, mawariInfoList, tateguData.MawariKikakuList, 0);
 
         errorList.AddRange(SOLREMEX.CheckCalc.Tategu.CheckTateguMawari(new List<VmTateguHontaiMergeInf>() { merge }, mawariMerge, taniList));
 

@@ -143,7 +143,7 @@ namespace K_FN_CLIENT.View
             var _httpClient = KHttpClient.Instance;
 
             var _httpRes = await _httpClient.SendAbsoluteRequestAsync("F010_TateguLandania.svc/WriteTateguData", _Query);
-            var _status = GetStatus(_httpRes);
+            var _status = BRATEFEN.Utility.ServiceUtility.GetStatus(_httpRes);
 
             if (_status.ToEnum<F010_WRITE_TATEGU_DATA>() == F010_WRITE_TATEGU_DATA.Success)
             {

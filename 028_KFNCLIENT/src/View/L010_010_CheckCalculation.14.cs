@@ -21,7 +21,7 @@ namespace K_FN_CLIENT.View
 {
     public partial class L010_010_CheckCalculation
     {
-        public static async Task<bool> Execute()
+        public static async Task<bool> calcMokuzai()
         {
             #region 木材比較データ取得
 
@@ -42,10 +42,10 @@ namespace K_FN_CLIENT.View
                     var tosoMergeInfList = MokuzaiLandaniaModeler.MakeTosoMerge(landaniaMergeList, tosoList, tosoKikakuList, 0);
                     landaniaMergeList = MokuzaiLandaniaModeler.MakeLandaniaTosoMerge(landaniaMergeList, tosoMergeInfList, 1);
 
-                    MokuzaiLandania.MokuzaiMeisaiCalc(new ObservableCollection<VmMokuzaiLandaniaMergeInf>(landaniaMergeList), MokuzaiLandania.MOKUZAI_CALC_CHECK_TYPE.DENDO);
+                    MokuzaiLandania.MokuzaiMeisaiCalc(new ObservableCollection<VmMokuzaiLandaniaMergeInf>(landaniaMergeList), MokuzaiLandania.MOKUZAI_CALC_CHECK_TYPE.CHECK);
                     wkHData.AddRange(landaniaMergeList.Where(x => !MokuzaiLandaniaModeler.IsBlankLandaniaMergeInf(x, true) && isChangedMokuzaiLandaniaMerge(x)).Select(x => x.HontaiInfo).ToList());
 
-                    MokuzaiLandania.MokuzaiTosoCalc(new ObservableCollection<VmMokuzaiLandaniaMergeInf>(landaniaMergeList), MokuzaiLandania.MOKUZAI_CALC_CHECK_TYPE.DENDO);
+                    MokuzaiLandania.MokuzaiTosoCalc(new ObservableCollection<VmMokuzaiLandaniaMergeInf>(landaniaMergeList), MokuzaiLandania.MOKUZAI_CALC_CHECK_TYPE.CHECK);
                     wkTData.AddRange(tosoMergeInfList.Where(x => !MokuzaiLandaniaModeler.IsBlankTosoMergeInf(x) && isChangedTosoMergeIf(x)).Select(x => x.TosoInfo).ToList());
                 }
 

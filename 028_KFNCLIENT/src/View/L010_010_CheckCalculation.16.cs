@@ -43,7 +43,7 @@ namespace K_FN_CLIENT.View
             bool ret = false;
             bool? result = null;
             // 仕上げ情報の取得
-            var queryShiageData = await getShiageData();
+            var queryShiageData = await GetShiageHeyaDataAsync();
             var shiageHeyaList = makeEditShiageHeyaInf(queryShiageData);
 
             foreach (G100_NAIGAI_KBN naigaiValue in Enum.GetValues(typeof(G100_NAIGAI_KBN))
@@ -69,7 +69,7 @@ namespace K_FN_CLIENT.View
             }
 
             var updShiageLandaniaList = new List<UdtShiageLandaniaInf>();
-            var resultLandaniaData = await getMeisaiList();
+            var resultLandaniaData = await getShiageShiteiLandaniaList();
             #region 仕上明細
 
             foreach (G100_NAIGAI_KBN naigaiValue in Enum.GetValues(typeof(G100_NAIGAI_KBN))

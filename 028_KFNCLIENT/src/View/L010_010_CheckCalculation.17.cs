@@ -20,7 +20,7 @@ namespace K_FN_CLIENT.View
         /// 章・室・架台一覧のキーのリスト取得（非同期）
         /// </summary>
         /// <returns>章・室・架台一覧のキーリストWebService返却値オブジェクトのリスト</returns>
-        private async Task<IEnumerable<UdtShiageHeyaInf>> GetShiageHeyaDataAsync()
+        private static async Task<IEnumerable<UdtShiageHeyaInf>> GetShiageHeyaDataAsync()
         {
             // レスポンスを取得
             var httpClient = KHttpClient.Instance;
@@ -43,7 +43,7 @@ namespace K_FN_CLIENT.View
         /// 章・室・架台一覧のキー、および全ての架台情報を更新（非同期）
         /// </summary>
         /// <returns>章・室・架台一覧のキー、および全ての架台情報を更新（非同期）</returns>
-        private async Task<bool> WriteShiageData(IEnumerable<UdtShiageHeyaInf> heya, IEnumerable<UdtShiageLandaniaInf> landania, IEnumerable<UdtShiageHeyaInf> heyaList)
+        private static async Task<bool> writeShiageData(IEnumerable<UdtShiageHeyaInf> heya, IEnumerable<UdtShiageLandaniaInf> landania, IEnumerable<UdtShiageHeyaInf> heyaList)
         {
             int EDIT_ROOM_COUNT = Properties.Settings.Default.SPLIT_WRITE_HEYA_COUNT;
             // レスポンスを取得

@@ -12,6 +12,7 @@ namespace K_FN_CLIENT.View
   using SOLREMEX.ViewEnum;
   using PRINELIX.Utility;
   using BRATEFEN.Utility;
+  using K_FN_CLIENT.Resource;
 
   /// <summary>
   /// 建具査定No.128_チェック計算処理
@@ -110,10 +111,10 @@ namespace K_FN_CLIENT.View
     /// </summary>
     /// <param name="ws">WsQueryShiageLandaniaInfo</param>
     /// <returns>正常:ture、異常:false</returns>
-    private static async Task<bool> callCheckCalculation(WsQueryShiageLandaniaInfo ws)
+    public static async Task<bool> CalcShiageMeisai(WsQueryShiageLandaniaInfo ws)
     {
       // 固定/取得データ呼出し
-      await getFixedData();
+      await LoadMasterDataAsync();
 
       await calcShiage(ws, null);
       return true;
@@ -124,7 +125,7 @@ namespace K_FN_CLIENT.View
     /// </summary>
     /// <param name="errorList">UdtProofErrorInf</param>
     /// <returns>正常:ture、異常:false</returns>
-    private static async Task<bool> writeCheckErrorItem(IEnumerable<UdtProofErrorInf> errorList)
+    private static async Task<bool> writeProofError(IEnumerable<UdtProofErrorInf> errorList)
     {
       List<UdtProofErrorInf> errors = errorList.ToList();
       errors.ForEach(x => { if (x.ERROR_LIST_CHECK_FLG == null) { x.ERROR_LIST_CHECK_FLG = false; } });

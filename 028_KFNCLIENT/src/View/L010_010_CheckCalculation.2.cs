@@ -77,9 +77,9 @@ namespace K_FN_CLIENT.View
 
             if (pmProcessMenu.GUI != null && processResult.Value)
             {
-                progress.SetText("計算処理 | 終了中...");
+                progress.MainCaption = "計算処理 | 終了中...";
 
-                await updateFileInfo();
+                await updateFileInf(CALC_STATUS.END);
             }
 
             return true;
@@ -118,7 +118,7 @@ namespace K_FN_CLIENT.View
             if (costbimFlg == false)
             {
                 progress.Show();
-                progress.Closed += ((object sender, CancelEventArgs e) => progressCancelProcess());
+                progress.Closing += ((object sender, CancelEventArgs e) => progressCancelProcess());
             }
             BukkenLogEf.BukkenOperationId = Guid.NewGuid().ToString();
             Console.WriteLine($"BukkenOperationId:{BukkenLogEf.BukkenOperationId} 計算実行");
@@ -134,13 +134,13 @@ namespace K_FN_CLIENT.View
             }
             if (kamokuData == "1")
             {
-                return await KaibetsuKamokubetsuShukei() ? (bool?)true : null;
+                return await KaibetsuKamokubetsuShukeiAsync() ? (bool?)true : null;
             }
             else if (kamokuData == "3") {
                 //invalid Bui name
                 return null;
             }
-            return await BuibetsuShukei() ? (bool?)true : null;
+            return await BuibetsuShukeiAsync() ? (bool?)true : null;
         }
 
         private static async Task<bool?> kamokubetsuShukei(L010_YOBIDASI_KBN kbn)
@@ -157,7 +157,7 @@ namespace K_FN_CLIENT.View
                 case L010_CALC_MODE.COST_INF:
                     {
                         // 費目別
-                        return await KamokubetsuShukei() ? (bool?)true : null;
+                        return await KamokubetsuShukeiAsync() ? (bool?)true : null;
                     }
 
                 case L010_CALC_MODE.DAN_INF:
@@ -167,11 +167,11 @@ namespace K_FN_CLIENT.View
                     {
                         if (tateguKaibetsu)
                         {
-                            return await KaibetsuKamokubetsuShukei() ? (bool?)true : null;
+                            return await KaibetsuKamokubetsuShukeiAsync() ? (bool?)true : null;
                         }
                         else
                         {
-                            return await BuibetsuShukei() ? (bool?)true : null;
+                            return await BuibetsuShukeiAsync() ? (bool?)true : null;
                         }
                     }
                 default:
@@ -183,7 +183,7 @@ namespace K_FN_CLIENT.View
 
         private static async Task<bool?> checkClient()
         {
-            cancelCheck();
+            tokenSource?.Token.ThrowIfCancellationRequested();
 
             // 計算条件チェック
             return await calculate();
@@ -202,13 +202,13 @@ namespace K_FN_CLIENT.View
 
             counter = 2;
             // 一般ユーザー
-            KaibetsuKamokubetsuShukei();
+            KaibetsuKamokubetsuShukeiAsync();
             return true;
         }
 
         private static async Task<Nullable<bool>> checkWeb()
         {
-            cancelCheck();
+            tokenSource?.Token.ThrowIfCancellationRequested();
 
             DObjClientUserInfo userInfo = DObjClientUserInfo.Instance;
 
@@ -228,7 +228,7 @@ namespace K_FN_CLIENT.View
                 param.LockDate = null;
                 param.LockTime = null;
 
-                return await updateFileInfo();
+                return await updateFileInf(CALC_STATUS.END);
             }
             return true;
         }
@@ -240,23 +240,6 @@ namespace K_FN_CLIENT.View
             await Task.FromResult(0);
 
             return resultFlg;
-        }
-
-        private static async Task<bool> getFixedData()
-        {
-            // 工事区分設定マスタ情報取得
-            var dao1 = new UdtShiageKbnSeteiKvDao(processMenu.DBConnect);
-            shiageKbnSetei = await dao1.GetAllAsync(FnCommon.TABLE_GROUP);
-
-            // 細目・内外区分マスタ情報取得
-            var dao2 = new UdtMstHanyoNmKvDao(processMenu.DBConnect);
-            saimokuNaigaiKbn = await dao2.GetAllAsync(FnCommon.TABLE_GROUP, FnCommon.ITEM_CODE1);
-
-            // 仕上区分名称マスタ情報取得
-            var dao3 = new UdtMstShiageKbnNmKvDao(processMenu.DBConnect);
-            shiageKbnNmInf = await dao3.GetAllAsync();
-
-            return true;
         }
 
         private static Boolean readCalcOption()
@@ -279,311 +262,6 @@ namespace K_FN_CLIENT.View
                 SystemUserName = userInfo.SelectedBuken.USER_NM,
             };
         }
-
-        private static async Task<Nullable<bool>> createDummyDataProcess()
-        {
-            DObjKanriInf kanriInf = new DObjKanriInf
-            {
-                TanmatsuID = Consts.TERMINAL_ID,
-                BukenName = queryBukenBase.BukenName,
-                UserName = queryBukenBase.SystemUserName,
-                DBConnection = queryBukenBase.DBConnection
-            };
-
-            var result = await ComFunc.CreateDummyData(kanriInf, methodNum, counter);
-
-            return result == null  ? (bool?)null : result;
-        }
-
-        private static async Task<bool> deleteDummyDataProcess()
-        {
-            await Task.FromResult(0);
-
-            return true;
-
-        }
-
-        private static async Task<bool> preCalcProcess()
-        {
-            await Task.FromResult(0);
-
-            return true;
-        }
-
-
-
-
-        private static async Task<Nullable<bool>> checkShiageList()
-        {
-            cancelCheck();
-
-            return await new N010_030_ShiageListDataCheck().Execute(processMenu, saimokuNaigaiKbn, shiageKbnSetei, comOption);
-        }
-
-        private static async Task<Nullable<bool>> checkShiageD1Heya()
-        {
-            cancelCheck();
-
-            if (queryBukenBase.Process == 1 && readCalcOption())
-            {
-                return await new N010_040_ShiageD1HeyaDataCheck().Execute(processMenu, shiageKbnSetei);
-            }
-            return true;
-        }
-
-        private static async Task<Nullable<bool>> checkMokuzaiHeyaE1()
-        {
-            cancelCheck();
-
-            if (queryBukenBase.Process == 1)
-            {
-                return await new N010_050_MokuzaiHeyaE1DataCheck().Execute(processMenu, taniList);
-            }
-            return true;
-        }
-
-        private static async Task<Nullable<bool>> checkMokuzaiLandaniaE9()
-        {
-            cancelCheck();
-
-            if (queryBukenBase.Process == 1)
-            {
-                return await new N010_060_MokuzaiLandaniaE9DataCheck().Execute(processMenu, taniList);
-            }
-            return true;
-        }
-
-        private static async Task<Nullable<bool>> checkSaimoku(bool checkTaniFlg)
-        {
-            cancelCheck();
-
-            return await new N010_070_SaimokuDataCheck().Execute(processMenu, saimokuNaigaiKbn, typeList, buiCategoryRangeInf, shiageKbnNmInf, comOption, taniList);
-        }
-
-        public static async Task<bool> createShukeiData()
-        {
-            cancelCheck();
-            // 汎用名称_内外区分
-            saimokuNaigaiKbn = saimokuNaigaiKbn.Where(x => !string.IsNullOrEmpty(x.CODE2));
-
-            // パラメータ設定
-            L010_010_CheckCalculationData param = new L010_010_CheckCalculationData(processMenu, counter)
-            {
-                BukenName = queryBukenBase.BukenName,
-                ErrorList = errorList,
-                SaimokuNaigaiKbn = saimokuNaigaiKbn,
-                ShiageKbnNmInf = shiageKbnNmInf,
-                AutoEnzanInf = autoEnzanInf,
-                BuiCategoryRangeInf = buiCategoryRangeInf,
-                CalcOption = calcOption,
-                BrimenixList = brimenixList
-            };
-            param.Prm_Yobidasi = L010_YOBIDASI_KBN.LK_JSS;
-
-            // 集計処理
-            return await new N020_001_Aggregation().Execute(param);
-        }
-
-        /// <summary>
-        /// 科目別集計
-        /// </summary>
-        public static async Task<bool> KamokubetsuShukei()
-        {
-            cancelCheck();
-
-            // 集計基準が科目別以外の場合は集計しない。
-            if (calcOptionKobaiKeta == SHUKEI_KIJUN_KAMOKU.FUTSUU_KAMOKU &&
-                !calcOptionKaibetsuShukei)
-            {
-                return false;
-            }
-
-            // 汎用名称_内外区分
-            saimokuNaigaiKbn = saimokuNaigaiKbn.Where(x => !string.IsNullOrEmpty(x.CODE2));
-
-            // パラメータ設定
-            L010_010_CheckCalculationData param = new L010_010_CheckCalculationData(processMenu, counter)
-            {
-                BukenName = queryBukenBase.BukenName,
-                ErrorList = errorList,
-                SaimokuNaigaiKbn = saimokuNaigaiKbn,
-                ShiageKbnNmInf = shiageKbnNmInf,
-                AutoEnzanInf = autoEnzanInf,
-                BuiCategoryRangeInf = buiCategoryRangeInf,
-                CalcOption = calcOption,
-                BrimenixList = brimenixList
-            };
-            param.Prm_Yobidasi = L010_YOBIDASI_KBN.LK_KAMOKU_KAIBETSU;
-
-            // 科目別集計処理
-            return await new N020_010_KamokubetsuAggregation().Execute(param);
-        }
-
-        /// <summary>
-        /// 科目別集計（棟別・回別）
-        /// </summary>
-        public static async Task<bool> KaibetsuKamokubetsuShukei()
-        {
-            cancelCheck();
-
-            // 汎用名称_内外区分
-            saimokuNaigaiKbn = saimokuNaigaiKbn.Where(x => !string.IsNullOrEmpty(x.CODE2));
-
-            // パラメータ設定
-            var param = new L010_010_CheckCalculationData(processMenu, counter)
-            {
-                BukenName = queryBukenBase.BukenName,
-                ErrorList = errorList,
-                SaimokuNaigaiKbn = saimokuNaigaiKbn,
-                ShiageKbnNmInf = shiageKbnNmInf,
-                AutoEnzanInf = autoEnzanInf,
-                BuiCategoryRangeInf = buiCategoryRangeInf,
-                CalcOption = calcOption,
-                BrimenixList = brimenixList
-            };
-
-            // 科目別集計処理
-            return await new N020_011_KamokuKaibetsuAggregation().Execute(param);
-        }
-
-        /// <summary>
-        /// 部位別集計
-        /// </summary>
-        /// <remarks>棟別・部位別・科目別の集計を行う</remarks>
-        public static async Task<bool> BuibetsuShukei()
-        {
-            cancelCheck();
-
-            if (queryBukenBase.Process == 1 && calcOptionKobaiKeta == SHUKEI_KIJUN_KAMOKU.FUTSUU_KAMOKU)
-            {
-                return await new N020_020_BuibetsuAggregation().Execute(false);
-            }
-
-            return true;
-        }
-
-        /// <summary>
-        /// 部位別資料集計
-        /// </summary>
-        public static async Task<bool> BuibetsuShiryo()
-        {
-            cancelCheck();
-
-            if (queryBukenBase.Process != 2)
-            {
-                await Task.FromResult(0);
-
-                return true;
-            }
-
-            //　パラメータ設定
-            var param = new L010_010_CheckCalculationData(processMenu);
-
-            // 集計処理
-            return await new N020_031_ShiryoAggregation().Execute(param, buiCategoryRangeInf);
-        }
-
-        /// <summary>
-        /// 資料参照ファイル情報更新
-        /// </summary>
-        private static async Task<bool> updateFileInfo(CALC_STATUS cStatus =CALC_STATUS.END)
-        {
-            bool result = await writeBrimenixKosei();
-
-            await Task.FromResult(0);
-
-            return result;
-        }
-
-        private static async Task<bool> writeBrimenixKosei()
-        {
-            cancelCheck();
-
-            // 棟別部位
-            DObjIOModuleParam tateBui = new DObjIOModuleParam()
-            {
-                LKBN = L010_YOBIDASI_KBN.LK_TATE,
-                GKBN = G010_IO_MODULE.G_TATEBUI_SHIRYO,
-                GHEN = G010_SHIRYO_KBN.OUT,
-                BUKEN_NM = queryBukenBase.BukenName,
-                USER_NM = queryBukenBase.SystemUserName,
-                DB_CONNECT = queryBukenBase.DBConnection
-            };
-
-            // 費目別
-            DObjIOModuleParam costInf = new DObjIOModuleParam()
-            {
-                LKBN = L010_YOBIDASI_KBN.LK_HEYA,
-                GKBN = G010_IO_MODULE.G_COST_RENDOU,
-                GHEN = G010_SHIRYO_KBN.OUT,
-                BUKEN_NM = queryBukenBase.BukenName,
-                USER_NM = queryBukenBase.SystemUserName,
-                DB_CONNECT = queryBukenBase.DBConnection
-            };
-
-            // 階別
-            DObjIOModuleParam brimenixBetsu = new DObjIOModuleParam()
-            {
-                LKBN = L010_YOBIDASI_KBN.LK_BRIMENIX_KOSEI,
-                GKBN = G010_IO_MODULE.G_BRIMENIX_RENDOU,
-                GHEN = G010_SHIRYO_KBN.OUT,
-                BUKEN_NM = queryBukenBase.BukenName,
-                USER_NM = queryBukenBase.SystemUserName,
-                DB_CONNECT = queryBukenBase.DBConnection
-            };
-
-            // 統合連動資料参照ファイル_内外費目別単価情報
-            DObjIOModuleParam renkadata = new DObjIOModuleParam()
-            {
-                LKBN = L010_YOBIDASI_KBN.LK_TATE,
-                GKBN = G010_IO_MODULE.G_RENKADATA_TATEBUI_SHIRYO_TANKA_NAIGAI,
-                GHEN = G010_SHIRYO_KBN.OUT,
-                BUKEN_NM = queryBukenBase.BukenName,
-                USER_NM = queryBukenBase.SystemUserName,
-                DB_CONNECT = queryBukenBase.DBConnection
-            };
-
-            // 棟別部位
-            bool result1 = await new N010_080_IOModuleDataCheck().Execute(processMenu, tateBui);
-            // 費目別
-            bool result2 = await new N010_080_IOModuleDataCheck().Execute(processMenu, costInf);
-            // 階別
-            bool result3 = await new N010_080_IOModuleDataCheck().Execute(processMenu, brimenixBetsu);
-            // 統合連動資料参照ファイル_内外費目別単価情報
-            bool result4 = await new N010_080_IOModuleDataCheck().Execute(processMenu, renkadata);
-
-            return result1 && result2 && result3 && result4;
-        }
-
-        /// <summary>
-        /// ステージ、棟別科目マスタ存在チェック
-        /// </summary>
-        /// <returns></returns>
-        private static async Task<Nullable<bool>> checkClientGaiyo()
-        {
-            cancelCheck();
-
-            // 概要情報存在チェック
-            var resultGaiyo1Check = await checkClientGaiyo1();
-            if (resultGaiyo1Check == null)
-            {
-                // trueは処理継続、falseは処理中止、nullは異常終了
-                return null;
-            }
-
-            bool result = resultGaiyo1Check.Value;
-
-            var resultGaiyo3Check = await checkClientGaiyo3Type();
-            if (resultGaiyo3Check == null)
-            {
-                return null;
-            }
-
-            result |= resultGaiyo3Check.Value;
-
-            return result;
-        }
-
 
         private static async Task<bool> updateGaiyo1Inf(UdtGaiyo1Inf gaiyo1, UdtMstComOptionInf comOption)
         {
@@ -700,102 +378,6 @@ namespace K_FN_CLIENT.View
             // 概要1情報更新
             var dao = new UdtGaiyo1InfKvDao(processMenu.DBConnect);
             return await dao.UpdateAsync(gaiyo1);
-        }
-
-
-        /// <summary>
-        ///  概要3_部位タイプ存在チェック
-        /// </summary>
-        /// <returns></returns>
-        private static async Task<Nullable<bool>> checkClientGaiyo3Type()
-        {
-            cancelCheck();
-
-            // 概要3_部位タイプ情報チェック
-            var gaiyo3TypeInfDao = new UdtGaiyo3TypeInfKvDao(processMenu.DBConnect);
-            var gaiyo3TypeInf = await gaiyo3TypeInfDao.GetAllAsync();
-            gaiyo3TypeInf = gaiyo3TypeInf.ToList();
-            foreach (var type in gaiyo3TypeInf)
-            {
-                long count = 0;
-
-                // 概要3_部位タイプ別部位情報チェック
-                var gaiyo3TypeBuiInfDao = new UdtGaiyo3TypeBui2InfKvDao(processMenu.DBConnect);
-                var gaiyo3TypeBui2Inf = await gaiyo3TypeBuiInfDao.GetAllAsync(type);
-                count += gaiyo3TypeBui2Inf.Count();
-
-                type.Count = count;
-            }
-
-            // 概要3_部位情報、概要3_部位タイプ＞概要3_部位情報更新
-            var writeTBUIResult = await writeTBUI(gaiyo3TypeInf);
-            if (!writeTBUIResult)
-            {
-                return null;
-            }
-
-            // 概要3_部位タイプ情報更新
-            var updateInfResult = await updateGaiyo3TypeInf(gaiyo3TypeInf);
-
-            return updateInfResult ? (bool?)true : null;
-        }
-
-
-        private static async Task<bool> updateGaiyo3Kamoku(IEnumerable<UdtGaiyo3KamokuInf> gaiyo3Kamoku, UdtMstComOptionInf comOption)
-        {
-            // コスト.net既定値の「標準フォント」を設定
-            foreach (var item in gaiyo3Kamoku)
-            {
-                item.Font = comOption.Font;
-            }
-
-            // 概要3_科目タイプ情報
-            var dao = new UdtGaiyo3KamokuInfKvDao(processMenu.DBConnect);
-            return await dao.UpdatesAsync(gaiyo3Kamoku) != null;
-        }
-
-        /// <summary>
-        /// 概要3_科目タイプ存在チェック
-        /// </summary>
-        /// <returns></returns>
-        private static async Task<Nullable<bool>> checkClientShukeiPattern()
-        {
-            cancelCheck();
-
-            // 概要4_集計パターン情報取得
-            var gaiyo4ShukeiInfDao = new UdtGaiyo4ShukeiPatternInfKvDao(processMenu.DBConnect);
-            var gaiyo4ShukeiInf = await gaiyo4ShukeiInfDao.SingleOrDefaultAsync();
-
-            // 概要3_科目タイプ別科目情報の攪乱
-            var kikaaranShukei = new N010_210_KikaaranDataCheck(processMenu.DBConnect);
-            return await kikaaranShukei.ExecuteGaiyo3Kamoku(gaiyo4ShukeiInf) ? (bool?)true : null;
-        }
-
-        /// <summary>
-        /// 棟別・科目別計算処理
-        /// </summary>
-        /// <remarks>科目別・部位別</remarks>
-        private static async Task<bool> calcTategu()
-        {
-            cancelCheck();
-
-            // 科目別・部位別 棟別集計
-            if (!await new N020_050_TateguAggregation().Execute())
-            {
-                await Task.FromResult(0);
-
-                return false;
-            }
-
-            // 科目別・部位別 部位別集計
-            if (!await new N020_060_BuibetsuAggregation().Execute(true))
-            {
-                await Task.FromResult(0);
-
-                return false;
-            }
-
-            return true;
         }
 
         #endregion

@@ -37,7 +37,7 @@ namespace K_FN_CLIENT.View
         /// 積上表（非同期）
         /// </summary>
         /// <returns></returns>
-        private async Task<bool?> printShiageDataInitDataCallAsync()
+        private static async Task<bool?> calcShiage(WsQueryShiageLandaniaInfo wss, L010_YOBIDASI_KBN? yobidashiKbn = null)
         {
             //検査対象の積上部屋リスト
             List<UdtShiageHeyaInf> shiageRoomList = new List<UdtShiageHeyaInf>();
@@ -221,7 +221,7 @@ namespace K_FN_CLIENT.View
                             calcInfo.ShiageList, 
                             calcInfo.KikakuList, 
                             null, 
-                            isBetuShiage: true);
+                            calculation: true);
                         //*************************
                         // 当たり判定の都合で
                         // フラグと部屋Noを補う

@@ -79,12 +79,12 @@ namespace K_FN_CLIENT.View
             {
                 return ret;
             }
-            ret = await checkClientGaiyo3Type();
+            ret = await gaiyo3TypeCheck();
             if (ret.HasValue)
             {
                 return ret;
             }
-            ret = await checkClientShukeiPattern();
+            ret = await gaiyo3KamokuCheck();
             if (ret.HasValue)
             {
                 return ret;

@@ -113,27 +113,6 @@ namespace K_FN_CLIENT
             }
 
             /// <summary>
-            /// 検査計算のエラーを出力する
-            /// </summary>
-            private static async Task<bool> writeProofError(IEnumerable<UdtProofErrorInf> errorList)
-            {
-                //④検査計算（警告）エラー
-                string fileName = FormCommonInf.charConstDic[UserChosen.UserFolderPath.ToString()] +
-                                  "CHECK_CALCULATION_ERROR.csv";
-
-                return await Hansei_Common.WriteCsvFileAsync<UdtProofErrorInf>(errorList, fileName);
-            }
-
-            private static async Task<bool> writeEditRep(L010_WRITE_EDIT_CHECK_KBN kbn)
-            {
-                //①集計項目編集（エラー） 
-                string fileName = FormCommonInf.charConstDic[UserChosen.UserFolderPath.ToString()] +
-                                  "EDIT_SHUKEI_ERROR" + kbn.ToString() + ".csv";
-
-                return await Hansei_Common.WriteCsvFileAsync<UdtAttributeGroupInf>(K_FN_CLIENT_USER.Controller.L010_EditAttribute_Controller.egv.attributeGroupInfList, fileName);
-            }
-
-            /// <summary>
             /// 進捗バー更新用
             /// </summary>
             /// <param name="processingMenu"></param>
@@ -226,32 +205,6 @@ namespace K_FN_CLIENT
                         }
                     }
                 }
-            }
-            /// <summary>
-            /// P9枝番レコードを修正する
-            /// </summary>
-            /// <returns></returns>
-            private static async Task<bool> correctD9Record()
-            {
-                var fuzokuList = K_FN_CLIENT_USER.Controller.L010_EditAttribute_Controller.egv.fuzokuInfList;
-				var orgList = K_FN_CLIENT_USER.Controller.L010_EditAttribute_Controller.egv.fuzokuInfListOrg;
-
-				List<UdtFuzokuInf> updFuzokuList = new List<UdtFuzokuInf>();
-
-				foreach (var item in fuzokuList)
-				{
-					//追加か変更があると挿入
-					//付属のINDEX指定が番号順になっていないのでジュニアーが気になる人用のコードです。
-					var orgItem = orgList.Where(x => x.OLD_FUZOKU_INDEX.Value == item.FUZOKU_INDEX.Value).FirstOrDefault();
-
-					if (item.UPDATE_CD == "I" || orgItem.LANDANIA_EDA_NO != item.LANDANIA_EDA_NO || orgItem.LANDANIA_MEISAI_PRT_KBN != item.LANDANIA_MEISAI_PRT_KBN)
-					{
-						updFuzokuList.Add(item);
-					}
-                }
-
-				var fileName = Hansei_Common.GetFilePath() + "RESTORE\\D09_P9_" + UserChosen.BukkenNo + "_.csv";
-                return await Hansei_Common.WriteCsvFileAsync<UdtFuzokuInf>(updFuzokuList, fileName);
             }
 
             /// <summary>起動区分が案件一覧からの科目別集計用</summary>

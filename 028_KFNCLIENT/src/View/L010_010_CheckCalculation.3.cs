@@ -158,81 +158,6 @@ namespace K_FN_CLIENT.View
             return true;
         }
 
-        private static async Task<bool> calcMokuzai()
-        {
-            //WebSV呼出し
-            var webResult = (await getWebServiceResult(
-                setter: new WsQueryMokuzaiLandania()
-                {
-                    TBL_STAFF_CD = TokenManager.TokenInfo.TantoCd,
-                    FC_CD = Context.H100.ShainCd ?? "0001",
-                    TOKEN_ID = TokenManager.TokenInfo.TokenId,
-                    TOROKU_PC_NAME = Environment.MachineName,
-                    TIMEOUT = Context.G020.GLOBAL_PROPERTY.TIMEOUT_SECOND ?? 30,
-                    WsQueryMokuzaiLandaniaInf = new WsQueryMokuzaiLandaniaInfo()
-                    {
-                        CalcMokuzaiHeya = Context.G010.CALC_INFO.MokuzaiHeya.Clone(),
-                        CalcMokuzaiLandania = Context.G010.CALC_INFO.MokuzaiLandania.Clone(),
-                        BKey = Context.G010.B_KEY,
-                        ItemSei = Context.G010.ITEM_SEI,
-                        ItemCal = UdtCommonItemCalInf.
-                            CreateUdtCommonItemCalInf(Context.G010.ITEM_CAL),
-                        TateguItemHenko = Context.G010.CALC_INFO.INIT_DATA
-                            .ITEM_INF.UdtTateguItemHenkoInf,
-                        TateguHontaiInf = Context.G010.CALC_INFO.INIT_DATA
-                            .TATEGU_INF.TateguHontaiInf,
-                        BuzaiItemHenko = Context.G010.CALC_INFO.INIT_DATA
-                            .ITEM_INF.BuzaiItemHenkoInf,
-                        BuzaiSeihinZaiInf = Context.G010.CALC_INFO.INIT_DATA
-                            .BUZAI_INF.BuzaiSeihinZaiInf
-                    },
-                    LanguageType = Context.BH_LANGUAGE_TYPE
-                },
-                getter: (queryK_FN) => queryK_FN.GetMokuzaiLandania(queryK_FN.AGetData),
-                connectionUrl: Servers.CALC)).FirstOrDefault();
-
-            if (!webResult.IsSucceed) return false;
-
-            if (webResult.WsQueryMokuzaiLandaniaInfResult == null) return false;
-
-            //メモリに木材明細をセット
-            Context.G010.CALC_INFO.UpdateMokuzaiHeyaInfAndLandaniaHeyaInf(
-                webResult.WsQueryMokuzaiLandaniaInfResult.HeyaInf,
-                webResult.WsQueryMokuzaiLandaniaInfResult.LandaniaInf
-                );
-
-            //木材合計計算
-            if (!Context.G010.CALC_INFO.CalcMokuzaiGoukei())
-                return false;
-
-            //開口情報更新
-            if (await 基本部材出力(
-                    heyaInf: webResult.WsQueryMokuzaiLandaniaInfResult.HeyaInf,
-                    landaniaInf: webResult.WsQueryMokuzaiLandaniaInfResult.LandaniaInf) == true)
-            {
-
-                Context.SetCloseProcessing();
-                W999_WAIT.Instance.StartProgressiveMessage("基本開口情報を構築しています...");
-
-                if (!await CalcLogic.TaiheMenAndBrimenixUpdate(Context.G010.B_KEY, Context.CalcConn, true))
-                    return false;
-            }
-            else
-            {
-                return false;
-            }
-
-            //工程修正
-            if (!kotei())
-                return false;
-
-            //共通項目計算
-            if (!Context.G010.CALC_INFO.CalcShiageCommonItem())
-                return false;
-
-            return true;
-        }
-
 
         private static H100_NAIGAI_KBN getNaigaiKbn(UdtMokuzaiHeyaInf heyaInf)
         {
@@ -307,113 +232,23 @@ namespace K_FN_CLIENT.View
           , IEnumerable<UdtMokuzaiTosoInf> toso
             )
         {
-
-            //木材配置が未実施なら木材配置を自動で呼出し
-            if (await checkClientMokuzai() != true)
-                return false;
-
-            //WebSV呼出し
-            var webResult = (await getWebServiceResult(
-                setter: new WsMokuzaiWrite()
-                {
-                    Hontai = hontai,
-                    Toso = toso,
-                    BKey = new WsTateguWriteKey()
-                    {
-                        SEKOU_KOJI_ID = Context.G010.B_KEY.SEKOU_KOJI_ID,
-                        KOUSHIN_KBN = Context.G010.B_KEY.KOUSHIN_KBN,
-                        KOUSHIN_NO = Context.G010.B_KEY.KOUSHIN_NO,
-                        KOUSHIN_KAISU = Context.G010.B_KEY.KOUSHIN_KAISU,
-                        REV_NO = Context.G010.B_KEY.REV_NO,
-                        REV_KAISU = Context.G010.B_KEY.REV_KAISU
-                    },
-                    TBL_STAFF_CD = TokenManager.TokenInfo.TantoCd,
-                    FC_CD = Context.H100.ShainCd ?? "0001",
-                    TOKEN_ID = TokenManager.TokenInfo.TokenId,
-                    TOROKU_PC_NAME = Environment.MachineName,
-                    TIMEOUT = Context.G020.GLOBAL_PROPERTY.TIMEOUT_SECOND ?? 30
-                },
-                getter: (queryK_FN) => queryK_FN.MokuzaiWrite(queryK_FN.AGetData))).FirstOrDefault();
-
-            return webResult?.IsSucceed ?? false;
-        }
-
-
-        /// <summary>
-        /// DBから送信情報を取得
-        /// </summary>
-        private static async Task<IEnumerable<UdtShiageHeyaInf>> getShiageData()
-        {
-            //WebSV呼出し
-            var tryGetData = await getWebServiceResult(
-                setter: new WsQueryKoujiShiageLandania()
-                {
-                    SEKOU_KOJI_ID = Context.G010.B_KEY.SEKOU_KOJI_ID,
-                    KOUSHIN_KBN = Context.G010.B_KEY.KOUSHIN_KBN,
-                    KOUSHIN_NO = Context.G010.B_KEY.KOUSHIN_NO,
-                    KOUSHIN_KAISU = Context.G010.B_KEY.KOUSHIN_KAISU,
-                    REV_NO = Context.G010.B_KEY.REV_NO,
-                    REV_KAISU = Context.G010.B_KEY.REV_KAISU,
-                    TIMEOUT = Context.G020.GLOBAL_PROPERTY.TIMEOUT_SECOND ?? 30,
-                    LanguageType = Context.BH_LANGUAGE_TYPE
-                },
-                getter: (queryK_FN) => queryK_FN.AddKoujiShiageLandania(queryK_FN.AGetData));
-
-            return tryGetData.FirstOrDefault()?.QueryShiageLandania;
-        }
-
-       /// <summary>
-        /// DBから送信情報を取得
-        /// </summary>
-        private static async Task<WsQueryShiageLandaniaInfoResult> getMeisaiList()
-        {
-            //WebSV呼出し
-            var ws = new WsQueryShiage()
+            var request = new WsMokuzaiLandaniaInf()
             {
-                TBL_STAFF_CD = TokenManager.TokenInfo.TantoCd,
-                FC_CD = Context.H100.ShainCd ?? "0001",
-                TOKEN_ID = TokenManager.TokenInfo.TokenId,
-                TOROKU_PC_NAME = Environment.MachineName,
-                TIMEOUT = Context.G020.GLOBAL_PROPERTY.TIMEOUT_SECOND ?? 30,
-                WsShiageInfQuery = new WsQueryShiageLandaniaInfo()
-                {
-                    BKey = Context.G010.B_KEY,
-                    ItemSei = Context.G010.ITEM_SEI,
-                    Maguchi = Context.G010.NUMB_INF_KBN,
-                    ShiageHeyaQuery =
-                Context.G010.CALC_INFO.ShiageHeya.GetCollectionInSequence(),
-                    ShiageLandaniaQuery =
-                        Context.G010.CALC_INFO.ShiageLandania
-                        .Where(x => ToidInf.R模数標準コード.Equals(
-                                    x.Landania.MOJURETSU_CD))
-                        .Select(x => x.Landania).ToArray()
-                }
+                DBConnection = queryBukenBase.DBConnection,
+                SystemUserName = queryBukenBase.SystemUserName,
+                BukenName = queryBukenBase.BukenName,
+                HontaiList = hontai,
+                TosoList = toso
             };
 
-            var tryGetData = await getWebServiceResult(
-                setter: ws,
-                getter: (queryK_FN) => queryK_FN.QueryShiage(queryK_FN.AGetData),
-                connectionUrl: Servers.EDIT);
+            // サービス呼び出し
+            HttpResponseMessage response = await BRATEFEN.Utility.KHttpClient.Instance.SendAbsoluteRequestAsync("L010_CheckCalc.svc/WriteMokuzaiData", request);
 
-            return tryGetData.FirstOrDefault()?.WsShiageScreenQuery;
+            // 処理ステータスを取得
+            string status = BRATEFEN.Utility.ServiceUtility.GetStatus(response);
+            return PRINELIX.Utility.EnumExtensions.ToEnum<SOLREMEX.Constant.ServiceStatusConstant.L010_WRITE_MOKUZAI>(status) == SOLREMEX.Constant.ServiceStatusConstant.L010_WRITE_MOKUZAI.NORMAL;
         }
 
-        /// <summary>
-        /// 特注材単価仕様登録
-        /// MC-062としてＩＦ化
-        /// </summary>
-        public static async Task<bool> CalcShiageMeisai(WsQueryShiageLandaniaInfo ws)
-        {
-            if (ws.ShiageHeyaQuery.Find(x =>
-                (x.NAIGAI_KBN == ((int)G100_NAIGAI_KBN.GAIKOKUSAN).ToString()) ||
-                (x.NAIGAI_KBN == ((int)G100_NAIGAI_KBN.NAIKOKUSAN).ToString())) != null)
-            {
-                return new G010_ShiageCalc().DummyTokuTanka() ??
-                    new L170_MawariSad_Calc().InputDTokuTanka();
-            }
-
-            return true;
-        }
 
         /// <summary>
         /// 変更のある明細を部屋別配置単位で収集する。
@@ -442,42 +277,6 @@ namespace K_FN_CLIENT.View
             }
 
             return true;
-        }
-
-        /// <summary>
-        /// 変更データを明細テーブルに保存
-        /// </summary>
-        private static async Task<bool> writeShiageData(
-            IEnumerable<UdtShiageHeyaInf> heya
-          , IEnumerable<UdtShiageLandaniaInf> landania
-          , IEnumerable<UdtShiageHeyaInf> heyaList)
-        {
-            //WebSV呼出し
-            var ws = new WsTateguWrite()
-            {
-                TBL_STAFF_CD = TokenManager.TokenInfo.TantoCd,
-                FC_CD = Context.H100.ShainCd ?? "0001",
-                TOKEN_ID = TokenManager.TokenInfo.TokenId,
-                TOROKU_PC_NAME = Environment.MachineName,
-                LanguageType = Context.BH_LANGUAGE_TYPE,
-                TIMEOUT = Context.G020.GLOBAL_PROPERTY.TIMEOUT_SECOND ?? 30,
-                ShiageInfo = new WsShiageInf
-                {
-                    ShiageHeyaList = heyaList,
-                    ShiageHeyaData = heya,
-                    ShiageLandaniaData = landania,
-                    BKey = Context.G010.B_KEY,
-                    ItemSei = Context.G010.ITEM_SEI,
-                    Maguchi = Context.G010.NUMB_INF_KBN
-                }
-            };
-
-            var tryGetData = await getWebServiceResult(
-                setter: ws,
-                getter: (queryK_FN) => queryK_FN.Write_KoujiShiageLandania(queryK_FN.AGetData),
-                connectionUrl: Servers.EDIT);
-
-            return tryGetData.FirstOrDefault()?.IsSucceed ?? false;
         }
 
         private static IEnumerable<VmShiageRoomInf> filterNaigaiKbn(

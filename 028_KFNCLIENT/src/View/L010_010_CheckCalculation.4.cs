@@ -42,7 +42,7 @@ namespace K_FN_CLIENT.View
                 costbimFlg          = costbim;
 
                 //物件情報取得
-                if (!(await getFixedData().ConfigureAwait(true)))
+                if (!(await LoadMasterDataAsync().ConfigureAwait(true)))
                 {
                     Application.Current.Dispatcher.Invoke(() => { MessageBox.Show(Message.EZ999_008, string.Empty, MessageBoxButton.OK, MessageBoxImage.Warning); });
                     return false;
@@ -76,7 +76,7 @@ namespace K_FN_CLIENT.View
                         result = await Task.Run(() => process(), tokenSource.Token).ConfigureAwait(true);
                         if (result != null)
                         {
-                            if ((await updateFileInfo(CALC_STATUS.ERROR).ConfigureAwait(true)) == false)
+                            if ((await updateFileInf(CALC_STATUS.ERROR).ConfigureAwait(true)) == false)
                             {
                                 return false;
                             }
@@ -90,7 +90,7 @@ namespace K_FN_CLIENT.View
                         result = await Task.Run(() => buibetsuShukei(), tokenSource.Token).ConfigureAwait(true);
                         if (result != null)
                         {
-                            if ((await updateFileInfo(CALC_STATUS.ERROR).ConfigureAwait(true)) == false)
+                            if ((await updateFileInf(CALC_STATUS.ERROR).ConfigureAwait(true)) == false)
                             {
                                 return false;
                             }
@@ -148,7 +148,7 @@ namespace K_FN_CLIENT.View
                         }, tokenSource.Token).ConfigureAwait(true);
                         if (result != null)
                         {
-                            if ((await updateFileInfo(CALC_STATUS.ERROR).ConfigureAwait(true)) == false)
+                            if ((await updateFileInf(CALC_STATUS.ERROR).ConfigureAwait(true)) == false)
                             {
                                 return false;
                             }
@@ -165,7 +165,7 @@ namespace K_FN_CLIENT.View
                         }, tokenSource.Token).ConfigureAwait(true);
                         if (result != null)
                         {
-                            if ((await updateFileInfo(CALC_STATUS.ERROR).ConfigureAwait(true)) == false)
+                            if ((await updateFileInf(CALC_STATUS.ERROR).ConfigureAwait(true)) == false)
                             {
                                 return false;
                             }

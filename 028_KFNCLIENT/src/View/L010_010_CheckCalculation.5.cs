@@ -30,7 +30,7 @@ namespace K_FN_CLIENT.View
                 tokenSource.Token.ThrowIfCancellationRequested();
 
                 updateProgress(FnResource.TXT_CALC_TATEGU);
-                if (!await calcTategu())
+                if (!await CalcTategu())
                 {
                     shukeiResult = true;
                 }
@@ -97,7 +97,7 @@ namespace K_FN_CLIENT.View
                 tokenSource.Token.ThrowIfCancellationRequested();
 
                 updateProgress(FnResource.TXT_CHECK_SAIMOKU);
-                if ((tempResult = await checkSaimoku(false)) != null)
+                if ((tempResult = await CheckSaimokuAsync(false)) != null)
                 {
                     result = true;
                 }
@@ -105,7 +105,7 @@ namespace K_FN_CLIENT.View
                 tokenSource.Token.ThrowIfCancellationRequested();
 
                 updateProgress(FnResource.TXT_CHECK_SHIAGE_LIST);
-                if ((tempResult = await checkShiageList()) != null)
+                if ((tempResult = await CheckShiageList()) != null)
                 {
                     result = true;
                 }
@@ -113,7 +113,7 @@ namespace K_FN_CLIENT.View
                 tokenSource.Token.ThrowIfCancellationRequested();
 
                 updateProgress(FnResource.TXT_CHECK_SHIAGE);
-                if ((tempResult = await checkShiageD1Heya()) != null)
+                if ((tempResult = await CheckShiageHeyaD1()) != null)
                 {
                     result = true;
                 }
@@ -121,7 +121,7 @@ namespace K_FN_CLIENT.View
                 tokenSource.Token.ThrowIfCancellationRequested();
 
                 updateProgress(FnResource.TXT_CHECK_MOKUZAI);
-                if ((tempResult = await checkMokuzaiHeyaE1()) != null)
+                if ((tempResult = await CheckMokuzaiHeyaE1()) != null)
                 {
                     result = true;
                 }
@@ -129,7 +129,7 @@ namespace K_FN_CLIENT.View
                 tokenSource.Token.ThrowIfCancellationRequested();
 
                 updateProgress(FnResource.TXT_CHECK_MOKUZAI);
-                if ((tempResult = await checkMokuzaiLandaniaE9()) != null)
+                if ((tempResult = await CheckMokuzaiLandaniaE9()) != null)
                 {
                     result = true;
                 }
@@ -161,7 +161,7 @@ namespace K_FN_CLIENT.View
                 tokenSource.Token.ThrowIfCancellationRequested();
 
                 updateProgress(FnResource.TXT_CREATE_SHUKEIDATA);
-                if (!await createShukeiData())
+                if (!await CreateShukeiDataAsync())
                 {
                     return false;
                 }
@@ -169,7 +169,7 @@ namespace K_FN_CLIENT.View
                 tokenSource.Token.ThrowIfCancellationRequested();
 
                 updateProgress(FnResource.TXT_KAMOKUBETSU_SHUKEI);
-                if (!await KamokubetsuShukei())
+                if (!await KamokubetsuShukeiAsync())
                 {
                     return false;
                 }
@@ -179,7 +179,7 @@ namespace K_FN_CLIENT.View
                 if (comOption.COM_BRIMENIX_KMK_SHU_UMU_FLG == true)
                 {
                     updateProgress(FnResource.TXT_BRIMENIX_KAMOKUBETSU_SHUKEI);
-                    if (!await KaibetsuKamokubetsuShukei())
+                    if (!await KaibetsuKamokubetsuShukeiAsync())
                     {
                         return false;
                     }
@@ -188,7 +188,7 @@ namespace K_FN_CLIENT.View
                 tokenSource.Token.ThrowIfCancellationRequested();
 
                 updateProgress(FnResource.TXT_BUI_BETSU_SHUKEI);
-                if (!await BuibetsuShukei())
+                if (!await BuibetsuShukeiAsync())
                 {
                     return false;
                 }
@@ -196,7 +196,7 @@ namespace K_FN_CLIENT.View
                 tokenSource.Token.ThrowIfCancellationRequested();
 
                 updateProgress(FnResource.TXT_BUI_BETSU_SHIRYO);
-                if (!await BuibetsuShiryo())
+                if (!await BuibetsuShiryoAsync())
                 {
                     return false;
                 }

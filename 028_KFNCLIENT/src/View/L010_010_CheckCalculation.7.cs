@@ -12,12 +12,14 @@ namespace K_FN_CLIENT.View
 {
     public partial class L010_010_CheckCalculation
     {
-        private async Task<bool> deleteDummyLandaniaObject()
+        private static string resultStatus;
+
+        private static async Task<bool> deleteDummyLandaniaObject()
         {
             var httpClient = BRATEFEN.Utility.KHttpClient.Instance;
             HttpResponseMessage response = await httpClient.SendAbsoluteRequestAsync<WsQueryBukenBase>("L010_CheckCalc.svc/DeleteDummyLandaniaData", queryBukenBase);
-            this.resultStatus = BRATEFEN.Utility.ServiceUtility.GetStatus(response);
-            if (this.resultStatus.ToEnum<ServiceStatusConstant.L010_PRE_CALCULATING_PROCESS>() != ServiceStatusConstant.L010_PRE_CALCULATING_PROCESS.SUCCESS)
+            resultStatus = BRATEFEN.Utility.ServiceUtility.GetStatus(response);
+            if (resultStatus.ToEnum<ServiceStatusConstant.L010_PRE_CALCULATING_PROCESS>() != ServiceStatusConstant.L010_PRE_CALCULATING_PROCESS.SUCCESS)
             {
                 Application.Current.Dispatcher.Invoke(
                     () => MessageBox.Show(Resource.Message.EZ999_004, string.Empty, MessageBoxButton.OK, MessageBoxImage.Exclamation));
@@ -26,12 +28,12 @@ namespace K_FN_CLIENT.View
             return true;
         }
 
-        private async Task<bool> preCalculatingProcess()
+        private static async Task<bool> preCalculatingProcess()
         {
             var httpClient = BRATEFEN.Utility.KHttpClient.Instance;
             HttpResponseMessage response = await httpClient.SendAbsoluteRequestAsync<WsQueryBukenBase>("L010_CheckCalc.svc/PreCalculatingProcess", queryBukenBase);
-            this.resultStatus = BRATEFEN.Utility.ServiceUtility.GetStatus(response);
-            if (this.resultStatus.ToEnum<ServiceStatusConstant.L010_PRE_CALCULATING_PROCESS>() != ServiceStatusConstant.L010_PRE_CALCULATING_PROCESS.SUCCESS)
+            resultStatus = BRATEFEN.Utility.ServiceUtility.GetStatus(response);
+            if (resultStatus.ToEnum<ServiceStatusConstant.L010_PRE_CALCULATING_PROCESS>() != ServiceStatusConstant.L010_PRE_CALCULATING_PROCESS.SUCCESS)
             {
                 Application.Current.Dispatcher.Invoke(
                     () => MessageBox.Show(Resource.Message.EZ999_004, string.Empty, MessageBoxButton.OK, MessageBoxImage.Exclamation));
@@ -41,7 +43,7 @@ namespace K_FN_CLIENT.View
             tokenSource.Token.ThrowIfCancellationRequested();
 
             updateProgress(Resource.Display.TXT_INIT_CALC);
-            if (await this.initializeCalcProcess() != null)
+            if (await initializeCalcProcess() != null)
             {
                 return false;
             }
@@ -49,7 +51,7 @@ namespace K_FN_CLIENT.View
             return true;
         }
 
-        private async Task<bool?> initializeCalcProcess()
+        private static async Task<bool?> initializeCalcProcess()
         {
             var httpClient = BRATEFEN.Utility.KHttpClient.Instance;
 
@@ -62,8 +64,8 @@ namespace K_FN_CLIENT.View
                 BukenName = queryBukenBase.BukenName,
             };
             HttpResponseMessage response = await httpClient.SendAbsoluteRequestAsync<WsCalcInitial>("L010_CheckCalc.svc/InitializeCalculatingProcess", parameter);
-            this.resultStatus = BRATEFEN.Utility.ServiceUtility.GetStatus(response);
-            if (this.resultStatus.ToEnum<ServiceStatusConstant.L010_INITIALIZE_CALCULATING_PROCESS>() != ServiceStatusConstant.L010_INITIALIZE_CALCULATING_PROCESS.SUCCESS)
+            resultStatus = BRATEFEN.Utility.ServiceUtility.GetStatus(response);
+            if (resultStatus.ToEnum<ServiceStatusConstant.L010_INITIALIZE_CALCULATING_PROCESS>() != ServiceStatusConstant.L010_INITIALIZE_CALCULATING_PROCESS.SUCCESS)
             {
                 Application.Current.Dispatcher.Invoke(
                     () => MessageBox.Show(Resource.Message.EZ999_004, string.Empty, MessageBoxButton.OK, MessageBoxImage.Exclamation));
@@ -100,7 +102,7 @@ namespace K_FN_CLIENT.View
         }
 
 
-        private async Task<bool?> checkGaiyo()
+        private static async Task<bool?> checkGaiyo()
         {
             var requestData = new WsCheckInf()
             {
@@ -115,8 +117,8 @@ namespace K_FN_CLIENT.View
             var httpClient = BRATEFEN.Utility.KHttpClient.Instance;
             HttpResponseMessage response = await httpClient.SendAbsoluteRequestAsync<WsCheckInf>("L010_CheckCalc.svc/CheckGaiyo", requestData);
             var processResult = BRATEFEN.Utility.ServiceUtility.GetResponseObject<int?>(response);
-            this.resultStatus = BRATEFEN.Utility.ServiceUtility.GetStatus(response);
-            if (this.resultStatus.ToEnum<ServiceStatusConstant.L010_CHECK_GAIYO>() != ServiceStatusConstant.L010_CHECK_GAIYO.SUCCESS)
+            resultStatus = BRATEFEN.Utility.ServiceUtility.GetStatus(response);
+            if (resultStatus.ToEnum<ServiceStatusConstant.L010_CHECK_GAIYO>() != ServiceStatusConstant.L010_CHECK_GAIYO.SUCCESS)
             {
                 Application.Current.Dispatcher.Invoke(
                     () => MessageBox.Show(processMenu, Resource.Message.EL001_005, Resource.Display.MSG_HAITA_TITLE, MessageBoxButton.OK, MessageBoxImage.Exclamation));
@@ -142,7 +144,7 @@ namespace K_FN_CLIENT.View
         }
 
 
-        private async Task<bool?> checkTategu()
+        private static async Task<bool?> checkTategu()
         {
             WsCheckInf requestData = new WsCheckInf()
             {
@@ -155,8 +157,8 @@ namespace K_FN_CLIENT.View
 
             var httpClient = BRATEFEN.Utility.KHttpClient.Instance;
             HttpResponseMessage response = await httpClient.SendAbsoluteRequestAsync<WsCheckInf>("L010_CheckCalc.svc/CheckTategu", requestData);
-            this.resultStatus = BRATEFEN.Utility.ServiceUtility.GetStatus(response);
-            if (this.resultStatus.ToEnum<ServiceStatusConstant.L010_CHECK_TATEGU>() != ServiceStatusConstant.L010_CHECK_TATEGU.SUCCESS)
+            resultStatus = BRATEFEN.Utility.ServiceUtility.GetStatus(response);
+            if (resultStatus.ToEnum<ServiceStatusConstant.L010_CHECK_TATEGU>() != ServiceStatusConstant.L010_CHECK_TATEGU.SUCCESS)
             {
                 Application.Current.Dispatcher.Invoke(
                     () => MessageBox.Show(Resource.Message.EL001_008, Resource.Display.MSG_HAITA_TITLE, MessageBoxButton.OK, MessageBoxImage.Exclamation));

@@ -16,7 +16,7 @@ namespace K_FN_CLIENT.View
         /// 「仕上リスト」のチェック
         /// </summary>
         /// <returns></returns>
-        public async Task<Boolean?> CheckShiageList()
+        public static async Task<Boolean?> CheckShiageList()
         {
             Boolean? returnResult;
             try
@@ -94,7 +94,7 @@ namespace K_FN_CLIENT.View
         /// 「仕上部屋D1」のチェック
         /// </summary>
         /// <returns></returns>
-        public async Task<Boolean?> CheckShiageHeyaD1()
+        public static async Task<Boolean?> CheckShiageHeyaD1()
         {
             Boolean? returnResult;
             try
@@ -174,7 +174,7 @@ namespace K_FN_CLIENT.View
         /// 「木材部屋E1」のチェック
         /// </summary>
         /// <returns></returns>
-        public async Task<Boolean?> CheckMokuzaiHeyaE1()
+        public static async Task<Boolean?> CheckMokuzaiHeyaE1()
         {
             Boolean? returnResult;
             try
@@ -254,7 +254,7 @@ namespace K_FN_CLIENT.View
         /// 「木材拾いE9」のチェック
         /// </summary>
         /// <returns></returns>
-        public async Task<Boolean?> CheckMokuzaiLandaniaE9()
+        public static async Task<Boolean?> CheckMokuzaiLandaniaE9()
         {
             Boolean? returnResult;
             try

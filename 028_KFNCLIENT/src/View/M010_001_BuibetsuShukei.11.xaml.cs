@@ -96,7 +96,7 @@ namespace K_FN_CLIENT.View
 		/// <summary>
 		/// 増行(dt行)
 		/// </summary>
-		private async void cmdUpRow_Click(object sender, RoutedEventArgs e)
+		private async void InsertShiageListCommand_Execute(object parameter)
 		{
 			if (await this.writeBuibetsuShukei() < 0) { return; }
 
@@ -157,7 +157,7 @@ namespace K_FN_CLIENT.View
 		/// <summary>
 		/// 仕上修正(symHeadeer)
 		/// </summary>
-		private async void cmdShiageSyuSei_Click(object sender, RoutedEventArgs e)
+		private async void EditShiageListCommand_Execute(object parameter)
 		{
 			try
 			{
@@ -228,7 +228,7 @@ namespace K_FN_CLIENT.View
 		/// </summary>
 		private async void cmdShiageSusei_Click(object sender, RoutedEventArgs e)
 		{
-			await this.movaSuryo();
+			await this.execMove();
 			this.modifyFlg = (true);
 		}
 	}

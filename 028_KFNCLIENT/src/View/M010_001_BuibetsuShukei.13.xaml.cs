@@ -20,7 +20,7 @@ namespace K_FN_CLIENT.View
         /// 単階・横階をチェック状態から切り替え
         /// </summary>
         /// <param name="parameter">呼出しもと</param>
-        public async void SwitchChecking(object parameter)
+        public async void SwitchLandaniaModeCommand_Execute(object parameter)
         {
             //処理モードを取得
             bool? mode = parameter as bool?;
@@ -121,7 +121,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// マスタデータを再読込する。
         /// </summary>
-        public async void ReloadMasterData()
+        public async void ReloadMasterDataCommand_Execute(object parameter)
         {
             await this.readMasterData(true);
         }
@@ -131,17 +131,17 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// 仕上リストの列を左へ移動する。
         /// </summary>
-        public async void MoveShiageListColumnLeft()
+        public async void ForwardCommand_Execute(object parameter)
         {
-            await this.moveShiageListColumn("L");
+            await this.MoveYokojikuNo("L");
         }
 
         /// <summary>
         /// 仕上リストの列を右へ移動する。
         /// </summary>
-        public async void MoveShiageListColumnRight()
+        public async void BackwardCommand_Execute(object parameter)
         {
-            await this.moveShiageListColumn("R");
+            await this.MoveYokojikuNo("R");
         }
         #endregion
 

@@ -60,7 +60,7 @@ namespace K_FN_CLIENT.View
                     return;
 
                 var naigaiShiageKbnInf = this.naigaiShiageKbnInf
-                    .Where(pREDI => pREDI.NAIGAI_SHIAGE_CD == this.shiageSyubetuList[this.shiageSyubetuCb.SelectedIndex].NAIGAI_SHIAGE_CD)
+                    .Where(pREDI => pREDI.NAIGAI_SHIAGE_CD == this.vmBuibetsuShukei.NaigaiShiageKbnInf.ElementAt(this.cbHeaderNaigaiList.SelectedIndex).NAIGAI_SHIAGE_CD)
                     .FirstOrDefault();
 
                 var wsBuibetsuTateYokoData = new WsBuibetsuTateYokoData()
@@ -109,7 +109,7 @@ namespace K_FN_CLIENT.View
                 return;
 
             var naigaiShiageKbnInf = this.naigaiShiageKbnInf
-                .Where(pREDI => pREDI.NAIGAI_SHIAGE_CD == this.shiageSyubetuList[this.shiageSyubetuCb.SelectedIndex].NAIGAI_SHIAGE_CD)
+                .Where(pREDI => pREDI.NAIGAI_SHIAGE_CD == this.vmBuibetsuShukei.NaigaiShiageKbnInf.ElementAt(this.cbHeaderNaigaiList.SelectedIndex).NAIGAI_SHIAGE_CD)
                 .FirstOrDefault();
 
             var wsBuibetsuTateYokoData = new WsBuibetsuTateYokoData()

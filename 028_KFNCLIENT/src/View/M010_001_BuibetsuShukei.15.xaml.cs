@@ -25,7 +25,7 @@ namespace K_FN_CLIENT.View
     /// </summary>
     public partial class M010_001_BuibetsuShukei : KXamRibbonWindow, IReceivableFromParent
     {
-        private async Task<bool> Init(bool reloadFlg)
+        private async Task<bool> readMasterData(bool reloadFlg = false)
         {
             UdtMstComOptionInf commonOptionInfo = await DataLoader.GetComOptionInf();
             IEnumerable<UdtMstCalcOptionInf> calcConditonOptionInfo = await DataLoader.GetCalcOptionInf(shoriKbn: CAL_OPTION_SHORI_KBN.M010_BUIBETSUKEI);
@@ -131,7 +131,7 @@ namespace K_FN_CLIENT.View
         /// <param name="reCreateHeyaColumn"></param>
         /// <param name="keepCellPotision"></param>
         /// <returns></returns>
-        private async Task<bool> searchKamokuBetsu(bool reCreateHeyaColumn, bool keepCellPotision)
+        private async Task<bool> getDataSetGrid(bool reCreateHeyaColumn = true, bool keepCellPotision = false)
         {
             var kamokuBetsuShukeiInf = this.curSelShopInf.Clone();
             if (!this.isFirstLoad)

@@ -76,7 +76,7 @@ namespace K_FN_CLIENT.View
         /// 内外部屋集計データ更新処理
         /// </summary>
         /// <returns></returns>
-        public async Task<int> UpdateBuibetsuShukei()
+        public async Task<int> writeBuibetsuShukei()
         {
             if (this.showingFlg == false)
             {

@@ -139,40 +139,23 @@ namespace K_FN_CLIENT.View
 		/// </summary>
 		public static async Task<bool> Execute(C010_001_ProcessMenu processMenu, UdtKamokuBetsuShukeiInf kamokuInf)
 		{
-			var returnValue = false;
-
-			var paramCallKbn = processMenu.CallKbn;
-			var paramKamokuBetsuShukeiInf = kamokuInf;
-
-			//異例外処理callkbn
-			if ((paramCallKbn == CALL_KBN.FROM_CHECKBOX)
-				|| (paramCallKbn == CALL_KBN.FROM_OBAKETSURYO))
+			// 科目別集計から呼び出す（通常呼出の Execute(processMenu) と同じ手順で、呼出区分を科目にする）
+			M010_001_BuibetsuShukei buibetsuShukei = new M010_001_BuibetsuShukei
 			{
-				if (paramKamokuBetsuShukeiInf.SHIAGE_LIST_LANDANIA_FLG == FnConstClass.FLG_OFF)
-				{
-					paramKamokuBetsuShukeiInf.HYOJI_SHIAGE_LIST_SHIAGE_CD = paramKamokuBetsuShukeiInf.TATEGU_HONTAI.GAIYO1_SHIAGE_CD; //本体仕上げコードを利用
-					paramKamokuBetsuShukeiInf.HYOJI_BUI_CD = paramKamokuBetsuShukeiInf.TATEGU_HONTAI.GAIYO1_BUI_CD; //本体建具コードを利用
-				}
-				else
-				{
-					paramKamokuBetsuShukeiInf.HYOJI_SHIAGE_LIST_SHIAGE_CD = paramKamokuBetsuShukeiInf.SHIAGE_LIST_SELECTED_SHIAGE_CD; //ダブルクリック時の仕上げコードを利用
-					paramKamokuBetsuShukeiInf.HYOJI_BUI_CD = paramKamokuBetsuShukeiInf.SHIAGE_LIST_SELECTED_BUI_CD; //ダブルクリック時の建具コードを利用
-				}
-			}
-			else
+				paramCallKbn = CALL_KBN.KAMOKU,
+				paramProcessMenu = processMenu,
+				paramKamokuBetsuShukeiInf = kamokuInf
+			};
+			buibetsuShukei.shiageListGrid.SetParent(buibetsuShukei, buibetsuShukei.paramCallKbn);
+			buibetsuShukei.Owner = processMenu;
+			buibetsuShukei.vmBuibetsuShukei.SwitchLandaniaMode = false;
+			if (!(await buibetsuShukei.readMasterData(false)))
 			{
-				paramKamokuBetsuShukeiInf.HYOJI_SHIAGE_LIST_SHIAGE_CD = paramKamokuBetsuShukeiInf.TATEGU_HONTAI.GAIYO1_SHIAGE_CD; //本体仕上げコードを利用
-				paramKamokuBetsuShukeiInf.HYOJI_BUI_CD = paramKamokuBetsuShukeiInf.TATEGU_HONTAI.GAIYO1_BUI_CD; //本体建具コードを利用
+				return false;
 			}
-
-			//メニュー共通の引数を作成
-			var winArgs = ClientCommonUtility.CreateMenuChangeWinArgs(processMenu.Inf.RENRAKU_GAMEN_ID, processMenu.Inf.HOST_GAMEN_ID);
-
-			var winLogic = new M010_001_BuibetsuShukei(processMenu, paramKamokuBetsuShukeiInf);
-			var win = CreateView(winLogic, processMenu.Inf.RENRAKU_GAMEN_ID, processMenu.Inf.HOST_GAMEN_ID, MessageKbn.MenuLoadEnd);
-			await ((WinInterface)winLogic).Initialize(winArgs, win, KSystem.DataCache.Instance.GetSessionCache<WinSessionCache>().CommonVariable.KinouId, ProgramMode.Normal, CmnGamenConstClass.ACTION_KBN_MENU, CmnGamenConstClass.PRINT_SHOW);
-
-			return returnValue;
+			// 科目別集計画面は戻ってきてから再表示するため、モーダルで表示する
+			buibetsuShukei.ShowDialog();
+			return true;
 		}
 
 		/// <summary>

@@ -37,24 +37,6 @@ namespace K_FN_CLIENT.View
     public partial class M010_001_BuibetsuShukei : KXamRibbonWindow, IReceivableFromParent
     {
         /// <summary>
-        ///     物扱い集計表情報を更新する。
-        /// </summary>
-        /// <remarks>物扱い集計表の計算、データベースへの登録を行います。</remarks>
-        private async Task<bool> UpdateBukenDataTime()
-        {
-            //-----------------------------------------------------
-            // データベースへの登録
-            //-----------------------------------------------------
-            if (!vmBuibetsuShukei.UpdateBuibetsuShukei())
-            {
-                Miscellaneous.ForceToClose(this);
-                return false;
-            }
-
-            return true;
-        }
-
-        /// <summary>
         ///     物扱い集計表処理から呼び出される計算を定義するメソッド
         /// </summary>
         public async Task<bool> Tatejiku_Yokojiku_Add()

@@ -112,7 +112,7 @@ namespace K_FN_CLIENT.View
 			{
 				await shukeiShori();
 			}
-			if (modifyFlg && !(await UpdateBukenDataTime()))
+			if (modifyFlg && !(await UpdateBukenUpdateDate()))
 			{
 				e.Cancel = true;
 				return;

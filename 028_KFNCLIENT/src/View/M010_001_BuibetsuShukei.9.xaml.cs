@@ -39,7 +39,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// 参照するマスタの名称マスタ情報を要求する
         /// </summary>
-        private async void referenceMaster()
+        private async void KickCommandMasterReference_Execute(object parameter)
         {
             var masterType = this.referenceMasterType();
 
@@ -63,7 +63,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// 選択行の部位別仕上リスト画面を表示する
         /// </summary>
-        private async void updateBuibetsuShiageList()
+        private async void DispShiageListCommand_Execute(object parameter)
         {
             M010_002_BuibetsuShiageList screen = await M010_002_BuibetsuShiageList.Execute(this, this.shiageListGrid.CurrentRow.DataBoundItem as VmBuibetsuShiageList, this.onCloseBuibetsuShiageList);
 
@@ -79,7 +79,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// 選択行削除ボタン押下時の処理
         /// </summary>
-        private async void deleteLine()
+        private async void DeleteShiageListCommand_Execute(object parameter)
         {
             // メッセージボックスの出力(削除してよろしいですか？)
             if (System.Windows.MessageBox.Show(
@@ -157,7 +157,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// クリップボードの内容をフォーカスのあるグリッドに貼り付ける
         /// </summary>
-        private async void pasteClipboard()
+        private async void EditCommandPaste_Execute(object parameter)
         {
             try
             {
@@ -241,7 +241,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// フォーカスのあるグリッドの選択セルをクリアする
         /// </summary>
-        private async void clearSelectedCells()
+        private async void EditCommandClear_Execute(object parameter)
         {
             CellValueEditorUtility editorHelper = this.vmBuibetsuShukei.LogicalFocus == M010_LOGICAL_FOCUS.SHIAGE_LIST
                 ? this.shiageListGridCellValueEditorHelper

@@ -447,7 +447,7 @@ namespace K_FN_CLIENT.View
             }
             catch (Exception ex)
             {
-                ExceptionLog.ExceptionWrite(null, null, ex);
+                LogUtility.Error(ex.Message, ex);
             }
         }
 
@@ -620,46 +620,6 @@ namespace K_FN_CLIENT.View
             }
 
             this.vmInputZogenShiki.IsChanged = true;
-        }
-
-        private async Task<bool> getData()
-        {
-            bool result = false;
-
-            WsZogenShikiKey reWsKey = new WsZogenShikiKey();
-            reWsKey.SHIAGE_HEYA_NO = shutokuKey.SHIAGE_HEYA_NO;
-            reWsKey.TYPE_BETSU_FLG = shutokuKey.TYPE_BETSU_FLG;
-            reWsKey.BUI_CD_KBN = shutokuKey.BUI_CD_KBN;
-            reWsKey.SHIAGE_CD = K_FN_CLIENT.Utility.ItemEditorUtility.TrimAndZeroSuppress(
-                shutokuKey.SHIAGE_CD);
-
-            UspM010GetRs usp = new UspM010GetRs();
-            await usp.M010_GetSpStart(reWsKey);
-            if (usp.ExceptionFlag)
-            {   // 通信例外が発生した場合
-                TsuushinCommonMethod.DisplayResultError(usp.mResultData, this);
-                return result;
-            }
-
-            string message;
-            switch (TsuushinCommonMethod.JudgementBusinessError((int)usp.mResultData["戻り値"], out message))
-            {
-                case FnCommonConstant.BUSINESS_FLAG_YES:        // 業務エラーの場合
-
-                    TsuushinCommonMethod.DisplayBusinessError(message, this);
-                    break;
-
-                case FnCommonConstant.BUSINESS_FLAG_NO:     // 正常の場合
-
-                    // 返ってきた値をVMにセットする
-                    vmInputZogenShiki.SetDisplayData(usp.ReVmZogenShikiInf);
-
-                    result = true;
-
-                    break;
-            }
-
-            return result;
         }
     }
 }

@@ -46,10 +46,9 @@ namespace K_FN_CLIENT.View
             return true;
         }
 
-        public static async Task<bool> OpenAsync(Window owner,
+        public static async Task<bool> Execute(Window owner,
             WsZogenShikiKey wsZogenShikiKey,
             UdtNaigaiShiageKbnInf naigaiShiage,
-            bool cadMode, bool tama,
             IEnumerable<VmBuibetsuHeyaList> equalD1YokoList,
             VmBuibetsuShiageList shiageListInf)
         {
@@ -78,7 +77,7 @@ namespace K_FN_CLIENT.View
 
 
 
-            var rt = await shinseki.getData();
+            var rt = await shinseki.初期表示処理();
 
             if (!rt)
             {
@@ -212,6 +211,63 @@ namespace K_FN_CLIENT.View
             this.Close();
         }
 
+        /// <summary>未登録の変更があれば閉じてよいか確認する（いいえで Cancel）。
+        /// </summary>
+        private System.Windows.Forms.DialogResult doCancelAction()
+        {
+            if (vmInputZogenShiki.IsChanged
+                && MessageBox.Show(this, Message.ProcessOfClosingUnregist, Display.WIN_M010_004,
+                    MessageBoxButton.YesNo, MessageBoxImage.Question) == MessageBoxResult.No)
+            {
+                return System.Windows.Forms.DialogResult.Cancel;
+            }
+            return System.Windows.Forms.DialogResult.OK;
+        }
+
+
+        /// <summary>グリッドの表示中のセルを先頭から順に列挙する。</summary>
+        private static IEnumerable<Cell> queryVisibleCells(XamDataGrid grid)
+        {
+            return grid.Records.OfType<DataRecord>()
+                .SelectMany(r => r.Cells.Where(c => c.Field.Visibility == Visibility.Visible).OrderBy(c => c.Field.Index));
+        }
+
+        /// <summary>アクティブセルがグリッドの先頭セルか。</summary>
+        private static bool atFirstCell(XamDataGrid grid)
+        {
+            return grid.ActiveCell != null && grid.ActiveCell == queryVisibleCells(grid).FirstOrDefault();
+        }
+
+        /// <summary>アクティブセルがグリッドの末尾セルか。</summary>
+        private static bool atLastCell(XamDataGrid grid)
+        {
+            return grid.ActiveCell != null && grid.ActiveCell == queryVisibleCells(grid).LastOrDefault();
+        }
+
+        /// <summary>グリッドの先頭セルをアクティブにする。</summary>
+        private static void firstCellFocus(XamDataGrid grid)
+        {
+            var first = queryVisibleCells(grid).FirstOrDefault();
+            if (first != null) grid.ActiveCell = first;
+        }
+
+        /// <summary>グリッドの末尾セルをアクティブにする。</summary>
+        private static void lastCellFocus(XamDataGrid grid)
+        {
+            var last = queryVisibleCells(grid).LastOrDefault();
+            if (last != null) grid.ActiveCell = last;
+        }
+
+        /// <summary>1行グリッド（部屋情報・部屋寸法）の指定列のセルを返す。</summary>
+        private static Cell cell(XamDataGrid grid, Field field)
+        {
+            return ((DataRecord)grid.Records[0]).Cells[field];
+        }
+
+        private static Cell cell(XamDataGrid grid, int index)
+        {
+            return ((DataRecord)grid.Records[0]).Cells[index];
+        }
 
         private void heyaInfoGrid_PreviewKeyDown(object sender, KeyEventArgs e)
         {
@@ -221,22 +277,22 @@ namespace K_FN_CLIENT.View
                 {
                     case Key.Tab:
                         {
-                            var sft = KeyboardUtility.IsKeyDown(Key.LeftShift) ||
-                                      KeyboardUtility.IsKeyDown(Key.RightShift);
+                            var sft = Keyboard.IsKeyDown(Key.LeftShift) ||
+                                      Keyboard.IsKeyDown(Key.RightShift);
                             if (sft)
                             {
-                                if (heyaInfoGrid.atFirstCell())
+                                if (atFirstCell(heyaInfoGrid))
                                 {
-                                    heyaInfoGrid.lastCellFocus();
+                                    lastCellFocus(heyaInfoGrid);
 
                                     e.Handled = true;
                                 }
                             }
                             else
                             {
-                                if (heyaInfoGrid.atLastCell())
+                                if (atLastCell(heyaInfoGrid))
                                 {
-                                    heyaInfoGrid.firstCellFocus();
+                                    firstCellFocus(heyaInfoGrid);
 
                                     e.Handled = true;
                                 }
@@ -247,12 +303,12 @@ namespace K_FN_CLIENT.View
                     case Key.Enter:
                         if (((Field)heyaInfoGridField_BrimenixMidashi).Visibility == Visibility.Collapsed)
                         {
-                            heyaSizeGrid.cell(heyaSizeGridField_F).Selected = true;
+                            cell(heyaSizeGrid, heyaSizeGridField_F).IsSelected = true;
                             e.Handled = true;
                         }
                         else
                         {
-                            heyaInfoGrid.cell(5).Selected = true;
+                            cell(heyaInfoGrid, 5).IsSelected = true;
                             e.Handled = true;
                         }
                         break;
@@ -266,8 +322,8 @@ namespace K_FN_CLIENT.View
 
         private void heyaSizeGrid_PreviewKeyDown(object sender, KeyEventArgs e)
         {
-            var ctrl = KeyboardUtility.IsKeyDown(Key.LeftCtrl) ||
-                       KeyboardUtility.IsKeyDown(Key.RightCtrl);
+            var ctrl = Keyboard.IsKeyDown(Key.LeftCtrl) ||
+                       Keyboard.IsKeyDown(Key.RightCtrl);
             switch (e.Key)
             {
                 case Key.Tab:
@@ -280,21 +336,21 @@ namespace K_FN_CLIENT.View
                         e.Handled = true;
                         return;
                     }
-                    var sft = KeyboardUtility.IsKeyDown(Key.LeftShift) ||
-                              KeyboardUtility.IsKeyDown(Key.RightShift);
+                    var sft = Keyboard.IsKeyDown(Key.LeftShift) ||
+                              Keyboard.IsKeyDown(Key.RightShift);
                     if (sft)
                     {
-                        if (heyaSizeGrid.atFirstCell())
+                        if (atFirstCell(heyaSizeGrid))
                         {
-                            heyaSizeGrid.lastCellFocus();
+                            lastCellFocus(heyaSizeGrid);
                             e.Handled = true;
                         }
                     }
                     else
                     {
-                        if (heyaSizeGrid.atLastCell())
+                        if (atLastCell(heyaSizeGrid))
                         {
-                            heyaSizeGrid.firstCellFocus();
+                            firstCellFocus(heyaSizeGrid);
                             e.Handled = true;
                         }
                     }
@@ -304,8 +360,8 @@ namespace K_FN_CLIENT.View
 
         private void zogenShikiGrid_PreviewKeyDown(object sender, KeyEventArgs e)
         {
-            var ctrl = KeyboardUtility.IsKeyDown(Key.LeftCtrl) ||
-                       KeyboardUtility.IsKeyDown(Key.RightCtrl);
+            var ctrl = Keyboard.IsKeyDown(Key.LeftCtrl) ||
+                       Keyboard.IsKeyDown(Key.RightCtrl);
             switch (e.Key)
             {
 
@@ -353,7 +409,7 @@ namespace K_FN_CLIENT.View
                 case Key.Home:
                     if (ctrl)
                     {
-                        heyaInfoGrid.firstCellFocus();
+                        firstCellFocus(heyaInfoGrid);
                         e.Handled = true;
                     }
                     else
@@ -381,7 +437,7 @@ namespace K_FN_CLIENT.View
                                         if (rt != (string)cell.Value)
                                         {
                                             cell.Value = rt;
-                                            zogenShikiGrid.ExecuteCommand(TabCommands.Next);
+                                            zogenShikiGrid.ExecuteCommand(DataPresenterCommands.CellNextByTab);
                                         }
                                     }
                                 }
@@ -396,48 +452,28 @@ namespace K_FN_CLIENT.View
                     }
 
                 case Key.Insert:
+                    if (EditCommandInsertRows_CanExecute(null))
                     {
-                        var dR = zogenShikiGrid.ActiveRecord;
-                        if (dR == null) break;
-
-                        var rt = 0;
-
-                        for (var i = dR.ListIndex; i >= 0; i--)
-                        {
-                            if (string.IsNullOrWhiteSpace((string) ((DataRecord)zogenShikiGrid.Records[i]).Cells["MEMO_GRIDFIELD"].Value))
-                            {
-                                rt = i;
-                                continue;
-                            }
-                            break;
-                        }
-
-
-                        zogenShikiGrid.ActiveRecords.Insert(
-                            zogenShikiGrid.Records[rt]);
-
-                        ((DataRecord)zogenShikiGrid.Records[rt]).Cells["MEMO_GRIDFIELD"].Activate();
-
-                        e.Handled = true;
-                        break;
+                        EditCommandInsertRows_Execute(null);
                     }
+                    e.Handled = true;
+                    break;
                 case Key.Delete:
+                    if (EditCommandDeleteRows_CanExecute(null))
                     {
-                        var dR = zogenShikiGrid.ActiveRecord;
-                        if (dR == null) break;
-                        zogenShikiGrid.ActiveRecords.Remove(1, dR.Index);
-                        e.Handled = true;
-                        break;
+                        EditCommandDeleteRows_Execute(null);
                     }
+                    e.Handled = true;
+                    break;
                 case Key.Enter:
                     if (((Field)heyaInfoGridField_BrimenixMidashi).Visibility == Visibility.Collapsed)
                     {
-                        heyaSizeGrid.cell(heyaSizeGridField_F).Selected = true;
+                        cell(heyaSizeGrid, heyaSizeGridField_F).IsSelected = true;
                         e.Handled = true;
                     }
                     else
                     {
-                        heyaInfoGrid.cell(5).Selected = true;
+                        cell(heyaInfoGrid, 5).IsSelected = true;
                         e.Handled = true;
                     }
                     break;
@@ -450,152 +486,9 @@ namespace K_FN_CLIENT.View
 
 
 
-        private async Task<bool> updateTateYoko()
-        {
-            await Task.Delay(1);
-            switch ((VmInputZogenShiki.TateYokoChangedState)vmInputZogenShiki.TateYokoChanged)
-            {
-                case VmInputZogenShiki.TateYokoChangedState.単一物件:
-                    if (vmInputZogenShiki.LandaniaList[0].LandaniaInf.ZOGEN_SHIKI != vmInputZogenShiki.TateYokoList[0].BUI_CD)
-                    {
-                        vmInputZogenShiki.LandaniaList[0].LandaniaInf.ZOGEN_SHIKI =
-                            vmInputZogenShiki.TateYokoList[0].BUI_CD;
-                        var iir = new UdtShiageLandaniaInf();
-                        iir.BUI_CD_KBN = vmInputZogenShiki.TateYokoList[0].BUI_CD_KBN;
-                        iir.ShiageBui.Nm = vmInputZogenShiki.TateYokoList[0].BUI_NM;
-                        vmInputZogenShiki.LandaniaList[0].LandaniaInf = iir;
-                    }
-                    break;
-                case VmInputZogenShiki.TateYokoChangedState.内外装1:
-                {
-                    // 1行
-                    if (vmInputZogenShiki.LandaniaList[0].LandaniaInf.ZOGEN_SHIKI != "%1")
-                    {
-                        vmInputZogenShiki.LandaniaList[0].LandaniaInf.ZOGEN_SHIKI = "%1";
-                        var iir = new UdtShiageLandaniaInf();
-                        iir.BUI_CD_KBN = vmInputZogenShiki.TateYokoList[0].BUI_CD_KBN;
-                        iir.ShiageBui.Nm = vmInputZogenShiki.TateYokoList[0].BUI_NM;
-                        vmInputZogenShiki.LandaniaList[0].LandaniaInf = iir;
-                    }
-
-                    // 2行
-                    if (vmInputZogenShiki.LandaniaList[1].LandaniaInf.ZOGEN_SHIKI != "%2")
-                    {
-                        vmInputZogenShiki.LandaniaList[1].LandaniaInf.ZOGEN_SHIKI = "%2";
-                        var iir2 = new UdtShiageLandaniaInf();
-                        iir2.BUI_CD_KBN = vmInputZogenShiki.TateYokoList[1].BUI_CD_KBN;
-                        iir2.ShiageBui.Nm = vmInputZogenShiki.TateYokoList[1].BUI_NM;
-                        vmInputZogenShiki.LandaniaList[1].LandaniaInf = iir2;
-                    }
-                    break;
-                }
-                case VmInputZogenShiki.TateYokoChangedState.一致部:
-                {
-                    // 1行
-                    if (vmInputZogenShiki.LandaniaList[0].LandaniaInf.ZOGEN_SHIKI != "%1")
-                    {
-                        vmInputZogenShiki.LandaniaList[0].LandaniaInf.ZOGEN_SHIKI = "%1";
-                        var iir = new UdtShiageLandaniaInf();
-                        iir.BUI_CD_KBN = vmInputZogenShiki.TateYokoList[0].BUI_CD_KBN;
-                        iir.ShiageBui.Nm = vmInputZogenShiki.TateYokoList[0].BUI_NM;
-                        vmInputZogenShiki.LandaniaList[0].LandaniaInf = iir;
-                    }
-
-                    // 2行
-                    if (vmInputZogenShiki.LandaniaList[1].LandaniaInf.ZOGEN_SHIKI != "%93")
-                    {
-                        vmInputZogenShiki.LandaniaList[1].LandaniaInf.ZOGEN_SHIKI = "%93";
-                        var iir2 = new UdtShiageLandaniaInf();
-                        iir2.BUI_CD_KBN = vmInputZogenShiki.TateYokoList[1].BUI_CD_KBN;
-                        iir2.ShiageBui.Nm = vmInputZogenShiki.TateYokoList[1].BUI_NM;
-                        vmInputZogenShiki.LandaniaList[1].LandaniaInf = iir2;
-                    }
-
-                    // 3行
-                    if (vmInputZogenShiki.LandaniaList[2].LandaniaInf.ZOGEN_SHIKI != "%2")
-                    {
-                        vmInputZogenShiki.LandaniaList[2].LandaniaInf.ZOGEN_SHIKI = "%2";
-                        var iir3 = new UdtShiageLandaniaInf();
-                        iir3.BUI_CD_KBN = vmInputZogenShiki.TateYokoList[2].BUI_CD_KBN;
-                        iir3.ShiageBui.Nm = vmInputZogenShiki.TateYokoList[2].BUI_NM;
-                        vmInputZogenShiki.LandaniaList[2].LandaniaInf = iir3;
-                    }
-                    break;
-                }
-                case VmInputZogenShiki.TateYokoChangedState.通常1:
-                {
-                    // 1行
-                    if (vmInputZogenShiki.LandaniaList[0].LandaniaInf.ZOGEN_SHIKI != "%1")
-                    {
-                        vmInputZogenShiki.LandaniaList[0].LandaniaInf.ZOGEN_SHIKI = "%1";
-                        var iir = new UdtShiageLandaniaInf();
-                        iir.BUI_CD_KBN = vmInputZogenShiki.TateYokoList[0].BUI_CD_KBN;
-                        iir.ShiageBui.Nm = vmInputZogenShiki.TateYokoList[0].BUI_NM;
-                        vmInputZogenShiki.LandaniaList[0].LandaniaInf = iir;
-                    }
-
-                    // 2行
-                    if (vmInputZogenShiki.LandaniaList[1].LandaniaInf.ZOGEN_SHIKI != "%2")
-                    {
-                        vmInputZogenShiki.LandaniaList[1].LandaniaInf.ZOGEN_SHIKI = "%2";
-                        var iir2 = new UdtShiageLandaniaInf();
-                        iir2.BUI_CD_KBN = vmInputZogenShiki.TateYokoList[1].BUI_CD_KBN;
-                        iir2.ShiageBui.Nm = vmInputZogenShiki.TateYokoList[1].BUI_NM;
-                        vmInputZogenShiki.LandaniaList[1].LandaniaInf = iir2;
-                    }
-                    break;
-                }
-                case VmInputZogenShiki.TateYokoChangedState.縦面塗:
-                {
-                    // 1行
-                    if (vmInputZogenShiki.LandaniaList[0].LandaniaInf.ZOGEN_SHIKI != "%1")
-                    {
-                        vmInputZogenShiki.LandaniaList[0].LandaniaInf.ZOGEN_SHIKI = "%1";
-                        var iir = new UdtShiageLandaniaInf();
-                        iir.BUI_CD_KBN = vmInputZogenShiki.TateYokoList[0].BUI_CD_KBN;
-                        iir.ShiageBui.Nm = vmInputZogenShiki.TateYokoList[0].BUI_NM;
-                        vmInputZogenShiki.LandaniaList[0].LandaniaInf = iir;
-                    }
-                    break;
-                }
-                case VmInputZogenShiki.TateYokoChangedState.横面塗:
-                {
-                    // 1 2行
-                    if (vmInputZogenShiki.LandaniaList[0].LandaniaInf.ZOGEN_SHIKI != "%1"
-                        || vmInputZogenShiki.LandaniaList[1].LandaniaInf.ZOGEN_SHIKI != "%2")
-                    {
-                        vmInputZogenShiki.LandaniaList[0].LandaniaInf.ZOGEN_SHIKI = "%1";
-                        vmInputZogenShiki.LandaniaList[1].LandaniaInf.ZOGEN_SHIKI = "%2";
-                        var iir = new UdtShiageLandaniaInf();
-                        iir.BUI_CD_KBN = vmInputZogenShiki.TateYokoList[0].BUI_CD_KBN;
-                        iir.ShiageBui.Nm = vmInputZogenShiki.TateYokoList[0].BUI_NM;
-                        vmInputZogenShiki.LandaniaList[0].LandaniaInf = iir;
-                        var iir2 = new UdtShiageLandaniaInf();
-                        iir2.BUI_CD_KBN = vmInputZogenShiki.TateYokoList[1].BUI_CD_KBN;
-                        iir2.ShiageBui.Nm = vmInputZogenShiki.TateYokoList[1].BUI_NM;
-                        vmInputZogenShiki.LandaniaList[1].LandaniaInf = iir2;
-                    }
-                    break;
-                }
-                default:
-                {
-                    return false;
-                }
-            }
-
-            return true;
-        }
-
         #endregion グリッド入力関係
 
         #region GridViewの表示取得処理
-
-        private async Task<bool?> updateProcess()
-        {
-            await Task.Delay(1);
-            resetHyoji();
-            return true;
-        }
 
         private Nullable<int> getBrimenixKoseiNo(string brimenixCd)
         {
@@ -746,11 +639,11 @@ namespace K_FN_CLIENT.View
 
         public void InitializeComponent()
         {
-            Loaded += KXamRibbonWindow_Loaded;
+            Loaded += load_Complete;
 
             // ボタン
             ok = new RALVELOR.KButton();
-            ok.Click += ok_Click;
+            ok.Click += proc_Click;
             cancel = new RALVELOR.KButton();
             cancel.Click += cancel_Click;
             calculation = new RALVELOR.KButton();

@@ -66,9 +66,18 @@ namespace K_FN_CLIENT.View
 
         #endregion
 
+        /// <summary>アイドル待ち用の空処理（Dispatcher に SystemIdle で積んで待機する）。
+        /// </summary>
+        void waitIdle()
+        {
+        }
 
-
-
+        /// <summary>例外の内容をメッセージで表示する。
+        /// </summary>
+        void ErrorDispatcher(Exception ex)
+        {
+            MessageBox.Show(this, ex.Message, K_FN_CLIENT.Resource.Display.WIN_M010_004, MessageBoxButton.OK, MessageBoxImage.Error);
+        }
 
         #region イベントハンドラ
 
@@ -87,7 +96,7 @@ namespace K_FN_CLIENT.View
                     {
                         return;
                     }
-                    bool? result = await updateProcess(); //基礎データ登録実行
+                    bool? result = await ExecuteUpdateFormulaList(); //基礎データ登録実行
 
                     //基礎データ登録が失敗したらエラー
                     if (result == false)
@@ -99,7 +108,7 @@ namespace K_FN_CLIENT.View
                     //登録が成功したら、図面基データに反映する
                     if (result == true)
                     {
-                        if (await updateTateYoko() == false) //統一的に更新を行う
+                        if (await ImportManualKosuAsync() == false) //統一的に更新を行う
                         {
                             MessageBox.Show(this, K_FN_CLIENT.Resource.Message.EZ999_004, K_FN_CLIENT.Resource.Display.WIN_M010_004, MessageBoxButton.OK, MessageBoxImage.Exclamation);
                             return;
@@ -151,7 +160,7 @@ namespace K_FN_CLIENT.View
             }
             catch (Exception ex)
             {
-                this.showErrorDialog(ex);
+                ErrorDispatcher(ex);
             }
         }
 

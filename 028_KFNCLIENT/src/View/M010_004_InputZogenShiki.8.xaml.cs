@@ -112,7 +112,7 @@ namespace K_FN_CLIENT.View
                     record.SHIAGE_HEYA_NO = method.SHIAGE_HEYA_NO;
                     record.BUI_CD_KBN = method.BUI_CD_KBN;
                     record.SHIAGE_CD = method.SHIAGE_CD;
-                    record.SHIAGE_CD_MOJIJUN = method.SHIAGE_CD.TrimAndZeroSuppress();
+                    record.SHIAGE_CD_MOJIJUN = K_FN_CLIENT.Utility.ItemEditorUtility.TrimAndZeroSuppress(method.SHIAGE_CD);
                     record.MEISAI_NARABI_JUN = lastZogenFormula;
 
                     VmZogenShikiInf blank = new VmZogenShikiInf();
@@ -125,7 +125,7 @@ namespace K_FN_CLIENT.View
 
                 this.vmInputZogenShiki.LandaniaList = heyaList;
 
-                var wsBuiKoukan = await getShiageLandania(this.vmInputZogenShiki.HeyaInf.FirstOrDefault());
+                var wsBuiKoukan = await CallServiceQueryShiageLandania(this.vmInputZogenShiki.HeyaInf.FirstOrDefault());
                 this.shiageLandaniaInf = wsBuiKoukan.LandaniaList;
                 this.shotCoordinates = wsBuiKoukan.ShotCoordinates;
                 this.figre = wsBuiKoukan.Figure;

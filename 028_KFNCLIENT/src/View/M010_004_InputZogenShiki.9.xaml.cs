@@ -87,39 +87,5 @@ namespace K_FN_CLIENT.View
 
             return wsResult;
         }
-
-        private async Task<bool?> CallServiceZogenShiki(IList<UdtShiageLandaniaInf> shiageLandaniaInfList, WsZogenShikiResult keisanData)
-        {
-            var client = KHttpClient.Instance;
-
-            keisanData.ShiageLandaniaInfList = shiageLandaniaInfList;
-
-            var response = await client.SendAbsoluteRequestAsync("G100_Zougensanshutsu.svc/ExportZougenShiki", keisanData);
-
-            var status = ServiceUtility.GetStatus(response);
-            var wsResult = ServiceUtility.GetResponseObject<WsZogenShikiResult>(response);
-
-            wsResult.Errors.ToList<WsResultError>().ForEach(x => x.Message = BRATEFEN.Utility.Message.GetMessageText(x.MessageId, x.InsertMessages));
-
-            // WSResult結果取得用のWindowを起動する
-            var wndResult = new ZougenWndResult(wsResult, keisanData);
-
-            // ダイアログの親ウィンドウのハンドルを取得する
-            var parentHandle = new WindowInteropHelper(this).Handle;
-
-            // ダイアログの親ウィンドウを設定する
-            var wih = new WindowInteropHelper(wndResult);
-            wih.Owner = parentHandle;
-
-            var activeWind = Keyboard.FocusedElement;
-
-            // WSResultを取得するWindowを表示する
-            wndResult.ShowDialog();
-
-            if (activeWind != null)
-                Keyboard.Focus((IInputElement)activeWind);
-
-            return true;
-        }
     }
 }
