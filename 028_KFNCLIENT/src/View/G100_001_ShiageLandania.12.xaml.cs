@@ -1007,7 +1007,7 @@ namespace K_FN_CLIENT.View {
 		/// 部屋情報整理
 		/// </summary>
 		/// <param name="shiageHeyaInf"></param>
-		private void hoseiHeyaBrimenix(IEnumerable<UdtShiageHeyaInf> shiageHeyaInf) {
+		internal static void hoseiHeyaBrimenix(IEnumerable<UdtShiageHeyaInf> shiageHeyaInf) {
 
 			//半角変換
 			foreach (UdtShiageHeyaInf heya in shiageHeyaInf) {
@@ -1025,7 +1025,7 @@ namespace K_FN_CLIENT.View {
 		/// <summary>
 		/// 全角の英数字を半角に変換する。
 		/// </summary>
-		private string ToHankaku(string brimenix) {
+		private static string ToHankaku(string brimenix) {
 
 			if (brimenix == null) {
 				return null;

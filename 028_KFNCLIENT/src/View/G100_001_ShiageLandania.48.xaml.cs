@@ -303,7 +303,7 @@ namespace K_FN_CLIENT.View
                     this.setKonkyoMenseki(shotKonkyoInf);
                     this.hoseiKonkyoEdaban(shotKonkyoInf);
                     this.hoseiKonkyoAbnomalFlg(shotKonkyoInf);
-                    this.hoseiHeyaBrimenix(shiageHeyaInf);
+                    hoseiHeyaBrimenix(shiageHeyaInf);
 
                     if (this.vmShiageLandania.RoomData != null)
                     {

@@ -28,5 +28,15 @@ namespace K_FN_CLIENT.View
 
             return string.CompareOrdinal(from, value) <= 0 && string.CompareOrdinal(value, to) <= 0;
         }
+
+        /// <summary>
+        /// 前後の改行（CR/LF）を取り除きます（貼り付け値に付く改行）。nullはそのまま返します。
+        /// </summary>
+        /// <param name="value">対象の文字列</param>
+        /// <returns>改行を取り除いた文字列</returns>
+        public static string TrimLf(this string value)
+        {
+            return value?.Trim('\r', '\n');
+        }
     }
 }

@@ -160,7 +160,7 @@ namespace K_FN_CLIENT.View
 
             }
 
-            hoseiHeyaBrimenix(lstShiageHeya);
+            G100_001_ShiageLandania.hoseiHeyaBrimenix(lstShiageHeya);
 
             return lstShiageHeya;
         }

@@ -158,36 +158,6 @@ namespace K_FN_CLIENT.View
         }
 
         /// <summary>
-        /// 部屋情報整理(階コードを半角大文字にする)
-        /// </summary>
-        /// <param name="shiageHeyaInf"></param>
-        private void hoseiHeyaBrimenix(IEnumerable<UdtShiageHeyaInf> shiageHeyaInf)
-        {
-            foreach (UdtShiageHeyaInf heya in shiageHeyaInf)
-            {
-                heya.BRIMENIX_CD_S = ToHankaku(heya.BRIMENIX_CD_S)?.ToUpper();
-                heya.BRIMENIX_CD_E = ToHankaku(heya.BRIMENIX_CD_E)?.ToUpper();
-            }
-        }
-
-        /// <summary>
-        /// 全角の英数字を半角に変換する。
-        /// </summary>
-        private static string ToHankaku(string brimenix)
-        {
-            if (brimenix == null)
-            {
-                return null;
-            }
-
-            brimenix = Regex.Replace(brimenix, "[０-９]", p => ((char)(p.Value[0] - '０' + '0')).ToString());
-            brimenix = Regex.Replace(brimenix, "[ａ-ｚ]", p => ((char)(p.Value[0] - 'ａ' + 'a')).ToString());
-            brimenix = Regex.Replace(brimenix, "[Ａ-Ｚ]", p => ((char)(p.Value[0] - 'Ａ' + 'A')).ToString());
-
-            return brimenix;
-        }
-
-        /// <summary>
         /// 部屋のショット番号のショット・座標・根拠情報だけを残す
         /// </summary>
         /// <param name="vSHeyaInf">仕上部屋情報(取込用)</param>
