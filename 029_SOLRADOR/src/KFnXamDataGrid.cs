@@ -47,7 +47,10 @@ namespace SOLRADOR
             CUSTOM = DEFAULT,
 
             /// <summary>XamDataGrid に割り当てられたキー処理のまま（NO_HOOK の別名）</summary>
-            XAMDATAGRID_ASSIGNED = NO_HOOK
+            XAMDATAGRID_ASSIGNED = NO_HOOK,
+
+            /// <summary>データ部のキーをフックする（DEFAULT の別名）</summary>
+            HOOK_DATA_ONLY = DEFAULT
         }
 
         private const double ZOOM_MINVALUE = 0.5;

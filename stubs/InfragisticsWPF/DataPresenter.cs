@@ -923,6 +923,9 @@ namespace Infragistics.Windows.DataPresenter
     /// <summary>The grid.</summary>
     public class XamDataGrid : DataPresenterBase { }
 
+    /// <summary>The element that shows a field's label (its Content is the label text).</summary>
+    public class LabelPresenter : ContentControl { }
+
     /// <summary>The element that shows one cell.</summary>
     public class CellValuePresenter : ContentControl
     {

@@ -406,6 +406,18 @@ namespace K_FN_CLIENT.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Fill")]
+        public global::System.Windows.Forms.DockStyle M010_001_HeyaListGrid_Dock {
+            get {
+                return ((global::System.Windows.Forms.DockStyle)(this["M010_001_HeyaListGrid_Dock"]));
+            }
+            set {
+                this["M010_001_HeyaListGrid_Dock"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("True")]
         public bool N010_KAMOKUBETSU_SHUKEI_SWITCH_ENTER_MODE {
             get {

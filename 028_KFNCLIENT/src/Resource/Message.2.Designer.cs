@@ -496,5 +496,23 @@ namespace K_FN_CLIENT.Resource {
                 return ResourceManager.GetString("IG100_CM_CHANGE_STATUS_ERROR", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   上書き保存しました。
+        /// </summary>
+        internal static string I001 {
+            get {
+                return ResourceManager.GetString("I001", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   上書き保存に失敗しました。
+        /// </summary>
+        internal static string W032 {
+            get {
+                return ResourceManager.GetString("W032", resourceCulture);
+            }
+        }
     }
 }

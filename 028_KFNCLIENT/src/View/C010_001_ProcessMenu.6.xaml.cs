@@ -289,6 +289,29 @@ namespace K_FN_CLIENT.View
         }
 
         /// <summary>
+        /// 出来形一覧の終了通知（閉じる出来形一覧への参照を破棄します）
+        /// </summary>
+        public Task catchClosingShiageList(E010_001_ShiageList win, System.ComponentModel.CancelEventArgs e)
+        {
+            if (this.shiageListWin == win)
+            {
+                this.shiageListWin = null;
+            }
+            return Task.CompletedTask;
+        }
+
+        /// <summary>
+        /// 出来形一覧値の更新（開いている出来形一覧を再表示します）
+        /// </summary>
+        public async Task ShiageListValueUpdate()
+        {
+            if (this.kanriGamenDic[Display.WIN_E010_001] is E010_001_ShiageList shiageList)
+            {
+                await shiageList.ReloadShiageList(null);
+            }
+        }
+
+        /// <summary>
         /// 仕上ヒロイクリック
         /// </summary>
         /// <returns></returns>

@@ -528,8 +528,14 @@ namespace K_FN_CLIENT.View
         private async Task<IEnumerable<UdtKamokuKagamiInf>> readKamokuKagamiList()
         {
             // 科目企画セレクトストアド
-            MUserDataType_Common service = UserDataTypeInstanceFactory.CreateMUserDataType_CommonInstance<MUserDataType_Common>();
-            IEnumerable<UdtKamokuKagamiInf> kamokuKagamiList = await service.SelectKamokuKagamiMsg(false);
+            var bukenBase = new SOLREMEX.DataObject.WebService.WsQueryBukenBase
+            {
+                DBConnection = SOLREMEX.DataObject.DObject.DObjClientUserInfo.Instance.DBConnection,
+                SystemUserName = SOLREMEX.DataObject.DObject.DObjClientUserInfo.Instance.SystemUserInfo.USER_NM,
+                BukenName = SOLREMEX.DataObject.DObject.DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NM
+            };
+            var response = await BRATEFEN.Utility.KHttpClient.Instance.SendAbsoluteRequestAsync("P010_PrintChohyo.svc/ReadKamokuKagamiList", bukenBase);
+            IEnumerable<UdtKamokuKagamiInf> kamokuKagamiList = BRATEFEN.Utility.ServiceUtility.GetResponseObject<IEnumerable<UdtKamokuKagamiInf>>(response);
 
             return kamokuKagamiList;
         }

@@ -134,39 +134,20 @@ namespace K_FN_CLIENT.View {
         /// PDFデータ作成完了判定
         /// </summary>
         private async void checkReadPdf(object sender, EventArgs e) {
-            if (paramProcessMenu.pdfUtility.getRetuzenList()) {
-                bool pdfReturnVal = await writePDFData();
-
-                if (pdfReturnVal) {
-                    // 出力フォルダ作成
-                    if (!Directory.Exists(Z_Common.tmpFolderPath + this.Name + "\\" + paramProcessMenu.password)) {
-                        Directory.CreateDirectory(Z_Common.tmpFolderPath + this.Name + "\\" + paramProcessMenu.password);
+            // PDF読込データ（*-201.txt）ができていれば取り込む（仕上表と同じ手順）
+            this.timer.Stop();
+            try {
+                if (Directory.GetFiles(this.paramProcessMenu.pdfUtility.workPdfFolder, "*-201.txt", SearchOption.AllDirectories).Length > 0) {
+                    if (System.Windows.MessageBox.Show(K_FN_CLIENT.Resource.Message.QZ690_001, K_FN_CLIENT.Resource.Display.WIN_E010_001, System.Windows.MessageBoxButton.YesNo, System.Windows.MessageBoxImage.Question) == System.Windows.MessageBoxResult.Yes) {
+                        if (await writePDFData()) {
+                            await this.ReloadShiageList(null);
+                        }
+                    } else {
+                        this.paramProcessMenu.pdfUtility.deleteTxtFile();
                     }
-                    // リストイメージ
-                    FileStream fileStream1 = File.Create(Z_Common.tmpFolderPath + Name + "\\" + paramProcessMenu.password + "\\Img.png");
-                    this.paramProcessMenu.pdfUtility.frontBmpData.Save(fileStream1, System.Drawing.Imaging.ImageFormat.Png);
-                    fileStream1.Close();
-                    // マーク画像
-                    FileStream fileStream2 = File.Create(Z_Common.tmpFolderPath + Name + "\\" + paramProcessMenu.password + "\\Mark.png");
-                    this.paramProcessMenu.pdfUtility.revBmpData.Save(fileStream2, System.Drawing.Imaging.ImageFormat.Png);
-                    fileStream2.Close();
-                    // 罫線位置情報
-                    paramProcessMenu.pdfUtility.pdfPosInfo.SaveBinary(Z_Common.tmpFolderPath + Name + "\\" + paramProcessMenu.password + "\\Img.dat");
-                    // リストデータファイル
-                    paramProcessMenu.pdfUtility.outputListFile(Z_Common.tmpFolderPath + Name + "\\" + paramProcessMenu.password + "\\struct.txt");
-
-                    // PDF出力画面起動
-                    OutPutPdfWindow outPutPdfWindow = new OutPutPdfWindow();
-                    outPutPdfWindow.Show();
-                    this.IsEnabled = false;
-
-                    if (this.IsEnabled) {
-                        this.timer.Tick -= this.checkReadPdf;
-                        this.timer.Stop();
-                    }
-                } else {
-                    return;
                 }
+            } finally {
+                this.timer.Start();
             }
         }
 
@@ -176,57 +157,31 @@ namespace K_FN_CLIENT.View {
         private async System.Threading.Tasks.Task<
                     bool
                 > writePDFData() {
-            // 前データフォルダのクリア
-            if (System.IO.Directory.Exists(Z_Common.tmpFolderPath + this.Name))
-                System.IO.Directory.Delete(Z_Common.tmpFolderPath + this.Name, true);
+            // PDF読込データを仕上リスト登録情報にし、登録する
+            var wsRegisterShiageList = new SOLREMEX.DataObject.WebService.WsRegisterShiageList() {
+                DBConnection = SOLREMEX.DataObject.DObject.DObjClientUserInfo.Instance.DBConnection,
+                SystemUserName = SOLREMEX.DataObject.DObject.DObjClientUserInfo.Instance.SystemUserInfo.USER_NM,
+                BukenName = SOLREMEX.DataObject.DObject.DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NM,
+                ShiageListInf = new System.Collections.Generic.List<SOLREMEX.DataObject.UserDataType.UdtShiageListInf>(),
+                ShiageListKikakuInf = new System.Collections.Generic.List<SOLREMEX.DataObject.UserDataType.UdtShiageListKikakuInf>(),
+            };
 
-            // 新Rvtが複数行出力があるので、前Rvtから取得
-            string textPath = paramProcessMenu.cadUtility.receiveDataFilePath(CommonConstants.WORD_TARGET_RVT_FN);
-            FileInfo textFilePath;
-            var cntFile = 0;
-            var ret = false;
-            try {
-                textFilePath = new System.IO.FileInfo(textPath);
-                string dtFormatc4101 = "yyyyMMddHHmmssfff2";
-                string dtFormatc4102 = "yyyyMMddHHmmssfff2";
-                DateTime dtstrC101 = System.DateTime.ParseExact(textFilePath.Name.Substring(0, textFilePath.Name.Length - 4), dtFormatc4101, null);
-                DateTime dtstrC102 = System.DateTime.ParseExact(textFilePath.Name.Substring(0, textFilePath.Name.Length - 4), dtFormatc4102, null);
-
-                // 前Rvtが見つからなかった場合
-                while (cntFile < 60 && textFilePath != null && textFilePath.Name.Contains("C-101") == false && textFilePath.Name.Contains("C-102") == false) {
-                    // 新Rvtが複数行出力があるので、前々Rvtから取得
-                    textPath = paramProcessMenu.cadUtility.receiveDataFilePath(cntFile * -1);
-                    textFilePath = new System.IO.FileInfo(textPath);
-                    dtstrC101 = DateTime.ParseExact(textFilePath.Name.Substring(0, textFilePath.Name.Length - 4), dtFormatc4101, null);
-                    dtstrC102 = DateTime.ParseExact(textFilePath.Name.Substring(0, textFilePath.Name.Length - 4), dtFormatc4102, null);
-                    cntFile += 1;
-                }
-
-                long getFileTime = paramProcessMenu.cadUtility.getFileTime(textFilePath.FullName);
-                ret = paramProcessMenu.cadUtility.SaveOutPutText(textPath, getFileTime, Name, CommonConstants.WORD_TARGET_RVT_FN);
-                if (!ret) {
+            var paths = Directory.EnumerateFiles(this.paramProcessMenu.pdfUtility.workPdfFolder, "*-201.txt").OrderBy(s => File.GetLastWriteTime(s)).ToList();
+            foreach (var path in paths) {
+                if (!this.paramProcessMenu.pdfUtility.ReadPDF(path, wsRegisterShiageList, this.vmShiageList.intBuiCdKbn, this.vmShiageList.GakushuInf, this.calcConditonOptionInfo, this.vmShiageList.TaniList)) {
+                    System.Windows.MessageBox.Show(this, K_FN_CLIENT.Resource.Message.EZ690_001, K_FN_CLIENT.Resource.Display.WIN_E010_001, System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Exclamation);
                     return false;
                 }
-
-            } catch {
-                ret = await paramProcessMenu.cadUtility.RunIbeamRevitAsync();
-                if (!ret) {
-                    return false;
-                }
-                System.Windows.MessageBox.Show("下線データが見つからないため再作成を行います。");
             }
 
-            try {
-                ////　読み出しText
-                string filePath = paramProcessMenu.cadUtility.receiveDataFilePath(CommonConstants.WORD_TARGET_RVT_FN);
+            this.paramProcessMenu.pdfUtility.deleteJuhukuList(wsRegisterShiageList);
+            if (!await this.paramProcessMenu.pdfUtility.shiageCdTransfer(wsRegisterShiageList, this.commonOptionInfo)) {
+                return false;
+            }
 
-                // timestampからファイルバージョンに変更
-                ret = paramProcessMenu.cadUtility.SaveOutPutText(filePath, -1, Name, CommonConstants.WORD_TARGET_RVT_FN);
-                if (!ret) {
-                    return false;
-                }
-
-            } catch {
+            var response = await BRATEFEN.Utility.KHttpClient.Instance.SendAbsoluteRequestAsync(K_FN_CLIENT.Utility.WebServiceCallUtility.GetBaseURL(wsRegisterShiageList.DBConnection.InstanceName, null), "E010_ShiageList.svc/WriteShiageList", wsRegisterShiageList);
+            if (PRINELIX.Utility.EnumExtensions.ToEnum<SOLREMEX.Constant.ServiceStatusConstant.E010_WRITE_SHIAGE_LIST>(BRATEFEN.Utility.ServiceUtility.GetStatus(response)) != SOLREMEX.Constant.ServiceStatusConstant.E010_WRITE_SHIAGE_LIST.PROCESS_NORMAL_END) {
+                System.Windows.MessageBox.Show(this, K_FN_CLIENT.Resource.Message.EZ999_004, K_FN_CLIENT.Resource.Display.WIN_E010_001, System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Warning);
                 return false;
             }
 

@@ -36,6 +36,45 @@ namespace K_FN_CLIENT.View
     public partial class E010_001_ShiageList : KXamRibbonWindow, IReceivableFromParent
     {
         #region 建物コードボタンクリック
+
+        /// <summary>
+        /// 部位別集計の横軸リスト（遷移元の内外・仕上区分）
+        /// </summary>
+        private List<UdtBuiShukeiYokoInf> yokojikuShiageList { get; set; }
+
+        /// <summary>
+        /// 部位別集計の横軸リストを取得します
+        /// </summary>
+        private async Task loadYokojikuShiageList()
+        {
+            if (this.yokojikuShiageList != null || this.paramBuibestuShiageListParam == null)
+            {
+                return;
+            }
+
+            var ws = new WsBuibetsuTateYokoData()
+            {
+                DBConnection = DObjClientUserInfo.Instance.DBConnection,
+                BukenName = DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NM,
+                TYPE_BETSU_FLG = this.paramBuibestuShiageListParam.TypeBetsuFlg,
+                NAIGAI_KBN = this.paramBuibestuShiageListParam.NaigaiKbn,
+                SHIAGE_KBN = this.paramBuibestuShiageListParam.ShiageKbn,
+            };
+            var response = await KHttpClient.Instance.SendAbsoluteRequestAsync("M010_BuibetsuShukei.svc/GetBuibetsuData", ws);
+            if (ServiceUtility.GetStatus(response).ToEnum<ServiceStatusConstant.M010_GET_BUIBETSU_DATA>() == ServiceStatusConstant.M010_GET_BUIBETSU_DATA.Success)
+            {
+                this.yokojikuShiageList = ServiceUtility.GetResponseObject<WsBuibetsuTateYokoData>(response).YokoList.ToList();
+            }
+        }
+
+        /// <summary>
+        /// 横軸リストに登録されている建物・コードか判定します
+        /// </summary>
+        private bool findYokojikuShiagelist(int? buiCdKbn, string shiageCd)
+        {
+            return this.yokojikuShiageList != null
+                && this.yokojikuShiageList.Any(x => x.BUI_CD_KBN == buiCdKbn && compShiageCd(x.SHIAGE_CD, shiageCd));
+        }
         /// <summary>
         /// 建物コードボタンクリック処理
         /// </summary>
@@ -70,6 +109,8 @@ namespace K_FN_CLIENT.View
             // 　どちらも一致する場合は何もせず終了
             if (paramBuiCd != vmShiageList.intBuiCdKbn || !compShiageCd(vmShiageList.ShiageCode, paramShiageCd))
             {
+                await this.loadYokojikuShiageList();
+
                 //横軸リストからの呼出し
                 if (findYokojikuShiagelist(paramBuiCd, paramShiageCd))
                 {

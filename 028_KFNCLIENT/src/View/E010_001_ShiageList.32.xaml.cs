@@ -59,7 +59,7 @@ namespace K_FN_CLIENT.View
                 }
 
 
-                var paramConst = this.calcConditonOptionInfo.Where(n => n.OPTION_NO == KBL_FN_OPTION_GENERAL.OPTION_NO_1_SAKUSEI_ORDER_BY).Select(n => n.VALUE1).First();
+                var paramConst = this.shiageCodeNarabi.ToString();
 
                 var sortMode = 0;
                 if (!string.IsNullOrEmpty(paramConst)) { sortMode = int.Parse(paramConst); }
@@ -68,7 +68,7 @@ namespace K_FN_CLIENT.View
                 {
                     this.vmShiageList.ShiageListInf = this.vmShiageList.ShiageListInf
                         .Where(n => n.SHIAGE_CD != null && n.SHIAGE_CD.Substring(1, 10) == shiageCode.Substring(0, 10))
-                        .OrderBy(n => n.DEL_FLG)
+                        .OrderBy(n => IsDeleted(n))
                         .ToList();
                 }
                 else
@@ -76,7 +76,7 @@ namespace K_FN_CLIENT.View
                     if (sortMode == 1)
                     {
                         this.vmShiageList.ShiageListInf = this.vmShiageList.ShiageListInf
-                           .OrderBy(n => n.DEL_FLG)
+                           .OrderBy(n => IsDeleted(n))
                            .ThenBy(n => n.SHIAGE_CD)
                            .ThenBy(n => n.EDA_NO)
                            .ToList();
@@ -85,8 +85,8 @@ namespace K_FN_CLIENT.View
                     if (sortMode == 2)
                     {
                         this.vmShiageList.ShiageListInf = this.vmShiageList.ShiageListInf
-                           .OrderBy(n => n.DEL_FLG)
-                           .ThenBy(n => n.SHIAGE_BASHO_HAKKO_CD)
+                           .OrderBy(n => IsDeleted(n))
+                           .ThenBy(n => n.SHIAGE_CD_MOJIJUN)
                            .ThenBy(n => n.EDA_NO)
                            .ToList();
                     }
@@ -156,14 +156,14 @@ namespace K_FN_CLIENT.View
                     foreach (var rec in recs)
                     {
                         IEnumerable<UdtShiageListSaimokuInf> saimokus = this.vmShiageList.SaimokuInf
-                        .Where(n => n.SAIMOKU_KMK_CD == rec.ShiageInf.SAIMOKU_KMK_CD &&
+                        .Where(n => n.KAMOKU_CD_KBN == rec.ShiageInf.KAMOKU_CD_KBN &&
                         n.SHIAGE_CD == rec.ShiageInf.SHIAGE_CD &&
                         (n.KIKAKU_NO != null && n.KIKAKU_NO != 0)
                         ).ToList();
 
                         var sortedSaimokus = from col in this.saimokuColumnInf
                                              join saimoku in saimokus
-                                             on new { col.KIKAKU_NO, col.SAIMOKU_NO } equals new { saimoku.KIKAKU_NO, saimoku.SAIMOKU_NO } into grp
+                                             on new { col.ShiageKbn, col.NaigaiKbn } equals new { ShiageKbn = saimoku.SHIAGE_KBN, NaigaiKbn = saimoku.NAIGAI_KBN } into grp
                                              from item in grp
                                              select item;
 
@@ -270,7 +270,7 @@ namespace K_FN_CLIENT.View
                     }
 
                     //積算集計・明細切替で並べ替えするために項目追加
-                    foreach (var mec in recs.OrderBy(m => m.ShiageInf.DEL_FLG ?? 0).ThenBy(n => n.HiddenSortItem))
+                    foreach (var mec in recs.OrderBy(m => IsDeleted(m.ShiageInf)).ThenBy(n => n.HiddenSortItem))
                     {
                         this.vmShiageList.ShiageListGridInf.Add(mec);
                     }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
+using System.Linq;
 using System.Windows;
 using IG_CLIENT_CUSTOM;
 using SOLREMEX.Constant;
@@ -338,6 +339,60 @@ namespace K_FN_CLIENT.View
         private void ClearDataAction()
         {
             clearData();
+        }
+
+        /// <summary>
+        /// 仕上リスト行の指定項目が空白か判定する
+        /// </summary>
+        /// <param name="inf">仕上リスト行</param>
+        /// <param name="chkBlank">判定区分</param>
+        /// <returns>true:空白</returns>
+        public bool IsBlankShiageListGridInf(VmShiageListInf inf, FnShiageListConstant.CHK_BLANK chkBlank)
+        {
+            if (inf == null)
+            {
+                return true;
+            }
+
+            var shiage = inf.ShiageInf;
+            // 仕上コード
+            bool codeBlank = string.IsNullOrWhiteSpace(inf.ShiageCode);
+            // 仕上名称
+            bool nameBlank = shiage == null || (string.IsNullOrWhiteSpace(shiage.SHIAGE_NM_JODAN) && string.IsNullOrWhiteSpace(shiage.SHIAGE_NM_GEDAN));
+            // 単価
+            bool priceBlank = shiage == null || !shiage.TANKA.HasValue;
+            // 施工情報（仕上情報）
+            bool infBlank = codeBlank && nameBlank && priceBlank
+                && (shiage == null || (string.IsNullOrWhiteSpace(shiage.TANI_CD) && string.IsNullOrWhiteSpace(shiage.BASHO_NM) && string.IsNullOrWhiteSpace(shiage.BIKO)));
+            // 明細（規格情報）
+            bool detailBlank = inf.KikakuInf == null
+                || (string.IsNullOrWhiteSpace(inf.KikakuInf.KIKAKU_NM_JODAN) && string.IsNullOrWhiteSpace(inf.KikakuInf.KIKAKU_NM_GEDAN));
+            // 細目
+            bool saimokuBlank = inf.SaimokuInf == null || inf.SaimokuInf.All(x => !x.SAIMOKU.HasValue);
+
+            switch (chkBlank)
+            {
+                case FnShiageListConstant.CHK_BLANK.ShiageCode:
+                    return codeBlank;
+                case FnShiageListConstant.CHK_BLANK.ShiageName:
+                case FnShiageListConstant.CHK_BLANK.ShiageShiageName:
+                    return nameBlank;
+                case FnShiageListConstant.CHK_BLANK.ORGPRICE:
+                    return priceBlank;
+                case FnShiageListConstant.CHK_BLANK.SAIMOKU:
+                    return saimokuBlank;
+                case FnShiageListConstant.CHK_BLANK.CHK_BLANK_INF:
+                    return infBlank;
+                case FnShiageListConstant.CHK_BLANK.CHK_BLANK_DETAIL:
+                case FnShiageListConstant.CHK_BLANK.ShiageHoshu:
+                    return detailBlank;
+                case FnShiageListConstant.CHK_BLANK.SHIYONENDO:
+                    // 使用年度の項目は仕上リスト行に無い
+                    return false;
+                default:
+                    // 行全体
+                    return infBlank && detailBlank && saimokuBlank;
+            }
         }
 
         private bool IsBlankRow(VmShiageListInf A)

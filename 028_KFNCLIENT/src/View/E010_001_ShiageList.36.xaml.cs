@@ -147,5 +147,91 @@ namespace K_FN_CLIENT.View
             await Task.Delay(0);
             this.shiageListGrid.BringCellIntoView(cell);
         }
+
+        /// <summary>
+        /// 仕上コードが登録されていない先頭行のインデックスを返します（なければ-1）。
+        /// </summary>
+        private int getShiageCodeFirstLine()
+        {
+            foreach (DataRecord record in this.shiageListGrid.Records.OfType<DataRecord>())
+            {
+                var inf = record.DataItem as SOLREMEX.DataObject.ViewModel.VmShiageListInf;
+                if (inf != null && string.IsNullOrWhiteSpace(inf.ShiageCode))
+                {
+                    return record.Index;
+                }
+            }
+            return -1;
+        }
+
+        /// <summary>
+        /// アクティブ行より下で仕上コードのある次の行のインデックスを返します（なければアクティブ行）。
+        /// </summary>
+        private int getShiageCodeDownNextLineIndex()
+        {
+            return this.getShiageCodeNextLineIndex(1);
+        }
+
+        /// <summary>
+        /// アクティブ行より上で仕上コードのある次の行のインデックスを返します（なければアクティブ行）。
+        /// </summary>
+        private int getShiageCodeUpNextLineIndex()
+        {
+            return this.getShiageCodeNextLineIndex(-1);
+        }
+
+        /// <summary>
+        /// アクティブ行から指定方向に仕上コードのある行を探します。
+        /// </summary>
+        /// <param name="step">1:下方向 -1:上方向</param>
+        private int getShiageCodeNextLineIndex(int step)
+        {
+            Record nowRecord = this.shiageListGrid.ActiveRecord;
+            int current = nowRecord == null ? 0 : nowRecord.Index;
+            for (int index = current + step; 0 <= index && index < this.shiageListGrid.Records.Count; index += step)
+            {
+                var inf = (this.shiageListGrid.Records[index] as DataRecord)?.DataItem as SOLREMEX.DataObject.ViewModel.VmShiageListInf;
+                if (inf != null && !string.IsNullOrWhiteSpace(inf.ShiageCode))
+                {
+                    return index;
+                }
+            }
+            return current;
+        }
+
+        /// <summary>
+        /// 校正エラーの行（仕上行ＮＯ）の左端セルをアクティブにします。
+        /// </summary>
+        private void setCursolErrorCell()
+        {
+            if (this.proofErrorInf == null)
+            {
+                return;
+            }
+            foreach (DataRecord record in this.shiageListGrid.Records.OfType<DataRecord>())
+            {
+                var inf = record.DataItem as SOLREMEX.DataObject.ViewModel.VmShiageListInf;
+                if (inf != null && inf.ShiageInf != null && inf.ShiageInf.GYO_NO == this.proofErrorInf.ERROR_SHIAGE_GYO_NO)
+                {
+                    Cell cell = this.getShukeiEditGridSidesCell(record.Index, true);
+                    if (cell != null)
+                    {
+                        this.shiageListGrid.ActiveCell = cell;
+                        this.shiageListGrid.BringCellIntoView(cell);
+                    }
+                    return;
+                }
+            }
+        }
+
+        /// <summary>
+        /// 画面の編集モードを切り替えます。
+        /// </summary>
+        /// <param name="editMode">true:編集可 false:参照のみ</param>
+        private void changeSelectEditMode(bool editMode)
+        {
+            this.vmShiageList.EditModeFlg = editMode;
+            this.vmShiageList.AllowEdit = editMode;
+        }
     }
 }

@@ -197,6 +197,121 @@ namespace K_FN_CLIENT.View
             }
         }
 
+        /// <summary>
+        /// 細目複写コマンド
+        /// </summary>
+        private void SaimokuCopyCommand_Execute(object parameter)
+        {
+            E010_003_CopySaimoku.Execute(this, SOLREMEX.DataObject.DObject.DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NM, FnCommonConstant.SAIMOKU_COPY_KICKER_TYPE.SHUKEI);
+        }
+
+        /// <summary>
+        /// 細目クリアコマンドの実行可否（細目複写と同じ条件）
+        /// </summary>
+        private bool SaimokuClearCommand_CanExecute(object parameter)
+        {
+            return this.SaimokuCopyCommand_CanExecute(parameter);
+        }
+
+        /// <summary>
+        /// 細目クリアコマンド（選択行の細目を空にする）
+        /// </summary>
+        private void SaimokuClearCommand_Execute(object parameter)
+        {
+            foreach (VmShiageListInf inf in this.shiageListGrid.CollectSelectionData<VmShiageListInf>())
+            {
+                inf.SaimokuInf = this.addSaimokuBlankline();
+            }
+        }
+
+        /// <summary>
+        /// 列表示設定コマンドの実行可否
+        /// </summary>
+        private bool KickCommandGridFieldSetting_CanExecute(object parameter)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// 列表示設定コマンド（設定画面を表示し、変更された場合は列設定を再適用する）
+        /// </summary>
+        private async void KickCommandGridFieldSetting_Execute(object parameter)
+        {
+            this.synchronizedToColumnConfig(this.displayModeSetting);
+            this.saveConfig(SAVE_CONFIG_TYPE.ONLY_DISPLAY_MODE);
+            if (await Z660_001_SettingGamen.Execute(this, FnCommonConstant.GAMEN_SETTING_TYPE.SHIAGEHIROI, false))
+            {
+                this.loadApplyColorConfig();
+                this.loadColumnConfig(false);
+                this.applyColumnConfig();
+            }
+        }
+
+        /// <summary>
+        /// 子細目表示コマンドの実行可否
+        /// </summary>
+        private bool KoSaimokuDispCommand_CanExecute(object parameter)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// 子細目表示コマンド（表示を切り替え、細目列を再表示する）
+        /// </summary>
+        private void KoSaimokuDispCommand_Execute(object parameter)
+        {
+            this.flgKoSaimokuDisp = !this.flgKoSaimokuDisp;
+            this.saimokuColumnVisibility();
+        }
+
+        /// <summary>
+        /// 名称追加参照コマンドの実行可否
+        /// </summary>
+        private bool KickCommandAppendMeishoReference_CanExecute(object parameter)
+        {
+            return this.vmShiageList.LandaniaCommandAppendMeisho != null && this.vmShiageList.LandaniaCommandAppendMeisho.CanExecute(parameter);
+        }
+
+        /// <summary>
+        /// 名称追加参照コマンド
+        /// </summary>
+        private void KickCommandAppendMeishoReference_Execute(object parameter)
+        {
+            this.vmShiageList.LandaniaCommandAppendMeisho.Execute(parameter);
+        }
+
+        /// <summary>
+        /// 単位マスタ参照コマンドの実行可否
+        /// </summary>
+        private bool KickCommandTaniMaster_CanExecute(object parameter)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// 単位マスタ参照コマンド
+        /// </summary>
+        private void KickCommandTaniMaster_Execute(object parameter)
+        {
+            this.paramProcessMenu_MasterReference(SOLREMEX.ViewEnum.E010_MASTER_SHUBETSU.TANI);
+        }
+
+        /// <summary>
+        /// 印刷コマンドの実行可否
+        /// </summary>
+        private bool KickCommandPrint_CanExecute(object parameter)
+        {
+            return this.paramProcessMenu != null;
+        }
+
+        /// <summary>
+        /// 印刷コマンド（帳票印刷画面を表示する）
+        /// </summary>
+        private async void KickCommandPrint_Execute(object parameter)
+        {
+            await P010_001_PrintChohyo.Execute(this.paramProcessMenu);
+        }
+
 
         /// <summary>
         /// コンポーネントを設定します

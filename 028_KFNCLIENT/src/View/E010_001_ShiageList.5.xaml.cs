@@ -648,6 +648,30 @@ namespace K_FN_CLIENT.View
         }
         #endregion
 
+        /// <summary>
+        /// フィルタ用に各行の所属する仕上コードを設定する（仕上コードのない継続行は直前の仕上コード）
+        /// </summary>
+        /// <param name="list">仕上リスト</param>
+        /// <returns>true:設定済</returns>
+        private bool setGroupShiageCode(IEnumerable<VmShiageListInf> list)
+        {
+            if (list == null)
+            {
+                return false;
+            }
+
+            string groupCode = null;
+            foreach (VmShiageListInf inf in list)
+            {
+                if (!string.IsNullOrWhiteSpace(inf.ShiageCode))
+                {
+                    groupCode = inf.ShiageCode;
+                }
+                inf.FilterShiageCode = groupCode;
+            }
+            return true;
+        }
+
         #region 検索置換
         /// <summary>
         /// 検索（検索のみ）コマンド:CanExecute
@@ -690,7 +714,7 @@ namespace K_FN_CLIENT.View
         {
             // Opens the shared search/replace window in search-only mode, and its field blocks a
             // second one while it is open.
-            dispSearchReplace(SEARCH_REPLACE_FLAG.SEARCHONLY);
+            dispSearchReplace(FnCommonConstant.SEARCH_REPLACE_FLAG.SEARCH_ONLY);
         }
 
         /// <summary>
@@ -732,7 +756,20 @@ namespace K_FN_CLIENT.View
         private void ReplaceCommand_Execute(object parameter)
         {
             // Opens the same window as search, but in find-and-replace mode.
-            dispSearchReplace(SEARCH_REPLACE_FLAG.FINDANDREPLACE);
+            dispSearchReplace(FnCommonConstant.SEARCH_REPLACE_FLAG.REPLACE);
+        }
+
+        /// <summary>
+        /// 検索置換画面を表示する（結果はSearchReplaceReceivedで受け取る）
+        /// </summary>
+        /// <param name="flag">検索置換制御フラグ</param>
+        private void dispSearchReplace(FnCommonConstant.SEARCH_REPLACE_FLAG flag)
+        {
+            this.winSearchReplace = Z650_001_SearchReplace.Execute(
+                FnCommonConstant.SEARCH_REPLACE_TYPE.KBH,
+                flag,
+                FnCommonConstant.SEARCH_REPLACE_TARGET_ITEM.SHIAGE_MESHO_NM,
+                new Action<SOLREMEX.DataObject.DObject.DObjSearchReplaceInfo>(this.SearchReplaceReceived));
         }
         #endregion
 
@@ -1099,7 +1136,7 @@ namespace K_FN_CLIENT.View
         private async void ShiageTransferCommand_Execute(object parameter)
         {
             // Opens the transfer tool for the current list.
-            await dispE010();
+            this.FurikaeMode_Click(this, new RoutedEventArgs());
         }
         #endregion
 
@@ -1170,11 +1207,39 @@ namespace K_FN_CLIENT.View
         /// 検査データ一括転記コマンド:Execute
         /// </summary>
         /// <param name="parameter"></param>
-        /// <remarks>検査データ一括転記</remarks>
+        /// <remarks>拾い未使用リスト検索</remarks>
         private async void LandaniaUnusedListSearchCommand_Execute(object parameter)
         {
-            // Loads the inspection data and opens its bulk transfer.
+            // 拾い未使用の仕上コードを検索して一覧で選択する
             await displayAllInspectionData();
+        }
+
+        /// <summary>
+        /// 拾い未使用リスト検索：現在の部位で拾いに使われていない仕上コードの行を選択する
+        /// </summary>
+        private async System.Threading.Tasks.Task displayAllInspectionData()
+        {
+            var response = await BRATEFEN.Utility.KHttpClient.Instance.SendAbsoluteRequestAsync(
+                K_FN_CLIENT.Utility.WebServiceCallUtility.GetBaseURL(this.QueryBukenBase.DBConnection.InstanceName, null),
+                PRINELIX.Constant.ServiceConstant.E010_SHIAGE_LIST_GET_SHIAGE_LANDANIA_NOT_DATA, this.QueryBukenBase);
+            if (!response.IsSuccessStatusCode)
+            {
+                MessageBox.Show(K_FN_CLIENT.Resource.Message.EZ999_008, msgTitle, MessageBoxButton.OK, MessageBoxImage.Warning);
+                return;
+            }
+
+            var mishiyoList = BRATEFEN.Utility.ServiceUtility.GetResponseObject<List<UdtShiageListLandaniaMishiyoRet>>(response)
+                .Where(this.IsTargetBuiCdKbnMishiyo).ToList();
+
+            this.shiageListGrid.SelectedItems.Records.Clear();
+            foreach (var record in this.shiageListGrid.Records.OfType<Infragistics.Windows.DataPresenter.DataRecord>())
+            {
+                var item = record.DataItem as VmShiageListInf;
+                if (item != null && mishiyoList.Any(x => x.BUI_CD_KBN == item.BuiCodeKbn && this.compShiageCd(SelectMishiyoShiageCd(x), item.ShiageCode)))
+                {
+                    this.shiageListGrid.SelectedItems.Records.Add(record);
+                }
+            }
         }
         #endregion
 

@@ -1,11 +1,11 @@
 /*
  * Code-behind for the finishes grid window. It reshapes the rows the grid shows, switches a
  * transfer mode on and off, and shows or hides detail columns. It also overrides the arrow and
- * Home/End keys in the grid and opens a modal exclusion window for a move between parts. Most
+ * Home/End keys in the grid and takes the part lock (shiageListBuiRecHaita) for a move between parts. Most
  * handlers share vmShiageList: FilterShiageListGridInf holds the full row set and
  * ShiageListGridInf is what the grid displays. Filtering and sorting always assign a new
  * collection to ShiageListGridInf and leave the full set alone, so cancelling a filter only has to
- * show the full set again. Transfer mode is entered by execTransfer_Click and left through
+ * show the full set again. Transfer mode is entered by FurikaeMode_Click and left through
  * resetShiageCodeFurikae, which reverses each setting made on entry.
  */
 using System;
@@ -52,40 +52,6 @@ namespace K_FN_CLIENT.View
     public partial class E010_001_ShiageList : KXamRibbonWindow, IReceivableFromParent
     {
 	#region 拡張機能
-        /// <summary>
-        /// Builds a request for list LIST_BI_0129_HAITA_FIXED that carries a BuiHaitaCallParam
-        /// under the KBH_Constant.CALL_PARAM key. When TrListBuilder returns init info for it, the
-        /// method awaits the modal window that info describes. The result only says whether a
-        /// window was shown (true) or the builder returned null (false); it carries nothing about
-        /// what happened inside that window. callKbn is not read.
-        /// </summary>
-        private async Task<bool> exclusionBui(FnCommonConstant.CALL_KBN callKbn, BUI_HAITA_SHORI_KBN shoriKbn, int? motoBuiCdKbn, int? sakiBuiCdKbn)
-        {
-            BuiHaitaCallParam callParam = new BuiHaitaCallParam();
-
-            // Only the move kind copies the source and destination part codes into the parameter;
-            // for any other kind this method sets neither member.
-            if (shoriKbn == BUI_HAITA_SHORI_KBN.BUI_SHIAGE_MOVE)
-            {
-                callParam.motoBuiCd = motoBuiCdKbn.Value;
-                callParam.sakiBuiCd = sakiBuiCdKbn.Value;
-            }
-            var coreHashtable = new Hashtable();
-            coreHashtable.Add(KBH_Constant.CALL_PARAM, callParam);
-            var trListInf = new TrListInf(TrListNum.LIST_BI_0129_HAITA_FIXED, coreHashtable);
-
-            TrListInitInf trListInitInf = TrListBuilder.getInstance().build(this, new DmListKeyValueBuilder(), trListInf);
-
-            if (NullUtil.isNotNull(trListInitInf))
-            {
-                // Awaiting here means true is returned only after the modal window's start action
-                // has completed.
-                await ShowModalWindow.StartAction(trListInitInf.UxType, trListInitInf.Parent, trListInitInf.Title, trListInitInf.initFnc);
-
-                return true;
-            }
-            return false;
-        }
 	#endregion
 #region AutoDisp
         //仕上げコード入力
@@ -163,50 +129,19 @@ namespace K_FN_CLIENT.View
             await this.ReloadShiageList(null);
         }
         /// <summary>
-        /// Enters transfer mode only after the inputs in shiageTransferGroup pass relational
-        /// validation and vmShiageList.transferShiageInfCheck returns true.
+        /// 振替実行ボタン：振替先の入力された仕上コードを振り替える
         /// </summary>
-        private async void execTransfer_Click(object sender, RoutedEventArgs e)
+        private void execTransfer_Click(object sender, RoutedEventArgs e)
         {
-            if (!ValidateUtil.relationalValidity(this, new System.ComponentModel.CancelEventArgs(), shiageTransferGroup)) { return; };
-
-            bool isTransfer = false;
-            // The check is created unstarted so that it can be started between showing and
-            // stopping the busy indicator. isTransfer is captured by the lambda and read only
-            // after the await.
-            Task transferCheckTask = new Task(new Action(() => { isTransfer = vmShiageList.transferShiageInfCheck(); }));
-            // The outer Task.Run immediately marshals back through Dispatcher.Invoke, so the
-            // indicator calls run on the UI thread. There, Wait blocks the UI thread until the
-            // check has finished, so stopBusyIndicator runs only once the result is known.
-            await Task.Run(() =>
-            {
-                System.Windows.Application.Current.Dispatcher.Invoke(() =>
-                {
-                    startBusyIndicator(EmFormConstant.FORM_BUSY_INDICATOR, EmEditMode.INPUT);
-
-                    transferCheckTask.Start();
-                    transferCheckTask.Wait();
-                    stopBusyIndicator();
-                });
-            });
-            // On a failed check nothing is changed and the screen stays in normal mode.
-            if (!isTransfer) { return; }
-
-            ((Label)editDisp).Content = vmShiageList.ShiageCode;
-            // Entering transfer mode shows vmShiageList.ShiageCode in editDisp, reveals
-            // furikaeMeisai, and turns off grid editing and cmbBui. resetShiageCodeFurikae
-            // reverses exactly these settings.
-            furikaeMeisai.Visibility = Visibility.Visible;
-            vmShiageList.AllowEdit = false;
-            cmbBui.IsEnabled = false;
-            vmShiageList.FurikaeMode = true;
+            // 振替先の入力された仕上コードを振り替える
+            this.shiageCodeFurikaeProc();
         }
         private void cancelTransfer_Click(object sender, RoutedEventArgs e)
         {
             resetShiageCodeFurikae();
         }
         /// <summary>
-        /// Leaves transfer mode by undoing each setting made in execTransfer_Click and also hides
+        /// Leaves transfer mode by undoing each setting made in FurikaeMode_Click and also hides
         /// shiageTransferGroup. Any new setting added on entry needs its reverse here.
         /// </summary>
         private void resetShiageCodeFurikae()
@@ -306,10 +241,10 @@ namespace K_FN_CLIENT.View
                 return;
             }
 
-            // The destination part code comes from SwitchLandaniaModeCommand_GetParam and is unboxed
-            // to int; the bool returned by exclusionBui is not used.
-            var sakiBuiCd = (int)SwitchLandaniaModeCommand_GetParam(parameter);
-            await exclusionBui(FnCommonConstant.CALL_KBN.BUI_CD_CHANGE, BUI_HAITA_SHORI_KBN.BUI_SHIAGE_MOVE, null, sakiBuiCd);
+            // The destination part code is the value selected in cmbBui; the bool returned by
+            // shiageListBuiRecHaita is not used.
+            var sakiBuiCd = cmbBui.SelectedValue as int?;
+            await shiageListBuiRecHaita(BUI_HAITA_SHORI_KBN.SELECT, null, sakiBuiCd);
         }
         /// <summary>
         /// Runs in the tunnelling preview phase, so marking the event handled here keeps the key

@@ -32,49 +32,7 @@ namespace K_FN_CLIENT.View {
         /// <param name="copyContent"></param>
         private async Task<bool> insertTateguHontaiRowCopyData(bool isInsertCopy, IList<VmTateguLandaniaViewContent> copyContent)
         {
-            if (isInsertCopy) {
-                if (!await commonFunc.ViewbindingValidation(this, NameStructInf.Targets.TateguLandania, FrameworkUtil.FindVisualAncestor<Infragistics.Windows.Ribbon.XamRibbon>(this))) {
-                    return false;
-                }
-            }
-
-            foreach (VmTateguLandaniaViewContent source in copyContent) {
-                VmTateguHontaiMergeInf srcHontai = source.SourceHontai;
-                VmTateguHontaiMergeInf insHontai = source.TargetHontai;
-
-                insHontai.HontaiInfo.SetPropertyValueStatic(src => src.TATEGU_KEIJO_TYPE_CD, srcHontai.HontaiInfo.TATEGU_KEIJO_TYPE_CD);
-
-                int? setZuFileId = source.IsMaintZuExcludeCopy ? (int?)vmTateguLandania.HontaiInfo.FILE_ID : srcHontai.HontaiInfo.FILE_ID;
-                insHontai.HontaiInfo.SetPropertyValueStatic(src => src.FILE_ID, setZuFileId);
-                insHontai.Shuchos.ForEach(shu => {
-                    shu.HontaiInfo.SetPropertyValueStatic(src => src.FILE_ID, setZuFileId);
-                });
-
-                if (source.IsShuchoCopy) {
-                    if (srcHontai.Shuchos != null) {
-                        insHontai.Shuchos = new List<VmTateguHontaiMergeInf>();
-                        for (int i = 0; i < srcHontai.Shuchos.Count;i++ ) {
-                            VmTateguHontaiMergeInf insShuchoval = insHontai.Shuchos.Where(x => x.HontaiInfo.GOSHU_SEQ == srcHontai.Shuchos[i].HontaiInfo.GOSHU_SEQ).FirstOrDefault();
-                            if (insShuchoval != null) {//手口号数に登録されている場合
-                                insHontai.Shuchos[i] = commonFunc.copytateguShuchoBase(this, true, srcHontai.Shuchos[i], insShuchoval, i);
-                            } else {//手口号数に登録されていない場合
-                                VmTateguHontaiMergeInf targetHontaiBase = insHontai.CopyViewModel<VmTateguHontaiMergeInf>();
-                                VmTateguHontaiMergeInf newItem = commonFunc.copytateguShuchoBase(this, false, srcHontai.Shuchos[i], targetHontaiBase, i);
-                                newItem.HontaiInfo.GOSHU_SEQ = srcHontai.Shuchos[i].HontaiInfo.GOSHU_SEQ;
-                                insHontai.Shuchos.Add(newItem);
-                            }
-                        }
-                    }
-                }
-            }
-
-            if (isInsertCopy) {
-                await Task.Delay(1);
-
-                insertTateguHontaiRowExecute(copyContent);
-            }
-
-            return true;
+            return await this.PasteInserted(isInsertCopy, copyContent);
         }
 
         /// <summary>
@@ -82,25 +40,7 @@ namespace K_FN_CLIENT.View {
         /// </summary>
         private async Task<bool> updateTateguHontaiSquareData(IList<VmTateguHontaiMergeInf> sandBoxData, VmTateguHontaiMergeInf editingItem, int? currentRecord, VmTateguHontaiMergeInf currentItem)
         {
-            if (!await commonFunc.ViewbindingValidation(this, NameStructInf.Targets.TateguLandania, FrameworkUtil.FindVisualAncestor<Infragistics.Windows.Ribbon.XamRibbon>(this))) {
-                return false;
-            }
-            for (int i = 0; i < currentRecord; i++) {
-                sandBoxData[i].ConvertVmTateguHontaiMergeInf(editingItem);
-            }
-            vmTateguLandania.ShuchoSelectedItems.ForEach(shu =>
-            {
-                sandBoxData[currentRecord.GetValueOrDefault(0)].Shuchos[shu.VmShuchoMergeInf.HontaiInfo.GOSHU_SEQ].ConvertVmTateguHontaiMergeInf(shu.VmShuchoMergeInf);
-            });
-            
-            vmTateguLandania.CurrentView.UpdateData();
-
-            
-            tateguHontaiGrid.SelectedCells.Clear();
-            tateguHontaiGrid.Rows[currentRecord.GetValueOrDefault(0)].Cells[tateguHontaiGrid.CurrentCell.CellIndex].Selected = true;
-            tateguHontaiGrid.CurrentCell = tateguHontaiGrid.Rows[currentRecord.GetValueOrDefault(0)].Cells[tateguHontaiGrid.CurrentCell.CellIndex];
-            
-            return true;
+            return await this.onBtnSave(sandBoxData, editingItem, currentRecord, currentItem);
         }
 
         /// <summary>
@@ -270,7 +210,7 @@ namespace K_FN_CLIENT.View {
             }
             if (doCalc) {
                 if (isChangeCalcVal) {
-                    calcTateguHontaiOne(item, isChangeWHofa: isChangeWHofa);
+                    calcTateguHontaiOne(item, doWithCalcMawari: isChangeWHofa);
                 }
             }
         }

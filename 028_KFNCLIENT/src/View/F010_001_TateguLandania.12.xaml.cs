@@ -32,57 +32,13 @@ namespace K_FN_CLIENT.View
     {
         private async Task<UdtTateguHontaiInf> readTateguHontaiInf(UdtTateguHontaiKeyInf key)
         {
-            var pram = new SearchTateguHontaiKeyInf()
+            // 本体関連テーブルを取得し、キーに該当する本体を返す
+            var result = await this.readHontaiData();
+            if (result == null || result.HontaiList == null)
             {
-                TATEKEN_NO =        vmTateguLandania.ProjectId.Value,
-                TATEGU_HONTAI_NO =  key.TATEGU_HONTAI_NO,
-            };
-
-            var cargo = new cTnKFN0000Card(Tn_KFN0110.KEY.READ
-                                          ,Tn_KFN0110.CMD.READ);
-            cargo.setCardHeader((int)Tn_KFN0110.IX.FLAG1
-                               ,(int)Tn_KFN0110.IX.FLAG2);
-            string[] seek =
-            {
-                 nameof(GetDataReadData.TATEKEN_NO)
-                ,nameof(GetDataReadData.TATEGU_HONTAI_NO)
-            };
-
-            cargo.setINFO(Proxy.getXmlBase().GetPropertyValue(pram
-                                                             ,seek)
-                         ,(int)Tn_KFN0110.IXCMD.SEEK
-                         ,(int)Tn_KFN0110.IXSIZE.SEEK1
-                         ,(int)Tn_KFN0110.IXLEN.SEEK
-                         ,seek.Length
-                         ,this.globalInf.user);
-
-            var response = await Proxy.getInstance()
-                                      .ExcuteAsync(new cKintoneRequest(cargo));
-            if (response.Result != eKintoneResult.SUCCESS)
-            {
-                return new UdtTateguHontaiInf();
+                return null;
             }
-
-            var outData = response.OutData as cTnKFN0000Card;
-            if (outData.infSTS == (int)enumKintoneResult.STS_OK)
-            {
-                if (outData.dinData.Length <= 0)
-                {
-                    // 0件データ読み込みエラー
-                    return new UdtTateguHontaiInf();
-                }
-            }
-            IList<UdtTateguHontaiInf> hontaiInf = null;
-            if (0 < outData.dinData.Length &&
-                outData.dinData.ContainsKey(nameof(UdtTateguHontaiInf) + "s"))
-            {
-                hontaiInf = outData.dinData[nameof(UdtTateguHontaiInf) + "s"].getTo<UdtTateguHontaiInf>();
-            }
-            if (hontaiInf == null || hontaiInf.Count == 0)
-            {
-                return new UdtTateguHontaiInf();
-            }
-            return hontaiInf[0];
+            return result.HontaiList.FirstOrDefault(x => x.TYPE_BETSU_FLG == key.TYPE_BETSU_FLG && x.TATEGU_HONTAI_NO == key.TATEGU_HONTAI_NO);
         }
 
         /// <summary>
@@ -92,209 +48,11 @@ namespace K_FN_CLIENT.View
         /// <returns></returns>
         private async Task<bool> atEditDataReadFail()
         {
-            vmTateguLandania.HontaiList = null;
-            vmTateguLandania.HontaiData = null;
-
-            vmTateguLandania.MawariList = null;
-            vmTateguLandania.MawariData = null;
-
-            vmTateguLandania.InspectionResultListBuffer = null;
-            vmTateguLandania.InspectionResultList = null;
-
-
-            refleshHontaiSide();
-
-            IList<KeikakuHontaiNoMerge> hontais = SOLREMEX
-                .DataObject
-                .UserDataType
-                .UdtTateguHontaiListInf
-                .copyTo(
-                    vmTateguLandania.CopyObject.HontaiList,
-                    () => new UdtTateguHontaiInf(),
-                    x =>
-                        {
-                            var ret = new KeikakuHontaiNoMerge()
-                            {
-                                SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf = x
-                            };
-                            return ret;
-                        }
-                );
-
-            vmTateguLandania.HontaiCopy = hontais
-                .Select(x =>
-                    new UdtTateguHontaiInf()
-                    {
-                        UPDATE_CD =             x.SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf.UPDATE_CD,
-                        TYPE_BETSU_FLG =        x.SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf.TYPE_BETSU_FLG,
-                        TATEGU_HONTAI_NO =      x.SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf.TATEGU_HONTAI_NO,
-
-                        TATEGU_KIGO_CD =        x.SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf.TATEGU_KIGO_CD,
-                        TAT_KGO_HIN_CD =        x.SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf.TAT_KGO_HIN_CD,
-
-                        BRIMENIX_CD_S =              x.SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf.BRIMENIX_CD_S,
-                        BRIMENIX_CD_E =              x.SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf.BRIMENIX_CD_E,
-                        TYPE_CD =               x.SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf.TYPE_CD,
-                        TAT_SHUBETSU_CD =       x.SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf.TAT_SHUBETSU_CD,
-                        UA_CD =                 x.SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf.UA_CD,
-                        KASAN_CD =              x.SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf.KASAN_CD,
-                        BUNKATSU_CD =           x.SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf.BUNKATSU_CD,
-                        GAZO_CD =               x.SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf.GAZO_CD,
-                        CHUUKI =                x.SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf.CHUUKI,
-
-
-                        TAT_CYUKAN =                    x.SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf.TAT_CYUKAN,
-                        TAT_CYUKAN_GAZO_CD_1 =          x.SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf.TAT_CYUKAN_GAZO_CD_1,
-                        TAT_CYUKAN_GAZO_CD_2 =          x.SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf.TAT_CYUKAN_GAZO_CD_2,
-                        TAT_CYUKAN_MARK_CD_1 =          x.SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf.TAT_CYUKAN_MARK_CD_1,
-                        TAT_CYUKAN_MARK_CD_2 =          x.SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf.TAT_CYUKAN_MARK_CD_2,
-                        TAT_CYUKAN_CHUI_UMU_FLG_1 =     x.SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf.TAT_CYUKAN_CHUI_UMU_FLG_1,
-                        TAT_CYUKAN_CHUI_UMU_FLG_2 =     x.SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf.TAT_CYUKAN_CHUI_UMU_FLG_2,
-
-
-                        COMPARE_COLUMN_1 =      x.SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf.COMPARE_COLUMN_1,
-                        COMPARE_COLUMN_2 =      x.SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf.COMPARE_COLUMN_2,
-                        COMPARE_COLUMN_3 =      x.SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf.COMPARE_COLUMN_3,
-                        COMPARE_COLUMN_4 =      x.SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf.COMPARE_COLUMN_4,
-                        COMPARE_COLUMN_5 =      x.SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf.COMPARE_COLUMN_5,
-                        COMPARE_COLUMN_6 =      x.SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf.COMPARE_COLUMN_6,
-                        COMPARE_COLUMN_7 =      x.SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf.COMPARE_COLUMN_7,
-                        COMPARE_COLUMN_8 =      x.SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf.COMPARE_COLUMN_8,
-                        COMPARE_COLUMN_9 =      x.SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf.COMPARE_COLUMN_9,
-                        COMPARE_COLUMN_10 =     x.SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf.COMPARE_COLUMN_10,
-
-                        REGIST_MEMO =           x.SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf.REGIST_MEMO,
-                        SHIKIISUU_HONGUU =      x.SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf.SHIKIISUU_HONGUU,
-                        SHIKIISUU_GWAKU =       x.SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf.SHIKIISUU_GWAKU,
-
-                        INS_ID =                x.SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf.INS_ID,
-                        INS_NM =                x.SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf.INS_NM,
-
-                        UPD_ID =                x.SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf.UPD_ID,
-                        UPD_NM =                x.SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf.UPD_NM
-                    }
-                )
-                .ToList();
-
-            vmTateguLandania.HontaiData = hontais.Select(x => (hontai: x, blank: false))
-                    .Concat(ZENRARIA.Utility.CommonUtility.FillByDefault(hontais, 10)
-                                                                   .Select(x => (hontai: x
-                                                                                ,blank:  true)))
-                    .Select(x =>
-                        new VmTateguHontaiMergeInf
-                        {
-                            HontaiInfo =    x.hontai.SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf,
-                            HontaiCopy =    x.hontai.SOLREMEX_DataObject_UserDataType_UdtTateguHontaiInf,
-                            KikakuCare =    x.hontai.KikakuCare,
-                            KikakuList =    x.hontai.KikakuList,
-                            resultData =    x.hontai.resultData
-                        }
-                        .SideEffect(y => {
-                            if (x.blank)
-                            {
-                                y.resultData = SOLREMEX
-                                    .CheckCalc
-                                    .Tategu
-                                    .EvalTategu_RowItemK(y
-                                                        ,commonOptionInfo);
-                            }
-                        }).SideEffect(y =>
-                            {
-                                if (x.blank)
-                                {
-                                    y.setNameOfReset(tateguHontaiGrid.template.DetailMergeComponent);
-                                }
-                            })
-                    );
-
-            // 警告、エラー情報を1行目に表示する
-            vmTateguLandania.HontaiErrorInfo = vmTateguLandania.HontaiData
-                                                         .SelectMany(x => x.resultData.ViewHandler)
-                                                         .Where(x => x.Dest.Item1 == DGYOHANI_D.KOJO)
-                                                         .ToList();
-
-            // 最後に、1行目への値設定処理を行う
-            vmTateguLandania.HontaiData
-                    .Where(x => x.resultData.isCalc)
-                    .Select(x => x.resultData.ViewHandler)
-                    .ForEach(x => x.ForEach(y =>
-                        {
-                            if (y.Dest.Item1 == SOLREMEX.ViewEnum.DGYOHANI_D.KOJO)
-                            {
-                                var cells = tateguHontaiGrid.MultiRow.Template.GetCellCollection(y.Dest.Item2);
-                                if (cells.Count == 1)
-                                {
-                                    var mergeData = tateguHontaiGrid.MultiRow.Template.Row[0].DataBoundItem as VmTateguHontaiMergeInf;
-
-                                    if (mergeData != null)
-                                    {
-                                        var cell = cells[0];
-                                        mergeData[cell.Name] = y.Value;
-                                    }
-                                }
-                            }
-                        }
-                    ));
-
-            vmTateguLandania.MawariList = SOLREMEX
-                .DataObject
-                .ViewModel
-                .VmTateguMawariMergeInfList
-                .copyTo(vmTateguLandania.CopyObject.MawariList);
-
-
-            var maker = DesignedMawari.copyToEx(copyToVmTateguMawariMergeInfList
-                                                    .copyToEx(
-                                                        vmTateguLandania.MawariList.ToList()
-                                                                  ));
-
-            var mawariDatas = maker().ToList();
-            var blankMaker = DesignedMawari.fillBlank(greateTateguMawariMergeInfList,
-                                                tateguMawariGrid.rowSize);
-            vmTateguLandania.MawariData = mawariDatas
-                .SideEffectA(
-                    x => TateguUtility.assortInputMode(x.Select(y => y.MawariInfo),
-                                                       x.Select(y => y.MawariCopy),
-                                                        vmTateguLandania.HontaiData.Select(z => z.HontaiInfo)
-                                                       ))
-                .Concat(blankMaker())
-                .Select(x =>
-                    new VmTateguMawariMergeInf()
-                    {
-                        MawariInfo =        x.MawariInfo,
-                        MawariInfoCopy =    x.MawariInfo,
-                        KikakuInfo =        x.KikakuInfo,
-                        KikakuInfoCopy =    x.KikakuInfo,
-                        CalcResult =        x.CalcResult
-                    }
-                )
-                .SideEffect(x => {
-                    foreach (var y in x)
-                    {
-                        y.setNameOfReset(tateguMawariGrid.template.DetailMergeComponent);
-                    }
-                });
-
-            vmTateguLandania.InspectionResultListBuffer = SOLREMEX
-                .DataObject
-                .ViewModel
-                .InspectionResultCtlModelList
-                .copyTo(vmTateguLandania.CopyObject.InspectionResultList);
-
-            vmTateguLandania.InspectionResultList = DesignedInspection.copyTo(vmTateguLandania.InspectionResultListBuffer);
-
-            CommonProcess.addBlankInspectionResultInfToInspectionResultCtlModelList(vmTateguLandania.InspectionResultList,
-                                                                                    vmTateguLandania.TateguListContentData);
-
-            SOLREMEX
-                .Modeler
-                .TateguMawariModeler
-                .BindingInsideByFillingBlankForMawari(vmTateguLandania.MawariData,
-                                                      vmTateguLandania.HontaiData,
-                                                      vmTateguLandania.InspectionResultList,
-                                                      vmTateguLandania.TateguListContentData);
-
-            return true;
+            // 画面に残っている編集中のデータで表示を戻す
+            this.tateguHontaiGrid.RefreshDataSource(false);
+            this.tateguMawariGrid.SetDataSource(false);
+            this.switchEnabled(true);
+            return await Task.FromResult(true);
         }
 
         private async Task<bool> reloadAfterCoProcess()
@@ -327,113 +85,7 @@ namespace K_FN_CLIENT.View
 
         private async Task<IList<VmTateguLandaniaViewContent>> readHontaiRowCopyData()
         {
-            IList<VmTateguLandaniaViewContent> aggregate = new List<VmTateguLandaniaViewContent>();
-
-            // 複写分を透過的に
-            IEnumerable<VmTateguHontaiMergeInf> wouldBeCopy, selectionData;
-            if (Settings.Default.Language_No == 1)
-            {
-                selectionData = tateguHontaiGrid.MultiRow
-                                                .CollectSelectionData<VmTateguHontaiMergeInf>();
-
-                if (isColumnSelected(1))
-                {
-                    // 図番解析処理
-                    // エクセルから拾ってきた二次元表から１つの行を構成単位とみた解析処理を行う
-                    //
-                    // 読み取り位置について
-                    // 先頭の列から順に
-                    // 図面フォルダのエクセルシートのA列、B列、C列、D列、I列、K列の限定列を
-                    // 横方向に探索して行き、行方向に走査する
-                    // ここで能動的に読み取りを行うのはこの探索であり、この振る舞いは中立で特性はない。
-                    // 読み込むべき位置の取り決めがここで為されている。
-
-                    wouldBeCopy =
-                            await paste_forTateguHontai(
-                                    selectionData.Select(x =>
-                                        x.SideEffect(y =>
-                                            {
-                                                y.TATEGU_KIGO_CD = "";
-                                                y.HontaiInfo.BRIMENIX_CD_S = "";
-                                                y.HontaiInfo.BRIMENIX_CD_E = "";
-                                                y.HontaiInfo.TYPE_CD = "";
-                                                y.HontaiInfo.TAT_SHUBETSU_CD = "";
-                                                y.HontaiInfo.UA_CD = "";
-                                                y.HontaiInfo.KASAN_CD = "";
-                                                y.HontaiInfo.BUNKATSU_CD = "";
-                                                y.HontaiInfo.GAZO_CD = "";
-                                                y.HontaiInfo.CHUUKI = "";
-                                            }))
-                                        .ToList(),
-                                    TA_KIKANSI_NAME
-                                );
-                }
-                else if (isColumnSelected(3))
-                {
-                    // 型番を図番に変換する
-                    wouldBeCopy = await convertMikakuninKataban();
-                }
-                else if (isColumnSelected(8))
-                {
-                    wouldBeCopy = await convertFDatabyStandard(selectionData);
-                }
-                else
-                {
-                    wouldBeCopy = selectionData;
-                }
-            }
-            else
-            {
-                // 図番解析処理
-                // エクセルから拾ってきた二次元表から１つの行を構成単位とみた解析処理を行う
-                //
-                // 読み取り位置について
-                // 先頭の列から順に
-                // 図面フォルダのエクセルシートのA列、B列、C列、D列、I列、K列の限定列を
-                // 横方向に探索して行き、行方向に走査する
-                // ここで能動的に読み取りを行うのはこの探索であり、この振る舞いは中立で特性はない。
-                // 読み込むべき位置の取り決めがここで為されている。
-
-                wouldBeCopy =
-                    await paste_forTateguHontai(
-                            tateguHontaiGrid.MultiRow
-                                        .CollectSelectionData<VmTateguHontaiMergeInf>().Select(x =>
-                                            x.SideEffect(y => 
-                                                {
-                                                    y.TATEGU_KIGO_CD = "";
-                                                    y.HontaiInfo.BRIMENIX_CD_S = "";
-                                                    y.HontaiInfo.BRIMENIX_CD_E = "";
-                                                    y.HontaiInfo.TYPE_CD = "";
-                                                    y.HontaiInfo.TAT_SHUBETSU_CD = "";
-                                                    y.HontaiInfo.UA_CD = "";
-                                                    y.HontaiInfo.KASAN_CD = "";
-                                                    y.HontaiInfo.BUNKATSU_CD = "";
-                                                    y.HontaiInfo.GAZO_CD = "";
-                                                    y.HontaiInfo.CHUUKI = "";
-                                                }))
-                                        .ToList(),
-                            TA_KIKANSI_NAME
-                        );
-            }
-
-            aggregate.Add(new VmTateguLandaniaViewContent()
-            {
-                HontaiEditData = wouldBeCopy.Select(x =>
-                            new VmTateguHontaiMergeInf()
-                            {
-                                HontaiInfo = ZENRARIA.Utility.CommonUtility.DeepCopy(x.HontaiInfo),
-
-                                KikakuList = null,
-                                KikakuCare = x.KikakuCare,
-
-                                HontaiCopy = null,
-                            }.SideEffect(y => y.KikakuList
-                                               .SOLREMEX_DataObject_UserDataType_UdtTateguMawariKikakuListInf
-                                               .extend(0)))
-                        .ToList(),
-            });
-
-            return aggregate;
+            return await this.AccessCacheTateguHontai(null);
         }
 
         private IList<VmTateguMawariMergeInf> readMawariRowCopyData()
@@ -717,7 +369,7 @@ namespace K_FN_CLIENT.View
             logicalFocusChanged = false;
 
             if (vmTateguLandania.LogicalFocus ==
-                F010_LOGICAL_FOCUS.HONTAI_GRID)
+                F010_LOGICAL_FOCUS.HONTAI)
             {
                 focusToXamDataGrid(tateguHontaiGrid.MultiRow);
             }
@@ -746,7 +398,7 @@ namespace K_FN_CLIENT.View
             logicalFocusChanged = false;
 
             if (vmTateguLandania.LogicalFocus ==
-                F010_LOGICAL_FOCUS.HONTAI_GRID)
+                F010_LOGICAL_FOCUS.HONTAI)
             {
                 focusToXamDataGrid(tateguHontaiGrid.MultiRow);
             }
@@ -803,7 +455,7 @@ namespace K_FN_CLIENT.View
             logicalFocusChanged = false;
 
             if (vmTateguLandania.LogicalFocus ==
-                F010_LOGICAL_FOCUS.HONTAI_GRID)
+                F010_LOGICAL_FOCUS.HONTAI)
             {
                 focusToXamDataGrid(tateguHontaiGrid.MultiRow);
             }

@@ -269,125 +269,7 @@ namespace K_FN_CLIENT.View
         // 編集データの書き込み
         private async Task<WRITE_EIDT_DATA_RESULT> writeEditData(int? record, WRITE_EDIT_DATA_REASON reason, IList<VmTateguHontaiMergeInf> squarePastes = null)
         {
-            // なぜだ？
-            if (record == null || record.Value == -1)
-            {
-                return WRITE_EIDT_DATA_RESULT.INVALID_RECORD;
-            }
-
-            // レコードインデックスから規格情報取得
-            var hontai = this.tateguHontaiGrid.MultiRow.Rows[record.Value].DataBoundItem as VmTateguHontaiMergeInf;
-
-            // なぜだ？
-            if (hontai == null)
-            {
-                return WRITE_EIDT_DATA_RESULT.INVALID_INSTANCE;
-            }
-
-            //---------------------0001---------------------
-            Cell moveToCell = null;
-            var validationMawariResult = this.validationMawariData(record, ref moveToCell);//間割入力の事前チェック
-            switch (validationMawariResult)
-            {
-                case VALIDATE_MAWARI_RESULT.NOT_FOUND_DATA:
-                    {
-                        this.atMawariValidateError2(validationMawariResult, moveToCell);
-                        return WRITE_EIDT_DATA_RESULT.CAN_NOT_EDIT_HONTAI;
-                    }
-                case VALIDATE_MAWARI_RESULT.END_EDIT_FAIL:
-                    {
-                        this.atMawariValidateError2(validationMawariResult, moveToCell);
-                        return WRITE_EIDT_DATA_RESULT.CAN_NOT_EDIT_HONTAI;
-                    }
-                case VALIDATE_MAWARI_RESULT.KIKAKU_ROW_START:
-                    {
-                        this.atMawariValidateError2(validationMawariResult, moveToCell);
-                        return WRITE_EIDT_DATA_RESULT.CAN_NOT_EDIT_HONTAI;
-                    }
-                case VALIDATE_MAWARI_RESULT.KAMOKU_CODE_NULL:
-                    {
-                        this.atMawariValidateError2(validationMawariResult, moveToCell);
-                        return WRITE_EIDT_DATA_RESULT.CAN_NOT_EDIT_HONTAI;
-                    }
-            }
-
-
-            //---------------------0002---------------------
-            var sqEmpty = new List<VmTateguHontaiMergeInf>();
-            bool squareFirst = false;
-            if (squarePastes != null)
-            {
-                sqEmpty = squarePastes.ToList();
-                squareFirst = true;
-            }
-
-            //本体区分、あるいは間割入力が完全に貼り付けで与えられている場合は強制的に複数貼り付けフラグを立てる
-            squareFirst = squareFirst || TateguLandaniaModeler.IsBlankHontaiMergeInf(hontai);
-
-            // 本体・間割が空白なら新規ではなく編集されている
-            var isNewRecord = TateguLandaniaModeler.IsNewHontaiMerge(hontai);
-            var modifySourceReason = isNewRecord ? WRITE_EDIT_DATA_REASON.NONE : reason;
-
-            // 本体情報テーブル・区画情報テーブルに書き込む情報を取得（ソースフォーマット複写を反映した実データに組み立て）
-            UdtTateguHontaiInf hontaiModify;
-            IDictionary<int, UdtTateguHontaiKikakuInf> hontaiKikakuModify;
-            hontai = TateguSaveModeler.ModifyFormatHontaiWriteData(this.vmTateguLandania, hontai, isNewRecord, modifySourceReason, out hontaiModify, out hontaiKikakuModify);
-
-            IDictionary<int, UdtTateguMawariKikakuInf> mawariKikakuModify;
-            // 間割情報テーブルに書き込む情報を取得（ソースフォーマット複写を反映した実データに組み立て）
-            var mawariModify = TateguSaveModeler.ModifyFormatMawariWriteData(this.vmTateguLandania, hontai, isNewRecord, modifySourceReason, out mawariKikakuModify);
-
-            bool isResetSaimoku = hontai.HontaiInfo.RECALC_SAIMOKU_FLG != null && hontai.HontaiInfo.RECALC_SAIMOKU_FLG.Value == true;
-
-            // 間割・間割企画テーブルを削除すべき状態かどうかを判断する
-            bool deleteMawariTable = (
-                ((isNewRecord == true) && ((squarePastes == null) || ((squarePastes != null) && squareFirst == true)))
-                ||
-                (
-                    (((squarePastes == null) && !TateguLandaniaModeler.IsNewHontaiMerge(hontai)) ||
-                    ((squarePastes != null) && squareFirst == true))
-                    && ((hontai.IsMawariHeaderEmpty() && hontai.IsMawariMeisaiEmpty()) || isResetSaimoku)
-                    ));
-
-            IEnumerable<UdtTateguHontaiInf> iHontaiModify = null;
-            if (hontaiModify != null)
-            {
-                iHontaiModify = new[] { hontaiModify };
-            }
-            
-            // 立て具機能用の仮枠データを作成
-            var tateguRecompose =
-                this.vmTateguLandania.TemporalFrameData
-                .Where(x =>
-                {
-                    // 編集対象の仮枠データを絞り込む
-                    return x.FrameInfo.TYPE_BETSU_FLG == hontai.HontaiInfo.TYPE_BETSU_FLG && x.FrameInfo.TATEGU_HONTAI_NO == hontai.HontaiInfo.TATEGU_HONTAI_NO;
-                })
-                .Select((x, i) =>
-                {
-                    // 仮枠データから立て具追加部品情報への枠順変更
-                    return x.ConvertToTateguHontaiKikakuInf(i + 1);
-                });
-
-            if (isResetSaimoku)
-            {
-                this.vmTateguLandania.RecalcSaimokuFlag = false;
-            }
-
-            // 書き込みサービスへ支払うコスト
-            WsQueryTateguWriteResult result = await this.writeTateguData(
-                iHontaiModify,
-                hontaiKikakuModify.Values.Where(x => x.TYPE_BETSU_FLG == hontai.HontaiInfo.TYPE_BETSU_FLG && x.TATEGU_HONTAI_NO == hontai.HontaiInfo.TATEGU_HONTAI_NO),
-                mawariModify.deleteTable == true ? new[] { mawariModify.update } : null,
-                mawariModify.deleteTable == true ? mawariKikakuModify.Values : null,
-                tateguRecompose,
-                squarePastes,
-                false);
-
-            requestHontaiResult.HontaiList = requestHontaiResult.HontaiList.Where(x => x != hontai.HontaiCopy);
-            requestHontaiResult.HontaiKikakuList = requestHontaiResult.HontaiKikakuList.Where(x => x.TYPE_BETSU_FLG != hontai.HontaiCopy.TYPE_BETSU_FLG || x.TATEGU_HONTAI_NO != hontai.HontaiCopy.TATEGU_HONTAI_NO);
-
-            return WRITE_EIDT_DATA_RESULT.NO_ERROR_EDIT_HONTAI_OR_NOT_EDIT_HONTAI;
+            return await this.writeTateguDataFromHontai(record, reason, squarePastes?.ToList());
         }
         
         // packHontaiMerge、packMawariMerge、packMawariHeaderと同じ処理
@@ -427,7 +309,7 @@ namespace K_FN_CLIENT.View
                     requestHontaiResult.HontaiKikakuList = hontaiKikakus;
 
                     var calcResult = this.vmTateguLandania.HontaiData[indexOf].CalcResult;
-                    this.vmTateguLandania.HontaiData[indexOf] = TateguLandaniaModeler.MakeHontaiMerge(new List<UdtTateguHontaiInf>() { hontai }, hontaiKikaku).First();
+                    this.vmTateguLandania.HontaiData[indexOf] = TateguLandaniaModeler.MakeHontaiMerge(new List<UdtTateguHontaiInf>() { hontai }, hontaiKikaku, 0).First();
                     this.vmTateguLandania.HontaiData[indexOf].CalcResult = calcResult;
 
                     //マージデータ内で保有していた本体IDを更新する
@@ -474,25 +356,11 @@ namespace K_FN_CLIENT.View
             IEnumerable<UdtTateguMawariInf> mawari,
             IEnumerable<UdtTateguMawariKikakuInf> mawariKikaku,
             IEnumerable<UdtTateguHontaiNarabiJunInf> hontaiNarabi,
-            IEnumerable<VmTateguHontaiMergeInf> hontaiSquare,
-            bool isLearning,
+            IEnumerable<VmTateguHontaiMergeInf> hontaiSquare = null,
+            bool isLearning = false,
             bool needWroteResult = false)
         {
-            var command = WebCommand.CreateCommandQueryTatetoosiHanyo(
-                hontai, hontaiKikaku, mawari, mawariKikaku,
-                hontaiNarabi, isLearning, needWroteResult);
-
-            var result = await this.QueryExecutor.Command(command);
-
-            // 処理結果が成功だった場合はそのまま返す
-            if (result.Result == WsQueryTateguWriteResult.RESULT_SUCCESS)
-            {
-                return result;
-            }
-
-            // ロールバック処理 
-            MessageBox.Show(Resource.Message.WF010_001);
-            return result;
+            return await this._atWriteTateguDataImplAsync(hontai, hontaiKikaku, mawari, mawariKikaku, hontaiNarabi, hontaiSquare, isLearning, needWroteResult);
         }
 
         /// <summary>
@@ -502,23 +370,9 @@ namespace K_FN_CLIENT.View
         /// <returns></returns>
         public async Task<bool> saveEditData(F010_LOGICAL_FOCUS logicalFocus)
         {
-            int? record;
-            switch (this.vmTateguLandania.LogicalFocus)
-            {
-                case F010_LOGICAL_FOCUS.HONTAI:
-                    record = this.tateguHontaiGrid.EditRecord;
-                    break;
-                case F010_LOGICAL_FOCUS.MAWARI:
-                    record = this.tateguHontaiGrid.EditRecordOrCellRecord;
-                    break;
-                default:
-                    //登録できないので編集番号を無しにする
-                    this.tateguHontaiGrid.EditRecord = null;
-                    record = this.tateguHontaiGrid.CellRecord;
-                    break;
-            }
+            int? record = this.getActiveRecord(this.tateguHontaiGrid.MultiRow);
 
-            var writeResult = await this.writeEditData(record, WRITE_EDIT_DATA_REASON.NONE);
+            var writeResult = await this.writeEditData(record, WRITE_EDIT_DATA_REASON.ON_CURRENT_SAVE);
 
             //もし書き込み中にフォーカスが変更された場合（論理フォーカスも含む）は、強制的に入力箇所にフォーカスを戻す
             var hontaiGridCell = this.tateguHontaiGrid.MultiRow.CurrentCell;
@@ -534,25 +388,23 @@ namespace K_FN_CLIENT.View
 
             switch (writeResult)
             {
-                case WRITE_EIDT_DATA_RESULT.CAN_NOT_EDIT_HONTAI:
-                case WRITE_EIDT_DATA_RESULT.CAN_NOT_EDIT_MAWARI:
-                case WRITE_EIDT_DATA_RESULT.ERROR_COMMON:
+                case WRITE_EIDT_DATA_RESULT.SUCCESS:
+                    return true;
+                default:
                     if (await this.atEditDataWriteFail(record, writeResult) == true)
                     {
                         switch (this.vmTateguLandania.LogicalFocus)
                         {
                             case F010_LOGICAL_FOCUS.HONTAI:
-                                this.tateguHontaiGrid.MultiRow.EndEdit(true);
+                                this.tateguHontaiGrid.MultiRow.EndEdit();
                                 break;
                             case F010_LOGICAL_FOCUS.MAWARI:
-                                this.tateguMawariGrid.MultiRow.EndEdit(true);
+                                this.tateguMawariGrid.MultiRow.EndEdit();
                                 break;
                         }
                         return true;
                     }
                     return false;
-                default:
-                    return true;
             }
         }
 
@@ -561,20 +413,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async Task<bool> updateTateguHontaiTagSetting(IEnumerable<UdtTateguHontaiKeyInf> updateKeys, int? value)
         {
-            var query = new StringBuilder();
-            query.Append("UPDATE TATEGU_HONTAI_INF ");
-            query.Append("SET ");
-            query.Append("TATEGU_TAG_SETTEI_KBN=@TATEGU_TAG_SETTEI_KBN, UPDATE_CD=@UPDATE_CD ");
-            query.Append("WHERE "); query.Append(updateKeys.CreateKeySQL());
-
-            using (var command = WebCommand.CreateCommand(new SqlString(query.ToString())))
-            {
-                command.CreateParameter("TATEGU_TAG_SETTEI_KBN", value);
-                command.CreateParameter("UPDATE_CD", AppCommon.LogOnUser);
-
-                var writeResult = await this.QueryExecutor.Command(command);
-                return writeResult.Result == WsQueryTateguWriteResult.RESULT_SUCCESS;
-            }
+            return await this._atUpdateFusenHontaiColorImplAsync(updateKeys, value);
         }
 
         private async Task<bool> clearTateguSaimoku(IEnumerable<UdtTateguSaimokuClearKeyInf> clears, int tateguKickKubun)
@@ -584,65 +423,7 @@ namespace K_FN_CLIENT.View
                 return false;
             }
 
-            // 更新
-            var updates = new List<WebCommand>();
-
-            {
-                // 間割情報の科目コードは置いておく
-                var tante = new UdtTateguMawariInf();
-                tante.UPDATE_CD = AppCommon.LogOnUser;
-                tante.JUBI_KBN = 0;
-                updates.Add(WebCommand.CreateCommandUpdateMawari(tante, clears.Select(x => x.CreateMawariCondition())));
-            }
-
-            if (tateguKickKubun == 1 || tateguKickKubun == 3 || tateguKickKubun == 8)
-            {
-                // 間割追加フレームの枠幅計算式区分は初期化
-                var troi = new UdtTateguMawariKikakuInf();
-                troi.UPDATE_CD = AppCommon.LogOnUser;
-                troi.MASEN_KEISAN_SHIKI_KBN = 0;
-                var condition = clears.Select(x => x.CreateMawariKikakuCondition()).ToArray();
-
-                updates.Add(WebCommand.CreateCommandUpdateMawariKikaku(troi, condition));
-            }
-
-            // 再計算フラグ
-            bool recalcSaimokuFlag = false;
-            if (this.vmTateguLandania.RecalcSaimokuFlag == false)
-            {
-                // 条件に当てはまる本体・本体企画は一つでもあるかどうか
-                var hontai = this.tateguHontaiGrid.MultiRow.Rows.Where(x =>
-                {
-                    var merge = x.DataBoundItem as VmTateguHontaiMergeInf;
-                    foreach (var clear in clears)
-                    {
-                        if (clear.TYPE_BETSU_FLG == merge.HontaiInfo.TYPE_BETSU_FLG && clear.TATEGU_HONTAI_NO == merge.HontaiInfo.TATEGU_HONTAI_NO)
-                        {
-                            return true;
-                        }
-                    }
-                    return false;
-                });
-                if (hontai.Count() > 0)
-                {
-                    recalcSaimokuFlag = true;
-                }
-            }
-
-            // リクエスト発火
-            WebCommand command = WebCommand.CreateCommand(SqlPack.Update(updates.Select(x => x.SqlPack)));
-
-            var result = await this.QueryExecutor.Command(command);
-
-            if (result.Result == WsQueryTateguMawariResult.RESULT_SUCCESS)
-            {
-                return recalcSaimokuFlag;
-            }
-
-            // ロールバック処理 
-            MessageBox.Show(Resource.Message.WF010_001);
-
-            return false;
+            return await this._atUpdateDeleteTateguHontaiSaimokuImplAsync(clears, tateguKickKubun);
         }
         
     }

@@ -540,59 +540,13 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async void renewNarabiJun(DObjTateguLandaniaEditData mergeData)
         {
-            await mergeData.renewNarabiJun(true);
-            await mergeData.renewGrid();
+            this.mergeHontaiEditData(mergeData);
         }
 
         public async Task<bool> loadMawari(int? newRecord)
         {
-            if (tateguMawariGrid != null)
-            {
-                var newDataGrid = await vmTateguLandania.loadMawariExpand(newRecord);
-                if (newDataGrid == null)
-                {
-                    F010TateguZuMessageCreater.createErrorRest(this);
-                    return false;
-                }
-                if (newDataGrid.Message == FireFly.HttpMessage.HttpMessageKind.NONE)
-                {
-                }
-                else if (newDataGrid.Message == FireFly.HttpMessage.HttpMessageKind.EXEC_ERROR || newDataGrid.Message == FireFly.HttpMessage.HttpMessageKind.NOT_FOUND_STORE_PROCEDURE || newDataGrid.Message == FireFly.HttpMessage.HttpMessageKind.OUT_OF_MEMORY)
-                {
-                    return false;
-                }
-                else if (newDataGrid.Message == FireFly.HttpMessage.HttpMessageKind.GRID_MERGE_ERROR)
-                {
-                    F010TateguZuMessageCreater.createErrorGridMerge(this);
-                    return false;
-                }
-                else if (newDataGrid.Message == FireFly.HttpMessage.HttpMessageKind.OP_ERROR)
-                {
-                    F010TateguZuMessageCreater.createErrorRest(this);
-                    return false;
-                }
-                else if (newDataGrid.Message == FireFly.HttpMessage.HttpMessageKind.AUTH_FAILED || newDataGrid.Message == FireFly.HttpMessage.HttpMessageKind.AUTH_FORBIDDEN)
-                {
-                    return false;
-                }
-                else if (newDataGrid.Message == FireFly.HttpMessage.HttpMessageKind.HIDENTIFY_ROOT)
-                {
-                    F010TateguZuMessageCreater.createErrorRestIdentifyRoot(this);
-                    return false;
-                }
-                else if (newDataGrid.Message == FireFly.HttpMessage.HttpMessageKind.REQUEST_ERROR_SYSTEM)
-                {
-                    F010TateguZuMessageCreater.createErrorForSystem(this);
-                    return false;
-                }
-                else
-                {
-                    F010TateguZuMessageCreater.createErrorRest(this);
-                    return false;
-                }
-                vmTateguLandania.MawariData = new ObservableCollection<VmTateguMawariMergeInf>(newDataGrid.Value);
-            }
-            return true;
+            // 移動前の行の編集データを保存し、入った行の建具廻りを読み込む
+            return await this.onTateguHontaiGridActiveRecordChanged2(this.tateguHontaiGrid.rowindex, newRecord);
         }
 
         #endregion

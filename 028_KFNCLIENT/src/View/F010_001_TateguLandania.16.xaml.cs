@@ -21,11 +21,7 @@ namespace K_FN_CLIENT.View
         #region 除外建具一括指定処理
         private async Task<IEnumerable<UdtTateguHontaiInf>> SetExclusionTateguAll()
         {
-
-            var excludeList = await CommonProcess.SetExclusionTateguAllInspectionAsync(this, vmTateguLandania.HontaiData);
-
-            return excludeList;
-
+            return await this.exclusionTateguAll();
         }
         private async Task<bool> ClearExclusionTateguAll()
         {
@@ -37,57 +33,11 @@ namespace K_FN_CLIENT.View
         #region 表示データ更新
         private async Task<bool> updateDisplayData()
         {
-            try
-            {
-                while (tateguHontaiGrid.MultiRow.SuspendedPaintEvent)
-                {
-                    await Task.Delay(100);
-                }
-                ShowWaitDialog();
-                await UpdateBukenDataTime();
-                tateguHontaiGrid.ReadDataToGrid(tateguHontaiGrid.BindingSource, vmTateguLandania.HontaiData);
-                tateguHontaiGrid.resetChanged();
-
-                ViewModelUtil.FromModelList<UdtTateguMawariInf, VmTateguMawariInf>(vmTateguLandania.MawariData, VmTateguMawariInf.FromModel);
-                tateguMawariGrid.ReadDataToGrid(tateguMawariGrid.BindingSource, vmTateguLandania.MawariData);
-                tateguMawariGrid.resetChanged();
-
-                foreach (VmTateguHontaiMergeInf temp in vmTateguLandania.HontaiData)
-                {
-                    if (temp.HontaiInfo.WARICHU_GROUP_NO.HasValue)
-                    {
-                        VmTateguMawariInf mawari = vmTateguLandania.MawariData.SingleOrDefault(m => m.MawariInfo.WARICHU_GROUP_NO == temp.HontaiInfo.WARICHU_GROUP_NO);
-
-                        if (mawari != null)
-                        {
-                            if (temp.IsCombined != null)
-                            {
-                                ComProcess.SetBarWidthWithIndex(tateguHontaiGrid, tateguHontaiGrid.MultiRow.Rows.IndexOf(temp.ParentRow), mawari.ShowCombined ? 15 : 13);
-                            }
-
-                            if (temp.IsParentCombined != null)
-                            {
-                                ComProcess.SetBarWidthWithIndex(tateguMawariGrid, tateguMawariGrid.MultiRow.Rows.IndexOf(mawari.ParentRow), mawari.ShowParentCombined ? 9 : 13);
-                            }
-
-                            ComProcess.SetBarWidthWithIndex(tateguHontaiGrid, tateguHontaiGrid.MultiRow.Rows.IndexOf(temp.ParentRow), mawari.ShowCombined ? 15 : 13);
-                            ComProcess.SetBarWidthWithIndex(tateguMawariGrid, tateguMawariGrid.MultiRow.Rows.IndexOf(mawari.ParentRow), mawari.ShowParentCombined ? 9 : 13);
-
-                        }
-                    }
-                }
-
-                return true;
-            }
-            catch (Exception ex)
-            {
-                ShowError(ERR_MSG_010, "");
-                return false;
-            }
-            finally
-            {
-                HideWaitDialog();
-            }
+            // 物件データの更新日時を更新し、画面の表示データを再表示する
+            await this.UpdateBukenDataTime();
+            this.tateguHontaiGrid.RefreshDataSource(false);
+            this.tateguMawariGrid.SetDataSource(false);
+            return true;
         }
 
 
@@ -618,18 +568,24 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async Task<bool> UpdateBukenDataTime()
         {
-            bool result;
+            if (this.processMenu == null)
+            {
+                return true;
+            }
 
-            if (this.processMenu != null)
+            // 物件データの更新日時を更新します。
+            var userInfo = SOLREMEX.DataObject.DObject.DObjClientUserInfo.Instance;
+            var inf = new WsCalcInitial()
             {
-                // 物件データの更新を行います。
-                result = await Task.Run(() => this.inputKikaku.UpdateBukenDataTime());
-            }
-            else
-            {
-                result = true;
-            }
-            return result;
+                BUKEN_NO = userInfo.SelectedBuken.BUKEN_NO,
+                DBConnection = userInfo.DBConnection,
+                BukenName = userInfo.SelectedBuken.BUKEN_NM,
+            };
+            var response = await BRATEFEN.Utility.KHttpClient.Instance.SendAbsoluteRequestAsync<WsCalcInitial>(
+                "Z010_BukenKanri.svc/UpdateBukenUpdateDate", inf);
+            var status = BRATEFEN.Utility.ServiceUtility.GetStatus(response);
+            return PRINELIX.Utility.EnumExtensions.ToEnum<SOLREMEX.Constant.ServiceStatusConstant.Z010_BUKEN_UPDATE_DATE>(status)
+                == SOLREMEX.Constant.ServiceStatusConstant.Z010_BUKEN_UPDATE_DATE.GOOD;
         }
         #endregion
 

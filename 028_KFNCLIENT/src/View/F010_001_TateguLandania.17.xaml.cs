@@ -29,7 +29,7 @@ namespace K_FN_CLIENT.View
         {
             bool isFirstEdit;
             string userName;
-            var status = await Exclusion(FnCommonConstant.LOCK_KBN.CLOSE);
+            var status = await TateguHontaiExclusion(FnCommonConstant.LOCK_KBN.CLOSE);
 
             if (status?.Status == null || status.Status == (int)FnCommonConstant.F010_EDIT_MODE.ALLOW_EDIT)
             {
@@ -63,7 +63,7 @@ namespace K_FN_CLIENT.View
 
             window.loadStaticData();
 
-            if (!await window.loadMasterData())
+            if (!await window.LoadData())
             {
                 MessageBox.Show(processMenu, Message.EZ999_008, Display.WIN_F010_001, MessageBoxButton.OK, MessageBoxImage.Warning);
                 await window.failOnExecute();
@@ -75,7 +75,7 @@ namespace K_FN_CLIENT.View
             // 建具廻りから入れてるから
             window.settingLandaniaCommands();
 
-            if (!await window.initEditData())
+            if (!await window.initYaneHontai())
             {
                 MessageBox.Show(processMenu, Message.EF010_001, Display.WIN_F010_001, MessageBoxButton.OK, MessageBoxImage.Warning);
                 await window.failOnExecute();

@@ -26,7 +26,7 @@ namespace K_FN_CLIENT.View
         private async void editCommandPaste()
         {
             // フォーカス位置により処理を切替
-            if (this.vmTateguLandania.LogicalFocus == ViewEnum.F010_LOGICAL_FOCUS.FOCUS_HONTAI)
+            if (this.vmTateguLandania.LogicalFocus == ViewEnum.F010_LOGICAL_FOCUS.HONTAI)
             {
                 await this.pasteTateguHontai();
 
@@ -69,7 +69,7 @@ namespace K_FN_CLIENT.View
         private async void editCommandInsertBlankRowsAbove()
         {
             // フォーカス位置により処理を切替
-            if (this.vmTateguLandania.LogicalFocus == ViewEnum.F010_LOGICAL_FOCUS.FOCUS_HONTAI)
+            if (this.vmTateguLandania.LogicalFocus == ViewEnum.F010_LOGICAL_FOCUS.HONTAI)
             {
                 // 建具（本体）の行挿入
                 await this.insertTateguHontaiBlankRows();
@@ -109,7 +109,7 @@ namespace K_FN_CLIENT.View
         private async void editCommandCopyInsertAbove()
         {
             // フォーカス位置により処理を切替
-            if (this.vmTateguLandania.LogicalFocus == ViewEnum.F010_LOGICAL_FOCUS.FOCUS_HONTAI)
+            if (this.vmTateguLandania.LogicalFocus == ViewEnum.F010_LOGICAL_FOCUS.HONTAI)
             {
                 // 建具（本体）の行挿入
                 await this.insertHontaiCopiedRows();
@@ -146,7 +146,7 @@ namespace K_FN_CLIENT.View
         private async void clear()
         {
             // フォーカス位置により処理を切替
-            if (this.vmTateguLandania.LogicalFocus == ViewEnum.F010_LOGICAL_FOCUS.FOCUS_HONTAI)
+            if (this.vmTateguLandania.LogicalFocus == ViewEnum.F010_LOGICAL_FOCUS.HONTAI)
             {
                 await this.hontaiEditCommandClear();
 
@@ -185,7 +185,7 @@ namespace K_FN_CLIENT.View
         private async void deleteRow()
         {
             // フォーカス位置により処理を切替
-            if (this.vmTateguLandania.LogicalFocus == ViewEnum.F010_LOGICAL_FOCUS.FOCUS_HONTAI)
+            if (this.vmTateguLandania.LogicalFocus == ViewEnum.F010_LOGICAL_FOCUS.HONTAI)
             {
                 // 建具（本体）の行削除
                 await this.deleteTateguHontaiRecord();
@@ -247,7 +247,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async void referenceMasterKetteiCell()
         {
-            this.runMasterProcess(this.referenceMasterType(ViewEnum.F010_LOGICAL_FOCUS.FOCUS_HONTAI));
+            this.runMasterProcess(this.referenceMasterType(ViewEnum.F010_LOGICAL_FOCUS.HONTAI));
         }
 
         /// <summary>参照ボタン処理(数量入力セルダブルクリック時に呼び出される)
@@ -257,7 +257,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async void referenceMasterSuryoCell()
         {
-            this.runMasterProcess(this.referenceMasterType(ViewEnum.F010_LOGICAL_FOCUS.FOCUS_MAWARI));
+            this.runMasterProcess(this.referenceMasterType(ViewEnum.F010_LOGICAL_FOCUS.MAWARI));
         }
 
         #endregion

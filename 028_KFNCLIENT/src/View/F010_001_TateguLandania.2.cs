@@ -39,7 +39,7 @@ namespace K_FN_CLIENT.View
 
             if (await this.makeHontaiEditData(data))
             {
-                if (await this.makeMawariEditDataHontaiLinked(data))
+                if (await this.setHontaiListData(data))
                 {
                     ret = true;
                 }
@@ -81,8 +81,8 @@ namespace K_FN_CLIENT.View
             }
 
             System.Drawing.Point pt = this.tateguHontaiGrid.MultiRow.PointToClient(System.Windows.Forms.Cursor.Position);
-            HitTestInfo hitTest = this.tateguHontaiGrid.MultiRow.HitTest(pt);
-            if (hitTest.CellIndex == 0)
+            Cell hitTest = this.tateguHontaiGrid.MultiRow.HitTestCell(pt);
+            if (hitTest?.CellIndex == 0)
             {
                 oldSel = -1;
             }
@@ -103,12 +103,12 @@ namespace K_FN_CLIENT.View
             if (vmHonInf.HontaiCopy == null)
             {   // HontaiBlankLine
 
-                lockMode = this.currentHontaiKey == null ? ROW_LOCK_MODE.NO_LOCK : ROW_LOCK_MODE.ALL_LOCK;
+                lockMode = this.currentHontaiKey == null ? ROW_LOCK_MODE.NO_LOCK : ROW_LOCK_MODE.ONLY_UNLOCK;
             }
             else
             {   // HontaiLine
 
-                lockMode = this.currentHontaiKey == null ? ROW_LOCK_MODE.ONLY_UNLOCK : ROW_LOCK_MODE.HONTAI_ONLY_UNLOCK;
+                lockMode = this.currentHontaiKey == null ? ROW_LOCK_MODE.ONLY_LOCK : ROW_LOCK_MODE.UNLOCK_LOCK;
 
                 data.HontaiKey = TateguLandaniaModeler.ConvertHontaiInfToKey(vmHonInf.HontaiCopy);
             }
@@ -154,7 +154,7 @@ namespace K_FN_CLIENT.View
 
                 this.replaceEditData(data, true, oldRec, oldSel, newRec);
 
-                await Dispatcher.BeginInvoke(new Action(this.afterChangeYaneHontaiIdle), System.Windows.Threading.DispatcherPriority.SystemIdle);
+                await Dispatcher.BeginInvoke(new Action(() => this.setFocusAfterReplaceEditData(this.vmTateguLandania.LogicalFocus)), System.Windows.Threading.DispatcherPriority.SystemIdle);
 
                 this.tateguMawariPane.Header = string.Format("{0}  {1}：{2} × {3}",
                     Display.TXT_TATEGU_MAWARI,

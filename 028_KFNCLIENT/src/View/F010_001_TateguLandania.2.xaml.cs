@@ -43,43 +43,7 @@ namespace K_FN_CLIENT.View
         /// <returns>建具ひろい画面</returns>
         public static async Task<F010_001_TateguLandania> Execute(C010_001_ProcessMenu processMenu)
         {
-            WaitCursor wait = new WaitCursor();
-
-            var window = new F010_001_TateguLandania
-            {
-                processMenu = processMenu
-            };
-
-            window.Owner = System.Windows.Application.Current.MainWindow;
-
-            // ロック制御
-            var result = await Exclusion(LOCK_KBN.EDIT);
-
-            switch (result.HaitaReason)
-            {
-                case LOCK_REASON.LOCKED:
-                    K_FN_CLIENT.WindowsForm.F010_001_TateguHontaiKensakuGrid gridSearch = new K_FN_CLIENT.WindowsForm.F010_001_TateguHontaiKensakuGrid();
-                    gridSearch.OpenWindow(processMenu.gtslSagyobiCode, true, true);
-
-                    wait.Dispose();
-                    return null;
-
-                case LOCK_REASON.ERROR:
-                case LOCK_REASON.LOCKED_BY_SELF:
-                    wait.Dispose();
-                    return null;
-            }
-
-            // 改装用建具図面比較用桁調整システムIFファイル削除
-            CommonProcess.DeleteKaisuKetaChosei();
-
-            // 金物編集ウィンドウ起動
-            F010_001_TateguLandaniaKanamono kanamonoLandania = await F010_001_TateguLandaniaKanamono.getArgumentInstance(window);
-            window.tateguHontaiGrid.setKanamonoLandaniaWindow(kanamonoLandania);
-
-            wait.Dispose();
-
-            return window;
+            return await createInstance(processMenu);
         }
 
         // ビューモデル

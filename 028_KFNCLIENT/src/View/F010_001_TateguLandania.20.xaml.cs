@@ -91,7 +91,7 @@ namespace K_FN_CLIENT.View {
             MASTER_SHUBETSU? shubetsu = null;
             if (parameter is F010_MASTER_SHUBETSU) {
                 if ((shubetsu = this.convertToMeishoMasterShubetsu((F010_MASTER_SHUBETSU)parameter)) != null) {
-                    await processMenu.MeishoMasterRequest(shubetsu.Value, YOBIDASHI_MODE.EDIT, this.queryMasterReferenceKickOption(shubetsu.Value));
+                    await processMenu.MeishoMasterRequest(shubetsu.Value, YOBIDASHI_MODE.EDIT, this.queryMasterReferenceKickOption(shubetsu.Value, false));
                 }
             }
         }

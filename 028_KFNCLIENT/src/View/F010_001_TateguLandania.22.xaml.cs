@@ -46,12 +46,12 @@ namespace K_FN_CLIENT.View
 
 		private async void executeAtachikanaSaimokuCopy()
 		{
-			await kickSaimokuCopy(F010_LOGICAL_FOCUS.ATACHIKANA);
+			await kickSaimokuCopy(F010_LOGICAL_FOCUS.HONTAI);
 		}
 
 		private async void executeWkSaimokuCopy()
 		{
-			await kickSaimokuCopy(F010_LOGICAL_FOCUS.WK);
+			await kickSaimokuCopy(F010_LOGICAL_FOCUS.MAWARI);
 		}
 
 		private async void executeTateguSort()
@@ -111,7 +111,7 @@ namespace K_FN_CLIENT.View
 
 		private async void executeReloadMaster()
 		{
-			await reloadMastarData();
+			await initPullDownItemDataAsync();
 		}
 
 		private async void executeDisplayModeChange(object parameter)
@@ -136,7 +136,7 @@ namespace K_FN_CLIENT.View
 			if (tateguHontaiGrid.CurrentCell != null && tateguHontaiGrid.CurrentCell.IsCollapsed)
 			{
 				tateguHontaiGrid.MultiRow.CurrentCell = getMostLeftTateguHontaiCell(tateguHontaiGrid.CurrentRow.Index);
-				if (vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.ATACHIKANA)
+				if (vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.HONTAI)
 				{
 					tateguHontaiGrid.MultiRow.BeginEdit(true);
 				}
@@ -152,7 +152,7 @@ namespace K_FN_CLIENT.View
 			if (tateguMawariGrid.CurrentCell != null && tateguMawariGrid.CurrentCell.IsCollapsed)
 			{
 				tateguMawariGrid.MultiRow.CurrentCell = getMostLeftTateguMawariCell(tateguMawariGrid.CurrentRow.Index);
-				if (vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.WK)
+				if (vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.MAWARI)
 				{
 					tateguMawariGrid.MultiRow.BeginEdit(true);
 				}

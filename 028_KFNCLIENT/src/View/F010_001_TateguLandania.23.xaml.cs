@@ -49,7 +49,7 @@ namespace K_FN_CLIENT.View
                     kikakuDataChange = this.inputKikaku.saveKikaku();
 
                     // 保存後共通処理を行う
-                    this.saveAfterKikaku(kikakuDataChange);
+                    this.saveAfterKikaku(kikakuDataChange, true);
                 }
 
                 // 排他解除
@@ -127,7 +127,7 @@ namespace K_FN_CLIENT.View
                     kikakuDataChange = this.inputKikaku.saveKikaku();
 
                     // 保存後共通処理を行う
-                    this.saveAfterKikaku(kikakuDataChange);
+                    this.saveAfterKikaku(kikakuDataChange, true);
                 }
 
                 this.isModeTransition_EditModeAll = true;
@@ -158,8 +158,8 @@ namespace K_FN_CLIENT.View
                 }
 
                 // 本体の行で他のユーザーが排他を持っている行がないか探す
-                var  tateguHontai = from x in this.vmTateguLandania.HontaiData where ((Dictionary<string, string>)x.教会コード)["EXCLUSION_FLG"] == "1" && x.Status == DataStatus.UnChanged && ((Dictionary<string, string>)x.ユーザー名)["NAME"] != this.vmTateguLandania.LoginUserName select x;
-                string userNamewCAuse = tateguHontai.Select(x => string.Format("{0}/{1}", ((Dictionary<string, string>)x.起動元ユーザー名)["NAME"], ((Dictionary<string, string>)x.コピー形番)["KATAKI_NO"])).FirstOrDefault();
+                var  tateguHontai = from x in this.vmTateguLandania.HontaiData where !string.IsNullOrEmpty(x.HontaiInfo.USER_NM) && x.HontaiInfo.USER_NM != this.vmTateguLandania.LoginUserName select x;
+                string userNamewCAuse = tateguHontai.Select(x => string.Format("{0}/{1}", x.HontaiInfo.USER_NM, x.HontaiInfo.TATEGU_KIGO_CD)).FirstOrDefault();
 
                 if (userNamewCAuse != null)
                 {

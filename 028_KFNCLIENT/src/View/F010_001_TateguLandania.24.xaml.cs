@@ -211,7 +211,7 @@ namespace K_FN_CLIENT.View
                         if (!this.isModeTransition_EditModeAll && !this.isModeTransition_toNormalMode)
                         {
                             await this.clearRowLock();
-                            await Exclusion(FnCommonConstant.LOCK_KBN.UNLOCK);
+                            await TateguHontaiExclusion(FnCommonConstant.LOCK_KBN.UNLOCK);
                         }
                         return true;
                     }

@@ -28,7 +28,7 @@ namespace K_FN_CLIENT.View
 			if (flag)
 			{
 				bool status = inputKikaku.saveKikaku();
-				saveAfterKikaku(status);
+				saveAfterKikaku(status, true);
 			}
 			bool changeRecord = await saveEditData(vmTateguLandania.LogicalFocus);
 			bool flag2 = !changeRecord;
@@ -39,7 +39,7 @@ namespace K_FN_CLIENT.View
 			}
 			else
 			{
-				E010_003_CopySaimoku.Execute(this, DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NM, FnCommonConstant.SAIMOKU_COPY_KICKER_TYPE.SAIMOKU_KANRI, (logicalFocus == F010_LOGICAL_FOCUS.TATEGU_HONTAI) ? FnCommonConstant.SAIMOKU_COPY_TATEGU_OPTION.TATEGU_HONTAI : FnCommonConstant.SAIMOKU_COPY_TATEGU_OPTION.TATEGU_MAWARI, 0);
+				E010_003_CopySaimoku.Execute(this, DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NM, FnCommonConstant.SAIMOKU_COPY_KICKER_TYPE.SAIMOKU_KANRI, (logicalFocus == F010_LOGICAL_FOCUS.HONTAI) ? FnCommonConstant.SAIMOKU_COPY_TATEGU_OPTION.TATEGU_HONTAI : FnCommonConstant.SAIMOKU_COPY_TATEGU_OPTION.TATEGU_MAWARI, 0);
 				bool reload = await reloadAfterCoProcess();
 				result = reload;
 			}
@@ -54,12 +54,12 @@ namespace K_FN_CLIENT.View
 				if (flag)
 				{
 					bool status = inputKikaku.saveKikaku();
-					saveAfterKikaku(status);
+					saveAfterKikaku(status, true);
 				}
 				switchEnabled(false);
 				IList<UdtTateguSaimokuClearKeyInf> keyList = null;
 				SAIMOKU_CLEAR_KICK_KUBUN kickKubun = default(SAIMOKU_CLEAR_KICK_KUBUN);
-				bool flag2 = logicalFocus == F010_LOGICAL_FOCUS.TATEGU_HONTAI;
+				bool flag2 = logicalFocus == F010_LOGICAL_FOCUS.HONTAI;
 				if (flag2)
 				{
 					int? activeIndex = getActiveRecord(tateguHontaiGrid.MultiRow);
@@ -134,7 +134,7 @@ namespace K_FN_CLIENT.View
 					{
 						return;
 					}
-					bool reload2 = await reloadEditData();
+					bool reload2 = await refreshTateguHontaiData();
 					bool flag12 = !reload2;
 					if (flag12)
 					{

@@ -117,7 +117,7 @@ namespace K_FN_CLIENT.View
             {
                 if (this.vmTateguLandania.IsEditModeAll)
                 {
-                    this.tateguHontaiGrid.RefreshDataSource(isKeepSection: false);
+                    this.tateguHontaiGrid.RefreshDataSource(false);
                 }
                 this.switchEnabled(true);
             }
@@ -137,14 +137,14 @@ namespace K_FN_CLIENT.View
                 if (this.inputKikaku != null)
                 {
                     bool isOk = this.inputKikaku.saveKikaku();
-                    this.saveAfterKikaku(isOk);
+                    this.saveAfterKikaku(isOk, false);
                 }
 
                 this.switchEnabled(false);
 
                 // アクティブレコード取得
                 int? actRecIdx = this.getActiveRecord(
-                    targetMultiRow: this.tateguHontaiGrid.MultiRow);
+                    grid: this.tateguHontaiGrid.MultiRow);
                 // アクティブレコードが取得できなかったら終了
                 if (actRecIdx == null)
                 {
@@ -158,7 +158,7 @@ namespace K_FN_CLIENT.View
                 if (!this.vmTateguLandania.IsEditModeAll)
                 {
                     this.isInsertBlankRow = true;
-                    if (!await this.saveEditData())
+                    if (!await this.saveEditData(this.vmTateguLandania.LogicalFocus))
                     {
                         this.isInsertBlankRow = false;
                         return false;
@@ -218,8 +218,8 @@ namespace K_FN_CLIENT.View
 
                 this.isInsertBlankRow = true;
                 //画面更新
-                this.tateguHontaiGrid.RefreshDataSource(isKeepSection: false);
-                this.tateguMawariGrid.SetDataSource(isKeepSection: false);
+                this.tateguHontaiGrid.RefreshDataSource(false);
+                this.tateguMawariGrid.SetDataSource(false);
 
                 if (this.inputKikaku != null)
                 {
@@ -234,7 +234,7 @@ namespace K_FN_CLIENT.View
             }
             finally
             {
-                tateguHontaiGrid.SetDataSource(isKeepSection: false);
+                tateguHontaiGrid.SetDataSource(false);
                 this.switchEnabled(true);
             }
             return true;

@@ -265,7 +265,7 @@ namespace K_FN_CLIENT.View
                 if (result == WRITE_EIDT_DATA_RESULT.SUCCESS || result == WRITE_EIDT_DATA_RESULT.ZERO_DATA)
                 {
                     // 再読込
-                    if (!await this.reloadEditData())
+                    if (!await this.refreshTateguHontaiData())
                     {
                         return await this.atEditDataReadFail();
                     }

@@ -71,7 +71,7 @@ namespace K_FN_CLIENT.View
             }
 
             /* 作成対象。検索済み方立 */
-            VmTateguHontaiSqInf selectedSandBoxTateguSqInf = null;
+            VmTateguHontaiMergeInf selectedSandBoxTateguSqInf = null;
             /* 元方立情報Copy作成 */
             var sandboxHontdaiData = this.makeSandBoxData(tateguDataCopy, firtHontai, ref selectedSandBoxTateguSqInf);
 
@@ -256,6 +256,15 @@ namespace K_FN_CLIENT.View
             CopyAndPasteUtility.SaveClipboard(copyText);
             this.tateguHontaiGrid.MultiRow.Refresh();
             return true;
+        }
+
+        /// <summary>
+        /// 方立表のセルがコピー対象か判定します（表示中で編集可能なセル）。
+        /// </summary>
+        /// <param name="cell">セル</param>
+        /// <returns>コピー対象のときtrue</returns>
+        private bool isCopyableHontaiCell(Cell cell) {
+            return cell.Visible && !cell.IsCollapsed && !cell.ReadOnly;
         }
 
         /// <summary>

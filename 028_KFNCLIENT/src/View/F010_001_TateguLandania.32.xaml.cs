@@ -141,7 +141,7 @@ namespace K_FN_CLIENT.View
                 IEnumerable<UdtMstTateguKanrenInf>>(response);
 
 			var mawari = TateguLandaniaModeler.ConvertToMawariMerge(
-				mawariList, hontai.HontaiInfo.TYPE_BETSU_FLG.Value, hontai.HontaiInfo.TATEGU_HONTAI_NO);
+				mawariList, hontai.HontaiInfo.TYPE_BETSU_FLG.Value, hontai.HontaiInfo.TATEGU_HONTAI_NO, null);
 			return mawari;
         }
 

@@ -63,7 +63,7 @@ namespace K_FN_CLIENT.View
                 if (itemHonti.HontaiCopy != null)
                 {
                     data.HontaiKey = TateguLandaniaModeler.ConvertHontaiInfToKey(itemHonti.HontaiCopy);
-                    bool ret = await makeMawariEditData(data, exist ? ROW_LOCK_MODE.SELECT_ROW : ROW_LOCK_MODE.NONE, null, data.HontaiKey, false);
+                    bool ret = await makeMawariEditData(data, exist ? ROW_LOCK_MODE.ONLY_LOCK : ROW_LOCK_MODE.NO_LOCK, null, data.HontaiKey, false);
                     if (!ret)
                     {
                         return false;
@@ -136,7 +136,7 @@ namespace K_FN_CLIENT.View
             DObjTateguLandaniaEditData data, ROW_LOCK_MODE rowLockMode,
             UdtTateguHontaiKeyInf oldKey = null, UdtTateguHontaiKeyInf newKey = null, bool getHontaiFlg = true)
         {
-            int? gyoHaitaKubun = rowLockMode == ROW_LOCK_MODE.NONE ? (int?)null : (int)rowLockMode;
+            int? gyoHaitaKubun = rowLockMode == ROW_LOCK_MODE.NO_LOCK ? (int?)null : (int)rowLockMode;
             IEnumerable<UdtTateguHontaiKeyInf> origKeys = new List<UdtTateguHontaiKeyInf>();
             if (oldKey != null)
             {

@@ -26,7 +26,7 @@ namespace K_FN_CLIENT.View
 
         private async System.Threading.Tasks.Task<Boolean> waitDispatcherIdle() {
             await this.Dispatcher.BeginInvoke(DispatcherPriority.SystemIdle,
-                new Action(() => { this.InvokeWait(); }));
+                new Action(() => { }));
 
             return false;
         }
@@ -38,7 +38,7 @@ namespace K_FN_CLIENT.View
 
         private async System.Threading.Tasks.Task<Boolean> switchEnabled() {
             this.switchEnabled(false);
-            if (!await this.reloadEditData()) {
+            if (!await this.refreshTateguHontaiData()) {
                 if (!await this.atEditDataReadFail()) {
                     return false;
                 }

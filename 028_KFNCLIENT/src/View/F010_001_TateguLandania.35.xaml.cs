@@ -109,7 +109,7 @@ namespace K_FN_CLIENT.View
                         else
                         {//"実体"丸棒かチェックし, 
                             var _mawariBunruir =
-                                this.vmTateguLandania.MawariBunruiList.Where(x => x.BunruiKbn == item.MawariInfo.BUNRUI_KBN).FirstOrDefault();
+                                this.vmTateguLandania.MawariBunruiList.Where(x => x.HANYO_MEISHO_KBN == item.MawariInfo.BUNRUI_KBN).FirstOrDefault();
                             if (_mawariBunruir == null || _mawariBunruir.KamokuCodeKbn == null)
                                 return null;
                         }

@@ -10,7 +10,6 @@ using System.Threading.Tasks;
 
 using IG_CLIENT_CUSTOM;
 
-using Constant = SOLREMEX.Constant.FnCommonConstant;
 using DObj = SOLREMEX.DataObject.DObject;
 using Udt = SOLREMEX.DataObject.UserDataType;
 using Vm = SOLREMEX.DataObject.ViewModel;
@@ -21,6 +20,8 @@ using CheckCalcTategu = SOLREMEX.CheckCalc.Tategu;
 
 namespace K_FN_CLIENT.View
 {
+    using Constant = SOLREMEX.Constant.FnCommonConstant;
+
     /// <summary>
     /// F010_001_TateguLandania.xaml の相互作用ロジック
     /// </summary>
@@ -53,7 +54,7 @@ namespace K_FN_CLIENT.View
 
             //間割Merge適用可能性
             //条件:間割系項目が編集可能な時のみ
-            List<Vm.VmTateguMawariMergeInf> mawariMerges;
+            IList<Vm.VmTateguMawariMergeInf> mawariMerges;
             if (this.vmTateguLandania.AllowEditMawari)
             {
                 //同一データの削除行を除いて処理で利用
@@ -86,7 +87,7 @@ namespace K_FN_CLIENT.View
                         (hontaiMerge,
                          mawariMerges,
                          this.vmTateguLandania.IsEditModeAll);
-                if (measureType == HONTAI_EDIT_MEASURE_TYPE.INVALID)
+                if (measureType == HONTAI_EDIT_MEASURE_TYPE.EXCEPT)
                 {
                     return WRITE_EIDT_DATA_RESULT.INVALID_HONTAI;
                 }
@@ -108,23 +109,23 @@ namespace K_FN_CLIENT.View
 
                         switch (measureType)
                         {
-                            case HONTAI_EDIT_MEASURE_TYPE.CONTAINS_MAWARI_ADREASED:
-                            case HONTAI_EDIT_MEASURE_TYPE.ADREASED:
+                            case HONTAI_EDIT_MEASURE_TYPE.UPDATE:
+                            case HONTAI_EDIT_MEASURE_TYPE.NO_CHANGE:
                                 if (this.requestMawariResult != null
                                     && (this.requestMawariResult.MawariKikakuList == null
                                         || this.requestMawariResult.MawariList == null))
                                 {
                                     this.requestMawariResult.MawariList =
                                         this.allMawariData.MawariList
-                                        .Where(a => a.TATEGU_HONTAI_NO == hontaiKeyValue)
+                                        .Where(a => a.TATEGU_HONTAI_NO == hontaiKeyValue.TATEGU_HONTAI_NO)
                                         .OrderBy(a => a.TATEGU_MAWARI_NO);
                                     this.requestMawariResult.MawariKikakuList =
                                         this.allMawariData.MawariKikakuList
-                                        .Where(a => a.TATEGU_HONTAI_NO == hontaiKeyValue)
+                                        .Where(a => a.TATEGU_HONTAI_NO == hontaiKeyValue.TATEGU_HONTAI_NO)
                                         .OrderBy(a => a.KIKAKU_NO);
                                 }
                                 break;
-                            case HONTAI_EDIT_MEASURE_TYPE.INCREASED:
+                            case HONTAI_EDIT_MEASURE_TYPE.INSERT:
                                 //追加なのに間割がDBに存在していると
                                 //DBから読み出した間割を復元してしまうので
                                 //EditDataをクリアする
@@ -185,7 +186,7 @@ namespace K_FN_CLIENT.View
             else
             {
                 //本体が更新不可なら間割更新だけ
-                measureType = HONTAI_EDIT_MEASURE_TYPE.ADREASED;
+                measureType = HONTAI_EDIT_MEASURE_TYPE.NO_CHANGE;
 
                 mawariMerges = Modeler.AdjustMawariMerge(
                             mawariMerges,
@@ -224,7 +225,7 @@ namespace K_FN_CLIENT.View
 
             if (
                 this.vmTateguLandania.IsEditModeAll
-                && measureType == HONTAI_EDIT_MEASURE_TYPE.ADREASED)
+                && measureType == HONTAI_EDIT_MEASURE_TYPE.NO_CHANGE)
             {
                 return WRITE_EIDT_DATA_RESULT.SUCCESS;
             }
@@ -283,8 +284,8 @@ namespace K_FN_CLIENT.View
             }
 
             //追加登録の時は登録後の本体キーで置き換える
-            if (measureType == HONTAI_EDIT_MEASURE_TYPE.CONTAINS_MAWARI_INCREASED
-                || measureType == HONTAI_EDIT_MEASURE_TYPE.INCREASED)
+            if (measureType == HONTAI_EDIT_MEASURE_TYPE.REFORM
+                || measureType == HONTAI_EDIT_MEASURE_TYPE.INSERT)
             {
                 var insertData
                     = dataSet.HontaiData
@@ -315,7 +316,7 @@ namespace K_FN_CLIENT.View
                             true,
                             result,
                             mawariMerges
-                            .Select(a => a.CheckedError)
+                            .Select(a => a.CalcResult)
                             .ToList()
                         );
                 }
@@ -326,12 +327,12 @@ namespace K_FN_CLIENT.View
                     = dataSet.HontaiData
                         .Where(a => a.UPDATE_CD == Constant.RESULT_CODE_UPDATE)
                         .FirstOrDefault();
-                if (measureType == HONTAI_EDIT_MEASURE_TYPE.CONTAINS_MAWARI_ADREASED)
+                if (measureType == HONTAI_EDIT_MEASURE_TYPE.UPDATE)
                 {
                     this.currentHontaiKey =
                         Modeler.ConvertHontaiInfToKey(updateData);
                 }
-                else if (measureType == HONTAI_EDIT_MEASURE_TYPE.ADREASED)
+                else if (measureType == HONTAI_EDIT_MEASURE_TYPE.NO_CHANGE)
                 {
                     this.currentHontaiKey =
                         Modeler.ConvertHontaiInfToKey(hontaiMerge.HontaiInfo);
@@ -372,7 +373,7 @@ namespace K_FN_CLIENT.View
                         haveMawari,
                         result,
                         mawariMerges
-                        .Select(a => a.CheckedError)
+                        .Select(a => a.CalcResult)
                         .ToList()
                     );
                 }
@@ -395,7 +396,7 @@ namespace K_FN_CLIENT.View
             List<Vm.VmTateguHontaiMergeInf> checkedTateguHontai = new List<Vm.VmTateguHontaiMergeInf>();
             checkedTateguHontai.Add(hontaiMerge);
 
-            var checkTategu = new List<Udt.UdtProofErrorInf>();
+            IList<Udt.UdtProofErrorInf> checkTategu = new List<Udt.UdtProofErrorInf>();
 
             if (canEditHontai)
             {
@@ -418,7 +419,7 @@ namespace K_FN_CLIENT.View
                                       null);
             }
 
-            List<Udt.UdtProofErrorInf> checkMawari = new List<Udt.UdtProofErrorInf>();
+            IList<Udt.UdtProofErrorInf> checkMawari = new List<Udt.UdtProofErrorInf>();
 
             //入力のあるデータで間割が編集可能な時のみ
             if (!Modeler.IsNoInputValueHontaiMergeInf(hontaiMerge)

@@ -133,11 +133,11 @@ namespace K_FN_CLIENT.View
 			ROW_LOCK_MODE rowLockMode = ROW_LOCK_MODE.NO_LOCK;
 			if (hontaiMerge.HontaiCopy == null)
 			{
-				rowLockMode = this.currentHontaiKey != null ? ROW_LOCK_MODE.UNLOCK : ROW_LOCK_MODE.NO_LOCK;
+				rowLockMode = this.currentHontaiKey != null ? ROW_LOCK_MODE.ONLY_UNLOCK : ROW_LOCK_MODE.NO_LOCK;
 			}
 			else
 			{
-				rowLockMode = this.currentHontaiKey != null ? ROW_LOCK_MODE.RELOCK : ROW_LOCK_MODE.LOCK;
+				rowLockMode = this.currentHontaiKey != null ? ROW_LOCK_MODE.UNLOCK_LOCK : ROW_LOCK_MODE.ONLY_LOCK;
 				editData.HontaiKey = TateguLandaniaModeler.ConvertHontaiInfToKey(hontaiMerge.HontaiCopy);
 			}
 

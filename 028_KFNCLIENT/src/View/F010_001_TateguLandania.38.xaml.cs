@@ -315,6 +315,10 @@ namespace K_FN_CLIENT.View
             /// 保存ボタン押下時書込み
             /// </summary>
             ON_CURRENT_SAVE = 3,
+            /// <summary>
+            /// 繰返し書込み（全行をチェックする）
+            /// </summary>
+            ON_REPEAT = 4,
         }
 
         /// <summary>

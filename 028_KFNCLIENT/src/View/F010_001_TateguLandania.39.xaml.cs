@@ -33,7 +33,7 @@ namespace K_FN_CLIENT.View
             {
                 if (data.HontaiKey != null && rowChanged)
                 {
-                    var vm = data.HontaiMerge.Where(x => x.TATEGU_KEIJO_HONTAI_INDEX == data.HontaiKey.TATEGU_KEIJO_HONTAI_INDEX).FirstOrDefault();
+                    var vm = data.HontaiMerge.Where(x => x.HontaiInfo.TYPE_BETSU_FLG == data.HontaiKey.TYPE_BETSU_FLG && x.HontaiInfo.TATEGU_HONTAI_NO == data.HontaiKey.TATEGU_HONTAI_NO).FirstOrDefault();
 
                     if (vm == null || (!string.IsNullOrWhiteSpace(vm.USER_NM) && vm.USER_NM != vmTateguLandania.LoginUserName))
                     {
@@ -74,7 +74,7 @@ namespace K_FN_CLIENT.View
 
                 if (data.HontaiKey != null)
                 {
-                    newRowIndex = vmTateguLandania.HontaiData.IndexOf(vmTateguLandania.HontaiData.Where(x => (x.TATEGU_KEIJO_HONTAI_INDEX == data.HontaiKey.TATEGU_KEIJO_HONTAI_INDEX)).First());
+                    newRowIndex = vmTateguLandania.HontaiData.IndexOf(vmTateguLandania.HontaiData.Where(x => (x.HontaiInfo.TYPE_BETSU_FLG == data.HontaiKey.TYPE_BETSU_FLG && x.HontaiInfo.TATEGU_HONTAI_NO == data.HontaiKey.TATEGU_HONTAI_NO)).First());
                 }
 
                 ReplaceGridDataWrapper(() =>

@@ -221,7 +221,7 @@ namespace K_FN_CLIENT.View
                     || (activeWindow != null
                         && tateguMawariPaneWindow != null
                         && tateguMawariPaneWindow.IsVisible
-                        && tateguMawariPaneWindow == Infragistics.Windows.Utilities.GetDescendantFromType(activeWindow, typeof(PaneToolWindow), false)))
+                        && tateguMawariPaneWindow == Infragistics.Windows.Utilities.GetDescendantFromType(activeWindow, typeof(Infragistics.Windows.DockManager.PaneToolWindow), false)))
                 {
                     // 現在のフォーカスを消す
                     FocusManager.SetFocusedElement(e.OldValue, null);
@@ -266,7 +266,7 @@ namespace K_FN_CLIENT.View
         {
             if (tateguMawariPaneWindow.IsVisible)
             {
-                if (vmTateguLandania.LogicalFocus == ViewEnum.F010_LOGICAL_FOCUS.Mawari)
+                if (vmTateguLandania.LogicalFocus == ViewEnum.F010_LOGICAL_FOCUS.MAWARI)
                 {
                     Keyboard.Focus(ribbonHost);
                 }

@@ -123,13 +123,35 @@ namespace K_FN_CLIENT.View
             var hontaiKamokulist = TateguLandaniaModeler.MakeKamokuListUseHontai(ans.KamokuList, this.commonOptionInfo);
             this.vmTateguLandania.HontaiKamokuList = new ObservableCollection<UdtMstKamokuNmInf>(hontaiKamokulist.InsertBlankAtTop());
 
-            this.vmTateguLandania.NakgaiKubunList = new ObservableCollection<UdtMstHanyoNmInf>(ans.HanyoNmList.Where(x => x.HANYO_CD == HANYO_CD.HANYO_CD_点).ToList().InsertBlankAtTop());
+            this.vmTateguLandania.NakgaiKubunList = new ObservableCollection<UdtMstHanyoNmInf>(ans.HanyoNmList.Where(x => x.CATEGORY_NO == HanyoMeishoUtility.Instance.G_CATEGORY_BUNRUI && x.HANYO_MEISHO_KBN >= 0).ToList().InsertBlankAtTop());
 
-            var bunruiList = TateguLandaniaModeler.MakeBunruiListMappedKamoku(ans.HanyoNmList.Where(x => x.HANYO_CD == HANYO_CD.HANYO_CD_補充区間).ToList(), this.commonOptionInfo);
+            var bunruiList = TateguLandaniaModeler.MakeBunruiListMappedKamoku(ans.HanyoNmList.Where(x => x.CATEGORY_NO == HanyoMeishoUtility.Instance.G_CATEGORY_BUNRUI && x.HANYO_MEISHO_KBN >= 0).ToList(), this.commonOptionInfo);
             this.vmTateguLandania.MawariBunruiList = new ObservableCollection<VmBunruiMappedKamoku>(bunruiList.InsertBlankAtTop());
             this.vmTateguLandania.GakushuList = new ObservableCollection<UdtMstGakushuInf>(await DataLoader.GetGakushuInf());
 
             return true;
+        }
+
+        /// <summary>
+        /// 画像付き選択肢の固定データを設定する
+        /// </summary>
+        private void loadStaticData()
+        {
+            this.vmTateguLandania.TateguPattern = ViewStorage.Instance.TateguKeijoLandania;
+            this.vmTateguLandania.HabakiKetsujo = ViewStorage.Instance.HabakiKetsujo;
+            this.vmTateguLandania.NagasaKeijo = ViewStorage.Instance.NagasaKeijo;
+            this.vmTateguLandania.GlassSealing = ViewStorage.Instance.GlassSealing;
+        }
+
+        /// <summary>
+        /// 計算オプションからシステム設定値を読み込む
+        /// </summary>
+        private void readCalcOption()
+        {
+            this.calcOptionKaibetsuShukei = CalcOptionUtility.GetBoolean(this.calcConditonOptionInfo, 21, 3);
+            this.calcOptionViewKikakuMeishoWH = CalcOptionUtility.GetBoolean(this.calcConditonOptionInfo, 21, 4);
+            this.calcOptionCrossMark = CalcOptionUtility.GetJozanMark(this.calcConditonOptionInfo);
+            this.calcOptionSunpoShosuKbn = CalcOptionUtility.GetTateguSunpoShosuKbn(this.calcConditonOptionInfo);
         }
 
         #endregion

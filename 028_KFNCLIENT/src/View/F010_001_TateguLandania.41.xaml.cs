@@ -430,5 +430,130 @@ namespace K_FN_CLIENT.View
             }
 
         }
+
+        /// <summary>
+        /// 周りグリッドの選択範囲をコピーする
+        /// </summary>
+        private void mawariEditCommandCopy()
+        {
+            // 行選択時は行データをコピー
+            if (this.tateguMawariGrid.SelectedRowCount > 0)
+            {
+                var copyData = this.readMawariRowCopyData();
+                if (copyData == null || copyData.Count == 0)
+                {
+                    this.showMessageBox(K_FN_CLIENT.Resource.Message.IF010_002, MessageBoxButton.OK, MessageBoxImage.Asterisk);
+                    return;
+                }
+                CopyAndPasteUtility.SaveClipboard(this.GetType(), copyData);
+                return;
+            }
+
+            // 編集中の単一セルは編集中の値をコピー
+            if (this.tateguMawariGridCellValueEditorHelper.InEditing() && this.tateguMawariGrid.SelectedCellCount == 1)
+            {
+                this.tateguMawariGridCellValueEditorHelper.Copy();
+                return;
+            }
+
+            var selectedCells = this.queryMawariCellSelection();
+            if (selectedCells == null || selectedCells.Count == 0)
+            {
+                return;
+            }
+            var copyText = this.makeStringFromCellSelection(selectedCells);
+            if (!string.IsNullOrEmpty(copyText))
+            {
+                CopyAndPasteUtility.SaveClipboard(copyText);
+            }
+        }
+
+        /// <summary>
+        /// 周りグリッドの選択範囲を切り取る
+        /// </summary>
+        private void mawariEditCommandCut()
+        {
+            // 行選択時は行データをコピーして行を削除
+            if (this.tateguMawariGrid.SelectedRowCount > 0)
+            {
+                this.mawariEditCommandCopy();
+                this.deleteTateguMawariRecord();
+                return;
+            }
+
+            // 編集中の単一セルは編集中の値を切り取り
+            if (this.tateguMawariGridCellValueEditorHelper.InEditing() && this.tateguMawariGrid.SelectedCellCount == 1)
+            {
+                this.tateguMawariGridCellValueEditorHelper.Cut();
+                return;
+            }
+
+            this.mawariEditCommandCopy();
+            this.mawariEditCommandClear();
+        }
+
+        /// <summary>
+        /// 周りグリッドへクリップボードの内容を貼り付ける
+        /// </summary>
+        private void mawariEditCommandPaste()
+        {
+            // 行選択時は行データを挿入
+            if (this.tateguMawariGrid.SelectedRowCount > 0)
+            {
+                this.insertMawariCopiedRows();
+                return;
+            }
+
+            var clipboardText = CopyAndPasteUtility.LoadClipboard();
+            if (string.IsNullOrEmpty(clipboardText))
+            {
+                return;
+            }
+            var tsvGrid = CopyAndPasteUtility.ConvertToTsvGrid(clipboardText);
+            if (tsvGrid == null || tsvGrid.Count == 0)
+            {
+                return;
+            }
+
+            // 編集中の単一値は編集中セルへ貼付
+            if (tsvGrid.Count == 1 && tsvGrid[0].Count == 1 && this.tateguMawariGridCellValueEditorHelper.InEditing())
+            {
+                this.tateguMawariGridCellValueEditorHelper.Paste(tsvGrid[0][0]);
+                return;
+            }
+            if (this.tateguMawariGridCellValueEditorHelper.InEditing())
+            {
+                this.tateguMawariGrid.MultiRow.EndEdit();
+            }
+
+            this.mawariRedoUndoBufferReserve();
+            if (!this.squarePasteTateguMawari(tsvGrid))
+            {
+                this.mawariRedoUndoBufferCollect(true);
+                return;
+            }
+            this.mawariRedoUndoBufferCollect(false);
+            this.tateguMawariGrid.MultiRow.Refresh();
+        }
+
+        /// <summary>
+        /// 周りグリッドの選択範囲をクリアする
+        /// </summary>
+        private void mawariEditCommandClear()
+        {
+            var selectedCells = this.queryMawariCellSelection();
+            if (selectedCells == null || selectedCells.Count == 0)
+            {
+                return;
+            }
+
+            this.mawariRedoUndoBufferReserve();
+            foreach (var cell in selectedCells.Where(x => !x.ReadOnly))
+            {
+                cell.Value = null;
+            }
+            this.calcTateguMawari(this.vmTateguLandania.MawariData);
+            this.mawariRedoUndoBufferCollect(false);
+        }
     }
 }

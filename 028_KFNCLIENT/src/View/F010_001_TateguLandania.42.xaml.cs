@@ -84,7 +84,7 @@ namespace K_FN_CLIENT.View
 
                 if (proofErrorInf.DATA_ID == "C1")
                 {
-                    if (!isJmpsHontaiDesire && vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.tateguMawariGrid)
+                    if (!isJmpsHontaiDesire && vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.MAWARI)
                     {
                         #region 現在フォーカスが立具間割グリッドの場合
                         if (vmTateguLandania.AllowEditMawari)
@@ -115,7 +115,7 @@ namespace K_FN_CLIENT.View
                     return;
                 }
 
-                if (!isJmpsHontaiDesire && vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.tateguHontaiGrid)
+                if (!isJmpsHontaiDesire && vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.HONTAI)
                 {
                     #region 現在フォーカスが立具本体グリッドの場合
                     if (vmTateguLandania.AllowEditHontai)
@@ -137,7 +137,7 @@ namespace K_FN_CLIENT.View
                     #endregion
                 }
 
-                if (vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.tateguHontaiGrid)
+                if (vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.HONTAI)
                 {
                     // 立具間割グリッドへフォーカスを移す
                     focusToXamDataGrid(tateguMawariGrid.MultiRow);
@@ -225,7 +225,7 @@ namespace K_FN_CLIENT.View
             var insertRowIndex = QueryLastAlivedMawariRowIndex(vmTateguLandania.MawariData, -1) + 1; // -1だったら0、存在した場合lastIndex+1返る
 
             // デフォルトの立具間割追加
-            var appendDefaultMawari = await readTateguKanrenMaster(false);
+            var appendDefaultMawari = await SearchTateguMawariMergeInf(false);
             if (appendDefaultMawari != null && appendDefaultMawari.Any())
             {
                 // Undoバッファを予約する
@@ -263,7 +263,7 @@ namespace K_FN_CLIENT.View
                 else
                 {
                     var insertRowIndex = index + 1;
-                    var appendLast = await readTateguKanrenMaster(true);
+                    var appendLast = await SearchTateguMawariMergeInf(true);
                     if (appendLast != null && appendLast.Any())
                     {
                         // Undoバッファを予約する
@@ -303,7 +303,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         public async void atTateguLandaniaCommandCutAsync()
         {
-            if (vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.tateguHontaiGrid)
+            if (vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.HONTAI)
             {
                 await cutTateguHontai();
 
@@ -332,7 +332,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         public async void atTateguLandaniaCommandCopyAsync()
         {
-            if (vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.tateguHontaiGrid)
+            if (vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.HONTAI)
             {
                 await copyHantaiData();
             }

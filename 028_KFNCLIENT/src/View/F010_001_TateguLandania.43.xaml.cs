@@ -469,7 +469,7 @@ namespace K_FN_CLIENT.View
 
         private bool SetGlassSealingCommand_CanExecute(object parameter)
         {
-            return this.isDataEditExecutable(ViewEnum.F010_LOGICAL_FOCUS.TATEGU_MAWARI);
+            return this.isDataEditExecutable(ViewEnum.F010_LOGICAL_FOCUS.MAWARI);
         }
 
         private void SetGlassSealingCommand_Execute(object parameter)
@@ -510,22 +510,22 @@ namespace K_FN_CLIENT.View
 
         private bool EditHontaiCommandCut_CanExecute(object parameter)
         {
-            return this.isCopyable(ViewEnum.F010_LOGICAL_FOCUS.TATEGU_HONTAI);
+            return this.isCopyable(ViewEnum.F010_LOGICAL_FOCUS.HONTAI);
         }
 
         private bool EditMawariCommandCut_CanExecute(object parameter)
         {
-            return this.isCopyable(ViewEnum.F010_LOGICAL_FOCUS.TATEGU_MAWARI);
+            return this.isCopyable(ViewEnum.F010_LOGICAL_FOCUS.MAWARI);
         }
 
         private async void EditCommandCut_Execute(object parameter)
         {
             switch(this.vmTateguLandania.LogicalFocus)
             {
-            case ViewEnum.F010_LOGICAL_FOCUS.TATEGU_HONTAI:
+            case ViewEnum.F010_LOGICAL_FOCUS.HONTAI:
                 this.EditHontaiCommandCut_Execute(parameter);
                 break;
-            case ViewEnum.F010_LOGICAL_FOCUS.TATEGU_MAWARI:
+            case ViewEnum.F010_LOGICAL_FOCUS.MAWARI:
                 this.EditMawariCommandCut_Execute(parameter);
                 break;
             }
@@ -552,22 +552,22 @@ namespace K_FN_CLIENT.View
 
         private bool EditHontaiCommandCopy_CanExecute(object parameter)
         {
-            return this.isCopyable(ViewEnum.F010_LOGICAL_FOCUS.TATEGU_HONTAI);
+            return this.isCopyable(ViewEnum.F010_LOGICAL_FOCUS.HONTAI);
         }
 
         private bool EditMawariCommandCopy_CanExecute(object parameter)
         {
-            return this.isCopyable(ViewEnum.F010_LOGICAL_FOCUS.TATEGU_MAWARI);
+            return this.isCopyable(ViewEnum.F010_LOGICAL_FOCUS.MAWARI);
         }
 
         private async void EditCommandCopy_Execute(object parameter)
         {
             switch(this.vmTateguLandania.LogicalFocus)
             {
-            case ViewEnum.F010_LOGICAL_FOCUS.TATEGU_HONTAI:
+            case ViewEnum.F010_LOGICAL_FOCUS.HONTAI:
                 this.EditHontaiCommandCopy_Execute(parameter);
                 break;
-            case ViewEnum.F010_LOGICAL_FOCUS.TATEGU_MAWARI:
+            case ViewEnum.F010_LOGICAL_FOCUS.MAWARI:
                 this.EditMawariCommandCopy_Execute(parameter);
                 break;
             }
@@ -593,22 +593,22 @@ namespace K_FN_CLIENT.View
 
         private bool EditHontaiCommandPaste_CanExecute(object parameter)
         {
-            return this.isPastable(ViewEnum.F010_LOGICAL_FOCUS.TATEGU_HONTAI);
+            return this.isPastable(ViewEnum.F010_LOGICAL_FOCUS.HONTAI);
         }
 
         private bool EditMawariCommandPaste_CanExecute(object parameter)
         {
-            return this.isPastable(ViewEnum.F010_LOGICAL_FOCUS.TATEGU_MAWARI);
+            return this.isPastable(ViewEnum.F010_LOGICAL_FOCUS.MAWARI);
         }
 
         private async void EditCommandPaste_Execute(object parameter)
         {
             switch(this.vmTateguLandania.LogicalFocus)
             {
-            case ViewEnum.F010_LOGICAL_FOCUS.TATEGU_HONTAI:
+            case ViewEnum.F010_LOGICAL_FOCUS.HONTAI:
                 this.EditHontaiCommandPaste_Execute(parameter);
                 break;
-            case ViewEnum.F010_LOGICAL_FOCUS.TATEGU_MAWARI:
+            case ViewEnum.F010_LOGICAL_FOCUS.MAWARI:
                 this.EditMawariCommandPaste_Execute(parameter);
                 break;
             }
@@ -634,22 +634,22 @@ namespace K_FN_CLIENT.View
 
         private bool EditHontaiCommandInsertBlankRow_CanExecute(object parameter)
         {
-            return this.isRowEditable(ViewEnum.F010_LOGICAL_FOCUS.TATEGU_HONTAI);
+            return this.isRowEditable(ViewEnum.F010_LOGICAL_FOCUS.HONTAI);
         }
 
         private bool EditMawariCommandInsertBlankRow_CanExecute(object parameter)
         {
-            return this.isRowEditable(ViewEnum.F010_LOGICAL_FOCUS.TATEGU_MAWARI);
+            return this.isRowEditable(ViewEnum.F010_LOGICAL_FOCUS.MAWARI);
         }
 
         private async void EditCommandInsertBlankRow_Execute(object parameter)
         {
             switch(this.vmTateguLandania.LogicalFocus)
             {
-            case ViewEnum.F010_LOGICAL_FOCUS.TATEGU_HONTAI:
+            case ViewEnum.F010_LOGICAL_FOCUS.HONTAI:
                 this.EditHontaiCommandInsertBlankRow_Execute(parameter);
                 break;
-            case ViewEnum.F010_LOGICAL_FOCUS.TATEGU_MAWARI:
+            case ViewEnum.F010_LOGICAL_FOCUS.MAWARI:
                 this.EditMawariCommandInsertBlankRow_Execute(parameter);
                 break;
             }
@@ -677,22 +677,22 @@ namespace K_FN_CLIENT.View
 
         private bool EditHontaiCommandInsertCopiedRows_CanExecute(object parameter)
         {
-            return this.isRowEditable(ViewEnum.F010_LOGICAL_FOCUS.TATEGU_HONTAI, true);
+            return this.isRowEditable(ViewEnum.F010_LOGICAL_FOCUS.HONTAI, true);
         }
 
         private bool EditMawariCommandInsertCopiedRows_CanExecute(object parameter)
         {
-            return this.isRowEditable(ViewEnum.F010_LOGICAL_FOCUS.TATEGU_MAWARI, true);
+            return this.isRowEditable(ViewEnum.F010_LOGICAL_FOCUS.MAWARI, true);
         }
 
         private async void EditCommandInsertCopiedRows_Execute(object parameter)
         {
             switch(this.vmTateguLandania.LogicalFocus)
             {
-            case ViewEnum.F010_LOGICAL_FOCUS.TATEGU_HONTAI:
+            case ViewEnum.F010_LOGICAL_FOCUS.HONTAI:
                 this.EditHontaiCommandInsertCopiedRows_Execute(parameter);
                 break;
-            case ViewEnum.F010_LOGICAL_FOCUS.TATEGU_MAWARI:
+            case ViewEnum.F010_LOGICAL_FOCUS.MAWARI:
                 this.EditMawariCommandInsertCopiedRows_Execute(parameter);
                 break;
             }
@@ -718,22 +718,22 @@ namespace K_FN_CLIENT.View
 
         private bool EditHontaiCommandClear_CanExecute(object parameter)
         {
-            return this.isClearable(ViewEnum.F010_LOGICAL_FOCUS.TATEGU_HONTAI);
+            return this.isClearable(ViewEnum.F010_LOGICAL_FOCUS.HONTAI);
         }
 
         private bool EditMawariCommandClear_CanExecute(object parameter)
         {
-            return this.isClearable(ViewEnum.F010_LOGICAL_FOCUS.TATEGU_MAWARI);
+            return this.isClearable(ViewEnum.F010_LOGICAL_FOCUS.MAWARI);
         }
 
         private async void EditCommandClear_Execute(object parameter)
         {
             switch(this.vmTateguLandania.LogicalFocus)
             {
-            case ViewEnum.F010_LOGICAL_FOCUS.TATEGU_HONTAI:
+            case ViewEnum.F010_LOGICAL_FOCUS.HONTAI:
                 this.EditHontaiCommandClear_Execute(parameter);
                 break;
-            case ViewEnum.F010_LOGICAL_FOCUS.TATEGU_MAWARI:
+            case ViewEnum.F010_LOGICAL_FOCUS.MAWARI:
                 this.EditMawariCommandClear_Execute(parameter);
                 break;
             }
@@ -760,22 +760,22 @@ namespace K_FN_CLIENT.View
 
         private bool EditHontaiCommandDeleteRows_CanExecute(object parameter)
         {
-            return this.isRowEditable(ViewEnum.F010_LOGICAL_FOCUS.TATEGU_HONTAI);
+            return this.isRowEditable(ViewEnum.F010_LOGICAL_FOCUS.HONTAI);
         }
 
         private bool EditMawariCommandDeleteRows_CanExecute(object parameter)
         {
-            return this.isRowEditable(ViewEnum.F010_LOGICAL_FOCUS.TATEGU_MAWARI);
+            return this.isRowEditable(ViewEnum.F010_LOGICAL_FOCUS.MAWARI);
         }
 
         private async void EditCommandDeleteRows_Execute(object parameter)
         {
             switch(this.vmTateguLandania.LogicalFocus)
             {
-            case ViewEnum.F010_LOGICAL_FOCUS.TATEGU_HONTAI:
+            case ViewEnum.F010_LOGICAL_FOCUS.HONTAI:
                 this.EditHontaiCommandDeleteRows_Execute(parameter);
                 break;
-            case ViewEnum.F010_LOGICAL_FOCUS.TATEGU_MAWARI:
+            case ViewEnum.F010_LOGICAL_FOCUS.MAWARI:
                 this.EditMawariCommandDeleteRows_Execute(parameter);
                 break;
             }
@@ -803,19 +803,19 @@ namespace K_FN_CLIENT.View
 
         private bool EditHontaiCommandAppendRows_CanExecute(object parameter)
         {
-            return this.isKickableCoProcess(ViewEnum.F010_LOGICAL_FOCUS.TATEGU_HONTAI);
+            return this.isKickableCoProcess(ViewEnum.F010_LOGICAL_FOCUS.HONTAI);
         }
 
         private bool EditMawariCommandAppendRows_CanExecute(object parameter)
         {
-            return this.isKickableCoProcess(ViewEnum.F010_LOGICAL_FOCUS.TATEGU_MAWARI);
+            return this.isKickableCoProcess(ViewEnum.F010_LOGICAL_FOCUS.MAWARI);
         }
 
         private void EditCommandAppendRows_Execute(object parameter)
         {
             switch(this.vmTateguLandania.LogicalFocus)
             {
-            case ViewEnum.F010_LOGICAL_FOCUS.TATEGU_HONTAI:
+            case ViewEnum.F010_LOGICAL_FOCUS.HONTAI:
                 this.EditHontaiCommandAppendRows_Execute(parameter);
                 break;
             default:

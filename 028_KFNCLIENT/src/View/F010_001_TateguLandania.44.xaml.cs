@@ -61,7 +61,7 @@ namespace K_FN_CLIENT.View
                 {
                     if (!this.vmTateguLandania.IsEditModeAll)
                     {
-                        if (!await this.saveEditData())
+                        if (!await this.saveEditData(this.vmTateguLandania.LogicalFocus))
                         {
                             this.isInsertCopiedRow = false;
                             return false;
@@ -218,7 +218,7 @@ namespace K_FN_CLIENT.View
                     return false;
                 }
                 // 共通して再読込
-                if (!await this.reloadEditData())
+                if (!await this.refreshTateguHontaiData())
                 {
                     return await this.atEditDataReadFail();
                 }

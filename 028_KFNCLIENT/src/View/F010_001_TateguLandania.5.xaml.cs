@@ -62,7 +62,7 @@ namespace K_FN_CLIENT.View
                 switch(selectData)
                 {
                     case UdtMstShiageNmInf shiageNmInf:
-                        if(this.vmTateguLandania.LogicalFocus==F010_LOGICAL_FOCUS.建具本体)
+                        if(this.vmTateguLandania.LogicalFocus==F010_LOGICAL_FOCUS.HONTAI)
                         {
                             this.tateguHontaiGrid.MultiRow.RowEnter -= this.tateguHontaiGrid.MultiRow_RowEnter;
                             this.setActiveRecordDataItem<VmTateguHontaiMergeInf>(this.tateguHontaiGrid.MultiRow, (item) =>
@@ -92,7 +92,7 @@ namespace K_FN_CLIENT.View
                         }
                         break;
                     case UdtMstKikakuNmInf kikakuNmInf:
-                        if(this.vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.建具本体)
+                        if(this.vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.HONTAI)
                         {
                             this.tateguHontaiGrid.MultiRow.RowEnter -= this.tateguHontaiGrid.MultiRow_RowEnter;
                             this.setActiveRecordDataItem<VmTateguHontaiMergeInf>(this.tateguHontaiGrid.MultiRow, (item) =>
@@ -127,7 +127,7 @@ namespace K_FN_CLIENT.View
                     return;
                 }
 
-                if (this.vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.建具本体)
+                if (this.vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.HONTAI)
                 {
                     this.tateguHontaiGrid.MultiRow.RowEnter -= this.tateguHontaiGrid.MultiRow_RowEnter;
                     this.setActiveRecordDataItem<VmTateguHontaiMergeInf>(this.tateguHontaiGrid.MultiRow, (item) =>
@@ -146,7 +146,7 @@ namespace K_FN_CLIENT.View
                     return;
                 }
 
-                if (this.vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.建具本体)
+                if (this.vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.HONTAI)
                 {
                     this.tateguHontaiGrid.MultiRow.RowEnter -= this.tateguHontaiGrid.MultiRow_RowEnter;
                     this.setActiveRecordDataItem<VmTateguHontaiMergeInf>(this.tateguHontaiGrid.MultiRow, (item) =>
@@ -165,7 +165,7 @@ namespace K_FN_CLIENT.View
                     return;
                 }
 
-                if (this.vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.建具巻き)
+                if (this.vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.MAWARI)
                 {
                     this.setActiveRecordDataItem<VmTateguMawariMergeInf>(this.tateguMawariGrid.MultiRow, (item) =>
                     {
@@ -182,7 +182,7 @@ namespace K_FN_CLIENT.View
                     return;
                 }
 
-                if (this.vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.建具本体)
+                if (this.vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.HONTAI)
                 {
                     this.tateguHontaiGrid.MultiRow.RowEnter -= this.tateguHontaiGrid.MultiRow_RowEnter;
                     this.setActiveRecordDataItem<VmTateguHontaiMergeInf>(this.tateguHontaiGrid.MultiRow, (item) =>
@@ -197,43 +197,7 @@ namespace K_FN_CLIENT.View
 
         public async void Jump(UdtProofErrorInf proofErrorInf)
         {
-            this.tateguHontaiGrid.MultiRow.ClearSelection();
-            this.tateguMawariGrid.MultiRow.ClearSelection();
-
-
-            if (await this.jumpToErrorField(proofErrorInf))
-            {
-                return;
-            }
-
-            if (proofErrorInf.KUBUN == 0)
-            {
-                return;
-            }
-
-            Debug.Assert(proofErrorInf.KUBUN == 1);
-
-            // 前に発生した本体のエラーで妥当生検証が停止させられた場合
-            // レコード移動を伴う本体エラーはそのレコード選択後，
-            // 本体エラーは入力項目選択を確定するため部分をここで引っ掛けなくても良いかも知れない
-            if(vmTateguLandania.LogicalFocus != F010_LOGICAL_FOCUS.建具本体)
-            {
-                this.setLogicalFocusValue(F010_LOGICAL_FOCUS.建具本体);
-            }
-
-            var item = vmTateguLandania.TateguHontaiInf.FirstOrDefault(x => x.TATEGU_HONTAI_NO == proofErrorInf.DATA_NO);
-            if (item != null)
-            {
-                item.KikakuList[proofErrorInf.ROW_NO].ErrorInfos.Add(proofErrorInf);
-            }
-
-            foreach(var mawariItem in vmTateguLandania.MawariData)
-            {
-                if(mawariItem.MawariInfo.DATA_NO == proofErrorInf.DATA_NO)
-                {
-                    mawariItem.ErrorInfos.Add(proofErrorInf);
-                }
-            }
+            this.atJumpToCorrespondingMawari(proofErrorInf);
         }
 
         public void UpdateMeishoData()
@@ -332,7 +296,7 @@ namespace K_FN_CLIENT.View
                     return;
                 }
 
-                if(this.vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.建具本体)
+                if(this.vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.HONTAI)
                 {
                     this.hontaiRedoUndoBufferReserve();
                 }
@@ -357,7 +321,7 @@ namespace K_FN_CLIENT.View
                     }
                 }
 
-                if (this.vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.建具本体)
+                if (this.vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.HONTAI)
                 {
                     this.hontaiRedoUndoBufferCollect(false);
                 }
@@ -372,14 +336,14 @@ namespace K_FN_CLIENT.View
                     return;
                 }
 
-                if(this.vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.建具巻き)
+                if(this.vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.MAWARI)
                 {
                     this.mawariRedoUndoBufferReserve();
                 }
 
                 var no = TateguLandaniaModeler.QueryLastAlivedMawariRowIndex(this.vmTateguLandania.MawariData) + 1;
 
-                var converted = TateguLandaniaModeler.ConvertToMawariMerge(info.SugatazuMawariInf, info.SugatazuMawariKikakuInf, trgItem.HontaiInfo.TYPE_BETSU_FLG.Value, trgItem.HontaiInfo.TATEGU_HONTAI_NO);
+                var converted = TateguLandaniaModeler.ConvertToMawariMerge(info.SugatazuMawariInf, info.SugatazuMawariKikakuInf, trgItem.HontaiInfo.TYPE_BETSU_FLG.Value, trgItem.HontaiInfo.TATEGU_HONTAI_NO, null);
 
                 if (converted.Any())
                 {
@@ -394,7 +358,7 @@ namespace K_FN_CLIENT.View
 
                 this.tateguMawariGrid.MultiRow.CurrentCell = this.tateguMawariGrid.MultiRow.GetTopCell();
 
-                if(this.vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.建具巻き)
+                if(this.vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.MAWARI)
                 {
                     this.mawariRedoUndoBufferCollect(false);
                 }
@@ -402,7 +366,7 @@ namespace K_FN_CLIENT.View
 
             this.sugatazuSansyoFlg = false;
 
-            if (this.vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.建具本体)
+            if (this.vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.HONTAI)
             {
                 this.focusToXamDataGrid(this.tateguHontaiGrid.MultiRow);
             }
@@ -424,12 +388,12 @@ namespace K_FN_CLIENT.View
 
         private void onTateguMamariSanshoInsertDataReceived(IEnumerable<VmTateguMawariMergeInf> mawari)
         {
-            if(this.vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.建具本体)
+            if(this.vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.HONTAI)
             {
                 return;
             }
 
-            if (!this.isKickableCoProcess(F010_LOGICAL_FOCUS.建具巻き))
+            if (!this.isKickableCoProcess(F010_LOGICAL_FOCUS.MAWARI))
             {
                 var hontaiUserName = this.hontaiEditingUserName;
                 if (this.vmTateguLandania.AllowEditHontai)
@@ -489,7 +453,7 @@ namespace K_FN_CLIENT.View
 
         private void tateguHontaiGrid_GotFocus(object sender, RoutedEventArgs e)
         {
-            this.setLogicalFocusValue(F010_LOGICAL_FOCUS.建具本体);
+            this.setLogicalFocusValue(F010_LOGICAL_FOCUS.HONTAI);
         }
         #endregion
 
@@ -501,7 +465,7 @@ namespace K_FN_CLIENT.View
         private void tateguHontaiGrid_GotFocus_1(object sender, EventArgs e)
         {
             this.tateguHontaiGrid.MultiRow.RowEnter -= this.tateguHontaiGrid.MultiRow_RowEnter;
-            this.setLogicalFocusValue(F010_LOGICAL_FOCUS.建具本体);
+            this.setLogicalFocusValue(F010_LOGICAL_FOCUS.HONTAI);
             this.tateguHontaiGrid.MultiRow.RowEnter += this.tateguHontaiGrid.MultiRow_RowEnter;
         }
     }

@@ -134,7 +134,7 @@ namespace K_FN_CLIENT.View
         private void tateguHontaiGrid_PreviewMouseDown(object sender, MouseButtonEventArgs e)
         {
             //「定義」入力欄のフォーカスが変更になった時のみ行う
-            if (this.logicalFocusChanged == true || vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.TATEGU_MAWARI)
+            if (this.logicalFocusChanged == true || vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.MAWARI)
             {
                 // 入力チェック結果
                 var chkRslt = VALIDATE_MAWARI_RESULT.NO_ERROR;
@@ -328,11 +328,11 @@ namespace K_FN_CLIENT.View
         #region tateguMawariGrid
         private void tateguMawariGrid_GotFocus(object sender, RoutedEventArgs e)
         {
-            setLogicalFocusValue(F010_LOGICAL_FOCUS.TATEGU_MAWARI);
+            setLogicalFocusValue(F010_LOGICAL_FOCUS.MAWARI);
         }
         private void tateguMawariGrid_GotFocus_1(object sender, EventArgs e)
         {
-            setLogicalFocusValue(F010_LOGICAL_FOCUS.TATEGU_MAWARI);
+            setLogicalFocusValue(F010_LOGICAL_FOCUS.MAWARI);
             MawariOnFocus = new GrapeCity.Win.MultiRow.CellPosition(tateguHontaiGrid.CurrentRow.Index, tateguHontaiGrid.CurrentCell.CellIndex);
         }
 
@@ -406,7 +406,7 @@ namespace K_FN_CLIENT.View
         private void tateguMawariGrid_PreviewMouseDown(object sender, MouseButtonEventArgs e)
         {
             //「まわり」入力欄のフォーカスが変更になった時のみ行う
-            if (this.logicalFocusChanged == true || vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.TATEGU_HONTAI)
+            if (this.logicalFocusChanged == true || vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.HONTAI)
             {
                 // 入力チェック結果
                 var chkRslt = VALIDATE_HONTAI_RESULT.NO_ERROR;
@@ -482,7 +482,7 @@ namespace K_FN_CLIENT.View
             if (rcrdIndx.HasValue)
             {
                 // 本体からまわりに移動の時
-                if (vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.TATEGU_HONTAI && vmTateguLandania.AllowEditHontai)
+                if (vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.HONTAI && vmTateguLandania.AllowEditHontai)
                 {
                     Cell errorCell = null;
                     var chkRslt = validationHontaiData(rcrdIndx, ref errorCell, false);
@@ -496,7 +496,7 @@ namespace K_FN_CLIENT.View
                 }
 
                 // まわりから本体に移動のとき
-                if (vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.TATEGU_MAWARI && vmTateguLandania.AllowEditMawari)
+                if (vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.MAWARI && vmTateguLandania.AllowEditMawari)
                 {
                     Cell errorCell = null;
                     var chkRslt = validationMawariData(rcrdIndx, ref errorCell);
@@ -510,7 +510,7 @@ namespace K_FN_CLIENT.View
                 }
             }
 
-            if (vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.TATEGU_HONTAI)
+            if (vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.HONTAI)
             {
                 focusToXamDataGrid(this.tateguMawariGrid.MultiRow);
             }
@@ -525,7 +525,7 @@ namespace K_FN_CLIENT.View
 
         private bool SetMawariJidoCommand_CanExecute(object parameter)
         {
-            return this.isDataEditExecutable(F010_LOGICAL_FOCUS.TATEGU_MAWARI);
+            return this.isDataEditExecutable(F010_LOGICAL_FOCUS.MAWARI);
         }
 
         private async void SetMawariJidoCommand_Execute(object parameter)
@@ -540,7 +540,7 @@ namespace K_FN_CLIENT.View
 
         private bool SetGlassJidoCommand_CanExecute(object parameter)
         {
-            return this.isDataEditExecutable(F010_LOGICAL_FOCUS.TATEGU_MAWARI);
+            return this.isDataEditExecutable(F010_LOGICAL_FOCUS.MAWARI);
         }
 
         /// <summary>
@@ -559,7 +559,7 @@ namespace K_FN_CLIENT.View
 
         private bool SetMensekiCommand_CanExecute(object parameter)
         {
-            return this.isDataEditExecutable(F010_LOGICAL_FOCUS.TATEGU_MAWARI);
+            return this.isDataEditExecutable(F010_LOGICAL_FOCUS.MAWARI);
         }
 
         private void SetMensekiCommand_Execute(object parameter)
@@ -601,7 +601,7 @@ namespace K_FN_CLIENT.View
 
         private bool SetNagasaKeijoCommand_CanExecute(object parameter)
         {
-            return this.isDataEditExecutable(F010_LOGICAL_FOCUS.TATEGU_MAWARI);
+            return this.isDataEditExecutable(F010_LOGICAL_FOCUS.MAWARI);
         }
 
         private void SetNagasaKeijoCommand_Execute(object parameter)

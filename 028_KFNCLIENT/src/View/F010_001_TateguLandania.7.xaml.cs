@@ -237,7 +237,7 @@ namespace K_FN_CLIENT.View
 		/// <param name="doRedo">リドゥの場合 真</param>
 		private void tateguEditCommandRedoUndo(bool doRedo)
 		{
-			if (this.vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.HONTAI_GRID)
+			if (this.vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.HONTAI)
 			{
 				if (this.tateguHontaiGridCellValueEditorHelper.InEditing() && this.tateguHontaiGridCellValueEditorHelper.CanRedoUndo(doRedo))
 				{
@@ -272,7 +272,7 @@ namespace K_FN_CLIENT.View
 		{
 			switch (this.vmTateguLandania.LogicalFocus)
 			{
-				case F010_LOGICAL_FOCUS.F010_FOCUS_TATEGU_HONTAI:
+				case F010_LOGICAL_FOCUS.HONTAI:
 					return this.KickHontaiCommandMasterReference_CanExecute(parameter);
 				default:   //セル
 					return this.KickMawariCommandMasterReference_CanExecute(parameter);
@@ -281,11 +281,11 @@ namespace K_FN_CLIENT.View
 
 		private bool KickHontaiCommandMasterReference_CanExecute(object parameter)
 		{
-			if (!this.isKickableCoProcess(F010_LOGICAL_FOCUS.F010_FOCUS_TATEGU_HONTAI))
+			if (!this.isKickableCoProcess(F010_LOGICAL_FOCUS.HONTAI))
 			{
 				return false;
 			}
-			if (!this.referenceMasterType(F010_LOGICAL_FOCUS.F010_FOCUS_TATEGU_HONTAI).HasValue)
+			if (!this.referenceMasterType(F010_LOGICAL_FOCUS.HONTAI).HasValue)
 			{
 				return false;
 			}
@@ -294,11 +294,11 @@ namespace K_FN_CLIENT.View
 
 		private bool KickMawariCommandMasterReference_CanExecute(object parameter)
 		{
-			if (!this.isKickableCoProcess(F010_LOGICAL_FOCUS.F010_FOCUS_TATEGU_MAWARI))
+			if (!this.isKickableCoProcess(F010_LOGICAL_FOCUS.MAWARI))
 			{
 				return false;
 			}
-			if (!this.referenceMasterType(F010_LOGICAL_FOCUS.F010_FOCUS_TATEGU_MAWARI).HasValue)
+			if (!this.referenceMasterType(F010_LOGICAL_FOCUS.MAWARI).HasValue)
 			{
 				return false;
 			}
@@ -312,12 +312,12 @@ namespace K_FN_CLIENT.View
 
 		private void KickHontaiCommandMasterReference_Execute(object parameter)
 		{
-			this.runMasterProcess(this.referenceMasterType(F010_LOGICAL_FOCUS.F010_FOCUS_TATEGU_HONTAI));
+			this.runMasterProcess(this.referenceMasterType(F010_LOGICAL_FOCUS.HONTAI));
 		}
 
 		private void KickMawariCommandMasterReference_Execute(object parameter)
 		{
-			this.runMasterProcess(this.referenceMasterType(F010_LOGICAL_FOCUS.F010_FOCUS_TATEGU_MAWARI));
+			this.runMasterProcess(this.referenceMasterType(F010_LOGICAL_FOCUS.MAWARI));
 		}
 
 		private bool KickCommandMeishoMasterReference_CanExecute(object parameter)
@@ -403,7 +403,7 @@ namespace K_FN_CLIENT.View
 
 		private bool KickCommandHontaiKikakuInput_CanExecute(object parameter)
 		{
-			if (!this.isDataEditExecutable(F010_LOGICAL_FOCUS.F010_FOCUS_TATEGU_HONTAI))
+			if (!this.isDataEditExecutable(F010_LOGICAL_FOCUS.HONTAI))
 				return false;
 
 			if ((this.tateguMawariSansho != null) || (this.sugatazuMaster != null)
@@ -563,7 +563,7 @@ namespace K_FN_CLIENT.View
 			{
 				return false;
 			}
-			return this.isKickableCoProcess(F010_LOGICAL_FOCUS.F010_FOCUS_TATEGU_HONTAI);
+			return this.isKickableCoProcess(F010_LOGICAL_FOCUS.HONTAI);
 		}
 
 		/// <summary>
@@ -587,7 +587,7 @@ namespace K_FN_CLIENT.View
 			{
 				return false;
 			}
-			return this.isKickableCoProcess(F010_LOGICAL_FOCUS.F010_FOCUS_TATEGU_HONTAI);
+			return this.isKickableCoProcess(F010_LOGICAL_FOCUS.HONTAI);
 		}
 
 		/// <summary>
@@ -614,7 +614,7 @@ namespace K_FN_CLIENT.View
 			{
 				return false;
 			}
-			return this.isKickableCoProcess(F010_LOGICAL_FOCUS.F010_FOCUS_TATEGU_HONTAI);
+			return this.isKickableCoProcess(F010_LOGICAL_FOCUS.HONTAI);
 		}
 
 		/// <summary>
@@ -638,7 +638,7 @@ namespace K_FN_CLIENT.View
 			{
 				return false;
 			}
-			return this.isKickableCoProcess(F010_LOGICAL_FOCUS.F010_FOCUS_TATEGU_HONTAI);
+			return this.isKickableCoProcess(F010_LOGICAL_FOCUS.HONTAI);
 		}
 
 		/// <summary>
@@ -696,7 +696,7 @@ namespace K_FN_CLIENT.View
 				return false;
 			}
 
-			return this.isKickableCoProcess(F010_LOGICAL_FOCUS.F010_FOCUS_TATEGU_HONTAI);
+			return this.isKickableCoProcess(F010_LOGICAL_FOCUS.HONTAI);
 		}
 		/// <summary>
 		/// 返し：科目複写事前確認
@@ -710,7 +710,7 @@ namespace K_FN_CLIENT.View
 			{
 				return false;
 			}
-			return this.isKickableCoProcess(F010_LOGICAL_FOCUS.F010_FOCUS_TATEGU_MAWARI);
+			return this.isKickableCoProcess(F010_LOGICAL_FOCUS.MAWARI);
 		}
 
 		/// <summary>
@@ -761,7 +761,7 @@ namespace K_FN_CLIENT.View
 			{
 				return false;
 			}
-			return this.isKickableCoProcess(F010_LOGICAL_FOCUS.F010_FOCUS_TATEGU_HONTAI);
+			return this.isKickableCoProcess(F010_LOGICAL_FOCUS.HONTAI);
 		}
 		/// <summary>
 		/// 建具返しの採番クリア実行可能か
@@ -774,7 +774,7 @@ namespace K_FN_CLIENT.View
 			{
 				return false;
 			}
-			return this.isKickableCoProcess(F010_LOGICAL_FOCUS.F010_FOCUS_TATEGU_MAWARI);
+			return this.isKickableCoProcess(F010_LOGICAL_FOCUS.MAWARI);
 		}
 
 		/// <summary>
@@ -791,7 +791,7 @@ namespace K_FN_CLIENT.View
 		/// <param name="parameter"></param>
 		private void KickHontaiCommandSaimokuClear_Execute(object parameter)
 		{
-			this.kickSaimokuClear(F010_LOGICAL_FOCUS.F010_FOCUS_TATEGU_HONTAI);
+			this.kickSaimokuClear(F010_LOGICAL_FOCUS.HONTAI);
 		}
 
 		/// <summary>
@@ -800,7 +800,7 @@ namespace K_FN_CLIENT.View
 		/// <param name="parameter"></param>
 		private void KickMawariCommandSaimokuClear_Execute(object parameter)
 		{
-			this.kickSaimokuClear(F010_LOGICAL_FOCUS.F010_FOCUS_TATEGU_MAWARI);
+			this.kickSaimokuClear(F010_LOGICAL_FOCUS.MAWARI);
 		}
 
 		/// <summary>
@@ -815,7 +815,7 @@ namespace K_FN_CLIENT.View
 			{
 				return false;
 			}
-			return this.isKickableCoProcess(F010_LOGICAL_FOCUS.F010_FOCUS_TATEGU_HONTAI);
+			return this.isKickableCoProcess(F010_LOGICAL_FOCUS.HONTAI);
 		}
 		#endregion
 	}

@@ -372,73 +372,7 @@ namespace K_FN_CLIENT.View
 
         private async System.Threading.Tasks.Task<bool> saveConfig(SAVE_CONFIG_TYPE saveMode = SAVE_CONFIG_TYPE.ALL)
         {
-            try
-            {
-                F010_DISPLAY_MODE mode = queryDisplayModeBaseSettingValue();
-
-                if (saveMode == SAVE_CONFIG_TYPE.WIDTH || saveMode == SAVE_CONFIG_TYPE.ALL)
-                {
-                    Boolean sync = await this.synchronizedToColumnConfig(mode);
-                    if (!sync) { return sync; }
-                }
-
-                //---------
-
-                String columnWidthHontai = String.Empty;
-                String columnWidthMawari = String.Empty;
-
-                if (mode == F010_DISPLAY_MODE.Hontai)
-                {
-                    columnWidthHontai = this.serializeColumnWidths(this.hontaiColumnSetting[mode]);
-                }
-                else
-                {
-                    columnWidthMawari = this.serializeColumnWidths(this.mawariColumnSetting[mode]);
-                }
-
-                F010_DISPLAY_MODE modeBase = queryDisplayModeBaseSettingValue();
-                Int32 kbn = this.convertToDisplayModeSettingValue(modeBase);
-
-                //---------
-                DCodeManage dCodeManage = new DCodeManage(
-                    this.LoginInfo.ConnectionString,
-                    this.LoginInfo.DBAuth,
-                    this.LogFilePath
-                );
-
-                String localUsr = this.LoginInfo.LocalUsrCd;
-
-                if (!String.IsNullOrEmpty(localUsr))
-                {
-                    localUsr = KK_COMMON_LIB.DataAccess.AbstractKKDBAccess.escapeParameterStr(localUsr);
-                }
-
-                if (saveMode == SAVE_CONFIG_TYPE.WIDTH || saveMode == SAVE_CONFIG_TYPE.ALL)
-                {
-                    dCodeManage.KousinsyaCode = localUsr;
-                    dCodeManage.UpdateDCodeSsyVal(
-                       this.LoginInfo.CompanyCode,
-                       KOMOKU_SETTEI_CD.KeikakuShisaku.TATEGU_WIDTH_MAWARI,
-                       1,
-                       kbn,
-                       columnWidthMawari,
-                       _transactionController
-                    );
-
-                    dCodeManage.KousinsyaCode = localUsr;
-                    dCodeManage.UpdateDCodeSsyVal(
-                        this.LoginInfo.CompanyCode,
-                        KOMOKU_SETTEI_CD.KeikakuShisaku.TATEGU_WIDTH_HONTAI,
-                        1,
-                        kbn,
-                        columnWidthHontai,
-                        _transactionController
-                    );
-                }
-            }
-            catch { return false; }
-
-            return true;
+            return await this.saveSettings(saveMode);
         }
 
         /// <summary>
@@ -640,7 +574,7 @@ namespace K_FN_CLIENT.View
 
             //--------
             this.vmTateguLandania.LogicalFocus = grid == this.tateguHontaiGrid.MultiRow ?
-              F010_LOGICAL_FOCUS.Hontai : F010_LOGICAL_FOCUS.Mawari;
+              F010_LOGICAL_FOCUS.HONTAI : F010_LOGICAL_FOCUS.MAWARI;
             this.logicalFocusChanged = false;
 
 

@@ -120,7 +120,7 @@ namespace K_FN_CLIENT.View
             // 諸元処理中の場合
             if (this.isKickableCoProcess(this.vmTateguLandania.LogicalFocus))
             {
-                if (this.vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.HONTAI_GRID)
+                if (this.vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.HONTAI)
                 {
                     // 立具本体一覧に設定されているアンドゥ/リドゥバッファ
                     var buffer = this.hontaiRedoUndoBuffer;
@@ -234,7 +234,7 @@ namespace K_FN_CLIENT.View
 
                 // フォーカスの再設定を行う
                 // 論理フォーカスに該当する一覧
-                var grid = focus == F010_LOGICAL_FOCUS.HONTAI_GRID ? this.tateguHontaiGrid.MultiRow : this.tateguMawariGrid.MultiRow;
+                var grid = focus == F010_LOGICAL_FOCUS.HONTAI ? this.tateguHontaiGrid.MultiRow : this.tateguMawariGrid.MultiRow;
                 // フォーカス設定フラグ初期化
                 this.logicalFocusChanged = false;
                 // 再反映した論理フォーカスが反映前の論理フォーカスと異なる場合
@@ -245,7 +245,7 @@ namespace K_FN_CLIENT.View
                 }
 
                 //立具本体一覧にフォーカスが無い場合
-                if (focus == F010_LOGICAL_FOCUS.HONTAI_GRID
+                if (focus == F010_LOGICAL_FOCUS.HONTAI
                 && !this.tateguHontaiGrid.Focused)
                     //立具本体一覧のホストにキーボードフォーカスを設定
                     Keyboard.Focus(this.windowsFormHostTateguHontai);
@@ -268,7 +268,7 @@ namespace K_FN_CLIENT.View
         private void setFocusAfterReplaceEditData(F010_LOGICAL_FOCUS focus)
         {
             // 論理フォーカスに該当する一覧
-            var grid = focus == F010_LOGICAL_FOCUS.HONTAI_GRID ? this.tateguHontaiGrid.MultiRow : this.tateguMawariGrid.MultiRow;
+            var grid = focus == F010_LOGICAL_FOCUS.HONTAI ? this.tateguHontaiGrid.MultiRow : this.tateguMawariGrid.MultiRow;
             // フォーカス設定フラグ初期化
             this.logicalFocusChanged = false;
             // 現在の論理フォーカスが指定された論理フォーカスと異なる場合
@@ -279,7 +279,7 @@ namespace K_FN_CLIENT.View
             }
 
             //立具本体一覧にフォーカスが無い場合
-            if (focus == F010_LOGICAL_FOCUS.HONTAI_GRID
+            if (focus == F010_LOGICAL_FOCUS.HONTAI
             && !this.tateguHontaiGrid.Focused)
                 //立具本体一覧のホストにキーボードフォーカスを設定
                 Keyboard.Focus(this.windowsFormHostTateguHontai);

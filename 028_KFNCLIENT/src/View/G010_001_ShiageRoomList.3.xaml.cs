@@ -172,7 +172,7 @@ namespace K_FN_CLIENT.View
             if (this.isNotEmptyRecord(this.heyaListData.QueryActiveRecordData<UdtShiageHeyaInf>()))
             {
                 // レコード破棄確認
-                if (!CommonUtility.ConfirmDeleteTargetData(Display.TXT_DELETE))
+                if (MessageBox.Show(this, Display.TXT_DELETE, this.Title, MessageBoxButton.YesNo, MessageBoxImage.Question) != MessageBoxResult.Yes)
                 {
                     return true;
                 }
@@ -201,7 +201,7 @@ namespace K_FN_CLIENT.View
         {
             // 指定した行の位置に追加する
             // コピー対象行が選択行でない場合は確認ポップを出す
-            DataRecord dataRecord = this.heyaListLandaniaListButtonGall.QueryGallRecord(item) as DataRecord;
+            DataRecord dataRecord = this.heyaListData.ActiveRecord as DataRecord;
             bool overwriteFlag = false;
 
             // 既存の部屋
@@ -215,7 +215,7 @@ namespace K_FN_CLIENT.View
                 if (isNotEmptyRecord(existRoom.Room))
                 {
                     // 問題なければ処理終了
-                    if (!CommonUtility.ConfirmProcAfterQuit(Display.NM_BTN_ROOM_COPY_PASTE))
+                    if (MessageBox.Show(this, Display.NM_BTN_ROOM_COPY_PASTE, this.Title, MessageBoxButton.YesNo, MessageBoxImage.Question) != MessageBoxResult.Yes)
                     {
                         return true;
                     }
@@ -226,7 +226,7 @@ namespace K_FN_CLIENT.View
             }
 
             // 指定の部屋をコピー元の部屋に差し替え
-            IEnumerable<UdtShiageHeyaInf> copiedRooms = item.ShiageHeyaList
+            IEnumerable<UdtShiageHeyaInf> copiedRooms = item.RoomBase
                 .Select(x => CommonUtility.DeepCopy(x as UdtShiageHeyaInf));
 
             // 既存部屋があれば
@@ -236,14 +236,17 @@ namespace K_FN_CLIENT.View
                 foreach (UdtShiageHeyaInf copyRoom in copiedRooms)
                 {
                     // 既存部屋が内外圏を満たしているか検査
-                    int overRoomCheckResult = FnChekUtility.CheckCompositeKey(
+                    // （0：エラーなし、1：警告のみ、2：エラーあり）
+                    IEnumerable<UdtProofErrorInf> overRoomErrors = this.getErrorList(ShiageLandania.CheckShiageHeyaInf(
                              true,
                              this.comOptionInf.COM_BRIMENIX_SHIJI_FLG.Value,
                              this.vmShiageRoomList.NaigaiKbn,
-                             existRoom.Room.TYPE_BETSU_FLG,
-                             existRoom.Room.BRIMENIX_CD_S,
-                             existRoom.Room.BRIMENIX_CD_E,
-                             existRoom.Room.TYPE_CD);
+                             this.vmShiageRoomList.FloorList.Skip(1),
+                             new[] { existRoom },
+                             this.vmShiageRoomList.TypeList,
+                             false,
+                             null));
+                    int overRoomCheckResult = !overRoomErrors.Any() ? 0 : overRoomErrors.Any(x => x.ERROR_LEVEL == "E") ? 2 : 1;
 
                     // 入力容認
                     if (overRoomCheckResult == 0
@@ -254,7 +257,7 @@ namespace K_FN_CLIENT.View
                         // 規定寸法XYをコピーに入れる
                         copyRoom.MAX_SUNPO_X = existRoom.Room.MAX_SUNPO_X;
                         copyRoom.MAX_SUNPO_Y = existRoom.Room.MAX_SUNPO_Y;
-                        if (!(this.comOptionInf.COM_FIXED_ZOGEN_SUNPO_FLG.Value))
+                        if (this.xZogenSunpoHeyaList.AllowEdit != false)
                         {
                             // 入力可能なら控除寸法XYもコピーする
                             copyRoom.ZOGEN_SUNPO_X = existRoom.Room.ZOGEN_SUNPO_X;
@@ -411,20 +414,20 @@ namespace K_FN_CLIENT.View
                     vmShiageRoomList.FloorList.Skip(1),
                     vmShiageRoomList.EditingRoomListInf,
                     vmShiageRoomList.TypeList,
-                    false
+                    false,
+                    null
                 );
 
                 var errors = this.getErrorList(error);
                 if (errors.Any())
-                    CommonUtility.ShowWorningMessageBox("計算チェックに同じ内容のエラーが見つかっています。");
+                    MessageBox.Show(this, "計算チェックに同じ内容のエラーが見つかっています。", this.Title, MessageBoxButton.OK, MessageBoxImage.Warning);
             }
 
             // 部位保管と計算チェックに通れば小計集計する
             if (errorCheckResult)
             {
                 // 部位単位の集計、保管処理を行う
-                ServiceCaller caller = new ServiceCaller(new UdtShiageHeyaService());
-                await caller.CallServiceAsync((service) => service.ShukeiBuibetsu(string.Empty));
+                await this.updateEditCheck();
             }
             return true;
         }
@@ -432,265 +435,10 @@ namespace K_FN_CLIENT.View
 
         #region 編集内容保管判定
 
-        /// <summary>
-        /// 編集内容保管要請判定
-        /// </summary>
-        /// <returns>値変更があったか</returns>
-        private async Task<bool> judgeIsChanged()
-        {
-            VmShiageRoomList currentRoomList = await queryEditingRoomList(this.comOptionInf.COM_KOJI_NO,
-                this.comOptionInf.COM_BANGO_1,
-                this.comOptionInf.COM_START_ZUMEN,
-                this.comOptionInf.COM_END_ZUMEN,
-                this.vmShiageRoomList);
-
-            // 部屋一覧
-            IEnumerable<VmShiageRoomInf> currentRoom = currentRoomList.EditingRoomListInf;
-            IEnumerable<VmShiageRoomInf> initRoom = this.vmShiageRoomList.EditingRoomListInf;
-            // 編集可否フラグ
-            bool canEdit = this.vmShiageRoomList.CanEdit();
-
-            // データレコードの数を比較して、件数が違ったら編集ありとみなす
-            if (currentRoom.Count() != initRoom.Count())
-            {
-                return true;
-            }
-
-            // 内容物を比較する
-            foreach (VmShiageRoomInf iteration in currentRoom)
-            {
-                // 編集前のデータと、現在編集中のデータのキーを擦り合わせて編集対象をつかみとらせる
-                // ただし、新規作成の時はスルー
-                VmShiageRoomInf pickup = initRoom
-                    .FirstOrDefault(x =>
-                        x.Room.HEYA_NO == iteration.Room.HEYA_NO
-                        && x.Room.TYPE_BETSU_FLG == iteration.Room.TYPE_BETSU_FLG
-                        && this.isEqualRoom(this.createKeyInf(x.Room), iteration.Room));
-
-                // 編集対象が見つからなかった場合は次へ
-                if (pickup == null)
-                {
-                    continue;
-                }
-
-                // 仕上率、規定寸法、控除寸法、高さ寸法、概鋼型区分を調べ変更があるか調べる
-                if (canEdit && this.isChangedSunpo(pickup.Room, iteration.Room))
-                {
-                    return true;
-                }
-
-                // 外階を対象とした修正が入っているか
-                if (this.isChangedBrimenixCd(pickup.Room, iteration.Room))
-                {
-                    return true;
-                }
-            }
-            return false;
-        }
-
         #endregion
 
         #region 構造物横幅一覧ほかを部屋一式から更新する
 
-        /// <summary>
-        /// 部屋の情報から幅木一覧などを更新する
-        /// </summary>
-        /// <param name="prm">引数情報</param>
-        private async Task<bool> writeBuibetsuTateYoko(IEnumerable<UdtShiageHeyaInf> prm)
-        {
-            // 伝票単位で登録するデータ
-            UdtTateYokoInf newTate = new UdtTateYokoInf();
-
-            // 下記引数に対策
-            string yukaNumber = string.Empty;
-            int kaicNumber = -1;
-            string meishoCode = "";
-            string bikoInput = "";
-            string dataKbn = "";
-
-            var vmShiageRoomList = this.vmShiageRoomList;
-
-            // 登録先たて・幅木一式
-            var instRoomList = prm;
-
-            // 登録先構造物横幅一覧（仮）
-            var instBuibetsuHabaki = new List<UdtBuibetsuHabakiInf>();
-            var instBuibetsuTate = new List<UdtBuibetsuTateInf>();
-            var instBuibetsuYoko = new List<UdtBuibetsuYokoInf>();
-
-            //処理中の外階区分
-            KbnFlgInf gaikaiBetsuFlg = vmShiageRoomList.NaigaiKbn.Value == 1
-                ? KbnFlgInf.FlgGai : vmShiageRoomList.NaigaiKbn.Value == 3 ? KbnFlgInf.FlgZatsu : KbnFlgInf.FlgNai;
-
-            // ①画面アップデカウント
-            if (!instRoomList.Any())
-            {
-                // アップデートカウント0件は全件×（削除一式×内外階区分）
-                int cnt = await this.queryUpdateCount(new FnDatabaseQuery(Resource.Query.DELETE_BUIBETSU_ALL), this.vmShiageRoomList);
-            }
-            else
-            {
-                // 部屋一式からバインドデータを作成
-                int shiageHeyaCount = 0;
-                int updateCount = 0;
-
-                // 正直面倒なので、処理対象の幅木一式を部屋一式の内部ループで回して変換して部位に詰める（1部位は3件1行に詰める）
-                foreach (var iteration in instRoomList)
-                {
-                    // リーダー
-                    var transtate = iteration;
-
-                    // 伝票単位
-                    string tateKbn = (transtate.TYPE_BETSU_FLG == null || transtate.TYPE_BETSU_FLG.Value == false) ?
-                        KbnFlgInf.TateBrimenixShiage.Value.ToString() : KbnFlgInf.TateTypeShiage.Value.ToString();
-
-                    // 構造物情報を取得
-                    var tatekomono = ShiageLandania.DetermineKozobutsu(
-                         this.comOptionInf.COM_BRIMENIX_SHIJI_FLG.Value,
-                         transtate.BRIMENIX_CD_S,
-                         transtate.BRIMENIX_CD_E,
-                         transtate.TYPE_CD,
-                         transtate.TYPE_BETSU_FLG,
-                         transtate.HEYA_NO,
-                       vmShiageRoomList.TypeList);
-
-                    // 最初のみ
-                    if (shiageHeyaCount == 0)
-                    {
-                        newTate = new UdtTateYokoInf
-                        {
-                            KOJI_NO = this.comOptionInf.COM_KOJI_NO,
-                            BANGO_1 = this.comOptionInf.COM_BANGO_1,
-                            ZUMEN_NO = this.comOptionInf.COM_START_ZUMEN,
-                            TATE_KBN = tateKbn,
-                            KOZOBUTSU_NM = tatekomono.KaimeiZairyo,
-                            KOSU = 1,
-                        };
-                    }
-
-                    // 切り替わり内容を探索
-                    // 外階番変更
-                    else if ((yukaNumber != transtate.YUKA_BANGO
-                    // 外階区分変更
-                    || KaicdCheckNoInt(kaicNumber) != KaicdCheckNoInt(transtate.KAIKU_NO)
-                    // 明示コード変更
-                    || meishoCode != tatekomono.MeishoCode))
-                    {
-                        // 現在詰めている1部位の内容を概鋼データに詰める
-                        // 概鋼に詰めたら概鋼用データを初期化する
-                        // 詰めるデータがなかった場合は詰めない
-                        if (newTate.TATE_KBN != null)
-                        {
-                            // 部位更新して次の部屋行へ処理を渡す
-                            this.getBuibetsuTate(this.comOptionInf, ref instBuibetsuTate, updateCount,
-                                transtate, gaikaiBetsuFlg, yukaNumber, kaicNumber, meishoCode, bikoInput, dataKbn, newTate);
-                        }
-
-                        // 伝票単位
-                        tateKbn = (transtate.TYPE_BETSU_FLG == null || transtate.TYPE_BETSU_FLG.Value == false) ?
-                            KbnFlgInf.TateBrimenixShiage.Value.ToString() : KbnFlgInf.TateTypeShiage.Value.ToString();
-
-                        // 概鋼データ修正
-                        newTate = new UdtTateYokoInf
-                        {
-                            KOJI_NO = this.comOptionInf.COM_KOJI_NO,
-                            BANGO_1 = this.comOptionInf.COM_BANGO_1,
-                            ZUMEN_NO = this.comOptionInf.COM_START_ZUMEN,
-                            TATE_KBN = tateKbn,
-                            KOZOBUTSU_NM = tatekomono.KaimeiZairyo,
-                            KOSU = 1,
-                        };
-                    }
-                    // 概鋼データがあるのに次の部屋に行くときに、その部屋の明示コードが今の明示コードと異なる、
-                    // 概鋼用データがある、かつ明示コードが同じ
-                    // その時は同じ扉を使わせ、概鋼に詰めなかったフラグも管理する
-                    else if (newTate.TATE_KBN != null && tatekomono.MeishoCode != meishoCode)
-                    {
-                        // 部位詰め
-                        this.getBuibetsuTate(this.comOptionInf, ref instBuibetsuTate, updateCount,
-                            transtate, gaikaiBetsuFlg, yukaNumber, kaicNumber, meishoCode, bikoInput, dataKbn, newTate);
-
-                        // 概鋼データ修正
-                        newTate = new UdtTateYokoInf
-                        {
-                            KOJI_NO = this.comOptionInf.COM_KOJI_NO,
-                            BANGO_1 = this.comOptionInf.COM_BANGO_1,
-                            ZUMEN_NO = this.comOptionInf.COM_START_ZUMEN,
-                            // 伝票単位をパルス
-                            TATE_KBN = tateKbn + KbnFlgInf.TateTypeShiage.Value.ToString(),
-                            KOZOBUTSU_NM = tatekomono.KaimeiZairyo,
-                            KOSU = 1,
-                        };
-                    }
-                    // 同じ伝票単位なら数を増やす
-                    else
-                    {
-                        (newTate.KOSU)++;
-                    }
-
-                    // 各データを記録する
-                    yukaNumber = transtate.YUKA_BANGO;
-                    kaicNumber = Convert.ToInt32(transtate.KAIKU_NO);
-                    meishoCode = tatekomono.MeishoCode;
-                    bikoInput = "";
-                    dataKbn = "";
-
-                    shiageHeyaCount++;
-
-                    // 部屋一式がこれで終わってるかどうかを確認する
-                    if (shiageHeyaCount == instRoomList.Count())
-                    {
-                        this.getBuibetsuTate(this.comOptionInf, ref instBuibetsuTate, updateCount,
-                            transtate, gaikaiBetsuFlg, yukaNumber, kaicNumber, meishoCode, bikoInput, dataKbn, newTate);
-                    }
-                }
-            }
-
-            // ③削除実行
-            // ヒストリ異常時、発見でき次第データ削除
-            int beforeBuibetsuHabakiCnt = this.getHistoryCount(new FnDatabaseQuery(Resource.Query.HISTORY_BUIBETSU_HABAKI_DELETE), GetBuibetsuHabakiParam(this.vmShiageRoomList));
-            if (beforeBuibetsuHabakiCnt > 0)
-            {
-                // 正確な日数は不明だがとりあえず直近7日からヒストリ抜きに消してから記録する
-                int result = await this.execHistoryDeletion(new FnDatabaseQuery(Resource.Query.DELETE_BUIBETSU_HABAKI_WITHOUT_HISTORY), GetBuibetsuHabakiParam(this.vmShiageRoomList));
-            }
-
-            int beforeBuibetsuTateCnt = this.getHistoryCount(new FnDatabaseQuery(Resource.Query.HISTORY_BUIBETSU_TATE_DELETE), GetBuibetsuHabakiParam(this.vmShiageRoomList));
-            if (beforeBuibetsuTateCnt > 0)
-            {
-                int result = await this.execHistoryDeletion(new FnDatabaseQuery(Resource.Query.DELETE_BUIBETSU_TATE_WITHOUT_HISTORY), GetBuibetsuHabakiParam(this.vmShiageRoomList));
-            }
-
-            int beforeBuibetsuYokoCnt = this.getHistoryCount(new FnDatabaseQuery(Resource.Query.HISTORY_BUIBETSU_YOKO_DELETE), GetBuibetsuHabakiParam(this.vmShiageRoomList));
-            if (beforeBuibetsuYokoCnt > 0)
-            {
-                int result = await this.execHistoryDeletion(new FnDatabaseQuery(Resource.Query.DELETE_BUIBETSU_YOKO_WITHOUT_HISTORY), GetBuibetsuHabakiParam(this.vmShiageRoomList));
-            }
-
-            // ④登録実行
-            int buibetsuHabakiCnt = this.getHistoryInsertCount(instBuibetsuHabaki);
-            if (buibetsuHabakiCnt > 0)
-            {
-                int result = await this.execHistoryInsertion(Resource.Query.INSERT_BUIBETSU_HABAKI, instBuibetsuHabaki);
-            }
-
-            int buibetsuTateCnt = this.getHistoryInsertCount(instBuibetsuTate);
-            if (buibetsuTateCnt > 0)
-            {
-                int result = await this.execHistoryInsertion(Resource.Query.INSERT_BUIBETSU_TATE, instBuibetsuTate);
-            }
-
-            int buibetsuYokoCnt = this.getHistoryInsertCount(instBuibetsuYoko);
-            if (buibetsuYokoCnt > 0)
-            {
-                int result = await this.execHistoryInsertion(Resource.Query.INSERT_BUIBETSU_YOKO, instBuibetsuYoko);
-            }
-
-            // ⑤小計集計表に対して集計、小計集計表更新（歯抜けKEY管理表から歯抜けKEYを論理削除、新規で追加したKEY等を小計集計表毎に洗い出して採番処理にかける）
-            // この処理は外から回す
-
-            return true;
-        }
         #endregion
 
         #region 部屋データ判定
@@ -941,7 +689,7 @@ namespace K_FN_CLIENT.View
                 }
                 else
                 {
-                    this.buiBetsuShukeiErrorDisplay = M010_005_BuibetsuShukeiErrorDisplay.Execute(this, errors, this.saveReVertficateRoomList);
+                    this.buiBetsuShukeiErrorDisplay = M010_005_BuibetsuShukeiErrorDisplay.Execute(this, errors, this.EntryChekList);
                 }
                 return false;
             }

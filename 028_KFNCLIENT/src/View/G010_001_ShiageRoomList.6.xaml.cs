@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
@@ -36,12 +36,12 @@ namespace K_FN_CLIENT.View
 		/// <param name="naigaiKbn">内外区分（部屋リスト絞込指定もある）</param>
 		/// <param name="shiageKbn">仕上げ区分</param>
 		/// <returns>呼出し結果が変更されるか</returns>
-		public static async Task<bool> showLandaniaRoomListAsyc(
+		public static async Task<bool> Execute(
 			Window owner,
 			C010_001_ProcessMenu c010,
-			SOLREMEX.Constant.FnCommonConstant.SYUKEI_KBN shukeiKbn,
-			SOLREMEX.Constant.FnCommonConstant.NAIGAI_KBN? naigaiKbn,
-			FnCommonConstant.SHIAGE_KBN? shiageKbn)
+			int shukeiKbn,
+			int? naigaiKbn,
+			int? shiageKbn)
 		{
 			var buiBetsu = new G010_001_ShiageRoomList();
 			buiBetsu.processsMenu = c010;
@@ -50,9 +50,9 @@ namespace K_FN_CLIENT.View
 			buiBetsu.shiageKbn = (int?)shiageKbn;
 			buiBetsu.naigaiKbn = (int?)naigaiKbn;
 			buiBetsu.acquisitionFixedData();
-			await buiBetsu.acquisitionChangeData();
+			await buiBetsu.firstReadTabel();
 			buiBetsu.correctParameter();
-			if (!await buiBetsu.aquisitionRoomList())
+			if (!await buiBetsu.readTabel())
 			{
 				return false;
 			}
@@ -276,7 +276,7 @@ namespace K_FN_CLIENT.View
 					e.Handled = true;
 				}
 				IList<SOLREMEX.DataObject.ViewModel.VmShiageLandaniaViewContent> copyLines = new List<SOLREMEX.DataObject.ViewModel.VmShiageLandaniaViewContent>();
-				copyLines.Add(await this.GetRoomListCopyLine(false));
+				copyLines.Add(await this.getLandaniaData(false));
 				if (copyLines == null || copyLines.Count == 0)
 				{
 					return false;

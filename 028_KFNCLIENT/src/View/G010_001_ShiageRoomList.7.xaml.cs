@@ -259,7 +259,7 @@ namespace K_FN_CLIENT.View
                 }
             }
 
-            if (!await aquisitionRoomList())
+            if (!await readTabel())
             {
                 return false;
             }
@@ -269,7 +269,7 @@ namespace K_FN_CLIENT.View
                 return false;
             }
 
-            if (!await aquisitionRoomList())
+            if (!await readTabel())
             {
                 return false;
             }

@@ -43,7 +43,7 @@ namespace K_FN_CLIENT.View
                 return false;
             }
 
-            await this.writeShiageLandania(3,                          //Mode : 編集
+            await this.writeRoomlist(3,                             //Mode : 編集
                                         item.RoomBase,              //RoomInfo : 選択部屋の単伏・配置仕上げ
                                         item.Figure,                //RoomInfo : 選択部屋の部屋形状
                                         item.PillarShape,           //RoomInfo : 選択部屋の柱形状
@@ -57,7 +57,7 @@ namespace K_FN_CLIENT.View
                                         );
 
             //項目情報を更新
-            await this.aquisitionRoomList();
+            await this.readTabel();
 
             //Binding
             this.setDataBinding();
@@ -95,7 +95,7 @@ namespace K_FN_CLIENT.View
                     await Task.Delay(1);
                 }
 
-                await this.judgeIsChanged();
+                await this.updateEditCheck();
 
                 return true;
             }
@@ -144,7 +144,7 @@ namespace K_FN_CLIENT.View
         {
             this.isChangedInform = false;
 
-            List<VmShiageRoomInf> roomList = vmShiageRoomList.EditingRoomListInf.Where(item => item.Room.DEFAULT_FLG != C_DEFAULT_FLG_ON).ToList();
+            List<VmShiageRoomInf> roomList = vmShiageRoomList.EditingRoomListInf.Where(this.isNotEmptyRoom).ToList();
 
             //仕上げ部屋リスト情報を整形
             var newHeyaInf = new List<UdtShiageHeyaInf>();
@@ -223,7 +223,7 @@ namespace K_FN_CLIENT.View
                 //Call Check Calculation
                 await L010_010_CheckCalculation.CalcShiageMeisai(callContext);
 
-                await this.writeBuibetsuTateYoko(newHeyaInf);
+                await this.WriteBuibetsuShiageRoom(newHeyaInf);
 
                 await updateEditCheck();
             }

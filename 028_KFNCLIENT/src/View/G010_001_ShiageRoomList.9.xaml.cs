@@ -165,7 +165,7 @@ namespace K_FN_CLIENT.View
 		private async Task<bool> registRoomList()
 		{
 			var roomList = new List<VmShiageRoomInf>();
-			roomList.AddRange(vmShiageRoomList.EditingRoomListInf.Where(x => x.Dirty == true));
+			roomList.AddRange(vmShiageRoomList.EditingRoomListInf.Where(this.isNotEmptyRoom));
 			
 			var deletedList = new List<UdtShiageHeyaInf>();
 			var roomKeijoList = new List<UdtHeyaKeijoInf>();

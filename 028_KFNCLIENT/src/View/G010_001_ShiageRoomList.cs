@@ -67,15 +67,15 @@ namespace K_FN_CLIENT.View
                     return true;
                 }
 
-                if (clipboardHeyaList.Any(v => v.Get<Type>(VmShiageLandaniaViewContent.KEY_TYPE) == Type.Kumite || v.Get<Type>(VmShiageLandaniaViewContent.KEY_TYPE) == Type.Landania))
+                if (clipboardHeyaList.Any(v => !this.isTargetNaigaiContent(v)))
                 {
                     return true;
                 }
 
                 foreach (VmShiageLandaniaViewContent clipboardContent in clipboardHeyaList)
                 {
-                    if (LogUtility.InitializeLogInfo(this.GetType().Name, "insertCopyLineCommand") != null &&
-                        !await this.insertCopyHeyaList(clipboardContent))
+                    LogUtility.InitializeLogInfo(this.GetType().Name, "insertCopyLineCommand");
+                    if (!await this.insertCopyHeyaList(clipboardContent))
                     {
                         LogUtility.LogInfo = null;
                         return false;
@@ -159,62 +159,11 @@ namespace K_FN_CLIENT.View
 
             this.heyaListData.DataSource = this.vmShiageRoomList.EditingRoomListInf;
 
-            this.newHeyaInf.AddRange(this.vmShiageRoomList.EditingRoomListInf.Where(v => v.newData).Select(v => v.HeyaInf).ToList());
+            this.newHeyaInf.AddRange(this.vmShiageRoomList.EditingRoomListInf.Where(this.containsNewHeyaKey).Select(selectRoom).ToList());
 
             return true;
         }
 
-        /// <summary>
-        /// 登録処理を実行する
-        /// </summary>
-        /// <returns>Task</returns>
-        private async Task<bool> update()
-        {
-            LogUtility.InitializeLogInfo(this.GetType().Name);
-
-            var ws = new WsQueryShiageRoomListWrite();
-
-            var user = DObjClientUserInfo.Instance;
-            ws.DBConnection = user.DBConnection;
-            ws.SystemUserName = user.SystemUserInfo.USER_NM;
-            ws.BukenName = user.SelectedBuken.BUKEN_NM;
-            ws.TypeBetsuFlag = this.typeBetsuFlg;
-            ws.NaigaiKubun = this.vmShiageRoomList.NaigaiKbn;
-            ws.ShiageKubun = this.shiageKbn;
-            ws.ShiageShukei = this.shiageKbnShukeiKbn;
-
-            // 変更対象の部屋情報を収集
-            var roomData = this.vmShiageRoomList.EditingRoomListInf.Where(v => v.updateData).Select(v => v.HeyaInf).Union(this.vmShiageRoomList.EditingRoomListInf.Where(v => v.newData && v.revivalData).Where(v => v.updateData).Select(v => v.HeyaInf));
-            var narabiJun = this.vmShiageRoomList.EditingRoomListInf.Where(v => v.updateNarabiJunData).Where(v => v.updateData).Select(v => v.NarabiJunInf);
-            var keijo = this.vmShiageRoomList.EditingRoomListInf.Where(v => v.updateKeijoData).Where(v => v.updateData).Select(v => v.KeijoShiageInf);
-            ws.UpdateTargetRoomInfo = roomData.Union(narabiJun).Union(keijo).ToList();
-            ws.UpdateTargetRoomInfo.ForEach(v => v.HIDE_NYRYK = "2");
-
-            if (!ws.UpdateTargetRoomInfo.Any())
-            {
-                this.vmShiageRoomList.IsUpdateComplete = true;
-                this.vmShiageRoomList.IsButtonVised = false;
-                return true;
-            }
-
-            var client = KHttpClient.Instance;
-            var response = await client.SendAbsoluteRequestAsync("G100_ShiageRoomList.svc/WriteShiageRoomList", ws);
-            var status = ServiceUtility.GetStatus(response);
-            if (status.ToEnum<ServiceStatusConstant.G100_WRITE_SHIAGE_ROOM_LIST>() != ServiceStatusConstant.G100_WRITE_SHIAGE_ROOM_LIST.NORMAL_END)
-            {
-                MessageBox.Show(Resource.Message.EG100_003);
-                return false;
-            }
-
-            // 更新後のみボタン制御を実行する
-            this.vmShiageRoomList.IsUpdateComplete = true;
-            this.vmShiageRoomList.IsButtonVised = false;
-
-            MessageBox.Show(Resource.Message.IG000_009, null, MessageBoxButton.OK, MessageBoxImage.Information);
-
-            LogUtility.LogInfo = null;
-            return true;
-        }
         #endregion
     }
 

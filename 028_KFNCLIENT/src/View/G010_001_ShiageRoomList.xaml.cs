@@ -232,7 +232,7 @@ namespace K_FN_CLIENT.View
             }
 
             // 紐付検索ダイアログを表示
-            var res = await reHiroTatemonoSanshoDialog();
+            this.showMasterReference();
         }
 
         #endregion
@@ -497,27 +497,14 @@ namespace K_FN_CLIENT.View
             if ((heyaListData.ActiveCell != null)
                 && heyaListData.ActiveCell.IsInEditMode)
             {
-                if (await dataEditToActiveCellEditor(heyaListData, DATA_EDIT_KEY_ASSIGN.COPY_LINE, e))
-                {
-                    return true;
-                }
-                return false;
+                dataEditToActiveCellEditor(heyaListData, DATA_EDIT_KEY_ASSIGN.COPY_LINE, e);
+                return true;
             }
             if (e != null)
             {
                 e.Handled = true;
             }
-            Infragistics.Windows.DataPresenter.SelectedItemHolder sel
-                   = heyaListData.SelectedItems;
-
-            await CustomMessageBox.ShowError("挿入できませんでした。");
-            if (logger.IsErrorEnabled)
-            {
-                logger.Error("貸室情報の最終行選択動作貼付操作が行われました。 "
-                    + (sel == null ? "" : sel.Records.Count.ToString()) + "行を挿入しようとして失敗");
-            }
-
-            return false;
+            return await this.copyHeyaList(e);
 
         }
         #endregion
@@ -732,158 +719,9 @@ namespace K_FN_CLIENT.View
         /// [行削除]ボタン実行イベントハンドラ
         /// </summary>
         /// <param name="parameter"></param>
-        private async void deleteExecuted(object parameter)
+        private void deleteExecuted(object parameter)
         {
-            // 選択行がない場合は何もしない
-            if (heyaListData.SelectedItems.Records.Count <= 0)
-            {
-                return;
-            }
-
-            #region 保存確認
-
-            // 情報が本当に消えます。 よろしいですか？
-            if (await CustomMessageBox.ShowYesNo(G100_ILACE.WARNING_HEYA_DELETE, "情報削除確認", MessageBoxImage.Warning) == System.Windows.MessageBoxResult.No)
-            {
-                return;
-            }
-
-            #endregion
-
-            // 確認を取った選択セルについてRedoUndoを有効とする
-            Infragistics.Windows.DataPresenter.SelectedItemHolder sel = null;
-            DobjShiageRoomListRedoUndoItem redoInf = null;
-            DobjShiageRoomListRedoUndoItem undoInf = null;
-
-            sel = heyaListData.SelectedItems;
-
-            redoInf = new DobjShiageRoomListRedoUndoItem
-            {
-                Operation = G100_OPERATION.EDIT,
-                RowIndex = new List<int>(),
-                FieldIndex = new List<int>(),
-                CellValue = new List<object>() //objectしか保存しない
-            };
-            undoInf = new DobjShiageRoomListRedoUndoItem
-            {
-                Operation = G100_OPERATION.EDIT,
-                RowIndex = new List<int>(),
-                FieldIndex = new List<int>(),
-                CellValue = new List<object>() //objectしか保存しない
-            };
-
-            // ルーム一覧の【行削除】
-            // 選択行を最終行へ移動して値をクリアし、選択行の分だけ上に詰める
-            var selIndexes = sel.Records.Select(x => ((DataRecord)x).Index).OrderBy(x => x).ToList();
-            var delIndexes = selIndexes.ToList();
-
-
-            // セレクト選択解除
-            heyaListData.SelectedItems.Records.Clear();
-            int cellValueIndex;
-
-            // 行選択削除
-            if (delIndexes.Count > 0)
-            {
-                foreach (var ridx in selIndexes)
-                {
-                    var cells = heyaListData.Records[ridx].Cells;
-
-                    var fieldArray = new int[cells.Count()];
-                    // 保存しておく(Undo/Redo用)
-                    var c = 0;
-                    foreach (var cell in heyaListData.Records[ridx].Cells)
-                    {
-                        var field = cell.Field;
-                        fieldArray[c] = field.Index;
-
-                        redoInf.RowIndex.Add(ridx);
-                        redoInf.FieldIndex.Add(field.Index);
-                        redoInf.CellValue.Add(cell.Value);
-
-                        c++;
-                    }
-
-                    heyaListData.DataSource.Move(
-                        heyaListData.DataSource.Collection.IndexOf(
-                        heyaListData.Records[ridx].DataItem),
-                        heyaListData.Records.Count - 1);
-
-                    delIndexes.Remove(ridx);
-
-                    // Undo/Redo用情報書込み(left pos左基準)
-                    cellValueIndex = heyaListData.Records.Count - 1;
-                    c = 0;
-
-
-                    // 最終行には、最後の行の情報を書き込む
-                    foreach (var cell in heyaListData.Records[cellValueIndex].Cells)
-                    {
-                        var field = cell.Field;
-                        var fieldIdx = fieldArray[c];
-
-                        undoInf.RowIndex.Add(heyaListData.Records.Count - 1);
-                        undoInf.FieldIndex.Add(fieldIdx);
-                        undoInf.CellValue.Add(cell.Value);
-
-                        cell.SetValue(null, false);
-
-                        c++;
-                    }
-                    foreach (var id in delIndexes)
-                    {
-                        cells = heyaListData.Records[id].Cells;
-                        fieldArray = new int[cells.Count()];
-
-                        c = 0;
-                        foreach (var cell in heyaListData.Records[id].Cells)
-                        {
-                            var field = cell.Field;
-                            fieldArray[c] = field.Index;
-
-                            c++;
-                        }
-
-                        heyaListData.DataSource.Move(
-                        heyaListData.DataSource.Collection.IndexOf(
-                        heyaListData.Records[id].DataItem),
-                        heyaListData.Records.Count - 1);
-
-                        // Undo/Redo用情報書込み(left pos左基準)
-                        cellValueIndex = heyaListData.Records.Count - 1;
-                        c = 0;
-
-                        // 最終行には、最後の行の情報を書き込む
-                        foreach (var cell in heyaListData.Records[cellValueIndex].Cells)
-                        {
-                            var field = cell.Field;
-                            var fieldIdx = fieldArray[c];
-
-                            undoInf.RowIndex.Add(cellValueIndex);
-                            undoInf.FieldIndex.Add(fieldIdx);
-                            undoInf.CellValue.Add(cell.Value);
-
-                            cell.SetValue(null, false);
-
-                            c++;
-                        }
-
-                    }
-                }
-
-                if (undoInf.CellValue.Any())
-                {
-                    // やり直しバッファ用情報を記録する
-                    redoInf.StartIndex = redoInf.RowIndex.Min();
-                    redoInf.StartFieldIndex = redoInf.FieldIndex.Min();
-                    undoInf.StartIndex = undoInf.RowIndex.Min();
-                    undoInf.StartFieldIndex = undoInf.FieldIndex.Min();
-                    shiageRedoUndoBuffer.UndoPushReserve(new DobjShiageRoomListRedoUndoItem[] { redoInf });
-                    shiageRedoUndoBuffer.UndoPushCollect(new DobjShiageRoomListRedoUndoItem[] { undoInf });
-                    isChanged = true;
-                }
-            }
-            return;
+            this.deleteExecuted();
         }
         #endregion
 

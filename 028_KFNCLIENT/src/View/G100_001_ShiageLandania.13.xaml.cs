@@ -180,146 +180,7 @@ namespace K_FN_CLIENT.View
         /// <param name="udtShiageLandaniaInf">ショット寸法設定画面を開くときの下地表示情報</param>
         async void ShotShiageDataExtradition(FnShiageLandaniaConstant.SHOT_SET_SYUBETU shotSetSyubetu, IEnumerable<UdtShiageLandaniaInf> udtShiageLandaniaInf)
         {
-            #region 新規用意
-
-            UdtShiageHeyaInf udtShiageHeyainf = new UdtShiageHeyaInf(vmShiageLandania.AllGamenInf.ShisakuVerInf, this.shotSetting.CreateToday, vmShiageLandania.ShotNo);
-
-            //新規でつくるもの
-            UdtFigureInf udtFigureInf = new UdtFigureInf();
-            UdtMemoryFormulaInf udtMemoryFormulaInf = new UdtMemoryFormulaInf();
-            UdtPillarShapeInf udtPillarShapeInf = new UdtPillarShapeInf();
-            UdtPillarEnrichInf[] udtPillarEnrichInf = { new UdtPillarEnrichInf(), new UdtPillarEnrichInf(), new UdtPillarEnrichInf(), new UdtPillarEnrichInf() };
-            UdtTateguMemoryInf[] udtTateguMemoryInf = { new UdtTateguMemoryInf() };
-
-
-            #endregion
-
-            #region 各情報の用意
-
-            //表示情報
-            UdtFigureInf oldUdtFigureInf = vmShiageLandania.RoomData.FirstOrDefault().Figure;
-
-            //CADの座標情報
-            vmShiageLandania.EditShiageLandaniaRoom.ShotCoordinates = _userCB.getAllShotData();
-
-            //新しく作ったものの初期化
-            udtMemoryFormulaInf.CloneInit();
-
-            //CAD用紙を登録
-            if (_userCB.axCADBuilder1 != null)
-            {
-                try
-                {
-                    udtFigureInf = (UdtFigureInf)_userCB.InfClone(0);
-                }
-                catch (Exception ex)
-                {
-                    CommonLogger.Instance().ErrorException(ex);
-                }
-            }
-
-            string chk;
-
-            //オリジナル寸法情報
-            List<UdtFigureLengthInf> oldLength = udtFigureInf.Length.ToList();
-
-            //メモリから変数取得
-            for (int i = 0; i < udtMemoryFormulaInf.Formula.Length; i++)
-            {
-                UdtMemoryInf memory = udtMemoryFormulaInf.Formula[i];
-                //LengthにChkReplaceで変数があるか確認
-                for (int j = 0; j < udtFigureInf.Length.Length; j++)
-                {
-                    UdtFigureLengthInf length = udtFigureInf.Length[j];
-                    chk = FnShotLocalCalcUtility.ChkReplace(length.Formula, memory.MKigo);
-                    if (chk != length.Formula)
-                    {
-                        //i+1というのはここではインデックスではなくメモリ番号
-                        if (!length.Variable.Contains(i + 1))
-                        {
-                            length.Variable = length.Variable.Concat(new int[] { i + 1 }).ToArray();
-                        }
-                    }
-                }
-            }
-
-
-            //柱形状情報
-            //室選択.柱形状情報→柱幅名称
-            if (vmShiageLandania.EditShiageLandaniaRoom.PillarShape != null)
-            {
-                udtPillarShapeInf = CommonUtility.DeepCopy(vmShiageLandania.EditShiageLandaniaRoom.PillarShape);
-            }
-            //室選択.柱形状情報.柱強調情報
-            if (vmShiageLandania.EditShiageLandaniaRoom.PillarEnrich != null)
-            {
-                signPillarEnrich(ref udtPillarEnrichInf, vmShiageLandania.EditShiageLandaniaRoom.PillarEnrich);
-            }
-
-            //クローズ
-            oldUdtFigureInf.Variables = null;
-            #endregion
-
-            IList<UdtShiageLandaniaInf> udtShiageHiroiinf = vmShiageLandania.LandaniaListData.Select(LandaniaListData => CommonUtility.DeepCopy(LandaniaListData))
-                                                          .Select(x =>
-                                                          {
-                                                              x.FuguRelationValueNumInfo = null;
-
-                                                              x.WarizanFormulaRelationInfo = null;
-
-                                                              return x;
-                                                          })
-                                                          .ToList();
-
-            int modoriSaki;
-
-            modoriSaki = (int)shotSetSyubetu;
-
-
-            this.shotSetting = new G100_012_ShotSetting("G100_012",
-                                                                            /* 室*/     udtShiageHeyainf,
-                                                                            /* 室*/     new UdtShotSetInf(),
-                                                                            /* 室*/     udtShiageHiroiinf,
-                                                                            /* 室*/     udtFigureInf,
-                                                                            /* 室*/     udtMemoryFormulaInf,
-                                                                            /* 室*/     oldUdtFigureInf,
-                                                                            /* 親画面*/  this,
-                                                                            /* 室*           */    udtPillarShapeInf,
-                                                                            /* 室*           */    udtPillarEnrichInf,
-                                                                            /*    常設項目*/    vmShiageLandania.AutoEnzanList,
-                                                                            /* CAD        */    _userCB,
-                                                                            /* 寸法情報   */    vmShiageLandania.AllGamenInf.KanriInf.SunpoInputHoho,
-                                                                            /* 常設項目     */    vmShiageLandania.MstCalcOptionInf
-                                                                            );
-
-            // mode 
-            this.shotSetting.KaishaKbn = vmShiageLandania.KaishaKbn;
-            this.shotSetting.Shohin_CD = vmShiageLandania.Shohin_CD;
-            this.shotSetting.Buzai_CD = vmShiageLandania.Buzai_CD;
-            this.shotSetting.GSetteiInf = vmShiageLandania.TateguHontaiInf[0].G_SETTEI_INF;
-            this.shotSetting.shiageLandania = this;
-            this.shotSetting.AllGamenInf = vmShiageLandania.AllGamenInf.ShallowCopy();
-            this.shotSetting.DispMode = (G100_012_ShotSetting.G100_012_DISP_MODE)(modoriSaki);
-            this.shotSetting.DefaultTateguCount = vmShiageLandania.GetDefaultTateguDataCount();
-            this.shotSetting.GenbaGamenInf = vmShiageLandania.GenbaGamenInf;
-            this.shotSetting.AllShisakuInf = vmShiageLandania.AllShisakuInf;
-
-            this.shotSetting.SetCreateToday(vmShiageLandania.LoadingDateTime);
-
-            //親要素をこの画面に据えるとオーナーは親画面で固定されてしまう
-            this.shotSetting.Owner = this;
-
-            // イベント通知の購読
-            this.shotSetting.Closed += (s, e) => ShotSettingColsedNotification(FnShiageLandaniaConstant.SHOT_SCREEN_SYUBETU.SETTING_SCREEN);
-
-            ShotSetteingChildScreenStartUp(FnShiageLandaniaConstant.SHOT_SCREEN_SYUBETU.LENGTH_CHANGE, this.shotSetting);
-
-
-            this.shotSetting.Show();
-
-            //ここでawaitしての下地標準化処理を保障している
-            await this.shotSetting.FillData();
-
+            rowAddition(shotSetSyubetu, udtShiageLandaniaInf);
         }
 
         /// <summary>
@@ -392,31 +253,7 @@ namespace K_FN_CLIENT.View
         /// <param name="parameter"></param>
         private async void KickCommandReferMode_Execute(object parameter)
         {
-            if (processMenu.VmMenu.IsGamenHeyaKeisanAri)
-            {
-                //室＆下地標準の再計算しますよ？
-                bool recal = await QuestionRecalDlg.GetInstance().ComfirmRecaluculate(processMenu, QuestionRecalDlg.TARGET_DATA.HEYA | QuestionRecalDlg.TARGET_DATA.LANDANIA);
-                if (!recal)
-                {
-                    return;
-                }
-            }
-
-            heyaSizeInf.SelectedItems.Records.Clear();
-            vmShiageLandania.ReferMode = true;
-            refreshHeyasizeInfRowCount("G100_001_ShiageLandania(Const.KickCommandReferMode_Execute)");
-            refreshLandaniaListRowCount("G100_001_ShiageLandania(Const.KickCommandReferMode_Execute)");
-
-            heyaListData.FilterHeya(vmShiageLandania.ReferModeSetInf);
-            Application.Current.Dispatcher.BeginInvoke(DispatcherPriority.Input, (ThreadStart)delegate ()
-            {
-                heyaListData.MultiRow.CurrentRow = heyaListData.MultiRow.Rows[0];
-                heyaListData.MultiRow.FirstDisplayedScrollingRow = heyaListData.MultiRow.Rows[0];
-            });
-            heyaListData.Focus();
-            vmShiageLandania.RefreshShiageLandania();
-
-            SetBuiAndConMark();
+            KickCommandSwitchingConfirm_Execute(parameter);
         }
         #endregion
 
@@ -442,157 +279,33 @@ namespace K_FN_CLIENT.View
         /// <param name="parameter"></param>
         private async void KickCommandEditMode_Execute(object parameter)
         {
-            bool isCorrectData;
+            // 参照状態からの切替のみ
+            if (vmShiageLandania.AllowEditHeya) return;
 
-            //このユーザは室グループを登録する権限を持っているか？
-            bool allowedUserEntryHeyaGroup = vmShiageLandania.ControlData.SHA_ROOMGROUP_TOUROKU == (int)KengenLevel.Kengen_1;
-
-            //このユーザが室グループを共有のものにしたか否か？
-            bool isCommonHeyaGroup = vmShiageLandania.ControlData.SHA_ROOMGROUP_KYOUYUU == (int)KengenLevel.Kengen_1;
-
-            // 編集モードにするときには常に下地の重複チェックを行う
-            if (landaniaMeisaiData.IsAuthorizedSet)
+            try
             {
-                landaniaMeisaiData.ComfirmCurrentColumnValidation(false);
-            }
-            else
-            {
-                isComfirmCurrentColumnValidation(heyaListData.MultiRow.CurrentCell, false);
-            }
+                // 二重切り替え防止
+                switchEnabled(false);
 
-            // ショット座標情報のクリア
-            vmShiageLandania.EditShiageLandaniaRoom.ShotCoordinates = new List<UdtShotZahyoInf>();
-
-            vmShiageLandania.ReferMode = false;
-            refreshHeyasizeInfRowCount("G100_001_ShiageLandania(Const.KickCommandEditMode_Execute)");
-            refreshLandaniaListRowCount("G100_001_ShiageLandania(Const.KickCommandEditMode_Execute)");
-
-            if (vmShiageLandania.EditMode == 1)
-            {
-                // 室の基本情報から作成ボタンを実行した時
-                vmShiageLandania.DrawCreateMode();
-
-                await vmShiageLandania.GetVariablesInfo(false, allowedUserEntryHeyaGroup, isCommonHeyaGroup);
-
-                //CAD画面の描画
-                vmShiageLandania.DrawCreateMode();
-
-                await vmShiageLandania.CreateList(false);
-
-                await vmShiageLandania.GetHeyaList();
-
-                winFormsHostHeyaList.Visibility = Visibility.Visible;
-                isCorrectData = true;
-            }
-            else
-            {
-                //下地情報があれば
-                if (vmShiageLandania.AllGamenInf.IsExistInf(GamenID.K010))
+                // 排他取得
+                if (await SetLookFunc(FnCommonConstant.EXCUSION_KBN.LIST, (int)vmShiageLandania.NaigaiKbnSave) != true)
                 {
-                    // 室リストの一番下が選択された状態にする
-                    Dispatcher.BeginInvoke(DispatcherPriority.Input, (ThreadStart)delegate ()
-                    {
-                        heyaListData.MultiRow.CurrentRow = heyaListData.MultiRow.Rows[heyaListData.MultiRow.RowCount - 1];
-                        heyaListData.MultiRow.CurrentCell = heyaListData.MultiRow.GetTopCell();
-                    });
-                    heyaListData.Focus();
-                    vmShiageLandania.InitHeyaFilterInf();
+                    vmShiageLandania.OnPropertyChanged(CommonUtility.GetPropertyName(() => vmShiageLandania.AllowEditHeya));
+                    return;
                 }
 
-                LandaniaType hiroitype = await landaniaMeisaiData.CreateDinamicColumn();
+                // 編集可能状態
+                vmShiageLandania.AllowEditHeya = true;
+                heyaListData.TransitionToEditableState();
 
-                vmShiageLandania.ReadShiageLandaniaRoom.ShotCoordinates = vmShiageLandania.EditShiageLandaniaRoom.ShotCoordinates;
-
-                //「下地」の読込設定が読込版の場合
-                if (vmShiageLandania.EditMode == 0)
-                {
-                    isCorrectData = await GamenHozonEditMode();//ファイルデータ読込
-                    vmShiageLandania.RefeshComBoboxMessageDateTime();
-                    vmShiageLandania.RefreshEureaIndex();
-                    vmShiageLandania.CreateEureaList();
-                    for (int i = 0; i < heyaListData.MultiRow.RowCount; i++)
-                    {
-                        heyaListData.MultiRow.CurrentRow = heyaListData.MultiRow.Rows[i];
-                        heyaListData.MultiRow.CurrentCell = heyaListData.MultiRow.GetTopCell();
-                        vmShiageLandania.SelectedTreeInf = vmShiageLandania.TargetParentTreeList.FirstOrDefault((x) => x.Tree.MIN_ELM_NO == vmShiageLandania.RoomMinInf.Room.MIN_ELM_NO);                        
-                    }                    
-                }
-                else
-                {
-                    //サーバからデータ読込
-                    isCorrectData = await GamenHozonEditMode(false);
-                    vmShiageLandania.RefresAllEureaIndex();
-
-                    // 物件データがマイグレーションなどで書き換わっていたら注意喚起
-                    if (!vmShiageLandania.UpdateValInf.IsSameShohinInf)
-                    {
-                        new WarningDialog("E144").ShowDialog();
-                    }
-                }
-                winFormsHostHeyaList.Visibility = isCorrectData ? Visibility.Hidden : Visibility.Visible;
-                heyaSizeInf.Visibility = Visibility.Visible;
-
-                if (isCorrectData)
-                {
-                    var res2 = await vmShiageLandania.CreateList(false, hirioitype: hiroitype);
-                    if (!res2)
-                    {
-                        new WarningDialog("W057").Show();
-                        exitEditMode();
-                        return;
-                    }
-
-                    await vmShiageLandania.CalcAllShiageItemsWithDataCorrectionProcessing();
-                }
+                vmShiageLandania.ListMode = G100_LIST_MODE.Edit;
             }
-
-            if (!isCorrectData)
+            finally
             {
-                vmShiageLandania.ReferMode = true;
-                winFormsHostHeyaList.Visibility = Visibility.Visible;
-                heyaSizeInf.Visibility = Visibility.Hidden;
-
-                WarningDialog warnD = new WarningDialog("W057");
-                warnD.ShowDialog();
-                return;
+                // 二重切り替え防止解除
+                switchEnabled(true);
+                CommandManager.InvalidateRequerySuggested();
             }
-
-            Dispatcher.BeginInvoke(DispatcherPriority.Input, (ThreadStart)delegate ()
-            {
-                heyaSizeInf.QueryFirstRecord();
-                heyaSizeInf.ScrollIntoView(heyaSizeInf.ActiveDataItem);
-
-                landaniaMeisaiData.MultiRow.CurrentRowIndex = 0;
-                landaniaMeisaiData.MultiRow.FirstDisplayedScrollingRow = landaniaMeisaiData.MultiRow.Rows[0];
-            });
-
-            //追加：室情報がCAD及びCADビルダーに反映されていなかった問題
-            _userCB.linkCustomParam(vmShiageLandania.EditShiageLandaniaRoom.ShotCoordinates, vmShiageLandania.EditShiageLandaniaRoom.PillarShape);
-            //編集モードにLinkで寸法を調整する
-            _userCB.autoDeleteDiminsion(false);
-
-            if (processMenu.VmMenu.IsGamenHeyaKeisanAri)
-            {
-                vmShiageLandania.RoomDataCount = landaniaMeisaiData.MultiRow.RowCount;
-
-                vmShiageLandania.ListDataCount = landaniaMeisaiData.MultiRowF.RowCount;
-            }
-            else
-            {
-                vmShiageLandania.RoomDataCount = landaniaMeisaiData.MultiRow.RowCount;
-
-                //全データ読込
-                vmShiageLandania.ListSearchWithData();
-
-                vmShiageLandania.ListDataCount = landaniaMeisaiData.MultiRowF.RowCount;
-            }
-
-            vmShiageLandania.AclTateguList = (CommonUtility.DeepCopy(vmShiageLandania.TateguHontaiInf)).ToList();
-            //読込み時小数点以下四捨五入
-            CheckWarizanFormulaThreshold chkWarizanFormula = new CheckWarizanFormulaThreshold();
-
-            chkWarizanFormula.UpdateWarizanFormulaThreshold(ref vmShiageLandania.ReadTateguShotList, vmShiageLandania.AclTateguList);
-
         }
         #endregion
 
@@ -625,23 +338,19 @@ namespace K_FN_CLIENT.View
         {
             bool hozonResult;
 
-            WarningDialog warnD;
-
             try
             {
                 hozonResult = await overWriteAsyncLight();
 
                 if (hozonResult)
                 {
-                    warnD = new WarningDialog("I001");
-                    warnD.ShowDialog();
+                    MessageBox.Show(this, K_FN_CLIENT.Resource.Message.I001, this.Title, MessageBoxButton.OK, MessageBoxImage.Information);
                 }
 
             }
             catch (Exception)
             {
-                warnD = new WarningDialog("W032");
-                warnD.ShowDialog();
+                MessageBox.Show(this, K_FN_CLIENT.Resource.Message.W032, this.Title, MessageBoxButton.OK, MessageBoxImage.Warning);
 
                 hozonResult = false;
 
@@ -661,82 +370,7 @@ namespace K_FN_CLIENT.View
         /// <returns></returns>
         private async Task<bool> overWriteAsyncLight()
         {
-            bool createResult;
-
-
-            if (vmShiageLandania.EditMode == 1)
-            {
-                await vmShiageLandania.GetVariablesInfo(true, true, false);
-
-                createResult = await vmShiageLandania.CreateList(true);
-                if (createResult)
-                {
-                    await vmShiageLandania.GetHeyaList();
-                }
-
-                {
-                    switch (processMenu.VmMenu.GamenKatashikiKbn)
-                    {
-                        case SOLREMEX.ViewEnum.G100_GAMEN_KATASHIKI.TEIBETU_A:
-                            (processMenu.ParentClient as G100_SHA_SHIAGE_LANDANIA).shiageLandaniaValid = true;
-                            break;
-                        case SOLREMEX.ViewEnum.G100_GAMEN_KATASHIKI.TEIBETU_B:
-                            (processMenu.ParentClient as G102_SHA_SHIAGE_LANDANIA_B).shiageLandaniaValid = true;
-                            break;
-                        case SOLREMEX.ViewEnum.G100_GAMEN_KATASHIKI.TEIBETU_C:
-                            (processMenu.ParentClient as G103_SHA_SHIAGE_LANDANIA_C).shiageLandaniaValid = true;
-                            break;
-                        case SOLREMEX.ViewEnum.G100_GAMEN_KATASHIKI.TEIBETU_N:
-                            (processMenu.ParentClient as G13X_SHA_SHIAGE_LANDANIA_N).shiageLandaniaValid = true;
-                            break;
-                        case SOLREMEX.ViewEnum.G100_GAMEN_KATASHIKI.TEIBETU_D:
-                            (processMenu.ParentClient as G13X_SHA_SHIAGE_LANDANIA_N).shiageLandaniaValid = true;
-                            break;
-                    }
-                }
-
-                //「保存後編集モード」をTrueにする
-                return true;
-            }
-            else
-            {
-                #region 保存処理
-                createResult = await vmShiageLandania.CreateList(true);
-
-                if (createResult)
-                {
-                    //室を集計室にする
-                    vmShiageLandania.HeyaSyukeiCheckInf.SyukeiheyaFilter = true;
-
-
-                    await vmShiageLandania.CalcAllShiageItemsWithDataCorrectionProcessing();
-                    switch (processMenu.VmMenu.GamenKatashikiKbn)
-                    {
-                        case SOLREMEX.ViewEnum.G100_GAMEN_KATASHIKI.TEIBETU_A:
-                            (processMenu.ParentClient as G100_SHA_SHIAGE_LANDANIA).shiageLandaniaValid = true;
-                            break;
-                        case SOLREMEX.ViewEnum.G100_GAMEN_KATASHIKI.TEIBETU_B:
-                            (processMenu.ParentClient as G102_SHA_SHIAGE_LANDANIA_B).shiageLandaniaValid = true;
-                            break;
-                        case SOLREMEX.ViewEnum.G100_GAMEN_KATASHIKI.TEIBETU_C:
-                            (processMenu.ParentClient as G103_SHA_SHIAGE_LANDANIA_C).shiageLandaniaValid = true;
-                            break;
-                        case SOLREMEX.ViewEnum.G100_GAMEN_KATASHIKI.TEIBETU_N:
-                            (processMenu.ParentClient as G13X_SHA_SHIAGE_LANDANIA_N).shiageLandaniaValid = true;
-                            break;
-                        case SOLREMEX.ViewEnum.G100_GAMEN_KATASHIKI.TEIBETU_D:
-                            (processMenu.ParentClient as G13X_SHA_SHIAGE_LANDANIA_N).shiageLandaniaValid = true;
-                            break;
-                    }
-                    //「保存後編集モード」をTrueにする
-                    return true;
-                }
-                else
-                {
-                    return false;
-                }
-                #endregion
-            }
+            return await shiageLandaniaVerification();
         }
 
         /********************************************************************
@@ -760,22 +394,7 @@ namespace K_FN_CLIENT.View
         /// <param name="parameter"></param>
         private async void KickCommandAppendHeya_Execute(object parameter)
         {
-            bool isCreated;
-
-            if (!vmShiageLandania.IsSelectedItemsExist) return;
-
-            // 合計室の選択状態を全てやめる
-            heyaListData.MultiRow.CurrentRow = heyaListData.MultiRow.GetTopCell().RowPosition;
-
-            // 新規に作るボタンと同じ処理
-            isCreated = await kickAppendRoom();
-
-            //最後のRowが選択された状態にする
-            heyaListData.MultiRow.CurrentRow = heyaListData.MultiRow.Rows[heyaListData.MultiRow.RowCount - 1];
-
-            heyaListData.MultiRow.CurrentCell = heyaListData.MultiRow.CurrentRow.Cells[0];
-
-            SetBuiAndConMark();
+            await kickAppendRoom();
         }
 
 
@@ -797,13 +416,7 @@ namespace K_FN_CLIENT.View
         /// <param name="parameter"></param>
         private async void KickCommandDeleteHeya_Execute(object parameter)
         {
-            bool isDeleteRoom;
-            heyaSizeInfEditCommit();
-
-            isDeleteRoom = await vmShiageLandania.DeleteShiageLandaniaRoom();
-            if (!isDeleteRoom) return;
-
-            SetBuiAndConMark();
+            moveRoom();
         }
 
         /******************************************
@@ -817,77 +430,7 @@ namespace K_FN_CLIENT.View
         /// <returns>切り取りの結果</returns>
         private async Task<bool> roomCut()
         {
-            //下地に紐づけられている室を削除してよいかを確認する
-            ShiageLandaniaRoomCountInf checkroom = vmShiageLandania.SelectedHeyaRHeadKeys();
-            if (!checkroom.IsReferHeya && !checkroom.IsDeleteHeya)
-            {
-                WarningDialog warnD = new WarningDialog("室削除エラー", "削除可能な指示書が選択されていないため、校正機ショットの削除を行えませんでした。\r\n " + "選択中の室に紐づいた指示書は、他の室では未使用の下地なので、他の室に請求以外の下地が紐づいています。");
-                warnD.ShowDialog();
-                return false;
-            }
-            if (!checkroom.IsReferHeya && checkroom.IsDeleteHeya && checkroom.IsAllDeleteHeya)
-            {
-                WarningDialog warnD = new WarningDialog("室削除エラー", "削除可能な指示書が選択されていないため、校正機ショットの削除を行えませんでした。\r\n " + "選択中の室に紐づいた指示書は、他の室では未使用の下地なので、それぞれの指示書は他の室に紐づいておらず、全ての入力済み下地が請求以外です。");
-                warnD.ShowDialog();
-                return false;
-            }
-
-            vmShiageLandania.HeyaCutCopy = new CopyHeyaJoker(vmShiageLandania.EditShiageLandaniaRoomList
-                                        .Where(x => x.RowState != FnShiageLandaniaConstant.RowState.REMOVE && heyaListData.MultiRow.SelectedCells.Select(m => m.RowPosition.RowIndex).Contains(x.RowNo))
-                                        .OrderBy(x => x.RowNo));
-
-
-            vmShiageLandania.IsHeyaCutCopy = false;
-            // 選択している室のみ処理
-            HashSet<int?> HEYA_ID = new HashSet<int?>(vmShiageLandania.HeyaCutCopy.SelectedRows.Select(x => x.HEYA_ID));
-            HashSet<int?> MIN_ELM_NO = new HashSet<int?>(vmShiageLandania.HeyaCutCopy.SelectedRows.Select(x => x.MIN_ELM_NO));
-            foreach (G100_001_ShiageLandania.shiageLandaniaData item in meisaiData)
-            {
-                if (HEYA_ID.Contains(item.HEYA_ID) || MIN_ELM_NO.Contains(item.MIN_ELM_NO))
-                {
-                    item.IS_SHIAGE_COPYED_HEYA = false;
-                    item.IS_SHIAGE_CUTED_HEYA = true;
-                }
-            }
-            insertOrReplaceCutToClipboard();
-            //入力ありの最終列削除
-            vmShiageLandania.HeyaCutCopy.AllAppendRowDeleteEntryDataAvailable();
-            if (vmShiageLandania.IsHeyaCutCopy == true)
-            {
-                if (vmShiageLandania.HeyaCutCopy.SelectedRows.All(x => x.IS_ENTRY_AVAILABLE == null))
-                {
-                    WarningDialog warnD = new WarningDialog("室削除エラー", "削除可能な指示書が選択されていないため、校正機ショットの削除を行えませんでした。\r\n" + "削除したい室に紐づいている下地情報は、他の室でも使用する下地情報か、請求書へ転送した下地情報が含まれるため削除できません。");
-                    warnD.ShowDialog();
-                }
-                return false;
-            }
-
-            //変更差分の検査
-            DiffSet set = detectionDiff();
-            {
-                // 室グループの室情報再作成
-                vmShiageLandania.EditHeyaRemoveCreateData();
-
-                await meisaiData.AllCountExractData();
-                RestrictionQuery.instance.LANDANIA_LIST_COUNT = meisaiData.LandaniaListCount;
-                // 記号表の再作成
-                vmShiageLandania.KigoCreateData();
-
-                DiffGrid2.applyDataSourceUpdates(vmShiageLandania.KigoHyo, set.Grid2);
-                meisaiData.applyDataSourceUpdates(meisaiData, set.Grid1);
-                //引数に格納されている変更を反映して，残りの変更を返す
-                set = applyDiff(set);
-
-                DiffGrid4.applyDataSourceUpdates(vmShiageLandania.ReadHeyaRemove, set.Grid4);
-
-                //再計算処理
-                vmShiageLandania.ReadShiageLandaniaRoom = await vmShiageLandania.ReReadShiageLandaniaReadShiageLandaniaRoom();
-
-                heyaListGrid.EndEdit();
-                heyaListGrid.ProcessPendingDataEvents();
-            }
-
-            return true;
+            return await heyaListEditCommandCut();
         }
         #endregion
 
@@ -925,56 +468,7 @@ namespace K_FN_CLIENT.View
         /// <param name="parameter"></param>
         private async void EditCommandCut_Execute(object parameter)
         {
-            bool isCut;
-
-            switch (vmShiageLandania.LogicalFocus)
-            {
-                case G100_FOCUS_POSITION.HEYA_LIST:
-
-                    // 集計室が選択されている状態では処理しない
-                    if (heyaListData.MultiRow.CurrentRow.DataItem.GetType() !=
-                        typeof(VmShiageLandaniaInf))
-                        return;
-                    vmShiageLandania.HeyaCutCopy = new CopyHeyaJoker(vmShiageLandania.EditShiageLandaniaRoomList.Where(x => x.RowState != FnShiageLandaniaConstant.RowState.REMOVE && x.RowNo == heyaListData.MultiRow.CurrentRow.RowIndex));
-
-                    if (vmShiageLandania.ScriptType == G100_SCRIPT_TYPE.SYOKI_UP_KEISHN)
-                    {
-                        vmShiageLandania.IsHeyaCutCopy = true;
-                    }
-                    else
-                    {
-                        vmShiageLandania.IsHeyaCutCopy = false;
-                    }
-
-                    isCut = await roomCut();
-
-                    if (isCut)
-                    {
-                        vmShiageLandania.HeyaCut = true;
-                    }
-                    else
-                    {
-                        vmShiageLandania.HeyaCut = false;
-                    }
-                    showRoomsCountInfo();
-                    landaniaMeisaiData.MultiRow.EndEdit();
-                    break;
-
-                case G100_FOCUS_POSITION.LANDANIA_LIST_ANAWAKU:
-                case G100_FOCUS_POSITION.LANDANIA_LIST_SUNPO:
-                case G100_FOCUS_POSITION.LANDANIA_LIST_ROOM_GROUP:
-                    {
-                        //主に下地リストより右のエリア関連
-                        cut();
-                    }
-                    break;
-
-                case G100_FOCUS_POSITION.LANDANIA_LIST_OTHER_GROUP:
-                    break;
-                default:
-                    break;
-            }
-
+            editCommandCut();
         }
 
         /// <summary>
@@ -1007,43 +501,7 @@ namespace K_FN_CLIENT.View
         /// <param name="parameter"></param>
         private async void EditCommandCopy_Execute(object parameter)
         {
-            switch (vmShiageLandania.LogicalFocus)
-            {
-                case G100_FOCUS_POSITION.HEYA_LIST:
-
-                    vmShiageLandania.HeyaCutCopy = new CopyHeyaJoker(vmShiageLandania.EditShiageLandaniaRoomList.Where(x => x.RowNo == heyaListData.MultiRow.CurrentRow.RowIndex));
-                    vmShiageLandania.IsHeyaCutCopy = true;
-                    if (vmShiageLandania.HeyaCutCopy.AllAppendRowDeleteEntryDataAvailable()
-                        || vmShiageLandania.HeyaCutCopy.AllAppendRowDeleteEntryUnAvailable())
-                    {
-                        WarningDialog warnD = new WarningDialog("コピー＆ペースト指定エラー", "指定された室には室名が入力されていないため、コピー＆ペーストを行えませんでした。");
-                        warnD.ShowDialog();
-                        break;
-                    }
-
-                    if (vmShiageLandania.ScriptType == G100_SCRIPT_TYPE.SYOKI_UP_KEISHN)
-                    {
-                        vmShiageLandania.HeyaCut = false;
-                    }
-                    else
-                    {
-                        vmShiageLandania.HeyaCut = false;
-                    }
-                    insertOrReplaceCutToClipboard();
-                    landaniaMeisaiData.MultiRow.EndEdit();
-                    break;
-
-                case G100_FOCUS_POSITION.LANDANIA_LIST_ANAWAKU:
-                case G100_FOCUS_POSITION.LANDANIA_LIST_SUNPO:
-                case G100_FOCUS_POSITION.LANDANIA_LIST_ROOM_GROUP:
-                    sansho();
-                    break;
-
-                case G100_FOCUS_POSITION.LANDANIA_LIST_OTHER_GROUP:
-                    break;
-                default:
-                    break;
-            }
+            editCommandCopy();
         }
 
         /// <summary>
@@ -1099,7 +557,7 @@ namespace K_FN_CLIENT.View
                     heyaListEditCommandPaste();
                     break;
                 case G100_FOCUS_POSITION.LANDANIA_LIST_ROOM_GROUP:
-                    meisaiEditCommandPaste();
+                    landaniaMeisaiListEditCommandPaste();
                     break;
                 case G100_FOCUS_POSITION.LANDANIA_LIST_SUNPO:
                     sunpoEditComandPaste();
@@ -1205,13 +663,7 @@ namespace K_FN_CLIENT.View
         /// <param name="parameter"></param>
         private async void EditCommandInsertCopiedRows_Execute(object parameter)
         {
-            bool isInsert = await editCommandInertCopiedRows(parameter);
-
-            if (isInsert)
-            {
-                vmShiageLandania.CutAndPaste = true;
-                FocusManager.SetFocusedElement(shiageLandaniaRoom, heyaListGrid);
-            }
+            insertCopiedRows(parameter);
         }
 
 

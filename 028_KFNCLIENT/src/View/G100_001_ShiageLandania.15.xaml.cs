@@ -129,42 +129,9 @@ namespace K_FN_CLIENT.View
         /// <returns>他者編集中の有無</returns>
         private async Task<bool> heyaListOtherUserCheck()
         {
-            string errMsg = null;
-            long? otherUserRecCnt = heyaListData.RecordsCheckForOtherUserAddition();
-            switch (otherUserRecCnt)
-            {
-                // 自レコードは編集中ではない
-                case 0:
-                    {
-                        // エラーと表示に関する処理はなし
-                        break;
-                    }
-
-                // 他者が編集中である
-                case not null:
-                    {
-                        errMsg = string.Format(Message.IG100_033);
-                        break;
-                    }
-
-                // その他エラー？
-                case null:
-                default:
-                    {
-                        errMsg = DataAccessUtility.ErrorMessageCreate(Message.CommonMessage.CM_SQL_CONCURRENCY_ERROR, Message.ColName.HEYA, Message.DataSakuseiFlg.HEYA);
-                        break;
-                    }
-            }
-            // 施主向け図部屋一覧データ追加に排他エラー
-            if (otherUserRecCnt is null || otherUserRecCnt > 0)
-            {
-                ErrorDisp.SingleError(Message.CommonErrorMessage.CM_EOS416, errMsg);
-                if (otherUserRecCnt is null)
-                {
-                    return false;
-                }
-            }
-            return true;
+            // 部屋一覧を他のユーザーが編集していないか排他情報で確認する
+            bool? result = await callHaiaControl(this, FnCommonConstant.LOCK_KBN.CHECK, FnCommonConstant.EXCUSION_KBN.LIST, (int)vmShiageLandania.NaigaiKbnSave);
+            return result == true;
         }
 
         /// <summary>
@@ -240,55 +207,7 @@ namespace K_FN_CLIENT.View
         /// <returns>モード変更可否</returns>
         internal async Task<bool> ModeChangeAdvisability(int switchingType, List<UdtBuiShiage> keyList)
         {
-            // 他者編集チェック
-            if (!await heyaListOtherUserCheck())
-            {
-                return false;
-            }
-
-            switch (switchingType)
-            {
-                case 1: // 編集画面から参照画面への移行
-                    {
-                        // 編集画面から移動の場合は、ステータス変更可否チェック
-                        int? cnt = await getLandaniaListSentakuCount();
-
-                        // データがNULLで返却する際エラーが発生しているので処理を終了する
-                        if (cnt == null)
-                        {
-                            return false;
-                        }
-
-                        // 選択行数が0件より大きい場合
-                        if (cnt >= 1)
-                        {
-                            // データ件数取得用SQL生成
-                            string sql = KoujiShukeiSql.CreateDefaultGetCountLandaniaListReadOnlyCountSql(vmShiageLandania.KojCode, keyList);
-                            using (DataAccessSoftDbService das = new DataAccessSoftDbService(EnumAcsMode.ReadOnly, vmShiageLandania.ClsDBconnect))
-                            using (DbCommand cmd = das.CreateCommand(sql))
-                            {
-                                int cnt2 = das.ExecuteScalar<int>(cmd);
-                                if (cnt2 > 0)
-                                {
-                                    // エラー表示
-                                    ErrorDisp.SingleError(K_FN_CLIENT.Resource.Message.IG100_CM_CHANGE_STATUS_ERROR, ErrorDisp.ErrorKind.ERROR_KIND_01);
-                                    return false;
-                                }
-                            }
-                        }
-                        break;
-                    }
-                case 2: // 参照画面から編集画面への移行
-                    {
-                        // 施主向け図部屋一覧にデータが1行以上が無ければ以降の処理は行わない（0件時は入力禁止・モード変更禁止）
-                        if (vmShiageLandania.LandaniaListData.Count == 0)
-                        {
-                            return false;
-                        }
-                        break;
-                    }
-            }
-            return true;
+            return await DeleteAwaitLight(switchingType, keyList);
         }
 
         /// <summary>

@@ -563,8 +563,8 @@ namespace K_FN_CLIENT.View
         /// <param name="parameter"> ボタンにバインドされているパラメータ </param>
         private async void KickCommandHeyaSorting_Execute(object parameter)
         {
-            // スプレッド描画の切り替え
-            await this.updateHeyaClass(G100_001_ShiageLandania.UpdateKbn.InputOnly);
+            // 部屋並替処理
+            this.KickCommandHeyaSorting_Execute();
         }
 
         /// <summary>

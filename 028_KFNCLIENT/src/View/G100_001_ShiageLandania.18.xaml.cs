@@ -364,16 +364,8 @@ namespace K_FN_CLIENT.View
         /// <param name="obj">コマンド実行時のパラメータ</param>
         private async void KickCommandTateguKigoReplace_Execute(object obj)
         {
-
-            // Each run opens a new replace window and overwrites tateguKigoReplace.
-            // ReplaceDataReceivedNotification then applies the replacement to this window's rows,
-            // and C100ColsedNotification drops the reference when the window closes.
-            this.tateguKigoReplace = C100_001_TateguKigoBatchReplace.Execute(
-                 this
-                , ReplaceDataReceivedNotification
-                , C100ColsedNotification
-                , false
-            );
+            // 建具記号一括置換画面を表示する
+            this.tateguKigoReplaceShow();
         }
 
         /// <summary>
@@ -678,52 +670,8 @@ namespace K_FN_CLIENT.View
         /// <param name="parameter">コマンド実装ときのパラメータ</param>
         private async void KickCommandGridFieldSetting_Execute(object parameter)
         {
-
-            // 現状設定状態を復帰ポイントとして反映する
-            this.synchronizedToColumnConfig(this.displayModeSetting, true);
-            // Synchronizes the live column state, then makes every column visible with a backup in
-            // wkBackupData and applies the config. The settings dialog thus starts from the same
-            // restore point that the grid shows.
-            var wkBackupData = new SynchronyzeColumnConfigAgregate();
-            this.controlColumnVisibles(G100_VISIBLE_CONTROL_MODE.VISIBLE, G100_VISIBLE_CONTROL_TARGET.VISIBLESTATUS, ref wkBackupData);
-            this.applyColumnConfig();
-
-            // クイック画面を操作可能
-            this.IsEnabled = false;
-
-            // The window is disabled while the column settings dialog is open and enabled again
-            // once it has closed.
-            var ret = C100_004_ResetGridField.Execute(
-                      this
-                    , this.displayModeSetting
-                    , vConmmandGridFieldSettingNotification
-                );
-
-            // 表示列編集クイック画面を閉じる
-            if (fnCommonProcess.checkReferenceShowWindow(ret))
-            {
-                // WaitCloseAsync returns true when the user picked the option to restore the
-                // earlier state by ending the application. Shutdown is then called and the window
-                // stays disabled.
-                bool failed = await ret.WaitCloseAsync();
-
-                if (fnCommonProcess.checkReferenceShowWindow(ret) && failed)
-                {
-                    // 非表示列復帰クイック画面で当操作の前の状態に戻す「アプリケーション終了」のが選ばれた場合、アプリケーションを終了する
-                    System.Windows.Application.Current.Shutdown();
-                    return;
-                }
-
-                // The dialog is closed here after its wait completes, whether or not it was
-                // already hidden.
-                ret.Close();
-            }
-
-            // クイック画面の操作可能を解除
-            this.IsEnabled = true;
-            // The notification runs with OK after the dialog closes, so the grid picks up whatever
-            // the dialog left in the column config.
-            vConmmandGridFieldSettingNotification(System.Windows.Forms.DialogResult.OK, false);
+            // 設定画面を表示し、変更された場合は列設定を再適用する
+            this.OpenGlobalSetting();
         }
         #endregion 「列表示設定」ボタン押下時
 
@@ -795,44 +743,8 @@ namespace K_FN_CLIENT.View
         /// <param name="parameter">parameter</param>
         private async void KickCommandMeishoMasterReference_Execute(object parameter)
         {
-
-            // 名称等参照画面起動
-            var record = MeishoMasterSearch.Execute(this);
-
-            // The cell is re-edited only when the last dialog did not end with OK but the
-            // follow-on result did. In every other case the grids are left as they are.
-            if ((vDialogResult != System.Windows.Forms.DialogResult.OK) && (vNextDialogResult == System.Windows.Forms.DialogResult.OK))
-            {
-                // 立口記号機能に戻った場合、最後の項目のためセルを選択するために既存のスキームを尊重
-                // プロパティ「vNextDialogResult」は設定するタイミング無い（立口記号を戻ったのを判断するため）のため上記のように判断
-                // 戻っていない場合は以下の処理を通らない
-
-                // 値が挿入されているセルを参照型セルでなく参照型セルの子セルのため、最新のデータグリッド種別を基にでカレントセルを選択
-                var gridID = C100FocusPositionGridID();
-                // A negative grid id means no grid is to get focus. 0 is the room list and 1 is
-                // the detail grid.
-                if (gridID >= 0)
-                {
-                    this.focusToDataGrid(gridID);
-                    // 明細セルを再編集する
-                    switch (gridID)
-                    {
-                        case 0:
-                            // 明細セルを再編集する
-                            this.reEditCurrentCell(this.heyaListData.MultiRow.ActiveCell);
-                            break;
-
-                        case 1:
-                            // 明細セルを再編集する
-                            this.reEditCurrentCell(this.landaniaMeisaiData.MultiRow.ActiveCell, this.landaniaMeisaiData.gethiroiMeisaiDataLeftCell);
-                            break;
-
-                        default:
-                            // - 対象項目なし
-                            break;
-                    }
-                }
-            }
+            // 名称等参照画面起動（フォーカス位置に応じた名称マスタ）
+            await this.KickCommandMasterReference_ExecuteAsync(parameter);
         }
 
         #endregion 名称マスタ参照
@@ -855,49 +767,8 @@ namespace K_FN_CLIENT.View
         /// <param name="parameter">parameter</param>
         private async void KickCommandAppendMeishoReference_Execute(object parameter)
         {
-            // The parameter must be an AppendMeishoParam. The name file dialog opens only when its
-            // OpenWithErrorFlag converts to true.
-            if (!Convert.ToBoolean(((AppendMeishoParam)parameter).OpenWithErrorFlag))
-            {
-                return;
-            }
-
             // 名称ファイル追加起動
-            var record = MeishoFileAppendation.Execute(this);
-
-            // Same follow-up as the name master reference: after a chained dialog has returned,
-            // focus goes back to the grid and its cell is edited again.
-            if ((vDialogResult != System.Windows.Forms.DialogResult.OK) && (vNextDialogResult == System.Windows.Forms.DialogResult.OK))
-            {
-                // 立口記号機能に戻った場合、最後の項目のためセルを選択するために既存のスキームを尊重
-                // プロパティ「vNextDialogResult」は設定するタイミング無い（立口記号を戻ったのを判断するため）のため上記のように判断
-                // 戻っていない場合は以下の処理を通らない
-
-                // 値が挿入されているセルを参照型セルでなく参照型セルの子セルのため、最新のデータグリッド種別を基にでカレントセルを選択
-                var gridID = C100FocusPositionGridID();
-                if (gridID >= 0)
-                {
-                    this.focusToDataGrid(gridID);
-
-
-                    switch (gridID)
-                    {
-                        case 0:
-                            // 明細セルを再編集する
-                            this.reEditCurrentCell(this.heyaListData.MultiRow.ActiveCell);
-                            break;
-
-                        case 1:
-                            // 明細セルを再編集する
-                            this.reEditCurrentCell(this.landaniaMeisaiData.MultiRow.ActiveCell, this.landaniaMeisaiData.gethiroiMeisaiDataLeftCell);
-                            break;
-
-                        default:
-                            // - 対象項目なし
-                            break;
-                    }
-                }
-            }
+            await this.processMenu.MeishoMasterRequest(FnCommonConstant.MASTER_SHUBETSU.APPEND_MEISHO, FnCommonConstant.YOBIDASHI_MODE.VIEW, null);
         }
 
         #endregion 名称ファイル追加
@@ -923,16 +794,7 @@ namespace K_FN_CLIENT.View
         private async void KickCommandTaniMaster_Execute(object parameter)
         {
             // 単位選択画面
-            var ret = new G100_030_Tani_Master();
-
-            // 表示されている場合は閉じるまで待機
-            if (ret.Visibility == Visibility.Visible)
-            {
-                // Waits only while the unit master window is visible; if it is not shown the
-                // command ends at once.
-                await ret.WaitCloseAsync();
-            }
-
+            await this.processMenu.MeishoMasterRequest(FnCommonConstant.MASTER_SHUBETSU.TANI_MST, FnCommonConstant.YOBIDASHI_MODE.MASTER);
         }
         #endregion //「単位マスタ」ボタンからの操作完了時
 
@@ -961,308 +823,8 @@ namespace K_FN_CLIENT.View
         /// <param name="parameter"></param>
         private async void ReloadMasterDataCommand_Execute(object parameter)
         {
-
-            // ［存在しない部屋のデータを破棄する］　
-            this.vmShiageLandania.RoomData = new ObservableCollection<VmShiageRoomInf>();
-
-            // 削除済みの明細を除外する
-            var deletedLandaniaMeisai = vmShiageLandania.LandaniaListData.Where(x => x.RowKeyId < 0).ToList();
-            // Rows whose RowKeyId is negative are removed from the list before the reload. They
-            // never reach the room rebuild or the part name refresh below.
-            foreach (var deletedLandaniaMeisaiInst in deletedLandaniaMeisai)
-            {
-                vmShiageLandania.LandaniaListData.Remove(deletedLandaniaMeisaiInst);
-            }
-
-            //部屋一覧 取得処理 フォーカス、材料CODE、名称の取得対応
-            if (vmShiageLandania.LogicalFocus == G100_FOCUS_POSITION.HEYA_MEISAI)
-            {
-                // 部屋一覧表示フォーカスだったら
-                vmShiageLandania.DBFocus = G100_FOCUS_POSITION.HEYA_MEISAI;
-            }
-
-            // ［ロジカルフォーカスが低い順に評価する］
-            switch (this.vmShiageLandania.LogicalFocus)
-            {
-                // This first switch fetches master data for whatever the focus is on. A second
-                // switch after the rebinding restores the focus itself.
-                case G100_FOCUS_POSITION.NOW_BUI_INFO:
-                    // Nothing.
-                    break;
-                // Fetches history and code for the current part only, then takes NowBui as the
-                // current part pattern.
-                case G100_FOCUS_POSITION.NOW_ITEM_CODE:
-                    // 変更履歴情報を取得する
-                    await this.vmShiageLandania.getBuiPatternRirekiAndCode(new UdtBuiPtnRireki[] { this.vmShiageLandania.NowBuiRireki });
-
-                    // 現在部位パターンをリストから設定する
-                    this.vmShiageLandania.NowBuiPattern = this.vmShiageLandania.NowBui;
-
-                    // 部位パターン変更マスタに該当情報が存在する場合は
-                    // 選択できる部位のリストも取得する
-                    if (!this.vmShiageLandania.NowBui.HasBuiPatternChange)
-                    {
-                        // Without a pattern change entry the method ends here. The room list, grid
-                        // rebinding, focus restore and the clearing of IsLoading below are then
-                        // all skipped.
-                        return;
-                    }
-
-                    // Loads the choices from the part pattern change master for the current part's
-                    // code and number.
-                    await this.vmShiageLandania.getBuiPatternRirekiAndChange(
-                        ((G100_001_ShiageLandaniaViewModel)vmShiageLandania).NowBuiRireki.BUI_CODE.Value,
-                        ((G100_001_ShiageLandaniaViewModel)vmShiageLandania).NowBuiRireki.BUI_NO
-                    );
-
-                    // A null model keeps the previous SelectBui value.
-                    var selectBuiModel = await vmShiageLandania.getBuiPatternRirekiAndChangeModel();
-                    if (selectBuiModel != null)
-                    {
-                        vmShiageLandania.SelectBui = selectBuiModel;
-                    }
-
-                    break;
-
-                // When a grid has focus, history and codes are fetched for the part info of every
-                // row in that grid, not just the active one.
-                case G100_FOCUS_POSITION.HEYA_MEISAI:
-                    // 部屋明細を操作中
-                    await this.vmShiageLandania.getBuiPatternRirekiAndCode(this.vmShiageLandania.HeyaListData.Select(x => x.BuiInfo));
-                    break;
-
-                case G100_FOCUS_POSITION.LANDANIA_MEISAI:
-                    // 仕上明細を操作中
-                    await this.vmShiageLandania.getBuiPatternRirekiAndCode(this.vmShiageLandania.LandaniaListData.Select(x => x.BuiInfo));
-                    break;
-
-                default:
-                    // Nothing.
-                    break;
-            }
-
-            // 現在開いている部屋に勘合する部屋
-            switch (vmShiageLandania.DispInfSuchValue)
-            {
-                // Appends the first room whose ROOM_NO equals the opened room to
-                // HeyaListSerchData, which may already hold rooms.
-                case G100_DISP_INF_SUCH.対象の部屋のみ:
-
-                    // 現在開いている部屋に勘合するまで検索する
-                    var apperToHeya = false;
-                    for (var i = 0; i < vmShiageLandania.HeyaListData.Count; i++)
-                    {
-                        if (vmShiageLandania.HeyaListData[i].Room.ROOM_NO == vmShiageLandania.OpenHeyaNo)
-                        {
-                            apperToHeya = true;
-                            vmShiageLandania.HeyaListSerchData.Add(vmShiageLandania.HeyaListData[i]);
-                            break;
-                        }
-                    }
-
-                    // If no room number matched, the list is replaced by those of its current
-                    // entries whose ROOM_GUAI equals the opened room number. An empty result
-                    // leaves no rooms to show.
-                    var apperToHeyaGuai = vmShiageLandania.HeyaListSerchData.Where(x => x.Room.ROOM_GUAI == this.vmShiageLandania.OpenHeyaNo).ToList();
-
-                    if (!apperToHeya)
-                    {
-                        vmShiageLandania.HeyaListSerchData = apperToHeyaGuai;
-                    }
-
-                    break;
-                // The room-related openings mode runs the same lookup as the target-room-only
-                // mode.
-                case G100_DISP_INF_SUCH.部屋に関連する開口:
-
-                    // 現在開いている部屋に勘合するまで検索する
-                    var apperToHeya2 = false;
-                    for (var i = 0; i < vmShiageLandania.HeyaListData.Count; i++)
-                    {
-                        if (vmShiageLandania.HeyaListData[i].Room.ROOM_NO == vmShiageLandania.OpenHeyaNo)
-                        {
-                            apperToHeya2 = true;
-                            vmShiageLandania.HeyaListSerchData.Add(vmShiageLandania.HeyaListData[i]);
-                            break;
-                        }
-                    }
-
-                    var apperToHeyaGuai2 = vmShiageLandania.HeyaListSerchData.Where(x => x.Room.ROOM_GUAI == this.vmShiageLandania.OpenHeyaNo).ToList();
-
-                    if (!apperToHeya2)
-                    {
-                        vmShiageLandania.HeyaListSerchData = apperToHeyaGuai2;
-                    }
-
-                    break;
-
-                default:
-                    // 未設定なので通らない
-                    break;
-            }
-
-            // 観察用コレクションに部屋一覧データを反映する
-            vmShiageLandania.initCollectionInfomations();
-
-            // initCollectionInfomations runs first so that the rooms added here to the new
-            // RoomData start from reset collections. One VmShiageRoomInf is built for each matched
-            // room.
-            foreach (var roomData in vmShiageLandania.HeyaListSerchData)
-            {
-                this.vmShiageLandania.RoomData.Add(new VmShiageRoomInf(roomData));
-            }
-
-            //天井点検口の材料コードをセット
-            await vmShiageLandania.CheckTenjoApertureMaterialCode();
-
-            // 明細行の列追加削除処理を行う
-            for (var i = 0; i < this.vmShiageLandania.RoomData.Count; i++)
-            {
-                // A TYPE_BETSU_FLG of 0 picks the standard room row classes; any other value picks
-                // the type-specific set.
-                UdtMeisaiBunrui[] kmBunrui = this.vmShiageLandania.RoomData[i].Room.TYPE_BETSU_FLG == 0 ? G100_001_ShiageLandaniaViewModel.ROOMCOMMIT_BUNRUI_KMBUNRUI : G100_001_ShiageLandaniaViewModel.TYPEBETSU_ROOMCOMMIT_BUNRUI_KMBUNRUI;
-                // When ispModifyUpdate is set, the forced asynchronous add/remove is used;
-                // otherwise the synchronous one is.
-                var result = !vmShiageLandania.ispModifyUpdate ? vmShiageLandania.AddRemoveTeamRoomData(kmBunrui, vmShiageLandania.RoomData[i]) : await vmShiageLandania.AddRemoveTeamRoomDataForce(kmBunrui, vmShiageLandania.RoomData[i]);
-                // On the first room that fails, keepMode is set and the reload stops. IsLoading
-                // and ispModifyUpdate are then left as they were.
-                if (!result.ProcessResult)
-                {
-                    keepMode = true;
-
-                    // 解除せず離脱
-                    return;
-                }
-            }
-
-            //部位名称の初期化
-            foreach (VmShiageLandaniaInf vmLandania in this.vmShiageLandania.LandaniaListData)
-            {
-                //部位コードが存在する場合、初期化
-                if ((vmLandania.MeisaiInfo.BUI_CD != null) && (vmLandania.MeisaiInfo.BUI_CD.Length > 0))
-                {
-                    // Only rows that carry a part code get their name cleared; getBuiName below
-                    // fills it again from the master.
-                    vmLandania.MeisaiInfo.BUI_INFO.BUI_NM = String.Empty;
-                }
-            }
-
-            //部位名称を取得
-            this.vmShiageLandania.getBuiName();
-            // The view reads TenjoApertureInf's first entry, so at least one entry is expected
-            // after CheckTenjoApertureMaterialCode. The display name is built as code, one space,
-            // then the material name. HEYA_SEIZO_KBN selects which constant supplies the code.
-            this.vmShiageLandania.BuiNmVisible = true;
-
-            //天井点検の材料名を取得
-            var seizoKbn = vmShiageLandania.TenjoApertureInf.ToList().FirstOrDefault().HEYA_SEIZO_KBN;
-
-            //生産区分によって検索条件を切り替え
-            if (seizoKbn.HasValue && seizoKbn.Value == (int)DefineReport.Value.TENJO_APERTURE_HEYA_SEIZO_1)
-            {
-                //ユニットルーム
-                vmShiageLandania.TenjoApertureInf.ToList().FirstOrDefault().ZAIRYO_NM =
-                    G100_001_ShiageLandaniaViewModel.TENJO_APERTURE_UNIT_ROOM_CODE.ToString() + " " +
-                    G100_001_ShiageLandaniaViewModel.getZairyoname(G100_001_ShiageLandaniaViewModel.TENJO_APERTURE_UNIT_ROOM_CODE);
-            }
-            else
-            {
-                //一般ルーム
-                vmShiageLandania.TenjoApertureInf.ToList().FirstOrDefault().ZAIRYO_NM =
-                    G100_001_ShiageLandaniaViewModel.TENJO_APERTURE_CODE.ToString() + " " +
-                    G100_001_ShiageLandaniaViewModel.getZairyoname(G100_001_ShiageLandaniaViewModel.TENJO_APERTURE_CODE);
-            }
-
-            #region ［画面を再設定する］
-            // Setting ItemsSource to null before giving it RoomData forces the room grid to
-            // rebuild all its rows for the new collection.
-            this.showMode(false);
-            this.heyaListGrid.ItemsSource = null;
-            this.heyaListGrid.ItemsSource = this.vmShiageLandania.RoomData;
-            // Bindings are cleared on both MultiRow grids. The DataContext is reassigned to the
-            // same view model so that non-grid controls bind again.
-            this.heyaListData.MultiRow.ClearBindings();
-            // Update non-grid Bind status as object bind
-            this.DataContext = this.vmShiageLandania;
-
-
-            this.landaniaMeisaiData.MultiRow.ClearBindings();
-
-            // The focus property change handler is run directly, because the focus value may not
-            // have changed and so would not raise the event itself.
-            vmShiageLandania_PropertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(vmShiageLandania.LogicalFocus)));
-            // Updating Visibility in a row-less case
-            allLandaniaReflesh(this.heyaListData.MultiRow, 0, 1);
-
-
-            #endregion ［画面を再設定する］
-
-            // ［ロジカルフォーカスが高い順に評価する]
-            switch (this.vmShiageLandania.LogicalFocus)
-            {
-                // Reopens part selection when the focus was on the current part information.
-                case G100_FOCUS_POSITION.NOW_BUI_INFO:
-                    this.KickCommandBuiSelect_Execute(null);
-                    break;
-
-                case G100_FOCUS_POSITION.NOW_ITEM_CODE:
-                    // NowRebirke データを、IitemCodeList に存在するかしないかで追加する
-                    var matched = false;
-                    // Compares the first item code of each entry with the current part code. The
-                    // loop does not stop early, but only the matched flag is used.
-                    for (int i = 0; i < this.vmShiageLandania.ItemCodeList.Count; i++)
-                    {
-                        if (this.vmShiageLandania.ItemCodeList[i].ItemCodeArray[0].MATERIAL_CD == this.vmShiageLandania.NowBuiRireki.BUI_CODE)
-                        {
-                            matched = true;
-                        }
-                    }
-
-                    // If the current part is missing from the list, an entry built from its
-                    // history and pattern goes in at the top. This keeps the current part
-                    // selectable.
-                    if (!matched)
-                    {
-                        var customSmall = this.vmShiageLandania.constructOptionBlock(vmShiageLandania.NowBuiRireki, this.vmShiageLandania.NowBuiPattern).ToArray();
-                        var customBig = new List<VmShiageItemCode>();
-                        customBig.Add(new VmShiageItemCode(customSmall));
-                        this.vmShiageLandania.ItemCodeList.Insert(0, new VmShiageItemCodeConcat(customBig.ToArray()));
-                    }
-
-                    //材料情報を再取得
-                    await vmShiageLandania.NowBuiOptions.getMeisai();
-
-                    break;
-                // The focus enum is cast to the grid id that focusToDataGrid takes. The active
-                // cell is then edited again so the user can type at once.
-                case G100_FOCUS_POSITION.HEYA_MEISAI:
-                    this.focusToDataGrid((Int32)G100_FOCUS_POSITION.HEYA_MEISAI);
-
-                    // 明細セルを再編集する
-                    reEditCurrentCell(this.heyaListData.MultiRow.ActiveCell);
-                    break;
-
-                case G100_FOCUS_POSITION.LANDANIA_MEISAI:
-                    this.focusToDataGrid((Int32)G100_FOCUS_POSITION.LANDANIA_MEISAI);
-
-                    // 明細セルを再編集する
-                    reEditCurrentCell(this.landaniaMeisaiData.MultiRow.ActiveCell, this.landaniaMeisaiData.gethiroiMeisaiDataLeftCell);
-                    break;
-
-                default:
-                    // Nothing.
-                    break;
-            }
-
-            // 画面ロードフラグを解除する
-            vmShiageLandania.IsLoading = false;
-
-            // The forced update flag is cleared only after a reload that ran to the end, so the
-            // next reload uses the normal add/remove path.
-            if (vmShiageLandania.ispModifyUpdate)
-            {
-                vmShiageLandania.ispModifyUpdate = false;
-            }
+            // 最新の名称を再取得し、画面表示を更新する
+            this.reloadNaigaiData();
         }
 
         #endregion 最新名称反映
@@ -1300,58 +862,8 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async Task<bool> changeNaigaiKbn()
         {
-            // The room list goes into edit mode and any open fitting detail reference is closed
-            // before data is read. That reference could otherwise show values the switch is about
-            // to change.
-            LongStop_Y = 170;
-
-            // 部屋一覧を編集にする
-            this.switchedEditMode(G100_FOCUS_POSITION.HEYA_MEISAI, true);
-
-            // データ更新して参照中の建具詳細データに差異が発生する可能性があるため建具詳細参照を閉じる
-            C120ColsedNotification();
-
-            // 最下段と面積の立口記号情報を取得
-            var result = await this.getBottomRightKikkoInf();
-
-            // If the bottom and area symbol data cannot be fetched, the switch is not attempted
-            // and false is returned.
-            if (!result.ProcessResult)
-            {
-                return false; // 処理失敗の場合、失敗にする
-            }
-
-            // 内外建具の切り替えを行う
-            var note = vmShiageLandania.NdMedodOutsideConcludeHeightDecision(
-                      mOutsideConcludeHeight
-                    , result.Value.DefaultHeyaInf
-                    , view1Shared
-                );
-
-            // The flag is set before the view model switch runs, so that code can tell the change
-            // came from the inside/outside toggle.
-            vmShiageLandania.NaigaiKbnSwitchedNaigaiFlg = true;
-
-            try
-            {
-                // The earlier success result is overwritten here. If this call throws, result
-                // still holds the earlier success, so the finally block does not refresh the tree
-                // and the exception propagates.
-                result = await vmShiageLandania.changeNaigaiKbn();
-            }
-            finally
-            {
-                // After a failed switch the room tree is refreshed with the root selection from
-                // the height decision above. This call is not awaited, so the method returns
-                // before the refresh is done.
-                if (!result.ProcessResult)
-                {
-                    // 処理失敗時は部屋一覧の表示を更新する
-                    setHeyaTree(note.IsVisibleRootSelected);
-                }
-            }
-
-            return result.ProcessResult;
+            // 内外切換処理
+            return await this.switchNaigai(true);
         }
 
         #endregion //イベント

@@ -47,9 +47,9 @@ namespace K_FN_CLIENT.View
                 }
                 else
                 {
-                    if (item.TYPE_CD != null && vmShiageLandania.TypeList.Where(a => a.HEYA_TYPE_CD == item.TYPE_CD).Any() && !string.IsNullOrWhiteSpace(vmShiageLandania.TypeList.Where(a => a.HEYA_TYPE_CD == item.TYPE_CD).FirstOrDefault().HEYA_TYPE_NM))
+                    if (item.TYPE_CD != null && vmShiageLandania.TypeList.Where(a => a.TYPE_CD == item.TYPE_CD).Any() && !string.IsNullOrWhiteSpace(vmShiageLandania.TypeList.Where(a => a.TYPE_CD == item.TYPE_CD).FirstOrDefault().HEYA_TYPE_NM))
                     {
-                        vmSubSubRoomTree.Tree.HYOJI_NM = vmShiageLandania.TypeList.Where(a => a.HEYA_TYPE_CD == item.TYPE_CD).FirstOrDefault().HEYA_TYPE_NM;
+                        vmSubSubRoomTree.Tree.HYOJI_NM = vmShiageLandania.TypeList.Where(a => a.TYPE_CD == item.TYPE_CD).FirstOrDefault().HEYA_TYPE_NM;
                     }
                     else
                     {
@@ -102,7 +102,7 @@ namespace K_FN_CLIENT.View
         {
             //部屋計配下のみを新規表示の場合
             System.Collections.ObjectModel.ObservableCollection<VmTree<UdtShiageHeyaTreeInf>> vmSubRoomTreeInfo = new System.Collections.ObjectModel.ObservableCollection<VmTree<UdtShiageHeyaTreeInf>>();
-            foreach (var item in vmShiageLandania.RoomTree.Where(a => a.KEIKAN_NO == nodeInfo.NO))
+            foreach (var item in vmShiageLandania.RoomTree.Where(a => a.OYA_NO == nodeInfo.NO))
             {
                 VmTree<UdtShiageHeyaTreeInf> vmSubSubRoomTree = new VmTree<UdtShiageHeyaTreeInf>(item);
                 string no = item.HEYA_NO == null ? string.Empty : item.HEYA_NO.ToString().PadLeft(3, '\u3000');
@@ -145,25 +145,8 @@ namespace K_FN_CLIENT.View
         /// <returns>処理状態</returns>
         private async Task<bool> ChangeRoomTreeNm()
         {
-            try
-            {
-                //クリア
-                if (vmShiageLandania.RoomTree == null)
-                {
-                    vmShiageLandania.RoomTree = new System.Collections.ObjectModel.ObservableCollection<UdtShiageHeyaTreeInf>();
-                }
-
-                //部屋種別-全部屋を取得  
-                vmShiageLandania.RoomTree = await vmShiageLandania.sender.GetDT(Service.K_FN_WebAPI.ControllersName.VmShiageLandania, Service.K_FN_WebAPI.ActionsName.GetShiageHeya,
-                                                                                    Service.K_FN_WebAPI.SqlsName.K_FN_SHIAGE_LANDANIA_ROOM_TREE, vmShiageLandania.RoomTree, false, "@VISIBILITY", vmShiageLandania.vo.VISIBILITY);
-            }
-            catch (Exception ex)
-            {
-                //処理終了
-                return false;
-            }
-
-            return true;
+            //部屋、部屋計ツリーを再取得して表示する
+            return await this.ReadHeyaListData(SOLREMEX.ViewEnum.G100_TREE_SYUTOKU_KBN.ROOM_TREE, this.vmShiageLandania.NaigaiKbnSave);
         }
 
         /// <summary>
@@ -176,7 +159,7 @@ namespace K_FN_CLIENT.View
             VmTree<UdtShiageHeyaTreeInf> roomTreeInfo = null;
             foreach (var rtItem in vmShiageLandania.TreeInfo)
             {
-                if (rtItem.Tree.DATA_KAISO == (int)HEYA_KBN.BUILDING && rtItem.Tree.TYPE_BETSU_FLG == udtShiageHeyaKeyInf.TYPE_BETSU_FLG && rtItem.Tree.SHIAGE_HEYA_NO == udtShiageHeyaKeyInf.SHIAGE_HEYA_NO)
+                if (rtItem.Tree.DATA_KAISO == (int)ENUM_DATA_LEVEL.ROOM && rtItem.Tree.TYPE_BETSU_FLG == udtShiageHeyaKeyInf.TYPE_BETSU_FLG && rtItem.Tree.SHIAGE_HEYA_NO == udtShiageHeyaKeyInf.SHIAGE_HEYA_NO)
                 {
                     roomTreeInfo = rtItem;
                     break;
@@ -187,7 +170,7 @@ namespace K_FN_CLIENT.View
                     {
                         foreach (var rtItem2 in rtItem.Children)
                         {
-                            if (rtItem2.Tree.DATA_KAISO == (int)HEYA_KBN.BUILDING && rtItem2.Tree.TYPE_BETSU_FLG == udtShiageHeyaKeyInf.TYPE_BETSU_FLG && rtItem2.Tree.SHIAGE_HEYA_NO == udtShiageHeyaKeyInf.SHIAGE_HEYA_NO)
+                            if (rtItem2.Tree.DATA_KAISO == (int)ENUM_DATA_LEVEL.ROOM && rtItem2.Tree.TYPE_BETSU_FLG == udtShiageHeyaKeyInf.TYPE_BETSU_FLG && rtItem2.Tree.SHIAGE_HEYA_NO == udtShiageHeyaKeyInf.SHIAGE_HEYA_NO)
                             {
                                 roomTreeInfo = rtItem2;
                                 break;
@@ -198,7 +181,7 @@ namespace K_FN_CLIENT.View
                                 {
                                     foreach (var rtItem3 in rtItem2.Children)
                                     {
-                                        if (rtItem3.Tree.DATA_KAISO == (int)HEYA_KBN.BUILDING && rtItem3.Tree.TYPE_BETSU_FLG == udtShiageHeyaKeyInf.TYPE_BETSU_FLG && rtItem3.Tree.SHIAGE_HEYA_NO == udtShiageHeyaKeyInf.SHIAGE_HEYA_NO)
+                                        if (rtItem3.Tree.DATA_KAISO == (int)ENUM_DATA_LEVEL.ROOM && rtItem3.Tree.TYPE_BETSU_FLG == udtShiageHeyaKeyInf.TYPE_BETSU_FLG && rtItem3.Tree.SHIAGE_HEYA_NO == udtShiageHeyaKeyInf.SHIAGE_HEYA_NO)
                                         {
                                             roomTreeInfo = rtItem3;
                                             break;
@@ -209,7 +192,7 @@ namespace K_FN_CLIENT.View
                                             {
                                                 foreach (var rtItem4 in rtItem3.Children)
                                                 {
-                                                    if (rtItem4.Tree.DATA_KAISO == (int)HEYA_KBN.BUILDING && rtItem4.Tree.TYPE_BETSU_FLG == udtShiageHeyaKeyInf.TYPE_BETSU_FLG && rtItem4.Tree.SHIAGE_HEYA_NO == udtShiageHeyaKeyInf.SHIAGE_HEYA_NO)
+                                                    if (rtItem4.Tree.DATA_KAISO == (int)ENUM_DATA_LEVEL.ROOM && rtItem4.Tree.TYPE_BETSU_FLG == udtShiageHeyaKeyInf.TYPE_BETSU_FLG && rtItem4.Tree.SHIAGE_HEYA_NO == udtShiageHeyaKeyInf.SHIAGE_HEYA_NO)
                                                     {
                                                         roomTreeInfo = rtItem4;
                                                         break;
@@ -220,7 +203,7 @@ namespace K_FN_CLIENT.View
                                                         {
                                                             foreach (var rtItem5 in rtItem4.Children)
                                                             {
-                                                                if (rtItem5.Tree.DATA_KAISO == (int)HEYA_KBN.BUILDING && rtItem5.Tree.TYPE_BETSU_FLG == udtShiageHeyaKeyInf.TYPE_BETSU_FLG && rtItem5.Tree.SHIAGE_HEYA_NO == udtShiageHeyaKeyInf.SHIAGE_HEYA_NO)
+                                                                if (rtItem5.Tree.DATA_KAISO == (int)ENUM_DATA_LEVEL.ROOM && rtItem5.Tree.TYPE_BETSU_FLG == udtShiageHeyaKeyInf.TYPE_BETSU_FLG && rtItem5.Tree.SHIAGE_HEYA_NO == udtShiageHeyaKeyInf.SHIAGE_HEYA_NO)
                                                                 {
                                                                     roomTreeInfo = rtItem5;
                                                                     break;
@@ -261,14 +244,14 @@ namespace K_FN_CLIENT.View
             {
                 if (StartFlg == false)
                 {
-                    if (rtItem.Tree.DATA_KAISO == (int)HEYA_KBN.BUILDING && rtItem.Tree.TYPE_BETSU_FLG == typeBetsuFlg && rtItem.Tree.SHIAGE_HEYA_NO == shiageHeyaNo)
+                    if (rtItem.Tree.DATA_KAISO == (int)ENUM_DATA_LEVEL.ROOM && rtItem.Tree.TYPE_BETSU_FLG == typeBetsuFlg && rtItem.Tree.SHIAGE_HEYA_NO == shiageHeyaNo)
                     {
                         StartFlg = true;
                     }
                 }
                 else
                 {
-                    if (rtItem.Tree.DATA_KAISO == (int)HEYA_KBN.BUILDING)
+                    if (rtItem.Tree.DATA_KAISO == (int)ENUM_DATA_LEVEL.ROOM)
                     {
                         roomTreeInfo = rtItem;
                         StartFlg = false;
@@ -282,14 +265,14 @@ namespace K_FN_CLIENT.View
                     {
                         if (StartFlg == false)
                         {
-                            if (rtItem2.Tree.DATA_KAISO == (int)HEYA_KBN.BUILDING && rtItem2.Tree.TYPE_BETSU_FLG == typeBetsuFlg && rtItem2.Tree.SHIAGE_HEYA_NO == shiageHeyaNo)
+                            if (rtItem2.Tree.DATA_KAISO == (int)ENUM_DATA_LEVEL.ROOM && rtItem2.Tree.TYPE_BETSU_FLG == typeBetsuFlg && rtItem2.Tree.SHIAGE_HEYA_NO == shiageHeyaNo)
                             {
                                 StartFlg = true;
                             }
                         }
                         else
                         {
-                            if (rtItem2.Tree.DATA_KAISO == (int)HEYA_KBN.BUILDING)
+                            if (rtItem2.Tree.DATA_KAISO == (int)ENUM_DATA_LEVEL.ROOM)
                             {
                                 roomTreeInfo = rtItem2;
                                 StartFlg = false;
@@ -303,14 +286,14 @@ namespace K_FN_CLIENT.View
                             {
                                 if (StartFlg == false)
                                 {
-                                    if (rtItem3.Tree.DATA_KAISO == (int)HEYA_KBN.BUILDING && rtItem3.Tree.TYPE_BETSU_FLG == typeBetsuFlg && rtItem3.Tree.SHIAGE_HEYA_NO == shiageHeyaNo)
+                                    if (rtItem3.Tree.DATA_KAISO == (int)ENUM_DATA_LEVEL.ROOM && rtItem3.Tree.TYPE_BETSU_FLG == typeBetsuFlg && rtItem3.Tree.SHIAGE_HEYA_NO == shiageHeyaNo)
                                     {
                                         StartFlg = true;
                                     }
                                 }
                                 else
                                 {
-                                    if (rtItem3.Tree.DATA_KAISO == (int)HEYA_KBN.BUILDING)
+                                    if (rtItem3.Tree.DATA_KAISO == (int)ENUM_DATA_LEVEL.ROOM)
                                     {
                                         roomTreeInfo = rtItem3;
                                         StartFlg = false;
@@ -324,14 +307,14 @@ namespace K_FN_CLIENT.View
                                     {
                                         if (StartFlg == false)
                                         {
-                                            if (rtItem4.Tree.DATA_KAISO == (int)HEYA_KBN.BUILDING && rtItem4.Tree.TYPE_BETSU_FLG == typeBetsuFlg && rtItem4.Tree.SHIAGE_HEYA_NO == shiageHeyaNo)
+                                            if (rtItem4.Tree.DATA_KAISO == (int)ENUM_DATA_LEVEL.ROOM && rtItem4.Tree.TYPE_BETSU_FLG == typeBetsuFlg && rtItem4.Tree.SHIAGE_HEYA_NO == shiageHeyaNo)
                                             {
                                                 StartFlg = true;
                                             }
                                         }
                                         else
                                         {
-                                            if (rtItem4.Tree.DATA_KAISO == (int)HEYA_KBN.BUILDING)
+                                            if (rtItem4.Tree.DATA_KAISO == (int)ENUM_DATA_LEVEL.ROOM)
                                             {
                                                 roomTreeInfo = rtItem4;
                                                 StartFlg = false;
@@ -345,14 +328,14 @@ namespace K_FN_CLIENT.View
                                             {
                                                 if (StartFlg == false)
                                                 {
-                                                    if (rtItem5.Tree.DATA_KAISO == (int)HEYA_KBN.BUILDING && rtItem5.Tree.TYPE_BETSU_FLG == typeBetsuFlg && rtItem5.Tree.SHIAGE_HEYA_NO == shiageHeyaNo)
+                                                    if (rtItem5.Tree.DATA_KAISO == (int)ENUM_DATA_LEVEL.ROOM && rtItem5.Tree.TYPE_BETSU_FLG == typeBetsuFlg && rtItem5.Tree.SHIAGE_HEYA_NO == shiageHeyaNo)
                                                     {
                                                         StartFlg = true;
                                                     }
                                                 }
                                                 else
                                                 {
-                                                    if (rtItem5.Tree.DATA_KAISO == (int)HEYA_KBN.BUILDING)
+                                                    if (rtItem5.Tree.DATA_KAISO == (int)ENUM_DATA_LEVEL.ROOM)
                                                     {
                                                         roomTreeInfo = rtItem5;
                                                         StartFlg = false;
@@ -434,72 +417,8 @@ namespace K_FN_CLIENT.View
         /// <param name="e"></param>
         private async void heyaTree_SelectedItemChanged(object sender, RoutedPropertyChangedEventArgs<object> e)
         {
-            int? cnt = 0;
-            try
-            {
-                if (e.NewValue is VmTree<UdtShiageHeyaTreeInf>)
-                {
-                    if (((VmTree<UdtShiageHeyaTreeInf>)e.NewValue).Tree.DATA_KAISO == (int)Service.K_FN_WebAPI.HEYA_KAISO.CONTAIN_BUILDING_UNIT)
-                    {
-                        cnt = await vmShiageLandania.sender.GetCount(Service.K_FN_WebAPI.ControllersName.VmShiageLandania, Service.K_FN_WebAPI.ActionsName.GetShiageHeya,
-                                               Service.K_FN_WebAPI.SqlsName.K_FN_SHIAGE_LANDANIA_HEYA_FILES_COUNT, true, "@NO_KEIKAN", ((VmTree<UdtShiageHeyaTreeInf>)e.NewValue).Tree.NO);
-                    }
-                    else if (((VmTree<UdtShiageHeyaTreeInf>)e.NewValue).Tree.DATA_KAISO == (int)Service.K_FN_WebAPI.HEYA_KAISO.FLOOR_UNIT
-                           || ((VmTree<UdtShiageHeyaTreeInf>)e.NewValue).Tree.DATA_KAISO == (int)Service.K_FN_WebAPI.HEYA_KAISO.BUILDING)
-                    {
-                        cnt = await vmShiageLandania.sender.GetCount(Service.K_FN_WebAPI.ControllersName.VmShiageLandania, Service.K_FN_WebAPI.ActionsName.GetShiageHeya,
-                                                     Service.K_FN_WebAPI.SqlsName.K_FN_SHIAGE_LANDANIA_HEYA_FILES_COUNT2, true, "@NO_KEIKAN", ((VmTree<UdtShiageHeyaTreeInf>)e.NewValue).Tree.NO);
-
-                        //201910 
-                        cnt = cnt + await vmShiageLandania.sender.GetCount(Service.K_FN_WebAPI.ControllersName.VmShiageLandania, Service.K_FN_WebAPI.ActionsName.GetShiageHeya,
-                                                    Service.K_FN_WebAPI.SqlsName.K_FN_SHIAGE_LANDANIA_HEYA_FILES_C_COUNT, true, "@NO_KEIKAN", ((VmTree<UdtShiageHeyaTreeInf>)e.NewValue).Tree.NO);
-
-                        cnt = cnt + await vmShiageLandania.sender.GetCount(Service.K_FN_WebAPI.ControllersName.VmShiageLandania, Service.K_FN_WebAPI.ActionsName.GetShiageHeya,
-                                                    Service.K_FN_WebAPI.SqlsName.K_FN_SHIAGE_LANDANIA_HEYA_FILES_C2_COUNT, true, "@NO_KEIKAN", ((VmTree<UdtShiageHeyaTreeInf>)e.NewValue).Tree.NO);
-
-
-                    }
-                }
-                if (((VmTree<UdtShiageHeyaTreeInf>)e.NewValue).Tree.DATA_KAISO != (int)Service.K_FN_WebAPI.HEYA_KAISO.CONTAIN_BUILDING_UNIT
-                    && ((VmTree<UdtShiageHeyaTreeInf>)e.NewValue).Tree.DATA_KAISO != (int)Service.K_FN_WebAPI.HEYA_KAISO.FLOOR_UNIT
-                    && ((VmTree<UdtShiageHeyaTreeInf>)e.NewValue).Tree.DATA_KAISO != (int)Service.K_FN_WebAPI.HEYA_KAISO.BUILDING
-                    )
-                {
-                    cnt = await vmShiageLandania.sender.GetCount(Service.K_FN_WebAPI.ControllersName.VmShiageLandania, Service.K_FN_WebAPI.ActionsName.GetShiageHeya,
-                                                Service.K_FN_WebAPI.SqlsName.K_FN_SHIAGE_LANDANIA_HEYA_FILES_COUNT, true, "@NO_KEIKAN", ((VmTree<UdtShiageHeyaTreeInf>)e.NewValue).Tree.NO);
-
-                    if (cnt == 0)
-                    {
-                        cnt = await vmShiageLandania.sender.GetCount(Service.K_FN_WebAPI.ControllersName.VmShiageLandania, Service.K_FN_WebAPI.ActionsName.GetShiageHeya,
-                                                    Service.K_FN_WebAPI.SqlsName.K_FN_SHIAGE_LANDANIA_HEYA_FILES_COUNT2, true, "@NO_KEIKAN", ((VmTree<UdtShiageHeyaTreeInf>)e.NewValue).Tree.NO);
-                    }
-                    if (cnt == 0)
-                    {
-                        cnt = await vmShiageLandania.sender.GetCount(Service.K_FN_WebAPI.ControllersName.VmShiageLandania, Service.K_FN_WebAPI.ActionsName.GetShiageHeya,
-                                                    Service.K_FN_WebAPI.SqlsName.K_FN_SHIAGE_LANDANIA_HEYA_FILES_C_COUNT, true, "@NO_KEIKAN", ((VmTree<UdtShiageHeyaTreeInf>)e.NewValue).Tree.NO);
-                    }
-                    if (cnt == 0)
-                    {
-                        cnt = await vmShiageLandania.sender.GetCount(Service.K_FN_WebAPI.ControllersName.VmShiageLandania, Service.K_FN_WebAPI.ActionsName.GetShiageHeya,
-                                                    Service.K_FN_WebAPI.SqlsName.K_FN_SHIAGE_LANDANIA_HEYA_FILES_C2_COUNT, true, "@NO_KEIKAN", ((VmTree<UdtShiageHeyaTreeInf>)e.NewValue).Tree.NO);
-                    }
-
-
-                }
-
-            }
-            catch (Exception ex)
-            {
-                //アプリケーション共通例外処理
-                WinFormUtil.ExeptioForApp(ex);
-            }
-            finally
-            {
-                //201910 
-                vmShiageLandania.IsEnabledImageVisibility = true;
-            }
-            return;
-
+            // 部屋ツリー選択変更処理
+            this.roomTree_SelectedItemChanged(sender, e);
         }
         #endregion
 

@@ -1,8 +1,7 @@
 /*
  * Prepares finish take-off data in the window: it normalises room rows and gives them order
- * numbers, writes them back in one transaction, and verifies the sheet before output. Verification
- * runs the sheet integrity check on copies of the room rows, reloads the rooms, asks the server
- * for exterior rule errors and deletes them, then checks the sheet again. Output processing works
+ * numbers, writes them back through WriteRoomList, and verifies the sheet before output through
+ * Execute (the totals check of the current room's take-off list). Output processing works
  * on LandaniaListData block by block, as split by ShiageLandaniaModeler.shiageListBlocks: it moves blank
  * rows to the end of each block and then stamps codes and numbers on the rows. A final pass over
  * the whole list moves per-block totals and sets detail branch numbers. The order counters
@@ -116,209 +115,16 @@ namespace K_FN_CLIENT.View
         /// <returns></returns>
         private async Task<bool> roomListWrite(IEnumerable<UdtShiageHeyaInf> heyaList)
         {
-            // All inserts and updates run inside one transaction scope, so the result covers the
-            // whole batch; only IsSuccess is passed back to the caller.
-            var r = await DataUtility.executeTransactionScope(() =>
-            {
-                foreach (var item in heyaList)
-                {
-                    // A row without a key has never been saved, so it is inserted.
-                    if (item.SHIAGE_HEYA_NO == null)
-                    {
-                        this.vmShiageLandania.Insert<T_SHIAGE_HEYAVoClass>(item);
-                    }
-                    else
-                    {
-                        var target = this.vmShiageLandania.FindPrimaryKey(item.SHIAGE_HEYA_NO);
-                        // A keyed row that is not found in the view model is inserted as well, so
-                        // the row is still stored even though its key matches no local record.
-                        if (target == null)
-                        {
-                            this.vmShiageLandania.Insert<T_SHIAGE_HEYAVoClass>(item);
-                            continue;
-                        }
-                        // The found record is updated from the row, and Q_BIKO is then assigned
-                        // from BIKO, so the two remark columns hold the same text after saving.
-                        target.Set(item);
-                        target.Q_BIKO = item.BIKO;
-                    }
-                }
-            });
-
-            return r.IsSuccess;
+            // 部屋一覧の追加・更新・削除をまとめて登録する
+            return await this.WriteRoomList(heyaList, null, null);
         }
         /// <summary>
-        /// Returns false in four cases: regularizeShiagelist, called with the problems found,
-        /// returns true; the first check returns null; the exterior error request gets no HTTP
-        /// message; or the second check still finds problems. Otherwise it returns true. Passing
-        /// false for isCheckShiageList skips both sheet checks and leaves only the exterior error
-        /// step.
+        /// 仕上拾い情報の整合性チェック（内外集計実行）
         /// </summary>
         private async Task<bool> shiageLandaniaVerification(G100_NAIGAI_KBN naigaiKbn, bool isCheckShiageList = true)
         {
-
-            #region 拾い表整合性チェック
-
-            if (isCheckShiageList)
-            {
-                // The check is given copies made by deepCopyRecList, not the rows bound to the
-                // grid.
-                var shiageRoomInf = new List<UdtShiageHeyaInf>();
-                var heyaList = this.vmShiageLandania.RoomData.Select(x => x.Room).ToList();
-
-                DataUtility.deepCopyRecList<UdtShiageHeyaInf, UdtShiageHeyaInf>(
-                    heyaList, shiageRoomInf);
-                // regularizeShiagelist is passed in as a callback and is also called below with
-                // the problems that come back. A null result counts as a failed check.
-                var c = await CalcUtility.integrityCheckShiageList(shiageRoomInf
-                    , this.vmShiageLandania.EditShiageLandaniaRoom.Figure
-                    , this.vmShiageLandania.EditShiageLandaniaRoom.PillarShape
-                    , this.vmShiageLandania.EditShiageLandaniaRoom.MemoryFormula
-                    , this.vmShiageLandania.LandaniaListData, regularizeShiagelist);
-
-                if (c != null && c.Count > 0)
-                {
-                    // A true return from regularizeShiagelist ends verification with false; a
-                    // false return lets the room reload go ahead.
-                    if (regularizeShiagelist(this.vmShiageLandania.LandaniaListData, c))
-                    {
-                        return false;
-                    }
-                }
-                else if (c == null)
-                {
-                    return false;
-                }
-
-                heyaList.Clear();
-
-                DataUtility.deepCopyRecList<UdtShiageHeyaInf, UdtShiageHeyaInf>(
-                    shiageRoomInf, heyaList);
-                // The grid rows and the edit model's room base are cleared and refilled together
-                // from loadRoomData, so both lists hold the same rooms in the same order.
-                this.vmShiageLandania.RoomData.Clear();
-                this.vmShiageLandania.EditShiageLandaniaRoom.RoomBase.Clear();
-                var rd = this.loadRoomData(naigaiKbn);
-
-                foreach (var item in rd)
-                {
-                    this.vmShiageLandania.RoomData.Add(item);
-                    this.vmShiageLandania.EditShiageLandaniaRoom.RoomBase.Add(item.Room);
-                }
-
-                // When no rooms are stored, placeholder rows are added. The interior list gets one
-                // row for each of the three kinds, and the other lists get a row of their own kind
-                // only.
-                if (rd.Count <= 0)
-                {
-                    if (naigaiKbn == G100_NAIGAI_KBN.Naibu)
-                    {
-                        this.addUdtShiageHeyaInf(G100_NAIGAI_KBN.Naibu);
-                        this.addUdtShiageHeyaInf(G100_NAIGAI_KBN.Gaibu);
-                        this.addUdtShiageHeyaInf(G100_NAIGAI_KBN.Zatsu);
-
-                    }
-                    else
-                    {
-                        this.addUdtShiageHeyaInf(naigaiKbn);
-                    }
-                    this.Grd_Landania.SelectedIndex = 0;
-                    // The placeholder rows then go through roomListProcessing, which gives them
-                    // floor labels, type flags and order numbers from the shared counters.
-                    this.roomListProcessing(naigaiKbn, this.vmShiageLandania.RoomList);
-                }
-            }
-            #endregion
-
-            #region 外部拾い表集計登録チェック
-
-            // Only the exterior list asks the server for rule errors; the interior and
-            // miscellaneous lists go straight to the second sheet check.
-            if (naigaiKbn == G100_NAIGAI_KBN.Gaibu)
-            {
-                // The request carries the business code, the sequence number and the exterior
-                // level. The same object r also becomes the first entry of the delete request.
-                var q = new HttpNevigaterClass(0, "KFNServer/Shiage/ShiageScriptCheckErr");
-                var r = new RequestCheckErrClass();
-                r.JigyoCd = this.BeneProgress.JigyoCd;
-                r.Level = (int)BeneLevelType.EXTERNAL;
-                r.SeqNo = this.BeneProgress.SeqNo;
-                q.AddRequestObject(r);
-
-                var selCheckErrScript = await this.fn.callCommonApi(q);
-
-                // A missing HTTP message ends verification with false. A reply with a non-success
-                // status is passed over, and verification goes on.
-                if (selCheckErrScript.httpMessage != null)
-                {
-                    if (selCheckErrScript.httpMessage.IsSuccessStatusCode)
-                    {
-                        // Every returned error is added to one delete request, one entry per
-                        // error, so the reported errors are cleared whether or not a warning is
-                        // shown.
-                        var s = selCheckErrScript.Response<ResponseCheckErrClass>();
-                        var t = new HttpNevigaterClass(0, "KFNServer/Shiage/ShiageScriptErrDel");
-                        t.AddRequestObject(r);
-
-                        if (s.Count > 0)
-                        {
-                            var u = false;
-
-
-                            foreach (var item in s)
-                            {
-                                // Only OutShiageRuleY7 raises the warning, and the message appears
-                                // once however many times that error is listed; the other errors
-                                // are deleted without notice.
-                                if (Equals(item, ShiageCheckErr.OutShiageRuleY7))
-                                {
-                                    u = true;
-                                }
-                                t.AddRequestObject(new RequestCheckErrClass { Err = item, JigyoCd = this.BeneProgress.JigyoCd, SeqNo = this.BeneProgress.SeqNo, Level = (int)BeneLevelType.EXTERNAL });
-                            }
-                            var delShiageErrScript = await this.fn.callCommonApi(t);
-                            if (u)
-                            {
-                                MessageBox.Show(Message.OUTSIDE_INTEGRITY_CHECK, this.Title, MessageBoxButton.OK, MessageBoxImage.Warning);
-                            }
-                        }
-                    }
-                }
-                else
-                {
-                    return false;
-                }
-            }
-            #endregion
-
-            #region 拾い表整合性チェック
-
-            // The sheet is checked a second time on fresh copies of the reloaded rows.
-            if (isCheckShiageList)
-            {
-                var shiageRoomInf = new List<UdtShiageHeyaInf>();
-                var heyaList = this.vmShiageLandania.RoomData.Select(x => x.Room).ToList();
-
-                DataUtility.deepCopyRecList<UdtShiageHeyaInf, UdtShiageHeyaInf>(
-                    heyaList, shiageRoomInf);
-                var c = await CalcUtility.integrityCheckShiageList(shiageRoomInf
-                    , this.vmShiageLandania.EditShiageLandaniaRoom.Figure
-                    , this.vmShiageLandania.EditShiageLandaniaRoom.PillarShape
-                    , this.vmShiageLandania.EditShiageLandaniaRoom.MemoryFormula
-                    , this.vmShiageLandania.LandaniaListData, regularizeShiagelist);
-
-                if (c != null && c.Count > 0)
-                {
-                    // Problems found in this second check are not passed to regularizeShiagelist:
-                    // the user is warned with IG100_007 and verification fails.
-                    MessageBox.Show(this, Message.IG100_007, this.Title, MessageBoxButton.OK, MessageBoxImage.Warning);
-                    return false;
-                }
-            }
-
-            #endregion
-
-            return true;
+            // 内外集計を実行して仕上拾い情報をチェックする
+            return await this.Execute(naigaiKbn, isCheckShiageList);
         }
         /// <summary>
         /// 拾い表出力チェック
@@ -725,7 +531,7 @@ namespace K_FN_CLIENT.View
                     var maxMeisaiRow = chengJun.Where(w => w.ShiageInfo != null).OrderByDescending(c => c.ShiageInfo.EDA_NO).FirstOrDefault();
                     if (maxMeisaiRow != null)
                     {
-                        maxMeisaiRow.MeisaiInfo.BUI_SHIAGE_KEI = chengJun.Where(q => q.ShiageInfo != null).Select(w => w.ShiageInfo.BUI_SHIAGE_KEI).FirstOrDefault();
+                        maxMeisaiRow.MeisaiInfo.BUI_SHIAGE_KEI = chengJun.Where(q => q.ShiageInfo != null).Select(w => w.MeisaiInfo.BUI_SHIAGE_KEI).FirstOrDefault();
                     }
                     // KAIBAI_KEI moves from the block's last row to its first and is cleared on
                     // every other row; with [x, y, z] the block ends as [z, null, null].

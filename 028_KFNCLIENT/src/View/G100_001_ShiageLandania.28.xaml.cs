@@ -366,7 +366,7 @@ namespace K_FN_CLIENT.View
 
         }
 
-        private async void landaniaMeisaiData_EditModeEnded(object sender, EditModeEndedEventArgs e)
+        private void landaniaMeisaiData_EditModeEnded(object sender, EditModeEndedEventArgs e)
         {
             //セル編集がキャンセルされた、もしくは、編集を通した操作でデータの更新がなければ処理しない
             if (e.ChangesAccepted == false || e.Cell.IsDataChanged == false)
@@ -374,37 +374,8 @@ namespace K_FN_CLIENT.View
                 return;
             }
 
-            //把握できていないコードが多いため非同期にして先に操作できるようにします
-            await Task.Run(() =>
-            {
-                //編集のキャンセルを行っても、EditModeEndedイベントが発生するため、
-                //この段階で、IGRedoUndoバッファにOperationUnitが格納されているか確認。
-                if (isIGRedoUndoBufferUpdated())
-                {
-                    return;
-                }
-
-                // 多重実行防止処理
-                if (dataEditStart() == false)
-                {
-                    e.Cell.CancelUpdate();
-                    return;
-                }
-
-                DATA_EDIT_RESULT_MODE dataGridResultmode = (DATA_EDIT_RESULT_MODE)e.Cell.Record.Cells
-                    .Where(x => x.Field == this.otherRateIndicate)
-                    .Select(x => x.Value)
-                    .FirstOrDefault();
-
-                //計算結果表示の場合は保存処理を行い再検索実行する
-                if (dataGridResultmode == DATA_EDIT_RESULT_MODE.DATA_EDIT_MODE)
-                {
-                    saveEndedProcessForLandaniaMeisai(e);
-                }
-
-                //多重実行防止処理
-                dataEditEnd();
-            });
+            //明細セル編集終了処理
+            this.MeisaiCellEndEdit();
         }
 
         private void landaniaMeisaiData_PreviewKeyDown(object sender, KeyEventArgs e)

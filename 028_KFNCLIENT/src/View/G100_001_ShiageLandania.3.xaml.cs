@@ -44,106 +44,13 @@ namespace K_FN_CLIENT.View
         /// </summary>
         /// <param name="sender">イベント発生元</param>
         /// <param name="e">イベント情報</param>
-        private async void KXamRibbonWindow_Loaded(object sender, RoutedEventArgs e)
+        private void KXamRibbonWindow_Loaded(object sender, RoutedEventArgs e)
         {
-            gridMultiple.Visibility = Visibility.Hidden;
             func01.Visibility = Visibility.Hidden;
 
-            this.rowAreaTop.Height = new GridLength(vmShiageLandania.KubunGamenVisible ? 7 : 0);
-            this.rowAreaTopTop.Height = new GridLength(vmShiageLandania.KubunGamenVisible ? 0 : 70);
-
-            if (vmShiageLandania.FuncModeValue == SOLREMEX.ViewEnum.G100_FUNC_MODE.SYOKI ||
-                vmShiageLandania.FuncModeValue == SOLREMEX.ViewEnum.G100_FUNC_MODE.KOSHIN ||
-                vmShiageLandania.FuncModeValue == SOLREMEX.ViewEnum.G100_FUNC_MODE.INS_SHIAGE ||
-                vmShiageLandania.BukkenInputWorkModeFlg == true)
-            {
-                switch (winFormsHostBukken.Visibility)
-                {
-                    case Visibility.Visible:
-                        break;
-                    case Visibility.Collapsed:
-                    case Visibility.Hidden:
-                        try
-                        {
-                            if (bukenInfArea.Content == null)
-                            {
-                                COMMON_MESSAGE.INPUT_WORK_MODE_VALIDATION.ShowDialog();
-                                return;
-                            }
-                            var uc = VMDisposableAssist.StealInternalViewModel<D010_003_BukenInfo, D010_003_BukenInfoViewModel>(bukenInfArea);
-                            var mode = uc?.SelectedTabMode ?? SOLREMEX.ViewEnum.D010_003_BUKEN_INFO_TAB_MODE.NULL;
-                            switch (mode)
-                            {
-                                case SOLREMEX.ViewEnum.D010_003_BUKEN_INFO_TAB_MODE.SELF_INF:
-                                    if (uc.GetNextButtonVisibility())
-                                    {
-                                        COMMON_MESSAGE.INPUT_WORK_MODE_VALIDATION_NEXT(() =>
-                                        {
-                                            uc.ClickShiageNextTabButton();
-                                        }).ShowDialog();
-                                        return;
-                                    }
-                                    break;
-                                case SOLREMEX.ViewEnum.D010_003_BUKEN_INFO_TAB_MODE.SIMPLE_INPUT:
-                                    break;
-                                case SOLREMEX.ViewEnum.D010_003_BUKEN_INFO_TAB_MODE.DETAIL_INPUT:
-                                    break;
-                                case SOLREMEX.ViewEnum.D010_003_BUKEN_INFO_TAB_MODE.NULL:
-                                default:
-                                    return;
-                            }
-                        }
-                        catch { }
-                        COMMON_MESSAGE.INPUT_WORK_MODE_VALIDATION.ShowDialog();
-                        return;
-                }
-            }
-
-            //親アプリケーションに対して「入力中」を通知する
-            if (vmShiageLandania.FuncModeValue == SOLREMEX.ViewEnum.G100_FUNC_MODE.SYOKI ||
-                vmShiageLandania.FuncModeValue == SOLREMEX.ViewEnum.G100_FUNC_MODE.KOSHIN ||
-                (vmShiageLandania.FuncModeValue == SOLREMEX.ViewEnum.G100_FUNC_MODE.LIST_REFERENCE &&
-                vmShiageLandania.ListReferFlg)
-            )
-            {
-                this.processMenu.OpenNotification(this.Title, this);
-            }
-            func01.Visibility = Visibility.Hidden;
-            undoR.IsEnabled = funcUndo.Visibility == Visibility.Visible ? true : false;
-            redoR.IsEnabled = funcRedo.Visibility == Visibility.Visible ? true : false;
-
-            SessionItiranKeyDto sessionKey = new SessionItiranKeyDto(vmShiageLandania.BukkenVM.DataSource.K_BUKEN_NO,
-                                                                     vmShiageLandania.BukkenVM.SelectedHenko.HENKO_NO_INT,
-                                                                     vmShiageLandania.SelectedColleableShiageYouhiTypeDto.COLLECTION_ID);
-
-            if (vmShiageLandania.FuncModeValue == SOLREMEX.ViewEnum.G100_FUNC_MODE.LIST_REFERENCE)
-            {
-                sessionKey.BUKKEN_WORK_MODE = BUKKEN_WORK_MODE_REFERRNCE;
-                sessionKey.REVISION_WORK_MODE = REVISION_WORK_MODE_REFERRNCE;
-            }
-            else if (vmShiageLandania.FuncModeValue == SOLREMEX.ViewEnum.G100_FUNC_MODE.KOSHIN)
-            {
-                sessionKey.BUKKEN_WORK_MODE = BUKKEN_WORK_MODE_NEW;
-                sessionKey.REVISION_WORK_MODE = REVISION_WORK_MODE_NEW;
-            }
-            else
-            {
-                if (vmShiageLandania.BukkenInputWorkModeFlg == true)
-                {
-                    sessionKey.BUKKEN_WORK_MODE = BUKKEN_WORK_MODE_REFERRNCE;
-                    sessionKey.REVISION_WORK_MODE = REVISION_WORK_MODE_REFERRNCE;
-                }
-            }
-
-            if (sessionKey.BUKKEN_WORK_MODE == BUKKEN_WORK_MODE_REFERRNCE || vmShiageLandania.FuncModeValue == SOLREMEX.ViewEnum.G100_FUNC_MODE.INS_SHIAGE)
-            {
-                this.winFormsHostBukken.Visibility = Visibility.Collapsed;
-            }
-
-            //背景を設定
-            //バックグラウンドカラーを白にする
-            InitializeProcess bgInitializeProcess = new InitializeProcess(this.baseGrid);
-            await bgInitializeProcess.InitializeMainGridBackColor();
+            //Undo・Redoはバッファの状態に合わせる
+            undoR.IsEnabled = this.shiageRedoUndoBuffer != null && this.shiageRedoUndoBuffer.CanUndoPop();
+            redoR.IsEnabled = this.shiageRedoUndoBuffer != null && this.shiageRedoUndoBuffer.CanRedoPop();
         }
 
         #endregion イベントハンドラ
@@ -514,8 +421,8 @@ namespace K_FN_CLIENT.View
             {
                 this.lPanes.Width = K_FN_CLIENT.Properties.Settings.Default.SHIAGEHIROI_DOCK_LEFTPANE_INIT_WIDTH;
                 this.tPanes.Height = K_FN_CLIENT.Properties.Settings.Default.SHIAGEHIROI_DOCK_TOPPANE_INIT_HEIGHT;
-                SplitPane.SetRelativeSize(this.heyaShape, K_FN_CLIENT.Properties.Settings.Default.SHIAGEHIROI_DOCK_HEYASHAPE_INIT_SIZE);
-                SplitPane.SetRelativeSize(this.heyaInfPane, K_FN_CLIENT.Properties.Settings.Default.SHIAGEHIROI_DOCK_HEYAINFPANE_INIT_SIZE);
+                SplitPane.SetRelativeSize(this.heyaShape, new Size(K_FN_CLIENT.Properties.Settings.Default.SHIAGEHIROI_DOCK_HEYASHAPE_INIT_SIZE, K_FN_CLIENT.Properties.Settings.Default.SHIAGEHIROI_DOCK_HEYASHAPE_INIT_SIZE));
+                SplitPane.SetRelativeSize(this.heyaInfPane, new Size(K_FN_CLIENT.Properties.Settings.Default.SHIAGEHIROI_DOCK_HEYAINFPANE_INIT_SIZE, K_FN_CLIENT.Properties.Settings.Default.SHIAGEHIROI_DOCK_HEYAINFPANE_INIT_SIZE));
             }
             else
             {
@@ -596,7 +503,7 @@ namespace K_FN_CLIENT.View
             this.buiCategoryRangeInf = new Dictionary<FnCommonConstant.BUI_SHUKEI_BUNRUI, DObjBuiShukeiCodeRange>();
             this.autoBuiRenkeiList = new Dictionary<int?, List<int?>>();
             this.autoBuiMainasuList = new Dictionary<int?, int?>();
-            this.hiddenLandaniaList = new Dictionary<ViewEnum.G100_NAIGAI_KBN, string>();
+            this.hiddenLandaniaList = new Dictionary<SOLREMEX.ViewEnum.G100_NAIGAI_KBN, string>();
             this.errorInf = new List<UdtProofErrorInf>();
 
             //各変ラベルをリストに格納

@@ -177,28 +177,8 @@ namespace K_FN_CLIENT.View
         /// <exception cref="UserOperationException"></exception>
         private async Task<bool> UpdateBukenDataTime()
         {
-            var processName = PrcID.PG_G100_001_SHIAGEHIROI;
-
-            try
-            {
-                var vms = new ZENRARIA.DataObject.ViewModel.VmShiageLandania
-                {
-                    BukenData = this.vmShiageLandania.BukenData,
-                    BukenDaTimKoshin = this.vmShiageLandania.BukenDaTimKoshin,
-                    // 2019/08/08 メモリ対応 STA 
-                    BukenKeyData = this.vmShiageLandania.BukenKeyData,
-                    // 2019/08/08 メモリ対応 END
-                };
-
-                return await ShiageLandaniaService.LockFlagCheckAsync(vms);
-            }
-            catch (Exception ex)
-            {
-                KLog.WriteLog(LogKind.Error, ex.ToString());
-                ErrorPrint.PrintErrMessage(ex);
-            }
-
-            return false;
+            // 物件の更新日時を更新する
+            return await this.UpdateBukenUpdateDate();
         }
 
         private void heyaSizeInf_CellMouseDoubleClick(object sender, MouseEventArgs e)
@@ -510,16 +490,8 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async Task<List<UdtShiageHeyaNarabiJunInf>> GetRoomNarabiJunList()
         {
-            var service = new DRAROVO.Service.ShiageLandaniaService();
-            return await service.GetHeyaNarabiJunDataAsync(
-                                KakouType: (BRATEFEN.Common.KAKO_TYPE)Enum.Parse(typeof(SOLREMEX.ViewEnum.KAKO_TYPE), this.vmShiageLandania.SelectedTreeInf.Tree.KAKO_TYPE.ToString()),
-                                InjectHost: this.vmShiageLandania.SelectedTreeInf.Tree.INJECT_HOST,
-                                InjectKey: this.vmShiageLandania.SelectedTreeInf.Tree.INJECT_KEY,
-                                ShiageJobCd: this.vmShiageLandania.SelectedTreeInf.Tree.SHIAGE_JOB_CD.ToString(),
-                                ShiageChildJobCd: this.vmShiageLandania.SelectedTreeInf.Tree.SHIAGE_CHILD_JOB_CD.ToString(),
-                                ShiageHeyaNo: this.vmShiageLandania.SelectedTreeInf.Tree.SHIAGE_HEYA_NO,
-                                RateNo: this.vmShiageLandania.SelectedTreeInf.Tree.RATE_NO
-                                );
+            // 内外区分ごとの部屋並び順を取得する
+            return await this.GetRoomNarabiInternal();
         }
         #endregion
     }

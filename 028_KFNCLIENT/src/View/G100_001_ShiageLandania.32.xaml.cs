@@ -76,7 +76,7 @@ namespace K_FN_CLIENT.View
             }
 
             // 部屋一覧データの取得
-            if (!await landaniaShow.ReadHeyaListData(G100_TREE_SYUTOKU_KBN.HEYAGATA, landaniaShow.vmShiageLandania.NaigaiKbnSave, changeInitialize: true)) 
+            if (!await landaniaShow.ReadHeyaListData(G100_TREE_SYUTOKU_KBN.HEYAGATA, landaniaShow.vmShiageLandania.NaigaiKbnSave)) 
             {
                 return null;
             }
@@ -143,7 +143,7 @@ namespace K_FN_CLIENT.View
             //明細グリッドの編集中セルを確定
             heyaListGrid.CollectEditingCell();
 
-            await Dispatcher.BeginInvoke(new Action(hwp));
+            await Dispatcher.BeginInvoke(new Action(initDataGridFocus));
 
             var naigaiKbn = (ContentPane)baseDocManager.FindName("naigaiKbn");
             if (initTreeUnPinned && naigaiKbn.IsPinned)

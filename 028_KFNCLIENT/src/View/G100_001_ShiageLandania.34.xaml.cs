@@ -94,33 +94,33 @@ namespace K_FN_CLIENT.View
                 otherShiageKubun.InsertBlankAtTop());
             // 階
             vmShiageLandania.CalFloorList = DataLoader.CreateBrimenixList(result.Gaiyo1);
-            vmShiageLandania.OrgFloorList = vmShiageLandania.CalFloorList.InsertBlankAtTop();
+            vmShiageLandania.OrgFloorList = new ObservableCollection<VmCodeNamePair<String, String>>(vmShiageLandania.CalFloorList.InsertBlankAtTop());
             vmShiageLandania.OrgFloorList.FirstOrDefault().Code = string.Empty;
             // なしの時は表示しない
-            vmShiageLandania.NashiFloorList = new ObservableCollection<VmCodeNamePair<String, String>>().InsertBlankAtTop();
+            vmShiageLandania.NashiFloorList = new ObservableCollection<VmCodeNamePair<String, String>>(new ObservableCollection<VmCodeNamePair<String, String>>().InsertBlankAtTop());
             vmShiageLandania.NashiFloorList.FirstOrDefault().Code = string.Empty;
             // 種別
             vmShiageLandania.TypeList = new ObservableCollection<UdtGaiyo3TypeInf>(
-                result.TypeList.Where(x => !string.IsNullOrWhiteSpace(x.TYPE_CD)).ToList()).InsertBlankAtTop();
+                result.TypeList.Where(x => !string.IsNullOrWhiteSpace(x.TYPE_CD)).ToList().InsertBlankAtTop());
             vmShiageLandania.TypeList.FirstOrDefault().TYPE_CD = string.Empty;
             // 室名
             vmShiageLandania.HeyaNameList = new ObservableCollection<UdtMstHeyaNmInf>(result.HeyaNameList);
             // 場所名
             vmShiageLandania.BashoNmList = new ObservableCollection<UdtMstBashoNmInf>(result.BashoNmList);
             // 部位名
-            vmShiageLandania.BuiNmList = new ObservableCollection<UdtMstBuiNmInf>(result.BuiNmList)
-                .InsertBlankAtTop();
+            vmShiageLandania.BuiNmList = new ObservableCollection<UdtMstBuiNmInf>(result.BuiNmList
+                .InsertBlankAtTop());
             // 仕上名称
             vmShiageLandania.ShiageNameList = new ObservableCollection<UdtMstShiageNmInf>(result.ShiageNameList);
             // 規格・色・デザイン
             vmShiageLandania.KikakuNameList = new ObservableCollection<UdtMstKikakuNmInf>(result.KikakuNameList);
             // 単位
             vmShiageLandania.TaniList = new ObservableCollection<UdtMstTaniInf>
-                (result.TaniList.Where(x => !string.IsNullOrWhiteSpace(x.TANI_NM)).ToList())
-                .InsertBlankAtTop();
+                (result.TaniList.Where(x => !string.IsNullOrWhiteSpace(x.TANI_NM)).ToList()
+                .InsertBlankAtTop());
             vmShiageLandania.BindTaniList = new ObservableCollection<UdtMstTaniInf>
-                (vmShiageLandania.TaniList.Where(a => a.TANI_NM != null && a.TANI_NM != string.Empty))
-                .InsertBlankAtTop();
+                (vmShiageLandania.TaniList.Where(a => a.TANI_NM != null && a.TANI_NM != string.Empty)
+                .InsertBlankAtTop());
             // 行選択ボタン
             vmShiageLandania.AutoEnzanList = new ObservableCollection<UdtMstAutoEnzanInf>(result.AutoEnzanList);
             // 行選択ボタンの空白データの追加
@@ -191,6 +191,36 @@ namespace K_FN_CLIENT.View
             this.teteguSunpoShosuKbn = CalcOptionUtility.GetTateguSunpoShosuKbn(vmShiageLandania.MstCalcOptionInf);
             // 勾配係数の桁数
             this.kobaiKeisuKetaSu = CalcOptionUtility.GetKobaiKeisuKeta(vmShiageLandania.MstCalcOptionInf);
+
+            return true;
+        }
+
+        /// <summary>
+        /// 自動部位連動設定を画面の連係部位リスト・マイナス部位リストに設定する
+        /// </summary>
+        /// <param name="autoBuiSetting">自動部位連動設定</param>
+        /// <returns>true:正常終了</returns>
+        private bool GetAutoBuiSetting(WsQueryShiageLandaniaAutoBuiSettingResult autoBuiSetting)
+        {
+            if (autoBuiSetting == null)
+            {
+                return false;
+            }
+
+            this.autoBuiRenkeiList = new Dictionary<int?, List<int?>>();
+            this.autoBuiMainasuList = new Dictionary<int?, int?>();
+
+            // マイナス部位（元部位CD区分 → マイナス部位CD区分）
+            foreach (var minusBui in autoBuiSetting.MinusBuiList ?? Enumerable.Empty<UdtMstMinusBuiInf>())
+            {
+                if (minusBui.MOTO_BUI_CD_KBN != null && !this.autoBuiMainasuList.ContainsKey(minusBui.MOTO_BUI_CD_KBN))
+                {
+                    this.autoBuiMainasuList.Add(minusBui.MOTO_BUI_CD_KBN, minusBui.MINUS_BUI_CD_KBN);
+                }
+            }
+
+            // ショット部位
+            vmShiageLandania.MstShotBuiInf = autoBuiSetting.ShotBuiList;
 
             return true;
         }

@@ -98,6 +98,21 @@ namespace K_FN_CLIENT.View
 
             return result;
         }
+
+        /// <summary>
+        /// 取得した建具本体情報を画面用に整える（文字列型項目を非ヌルに合わせる）
+        /// </summary>
+        /// <param name="tateguHontaiInf">建具本体情報</param>
+        /// <returns>整えた建具本体情報</returns>
+        private IEnumerable<UdtTateguHontaiInf> adjustTateguHontaiInf(IEnumerable<UdtTateguHontaiInf> tateguHontaiInf)
+        {
+            var list = (tateguHontaiInf ?? Enumerable.Empty<UdtTateguHontaiInf>()).ToList();
+            foreach (UdtTateguHontaiInf hontai in list)
+            {
+                SOLREMEX.Modeler.TateguLandaniaModeler.AdjustHontaiCharTypeFields(hontai);
+            }
+            return list;
+        }
         private async Task<bool> writeShiageRoomDataAsync(IEnumerable<UdtShiageHeyaInf> udtShiageHeyaInf, IEnumerable<UdtShiageHeyaNarabiJunInf> udtShiageHeyaNarabiJunInf, IEnumerable<UdtHeyaKeijoInf> udtHeyaKeijoInf)
         {
             bool result = true;
@@ -209,7 +224,7 @@ namespace K_FN_CLIENT.View
 
             return result;
         }
-        private async Task<WsQueryShiageLandaniaExistPartsListResult> getShiageListExistPartsDataAsync(IEnumerable<UdtBuiShiage> udtBuiShiage)
+        private async Task<WsQueryShiageLandaniaExistPartsListResult> GetShiageList(IEnumerable<UdtBuiShiage> udtBuiShiage)
         {
             WsQueryShiageLandaniaExistPartsListResult result = null;
             HttpResponseMessage response;

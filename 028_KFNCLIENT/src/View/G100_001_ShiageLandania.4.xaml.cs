@@ -532,188 +532,18 @@ namespace K_FN_CLIENT.View
         /// <returns></returns>
         private async Task<bool?> callHaiaControl(Window owner, FnCommonConstant.LOCK_KBN lockKbn, FnCommonConstant.EXCUSION_KBN excusionKbn, int? naigaiKbn)
         {
-            return await await Task.Factory.StartNew(async () =>
-            {
-                var exclusionControl = new FnExclusionControl()
-                {
-                    Owner = owner,
-                    SystemName = DObjClientUserInfo.Instance.FixedData.SystemName,
-                    SystemUserName = DObjClientUserInfo.Instance.SystemUserInfo.USER_NM,
-                    DBConnection = DObjClientUserInfo.Instance.DBConnection,
-                    UserName = DObjClientUserInfo.Instance.SystemUserInfo.USER_NM_NICK,
-                    MachineName = DObjClientUserInfo.Instance.FixedData.ClientMachineName,
-                    LockKbn = (int)lockKbn,
-                    MngNo = DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NO,
-                    ExclusionKbn = (int)excusionKbn,
-                    NaigaiKbn = naigaiKbn,
-                };
-                var rc = await exclusionControl.StartAsync(excusionKbn == FnCommonConstant.EXCUSION_KBN.画面開く ? Properties.Settings.Default.MAX_WAITING_TIME_WITH_WINDOW : Properties.Settings.Default.MAX_WAITING_TIME);
-                var isSegiLocked = !exclusionControl.IsAbort
-                    && exclusionControl.WindowsActionResult == ZENRARIA.WindowsActionResult.IS_CONFLICTED
-                    && lockKbn == FnCommonConstant.LOCK_KBN.ロック;
-                if (isSegiLocked)
-                {
-                    // 再実行不可判定
-                    var errorMessage = exclusionControl.ErrorMessage;
-                    G100_001_ShiageLandania.reExclusionJudge(ref errorMessage);
-                    exclusionControl.ErrorMessage = errorMessage;
-                }
-                return !exclusionControl.IsAbort;
-            });
+            return await this.LockBukken(owner, lockKbn, excusionKbn, naigaiKbn);
         }
 
         private async Task<bool> ReadFixedData()
         {
-            return await await Task.Factory.StartNew(async () =>
-            {
-                try
-                {
-                    if (DObjClientUserInfo.CheckInitialized())
-                    {
-                        // 共通メソッド・定数B定義ロード
-                        // 固定情報：　BaseWindowやSplashで読み込んでおくのが望ましいが、ここで読み込まれることもあるので。
-                        DObjClientUserInfo.Instance.FixedData = new FnQueryReferFixedData
-                        {
-                            DBConnection = DObjClientUserInfo.Instance.DBConnection,
-                            UserName = DObjClientUserInfo.Instance.SystemUserInfo.USER_NM,
-                        }.Start().Data;
-                        SOLREMEX.Constant.FnConstant.G00_INSTANCE = DObjClientUserInfo.Instance.FixedData.G00_INSTANCE;
-                        var q = new WsQReference
-                        {
-                            DBConnection = DObjClientUserInfo.Instance.DBConnection,
-                            SystemUserName = DObjClientUserInfo.Instance.SystemUserInfo.USER_NM,
-                            BukenName = DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NM
-                        };
-                        new CnoQSCommonA
-                        {
-                            DBConnection = DObjClientUserInfo.Instance.DBConnection,
-                            SystemUserName = DObjClientUserInfo.Instance.SystemUserInfo.USER_NM,
-                            DB_NMData = new string[,]
-                                {
-                                    { "IB_CORE_KOJI_KIGO_MST", "MST_KOJI_KIGO" },
-                                    { "IB_CORE_KOJI_KIGO_MST_BK", "MST_KOJI_KIGO_BK" },
-                                    { "IB_CORE_KOJI_KIGO_MST_BK2", "MST_KOJI_KIGO_BK2" }
-                                }
-                        }.Start();
-                        await new CnoQMITateguKigo
-                        {
-                            DBConnection = DObjClientUserInfo.Instance.DBConnection,
-                            SystemUserName = DObjClientUserInfo.Instance.SystemUserInfo.USER_NM,
-                            BukenName = DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NM
-                        }.reset();
-
-                        var excuteResult = await q.stDsTateguKigo();
-                        var code = excuteResult.Item1;
-                        var infos = excuteResult.Item2;
-                        if (code != 0 || ViewUtil.ShowExcuteResultMessageBox(code, infos) == 0)
-                        {
-                            return false;
-                        }
-
-                        // EXCEL出力条件マスタ
-                        excuteResult = await q.stM07CommonItemSearch();
-                        code = excuteResult.Item1;
-                        infos = excuteResult.Item2;
-                        if (code != 0 || ViewUtil.ShowExcuteResultMessageBox(code, infos) == 0)
-                        {
-                            return false;
-                        }
-
-                        //イベント入力種類仕上記号取得
-                        excuteResult = await q.stM09ArchiveParTeami();
-                        code = excuteResult.Item1;
-                        infos = excuteResult.Item2;
-                        if (code != 0 || ViewUtil.ShowExcuteResultMessageBox(code, infos) == 0)
-                        {
-                            return false;
-                        }
-                        return true;
-                    }
-                    else
-                    {
-                        await new Quote.WsClientWrapper.BasicWindow.FnQuoteCheckAPIs.WsServerAccessChecker() { DBConnection = null }.AccessTest();
-                        return false;
-                    }
-                }
-                catch (Exception ex)
-                {
-                    if (ex is PerformAccessWSFailedException || ex is DBAccessFailedException)
-                    {
-                        if (!ex.Data.Contains(ExceptionUtil.EXDATA_KEY_ALREADY_ERROR_FROM_AFTERWORDS))
-                        {
-                            ex.Data[ExceptionUtil.EXDATA_KEY_ALREADY_ERROR_FROM_AFTERWORDS] = true;
-                        }
-                        throw;
-                    }
-                    else if (ex is KYosanTimeoutException)
-                    {
-                        throw;
-                    }
-                    else if (ex is KErrorException)
-                    {
-                        ViewUtil.ShowMessageBox(ex.Message, Title, false);
-                        return false;
-                    }
-                    else
-                    {
-                        throw;
-                    }
-                }
-            });
+            // 固定データ（外部部屋形状・分類項目）の読込み
+            return await this.LoadExternalHeight();
         }
         private async Task<bool> ReadFluctuationsData()
         {
-            return await await Task.Factory.StartNew(async () =>
-            {
-                try
-                {
-                    if (DObjClientUserInfo.CheckInitialized())
-                    {
-                        FnQuote.Instance_maker_access_count_result insResult;
-                        insResult = await FnQuote.stQS232_ARCHIVE_INS(
-                            DObjClientUserInfo.Instance.DBConnection,
-                            DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NM,
-                            DObjClientUserInfo.Instance.SystemUserInfo.USER_NM);
-                        var excuteResult = insResult.ExcuteResult;
-                        var code = excuteResult.retCode;
-                        var infos = excuteResult.retInformation;
-                        if (code != 0 || ViewUtil.ShowExcuteResultMessageBox(code, infos) == 0)
-                        {
-                            return false;
-                        }
-                        return true;
-                    }
-                    else
-                    {
-                        await new Quote.WsClientWrapper.BasicWindow.FnQuoteCheckAPIs.WsServerAccessChecker() { DBConnection = null }.AccessTest();
-                        return false;
-                    }
-                }
-                catch (Exception ex)
-                {
-                    if (ex is PerformAccessWSFailedException || ex is DBAccessFailedException)
-                    {
-                        if (!ex.Data.Contains(ExceptionUtil.EXDATA_KEY_ALREADY_ERROR_FROM_AFTERWORDS))
-                        {
-                            ex.Data[ExceptionUtil.EXDATA_KEY_ALREADY_ERROR_FROM_AFTERWORDS] = true;
-                        }
-                        throw;
-                    }
-                    else if (ex is KYosanTimeoutException)
-                    {
-                        throw;
-                    }
-                    else if (ex is KErrorException)
-                    {
-                        ViewUtil.ShowMessageBox(ex.Message, Title, false);
-                        return false;
-                    }
-                    else
-                    {
-                        throw;
-                    }
-                }
-            });
+            // 変動データの読込み
+            return await this.AwaitGetFluctuationData();
         }
         public void ReloadFluctuationsMasterData()
         {
@@ -721,57 +551,8 @@ namespace K_FN_CLIENT.View
         }
         private async Task<bool> ReloadFluctuationsData()
         {
-            return await await Task.Factory.StartNew(async () =>
-            {
-                try
-                {
-                    if (DObjClientUserInfo.CheckInitialized())
-                    {
-                        var excuteResult = await new CnoQSCommonG100()
-                        {
-                            DBConnection = DObjClientUserInfo.Instance.DBConnection,
-                            SystemUserName = DObjClientUserInfo.Instance.SystemUserInfo.USER_NM,
-                            BukenName = DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NM,
-                        }.stCL011MachineMstSearch();
-                        var code = excuteResult.Item1;
-                        var infos = excuteResult.Item2;
-                        if (code != 0 || ViewUtil.ShowExcuteResultMessageBox(code, infos) == 0)
-                        {
-                            return false;
-                        }
-                        return true;
-                    }
-                    else
-                    {
-                        await new Quote.WsClientWrapper.BasicWindow.FnQuoteCheckAPIs.WsServerAccessChecker() { DBConnection = null }.AccessTest();
-                        return false;
-                    }
-                }
-                catch (Exception ex)
-                {
-                    if (ex is PerformAccessWSFailedException || ex is DBAccessFailedException)
-                    {
-                        if (!ex.Data.Contains(ExceptionUtil.EXDATA_KEY_ALREADY_ERROR_FROM_AFTERWORDS))
-                        {
-                            ex.Data[ExceptionUtil.EXDATA_KEY_ALREADY_ERROR_FROM_AFTERWORDS] = true;
-                        }
-                        throw;
-                    }
-                    else if (ex is KYosanTimeoutException)
-                    {
-                        throw;
-                    }
-                    else if (ex is KErrorException)
-                    {
-                        ViewUtil.ShowMessageBox(ex.Message, Title, false);
-                        return false;
-                    }
-                    else
-                    {
-                        throw;
-                    }
-                }
-            });
+            // 変動データの再読込み
+            return await this.AwaitGetFluctuationData();
         }
 
         /// <summary>

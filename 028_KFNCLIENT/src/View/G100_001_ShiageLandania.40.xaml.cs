@@ -156,7 +156,7 @@ namespace K_FN_CLIENT.View
                 }
 
 
-                if (!await WriteRoomList(udtShiageHeyaInfs, udtShiageHeyaNarabiJunInfs, null))
+                if (!await writeShiageRoomDataAsync(udtShiageHeyaInfs, udtShiageHeyaNarabiJunInfs, null))
                 {
                     return false;
                 }

@@ -186,11 +186,10 @@ namespace K_FN_CLIENT.View
                 }
 
                 //部屋リストの作成
-                if (!await SortRoomList()) return;
+                if (!await ReloadShiageRoomListSortAsync()) return;
 
                 //建具部屋情報の取得
-                if (!await ReadHeyaListData(G100_TREE_SYUTOKU_KBN.HEYA_GROUP, vmShiageLandania.NaigaiKbnSave, G100_SHIBORIKOMI_KBN.NONE,
-                                        reloadFlg: true)) return;
+                if (!await ReadHeyaListData(G100_TREE_SYUTOKU_KBN.HEYA_GROUP, vmShiageLandania.NaigaiKbnSave, G100_SHIBORIKOMI_KBN.NONE)) return;
 
                 bool heyaReloadFlg = true;
 

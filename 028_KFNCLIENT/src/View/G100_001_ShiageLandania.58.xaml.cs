@@ -57,7 +57,7 @@ namespace K_FN_CLIENT.View
                         if (!this.roomListVerification(this.vmShiageLandania.NaigaiKbnSave))
                         {
                             // GUI上の内外区分を再度元に戻す
-                            this.vmShiageLandania.OnPropertyChanged(() => this.vmShiageLandania.AllowEditHeya);
+                            this.vmShiageLandania.OnPropertyChanged(nameof(this.vmShiageLandania.AllowEditHeya));
 
                             // Activate処理
                             this.switchEnabled(true);
@@ -121,10 +121,10 @@ namespace K_FN_CLIENT.View
                                                                                   && n.GAI3_BRIMENIX_KBN == this.GetShiageKbnShukeiKbn((int)this.vmShiageLandania.NaigaiKbn)).ToArray();
 
                         // 内１階の物件を検索
-                        if (filteredRoomList.Any(n => n.NaigaiKbn == (int)NAIGAI_KBN.NAIKAI) == true)
+                        if (filteredRoomList.Any(n => n.NaigaiKbn == (int)FnCommonConstant.NAIGAI_KBN.NAIKAI) == true)
                         {
                             // 内１階の物件のkaiCdを取得
-                            string brimenixCdOfNaikai1 = filteredRoomList.Where(n => n.NaigaiKbn == (int)NAIGAI_KBN.NAIKAI).Select(m => m.BRIMENIX_CD).FirstOrDefault();
+                            string brimenixCdOfNaikai1 = filteredRoomList.Where(n => n.NaigaiKbn == (int)FnCommonConstant.NAIGAI_KBN.NAIKAI).Select(m => m.BRIMENIX_CD_S).FirstOrDefault();
 
                             // メッセージ表示
                             MessageBox.Show(this, string.Format(Message.IZ999_009, brimenixCdOfNaikai1), this.Title, MessageBoxButton.OK,MessageBoxImage.Exclamation);
@@ -268,7 +268,7 @@ namespace K_FN_CLIENT.View
                     }
 
                     // 入力データ保存
-                    if ((await this.SaveInputData(true)) == false)
+                    if ((await this.SaveInputData(true, false)) == false)
                     {
                         this.skipSetDataWhenNaigaiChanging = false;
 
@@ -309,7 +309,7 @@ namespace K_FN_CLIENT.View
                             // 遷移先と室情報の当該建物室を強制的にあわせる
                             // ※　遷移先の1つ前の状態で取得されてしまう
                             UdtShiageHeyaKeyInf udtShiageHeyaKeyInf = new UdtShiageHeyaKeyInf();
-                            VmTree<UdtShiageHeyaTreeInf> selectedTreeInf2 = this.searchNode(this.vmShiageLandania.TreeInfo[0], this.vmShiageLandania.ReadShiageLandaniaRoom.RoomBase.FirstOrDefault().SHIAGE_HEYA_NO);
+                            VmTree<UdtShiageHeyaTreeInf> selectedTreeInf2 = this.searchNode(this.vmShiageLandania.TreeInfo[0], this.vmShiageLandania.ReadShiageLandaniaRoom.RoomBase.FirstOrDefault().SHIAGE_HEYA_NO, null);
                             if (selectedTreeInf2 != null)
                             {
                                 udtShiageHeyaKeyInf.TYPE_BETSU_FLG = selectedTreeInf2.Tree.TYPE_BETSU_FLG;
@@ -331,7 +331,7 @@ namespace K_FN_CLIENT.View
                         this.heyaSizeInf.ActiveDataItem = this.vmShiageLandania.RoomData.FirstOrDefault().Room;
                         this.heyaListGrid.ActiveDataItem = this.vmShiageLandania.RoomData.FirstOrDefault().Room;
                         // エラー情報がある場合、部屋追加エラー情報を追加
-                        if (this.errorInf.Any(n => n.KoufukuErrFlg))
+                        if (this.errorInf.Any(n => Equals(n.KoufukuErrFlg, true)))
                         {
                             this.addHeyaTsuikaErrorInfToErrorInf();
                         }

@@ -54,7 +54,7 @@ namespace K_FN_CLIENT.View
                 LogUtility.InitializeLogInfo(this.GetType().Name, "heyaListEditCommandCopy");
                 try
                 {
-                    heyaInf.Add(await this.GetRoomListCopyLine(this.vmShiageLandania.ShotInfCopy));
+                    heyaInf.Add(await this.GetDataAsync(this.vmShiageLandania.ShotInfCopy));
                 }
                 finally
                 {
@@ -126,7 +126,7 @@ namespace K_FN_CLIENT.View
                     LogUtility.InitializeLogInfo(this.GetType().Name, "heyaListEditCommandCut");
                     try
                     {
-                        heyaInf.Add(await this.GetRoomListCopyLine(this.vmShiageLandania.ShotInfCopy));
+                        heyaInf.Add(await this.GetDataAsync(this.vmShiageLandania.ShotInfCopy));
                     }
                     finally
                     {
@@ -318,7 +318,7 @@ namespace K_FN_CLIENT.View
                     this.landaniaMeisaiData.MultiRow.EndEdit();
                 }
 
-                isSuccess = await this.squarePasteLandania(cells);
+                isSuccess = await this.PasteFromLandaniaMeisaiData(cells.Select(x => x.ToList()).ToList());
 
                 if (isSuccess == false)
                 {

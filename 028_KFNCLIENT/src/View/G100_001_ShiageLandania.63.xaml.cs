@@ -52,10 +52,10 @@ namespace K_FN_CLIENT.View
             List<VmShiageLandaniaInf> cellRows = new List<VmShiageLandaniaInf>();
             for (int rowIndexCounter = currentRow.Index; rowIndexCounter < this.landaniaMeisaiData.MultiRow.Rows.Count; rowIndexCounter++)
             {
-                Row rowCounter = this.landaniaMeisaiData.MultiRow.Rows[rowIndexCounter];
-                if (rowCounter != null)
+                Row rowItem = this.landaniaMeisaiData.MultiRow.Rows[rowIndexCounter];
+                if (rowItem != null)
                 {
-                    VmShiageLandaniaInf viewRowData = rowCounter.DataBoundItem as VmShiageLandaniaInf;
+                    VmShiageLandaniaInf viewRowData = rowItem.DataBoundItem as VmShiageLandaniaInf;
                     if (viewRowData != null)
                     {
                         cellRows.Add(viewRowData);
@@ -83,24 +83,20 @@ namespace K_FN_CLIENT.View
                 && cell.Visible
                 && cell.ReadOnly == false
                 && cell.Visible
-                && cell.ColumnName != this.landaniaMeisaiData.template.AllCdTextColumnName
-                && cell.ColumnName != this.landaniaMeisaiData.template.TaniCdTextColumnName
-                && cell.ColumnName != this.landaniaMeisaiData.template.AllKbnTextColumnName
-                && this.landaniaMeisaiData.CheckKubunMasta(cell.ColumnName) == false
             ).OrderBy(cell => cell.CellIndex).ToList();
 
             if (targetCells.Count() == 0) return false;
 
             // マルチロウの表示範囲から漏れてしまう列を対象から除外
             // まず表示列の開始位置より前の列の一つ左側の可視列を対象とする
-            if (targetCells.Any(cell => cell.CellIndex < this.landaniaMeisaiData.FirstDisplayedCell.CellIndex))
+            if (targetCells.Any(cell => cell.CellIndex < this.landaniaMeisaiData.MultiRow.FirstDisplayedCellPosition.CellIndex))
             {
-                targetCells = targetCells.Where(cell => cell.CellIndex >= this.landaniaMeisaiData.FirstDisplayedCell.CellIndex).ToList();
-                if (!targetCells.Any(cell => cell.CellIndex == this.landaniaMeisaiData.FirstDisplayedCell.CellIndex - 1))
+                targetCells = targetCells.Where(cell => cell.CellIndex >= this.landaniaMeisaiData.MultiRow.FirstDisplayedCellPosition.CellIndex).ToList();
+                if (!targetCells.Any(cell => cell.CellIndex == this.landaniaMeisaiData.MultiRow.FirstDisplayedCellPosition.CellIndex - 1))
                 {
-                    if (currentRow.Cells.Where(cell => cell.CellIndex == this.landaniaMeisaiData.FirstDisplayedCell.CellIndex - 1).Any())
+                    if (currentRow.Cells.Where(cell => cell.CellIndex == this.landaniaMeisaiData.MultiRow.FirstDisplayedCellPosition.CellIndex - 1).Any())
                     {
-                        targetCells.Add(currentRow.Cells.Where(cell => cell.CellIndex == this.landaniaMeisaiData.FirstDisplayedCell.CellIndex - 1).First());
+                        targetCells.Add(currentRow.Cells.Where(cell => cell.CellIndex == this.landaniaMeisaiData.MultiRow.FirstDisplayedCellPosition.CellIndex - 1).First());
                         targetCells = targetCells.OrderBy(cell => cell.CellIndex).ToList();
                     }
                 }

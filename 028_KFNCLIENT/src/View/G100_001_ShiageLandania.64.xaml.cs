@@ -86,7 +86,7 @@ namespace K_FN_CLIENT.View
                         // 自動仕上候補取得
                         await GetAutoShiageListCd(currentCell.RowIndex);
 
-                        var skipCell = cells.FirstOrDefault(IsNextCellSkipTarget);
+                        var skipCell = cells.FirstOrDefault(IsBuiNmCellName);
                         if (currentCell.Name == landaniaMeisaiData.template.BuiCdColumnName && skipCell != null)
                         {
                             skipCells.Add(skipCell);
@@ -135,7 +135,7 @@ namespace K_FN_CLIENT.View
                         var kamokuCd = vmShiageLandania.GakushuList
                             .Where(g => (g.SHIAGE_NM_JODAN ?? string.Empty) == dataItem.ShiageInfo.SHIAGE_NM_JODAN &&
                                         (g.SHIAGE_NM_GEDAN ?? string.Empty) == dataItem.ShiageInfo.SHIAGE_NM_GEDAN)
-                            .Select(SelectGakushuKamokuCd)
+                            .Select(GetKamokuCdKbn)
                             .FirstOrDefault();
 
                         if (kamokuCd.HasValue)

@@ -555,37 +555,7 @@ namespace K_FN_CLIENT.View
                                 return false;
                             }
 
-                            udtLandaniaMeisaiData.KAMOKU_CD = kamokuNm.KAMOKU_CD.ToString();
-                            udtLandaniaMeisaiData.KAMOKU_NM = kamokuNm.KAMOKU_NM;
-
-                            var answer = MessageBoxResult.Yes;
-
-                            // オプションで同時反映を使用する場合、且つ材料名称が設定済みの場合
-                            if (bool.Parse(vmShiageLandania.MstComOptionInf.COM_SHIAGE_LANDANIA_KMK_DIC_UPDATE_FLG.ToString()))
-                            {
-                                // 材料名称の設定チェック
-                                if(!string.IsNullOrWhiteSpace(udtLandaniaMeisaiData.MATERIAL))
-                                {
-                                    // メッセージボックス質問表示
-                                    answer = await QuestionMessageBaseAsync("同時反映確認");
-
-                                    // 同時反映確認時のイベント
-                                    if (answer == MessageBoxResult.Yes)
-                                    {
-                                        // 材料名を同時反映
-                                        udtLandaniaMeisaiData.MATERIAL = kamokuNm.KAMOKU_NM1;
-                                        udtLandaniaMeisaiData.MATERIAL_CD = kamokuNm.KAMOKU_NM1_CD;
-
-                                        // 工法略称を同時反映
-                                        udtLandaniaMeisaiData.KouhouCtrlInf = new VmKouho()
-                                        {
-                                            KOHOHO_CD = kamokuNm.KOHOHO_CD, // 工法CD
-                                            KOHOHO_NM = kamokuNm.KOHOHO_NM, // 工法名称
-                                            KOHOHO_RYKNM = kamokuNm.KOHOHO_RYKNM, // 工法略称
-                                        };
-                                    }
-                                }
-                            }
+                            udtLandaniaMeisaiData.KAMOKU_CD_KBN = kamokuNm.KAMOKU_CD_KBN;
 
                             // 更新済フラグを更新
                             this.isChanged = true;
@@ -601,7 +571,7 @@ namespace K_FN_CLIENT.View
                     break;
                 case G100_REF_MST_SYUBETU.CDKBN:
                     // 科目区分
-                    var kbn = selectData as UdtMstKamokuKbnNmInf;
+                    var kbn = selectData as UdtMstKamokuNmInf;
 
                     if (kbn != null)
                     {
@@ -627,28 +597,9 @@ namespace K_FN_CLIENT.View
                             // オプションの科目区分CDを更新
                             vmShiageLandania.MstComOptionInf.COM_SHIAGE_LANDANIA_KMK_CD_KBN = kbn.KAMOKU_CD_KBN;
                             udtLandaniaMeisaiData.KAMOKU_CD_KBN = kbn.KAMOKU_CD_KBN;
-                            udtLandaniaMeisaiData.KAMOKU_CD_KBN_NM = kbn.KAMOKU_CD_KBN_NM;
 
                             // 更新済フラグを更新
                             this.isChanged = true;
-
-                            // ComOptionInfの更新処理
-                            var comMstCommonOption = await vmShiageLandania.
-                                ExecuteComUpdateProc(KOptionGetMode.EDIT, "COM_SHIAGE_LANDANIA_KMK_CD_KBN", UpdateTable.ComOption);
-
-                            if (comMstCommonOption != null)
-                            {
-                                // ローカル保持のオプション情報リストを更新
-                                M02_010_LocalMemory.CommonOption = comMstCommonOption;
-
-                                // 塗装リストの科目区分コンボボックスの使用オプションを更新
-                                vmShiageLandania.uc_001.cob_kamoku_kbn.SelectedItem = vmShiageLandania.MstComOptionInf;
-
-                                // 塗装リストの科目区分テキストボックスの表示を更新
-                                vmShiageLandania.uc_001.kamoku_kbn_text.Text =
-                                    "科目区分：" + vmShiageLandania.MstComOptionInf.COM_SHIAGE_LANDANIA_KMK_CD_KBN.ToString()
-                                    + "：" + vmShiageLandania.MstComOptionInf.COM_SHIAKE_LANDANIA_KMK_NM;
-                            }
 
                             return true;
                         }
@@ -817,10 +768,10 @@ namespace K_FN_CLIENT.View
             if (shiageInf.Count >= count)
             {
                 // メッセージ表示
-                await
-                    MessageBox(
+                MessageBox.Show(this,
                         count + "行以上、行を増やすことはできません。行削除をして、再度行増殖を行ってください。",
                         "塗装リスト",
+                        MessageBoxButton.OK,
                         MessageBoxImage.Information);
                 return false;
             }
@@ -858,36 +809,8 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async Task MoveRoomInfoNotification(UdtShiageHeyaInf udtShiageHeyaInf)
         {
-            // ツリー構成体情報取得
-            var lstAllStructureInf = M02_010_LocalMemory.AllStructureInf;
-
-            // ツリー構成体情報が取得できなかった場合
-            if (lstAllStructureInf == null)
-            {
-                // メッセージ取得
-                string msg = GetMessage(Msg.M02_010_E_DAT_ERR).MESSAGE;
-
-                // メッセージボックス表示
-                await MessageBox(msg, Msg.M02_010_E_DAT_ERR.GetMessageTitle("ツリー構成体情報"), MessageBoxImage.Error);
-
-                // 処理中断
-                return;
-            }
-
-            // 選択棟の情報のみ取得（一つ）
-            var structureInf = lstAllStructureInf.First(x => x.TYPE_BETSU_FLG).ToUdtOutputSubInfRange();
-
-            // 下記項目のみセットして画面クラスの終了処理を呼び出す
-            var dataOfGrid = udtShiageHeyaInf;
-            structureInf.E14 = dataOfGrid.SAIMOKU_NAIGAI_KBN;
-            structureInf.E16 = dataOfGrid.SHIAGE_HEYA;
-            structureInf.E17 = dataOfGrid.NENDO;
-            structureInf.E18 = dataOfGrid.TYPE;
-            structureInf.E19 = dataOfGrid.SHUBETSU;
-            structureInf.E21 = dataOfGrid.FLOOR;
-            structureInf.E22 = dataOfGrid.FLOOR_SORT;
-            structureInf.E25 = dataOfGrid.FUND;
-            structureInf.E28 = dataOfGrid.FUND_NO;
+            // 通知された部屋をツリー上で選択する
+            await this.selectRoomTreeNode(udtShiageHeyaInf);
         }
 
         /// <summary>
@@ -895,38 +818,8 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async Task MoveRoomInfoNotificationJump(UdtShiageHeyaInf udtShiageHeyaInf, UdtProofErrorInf errorInf)
         {
-            // ツリー構成体情報取得
-            var lstAllStructureInf = M02_010_LocalMemory.AllStructureInf;
-
-            // ツリー構成体情報が取得できなかった場合
-            if (lstAllStructureInf == null)
-            {
-                // メッセージ取得
-                string msg = GetMessage(Msg.M02_010_E_DAT_ERR).MESSAGE;
-
-                // メッセージボックス表示
-                await MessageBox(msg, Msg.M02_010_E_DAT_ERR.GetMessageTitle("ツリー構成体情報"), MessageBoxImage.Error);
-
-                // 処理中断
-                return;
-            }
-
-            // 全情報（ツリー構成体情報一覧）からデータを作成する
-            var structureInfo = lstAllStructureInf.First(x => x.TYPE_BETSU_FLG == errorInf.TYPE_BETSU_FLG).ToUdtOutputSubInfRange();
-            
-            // データグリッドから該当する行を抜く
-            var dataOfGrid = udtShiageHeyaInf;
-
-            // 作成したデータを編集する
-            structureInfo.E14 = dataOfGrid.SAIMOKU_NAIGAI_KBN;
-            structureInfo.E16 = dataOfGrid.SHIAGE_HEYA;
-            structureInfo.E17 = dataOfGrid.NENDO;
-            structureInfo.E18 = dataOfGrid.TYPE;
-            structureInfo.E19 = dataOfGrid.SHUBETSU;
-            structureInfo.E21 = dataOfGrid.FLOOR;
-            structureInfo.E22 = dataOfGrid.FLOOR_SORT;
-            structureInfo.E25 = dataOfGrid.FUND;
-            structureInfo.E28 = dataOfGrid.FUND_NO;
+            // チェックエラーの部屋を選択し、エラー箇所にフォーカスを移動する
+            await this.selectProofErrorRoom(udtShiageHeyaInf, errorInf);
         }
 
         /// <summary>

@@ -37,147 +37,59 @@ namespace K_FN_CLIENT.View
         {
             if (setHeyaListDataFlg)
             {
-                //部屋リストデータグリッドデータ取得
-                this.vmShiageLandania.LandaniaRoomList = await SOLREMEX.CalcProcess.CalcProcessUtil.GetShiageLandaniaRoomList(vmShiageLandania.EditMstShiageLandaniaRoom.ITEM_CODE);
+                //部屋リストデータグリッドデータ設定
+                this.heyaListData.SetDataSource();
             }
 
-            this.heyaSizeInf.DataContext = this.vmShiageLandania.EditShiageLandaniaRoom;
-            this.landaniaMeisaiData.DataContext = this.vmShiageLandania.LandaniaListData;
-            this.vmShiageLandania.NaigaiKbnSave = this.vmShiageLandania.EditMstShiageLandaniaRoom.NAIGAI_KBN;
+            //仕上拾い明細データグリッドデータ設定
+            this.landaniaMeisaiData.SetDataSource();
 
-            if (this.vmShiageLandania.EditShiageLandaniaRoom.PillarInf != null && this.vmShiageLandania.EditShiageLandaniaRoom.PillarInf.SameTeiliInputFlg == false && this.vmShiageLandania.EditShiageLandaniaRoom.PillarInf.PillarTypeLeftTop == 15)
-            {
-                this.btnGenkei.Tag = "1";
-                this.btnGenkei.Content = StringResources.EncoreMM;
-            }
+            //エラー文言
+            setErrorWord();
 
-            this.btnkeiSansyo.Content = StringResources.KeiSansho;
-
-            if (processMenu.VmMenu.IsGamenHeyaKeisanAri)
-            {
-                //計算実行
-                List<VmCodeNamePair<int, List<L010_CAL_ERROR>>> heyaCalErrorList = new List<VmCodeNamePair<int, List<L010_CAL_ERROR>>>();
-
-                //入隅の計調に入数①をセット
-                foreach (var item in this.vmShiageLandania.LandaniaListData)
-                {
-                    if (item.KikakuInfo.RENDOU_KBN == ZENRARIA.Constant.CommonConstant.RENDOU_SANPO)
-                    {
-                        item.Meisai.IRISU = this.vmShiageLandania.LandaniaListData[item.Meisai.ShiageNarabiJun.GetValueOrDefault(-1) - 2].Meisai.IRISU_STANDARD;
-                    }
-                }
-
-                await SOLREMEX.CheckCalc.ShiageLandania.CalcShiageMeisai(
-                    this.vmShiageLandania.EditShiageLandaniaRoom,
-                    this.vmShiageLandania.LandaniaListData,
-                    this.vmShiageLandania.MemoryKigo,
-                    heyaCalErrorList,
-                    (int)this.vmShiageLandania.NaigaiKbnSave,
-                    buiCategoryRangeInf,
-                    shiageListBuiCodeCondition,
-                    tateguFormulaSetting,
-                    tateguQuantitySubtractMethod,
-                    tateguCalcKbn,
-                    teteguSunpoShosuKbn,
-                    kobaiKeisuKetaSu,
-                    vmShiageLandania.EditShiageLandaniaRoom.ShotCoordinates,
-                    vmShiageLandania.EditShiageLandaniaRoom.Figure,
-                    vmShiageLandania.EditShiageLandaniaRoom.MemoryFormula,
-                    vmShiageLandania.EditShiageLandaniaRoom.PillarShape,
-                    vmShiageLandania.TateguHontaiInf,
-                    vmShiageLandania.AutoEnzanList,
-                    vmShiageLandania.MstComOptionInf
-                    );
-
-                //エラー文言
-                setErrorWord();
-            }
-
-            // フォーカスデータ初期化          
-            this.vmShiageLandania.FocusCell = 1;
-            this.vmShiageLandania.FocusCol = 18;
-            this.vmShiageLandania.FocusRow = 0;
+            // フォーカスデータ初期化
             this.vmShiageLandania.LogicalFocus = G100_FOCUS_POSITION.DETAIL;
 
-            if (this.vmShiageLandania.TateguFigureTypeSave == (this.vmShiageLandania.EditMstShiageLandaniaRoom as DObjMstShiageKikaku).TATEGU_GAIKEI_KBN)
-            {//初期設定では常に右端（NONEタイプのみ対象）
-                this.vmShiageLandania.TateguVariationOption = ZENRARIA.Constant.CommonConstant.TATEGU_VARIATION_TYPE.Right;
-            }
-
-            //部屋一覧　特殊寸法非表示
-            this.dg_heyaIchiran_SP.Visibility = Visibility.Collapsed;
-            this.dgb_heyaIchiran_SP.Visibility = Visibility.Collapsed;
-
-            return true;
+            return await Task.FromResult(true);
         }
 
         #endregion
 
         /// <summary>
-        /// モードによって追加ボタンの処理を分ける
-        /// （部屋一覧グリッドの部屋の追加、建具造作の部屋の追加）
+        /// 追加部屋（空白の部屋）を編集対象にする
         /// </summary>
         private async Task<bool> modeMoveAddRoom(bool heyaReset = false)
         {
-            if (!storeShiageLandaniaRoomList())
+            //追加部屋（空白の部屋情報）を作成する
+            var editShiageLandaniaRoom = new VmShiageLandaniaViewContent()
             {
-                return false;
-            }
-            
-            //追加ボタンは↓下が初期表示
-            //default mode
-            await this.shiageLandaniaRoomAdd(0);
+                RoomBase = new List<SOLREMEX.DataObject.UserDataType.UdtShiageHeyaInf> { ShiageLandaniaModeler.CreateBlankShiageHeyaInf() },
+                Figure = new List<SOLREMEX.DataObject.UserDataType.UdtHeyaKeijoInf>(),
+                PillarShape = new List<SOLREMEX.DataObject.UserDataType.UdtHashiraGataInf>(),
+                MemoryFormula = new List<SOLREMEX.DataObject.UserDataType.UdtMemoryBukenInf>(),
+                Shot = new List<SOLREMEX.DataObject.UserDataType.UdtShotInf>(),
+                ShotCoordinates = new List<SOLREMEX.DataObject.UserDataType.UdtShotZahyoInf>(),
+                LandaniaList = new List<SOLREMEX.DataObject.UserDataType.UdtShiageLandaniaInf>()
+            };
 
-            if (heyaReset)
+            //追加部屋はキーを持たない
+            this.vmShiageLandania.ShiageHeyaKeyInf.TYPE_BETSU_FLG = null;
+            this.vmShiageLandania.ShiageHeyaKeyInf.SHIAGE_HEYA_NO = null;
+
+            this.vmShiageLandania.EditShiageLandaniaRoom = editShiageLandaniaRoom;
+            this.vmShiageLandania.RoomData = this.CreateDataEditRoomList(editShiageLandaniaRoom.RoomBase, false);
+
+            //仕上拾い明細は空欄行のみ
+            this.vmShiageLandania.LandaniaListData = new System.ComponentModel.BindingList<VmShiageLandaniaInf>();
+            for (int blankCnt = 0; blankCnt < Settings.Default.SHIAGEHIROI_BLANK_LINES; blankCnt++)
             {
-                this.vmShiageLandania.LandaniaRoomList.Move(this.vmShiageLandania.LandaniaRoomList.Count - 1, 0);
-
-                foreach (var itemRoomNarabiJun in this.vmShiageLandania.LandaniaRoomList)
-                {
-                    itemRoomNarabiJun.Room.NARABI_JUN += 1;
-                }
-
-                //先頭に追加した部屋番号を確実に部屋名称が空で追加されているようにしておく
-                this.vmShiageLandania.LandaniaRoomList.First().Room.HEYA_NAME = String.Empty;
-
-                //先頭に追加した部屋の番号(100の位がNULLになっている場合を除く)を１に書き換える
-                if (this.vmShiageLandania.LandaniaRoomList.First().Room.HEYA_NO_SS100 == null)
-                {
-                    this.vmShiageLandania.LandaniaRoomList.First().Room.HEYA_NO = "1";
-                }
-                else
-                {
-                    this.vmShiageLandania.LandaniaRoomList.First().Room.HEYA_NO = "100";
-                }
-
-                SetAcitveRowResult rsSetView = this.heyaListGrid.View.SetActiveRow(0, 0, true);
-                if (rsSetView.RecordChanged)
-                {
-                    this.heyaListGrid.FocusManager.MoveRecordVisible(rsSetView.NewRecord);
-                }
-                //フォーカスを移す
-                this.setFocus(G100_FOCUS_POSITION.HEYA_LIST);
-
-                //較差情報を部屋情報更新に含める
-                (this.vmShiageLandania.EditMstShiageLandaniaRoom as DObjMstShiageKikaku).KOSA1 = (int?)this.headSubWindow.kosa1.SelectedValue;
-                (this.vmShiageLandania.EditMstShiageLandaniaRoom as DObjMstShiageKikaku).KOSA2 = (int?)this.headSubWindow.kosa2.SelectedValue;
-                (this.vmShiageLandania.EditMstShiageLandaniaRoom as DObjMstShiageKikaku).KOSA3 = (int?)this.headSubWindow.kosa3.SelectedValue;
-                //新規部屋の扱い（較差調整処理等実行）
-                if (this.vmShiageLandania.ShiageKikakuInf != null)
-                {
-                    (this.vmShiageLandania.ShiageKikakuInf.ROOM as DObjMstShiageKikaku).KOSA1 = (int?)this.headSubWindow.kosa1.SelectedValue;
-                    (this.vmShiageLandania.ShiageKikakuInf.ROOM as DObjMstShiageKikaku).KOSA2 = (int?)this.headSubWindow.kosa2.SelectedValue;
-                    (this.vmShiageLandania.ShiageKikakuInf.ROOM as DObjMstShiageKikaku).KOSA3 = (int?)this.headSubWindow.kosa3.SelectedValue;
-                }
-                
-                this.isChanged = true;
+                this.vmShiageLandania.LandaniaListData.Add(CommonUtility.DeepCopy<VmShiageLandaniaInf>(ShiageLandaniaModeler.CreateBlankShiageLandaniaList()));
             }
-            else
-            {
-                //最後尾の部屋までスクロール
-                this.heyaListData.BottomRow();
-            }
-            return true;
+            setErrorWord();
+
+            this.shotUmuFlg = false;
+
+            return await Task.FromResult(true);
         }
 
         private void setErrorWord()
@@ -192,219 +104,27 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async Task<bool> shiageLandaniaRoomDelete()
         {
-            //対象箇所が無い場合は、抜ける
-            if (this.heyaListCtrl.SelectedRows.Count() <= 0)
+            //対象の部屋が無い場合は、抜ける
+            var room = this.vmShiageLandania.RoomData?.FirstOrDefault()?.Room;
+            if (room == null || !room.GYO_NO.HasValue)
             {
                 return true;
             }
-            //↓下から追加した場合、部屋一覧グリッドの一番最後の部屋名称列の行をアクティブにしておく
-            if (processMenu.VmMenu.shiageModifyMethod == 0)
-            {
-                //先に変更前の部屋情報を格納しておく
-                if (!this.storeShiageLandaniaRoomList())
-                {
-                    return false;
-                }
 
-                //対象行がデータ存在チェック行アクティブになっていたら、抜ける
-                Record mtRec = this.data_heyaList.Records.Last();
-                if (this.heyaListData.MultiRow.CurrentRow.Index == this.data_heyaList.Records.IndexOf(mtRec))
-                {
-                    return true;
-                }
-
-                List<Record> ownSelectRecordList = new List<Record>();
-                List<VmShiageLandaniaViewContent> ownSelectHeyaList = new List<VmShiageLandaniaViewContent>();
-
-                EnumerateRecords(this.data_heyaList.Records.OfType<GroupByRecord>(), ownSelectRecordList);
-
-                //編集中セルを確定しておく
-                this.heyaListData.MultiRow.CurrentCell.EndEdit();
-
-                ownSelectRecordList.Where(rec => rec.IsSelected == true)
-                    .Select(rec => ownSelectHeyaList.Add((VmShiageLandaniaViewContent)(rec as DataRecord).DataItem))
-                    .ToArray();
-
-                //追加部屋(部屋IDが空)を削除するため、処理をスキップする
-                if (ownSelectHeyaList.Select(row => row.Room.ID).First() == null)
-                {
-                    this.heyaListData.MultiRow.EndEdit();
-
-                    ownSelectHeyaList.Select(row => this.vmShiageLandania.LandaniaRoomList.Remove(row))
-                            .ToArray();
-
-                    //対象の隅を再附番する
-                    this.vmShiageLandania.LandaniaRoomList.Select((row, index) => row.Room.NARABI_JUN = index + 1)
-                            .ToArray();
-
-                    // 階数ヘッダー部分もクリア
-                    this.vmShiageLandania.FloorNameText = "";
-                    this.vmShiageLandania.FloorMainTateguSlab = "";
-                    this.vmShiageLandania.FloorDaimonTousrinSlab = "";
-                    this.vmShiageLandania.FloorDaimonSashikomiSlab = "";
-                    this.vmShiageLandania.FloorSasshikomiSlab = "";
-                    this.vmShiageLandania.EditShiageLandaniaRoom.CommonKosaSet.KosaKaisu = "";
-                    this.vmShiageLandania.EditShiageLandaniaRoom.CommonKosaSet.GeneraDimension = "";
-
-                    //部屋一覧データ更新フラグ
-                    vmShiageLandania.IsRoomListUpdated = true;
-
-                    return true;
-                }
-
-                //↓の集計あり一位代表の個数を０
-                VmKikakuSekisanList tmp = this.vmShiageLandania.EditShiageLandaniaRoom.MemorySekisanList
-                    .SingleOrDefault(x => x.HEYA_NO == this.vmShiageLandania.EditShiageLandaniaRoom.Room.HEYA_NO &&
-                                                      x.BUI_SHUKEI_KBN == 1 &&
-                                                      x.ICHI_DAIHYO_KBN == true);
-                if (tmp != null)
-                {
-                    //↓の集計あり一位代表の個数を０
-                    SOLRADOR.KFnXamDataGrid grid = this.data_heyaList.FindAll(this.heyaListGrid.View)
-                        .SingleOrDefault(dgrid => dgrid.Key == "SEKISAN_LIST_ITIDAI") as SOLRADOR.KFnXamDataGrid;
-                    grid.ActiveDataItem = tmp;
-                    grid.FocusCell[0] = 2;
-
-                    //LandaniaRoomEditにも値をセットしておく
-                    vmShiageLandania.EditShiageLandaniaRoom.ICHI_1_KOSU =
-                        this.vmShiageLandania.EditShiageLandaniaRoom.MemorySekisanList
-                            .Single(
-                                 x => x.HEYA_NO == this.vmShiageLandania.EditShiageLandaniaRoom.Room.HEYA_NO &&
-                                      x.BUI_SHUKEI_KBN == 1 &&
-                                      x.ICHI_DAIHYO_KBN == true
-                            )
-                            .KOSU;
-                }
-
-                ownSelectHeyaList.Select(row => row.Room.DEL_KBN = 1)
-                    .ToArray();
-
-                //対象の部屋数をカウントして、合計を取った数分の配列を作る
-                //削除フラグが立っていない数をカウントする（空データの行数を把握するため）
-                int cntCal = this.vmShiageLandania.LandaniaRoomList.Where(x => x.Room.DEL_KBN != 1).Count();
-                
-                foreach (VmShiageLandaniaViewContent heya in ownSelectHeyaList)
-                {
-                    heya.Room.DEL_KBN = 1;
-
-                    if (heya.Room.UPDATE_CD != "Z")
-                    {
-                        heya.Room.UPDATE_CD = "D";
-                    }
-
-                    //次の置き場(選択した部屋-1番目)まで移動し、配列番号を取得
-                    int ownMoveRow = this.vmShiageLandania.LandaniaRoomList.IndexOf(heya) + 1;
-                    //対象の置き場(今回はデータ空箇所)まで移動し、配列番号を取得(100件表示がOFFの場合は、終端だけ当てる)
-                    int ownTargetRow = cntCal < 100 ? cntCal : this.vmShiageLandania.LandaniaRoomList.IndexOf(vmShiageLandania.BlankRoom);
-                    //ownMoveRow～ownTargetRow までの隅を全部一個過去にずらす
-                    for (int idx = ownMoveRow; idx <= ownTargetRow; idx++)
-                    {
-                        //対象行を左にずらす
-                        this.vmShiageLandania.LandaniaRoomList.Move(idx, idx - 1);
-                    }
-                }
-
-                //対象の隅を再附番する
-                this.vmShiageLandania.LandaniaRoomList.Select((row, index) => row.Room.NARABI_JUN = index + 1)
-                                .ToArray();
-
-                await this.heyaListGrid.ReFillLayoutHeight();
-
-                //対象部屋行削除後に再整理
-                this.dg_heyaIchiran_SP.ReFillLayoutHeight();
-                
-                //部屋一覧データ更新フラグ
-                vmShiageLandania.IsRoomListUpdated = true;
-            }//建具造作から追加した場合、部屋一覧グリッドの建具造作列の最後の行をアクティブにしておく
-            else if (processMenu.VmMenu.shiageModifyMethod == 1)
-            {
-                //先に変更前の部屋情報を格納しておく
-                if (!this.storeShiageLandaniaRoomList())
-                {
-                    return false;
-                }
-
-                List<VmShiageLandaniaViewContent> ownSelectHeyaList = new List<VmShiageLandaniaViewContent>();
-
-                //編集中セルを確定しておく
-                this.heyaListData.MultiRow.CurrentCell.EndEdit();
-                
-                //先頭から一つずつ削除していくため対象隅の数をカウントする
-                int ownDeleteHeyaCnt = this.heyaListData.SelectedRowCount;
-
-                //表示上の並び順序から対象隅を算出する
-                ownSelectHeyaList.AddRange(this.heyaListData.SelectedRows.Select(row => this.vmShiageLandania.LandaniaRoomList[row.Index - 1]));
-
-                int currRowIndex = this.heyaListData.SelectedRows.First().Index - 1;
-
-                //対象隅を全件削除してゆく
-                for (int i = 0; i < ownDeleteHeyaCnt; i++)
-                {
-                    VmShiageLandaniaViewContent vmshiageRoomInf = this.vmShiageLandania.LandaniaRoomList[currRowIndex];
-
-                    this.vmShiageLandania.LandaniaRoomList.RemoveAt(currRowIndex);
-
-                    for (int j = 100; (((j - 100) / 25) - 1) <= 2; j += 25)
-                    {
-                        //コピー後の要素を削除する
-                        (vmshiageRoomInf.LandaniaCommon[((j - 100) / 25)] as DObjShiageCommon).COM_TYPE = null;
-                        (vmshiageRoomInf.LandaniaCommon[((j - 100) / 25)] as DObjShiageCommon).HASU_TYPE = null;
-                        (vmshiageRoomInf.LandaniaCommon[((j - 100) / 25)] as DObjShiageCommon).GENKEI_TYPE = null;
-                        (vmshiageRoomInf.LandaniaCommon[((j - 100) / 25)] as DObjShiageCommon).COM_SUNPO_TYPE = null;
-                        (vmshiageRoomInf.LandaniaCommon[((j - 100) / 25)] as DObjShiageCommon).NUMBER_INPUT_TYPE = null;
-                        (vmshiageRoomInf.LandaniaCommon[((j - 100) / 25)] as DObjShiageCommon).COM_KIGO1 = null;
-                        (vmshiageRoomInf.LandaniaCommon[((j - 100) / 25)] as DObjShiageCommon).HASU_VALUE = null;
-                        (vmshiageRoomInf.LandaniaCommon[((j - 100) / 25)] as DObjShiageCommon).COM_KIGO2 = null;
-                        (vmshiageRoomInf.LandaniaCommon[((j - 100) / 25)] as DObjShiageCommon).COM_SUNPO = null;
-                    }
-
-                    //対象データを最後に追加する
-                    this.vmShiageLandania.LandaniaRoomList.Insert(this.vmShiageLandania.LandaniaRoomList.Count, CommonUtility.ObjToObj< VmShiageLandaniaViewContent>(vmshiageRoomInf));
-                }
-
-                //対象の隅を再附番する
-                this.vmShiageLandania.LandaniaRoomList.Select((row, index) => row.Room.NARABI_JUN = index + 1).ToArray();
-
-                await this.heyaListGrid.ReFillLayoutHeight();
-                await this.dg_heyaIchiran_SP.ReFillLayoutHeight();
-
-                //部屋一覧データ更新フラグ
-                vmShiageLandania.IsRoomListUpdated = true;
-
-            }
-            CommonUtility.ObjToObj<VmShiageRoomEdit , VmShiageRoomEditDesign>(this.vmShiageLandania.EditShiageLandaniaRoom, this.vmShiageLandania);
-            CommonUtility.ObjToObj<VmShiageRoomEdit, VmShiageRoomEditDesign>(vmShiageLandania.EditShiageLandaniaRoom, vmShiageLandania.EditShiageLandaniaRoomRef);
-            return true;
+            //選択中の部屋を部屋一覧から削除する（削除確認は呼出し元で済んでいる）
+            return await this.shiageLandaniaRoomListDelete(FnCommonConstant.DATA_EDIT_KEY_ASSIGN.KEY_DELETE, new HashSet<int> { room.GYO_NO.Value });
         }
 
         /// <summary>
-        /// 部屋一覧グリッドの一つ前にブランクの部屋を追加する
-        /// (ユーザーの意思で投入作業しようとしている場合（ブランクのみ処理）
+        /// 部屋一覧グリッドの選択行の前に貼り付ける部屋を追加する
         /// </summary>
         private async Task<bool> shiageLandaniaRoomListInsert(VmShiageLandaniaViewContent shiageLandaniaRoom)
         {
-            //建具造作からの部屋の追加を可能にした事に伴い、選択している部屋より1つ前のデータを削除する
-            //（ただし、左上から追加している場合は、今まで通りの挙動となるため1つ前ではなく、最後尾を削除する）
-            if (processMenu.VmMenu.shiageModifyMethod == 0)
-            {//部屋の追加
-                if (heyaListData.SelectedRowCount == 0)
-                {
-                    // Indexの重複を削除
-                    var distinctCell = heyaListData.SelectedCells.Select(cell => cell.RowIndex).Distinct();
-
-                    // 編集中のセルがあれば編集を終了
-                    if (heyaListData.MultiRow.IsCurrentCellInEditMode)
-                    {
-                        heyaListData.MultiRow.EndEdit();
-                    }
-
-                    // 行選択状態解除
-                    foreach (int i in distinctCell)
-                    {
-                        ((Row)heyaListData.MultiRow.Rows[i]).Selected = true;
-                    }
-                }
+            if (shiageLandaniaRoom == null || shiageLandaniaRoom.RoomBase == null)
+            {
+                return true;
             }
+
             //行の取得
             int ownColumnHeaderRow = this.heyaListData.MultiRow.Rows.GetFirstRow(MultiRowElementStates.Selected); //選択されている行
             if (ownColumnHeaderRow == -1)
@@ -412,104 +132,26 @@ namespace K_FN_CLIENT.View
                 return true;
             }
 
-            //追加
-            //選択行は行番号があるため、選択行を削除し、その後に追加する
-            int count = this.heyaListData.MultiRow.SelectedRows.Count();
+            //選択行の前に貼り付ける部屋を追加
+            int insertIndex = Math.Min(ownColumnHeaderRow, this.vmShiageLandania.LandaniaRoomList.Count);
+            foreach (VmShiageRoomInf insertRoom in this.CreateDataEditRoomList(shiageLandaniaRoom.RoomBase, false))
+            {
+                this.vmShiageLandania.LandaniaRoomList.Insert(insertIndex++, insertRoom);
+            }
+
+            //並順書き換え
             int indexNarabiJun = 1;
-            //削除用行を格納するリストを用意
-            IList<VmShiageLandaniaViewContent> deleteList = new List<VmShiageLandaniaViewContent>();
-            
-            //リストに行を詰め終わったら削除する
-            for (int intBuffBlankRowCnt = 0; intBuffBlankRowCnt < count; intBuffBlankRowCnt++)
+            foreach (VmShiageRoomInf item in this.vmShiageLandania.LandaniaRoomList)
             {
-                if (heyaListData.MultiRow.CurrentRow.Index + count > this.data_heyaList.Records.Count - 1)
-                {
-                    //データグリッド幅拡張
-                    await this.heyaListGrid.IncrementLayoutHeight();
-                }
-
-                VmShiageLandaniaViewContent cpyBlankLandaniaList = CommonUtility.DeepCopy<VmShiageLandaniaViewContent>(ShiageLandaniaModeler.CreateBlankRoom());
-                
-                if (shiageLandaniaRoom != null)
-                {
-                    if (shiageLandaniaRoom.Room.HEYA_NO != null)
-                    {
-                        this.heyaListData.MultiRow.SelectedCells[intBuffBlankRowCnt].Value = shiageLandaniaRoom.Room.HEYA_NO;
-                    }
-                    if (shiageLandaniaRoom.Room.HEYA_NAME != null)
-                    {
-                        this.heyaListData.MultiRow.SelectedCells[intBuffBlankRowCnt + 1].Value = shiageLandaniaRoom.Room.HEYA_NAME;
-                    }
-
-                    for (int j = 4; j <= 28; j += 4)
-                    {
-                        if (Convert.ToString(this.heyaListData.MultiRow.SelectedCells[intBuffBlankRowCnt + j].Value) == String.Empty)
-                        {
-                            //コピー後の要素を削除する
-                            for (int k = 100; (((k - 100) / 25) - 1) <= 2; k += 25)
-                            {
-                                (shiageLandaniaRoom.LandaniaCommon[((k - 100) / 25)] as DObjShiageCommon).COM_TYPE = null;
-                                (shiageLandaniaRoom.LandaniaCommon[((k - 100) / 25)] as DObjShiageCommon).HASU_TYPE = null;
-                                (shiageLandaniaRoom.LandaniaCommon[((k - 100) / 25)] as DObjShiageCommon).GENKEI_TYPE = null;
-                                (shiageLandaniaRoom.LandaniaCommon[((k - 100) / 25)] as DObjShiageCommon).COM_SUNPO_TYPE = null;
-                                (shiageLandaniaRoom.LandaniaCommon[((k - 100) / 25)] as DObjShiageCommon).NUMBER_INPUT_TYPE = null;
-                                (shiageLandaniaRoom.LandaniaCommon[((k - 100) / 25)] as DObjShiageCommon).COM_KIGO1 = null;
-                                (shiageLandaniaRoom.LandaniaCommon[((k - 100) / 25)] as DObjShiageCommon).HASU_VALUE = null;
-                                (shiageLandaniaRoom.LandaniaCommon[((k - 100) / 25)] as DObjShiageCommon).COM_KIGO2 = null;
-                                (shiageLandaniaRoom.LandaniaCommon[((k - 100) / 25)] as DObjShiageCommon).COM_SUNPO = null;
-                            }
-                        }
-                        else
-                        {
-                            for (int k = 100; ((k - 100) / 25) - 1 <= 2; k += 25)
-                            {
-                                (cpyBlankLandaniaList.LandaniaCommon[((k - 100) / 25)] as DObjShiageCommon).COM_TYPE = null;
-                                (cpyBlankLandaniaList.LandaniaCommon[((k - 100) / 25)] as DObjShiageCommon).HASU_TYPE = null;
-                                (cpyBlankLandaniaList.LandaniaCommon[((k - 100) / 25)] as DObjShiageCommon).GENKEI_TYPE = null;
-                                (cpyBlankLandaniaList.LandaniaCommon[((k - 100) / 25)] as DObjShiageCommon).COM_SUNPO_TYPE = null;
-                                (cpyBlankLandaniaList.LandaniaCommon[((k - 100) / 25)] as DObjShiageCommon).NUMBER_INPUT_TYPE = null;
-                                (cpyBlankLandaniaList.LandaniaCommon[((k - 100) / 25)] as DObjShiageCommon).COM_KIGO1 = null;
-                                (cpyBlankLandaniaList.LandaniaCommon[((k - 100) / 25)] as DObjShiageCommon).HASU_VALUE = null;
-                                (cpyBlankLandaniaList.LandaniaCommon[((k - 100) / 25)] as DObjShiageCommon).COM_KIGO2 = null;
-                                (cpyBlankLandaniaList.LandaniaCommon[((k - 100) / 25)] as DObjShiageCommon).COM_SUNPO = null;
-                            }
-
-                            ((DObjShiageCommon)cpyBlankLandaniaList.LandaniaCommon[((j - 100) / 25)]).COM_TYPE = ((DObjShiageCommon)shiageLandaniaRoom.LandaniaCommon[((j - 100) / 25)]).COM_TYPE;
-                            ((DObjShiageCommon)cpyBlankLandaniaList.LandaniaCommon[((j - 100) / 25)]).HASU_TYPE = ((DObjShiageCommon)shiageLandaniaRoom.LandaniaCommon[((j - 100) / 25)]).HASU_TYPE;
-                            ((DObjShiageCommon)cpyBlankLandaniaList.LandaniaCommon[((j - 100) / 25)]).GENKEI_TYPE = ((DObjShiageCommon)shiageLandaniaRoom.LandaniaCommon[((j - 100) / 25)]).GENKEI_TYPE;
-                            ((DObjShiageCommon)cpyBlankLandaniaList.LandaniaCommon[((j - 100) / 25)]).COM_SUNPO_TYPE = ((DObjShiageCommon)shiageLandaniaRoom.LandaniaCommon[((j - 100) / 25)]).COM_SUNPO_TYPE;
-                            ((DObjShiageCommon)cpyBlankLandaniaList.LandaniaCommon[((j - 100) / 25)]).NUMBER_INPUT_TYPE = ((DObjShiageCommon)shiageLandaniaRoom.LandaniaCommon[((j - 100) / 25)]).NUMBER_INPUT_TYPE;
-                            ((DObjShiageCommon)cpyBlankLandaniaList.LandaniaCommon[((j - 100) / 25)]).COM_KIGO1 = ((DObjShiageCommon)shiageLandaniaRoom.LandaniaCommon[((j - 100) / 25)]).COM_KIGO1;
-                            ((DObjShiageCommon)cpyBlankLandaniaList.LandaniaCommon[((j - 100) / 25)]).HASU_VALUE = ((DObjShiageCommon)shiageLandaniaRoom.LandaniaCommon[((j - 100) / 25)]).HASU_VALUE;
-                            ((DObjShiageCommon)cpyBlankLandaniaList.LandaniaCommon[((j - 100) / 25)]).COM_KIGO2 = ((DObjShiageCommon)shiageLandaniaRoom.LandaniaCommon[((j - 100) / 25)]).COM_KIGO2;
-                            ((DObjShiageCommon)cpyBlankLandaniaList.LandaniaCommon[((j - 100) / 25)]).COM_SUNPO = ((DObjShiageCommon)shiageLandaniaRoom.LandaniaCommon[((j - 100) / 25)]).COM_SUNPO;
-                        }
-                    }
-                }
-
-                //並順書き換え
-                cpyBlankLandaniaList.Room.NARABI_JUN = indexNarabiJun++;
-                //要素追加
-                this.vmShiageLandania.LandaniaRoomList.Insert(int.Parse(Convert.ToString(this.heyaListData.MultiRow.SelectedCells[1].Value)) + intBuffBlankRowCnt, cpyBlankLandaniaList);
-
-                deleteList.Add(this.vmShiageLandania.LandaniaRoomList[ownColumnHeaderRow + (count)]);
+                item.Room.NARABI_JUN = indexNarabiJun++;
             }
 
-            //選択部屋削除
-            foreach (VmShiageLandaniaViewContent deleteHeya in deleteList)
-            {
-                this.vmShiageLandania.LandaniaRoomList.Remove(deleteHeya);
-            }
-
-            if (vmShiageLandania.LandaniaRoomList.Count(x => x.Room.UPDATE_CD != "D") > 100)
-            {
-                shiageLandaniaRoomListDelete(FnCommonConstant.DATA_EDIT_KEY_ASSIGN.BUI_CD, new HashSet<int>());
-            }
+            this.heyaListData.SetDataSource();
 
             //部屋一覧データ更新フラグ
-            vmShiageLandania.IsRoomListUpdated = true;
+            this.isChanged = true;
 
-            return true;
+            return await Task.FromResult(true);
         }
 
         /// <summary>
@@ -895,429 +537,18 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async Task<bool> SaveInputData(bool isNaigaiHenko, bool isNarabiKae, bool isWindowClosing = false)
         {
-            G100_OPERATION currentRedo = G100_OPERATION.NONE;
-            if (shiageRedoUndoBuffer.RedoCount > 0)
-            {
-                currentRedo = shiageRedoUndoBuffer.RedoPop().FirstOrDefault().Operation;
-            }
-            
-            if (!this.declareAddPillarsData())
-            {
-                return false;
-            }
-            
-            //入力情報を格納する
-            if (!this.collectActiveCell())
-            {
-                return false;
-            }
-            if (!this.storeShiageLandaniaRoomList())
-            {
-                return false;
-            }
-
-            //エンコマ等へのメモリ合わせを記録しておく（エンコマ部バー）
-            await this.landaniaMeisaiData.StoreMemoryMM();
-
-            //計算処理と保存
-            string targetNaigaiKbn = this.vmShiageLandania.EditMstShiageLandaniaRoom.HEYA_KBN.ToString();
-
-            List<VmCodeNamePair<int, List<L010_CAL_ERROR>>> heyaCalErrorList = new List<VmCodeNamePair<int, List<L010_CAL_ERROR>>>();
-            //入数編集用komugiコードを用意しておく
-            string iriSuHenKomugi = "473";
-            if ((this.vmShiageLandania.EditMstShiageLandaniaRoom as DObjMstShiageKikaku).TATEGU_GAIKEI_KBN == 4)
-            {
-                //建具の場合は4573にしておく
-                iriSuHenKomugi = "4573";
-            }
-
-            foreach (var item in this.vmShiageLandania.LandaniaListData)
-            {
-                if (item.KikakuInfo.RENDOU_KBN == 3 && item.Meisai.IRISU.ToString() != "0" && item.Meisai.IRISU.ToString() != null)
-                {
-                    var irisuRow = vmShiageLandania.LandaniaListData[(int)item.Meisai.ShiageNarabiJun - 2];
-
-                    irisuRow.ShiageInfo.IRISU_TYPE = ShiageLandaniaModeler.QueryNyusuTypeFromPostComInf(item.ShiageInfo, iriSuHenKomugi);
-
-                    //入隅の計調に入数をセット
-                    item.Meisai.IRISU = irisuRow.Meisai.IRISU_STANDARD;
-                }
-            }
-
-            //計算結果欄を計算する
-            await SOLREMEX.CheckCalc.ShiageLandania.CalcShiageMeisai(
-               this.vmShiageLandania.EditShiageLandaniaRoom,
-               this.vmShiageLandania.LandaniaListData,
-               this.vmShiageLandania.MemoryKigo,
-               heyaCalErrorList,
-               (int)this.vmShiageLandania.NaigaiKbnSave,
-               buiCategoryRangeInf,
-               shiageListBuiCodeCondition,
-               tateguFormulaSetting,
-               tateguQuantitySubtractMethod,
-               tateguCalcKbn,
-               teteguSunpoShosuKbn,
-               kobaiKeisuKetaSu,
-               vmShiageLandania.EditShiageLandaniaRoom.ShotCoordinates,
-               vmShiageLandania.EditShiageLandaniaRoom.Figure,
-               vmShiageLandania.EditShiageLandaniaRoom.MemoryFormula,
-               vmShiageLandania.EditShiageLandaniaRoom.PillarShape,
-               vmShiageLandania.TateguHontaiInf,
-               vmShiageLandania.AutoEnzanList,
-               vmShiageLandania.MstComOptionInf
-               );
-
-            //計算パネルに計算結果をセットする
-            this.vmShiageLandania.GyoKeiCalcErrorString = this.vmShiageLandania.LandaniaListData[this.heyaListData.ShowRowIndex].GyoKeiCalcErrorString;
-            this.vmShiageLandania.MinusShiageKeiCalcErrorString = this.vmShiageLandania.LandaniaListData[this.heyaListData.ShowRowIndex].MinusShiageKeiCalcErrorString;
-            this.vmShiageLandania.ShiageKeiCalcErrorString = this.vmShiageLandania.LandaniaListData[this.heyaListData.ShowRowIndex].ShiageKeiCalcErrorString;
-
-            
-            //更新以外を除外して、Undoに追加する
-            DObjShiageLandaniaRedoUndoItem[] shiageLandaniaMeisai = this.shiageRedoUndoBuffer.UndoPop();
-            this.shiageRedoUndoBuffer.UndoPush(new DObjShiageLandaniaRedoUndoItem[]{ shiageLandaniaMeisai.LastOrDefault()});
-
-            //特殊寸法2を押下しての保存の場合、エンコマに対する記録は行わない判定フラグ
-            bool isGenEncomaTreat = true;
-            if (this.vmShiageLandania.EditShiageLandaniaRoom.PillarInf != null)
-            {//柱等のデータがある場合のみ
-                isGenEncomaTreat = this.vmShiageLandania.EditShiageLandaniaRoom.PillarInf.GenEncomaTreatFlg;
-            }
-            
-            //一覧表示用の物件一覧情報インスタンスを宣言しておく
-            this.vmShiageLandania.ShiageKikakuInf = await SOLREMEX.CalcProcess.CalcProcessUtil.GetDesignSiageKikakuInf(this.vmShiageLandania.EditShiageLandaniaRoom, this.vmShiageLandania.LandaniaListData.Where(x => x.Meisai.HEIGHT != 0));
-
-            //更新以外を除外して、Undoに追加する
-            shiageRedoUndoBuffer.UndoPushReserve(shiageLandaniaMeisai.Where(x => this.vmShiageLandania.ShiageKikakuInf.ROOM.UPDATE_CD == "Z" && x.Operation != G100_OPERATION.UPDATE).ToArray());
-
-            //両隅入力時は存在する対象設定の片隅をコピーする、そうでない場合は存在する対象設定の片隅をコピーしない
-            if (targetNaigaiKbn == "3")
-            {
-                await SOLRADOR.CalcProcessUtil.CopyFromShiageListToShiageLandaniaList(this.vmShiageLandania.ShiageKikakuInf, this.vmShiageLandania.LandaniaListData, this.vmShiageLandania.LandaniaRoomList, new string[] { "1", "2", "3" }, new string[] { "1", "2" }, isGenEncomaTreat);
-            }
-            else
-            {
-                await SOLRADOR.CalcProcessUtil.CopyFromShiageListToShiageLandaniaList(this.vmShiageLandania.ShiageKikakuInf, this.vmShiageLandania.LandaniaListData, this.vmShiageLandania.LandaniaRoomList, new string[] { "1", "2" }, new string[] { "1", "2" }, isGenEncomaTreat);
-            }
-
-            string ownSaveText = string.Empty;
-            ownSaveText = this.vmShiageLandania.EditShiageLandaniaRoom.Room.HEYA_NO;
-
-            string ownSaveHeyaName = string.Empty;
-            ownSaveHeyaName = this.vmShiageLandania.EditShiageLandaniaRoom.Room.HEYA_NAME ?? "";
- 
-            //通し済みマークの更新(計画図心寸法FLGを省く)
-            this.vmShiageLandania.ShiageKikakuInf.ROOM.TOORISUMI_KBN = await ShiageLandaniaModeler.EditToooriSumiFlgForShiageKikaku(
-                this.vmShiageLandania.ShiageKikakuInf.ROOM as DObjMstShiageKikaku,
-                this.vmShiageLandania.LandaniaListData,
-                this.vmShiageLandania.LandaniaRoomList,
-                ownSaveText,
-                ownSaveHeyaName);
-            
-            //部屋情報の集計区分値の更新
-            CommonUtility.ObjToObj<VmShiageRoomEdit, VmShiageRoomEditDesign>(vmShiageLandania.EditShiageLandaniaRoom, vmShiageLandania.EditShiageLandaniaRoomRef);
-            VmShiageRoomInf ownActiveLandaniaRow = this.heyaSizeInf.QueryActiveRecordData<VmShiageRoomInf>();
-            if (ownActiveLandaniaRow == null)
-            {
-                foreach (var itemRec in this.heyaSizeInf.Records)
-                {
-                    var drec = itemRec as DataRecord;
-                    if (drec != null)
-                    {
-                        VmShiageRoomInf itemRoomInf = drec.DataItem as VmShiageRoomInf;
-                        if (itemRoomInf != null)
-                        {
-                            ownActiveLandaniaRow = itemRoomInf;
-                            break;
-                        }
-                    }
-                }
-
-
-            }
-            
-            //入力箇所を除外して対象行全てを更新しておく
-            var heyaRoom = this.vmShiageLandania.LandaniaRoomList.Where(x => x.Room.DEL_KBN != 1).Where(y => (y as VmShiageLandaniaViewContent).Room.UPDATE_CD != "Z").FirstOrDefault(z => z.Room.HEYA_NO == ownSaveText);
-            if (heyaRoom != null) 
-            {
-                (vmShiageLandania.LandaniaRoomList.Where(x => x.Room.DEL_KBN != 1).FirstOrDefault(y => (y as VmShiageLandaniaViewContent).Room.HEYA_NO == ownSaveText) as VmShiageLandaniaViewContent).Room.SHIAGE_TOORISUMI_KBN = ownActiveLandaniaRow.Room.SHIAGE_TOORISUMI_KBN;
-                foreach (var heyaItem in this.vmShiageLandania.LandaniaRoomList.Where(x => x.Room.DEL_KBN != 1).Where(y => (y as VmShiageLandaniaViewContent).Room.UPDATE_CD != "Z" && (y as VmShiageLandaniaViewContent).Room.UPDATE_CD != "D" && (y as VmShiageLandaniaViewContent).Room.HEYA_NO != ownSaveText))
-                {
-                    var ownUpdItem = heyaItem.Room as DObjMstShiageKikaku;
-                    bool ownUpdateFlg = false;
-                    //KOSA1の値がNULLで1なら
-                    if (ownActiveLandaniaRow.Room.KOSA1 != null && ownUpdItem.KOSA1 == null && ownActiveLandaniaRow.Room.KOSA1 == 1)
-                    {
-                        ownUpdItem.KOSA1 = ownActiveLandaniaRow.Room.KOSA1;
-                        ownUpdateFlg = true;
-                    }
-                    if (ownActiveLandaniaRow.Room.KOSA2 != null && ownUpdItem.KOSA2 == null && ownActiveLandaniaRow.Room.KOSA2 == 1)
-                    {
-                        ownUpdItem.KOSA2 = ownActiveLandaniaRow.Room.KOSA2;
-                        ownUpdateFlg = true;
-                    }
-                    if (ownActiveLandaniaRow.Room.KOSA3 != null && ownUpdItem.KOSA3 == null && ownActiveLandaniaRow.Room.KOSA3 == 1)
-                    {
-                        ownUpdItem.KOSA3 = ownActiveLandaniaRow.Room.KOSA3;
-                        ownUpdateFlg = true;
-                    }
-
-                    if (ownUpdateFlg == true && ownUpdItem.UPDATE_CD == "N")
-                    {
-                        ownUpdItem.UPDATE_CD = "M";
-                    }
-
-                }
-            }
-            
-            //部屋一覧データ更新フラグ
-            vmShiageLandania.IsRoomListUpdated = true;
-
-            if (!isWindowClosing)
-            {
-                await this.headSubWindow.OpenSubWindow();
-            }
-
-            if (SOLRADOR.CalcProcessUtil.isErrorWithShowMessage(SOLREMEX.CalcProcess.CalcProcessUtil.ConfirmDesign(this.vmShiageLandania.EditShiageLandaniaRoom, this.vmShiageLandania.LandaniaListData, this.vmShiageLandania.MemoryKigo, this)))
-            {
-                return false;
-            }
-
-            //特殊寸法２アンドゥー最後の１個をZ処理に修正
-            if (currentRedo == G100_OPERATION.SPECIAL_DIM2)
-            {
-                //Update以外を除外して、前回へやUndoの部屋情報をを除外する
-                this.shiageRedoUndoBuffer.UndoPopIf(x=>x.Operation != G100_OPERATION.UPDATE && x.Provider != G100_FOCUS_POSITION.NONE);
-                //Update以外を除外して、前回へや情報Undoからもを除外した最後にundoした分を再追加する
-                List<DObjShiageLandaniaRedoUndoItem> ownList = shiageLandaniaMeisai.Where(x => x.Operation != G100_OPERATION.UPDATE).ToList();
-
-                //LandaniaListのZ以外をZに戻す
-                for (int i = 0; i < ownList.LastOrDefault().LandaniaList.Cast<VmShiageLandaniaInf>().Where(x => x.KikakuInfo.UPDATE_CD != "Z").Count(); i++)
-                {
-                    ownList.LastOrDefault().LandaniaList.Cast<VmShiageLandaniaInf>().Select(k => k.KikakuInfo.UPDATE_CD = "Z").ToArray();
-                    ownList.LastOrDefault().LandaniaList.Cast<VmShiageLandaniaInf>().Select(k => k.ShiageInfo.UPDATE_CD = "Z").ToArray();
-                    ownList.LastOrDefault().LandaniaList.Cast<VmShiageLandaniaInf>().Select(k => k.MeisaiInfo.UPDATE_CD = "Z").ToArray();
-                }
-                //LandaniaListRoom扱いのBUI CD,NAとかも除外する, 2018/11/20
-                if (ownList.LastOrDefault().LandaniaList.Cast<VmShiageLandaniaInf>().Count(x => x.KikakuInfo.IS_BLANK_ENDL == null) == 0)
-                {
-                    ownList.LastOrDefault().LandaniaList.Cast<VmShiageLandaniaInf>().Select(k => k.KikakuInfo.IS_BLANK_ENDL = null).ToArray();
-                }
-                if (ownList.LastOrDefault().LandaniaList.Cast<VmShiageLandaniaInf>().Count(x => x.MeisaiInfo.BUI_CD != null) == 0)
-                {
-                    ownList.LastOrDefault().LandaniaList.Cast<VmShiageLandaniaInf>().Select(k => k.MeisaiInfo.BUI_CD = null).ToArray();
-                    ownList.LastOrDefault().LandaniaList.Cast<VmShiageLandaniaInf>().Select(k => k.MeisaiInfo.BUI_NAME = null).ToArray();
-                    ownList.LastOrDefault().LandaniaList.Cast<VmShiageLandaniaInf>().Select(k => k.MeisaiInfo.SIYOU_BUI = null).ToArray();
-                }
-                if (ownList.LastOrDefault().LandaniaList.Cast<VmShiageLandaniaInf>().Count(x => x.MeisaiInfo.CONTENTS_BUICD1 != null) == 0)
-                {
-                    ownList.LastOrDefault().LandaniaList.Cast<VmShiageLandaniaInf>().Select(k => k.MeisaiInfo.CONTENTS_BUICD1 = null).ToArray();
-                    ownList.LastOrDefault().LandaniaList.Cast<VmShiageLandaniaInf>().Select(k => k.MeisaiInfo.CONTENTS_BUICD2 = null).ToArray();
-                    ownList.LastOrDefault().LandaniaList.Cast<VmShiageLandaniaInf>().Select(k => k.MeisaiInfo.CONTENTS_BUICD3 = null).ToArray();
-                }
-                if (ownList.LastOrDefault().LandaniaList.Cast<VmShiageLandaniaInf>().Count(x => x.KikakuInfo.BUI_SHUKEI_CD1 != 0) == 0)
-                {
-                    ownList.LastOrDefault().LandaniaList.Cast<VmShiageLandaniaInf>().Select(k => k.KikakuInfo.BUI_SHUKEI_CD1 = 0).ToArray();
-                    ownList.LastOrDefault().LandaniaList.Cast<VmShiageLandaniaInf>().Select(k => k.KikakuInfo.BUI_SHUKEI_CD2 = 0).ToArray();
-                    ownList.LastOrDefault().LandaniaList.Cast<VmShiageLandaniaInf>().Select(k => k.KikakuInfo.BUI_SHUKEI_CD3 = 0).ToArray();
-                }
-                if (ownList.LastOrDefault().LandaniaList.Cast<VmShiageLandaniaInf>().Count(x => x.KikakuInfo.BUI_SHUKEI_KIGOU1 != null) == 0)
-                {
-                    ownList.LastOrDefault().LandaniaList.Cast<VmShiageLandaniaInf>().Select(k => k.KikakuInfo.BUI_SHUKEI_KIGOU1 = null).ToArray();
-                    ownList.LastOrDefault().LandaniaList.Cast<VmShiageLandaniaInf>().Select(k => k.KikakuInfo.BUI_SHUKEI_KIGOU2 = null).ToArray();
-                    ownList.LastOrDefault().LandaniaList.Cast<VmShiageLandaniaInf>().Select(k => k.KikakuInfo.BUI_SHUKEI_KIGOU3 = null).ToArray();
-                }
-                if (ownList.LastOrDefault().LandaniaList.Cast<VmShiageLandaniaInf>().Count(x => x.KikakuInfo.HEYA_NO != null) == 0)
-                {
-                    ownList.LastOrDefault().LandaniaList.Cast<VmShiageLandaniaInf>().Select(k => k.KikakuInfo.HEYA_NO = null).ToArray();
-                    ownList.LastOrDefault().LandaniaList.Cast<VmShiageLandaniaInf>().Select(k => k.KikakuInfo.HEYA_NAME = null).ToArray();
-                    ownList.LastOrDefault().LandaniaList.Cast<VmShiageLandaniaInf>().Select(k => k.KikakuInfo.RENDOU_KBN = null).ToArray();
-                    ownList.LastOrDefault().LandaniaList.Cast<VmShiageLandaniaInf>().Select(k => k.KikakuInfo.SHIAGE_NAIGAI_KBN = null).ToArray();
-                    ownList.LastOrDefault().LandaniaList.Cast<VmShiageLandaniaInf>().Select(k => k.KikakuInfo.DAN_BETU_KBN = null).ToArray();
-                    ownList.LastOrDefault().LandaniaList.Cast<VmShiageLandaniaInf>().Select(k => k.KikakuInfo.LENGTH_TYPE = null).ToArray();
-                    ownList.LastOrDefault().LandaniaList.Cast<VmShiageLandaniaInf>().Select(k => k.KikakuInfo.TORISUMI_KBN = null).ToArray();
-                    ownList.LastOrDefault().LandaniaList.Cast<VmShiageLandaniaInf>().Select(k => k.KikakuInfo.TEISEI_KBN = null).ToArray();
-                    ownList.LastOrDefault().LandaniaList.Cast<VmShiageLandaniaInf>().Select(k => k.KikakuInfo.TORISUMI_DATE = null).ToArray();
-                    ownList.LastOrDefault().LandaniaList.Cast<VmShiageLandaniaInf>().Select(k => k.KikakuInfo.NARABI_JUN = null).ToArray();
-                }
-                if (ownList.LastOrDefault().LandaniaList != null)
-                {
-                    this.shiageRedoUndoBuffer.UndoPush(new DObjShiageLandaniaRedoUndoItem[] { ownList.LastOrDefault() });
-                }
-            }
-            else
-            {
-                currentRedo = G100_OPERATION.NONE;
-            }
-
-            //対象の行を選択中にしておく
-            await SOLREMEX.CheckCalc.ShiageLandania.PreparationShiageMeisai(this.vmShiageLandania.EditShiageLandaniaRoom,
-            this.vmShiageLandania.LandaniaListData,
-            this.vmShiageLandania.MemoryKigo,
-            currentRedo,
-            true);
-
-            //Undo追加処理
-            throughShiageListRemoved();
-
-            //全体を永久保存に座標を記録
-            this.vmShiageLandania.EditShiageLandaniaRoom.ShotCoordinates = DRAROVO.BIM.Util.BimDrawUtil.DeepCopy(this.vmShiageLandania.EditShiageLandaniaRoom.ShotCoordinates);
-
-            return true;
+            // 入力内容の検証・登録
+            return await this.shiageLandaniaProcedure(isNaigaiHenko, isNarabiKae, isWindowClosing, null);
         }
 
         /// <summary>
-        /// 建具造作画面 → 集計一覧での保存
-        /// 解説：これまで編集した部屋の建具造作・見込み・見付（面内付加・字振り情報も含む）を
-        ///       関連する集計情報に保存する処理
+        /// 仕上リスト参照前の保存
+        /// 解説：これまで編集した部屋の入力内容を検証・登録する処理
         /// </summary>
         private async Task<bool> SaveInputDataForListSansho()
         {
-            //入力情報を格納する
-            if (!this.collectActiveCell())
-            {
-                return false;
-            }
-            if (!this.storeShiageLandaniaRoomList())
-            {
-                return false;
-            }
-
-            //集計区分値の更新（ 計算結果欄を計算する ）
-            List<VmCodeNamePair<int, List<L010_CAL_ERROR>>> heyaCalErrorList = new List<VmCodeNamePair<int, List<L010_CAL_ERROR>>>();
-
-            //入数編集用komugiコードを用意しておく
-            string iriSuHenKomugi = "473";
-            if ((this.vmShiageLandania.EditMstShiageLandaniaRoom as DObjMstShiageKikaku).TATEGU_GAIKEI_KBN == 4)
-            {
-                //建具の場合は4573にしておく
-                iriSuHenKomugi = "4573";
-            }
-
-            foreach (VmShiageLandaniaInf item in this.vmShiageLandania.LandaniaListData)
-            {
-                if (item.KikakuInfo.RENDOU_KBN == 3 && item.Meisai.IRISU.ToString() != "0" && item.Meisai.IRISU.ToString() != null)
-                {
-                    VmShiageLandaniaInf irisuRow = vmShiageLandania.LandaniaListData[(int)item.Meisai.ShiageNarabiJun - 2];
-
-                    irisuRow.ShiageInfo.IRISU_TYPE = ShiageLandaniaModeler.QueryNyusuTypeFromPostComInf(item.ShiageInfo, iriSuHenKomugi);
-
-                    //入隅に入数をセット
-                    item.Meisai.IRISU = irisuRow.Meisai.IRISU_STANDARD;
-                }
-            }
-
-            await SOLREMEX.CheckCalc.ShiageLandania.CalcShiageMeisai(
-                this.vmShiageLandania.EditShiageLandaniaRoom,
-                this.vmShiageLandania.LandaniaListData,
-                this.vmShiageLandania.MemoryKigo,
-                heyaCalErrorList,
-                (int)this.vmShiageLandania.NaigaiKbnSave,
-                buiCategoryRangeInf,
-                shiageListBuiCodeCondition,
-                tateguFormulaSetting,
-                tateguQuantitySubtractMethod,
-                tateguCalcKbn,
-                teteguSunpoShosuKbn,
-                kobaiKeisuKetaSu,
-                vmShiageLandania.EditShiageLandaniaRoom.ShotCoordinates,
-                vmShiageLandania.EditShiageLandaniaRoom.Figure,
-                vmShiageLandania.EditShiageLandaniaRoom.MemoryFormula,
-                vmShiageLandania.EditShiageLandaniaRoom.PillarShape,
-                vmShiageLandania.TateguHontaiInf,
-                vmShiageLandania.AutoEnzanList,
-                vmShiageLandania.MstComOptionInf
-                );
-
-            //ブランク行を追加
-            this.shiageLandaniaListAddBlank();
-
-            //保存 
-
-            //エンコマ等へのメモリ合わせを記録しておく（エンコマ部バー）
-            await this.landaniaMeisaiData.StoreMemoryMM();
-
-            //一覧表示用の物件一覧情報インスタンスを宣言しておく
-            this.vmShiageLandania.ShiageKikakuInf = await SOLREMEX.CalcProcess.CalcProcessUtil.GetDesignSiageKikakuInf(this.vmShiageLandania.EditShiageLandaniaRoom, this.vmShiageLandania.LandaniaListData.Where(x => x.Meisai.HEIGHT != 0));
-
-            //両隅入力時は存在する対象設定の片隅をコピーする、そうでない場合は存在する対象設定の片隅をコピーしない
-            //一意選択肢（建具は右,建具以外は左）
-            int naigaiKbn = (this.vmShiageLandania.EditMstShiageLandaniaRoom as DObjMstShiageKikaku).TATEGU_GAIKEI_KBN == 4 ? 2 : 1;
-            if (this.vmShiageLandania.EditMstShiageLandaniaRoom.NAIGAI_KBN.ToString() == "3")
-            {//両隅の場合は１か２
-                await SOLRADOR.CalcProcessUtil.CopyFromShiageListToShiageLandaniaList(this.vmShiageLandania.ShiageKikakuInf, this.vmShiageLandania.LandaniaListData, this.vmShiageLandania.LandaniaRoomList, new string[] { naigaiKbn.ToString() }, new string[] { naigaiKbn.ToString() });
-            }
-            else
-            {//内外個別指定を行っている場合
-                await SOLRADOR.CalcProcessUtil.CopyFromShiageListToShiageLandaniaList(this.vmShiageLandania.ShiageKikakuInf, this.vmShiageLandania.LandaniaListData, this.vmShiageLandania.LandaniaRoomList, new string[] { this.vmShiageLandania.EditMstShiageLandaniaRoom.NAIGAI_KBN.ToString() }, new string[] { naigaiKbn.ToString() });
-            }
-
-
-            string ownSaveText = this.vmShiageLandania.EditShiageLandaniaRoom.Room.HEYA_NO;
-            string ownSaveHeyaName = this.vmShiageLandania.EditShiageLandaniaRoom.Room.HEYA_NAME ?? "";
-
-            //通し済みマークの更新(計画図心寸法FLGを省く)
-            this.vmShiageLandania.ShiageKikakuInf.ROOM.TOORISUMI_KBN = await ShiageLandaniaModeler.EditToooriSumiFlgForShiageKikaku(
-                this.vmShiageLandania.ShiageKikakuInf.ROOM as DObjMstShiageKikaku,
-                this.vmShiageLandania.LandaniaListData,
-                this.vmShiageLandania.LandaniaRoomList,
-                ownSaveText,
-                ownSaveHeyaName);
-            
-            //部屋情報の集計区分値の更新
-            CommonUtility.ObjToObj<VmShiageRoomEdit, VmShiageRoomEditDesign>(vmShiageLandania.EditShiageLandaniaRoom, vmShiageLandania.EditShiageLandaniaRoomRef);
-
-            //集計区分　同じ部屋番号（値入力済み）の同じ値をコピー
-            VmShiageRoomInf ownActiveLandaniaRow = this.heyaSizeInf.QueryActiveRecordData<VmShiageRoomInf>();
-            if (ownActiveLandaniaRow == null)
-            {
-                foreach (var itemRec in this.heyaSizeInf.Records)
-                {
-                    var drec = itemRec as DataRecord;
-                    if (drec != null && ownActiveLandaniaRow == null)
-                    {
-                        VmShiageRoomInf itemRoomInf = drec.DataItem as VmShiageRoomInf;
-                        if (itemRoomInf != null)
-                        {
-                            CommonUtility.ObjToObj(ownActiveLandaniaRow, itemRoomInf);
-                            ownActiveLandaniaRow = itemRoomInf;
-                        }
-                    }
-                }
-            }
-            
-            //部屋情報を更新しておく
-            this.vmShiageLandania.LandaniaRoomList.Where(x => x.Room.DEL_KBN != 1)
-                .Where(y => (y as VmShiageLandaniaViewContent).Room.UPDATE_CD != "Z")
-                .Select(z => (z as VmShiageLandaniaViewContent).Room.SHIAGE_TOORISUMI_KBN = ownActiveLandaniaRow.Room.SHIAGE_TOORISUMI_KBN)
-                .ToArray();
-            foreach (var heyaItem in this.vmShiageLandania.LandaniaRoomList.Where(x => x.Room.DEL_KBN != 1).Where(y => (y as VmShiageLandaniaViewContent).Room.UPDATE_CD != "Z" && (y as VmShiageLandaniaViewContent).Room.UPDATE_CD != "D" && (y as VmShiageLandaniaViewContent).Room.HEYA_NO != ownSaveText))
-            {
-                var ownUpdItem = heyaItem.Room as DObjMstShiageKikaku;
-                bool ownUpdateFlg = false;
-                //KOSA1の値がNULLで1なら
-                if (ownActiveLandaniaRow.Room.KOSA1 != null && ownUpdItem.KOSA1 == null && ownActiveLandaniaRow.Room.KOSA1 == 1)
-                {
-                    ownUpdItem.KOSA1 = ownActiveLandaniaRow.Room.KOSA1;
-                    ownUpdateFlg = true;
-                }
-                if (ownActiveLandaniaRow.Room.KOSA2 != null && ownUpdItem.KOSA2 == null && ownActiveLandaniaRow.Room.KOSA2 == 1)
-                {
-                    ownUpdItem.KOSA2 = ownActiveLandaniaRow.Room.KOSA2;
-                    ownUpdateFlg = true;
-                }
-                if (ownActiveLandaniaRow.Room.KOSA3 != null && ownUpdItem.KOSA3 == null && ownActiveLandaniaRow.Room.KOSA3 == 1)
-                {
-                    ownUpdItem.KOSA3 = ownActiveLandaniaRow.Room.KOSA3;
-                    ownUpdateFlg = true;
-                }
-
-                if (ownUpdateFlg == true && ownUpdItem.UPDATE_CD == "N")
-                {
-                    ownUpdItem.UPDATE_CD = "M";
-                }
-            }
-            return true;
+            // 入力内容の検証・登録
+            return await this.shiageLandaniaProcedure(false, false, false, null);
         }
 
         /// <summary>

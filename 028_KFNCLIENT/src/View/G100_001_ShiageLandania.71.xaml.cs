@@ -217,7 +217,7 @@ namespace K_FN_CLIENT.View
             {
                 return true;
             }
-            var isSaved = await WriteRoomList(originalList, null, originalKeijoList);
+            var isSaved = await writeShiageRoomDataAsync(originalList, null, originalKeijoList);
 
             return isSaved;
         }

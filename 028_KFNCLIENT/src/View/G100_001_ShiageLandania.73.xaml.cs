@@ -98,12 +98,8 @@ namespace K_FN_CLIENT.View
 
         private async Task<IEnumerable<UdtShiageTypeLinkInf>> vmShiageLandania_TypeLinkInfDownLoad()
         {
-            using var httpClient = new KHttpClient();
-            var uri = $"{FnCommonConstant.G002_FN_INF_API}LoadTypeLinkInf";
-            var request = new UdtShiageTypeLinkInf() { TYPE_LINK_BUKEN_NO = vmShiageLandania.fnBukenInf.BUKEN_NO };
-            var response = await httpClient.PostAsync(uri, request, serializerType: KHttpClient.SerializerType.JsonSerializer);
-            IEnumerable<UdtShiageTypeLinkInf> ret = await response.DeserializeContentAsync<List<UdtShiageTypeLinkInf>>(KHttpClient.SerializerType.JsonSerializer);
-            return ret;
+            // Type連動データを取得する
+            return await this.GetShiageTypeLink();
         }
     }
 }

@@ -554,28 +554,14 @@ namespace K_FN_CLIENT.View
         /// <param name="rowIndex">行番号</param>
         public async void InputBuiCdAutoShiageCdFromLandaniaMeisaiData(int rowIndex)
         {
-            if (vmShiageLandania.ActiveRecordIndex < 0)
+            if (rowIndex < 0)
             {
                 return;
             }
 
             await Task.Delay(100);
-            // 新規行の場合、部位コードを自動で入力する
-            vmShiageLandania.BuiCdAutoInput();
-
-            if (vmShiageLandania.MeisaiListData.Count() - 1 != rowIndex)
-            {
-                return;
-            }
-
-            if (vmShiageLandania.isActivesWindowLockMeisai)
-            {
-                vmShiageLandania.LastSelectedBui = -1;
-                vmShiageLandania.LastSelectedBuiMeisaiData = null;
-
-                // 部位コードのみ再度入力可能とする
-                vmShiageLandania.DoEditBuiCodeOnly();
-            }
+            // 部位コードに合わせて仕上コードを自動取得し、一覧を再表示する
+            this.ShiageListEditMode_CantEditChangeRedisplay(rowIndex);
 
         }
 
@@ -585,13 +571,13 @@ namespace K_FN_CLIENT.View
         /// <returns>isRequireInputShiageCd</returns>
         public async Task<bool> InputShiageCdRegisticFromLandaniaMeisaiData(int rowIndex, int cellIndex)
         {
-            var vmLandaniaInf = vmShiageLandania.MeisaiListData?.ElementAtOrDefault(rowIndex);
+            var vmLandaniaInf = vmShiageLandania.LandaniaListData?.ElementAtOrDefault(rowIndex);
             if (vmLandaniaInf == null)
             {
                 return false;
             }
 
-            return await vmShiageLandania.InputShiageCdRegistic(rowIndex, cellIndex);
+            return await this.SelectShiageListRegisteredCell(rowIndex, cellIndex);
         }
 
         /// <summary>
@@ -646,7 +632,7 @@ namespace K_FN_CLIENT.View
                 return;
             }
 
-            this.roomTree.SelectedItemChanged += new RoutedPropertyChangedEventHandler<object>(this.heyaTree_SelectedItemChanged);
+            this.roomTree.SelectedItemChanged += new RoutedPropertyChangedEventHandler<object>(this.roomTree_SelectedItemChanged);
             this.isTreeSelectedItemChangedAdded = true;
         }
         /// <summary>
@@ -654,7 +640,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private void deleteTreeSelectedItemChangeEvent()
         {
-            this.roomTree.SelectedItemChanged -= new RoutedPropertyChangedEventHandler<object>(this.heyaTree_SelectedItemChanged);
+            this.roomTree.SelectedItemChanged -= new RoutedPropertyChangedEventHandler<object>(this.roomTree_SelectedItemChanged);
             this.isTreeSelectedItemChangedAdded = false;
         }
     }

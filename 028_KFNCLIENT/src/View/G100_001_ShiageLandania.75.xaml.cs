@@ -67,7 +67,7 @@ namespace K_FN_CLIENT.View
                 }
 
                 //<配置図保存処理>
-                if (await this.SaveInputData())
+                if (await this.SaveInputData(false, false))
                 {
                     List<UdtShiageHeyaNarabiJunInf> NarabiJunList = await GetRoomNarabiJunList();
                     if (NarabiJunList == null)
@@ -134,7 +134,7 @@ namespace K_FN_CLIENT.View
                     }
 
                     // 間取り表の更新
-                    if (await this.WriteRoomList(null, HeyaNarabiJunList, null))
+                    if (await this.writeShiageRoomDataAsync(null, HeyaNarabiJunList, null))
                     {
 
                         // データベースへ書込み
@@ -157,17 +157,17 @@ namespace K_FN_CLIENT.View
 
 
                             // データ取得
-                            await ReadHeyaListData(G100_TREE_SYUTOKU_KBN._3_KENSIN, vmShiageLandania.NaigaiKbnSave, newtree, endClearFlg: false);
+                            await ReadHeyaListData(G100_TREE_SYUTOKU_KBN._3_KENSIN, vmShiageLandania.NaigaiKbnSave, newtree);
 
                             // 選択中のツリー位置の再選択
-                            VmTree<UdtShiageHeyaTreeInf> newSelectItemValue;
+                            ZENRARIA.DataObject.ViewModel.VmTree<UdtShiageHeyaTreeInf> newSelectItemValue;
                             newSelectItemValue = searchNode(vmShiageLandania.TreeInfo[0], null, newtree.Tree.NO);
                             if (newSelectItemValue != null)
                             {
                                 newSelectItemValue.IsSelected = true;
                             }
                             //DataBind
-                            await SetDataBind();
+                            await SetDataBind(true);
 
 
 

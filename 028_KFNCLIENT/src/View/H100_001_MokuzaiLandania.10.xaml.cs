@@ -4,8 +4,7 @@
  * AllowEditHeya/AllowEditLandania flags or whether landaniaPanel is visible, and Execute changes the
  * view model's lists and then pushes them into the grids by rebinding or refreshing. Edits that
  * can be reversed are recorded in mokuzaiRedoUndoBuffer as a before/after pair, and most edits set
- * isChanged. Lookups that await a server or dialog lock the editable components first and unlock
- * them afterwards. Shortcut-key and colour choices are persisted through Settings.Default.
+ * isChanged. Shortcut-key and colour choices are persisted through Settings.Default.
  */
 using GrapeCity.Win.MultiRow;
 using IG_CLIENT_CUSTOM;
@@ -106,7 +105,7 @@ namespace K_FN_CLIENT.View
                 }
                 // The grid is rebound and then redrawn. Adding to LandaniaList alone does not show
                 // the new rows.
-                setLandaniaDataSource();
+                meisaiGrid.SetDataSource();
                 meisaiGrid.Refresh();
             }
         }
@@ -333,170 +332,11 @@ namespace K_FN_CLIENT.View
             return false;
         }
         /// <summary>
-        /// The parameter must be a SetSubiModel, or the cast throws. Its ComponentIndex, not the
-        /// current LogicalFocus, chooses the outer branch. The Heya branch then also looks at
-        /// LogicalFocus. actionCancel decides at the end whether tosoGrid is redrawn.
+        /// アクティブセルのマスタ種別で名称等参照画面を起動する
         /// </summary>
-        private async void KickCommandMasterReference_Execute(Object parameter)
+        private void KickCommandMasterReference_Execute(Object parameter)
         {
-            var param = (SetSubiModel)parameter;
-            // Read before any branch runs. First() throws when the header's HeyaData is empty, and
-            // rowInf depends on heyaListGrid having a current row.
-            var headerBashoKbn = Enumerable.First(heyaGrid.BindingParent.HeyaData).BASHO_KBN;
-            var headerPadding = heyaGrid.template.PADDING_COLUMN;
-            var rowInf = heyaListGrid.CurrentRow.DataBoundItem as VmMokuzaiHeyaInfo;
-            var actionCancel = false;
-
-            // Locks the editable components for the whole lookup, so the user cannot edit cells
-            // while the awaited calls and dialogs run. allowEditableComponent undoes this after
-            // the switch.
-            lockEditableComponent();
-            switch ((H100_LOGICAL_FOCUS)param.ComponentIndex)
-            {
-                case H100_LOGICAL_FOCUS.Heya:     //部屋エリア
-                    switch (vmMokuzaiLandania.LogicalFocus)
-                    {
-                        case H100_LOGICAL_FOCUS.Heya:
-                        // The Basho code from the lookup result is used when that result reports
-                        // it as valid. Otherwise the header's BASHO_KBN takes its place.
-                        var setSubiRes = await referMeisaiHeyaInf(param, vmMokuzaiInfo, rowInf);
-                        var setSubiBashoKbn = setSubiRes.GetSetSubiBashoKbnIfValid()?? headerBashoKbn;
-                        // Only a successful lookup that changed something is applied. Every other
-                        // outcome repaints the row's CODE part so the cell shows the stored value
-                        // again.
-                        if ( setSubiRes.IsOk && !setSubiRes.nochange )
-                        {
-                            // When the Basho code is unchanged, compared at
-                            // RoundOffQuantity.SCALE, only the text is written into the row. No
-                            // change notice goes out.
-                            if (ZENRARIA.Utility.CommonUtility.IsIdentical(rowInf.BASHO_NM_CD_KBN, setSubiBashoKbn, RoundOffQuantity.SCALE))
-                            {
-                                intoTextBoxAndSet(param.Text, setSubiBashoKbn, setSubiRes.vmBashoToNmCdKbnInfo, rowInf);
-                            }
-                            else if (!vmMokuzaiLandania.LandaniaList.Any())
-                            {
-                                // When the code changes and there are no Landania rows, the change is
-                                // applied without asking. The row is updated, the text is set
-                                // without a row and with true, and the row-changed and merge-reset
-                                // notices are sent.
-                                rowInf.BASHO_NM_CD_KBN = setSubiBashoKbn;
-                                intoTextBoxAndSet(param.Text, setSubiBashoKbn, setSubiRes.vmBashoToNmCdKbnInfo, null, true);
-                                vmMokuzaiLandania.NoticeHeyaRowChanged(rowInf.MOKUZAI_HEYA_NO, rowInf.BASHO_NM_CD_KBN);
-                                vmMokuzaiLandania.NoticeLandaniaMergeReset();
-                            }
-                            else
-                            {
-                                // When Landania rows exist, the user chooses. Yes applies the change,
-                                // resets the merge and sends the Kamoku update notice. No applies
-                                // the change and the row notice only. Cancel repaints the cell and
-                                // leaves the row unchanged.
-                                var result = DialogHelper.ShowYesNoCancel(SOLREMEX.Resources.WindowMessages.KOKUBAN_VALUE_CHANGE_RELATION_KAMOKU_UPDATE);
-                                if (result == MessageBoxResult.Yes)
-                                {
-                                    rowInf.BASHO_NM_CD_KBN = setSubiBashoKbn;
-                                    intoTextBoxAndSet(param.Text, setSubiBashoKbn, setSubiRes.vmBashoToNmCdKbnInfo, null, true);
-                                    vmMokuzaiLandania.NoticeHeyaRowChanged(rowInf.MOKUZAI_HEYA_NO, rowInf.BASHO_NM_CD_KBN);
-                                    vmMokuzaiLandania.NoticeLandaniaMergeReset();
-                                    vmMokuzaiLandania.NoticeLandaniaMergeUpdateKamoku();
-                                }
-                                else if (result == MessageBoxResult.No)
-                                {
-                                    rowInf.BASHO_NM_CD_KBN = setSubiBashoKbn;
-                                    intoTextBoxAndSet(param.Text, setSubiBashoKbn, setSubiRes.vmBashoToNmCdKbnInfo, null, true);
-                                    vmMokuzaiLandania.NoticeHeyaRowChanged(rowInf.MOKUZAI_HEYA_NO, rowInf.BASHO_NM_CD_KBN);
-                                }
-                                else
-                                    heyaListGrid.repaintPart(rowInf, KbnNmCdDescription.CODE);
-                            }
-                        }
-                        else
-                            heyaListGrid.repaintPart(rowInf, KbnNmCdDescription.CODE);
-                        break;
-                        case H100_LOGICAL_FOCUS.Meisai:
-                            // When Meisai holds focus during a Heya lookup, the logical focus is
-                            // reset and the action ends as cancelled on either result of the
-                            // reset.
-                            if (meisaiGrid.resetLogicalFocus())
-                                actionCancel = true;
-                            actionCancel = true;
-                        break;
-                    } // #switch(vmMokuzaiLandania.LogicalFocus)
-                break;
-                case H100_LOGICAL_FOCUS.Landania:    //費目エリア
-                    // Only the CODE component goes through the shared Basho change helper. Any
-                    // other component kbn resets the focus and cancels.
-                    if (param.ComponentKbn == KbnNmCdDescription.CODE)
-                    {
-                        if (await bashoKbnHeyaChangeAndSettingPigeonHole(parameter, rowInf, KbnNmCd.BASHO, headerBashoKbn, async (args, inf) => // ref: 本体
-                        {   //setSubiSync basho success
-                            // The callback runs only after the helper accepts the new Basho.
-                            // PADDING_COLUMN decides the scope: when true, only the first Landania
-                            // row takes the new code and name, and First() throws if LandaniaList is
-                            // empty. When false, every row does.
-                            if (headerPadding)
-                            {
-                                //部屋単位で塗装を持つ（または持たない）なら
-                                //部屋の状態（木材か箱・名称以外は最初の費目行が対象となる
-                                var firstLandaniaRow = Enumerable.First(vmMokuzaiLandania.LandaniaList);
-                                if (inf.BASHO_NM_CD_KBN != firstLandaniaRow.HontaiInfo.BASHO_NM_CD_KBN)
-                                {
-                                    firstLandaniaRow.HontaiInfo.BASHO_NM_CD_KBN = inf.BASHO_NM_CD_KBN;
-                                    firstLandaniaRow.HontaiInfo.BASHO_NM = inf.BASHO_NM;
-                                    // IsPickMeisaiRecord is raised only when a row's code actually
-                                    // differed, so a repeated identical choice leaves it
-                                    // untouched.
-                                    vmMokuzaiLandania.IsPickMeisaiRecord = true;
-                                }
-                            }
-                            else
-                            {
-                                // 部屋行以下の費目レコード行の塗装フラグを書き換える
-                                foreach (var row in vmMokuzaiLandania.LandaniaList)
-                                {
-                                    if (inf.BASHO_NM_CD_KBN != row.HontaiInfo.BASHO_NM_CD_KBN)
-                                    {
-                                        row.HontaiInfo.BASHO_NM_CD_KBN = inf.BASHO_NM_CD_KBN;
-                                        row.HontaiInfo.BASHO_NM = inf.BASHO_NM;
-                                        vmMokuzaiLandania.IsPickMeisaiRecord = true;
-                                    }
-                                }
-                            }
-                        }))
-                        {
-                            // After success, Meisai is redrawn only when its current row is not
-                            // selected.
-                            if (meisaiGrid.MultiRow.IsSelected(meisaiGrid.CurrentRow) == false)
-                                meisaiGrid.Refresh();
-                            actionCancel = false;
-                        }
-                        else actionCancel = true;
-                    }
-                    else
-                    {
-                        if (meisaiGrid.resetLogicalFocus())
-                            actionCancel = true;
-                        actionCancel = true;
-                    }
-                break;
-                case H100_LOGICAL_FOCUS.Meisai:   //明細エリア
-                    // Meisai and Toso lookups are handled entirely by their validating helpers. A
-                    // false result counts as a cancel.
-                    if (await KickCommandMasterReference_MeisaiMainValidating(param, false))
-                        actionCancel = false;
-                    else actionCancel = true;
-                break;
-                case H100_LOGICAL_FOCUS.Toso:     //明細エリア（塗装）
-                    if (await KickCommandMasterReference_MeisaiTosoValidating(param))
-                        actionCancel = false;
-                    else actionCancel = true;
-                break;
-            } // #switch(param.ComponentIndex)
-
-            // Unlocks the components on every branch that reaches here. A cancelled lookup redraws
-            // tosoGrid so its cells show the stored values again.
-            allowEditableComponent();
-            if (actionCancel)
-                tosoGrid.Refresh();
+            this.MenuProcess(this.getMasterShubetsuForActiveCell());
         }
 
         #endregion KickCommandMasterReference
@@ -742,19 +582,10 @@ namespace K_FN_CLIENT.View
             return false;
         }
 
-        private async void KickCommandSaimokuCopy_Execute(Object parameter)
+        private void KickCommandSaimokuCopy_Execute(Object parameter)
         {
-           // No returns at once and Yes runs the BASE_INFORMATION action without closing the
-           // display mode. Any other result also does nothing.
-           MessageBoxResult result = DialogHelper.ShowYesNo(FnCommonMessageCode.SAIMOKU_COPY_COMFIRM.GetMessageInfo().Message);
-            if (result == MessageBoxResult.No)
-            {
-                return;
-            }
-            else if (result == MessageBoxResult.Yes)
-            {
-                await activeModeAction(null, HogoPrintReferKind.BASE_INFORMATION, closeDisplayMode: false);
-            }
+            // 細目複写画面を表示する
+            this.MeisaiKosuConvert();
         }
 
         #endregion KickCommandSaimokuCopy
@@ -779,15 +610,10 @@ namespace K_FN_CLIENT.View
             return false;
         }
 
-        private async void KickCommandSaimokuClear_Execute(Object parameter)
+        private void KickCommandSaimokuClear_Execute(Object parameter)
         {
-            var result = DialogHelper.ShowYesNo(WindowMessages.KAKUNIN_SAIMOKUSEISOU);
-            if (result == MessageBoxResult.Yes)
-            {
-                // HeyaData.First() is the same entry that CanExecute checked for a non-null
-                // MOKUZAI_HEYA_NO.
-                await DisplayDelete(vmMokuzaiLandania.MokuzaiInfo, vmMokuzaiLandania.HeyaData.First().MOKUZAI_HEYA_NO);
-            }
+            // 確認の上、選択行の細目をクリアする
+            this.ClearSaimokuComplete();
         }
         #endregion KickCommandSaimokuClear
 
@@ -802,75 +628,11 @@ namespace K_FN_CLIENT.View
         }
 
         /// <summary>
-        /// With an IPC client attached, the refresh is delegated to executeRefreshHeyaInf. Without
-        /// one, existing rows are reloaded after confirmation, and an empty list shows a notice
-        /// instead. A set displayParentDataCancel makes the finally block force all three grids to
-        /// rebind and redraws the headers. A successful local reload leaves the flag false and
-        /// relies on displayDataReload.
+        /// 表示更新：拾いデータを更新し、木材見積ツリーを再取得して再描画する
         /// </summary>
-        private async void KickCommandRefreshHeyaInf_Execute(Object parameter)
+        private void KickCommandRefreshHeyaInf_Execute(Object parameter)
         {
-            var displayParentDataCancel = false;
-            ConfirmationDialogResult result;
-
-            try
-            {
-                if (AttachedIpcClient != null)
-                {
-                    await executeRefreshHeyaInf();
-                    displayParentDataCancel = true;
-                }
-                else
-                {
-                    // LandaniaListSource is counted here, not LandaniaList, to decide whether there is
-                    // anything to refresh.
-                    if(vmMokuzaiLandania.LandaniaListSource.Count > 0)
-                    {
-                        var yesNoResult = DialogHelper.ShowYesNo(WindowMessages.MOKUZAI_BASHONMCDKBN_REFRESH);
-                        if (yesNoResult == MessageBoxResult.Yes)
-                        {
-                            // Reloads in ModeEditRows without binding and without clearing the
-                            // existing binding. displayDataReload then redraws from the new data.
-                            await getZaiListInfoFromNets(vmMokuzaiLandania.MokuzaiInfo, callerMode: ModeEditRows, useBind: false, clearBind: false);
-                            displayDataReload();
-                        }
-                        else
-                        {
-                            displayParentDataCancel = true;
-                        }
-                    }
-                    else
-                    {
-                        // The flag is set only when the dialog returns OK.
-                        result = DialogHelper.ShowOK(FnCommonMessageCode.NO_INPUT_FOR_REFRESH.GetMessageInfo().Message);
-                        if (result == ConfirmationDialogResult.OK)
-                        {
-                            displayParentDataCancel = true;
-                        }
-                    }
-                }
-            }
-            catch (Exception ex)
-            {
-                // Communication or processing failures are logged and shown, and the grids are
-                // then forced to rebind from their current data.
-                KLogger.ErrorLog("H090_部屋表        表示更新:通信エラー", ex);
-                DialogHelper.ShowError("H090_部屋表        表示更新処理中にエラーが発生しました。\r\n" + ex.Message);
-                displayParentDataCancel = true;
-            }
-            finally
-            {
-                if (displayParentDataCancel)
-                {
-                    heyaListGrid?.refreshBindingForced();
-                    heyaGrid?.refreshBindingForced();
-                    meisaiGrid?.refreshBindingForced();
-                    refreshDataGridHeader();
-                }
-
-                // The indicator is closed on every path, including errors.
-                CustomIndicator.Close();
-            }
+            this.RefreshData(parameter);
         }
 
         #endregion KickCommandRefreshHeyaInf
@@ -886,15 +648,10 @@ namespace K_FN_CLIENT.View
             return (this.landaniaPanel.Visibility != System.Windows.Visibility.Visible) && (vmMokuzaiLandania.AllowEditHeya);
         }
 
-        private async void KickCommandHeyaSorting_Execute(object parameter)
+        private void KickCommandHeyaSorting_Execute(object parameter)
         {
-            // The command parameter is passed on unchanged to the HEYA_SORTED action, and
-            // CustomIndicator is not used.
-            MessageBoxResult result = DialogHelper.ShowYesNo(FnCommonMessageCode.HEYASET_PROC_CONFIRM.GetMessageInfo().Message);
-            if (result == MessageBoxResult.Yes)
-            {
-                await activeModeAction(parameter, HogoPrintReferKind.HEYA_SORTED, closeDisplayMode: false, useCustomIndicator: false);
-            }
+            // 部屋の並び順を更新し、再描画する
+            this.applyHeyaNarabiJun(parameter);
         }
 
         #endregion KickCommandHeyaSorting
@@ -1043,18 +800,12 @@ namespace K_FN_CLIENT.View
 
         #region Util
         /// <summary>
-        /// Reapplies the Heya list column layout from the saved V3 column values and the fixed
-        /// visible-column setting, with true as the final argument. It then ends any open cell edit
-        /// on the grid's own dispatcher and waits for that to finish.
+        /// 部屋一覧をビューモデルから再表示し、編集中のセルを確定する
         /// </summary>
         private async Task heyaListRefresh()
         {
-            IKColumnsFormat.LoadFrom(
-                Settings.Default.MOKUZAIHEYADEF_COLUMN_VALUES_V3,
-                Settings.Default.MOKUZAIHEYASET_VISIBLE_COLUMNS_FIXED,
-                heyaListGrid.template,
-                true);
-            await heyaListGrid.Dispatcher.InvokeAsync(() => heyaListGrid.MultiRow.EndEdit());
+            heyaListGrid.SetDataSource();
+            await this.Dispatcher.InvokeAsync(() => heyaListGrid.MultiRow.EndEdit());
         }
         #endregion
 

@@ -179,51 +179,6 @@ namespace K_FN_CLIENT.View
 
         }
 
-        /// <summary>
-        /// 木材部屋一覧のセル名称・CD表示モード切替対応
-        /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
-        private async void heyaListGrid_PreviewMouseDoubleClick(object sender, MouseButtonEventArgs e)
-        {
-            UdtMokuzaiHeyaTreeInf nodeData = null;
-
-            List<Object> rowObject = null;
-            Object dataItem = heyaListGrid.ActiveRecord.DataItem;
-            if (dataItem != null && dataItem.GetType().ToString() != "Infragistics.Windows.Controls.DummyData")
-            {
-                rowObject = new List<Object>() { ((VmMokuzaiLandaniaMergeInf)heyaListGrid.ActiveRecord.DataItem).HeyaListInf };
-            }
-
-            if (rowObject == null || rowObject.Count == 0)
-            {
-                return;
-            }
-
-            if (heyaTree.SelectedItem != null)
-            {
-                nodeData = ((ZENRARIA.DataObject.ViewModel.VmTree<UdtMokuzaiHeyaTreeInf>)this.heyaTree.SelectedItem).Tree;
-            }
-
-            string colName = heyaListGrid.ActiveCell.Field.Name;
-            if (heyaListGrid.ActiveCell.Field.Name == Settings.Default.MOKUZAI_HEYA_CELL_SWITCHING_CD)
-            {
-                CellClickAction colActBak = heyaListGrid.CellClickAction;
-                CommonProcess.BackupCellClickAction(heyaListGrid, colActBak);
-                ControlUtil.StopEditMode(heyaListGrid, true);
-                ControlUtil.FocuseCell(heyaListGrid, heyaListGrid.ActiveGridRecord, colName);
-                heyaListGrid.CellClickAction = CellClickAction.EditAndSelectText;
-                heyaListGrid.IsEditModeOn = true;
-                ControlUtil.ExecuteCommand<DataPresenterCommands>(DataPresenterCommands.CellEnterEditMode, heyaListGrid.ActiveCell);
-                CommonProcess.RestoreCellClickAction(heyaListGrid, colActBak);
-            }
-            else if (heyaListGrid.ActiveCell.Field.Name == Settings.Default.MOKUZAI_HEYA_CELL_SWITCHING)
-            {
-                await HeyaController.QueryParentName(this.vmMokuzaiLandania.NaigaiKubun, rowObject);
-                HeyaController.QueryNodeHyojiNm(this.vmMokuzaiLandania.NaigaiKubun, rowObject[0], nodeData);
-            }
-        }
-
         public void appendTreeElement()
         {
             UdtMokuzaiHeyaTreeInf temp = new UdtMokuzaiHeyaTreeInf()

@@ -82,6 +82,18 @@ namespace K_FN_CLIENT.View
                 await Task.Delay(1);
             }
         }
+        /// <summary>
+        /// 編集コマンドの結果を通知する（処理できなかった場合は警告音）
+        /// </summary>
+        /// <param name="result">編集コマンドの結果</param>
+        private void SetStatusMessageByResult(bool result)
+        {
+            if (!result)
+            {
+                System.Media.SystemSounds.Beep.Play();
+            }
+        }
+
         //室一覧(Cut)--------------------------START
         //室一覧(Cut)----------------------------END
 
@@ -160,13 +172,12 @@ namespace K_FN_CLIENT.View
             {
                 //木材拾い情報
                 List<WsMokuzaiLandaniaInf> landaniaInfList = heyaListGrid.SelectedRows
-                    .Sequence()
                     .Select(x =>
                     {
-                        WsMokuzaiLandaniaInf Entity = x.DataBoundItem;
-                        Entity.UPDATE_CD = "Z";
-                        Entity.MOKUZAI_HEYA_NO = null;
-                        Entity.MOKUZAI_MEISAI_EDA_NO = null;
+                        var heya = ZENRARIA.Utility.CommonUtility.DeepCopy((UdtMokuzaiHeyaInf)x.DataBoundItem);
+                        heya.UPDATE_CD = "Z";
+                        heya.MOKUZAI_HEYA_NO = null;
+                        WsMokuzaiLandaniaInf Entity = new WsMokuzaiLandaniaInf() { HeyaInf = new List<UdtMokuzaiHeyaInf>() { heya } };
                         return Entity;
                     })
                     .ToList();

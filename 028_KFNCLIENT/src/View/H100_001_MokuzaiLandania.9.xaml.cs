@@ -124,156 +124,21 @@ namespace K_FN_CLIENT.View
         /// クリップボードの内容を挿入
         /// </summary>
         /// <param name="parameter"></param>
-        async void EditCommandInsertCopiedRows_Execute(object parameter)
+        void EditCommandInsertCopiedRows_Execute(object parameter)
         {
-            var dt = CopyAndPasteUtility.PasteToSection();
-            if (dt == null || dt.Rows.Count == 0) return;
-            if (this.vmMokuzaiLandania.LogicalFocus == H100_LOGICAL_FOCUS.HEYA_LIST)
-            {
-                // ★単一テーブルでコピーして行貼付した場合も、部屋情報の重複チェックは必要
+            // 選択行の上にクリップボードの行を挿入する（貼り付け（挿入）と同じ処理）
+            this.mnuPasteAfter_Click(this, null);
+        }
 
-                // 部屋リスト ---------------
-                int currentIndex = heyaListGrid.CurrentRow.Index;
-                var heyaList = dt.Select().Select(r => new UdtMokuzaiHeyaInf(r)).ToList();
-                if (!(await heyaListOtherUserCheck()))
-                {
-                    // 他端末で更新された部屋情報がサーバにあるかチェック
-                    return;
-                }
-
-                var undoAction = new DObjMokuzaiLandaniaRedoUndoItem();
-                undoAction.Operation = H100_OPERATION.COPY_HEYA_ROWS;
-                undoAction.Provider = H100_LOGICAL_FOCUS.HEYA_LIST;
-                undoAction.StartIndex = currentIndex;
-                undoAction.HeyaList = heyaList.ToArray();
-
-                // 一部のデータの重複をスキップ
-                var rs = new MokuzaiLandaniaModeler();
-                List<string> duplicatesBuffer = new List<string>();
-                var unduplicatedHeyas = rs.HeyaUniqueness(vmMokuzaiLandania.HeyaList.ToList(), heyaList, duplicatesBuffer);
-                int pastedCount = heyaList.Count - rs.CurrentHeyaDuplicateCount();
-                // RedoUndo追加
-                undoAction.StartIndex = currentIndex;
-                undoAction.DuplicateSkipCount = rs.CurrentHeyaDuplicateCount();
-
-                vmMokuzaiLandania.HeyaList.insertRange(currentIndex, unduplicatedHeyas);
-                this.heyaListGrid.MultiRow.ClearSelection();
-                this.heyaListGrid.SelectRows(currentIndex, pastedCount);
-                this.heyaListGrid.CurrentRow = this.heyaListGrid.Rows[currentIndex];
-                for (int i = 0; i < pastedCount; i++)
-                {
-                    this.heyaListGrid.Rows[currentIndex + i].Cells[heyaListGrid.template.BrimenixCdSColumnName].Value =
-                        EditMokuzaiHeyaBrimenixShitei;
-                }
-                this.isChanged = true;
-                // RedoUndo追加
-                mokuzaiRedoUndoBuffer.UndoPushReserve(new DObjMokuzaiLandaniaRedoUndoItem[] { undoAction });
-                mokuzaiRedoUndoBuffer.UndoPushCollect(new DObjMokuzaiLandaniaRedoUndoItem[] { undoAction });
-
-                if (duplicatesBuffer.Count > 0)
-                {
-                    string heyaDuplMessage = "重複データ";
-                    var messageWindow = new MessageWindowCustomBorder(heyaDuplMessage,
-                        MessageType.INFO, System.Windows.MessageBoxButton.OK, this);
-                    messageWindow.ShowDialog();
-                }
-
-                return;
-            }
-
-            if (this.vmMokuzaiLandania.LogicalFocus == H100_LOGICAL_FOCUS.LANDANIA)
-            {
-                // 木材割表明細 ---------------
-                this.isChanged = true; isWorkingCopiedChange = true;
-                int currentIndex = CopyAndPasteUtility.FocusMovement == CopyAndPasteUtility.PasteFocusMovement.MovePageDown
-                    ? meisaiGrid.TargetCell?.RowIndex + 1 ?? 0 : 0;
-                var landaniaList = dt.Select().Select(r => new VmMokuzaiLandaniaMergeInf(r)).ToList();
-                var undoAction = new DObjMokuzaiLandaniaRedoUndoItem();
-                undoAction.Operation = H100_OPERATION.COPY_LANDANIA_ROWS;
-                undoAction.Provider = H100_LOGICAL_FOCUS.LANDANIA;
-                undoAction.StartIndex = currentIndex;
-                undoAction.LandaniaList = landaniaList;
-                undoAction.Heya = new UdtMokuzaiHeyaInf() { MOKUZAI_HEYA_NO = EditMokuzaiHeyaNo };
-
-                int pastedCount = landaniaList.Count();
-                for (int i = 0; i < pastedCount; i++)
-                {
-                    MokuzaiLandaniaModeler.CheckLandaniaToMaxLines(landaniaList[i].TosoList, Settings.Default.MOKUZAITOSO_MAX_LINES);
-                    // 行の挿入
-                    vmMokuzaiLandania.LandaniaList.Insert(currentIndex + i, landaniaList[i]);
-                }
-                List<GrapeCity.Win.MultiRow.Row> insertedRow = new List<GrapeCity.Win.MultiRow.Row>();
-                var notSelectedCellupdate = MokuzaiLandaniaModeler.MakeLandaniaTosoMerge(landaniaList, null,
-                    Settings.Default.MOKUZAITOSO_MAX_LINES, false);
-                for (int i = 0; i < pastedCount; i++)
-                {
-                    var copyRow = meisaiGrid.MultiRow.Rows[currentIndex + i];
-                    copyRow.Selected = true;
-                    insertedRow.Add(copyRow);
-                    // 挿入する値を変数に保持
-                    int rowIndex = i;
-                    bool tosoEditingRowEmpty = false;
-                    // ★同一レイアウトかつ単一テーブル貼り付けの場合、印が取られていないセルのスキップが必要
-                    var copySelectedCells = copyRow.Cells.Select(c => c.Name).Intersect(meisaiGrid.template.MandatoryCells);
-                    // 対象列以外をスキップして貼り付け ここから
-                    foreach (var c in copyRow.Cells)
-                    {
-                        if (copySelectedCells.Contains(c.Name) || (isWorkingCopiedChange && notSelectedCellupdate.updateRowIndex.Contains(rowIndex)))
-                        {
-                            // 対象列の場合、もしくは自動計算によりクリップボードの内容で上書きが発生した行の場合
-                            undoAction.RowIndex.Add(c.RowIndex);
-                            undoAction.FieldIndex.Add(c.CellIndex);
-                            undoAction.CellValue.Add(c.Value);
-                            // 対象行の場合、データ内容上書き
-                            // NGならOKとなるまで商品取扱を変更する
-                            checkShouhinToriatsukai(ref dt, rowIndex);
-                            vmMokuzaiLandania.LandaniaList[currentIndex + i]
-                                = new VmMokuzaiLandaniaMergeInf(dt.Rows[rowIndex]);
-                            vmMokuzaiLandania.LandaniaList[currentIndex + i].TosoList.Clear();
-
-                            var needUpdCells = notSelectedCellupdate?.updateTosoMemo?.Where(x =>
-                                 x.Key == currentIndex + rowIndex).FirstOrDefault().Value ?? null;
-                            if (needUpdCells != null)
-                            {
-                                var refTosoMemo = new UdtMokuzaiTosoMemoInf(dt.Rows[rowIndex]);
-                                vmMokuzaiLandania.LandaniaList[currentIndex + i].TosoList[0].TosoMemo = refTosoMemo;
-                            }
-                            tosoEditingRowEmpty = true;
-                        }
-                    }
-                    if (!tosoEditingRowEmpty)
-                    {
-                        var tosoList = dt.Select().Select(r => new VmMokuzaiLandaniaMergeInf(r)).ToList();
-                        vmMokuzaiLandania.LandaniaList[currentIndex + rowIndex].TosoList = tosoList.First().TosoList;
-                    }
-                }
-                // 対象列以外をスキップして貼り付け ここまで
-                mokuzaiRedoUndoBuffer.UndoPushReserve(new DObjMokuzaiLandaniaRedoUndoItem[] { undoAction });
-                for (int i = 0; i < pastedCount; i++)
-                {
-                    insertedRow[i].Selected = false;
-                }
-
-                DObjMokuzaiLandaniaRedoUndoItem undoActionTosoQuantity;
-                if (isWorkingCopiedChange)
-                {
-                    undoActionTosoQuantity = new DObjMokuzaiLandaniaRedoUndoItem();
-                    undoActionTosoQuantity.Operation = H100_OPERATION.LANDANIA_TOSO_QUANTITY_UPDATE;
-                    undoActionTosoQuantity.Provider = H100_LOGICAL_FOCUS.LANDANIA;
-                    undoActionTosoQuantity.StartIndex = currentIndex;
-                    undoActionTosoQuantity.LandaniaList = notSelectedCellupdate.updateTosoMemo.Select(x => (x.Value)).First();
-                    undoActionTosoQuantity.Heya = new UdtMokuzaiHeyaInf() { MOKUZAI_HEYA_NO = EditMokuzaiHeyaNo };
-                    mokuzaiRedoUndoBuffer.UndoPushReserve(new DObjMokuzaiLandaniaRedoUndoItem[] { undoActionTosoQuantity });
-                }
-                mokuzaiRedoUndoBuffer.UndoPushCollectReserved();
-                isWorkingCopiedChange = false;
-
-                meisaiGrid.setRowCellState(H100_001_MeisaiGrid.CELL_SETTING_MODE.EDIT);
-
-                meisaiGrid.SetDataSource();
-                meisaiGrid.Refresh();
-                return;
-            }
+        /// <summary>
+        /// クリップボードに論理フォーカス位置の行データがあるか
+        /// </summary>
+        /// <param name="focus">論理フォーカス位置</param>
+        /// <returns>true:行データあり</returns>
+        private bool hasClipboardRowData(H100_LOGICAL_FOCUS focus)
+        {
+            var dataType = focus == H100_LOGICAL_FOCUS.HEYA_LIST ? typeof(SOLREMEX.DataObject.WebService.WsMokuzaiLandaniaInf) : typeof(VmMokuzaiLandaniaMergeInf);
+            return CopyAndPasteUtility.HasClipboardDataObjectData(this.GetType(), dataType);
         }
 
         #endregion
@@ -787,8 +652,7 @@ namespace K_FN_CLIENT.View
                         meisaiGrid.Refresh();
                     }
 
-                    handlerRegister.flagControl(BaseWindow.COMMAND_CODE.SAVE, true);
-                    handlerRegister.flagControl(BaseWindow.COMMAND_CODE.SAVE_AS_LIBRARY, true);
+                    this.isChanged = true;
                 }
                 else
                 {
@@ -855,24 +719,8 @@ namespace K_FN_CLIENT.View
         /// <returns>true:部屋追加確定、false:取り消し</returns>
         private async Task<bool> heyaListOtherUserCheck()
         {
-            if (!isChange())
-            {
-                return true;
-            }
-
-            VmMokuzaiLandaniaMergeInf serverVmLandaniaMerge = await DbAcs.MokzaiLandania.GetVmLandaniaMergeInf(
-                            askCacheLandaniaFilterCondition(), HF.MOKUZAI_HEYA_QUERY_LIMIT + 1);
-            IList<VmMokuzaiLandaniaMergeInf> serverLandaniaList = new List<VmMokuzaiLandaniaMergeInf>();
-            IList<UdtMokuzaiHeyaInf> serverHeyaList = new List<UdtMokuzaiHeyaInf>();
-            ExclusiveLockModeler.MerkHeyaListFromServerInitialize(serverVmLandaniaMerge, serverLandaniaList, serverHeyaList);
-            MokuzaiLandaniaExclusiveLockControl.MerkHeyaListFromServerPreAction(serverHeyaList, vmMokuzaiLandania.HeyaList, vmMokuzaiLandania.LandaniaList);
-
-            if (isLandaniaTooManyHitCheck(serverHeyaList.Count)) return false;
-
-            MokuzaiLandaniaModeler willBeAddHeya = new MokuzaiLandaniaModeler();
-            willBeAddHeya.HeyaUniqueness(vmMokuzaiLandania.HeyaList.ToList(), serverHeyaList);
-            willBeAddHeya.AnalyzeHeyaDiff(serverHeyaList, vmMokuzaiLandania.HeyaList.Concat(willBeAddHeya.Diffs()).ToList(), vmMokuzaiLandania.LandaniaList);
-            return ShowHeyaDiffMessage(willBeAddHeya);
+            // 部屋一覧の排他状態（他ユーザーによるロック）を確認する
+            return await this.HaitaChkHeyaIchiran();
         }
         #endregion
 

@@ -205,7 +205,7 @@ namespace K_FN_CLIENT.View
                 shiageHeyaTeikeiList.AddRange(this.shiageHeyaTeikeiUsePdf);
 
                 //PDF読込分と編集データのマージ
-                var allShiageHeyaTeikeList = shiageHeyaTeikeiList.OrderBy(s => s.KAISU).ToList();
+                var allShiageHeyaTeikeList = shiageHeyaTeikeiList.OrderBy(s => s.BRIMENIX_CD_S).ToList();
 
                 // 編集データをDBへ保存する
                 var blResult = await this.writeShiageHeyaTeikei(2, allShiageHeyaTeikeList);

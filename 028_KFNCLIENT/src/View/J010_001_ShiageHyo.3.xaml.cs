@@ -106,9 +106,16 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async void KXamRibbonWindow_Closing(object sender, CancelEventArgs e)
         {
-            // The window reads e.Cancel when this handler returns. onWindowClosing awaits nothing,
-            // so its task is already complete and the value is set before the return.
-            e.Cancel = await this.onWindowClosing();
+            // 一旦クローズをキャンセルし、終了処理が済んでから閉じ直す
+            if (!this.canClosing)
+            {
+                e.Cancel = true;
+                this.canClosing = await this.onWindowClosing();
+                if (this.canClosing)
+                {
+                    this.Close();
+                }
+            }
         }
 
         /// <summary>
@@ -189,13 +196,13 @@ namespace K_FN_CLIENT.View
         }
 
         /// <summary>
-        /// Shows the shared execution-failure dialog with this window as owner. The method awaits
-        /// nothing, so it finishes synchronously.
+        /// Returns the window to an operable state after a failure. The method awaits nothing, so it
+        /// finishes synchronously.
         /// </summary>
         private async System.Threading.Tasks.Task onExecuteFail()
         {
-            // 登録時エラーの報告
-            SOLREMEX.ClientControl.FnCommonClaimDialog.ExecuteFail(this);
+            // 処理に失敗した時は画面を操作できる状態に戻す（エラーの報告は呼出し元で表示済み）
+            this.switchEnabled(true);
         }
 
         #endregion
@@ -203,16 +210,14 @@ namespace K_FN_CLIENT.View
         #region 派生クラス
 
         /// <summary>
-        /// Returns true to cancel the close. The question appears only for APPLICATION_CLOSE or
-        /// MODULE_CLOSE with a non-null, modified view model. Any other close mode, or an
-        /// unmodified model, returns false without asking. Answering No keeps the window open; Yes
-        /// lets it close and discard the edits.
+        /// 閉じてよい場合 true を返す。部屋リストを登録し、登録できなかった場合は
+        /// 未登録データを破棄して閉じるかを確認する（いいえ：閉じない）
         /// </summary>
         private async System.Threading.Tasks.Task<bool> onWindowClosing()
         {
             // 未保存チェック
-            if ((this.CloseMode == WindowCloseMode.APPLICATION_CLOSE || this.CloseMode == WindowCloseMode.MODULE_CLOSE)
-                && this.vmShiageHyo != null && this.vmShiageHyo.IsModified)
+            if (this.vmShiageHyo != null
+                && (!this.heyaListGrid.CommitEdit() || !await this.wirteHeyaData((int)this.vmShiageHyo.NaigaiTypeKubun, this.vmShiageHyo.HeyaList)))
             {
                 MessageBoxResult result =
                     MessageBox.Show(
@@ -223,11 +228,11 @@ namespace K_FN_CLIENT.View
 
                 if (result.HasFlag(MessageBoxResult.No))
                 {
-                    return true;
+                    return false;
                 }
             }
 
-            return false;
+            return true;
         }
 
         /// <summary>
@@ -402,8 +407,8 @@ namespace K_FN_CLIENT.View
             // always lands on one of the two values. Nothing is awaited, so this runs
             // synchronously.
             this.vmShiageHyo.NaigaiTypeKubun =
-                this.vmShiageHyo.NaigaiTypeKubun == KUBUN_FNC005.NAIGAISHUBETSU_NAI ?
-                KUBUN_FNC005.NAIGAISHUBETSU_GAI : KUBUN_FNC005.NAIGAISHUBETSU_NAI;
+                this.vmShiageHyo.NaigaiTypeKubun == ViewEnum.J010_NAIGAI_TYPE_KBN.NAIBU ?
+                ViewEnum.J010_NAIGAI_TYPE_KBN.GAIBU : ViewEnum.J010_NAIGAI_TYPE_KBN.NAIBU;
         }
 
         /// <summary>
@@ -421,22 +426,7 @@ namespace K_FN_CLIENT.View
         /// <param name="parameter">コマンドのパラメータ</param>
         private async void CreateRoomCommand_Execute(object parameter)
         {
-            this.vmShiageHyo.HeyaList.Clear();   // 居室一覧を初期化しないと入力欄なしの初回に手入力の入る動作になってしまう。
-            UdtConfigInputArea confInputArea = new UdtConfigInputArea();
-            // The input-area list and Zengaikabe are copied from the shared BimCommon
-            // configuration into a fresh UdtConfigInputArea before anything is built.
-            confInputArea.InputAreaList = ImportInLib.InCommon.BimCommon.ConfInputArea.InputAreaList;
-            confInputArea.Zengaikabe = ImportInLib.InCommon.BimCommon.ConfInputArea.Zengaikabe;
-
-            // 居室一覧作成
-            HashSet<VmShiagehyoHeyaList> vmShiagehyoNaigaiKasho = this.vmShiageHyo.MakeShiageKashoList(confInputArea, this.vmShiageHyo.BackupFormData.HeyaList);
-            // There are three steps in order. MakeShiageKashoList builds a set from the
-            // configuration and the backup HeyaList. MakeShiageInputAreaNoList derives input-area
-            // numbers from that set. JoinVmShiagehyoHeyaList joins the two into the list that
-            // replaces HeyaList. Earlier input comes from the backup rows, not from the live list
-            // cleared above.
-            IList<VmShiagehyoHeyaInputArea> vmShiagehyoInputAreaNo = this.vmShiageHyo.MakeShiageInputAreaNoList(vmShiagehyoNaigaiKasho, this.vmShiageHyo.BackupFormData.HeyaList);
-            this.vmShiageHyo.HeyaList = this.vmShiageHyo.JoinVmShiagehyoHeyaList(vmShiagehyoNaigaiKasho, vmShiagehyoInputAreaNo);
+            await this.ShiageLandaniaMove((int)this.vmShiageHyo.NaigaiTypeKubun, this.vmShiageHyo.HeyaList);
         }
 
         /// <summary>
@@ -501,13 +491,11 @@ namespace K_FN_CLIENT.View
         {
 
             // 背景設定ウィンドウの起動
-            J010_002_ColorSetting dialog = await this.CreateResWindowAsync<J010_002_ColorSetting>(this);
-            // ShowDialog blocks until the color dialog closes. Dispose follows at once, and
-            // nothing is read back from the dialog here.
-            dialog.ShowDialog();
-
-            // Dispose
-            dialog.Dispose();
+            if (await Z660_001_SettingGamen.Execute(this, FnCommonConstant.GAMEN_SETTING_TYPE.SHIAGEHYO_SETTING, false))
+            {
+                this.loadApplyColorConfig();
+                this.shiageListGrid.UpdateCellColor();
+            }
         }
 
         /// <summary>
@@ -554,7 +542,7 @@ namespace K_FN_CLIENT.View
         /// <param name="parameter">コマンドのパラメータ</param>
         private async void KickCommandMeishoMasterReference_Execute(object parameter)
         {
-            await this.KickMeishoReferenceWithDialog();
+            await this.kickHeyaMasterReference(YOBIDASHI_MODE.REFER);
         }
         #endregion コマンド定義
 
@@ -577,7 +565,7 @@ namespace K_FN_CLIENT.View
         {
             // Same lookup as KickCommandMeishoMasterReference_Execute, except that false is passed
             // to KickMeishoReferenceWithDialog.
-            await this.KickMeishoReferenceWithDialog(false);
+            await this.kickHeyaMasterReference(YOBIDASHI_MODE.INSERT);
         }
 
 
@@ -586,64 +574,9 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async System.Threading.Tasks.Task kickHeyaMasterReference(YOBIDASHI_MODE mode)
         {
-            VmShiagehyoHeyaList primaryCurrentItem = null;
-
-            // 選択セルの検索
-            var workArea = this.queryActiveHeyaCell();
-
-            // Nothing happens without an active room cell. The active column picks the target. The
-            // room number column with a HEYA_NO opens the master reference. The room number column
-            // without a HEYA_NO shows a warning and stops. The Kasho column opens the Kasho master
-            // maintenance. Any other column leaves childWindowID null.
-            if (workArea.HasValue)
-            {
-                // KI:マスタリファレンス画面を呼び出す
-                int? childWindowID = null;
-
-                // 引数設定
-
-                if (this.queryActiveHeyaCell().Value == this.heyaListGridField_RoomNo && this.vmShiageHyo.HeyaList.GetItem(workArea.Value.RowIndex).Item.HEYA_NO != null)
-                {
-                    childWindowID = WindowID.K_FN_KI_C00_009_MASTER_REFERENCE;
-                    // KishuVersionMode is a static member of C00_009_MasterReference, so it is set
-                    // here before the child window is opened.
-                    C00_009_MasterReference.KishuVersionMode = mode;
-                }
-                else if (this.queryActiveHeyaCell().Value == this.heyaListGridField_RoomNo && this.vmShiageHyo.HeyaList.GetItem(workArea.Value.RowIndex).Item.HEYA_NO == null)
-                {
-                    MessageBox.Show(this, Message.CheckUnRegistering, this.Title, MessageBoxButton.OK, MessageBoxImage.Warning);
-                    return;
-                }
-                else if (this.queryActiveHeyaCell().Value == this.heyaListGridField_Kasho)
-                {
-                    childWindowID = WindowID.K_FN_KI_C00_001_KASHO_MASTER_MENTE;
-                }
-
-                // 仕上表情報格納
-                primaryCurrentItem = this.vmShiageHyo.HeyaList.GetItem(workArea.Value.RowIndex);
-
-                // 加工区分00の居室マスタ削除により項目情報が取得不可の為、入力済みデータより復元
-                this.MasterKakoKbn00_Compatible(primaryCurrentItem);
-
-                // パラメータ作成
-                UdtMstHeyaNmInf kashoInf = new UdtMstHeyaNmInf();
-                // MasterKakoKbn00_Compatible runs on the row before its name fields are copied, so
-                // the parameter carries the restored values.
-                kashoInf.HEYA_NM = primaryCurrentItem.HeyaInf.HEYA_NM;
-                kashoInf.HEYA_NM_CD_KBN = primaryCurrentItem.HeyaInf.HEYA_NM_CD_KBN;
-
-                // 呼び出す子画面を判断して処理を行う
-                if (childWindowID != null)
-                {
-                    // SelectMasterShubetsu is a static string: K00 for the room number column, F00
-                    // otherwise. It is left as it was when childWindowID is null, and
-                    // KickAskMaster is still called with that null ID.
-                    BRATEFEN.Window.K_FN_KBIM_C00_WINDOW_JUMP.SelectMasterShubetsu =
-                                this.queryActiveHeyaCell().Value == this.heyaListGridField_RoomNo ? MASTER_SHUBETSU.K00.ToString() : MASTER_SHUBETSU.F00.ToString();
-                }
-
-                await FnCommonClaimDialog.KickAskMaster(this, kashoInf, Title, childWindowID);
-            }
+            // 室番号列は部屋名（K00）、それ以外は箇所（F00）の名称マスタを呼び出す（選択結果は SelectDataReceived で受け取る）
+            await this.processMenu.MeishoMasterRequest(
+                this.heyaListGrid.CurrentColumn == this.heyaListGridField_RoomNo ? MASTER_SHUBETSU.K00 : MASTER_SHUBETSU.F00, mode);
         }
 
         /// <summary>
@@ -659,31 +592,12 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async void ReloadMasterDataCommand_Execute(object parameter)
         {
-            VmShiageHyo reloadedVmShiageHyo = null;
-            string result = null;
-
-            // 画面情報キーの作成
-            UdtShiagehyoKey screenKey = await this.vmShiageHyo.makeScreenKey();
-
-            // 再取得（実行）
-            if (!await this.vmShiageHyo.reLoadMasterData(screenKey))
+            // マスタを再読み込みし、仕上リスト・室リストを作り直す
+            if (!await this.loadMasterData())
             {
-                // A failed reload returns before any rebinding, so the current view model and its
-                // backup stay as they were.
                 return;
             }
-            // result is still null here and is passed as it is. The freshly loaded view model is
-            // then bound over the current one.
-            reloadedVmShiageHyo = await this.getDataShiageHyoView(result);
-            this.bindShiageHyoView(this.vmShiageHyo, reloadedVmShiageHyo);
-
-            #region 原因9712（外枠時に内部仕様データをバインドし直してもチェックが反映されないバグ）対応 始まり
-
-            // Runs after bindShiageHyoView, so it acts on the rebound data rather than the state
-            // before the reload.
-            this.resetBackupData();
-
-            #endregion 原因9712（外枠時に内部仕様データをバインドし直してもチェックが反映されないバグ） 終わり
+            await this.makeHeyaListViewData();
         }
         #endregion 編集コマンド定義
 

@@ -125,6 +125,40 @@ namespace K_FN_CLIENT.View
         }
         #endregion
 
+        #region 室リストの入力チェック
+        /// <summary>
+        /// 登録する室リスト行の入力チェック（部屋名称のない行があればメッセージを表示する）
+        /// </summary>
+        /// <returns>false：入力不足</returns>
+        private bool validateHeyaList(IEnumerable<VmShiagehyoHeyaList> checkedList)
+        {
+            if (checkedList.Any(x => x.HeyaInf == null || string.IsNullOrEmpty(x.HeyaInf.HEYA_NM)))
+            {
+                MessageBox.Show(this.messageBoxOwner, Message.W010_012_Insufficiency_txt, this.messageBoxTitle, MessageBoxButton.OK, MessageBoxImage.Exclamation);
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// 選択チェックの付いた室リスト行の入力チェック（部屋名称と仕上のチェックが必要）
+        /// </summary>
+        /// <returns>false：入力不足</returns>
+        private bool validateCheckedHeyaList(int naigaiTypeKubun, IList<VmShiagehyoHeyaList> checkedList, IList<VmShiagehyoHeyaList> heyaListGridData)
+        {
+            if (!this.validateHeyaList(checkedList))
+            {
+                return false;
+            }
+            if (checkedList.Any(x => x.CheckColumns == null || !x.CheckColumns.Any(y => y.Value)))
+            {
+                MessageBox.Show(this.messageBoxOwner, Message.W010_012_Insufficiency_txt, this.messageBoxTitle, MessageBoxButton.OK, MessageBoxImage.Exclamation);
+                return false;
+            }
+            return true;
+        }
+        #endregion
+
         #region 積上拾い画面に移動
         /// <summary>
         /// 積上拾い画面に移動

@@ -335,5 +335,80 @@ namespace K_FN_CLIENT.View
             }
             prop.SetValue(target, value);
         }
+
+        /// <summary>
+        /// 読込んだ仕上部屋定型情報を室リストの部屋情報にする（仕上ごとの項目は各チェック列が持つので空にする）
+        /// </summary>
+        /// <param name="heyaInf">仕上部屋定型情報（複写）</param>
+        /// <returns>室リストの部屋情報</returns>
+        private UdtShiageHeyaTeikeiInf initializeInputableHeyaInf(UdtShiageHeyaTeikeiInf heyaInf)
+        {
+            heyaInf.BUI_CD_KBN = null;
+            heyaInf.SHIAGE_CD = null;
+            heyaInf.MEMO = null;
+            heyaInf.TAKASA = null;
+            heyaInf.ATSU = null;
+            return heyaInf;
+        }
+
+        /// <summary>
+        /// 室リストグリッドの仕上区分コンボボックスの選択肢を設定する
+        /// </summary>
+        /// <param name="naigaiTypeKubun">内外タイプ区分</param>
+        private void setHeyaListGridShiageComboBoxData(int naigaiTypeKubun)
+        {
+            this.vmShiageHyo.ShiageKubunList = new System.Collections.ObjectModel.ObservableCollection<UdtShiageKbnSeteiInf>(
+                this.shiageKubunSeteiList ?? new List<UdtShiageKbnSeteiInf>());
+        }
+
+        /// <summary>
+        /// 仕上リストの各仕上に対応するチェック列を室リストグリッドに生成する（前回生成した列は削除する）
+        /// </summary>
+        /// <param name="vm">仕上表ビューモデル</param>
+        private void generateHeyaListGridField(VmShiageHyo vm)
+        {
+            if (this.heyaListGridRuntimeGenereateFields != null)
+            {
+                foreach (DataGridColumn column in this.heyaListGridRuntimeGenereateFields)
+                {
+                    this.heyaListGrid.Columns.Remove(column);
+                }
+            }
+            this.heyaListGridRuntimeGenereateFields = new List<DataGridColumn>();
+            if (vm.ShiageList == null)
+            {
+                return;
+            }
+            for (int index = 0; index < vm.ShiageList.Count; index++)
+            {
+                var item = vm.ShiageList[index];
+                var bunrui = this.queryBuiShukeiBunrui(item.BuiCodeKubun);
+                // チェック列の表示値（CheckColumns[n].DISP_DATA）をマーク文字に変換して表示する
+                var column = new DataGridTextColumn
+                {
+                    Header = item.ViewShiageCode,
+                    Binding = new System.Windows.Data.Binding(this.checkColumnsDataBindingProperty + "[" + index + "]." + this.checkColumnsDataBindingSubProperty)
+                    {
+                        Converter = this.checkColumnsValueConverter
+                    },
+                };
+                System.Windows.Style style;
+                if (this.checkColumnStyles != null && this.checkColumnStyles.TryGetValue(bunrui, out style))
+                {
+                    column.CellStyle = style;
+                }
+                // 列幅・表示状態は画面のビューモデル（部位集計分類ごとの表示状態）に連動させる
+                System.Windows.Data.BindingOperations.SetBinding(column, DataGridColumn.WidthProperty,
+                    new System.Windows.Data.Binding(this.checkColumnsWidthBindingProperty) { Source = vm });
+                string visibleProperty;
+                if (this.checkColumnsVisibleBindingProperties != null && this.checkColumnsVisibleBindingProperties.TryGetValue(bunrui, out visibleProperty))
+                {
+                    System.Windows.Data.BindingOperations.SetBinding(column, DataGridColumn.VisibilityProperty,
+                        new System.Windows.Data.Binding(visibleProperty) { Source = vm });
+                }
+                this.heyaListGrid.Columns.Add(column);
+                this.heyaListGridRuntimeGenereateFields.Add(column);
+            }
+        }
     }
 }

@@ -5,7 +5,10 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 
+using System.Windows;
+
 using K_FN_CLIENT.Utility;
+using PRINELIX.Utility;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.ViewModel;
@@ -53,36 +56,65 @@ namespace K_FN_CLIENT.View
             get;
             set;
         }
+        /// <summary>
+        /// チェック計算実行
+        /// </summary>
+        /// <param name="pmProcessMenu">処理メニュー</param>
+        /// <param name="pmShoriKbn">呼出し処理区分</param>
+        /// <param name="costbim">コストBIM連携フラグ</param>
+        /// <returns>null:正常終了／false:失敗／true:チェックエラーあり</returns>
         public static async Task<bool?> Execute(C010_001_ProcessMenu pmProcessMenu, L010_YOBIDASI_KBN pmShoriKbn, bool costbim = false)
         {
             initialize();
 
             processMenu = pmProcessMenu;
             costbimFlg = costbim;
-            var processResult = await process();
+            errorList = new List<UdtProofErrorInf>();
+            CheckZoGenFlag = false;
 
-            // 処理中止（Esc）の場合は何もせず終了
-            if (processResult.HasValue == false)
+            // マスタ情報取得
+            if (!await LoadMasterDataAsync())
             {
-                return null;
+                MessageBox.Show(Resource.Message.EZ999_008, string.Empty, MessageBoxButton.OK, MessageBoxImage.Warning);
+                return false;
             }
 
-            if (costbim ==  false)
+            // 中止用
+            suspendedThread = false;
+            tokenSource = new CancellationTokenSource();
+            resetEvent = new ManualResetEvent(true);
+
+            // 進捗画面（前処理１、チェック７、集計チェック３、集計４（階科目別集計ありは５））
+            methodNum = comOption.COM_BRIMENIX_KMK_SHU_UMU_FLG == true ? 16 : 15;
+            progress = new Z670_001_PrintProgress();
+            progress.Configure(processMenu, methodNum, string.Empty, null, progressCancelProcess, null, Resource.Message.QL010_001, null);
+            if (costbimFlg == false)
             {
-                //重複データ削除
-                K_FN_CLIENT.Utility.Common.DeleteDuplicates(processMenu);
+                progress.Show();
             }
-            //一時テーブルに中止メッセージ更新
-            updateResultMessage(processResult.Value, pmShoriKbn);
 
-            if (pmProcessMenu.GUI != null && processResult.Value)
+            processMenu.IsEnabled = false;
+            try
             {
-                progress.MainCaption = "計算処理 | 終了中...";
-
-                await updateFileInf(CALC_STATUS.END);
+                return await process();
             }
-
-            return true;
+            catch (OperationCanceledException)
+            {
+                // 処理中止（Esc）の場合は何もせず終了
+                await updateFileInf(CALC_STATUS.CANCEL);
+                return false;
+            }
+            finally
+            {
+                progress.Quit();
+                progress = null;
+                resetEvent.Dispose();
+                resetEvent = null;
+                tokenSource.Dispose();
+                tokenSource = null;
+                initialize();
+                processMenu.IsEnabled = true;
+            }
         }
 
         private static void progressCancelProcess()
@@ -111,137 +143,96 @@ namespace K_FN_CLIENT.View
             mstErrorFile = null;
         }
 
+        /// <summary>
+        /// チェック計算処理（前処理、チェック、集計）
+        /// </summary>
+        /// <returns>null:正常終了／false:失敗／true:チェックエラーあり</returns>
         private static async Task<bool?> process()
         {
-            await Task.FromResult(0);
-            progress = new Z670_001_PrintProgress();
-            if (costbimFlg == false)
+            // 計算前処理（計算初期化を含む）
+            if (!await preCalculatingProcess())
             {
-                progress.Show();
-                progress.Closing += ((object sender, CancelEventArgs e) => progressCancelProcess());
+                return false;
             }
-            BukkenLogEf.BukkenOperationId = Guid.NewGuid().ToString();
-            Console.WriteLine($"BukkenOperationId:{BukkenLogEf.BukkenOperationId} 計算実行");
-            return await checkClient();
+
+            var result = await checkClient();
+            if (result == null)
+            {
+                result = await calculate();
+            }
+
+            if (result == true)
+            {
+                // チェックエラーあり
+                if (!await updateFileInf(CALC_STATUS.ERROR))
+                {
+                    return false;
+                }
+            }
+
+            return result;
         }
 
         private static async Task<bool?> buibetsuShukei()
         {
-            string kamokuData = await ComFunc.CheckSearchDataKamoku(false,counter);
-            if (kamokuData == "2")
-            {
-                return false;
-            }
-            if (kamokuData == "1")
-            {
-                return await KaibetsuKamokubetsuShukeiAsync() ? (bool?)true : null;
-            }
-            else if (kamokuData == "3") {
-                //invalid Bui name
-                return null;
-            }
             return await BuibetsuShukeiAsync() ? (bool?)true : null;
         }
 
         private static async Task<bool?> kamokubetsuShukei(L010_YOBIDASI_KBN kbn)
         {
-            var checkData = await ComFunc.CheckData(kbn);
-            if (checkData.Item1 < 1)
+            if (kbn == L010_YOBIDASI_KBN.BRIMENIX_KAMOKU_SHUKEI || comOption.COM_BRIMENIX_KMK_SHU_UMU_FLG == true)
             {
-                errorList.Add(n010_053_Validation.getError(Consts.BASE_PD, Consts.BASE_PD, 4));
-                return false;
+                if (!await KaibetsuKamokubetsuShukeiAsync())
+                {
+                    return null;
+                }
             }
 
-            switch ((L010_CALC_MODE)checkData.Item2)
-            {
-                case L010_CALC_MODE.COST_INF:
-                    {
-                        // 費目別
-                        return await KamokubetsuShukeiAsync() ? (bool?)true : null;
-                    }
-
-                case L010_CALC_MODE.DAN_INF:
-                case L010_CALC_MODE.HEYA_INF:
-                case L010_CALC_MODE.ROOM_INF:
-                case L010_CALC_MODE.BRIMENIX_INF:
-                    {
-                        if (tateguKaibetsu)
-                        {
-                            return await KaibetsuKamokubetsuShukeiAsync() ? (bool?)true : null;
-                        }
-                        else
-                        {
-                            return await BuibetsuShukeiAsync() ? (bool?)true : null;
-                        }
-                    }
-                default:
-                    {
-                        return false;
-                    }
-            }
+            return await KamokubetsuShukeiAsync() ? (bool?)true : null;
         }
 
+        /// <summary>
+        /// チェック（ダミー積上データを作成してチェックし、チェック後に削除する）
+        /// </summary>
+        /// <returns>null:エラーなし／false:失敗／true:チェックエラーあり</returns>
         private static async Task<bool?> checkClient()
         {
-            tokenSource?.Token.ThrowIfCancellationRequested();
+            tokenSource.Token.ThrowIfCancellationRequested();
 
-            // 計算条件チェック
-            return await calculate();
-        }
-        /// <summary>
-        /// 計算実行
-        /// </summary>
-        /// <returns></returns>
-        private static async Task<Nullable<bool>> calculate()
-        {
-            string kamokuData = await ComFunc.CheckSearchDataKamoku(true, counter);
-            if (kamokuData == "2")
+            if (await CreateDummyLandaniaDataAsync() == null)
             {
                 return false;
             }
 
-            counter = 2;
-            // 一般ユーザー
-            KaibetsuKamokubetsuShukeiAsync();
-            return true;
-        }
+            var result = await callCheck();
 
-        private static async Task<Nullable<bool>> checkWeb()
-        {
-            tokenSource?.Token.ThrowIfCancellationRequested();
-
-            DObjClientUserInfo userInfo = DObjClientUserInfo.Instance;
-
-            if (userInfo.Role > 0 || userInfo.RoleName.ToLower().Contains("partner"))
+            if (!await deleteDummyLandaniaObject())
             {
-                WsQueryBukenBase queryBukenBase = getQueryBukenBase();
-
-                DObjKanriInf kanriInf = new DObjKanriInf()
-                {
-                    BukenName = queryBukenBase.BukenName,
-                    DBConnection = queryBukenBase.DBConnection,
-                    UserName = queryBukenBase.SystemUserName,
-                    TanmatsuID = Consts.TERMINAL_ID
-                };
-
-                DObjLockInf param = DObjLock.Create(kanriInf);
-                param.LockDate = null;
-                param.LockTime = null;
-
-                return await updateFileInf(CALC_STATUS.END);
+                return false;
             }
-            return true;
+
+            return result;
         }
 
-        private static async Task<bool> aggregate()
+        /// <summary>
+        /// 計算実行（集計チェック、集計データ作成、計算状況更新）
+        /// </summary>
+        /// <returns>null:正常終了／false:失敗／true:チェックエラーあり</returns>
+        private static async Task<Nullable<bool>> calculate()
         {
-            bool resultFlg = n020_001_Aggregation.BuibetsuKamokubetsuShukei(processMenu, autoEnzanInf);
+            var result = await callShukeiCheck();
+            if (result != null)
+            {
+                return result;
+            }
 
-            await Task.FromResult(0);
+            if (!await callShukei())
+            {
+                return false;
+            }
 
-            return resultFlg;
+            return await updateFileInf(CALC_STATUS.END) ? null : (bool?)false;
         }
-
         private static Boolean readCalcOption()
         {
             return CalcOptionUtility.GetBoolean(calcOption, SHORI_MENU, 3);
@@ -265,119 +256,19 @@ namespace K_FN_CLIENT.View
 
         private static async Task<bool> updateGaiyo1Inf(UdtGaiyo1Inf gaiyo1, UdtMstComOptionInf comOption)
         {
-            var fontSize = FontUtility.GetDisplayedFontSize
-                (
-                    gaiyo1.DispLanguage.Value,
-                    gaiyo1.Font,
-                    comOption,
-                    Properties.Settings.Default
-                );
+            var inf = new WsGaiyo1Inf();
 
-            // コスト.net既定値の「標準フォント」を設定
-            gaiyo1.Font = comOption.Font;
-
-            foreach (var item in typeof(UdtGaiyo1Inf).GetProperties())
-            {
-                var attribute = (EncryptAttribute)Attribute.GetCustomAttribute(item, typeof(EncryptAttribute));
-                if (attribute == null)
-                {
-                    continue;
-                }
-
-                // フォントによるメッセージやプリンター関連は暗号化しない
-                if (item.PropertyType == typeof(Int32?))
-                {
-                    // エラーメッセージ出力は暗号化しない
-                    if (Properties.Settings.Default.PropertyValues["エラーメッセージ出力"].PropertyValue.ToString() == "0")
-                    {
-                        if (item.Name == "ErrMsgShuturyoku")
-                        {
-                            continue;
-                        }
-                    }
-
-                    // 帳票の解像度は暗号化しない
-                    var dispResoulution = (DispResoulution)Properties.Settings.Default.PropertyValues["帳票の解像度"].PropertyValue;
-                    if
-                    (
-                        (comOption.Env == 0 /* ローカル */ && dispResoulution == DispResoulution.Auto) ||
-                        ((ZENRARIA.Constant.K5_3Common.EnvType)comOption.Env == ZENRARIA.Constant.K5_3Common.EnvType.Citrix)
-                    )
-                    {
-                        if (item.Name == "PrintResolution")
-                        {
-                            continue;
-                        }
-
-                        // プリンターを使用しない場合は以下の設定は暗号化しない
-                        if (Properties.Settings.Default.プリンター == 0)
-                        {
-                            switch (item.Name)
-                            {
-                                case "跨ぎ部分名称":
-                                case "列数":
-                                case "行数":
-                                case "用紙サイズ":
-                                case "縦横変換":
-                                    continue;
-                            }
-                        }
-                    }
-                }
-
-                // プロパティ値を取得
-                var value = item.GetValue(gaiyo1);
-
-                string strVal;
-                if (item.PropertyType == typeof(Int32?))
-                {
-                    strVal = String.Format("{0:0.00}", value);
-                }
-                else if (item.PropertyType == typeof(DateTime?))
-                {
-                    strVal = ((DateTime)value).ToString("yyyyMMddHHmmss");
-                }
-                else if (item.PropertyType == typeof(String))
-                {
-                    if (string.IsNullOrEmpty(value as String))
-                    {
-                        continue;
-                    }
-                    strVal = value.ToString();
-                }
-                else
-                {
-                    continue;
-                }
-
-                // 暗号化対象プロパティ値の暗号化
-                var encStr = ZENRARIA.Encode.StringCipher.EncryptStringAES(strVal, attribute.PassPhase);
-
-                // 暗号化したプロパティを設定
-                item.SetValue(gaiyo1, encStr);
-            }
-
-            // フォントサイズは暗号化しない
-            gaiyo1.HyojiFontsize = null;
-            gaiyo1.DispLanguage = null;
-            gaiyo1.AshiFontsize = null;
-            gaiyo1.ErrMsgShuturyoku = null;
-            gaiyo1.PrintResolution = null;
-
-            // パックサイズ情報攪乱処理
-            PackSizeGaranProcess pgProcess = new PackSizeGaranProcess(processMenu, queryBukenBase);
-            if (!await pgProcess.Execute(fontSize))
-            {
-                return false;
-            }
-
-            // 面積ごとフォントサイズと帳票番号を追加
-            gaiyo1.AreaFont = fontSize;
-            gaiyo1.KarabariNo = (Int32)processMenu.process.Message;
+            // 値をセットする
+            inf.DBConnection = queryBukenBase.DBConnection;
+            inf.SystemUserName = queryBukenBase.SystemUserName;
+            inf.BukenName = queryBukenBase.BukenName;
+            inf.Gaiyo1Inf = gaiyo1;
+            inf.UdtMstComOptionInf = comOption;
 
             // 概要1情報更新
-            var dao = new UdtGaiyo1InfKvDao(processMenu.DBConnect);
-            return await dao.UpdateAsync(gaiyo1);
+            var response = await BRATEFEN.Utility.KHttpClient.Instance.SendAbsoluteRequestAsync<WsGaiyo1Inf>("D010_Gaiyo.svc/UpdateGaiyo1Inf", inf);
+            string strStatus = BRATEFEN.Utility.ServiceUtility.GetStatus(response);
+            return strStatus.ToEnum<ServiceStatusConstant.D010_UPDATE_GAIYO1_INF>() == ServiceStatusConstant.D010_UPDATE_GAIYO1_INF.GOOD;
         }
 
         #endregion

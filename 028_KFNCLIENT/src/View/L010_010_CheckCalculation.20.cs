@@ -275,7 +275,7 @@ namespace K_FN_CLIENT.View
                         var targetHiroies = targetShiageData.Where(x => x.MeisaiInfo.TYPE_BETSU_FLG == heya.TYPE_BETSU_FLG && x.MeisaiInfo.SHIAGE_HEYA_NO == heya.SHIAGE_HEYA_NO).OrderBy(x => x.MeisaiInfo.MEISAI_NARABI_JUN).ToList();
 
                         List<VmCodeNamePair<int, List<L010_CAL_ERROR>>> error = new List<VmCodeNamePair<int, List<L010_CAL_ERROR>>>();
-                        CalcShiageMeisai(
+                        ShiageLandania.CalcShiageMeisai(
                             heya,
                             new ObservableCollection<VmShiageLandaniaInf>(targetHiroies),
                             new List<VmCodeNamePair<string, decimal>>(),
@@ -289,13 +289,13 @@ namespace K_FN_CLIENT.View
                             CalcOptionUtility.GetTateguSunpoShosuKbn(calcOption),
                             CalcOptionUtility.GetKobaiKeisuKeta(calcOption),
                             comOption,
-                            shotZahyoInfList: calcInfo.ShotCoordinates.Where(x => x.SHOT_NO == heya.SHOT_NO),
-                            figureRoomInfList: calcInfo.Figure.Where(x => x.TYPE_BETSU_FLG == heya.TYPE_BETSU_FLG && x.SHIAGE_HEYA_NO == heya.SHIAGE_HEYA_NO),
-                            memoryBukenInfList: calcInfo.MemoryFormula.Where(x => x.TYPE_BETSU_FLG == heya.TYPE_BETSU_FLG && x.SHIAGE_HEYA_NO == heya.SHIAGE_HEYA_NO),
-                            hashiraGataInfList: calcInfo.PillarShape.Where(x => x.TYPE_BETSU_FLG == heya.TYPE_BETSU_FLG && x.SHIAGE_HEYA_NO == heya.SHIAGE_HEYA_NO),
-                            tateguHontaiInfList: calcInfo.TateguList,
-                            autoEnzanList : autoEnzanInf,
-                            callKbn : yobidashiKbn == L010_YOBIDASI_KBN.導壁 ? CALL_KBN.Fix : (CALL_KBN?)null);
+                            shotZahyoInf: calcInfo.ShotCoordinates.Where(x => x.SHOT_NO == heya.SHOT_NO),
+                            heyaKeijo: calcInfo.Figure.Where(x => x.TYPE_BETSU_FLG == heya.TYPE_BETSU_FLG && x.SHIAGE_HEYA_NO == heya.SHIAGE_HEYA_NO),
+                            memoryBuken: calcInfo.MemoryFormula.Where(x => x.TYPE_BETSU_FLG == heya.TYPE_BETSU_FLG && x.SHIAGE_HEYA_NO == heya.SHIAGE_HEYA_NO),
+                            hasira: calcInfo.PillarShape.Where(x => x.TYPE_BETSU_FLG == heya.TYPE_BETSU_FLG && x.SHIAGE_HEYA_NO == heya.SHIAGE_HEYA_NO),
+                            tateguHontaiInf: calcInfo.TateguList,
+                            autoEnzanInf : autoEnzanInf,
+                            callKbn : yobidashiKbn == L010_YOBIDASI_KBN.導壁 ? CALL_KBN.CALC : (CALL_KBN?)null);
 
                         errorList.AddRange(ShiageLandania.MakeErrorInf(error.Where(x => x.Name != null).ToList(), elm, heya, new ObservableCollection<VmShiageLandaniaInf>(targetHiroies)));
                         // 修正した場合は表示リストを再チェック

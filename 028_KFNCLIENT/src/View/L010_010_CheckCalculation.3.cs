@@ -33,25 +33,14 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private static async Task<WsTateguCheckCalcResult> getTateguData()
         {
-
-            //WebSV呼出し
-
-            var webData = new WsTateguCheckCalc()
+            // 建具本体・見切・規格情報をサービスから取得
+            HttpResponseMessage response = await BRATEFEN.Utility.KHttpClient.Instance.SendAbsoluteRequestAsync<WsQueryBukenBase>("F010_TateguLandania.svc/GetTateguLandaniaInf", queryBukenBase);
+            if (!response.IsSuccessStatusCode)
             {
-                TBL_STAFF_CD   = TokenManager.TokenInfo.TantoCd,
-                FC_CD          = Context.H100.ShainCd ?? "0001",
-                TOKEN_ID       = TokenManager.TokenInfo.TokenId,
-                TOROKU_PC_NAME = Environment.MachineName,
-                TIMEOUT        = Context.G020.GLOBAL_PROPERTY.TIMEOUT_SECOND ?? 30,
-                LanguageType   = Context.BH_LANGUAGE_TYPE,
-                OutputPath     =  Context.OUTPUT_FOLDER
-            };
+                return null;
+            }
 
-            return await getWebServiceResult(
-                setter:webData,
-                getter:(USP_R_K_FN)=> USP_R_K_FN.TateguCheckCalc(USP_R_K_FN.AGetData)
-                );
-
+            return BRATEFEN.Utility.ServiceUtility.GetResponseObject<WsTateguCheckCalcResult>(response);
         }
 
         #region 特殊化関数
@@ -103,61 +92,6 @@ namespace K_FN_CLIENT.View
         #endregion  建具色分け
 
         #region 木材配置
-
-        private static async Task<bool?> checkClientMokuzai()
-        {
-            var webData = await getMokuzaiLandaniaData();
-
-            //DBから取得したデータでメモリを更新する
-            if (webData != null)
-            {
-                Context.G010.CALC_INFO.UpdateMokuzaiHeyaInfAndLandaniaHeyaInf(
-                    webData.Heya,
-                    webData.Landania);
-            }
-
-            var nShiaageCollection = Context.G010.CALC_INFO.ShiageHeya.ShiageHeyaNaigai;
-            var gShiaageCollection = Context.G010.CALC_INFO.ShiageHeya.ShiageHeyaGaikoku;
-            var pShiaageCollection = Context.G010.CALC_INFO.ShiageHeya.ShiageHeyaPesto;
-            var nCollection = Context.G010.CALC_INFO.MokuzaiHeya.MokuzaiHeyaNaigai;
-            var gCollection = Context.G010.CALC_INFO.MokuzaiHeya.MokuzaiHeyaGaikoku;
-            var pCollection = Context.G010.CALC_INFO.MokuzaiHeya.MokuzaiHeyaPesto;
-            if (nShiaageCollection.Any(x => !nCollection.Any(y =>
-                (y.BRIMENIX_CD_S == x.Room.BRIMENIX_CD_S) && (y.BRIMENIX_CD_B == x.Room.BRIMENIX_CD_B) && (y.MOYORI_CD == x.Room.MOYORI_CD)))
-                || gShiaageCollection.Any(x => !gCollection.Any(y =>
-                    (y.BRIMENIX_CD_S == x.Room.BRIMENIX_CD_S) && (y.BRIMENIX_CD_B == x.Room.BRIMENIX_CD_B) && (y.MOYORI_CD == x.Room.MOYORI_CD)))
-                || pShiaageCollection.Any(x => !pCollection.Any(y =>
-                    (y.BRIMENIX_CD_S == x.Room.BRIMENIX_CD_S) && (y.BRIMENIX_CD_B == x.Room.BRIMENIX_CD_B) && (y.MOYORI_CD == x.Room.MOYORI_CD))))
-            {
-
-                #region 木材明細を求める
-
-                //転記確認メッセージ
-                var ret = await showMessageBox("E10000001", Context);
-
-                if (ret == null)
-                {
-                    //中止ボタンを押下
-                    return null;
-                }
-
-                if (Context.L010_IS_CLOSING == true)
-                {
-                    return false;
-                }
-
-                if (ret == DialogResult.Yes)
-                {
-                    //いいえボタンが押下された場合は計算処理を行わない
-                    if (await calcMokuzai() != true)
-                        return false;
-                }
-
-                #endregion 木材明細を求める
-            }
-            return true;
-        }
-
 
         private static H100_NAIGAI_KBN getNaigaiKbn(UdtMokuzaiHeyaInf heyaInf)
         {

@@ -53,7 +53,7 @@ namespace K_FN_CLIENT.View
         var cellCursor = this.heyaListDataGrid.CurrentItem;
         bool naigai_kbn = this.vmBuibetsuShukei.SwitchLandaniaMode == false;
         int nai = naigai_kbn ? 1 : 2;
-        UdtNaigaiShiageKbnInf udtNaigaiShiageKbnInf = this.naigaiShiageKbnInf.Where(n => n.KOUMOKU_NM == Common.Constant.FnMasterMeisho.UTIKAKU).FirstOrDefault();
+        UdtNaigaiShiageKbnInf udtNaigaiShiageKbnInf = this.vmBuibetsuShukei.NaigaiShiageKbnInf.ElementAtOrDefault(this.cbHeaderNaigaiList.SelectedIndex); // 選択中の内外仕上区分
         if (!await G010_001_ShiageRoomList.Execute(this, this.paramProcessMenu, nai, udtNaigaiShiageKbnInf.NAIGAI_KBN, udtNaigaiShiageKbnInf.SHIAGE_KBN))
         { //キャンセル
           return;

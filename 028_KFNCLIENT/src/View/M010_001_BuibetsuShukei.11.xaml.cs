@@ -155,9 +155,9 @@ namespace K_FN_CLIENT.View
 		}
 
 		/// <summary>
-		/// 仕上修正(symHeadeer)
+		/// 数量の編集（部屋の数量セルの増減式を編集する）
 		/// </summary>
-		private async void EditShiageListCommand_Execute(object parameter)
+		private async void EditSuryoCommand_Execute(object parameter)
 		{
 			try
 			{

@@ -176,7 +176,9 @@ namespace K_FN_CLIENT.View
                 var shiageMeisai = ShiageCommon.CreateShiageLandaniaMeisai(
                                          serviceResult.LandaniaList
                                         , serviceResult.ShiageList
-                                        , serviceResult.KikakuList);
+                                        , serviceResult.KikakuList
+                                        , null
+                                        , calculation: true);
 
                 List<VmCodeNamePair<int, List<L010_CAL_ERROR>>> errorList = new List<VmCodeNamePair<int, List<L010_CAL_ERROR>>>();
 
@@ -255,7 +257,7 @@ namespace K_FN_CLIENT.View
                     var shiageYokoInf = wsStash.YokoList.FirstOrDefault();
 
                     decimal preShiageAllSu = this.vmBuibetsuShukei.BuibetsuHeyaList
-                                               .Where(A => A.HeyaInf.TATE_CD == afterInf.HeyaInf.TATE_CD)
+                                               .Where(A => A.HeyaInf.TYPE_BETSU_FLG == afterInf.HeyaInf.TYPE_BETSU_FLG)
                                                .Where(A => A.HeyaInf.SHIAGE_HEYA_NO > -1)
                                                .SelectMany(A => A.SuInf.Skip(yokojikuNo - 1).Take(1))
                                                .Sum(A => A.SuRec.SU ?? 0);
@@ -269,7 +271,7 @@ namespace K_FN_CLIENT.View
                     var shiageYokoInf = wsStash.YokoList.FirstOrDefault();
 
                     decimal preShiageAllSu = this.vmBuibetsuShukei.BuibetsuHeyaList
-                                               .Where(A => A.HeyaInf.TATE_CD == afterInf.HeyaInf.TATE_CD)
+                                               .Where(A => A.HeyaInf.TYPE_BETSU_FLG == afterInf.HeyaInf.TYPE_BETSU_FLG)
                                                .Where(A => A.BRIMENIX_CD == afterInf.BRIMENIX_CD)
                                                .Where(A => A.HeyaInf.SHIAGE_HEYA_NO > -1)
                                                .SelectMany(A => A.SuInf.Skip(yokojikuNo - 1).Take(1))

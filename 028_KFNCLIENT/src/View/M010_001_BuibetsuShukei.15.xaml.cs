@@ -72,9 +72,8 @@ namespace K_FN_CLIENT.View
 
             this.commonOptionInfo = commonOptionInfo;
             this.calcConditonOptionInfo = calcConditonOptionInfo;
-            taniList = taniList.Where(x => x.KANJO_KBN == "0");
 
-            this.vmBuibetsuShukei.TaniList = new ObservableCollection<UdtMstTaniInf>(taniList.Where(x => x.KANJO_KBN == KANJO_KBN.KANJO.GetCode()).InsertBlankAtTop());
+            this.vmBuibetsuShukei.TaniList = new ObservableCollection<UdtMstTaniInf>(taniList.InsertBlankAtTop());
             this.vmBuibetsuShukei.TaniList.First().TANI_CD = string.Empty;
 
             this.vmBuibetsuShukei.BuiNmList = new ObservableCollection<DObjBuibetsuShukeiBuiNmInf>(buiNms);
@@ -113,7 +112,7 @@ namespace K_FN_CLIENT.View
 
             if (!reloadFlg)
             {
-                this.vmBuibetsuShukei.NaigaiShiageKbnInf = naigaiShiageKbnInf.Where(x => x.NAIGAI_KBN_CD != NAIGAI_KBN_CD.NAIGAI.GetCode());
+                this.vmBuibetsuShukei.NaigaiShiageKbnInf = naigaiShiageKbnInf.Where(x => x.NAIGAI_KBN_CD != ((int)NAIGAI_KBN_CD.NAIGAI).ToString());
             }
 
             this.autoEnzan = await DataLoader.GetAutoEnzanInf();
@@ -133,106 +132,49 @@ namespace K_FN_CLIENT.View
         /// <returns></returns>
         private async Task<bool> getDataSetGrid(bool reCreateHeyaColumn = true, bool keepCellPotision = false)
         {
-            var kamokuBetsuShukeiInf = this.curSelShopInf.Clone();
-            if (!this.isFirstLoad)
+            // 選択中の内外仕上区分（未選択なら表示しない）
+            if (this.vmBuibetsuShukei.NaigaiShiageKbnInf == null || this.cbHeaderNaigaiList.SelectedIndex < 0)
             {
-                kamokuBetsuShukeiInf.KAISO_KUBUN = ((UdtNaigaiShiageKbnInf)cmbNaigaiShiageKbn.SelectedValue).KAISO_KBN;
-                kamokuBetsuShukeiInf.NAIGAI_KBN = ((UdtNaigaiShiageKbnInf)cmbNaigaiShiageKbn.SelectedValue).NAIGAI_KBN_CD;
-                kamokuBetsuShukeiInf.CHOSEI_TANI_CD = ((UdtMstTaniInf)cmbSouTaniCode.SelectedValue).TANI_CD;
-                kamokuBetsuShukeiInf.CHOSEI_TANI_NM = ((UdtMstTaniInf)cmbSouTaniCode.SelectedValue).TANI_NM;
+                return false;
             }
-            else
-            {
-                kamokuBetsuShukeiInf.KAISO_KUBUN = KAISO_KBN.ICHIBU.DefaultWithDisplay;
-                kamokuBetsuShukeiInf.NAIGAI_KBN = NAIGAI_KBN_CD.NAIGAI.DefaultWithDisplay;
-                kamokuBetsuShukeiInf.BAIKA_FINAL_SERCH_KBN = BAIKA_FINAL_SERCH_KBN.BAIKA_FINAL_SERCH.DefaultWithDisplay;
-            }
+            UdtNaigaiShiageKbnInf naigaiShiage = this.vmBuibetsuShukei.NaigaiShiageKbnInf.ElementAt(this.cbHeaderNaigaiList.SelectedIndex);
 
-            var query = new WsQueryBuibetsuTateYoko();
+            var query = new WsBuibetsuTateYokoData();
             query.DBConnection = DObjClientUserInfo.Instance.DBConnection;
             query.BukenName = DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NM;
-            query.KamokuBetsuShukeiInf = kamokuBetsuShukeiInf;
-
-            this.curSelShopInf = kamokuBetsuShukeiInf.Clone();
+            query.TYPE_BETSU_FLG = this.vmBuibetsuShukei.SwitchLandaniaMode;
+            query.NAIGAI_KBN = naigaiShiage.NAIGAI_KBN;
+            query.SHIAGE_KBN = naigaiShiage.SHIAGE_KBN;
 
             KHttpClient client = KHttpClient.Instance;
-            HttpResponseMessage result = await client.SendAbsoluteRequestAsync("M010_BuibetsuShukei.svc/GetDataList", query);
+            HttpResponseMessage result = await client.SendAbsoluteRequestAsync("M010_BuibetsuShukei.svc/GetBuibetsuData", query);
             string status = ServiceUtility.GetStatus(result);
-            if (status.ToEnum<ServiceStatusConstant.M010_GET_LIST>() != ServiceStatusConstant.M010_GET_LIST.OK)
+            if (status.ToEnum<ServiceStatusConstant.M010_GET_BUIBETSU_DATA>() != ServiceStatusConstant.M010_GET_BUIBETSU_DATA.Success)
             {
                 MessageBox.Show(Message.EZ999_013, Display.WIN_M010_001, MessageBoxButton.OK, MessageBoxImage.Warning);
                 return false;
             }
 
             WsBuibetsuTateYokoData resultValue = ServiceUtility.GetResponseObject<WsBuibetsuTateYokoData>(result);
-            var shiageInfReturn = resultValue.UdtShiageInfo.OrderBy(x => int.Parse(x.BUI_CD)).ToList();
-            // 上限を超える場合は黄色で表示
-            foreach (UdtShiage3TypeInf item in shiageInfReturn)
+            this.yokoInf = (resultValue.YokoList ?? Enumerable.Empty<UdtBuiShukeiYokoInf>()).ToList();
+            this.tateInf = (resultValue.TateList ?? Enumerable.Empty<UdtBuiShukeiTateInf>()).ToList();
+
+            // タイプ別（拾いモード）はタイプの個数で数量を掛けるためタイプ情報を読む
+            if (this.vmBuibetsuShukei.SwitchLandaniaMode == true)
             {
-                if (int.TryParse(item.KEIJYO1_TANKA, out int keijyo) && Math.Abs(keijyo) > this.shiageJodanLength)
-                {
-                    item.CSS_KEIJYO1 = CssConstant.KeisanBushoHyojiIroTokusei_Warning;
-                }
-                if (int.TryParse(item.KEIJYO2_TANKA, out keijyo) && Math.Abs(keijyo) > this.shiageGedanLength)
-                {
-                    item.CSS_KEIJYO2 = CssConstant.KeisanBushoHyojiIroTokusei_Warning;
-                }
-                if (int.TryParse(item.KIKAKU_TANKA_JOGE, out keijyo) && Math.Abs(keijyo) > this.kikakuJodanLength)
-                {
-                    item.CSS_KIKAKU_JO = CssConstant.KeisanBushoHyojiIroTokusei_Warning;
-                }
-                if (int.TryParse(item.KIKAKU_TANKA_GEGE, out keijyo) && Math.Abs(keijyo) > this.kikakuGedanLength)
-                {
-                    item.CSS_KIKAKU_GE = CssConstant.KeisanBushoHyojiIroTokusei_Warning;
-                }
+                this.gaiyo3TypeInf = await DataLoader.GetGaiyo3TypeInf();
             }
 
-            vmBuibetsuShukei.ShiageInfBackUp = new ObservableCollection<UdtShiage3TypeInf>(shiageInfReturn);
-
-            // 文字数分には満たないが集計値が大きいものは警告表示
-            if (resultValue.YokojikuListData.Count() > 0)
+            // 仕上げ表（上段）と部別明細表（下段）の作成
+            this.makeBuibetsuShiageList();
+            this.makeBuibetsuHeyaList();
+            this.shiageListGrid.SetData(this.vmBuibetsuShukei, keepCellPotision);
+            if (reCreateHeyaColumn)
             {
-                if (resultValue.YokojikuListData.Max(x => double.Parse(x.SHIAGE_DATA.SHIAGE_TANKA_GAKU_SOU.Replace(",", string.Empty))) > 10000000 && !isCreateLinkedColumn)
-                {
-                    MessageBoxResult result2 = MessageBox.Show(Message.EZ101_028, Display.WIN_M010_001, MessageBoxButton.YesNo, MessageBoxImage.Question);
-                    if (result2 == MessageBoxResult.Yes)
-                    {
-                        this.vmBuibetsuShukei.ReCreateHeyaColumn = true;
-                        this.vmBuibetsuShukei.KeepCellPotision = true;
-                        isCreateLinkedColumn = true;
-                    }
-                }
+                this.heyaSuchiAddColumn();
             }
 
-            #region 集計設定
-            // 部屋集計設定ダイアログによる選択により表示するようにするため加工
-            // このままだと、グレーアウトした状態で表示される可能性があるので通信成功後にコピー作成（連動表示チェックボックスは、別途、手動でセットしている）
-            IEnumerable<UdtBuiShukeiYokoInf> heyaLinkedCols = new List<UdtBuiShukeiYokoInf>();
-            // 初めて表示するときは入れ替え表示時のソート設定を取得
-            if (this.isFirstLoad)
-            {
-                heyaLinkedCols = this.vmBuibetsuShukei.YokoSortList;
-            }
-            else
-            {
-                heyaLinkedCols = resultValue.YokojikuListData;
-            }
-
-            cbHeyaLinkedView.IsEnabled = this.commonOptionInfo.HEYA_SHUKEI_PRINT_KBN == "0" ? false : true;
-
-            #endregion
-
-            if ((isFirstLoad && isDefaultUsageGeneral) || isCreateLinkedColumn)
-            {
-                gridControlInit(reCreateHeyaColumn, keepCellPotision, isFirstLoad);
-            }
-
-            #region フラグ初期化
-
-            this.isCreateLinkedColumn = false;
-            this.isDefaultUsageGeneral = false;
-
-            #endregion
+            this.headerButtonIsEnabled(true);
 
             return true;
         }

@@ -315,39 +315,6 @@ namespace K_FN_CLIENT.View
         }
 
         /// <summary>
-        /// ウィンドウを閉じる時の処理
-        /// </summary>
-        /// <param name="sender">イベントのソース</param>
-        /// <param name="e">イベント発生時の状態を含むイベント データ</param>
-        private async void KXamRibbonWindow_Closing(object sender, CancelEventArgs e)
-        {
-            // 編集モードなら終了
-            if (vmBuibetsuShukei.IsEdited)
-            {
-                // 編集中です。保存しますか？
-                MessageBoxResult result = await this.ShowMessageAsync("", CommonMessage.Instance.MESSAGE_000081, MessageBoxButton.YesNoCancel);
-
-                if (result == MessageBoxResult.Yes)
-                {
-                    // 保存処理
-                    bool? shukeiResult = await shukeiShori();
-                    if (shukeiResult != true)
-                    {
-                        // キャンセルＯＲ失敗の場合（trueだけOK）
-                        e.Cancel = true;
-                        return;
-                    }
-                }
-                else if (result == MessageBoxResult.Cancel)
-                {
-                    // キャンセル
-                    e.Cancel = true;
-                    return;
-                }
-            }
-        }
-
-        /// <summary>
         /// ウィンドウを閉じた時の処理
         /// </summary>
         /// <param name="sender">イベントのソース</param>
@@ -397,94 +364,8 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async Task<bool?> shukeiShori()
         {
-            // 先に編集中セルを反映する
-            if (vmBuibetsuShukei.LogicalFocus == M010_LOGICAL_FOCUS.SHIAGE_LIST
-                && shiageListGridCellValueEditorHelper.InEditing())
-            {
-                // --- 仕上げ表 ---
-                if (shiageListGridCellValueEditorHelper.InEditing())
-                {
-                    shiageListGridCellValueEditorHelper.EndEdit();
-                }
-            }
-            else if (vmBuibetsuShukei.LogicalFocus == M010_LOGICAL_FOCUS.HEYA_LIST
-                && heyaListGridCellValueEditorHelper.InEditing())
-            {
-                // --- 部別明細表 ---
-                heyaListGridCellValueEditorHelper.EndEdit();
-            }
-
-            VmBuibetsuShukei vmShukei = vmBuibetsuShukei;
-
-            // 既存データの場合
-            if (vmBuibetsuShukei.BuibetsuShukeiInf.NewDataFlg == false)
-            {
-                // 更新登録
-                // 部別集計処理 部別表の更新
-                if (BuibetsuShukeiUtility.DoTransactionInTrue(Int32.Parse(vmBuibetsuShukei.BuibetsuShukeiInf.CONFIRM_NO), paramCallKbn)
-                    && BuibetsuShukeiUtility.DoTransactionReflectWorkDataToConfirmed(isError => result.IsError = isError, ref vmShukei, logic, paramCallKbn, out ZENRARIA.DataType.Dto messageDto))
-                {
-                    await this.ShowMessageAsync(messageDto.Title, messageDto.Message, messageDto.Button, messageDto.Image);
-                    return false;
-                }
-
-                // 集計年月日、担当者登録
-                BuibetsuShukei buibetsuShukeiInf = new BuibetsuShukei();
-                buibetsuShukeiInf.USER_ID = ClientCommon.LoginInfo.ID + ClientCommon.LoginInfo.KAISHA_CD;
-                buibetsuShukeiInf.CONFIRM_NO = vmBuibetsuShukei.BuibetsuShukeiInf.CONFIRM_NO;
-
-                // 部別集計情報の作成済列を2西暦変更
-                logic.UpdateSakuseiZumiNen(buibetsuShukeiInf);
-
-                return true;
-
-            }
-            else
-            {
-                // 新規登録
-                // 部別集計処理 部別表の更新
-                if (BuibetsuShukeiUtility.DoTransactionInTrue(null, CALL_KBN.KAMOKU)
-                    && BuibetsuShukeiUtility.DoTransactionReflectWorkDataToConfirmed(isError => result.IsError = isError, ref vmShukei, logic, CALL_KBN.KAMOKU, out ZENRARIA.DataType.Dto messageDto))
-                {
-                    await this.ShowMessageAsync(messageDto.Title, messageDto.Message, messageDto.Button, messageDto.Image);
-                    return false;
-                }
-
-                // 集計年月日、担当者登録
-                BuibetsuShukei buibetsuShukeiInf = new BuibetsuShukei();
-                buibetsuShukeiInf.USER_ID = ClientCommon.LoginInfo.ID + ClientCommon.LoginInfo.KAISHA_CD;
-                buibetsuShukeiInf.SHUKEI_STATUS_FLG = 1;
-
-                switch (paramCallKbn)
-                {
-                    case CALL_KBN.KATALOG:
-                        buibetsuShukeiInf.OYA_CONFIRM_NO = ClientCommon.CommonInf.BUIOYA_CONFIRM_NO;
-                        buibetsuShukeiInf.CONFIRM_NO = logic.InsertBuibetsuShukeiForKakuteiNo(buibetsuShukeiInf).ToString();
-
-                        // 部別集計情報の作成済列を2西暦変更
-                        logic.UpdateSakuseiZumiNen(buibetsuShukeiInf);
-                        return true;
-                    default:
-                        T_COMMON_INF_KYOTSU kyotsuInfo = logic.GetKyotsuData();
-                        buibetsuShukeiInf.NEN = kyotsuInfo.KEIJOBI.GetValueOrDefault().ToString("yyyy");
-                        buibetsuShukeiInf.KAIKEI_KI = vmBuibetsuShukei.BuibetsuShukeiInf.KAIKEI_KI;
-                        buibetsuShukeiInf.KAMOKU_CD = vmBuibetsuShukei.BuibetsuShukeiInf.KAMOKU_CD;
-                        buibetsuShukeiInf.KAKUTEI_NO = vmBuibetsuShukei.BuibetsuShukeiInf.KAKUTEI_NO;
-                        int getConfirmationNo = logic.GetConfirmationNoForKamoku(buibetsuShukeiInf);
-                        if (getConfirmationNo == -1)
-                        {
-                            await this.ShowMessageAsync("", CommonMessage.Instance.MESSAGE_000021, MessageBoxButton.OK);
-                            return false;
-                        }
-                        buibetsuShukeiInf.OYA_CONFIRM_NO = getConfirmationNo.ToString();
-                        buibetsuShukeiInf.CONFIRM_NO = logic.InsertBuibetsuShukeiForKamoku(buibetsuShukeiInf).ToString();
-
-                        // 部別集計情報の作成済列を2西暦変更
-                        logic.UpdateSakuseiZumiNen(buibetsuShukeiInf);
-
-                        return true;
-                }
-            }
+            // 部位別集計（計算チェック画面を部位別集計の呼出区分で呼び出す）
+            return await L010_010_CheckCalculation.Execute(this.paramProcessMenu, L010_YOBIDASI_KBN.BUIBETSU_SHUKEI, false);
         }
 
         /// <summary>
@@ -546,58 +427,9 @@ namespace K_FN_CLIENT.View
                 return;
             }
 
-            Cell[] cells = shiageListGrid.CurrentCells;
-            if (cells == null || cells.Count() == 0)
-                return;
-
-            string allValue = string.Empty;
-
-            // copy co list
-            List<Cell> copyCells = GridUtility.ToList(cells);
-
-            // 並べ替え（列優先、行優先）
-            BComparer1 comparer = BComparer1.CompareTo<Cell>(c => c.ColumnIndex);
-            comparer.ThenWith(c => c.RowIndex);
-            IEnumerable<Cell> sortedCells = copyCells.OrderBy(c => c, comparer);
-            // 切取り
-            Dispatcher.Invoke(new Action(delegate ()
-            {
-                char delimiter = ZENRARIA.Constant.MessageConstant.MESSAGE_DELIMITER_1COLUMN_TAB; // タブ区切り
-                string oneLine = string.Empty;
-                int rowIndex = -1;
-
-                // 中身を作成
-                foreach (Cell cell in sortedCells)
-                {
-                    if (cell.RowIndex < shiageListGrid.CurrentCells.Min(p => p.RowIndex) && (shiageListGrid.CurrentCells.Min(p => p.RowIndex) - cell.RowIndex) <= cell.RowSpan)
-                        continue;
-                    if (rowIndex == -1)
-                    {
-                        oneLine += cell.Value;
-                    }
-                    else if (rowIndex != cell.RowIndex)
-                    {
-                        allValue += oneLine + "\r\n";
-                        oneLine = cell.Value == null ? string.Empty : cell.Value.ToString();
-                    }
-                    else
-                    {
-                        oneLine += delimiter + (cell.Value == null ? string.Empty : cell.Value.ToString());
-                    }
-
-                    rowIndex = cell.RowIndex;
-                }
-
-                allValue += oneLine;
-
-            }));
-
-            // クリップボードに保存
-            CopyAndPasteUtility.SaveClipboard(allValue);
-            // 値のクリア
-            GrapeCity.Win.MultiRow.EditingActions.Cut.Execute(shiageListGrid.MultiRow);
-
-            result.IsChanged = true;
+            // 部別明細表：コピーしてからクリアする
+            EditCommandCopy_Execute(parameter);
+            EditCommandClear_Execute(parameter);
         }
 
         /// <summary>
@@ -635,7 +467,7 @@ namespace K_FN_CLIENT.View
             }
             else        // heyaList
             {
-                List<GridCellInfo> indexedCells = heyaListDataGrid.GetIndexedCellsForBuiBetsuShukei(null);
+                List<GridCellInfo> indexedCells = heyaListDataGrid.GetIndexedCells(null);
                 if (indexedCells == null || indexedCells.Count() == 0)
                     return;
 
@@ -901,16 +733,6 @@ namespace K_FN_CLIENT.View
             }
 
             return true;
-        }
-
-        /// <summary>
-        /// 数量なしの行削除コマンドの処理
-        /// </summary>
-        /// <param name="parameter">コマンドのパラメータ</param>
-        private void DeleteSuryoNotInputCommand_Execute(object parameter)
-        {
-            // 処理を呼んで終わり
-            logic.DeleteShiageRoom_SuNashi();
         }
 
         /// <summary>

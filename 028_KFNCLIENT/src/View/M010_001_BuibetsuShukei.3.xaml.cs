@@ -43,16 +43,10 @@ namespace K_FN_CLIENT.View
 		/// 部屋の編集 - EditShiageRoom_Execute
 		/// </summary>
 		/// <param name="parameter"></param>
-		private async void EditShiageRoomCommand_Execute(object parameter)
+		private void EditShiageRoomCommand_Execute(object parameter)
 		{
-			using (this.shiageListGrid.PopupWindow(M010_030_PopupChildWindow.DrawingKbn.NONE, true))
-			{
-				// ①メイン数量表示
-				this.vmBuibetsuShukei.HeyaMainKaFlg = this.getValueToggleButton(tgbHeyaMainka);
-				this.vmBuibetsuShukei.ShowHeyaMainKaFlg = this.getValueToggleButton(tgbHeyaMainkaSyuturyoku);
-
-				await this.getDataSetGrid(keepCellPotision: true);          // 集計表の表示
-			}
+			// 仕上部屋の選択画面を開く
+			this.OnClickSekkeishoItem(null, null);
 		}
 
 		#endregion
@@ -75,6 +69,14 @@ namespace K_FN_CLIENT.View
 			}
 
 			return true;
+		}
+
+		/// <summary>
+		/// 仕上リストの編集 - EditShiageList_Execute（現在行の仕上を仕上一覧で編集する）
+		/// </summary>
+		private void EditShiageListCommand_Execute(object parameter)
+		{
+			this.OnClickShiageRoomList(null, null);
 		}
 
 
@@ -197,16 +199,10 @@ namespace K_FN_CLIENT.View
 		/// <summary>
 		/// 仕上リストの集計 - TotalShiageList_Execute
 		/// </summary>
-		private async void TotalShiageListCommand_Execute(object parameter)
+		private void TotalShiageListCommand_Execute(object parameter)
 		{
-			using (this.shiageListGrid.PopupWindow(M010_030_PopupChildWindow.DrawingKbn.NONE, true))
-			{
-				// ①メイン数量表示
-				this.vmBuibetsuShukei.HeyaMainKaFlg = this.getValueToggleButton(tgbHeyaMainka);
-				this.vmBuibetsuShukei.ShowHeyaMainKaFlg = this.getValueToggleButton(tgbHeyaMainkaSyuturyoku);
-
-				await this.getDataSetGrid(keepCellPotision: true); // 集計表の表示
-			}
+			// 選択中の仕上と現在行の仕上を統合する
+			this.cmdDecide_Click(null, null);
 		}
 
 		#endregion
@@ -266,25 +262,6 @@ namespace K_FN_CLIENT.View
 			}
 
 			return false;
-		}
-
-		/// <summary>
-		/// 数量の編集 - EditSuryo_Execute
-		/// </summary>
-		private async void EditSuryoCommand_Execute(object parameter)
-		{
-			using (this.heyaListDataGrid.PopupWindow(M010_030_PopupChildWindow.DrawingKbn.NONE, true))
-			{
-				this.vmBuibetsuShukei.ImportKishuShiyouFlg = (bool)this.cmbKishuShiyoKamokuIn.IsChecked;
-				this.vmBuibetsuShukei.ImportKanshoShiyouFlg = (bool)this.cmbKanshoIn.IsChecked;
-
-				await this.getDataSetGrid(keepCellPotision: true); // 集計表の表示
-
-				this.editSuryoFlg = true;
-
-				await this.setEditView(FlowEditState.BEGIN); // View(Shared)直接編集
-			}
-
 		}
 
 		#endregion
@@ -400,16 +377,10 @@ namespace K_FN_CLIENT.View
 		/// <summary>
 		/// 数量の移動 - MoveSuryo_Execute
 		/// </summary>
-		private async void MoveSuryoCommand_Execute(object parameter)
+		private void MoveSuryoCommand_Execute(object parameter)
 		{
-			using (this.heyaListDataGrid.PopupWindow(M010_030_PopupChildWindow.DrawingKbn.NONE, true))
-			{
-				this.vmBuibetsuShukei.ImportKishuShiyouFlg = (bool)this.cmbKishuShiyoKamokuIn.IsChecked;
-				this.vmBuibetsuShukei.ImportKanshoShiyouFlg = (bool)this.cmbKanshoIn.IsChecked;
-
-				bool eventResult = await this.execMove();          // 編集処理実行
-				await this.getDataSetGrid(keepCellPotision: true); // 集計表の表示
-			}
+			// 選択中の数量を現在セルへ移動する
+			this.cmdShiageSusei_Click(null, null);
 		}
 
 		#endregion
@@ -435,12 +406,10 @@ namespace K_FN_CLIENT.View
 		/// 実行メソッド
 		/// </summary>
 		/// <param name="parameter"></param>
-		private async void KickCommandMeishoMasterReference_Execute(object parameter)
+		private void KickCommandMeishoMasterReference_Execute(object parameter)
 		{
-			using (this.shiageListGrid.PopupWindow(M010_030_PopupChildWindow.DrawingKbn.NONE, false))
-			{
-				EvvotorQueueBugTrace.AppendTrace(this, await this.getDataSetGrid(false));
-			}
+			// 選択中のセルに応じた名称マスタを参照する
+			this.KickCommandMasterReference_Execute(parameter);
 		}
 
 		#endregion
@@ -462,10 +431,7 @@ namespace K_FN_CLIENT.View
 		/// <param name="parameter"></param>
 		private async void KickCommandAppendMeishoReference_Execute(object parameter)
 		{
-			using (this.shiageListGrid.PopupWindow(M010_030_PopupChildWindow.DrawingKbn.NONE, false))
-			{
-				EvvotorQueueBugTrace.AppendTrace(this, await this.getDataSetGrid(false));
-			}
+			await this.paramProcessMenu.MeishoMasterRequest(SOLREMEX.Constant.FnCommonConstant.MASTER_SHUBETSU.APPEND_MEISHO, SOLREMEX.Constant.FnCommonConstant.YOBIDASHI_MODE.VIEW, null);
 		}
 
 		#endregion

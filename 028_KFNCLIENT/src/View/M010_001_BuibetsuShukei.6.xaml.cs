@@ -188,62 +188,41 @@ namespace K_FN_CLIENT.View
         /// 部屋数反映処理
         /// </summary>
         /// <remarks>
-        /// 「羽」「夕」記号部屋は自動算出項目を混在させたくないという図面に合わせて反映対象外とする
+        /// 箇所を変更した部屋（更新コード"!"）の数量行に箇所を反映する
         /// </remarks>
-        /// <returns>反映した部屋数</returns>
+        /// <returns>1:反映した、0:反映対象なし、-1:失敗</returns>
         private async Task<int> updateHeyaKasho()
         {
-            absenceExclusionCtrl.CountUpKary();
-            int updateCount = 0;
-            // 全ての部屋数が空白の時にクリアする
-            foreach (VmBuibetsuHeyaList heyaRecord in vmBuibetsuShukei.BuibetsuHeyaList)
+            // 箇所を変更した部屋の数量行
+            var kashoList = this.getWriteHeyaList(UPDATECODE_KASHO).ToList();
+            if (kashoList.Count == 0)
             {
-                if (Constants.SHIAGE_MEISAI_NO_HONEBA == heyaRecord.HeyaInf.SHIAGE_MEISAI_NO)
-                {
-                    vmBuibetsuShukei.ApplicationErrorMessage = MessageUtility.GetMessage(InformationMessage.I0100051);
-                    absenceExclusionCtrl.Release(true);
-                    return 3;
-                }
-                if ((null != heyaRecord.HeyaInf.SHIAGE_MEISAI_NO && 0 < heyaRecord.HeyaInf.SHIAGE_MEISAI_NO) && heyaRecord.HeyaInf.KASHO != heyaRecord.HeyaInf.SAVE_HENKO_KASHO)
-                {
-                    vmBuibetsuShukei.ApplicationErrorMessage = MessageUtility.GetMessage(InformationMessage.I0100052);
-                    absenceExclusionCtrl.Release(true);
-                    return 3;
-                }
-            }
-
-            //「羽」「夕」記号部屋は反映対象外とする
-            var targetList = vmBuibetsuShukei.BuibetsuHeyaList.Where(A => A.HeyaInf.UPDATE_CD != "!").ToArray();
-
-            VMBuibetsuHeyaListLogic vmHeyaListLogic = new VMBuibetsuHeyaListLogic();
-            var applicationError = vmHeyaListLogic.UpdateHeyaKasho(targetList);
-            if (null != applicationError)
-            {
-                vmBuibetsuShukei.ApplicationErrorMessage
-                    = MessageUtility.GetMessage(MessageUtility.AnalyseApplicationErrorCode(applicationError), applicationError.Message);
-                absenceExclusionCtrl.Release(false);
                 return 0;
             }
 
-            #region 表示用部屋情報取得
-
-            var heyaInfo = await Task.Run(() => vmHeyaListLogic.GetHeyaInfo(out applicationError));
-            if (null != applicationError)
+            var param = new SOLREMEX.DataObject.WebService.WsBuibetsuTateInf
             {
-                vmBuibetsuShukei.ApplicationErrorMessage
-                    = MessageUtility.GetMessage(MessageUtility.AnalyseApplicationErrorCode(applicationError), applicationError.Message);
-                absenceExclusionCtrl.Release(false);
-                return 0;
+                DBConnection = SOLREMEX.DataObject.DObject.DObjClientUserInfo.Instance.DBConnection,
+                BukenName = SOLREMEX.DataObject.DObject.DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NM,
+                MoveTateList = kashoList
+            };
+            var response = await BRATEFEN.Utility.KHttpClient.Instance.SendAbsoluteRequestAsync("M010_BuibetsuShukei.svc/UpdateHeyaKasho", param);
+            string status = BRATEFEN.Utility.ServiceUtility.GetStatus(response);
+            if (PRINELIX.Utility.EnumExtensions.ToEnum<ServiceStatusConstant.M010_UPDATE_HEYA_KASHO>(status) != ServiceStatusConstant.M010_UPDATE_HEYA_KASHO.M010_UPDATE_HEYA_KASHO_OK)
+            {
+                MessageBox.Show(Message.EZ999_004, this.Title, MessageBoxButton.OK, MessageBoxImage.Exclamation);
+                return -1;
             }
 
-            heyaListDataGrid.Focus();
-            vmBuibetsuShukei.CreateBuibetsuHeyaList(heyaInfo);
-            absenceExclusionCtrl.Release();
-            vmBuibetsuShukei.UndoCount = 0;
+            // 反映済みの部屋の更新コードを戻して再表示する
+            foreach (VmBuibetsuHeyaList heyaRecord in vmBuibetsuShukei.BuibetsuHeyaList.Where(A => A.HeyaInf.UPDATE_CD == UPDATECODE_KASHO))
+            {
+                heyaRecord.HeyaInf.UPDATE_CD = null;
+            }
+            await this.getDataSetGrid(false, true);
+            this.modifyFlg = true;
 
             return 1;
-
-            #endregion 表示用部屋情報取得
         }
 
         #endregion 部屋数反映処理

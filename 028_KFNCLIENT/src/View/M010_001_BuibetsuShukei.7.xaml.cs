@@ -41,131 +41,8 @@ namespace K_FN_CLIENT.View
         /// </summary>
         public async Task<bool> Tatejiku_Yokojiku_Add()
         {
-            C010_001_ProcessMenu processMenu = new C010_001_ProcessMenu(this);
-            UdtHaitaStatus status;
-
-            status = await processMenu.GetBukenData();
-            if (status.Judge == EventJudge.JudgeCancel)
-            {
-                processMenu.DisplayNoPriceListMessage();
-                Close();
-                return false;
-            }
-            else if (status.Judge == EventJudge.JudgeError)
-            {
-                ShowStandardErrorMessage(status.Message);
-                Close();
-                return false;
-            }
-
-            if (!vmBuibetsuShukei.LoadData(hasAddHeya: false))
-            {
-                this.CloseWithErrorMessage();
-                return false;
-            }
-
-            #region 物扱い集計表となるデータを登録する
-
-            status = await processMenu.InsertKamokuBetsuShukei();
-            if (status.Judge == EventJudge.JudgeCancel)
-            {
-                processMenu.DisplayNoPriceListMessage();
-                Close();
-                return false;
-            }
-            else if (status.Judge == EventJudge.JudgeError)
-            {
-                ShowStandardErrorMessage(status.Message);
-                Close();
-                return false;
-            }
-
-            #endregion 物扱い集計表となるデータを登録する
-
-            #region 階行登録する
-
-            status = await processMenu.InsertBrimenixGyo(
-                intBrimenixGyoCalcKbn: Consts.KAIGYO_CALC_KBN_BUIBETSU,
-                intShiageKbn: this.ShiageKbn,
-                intTaniCdKbn: this.TaniCdKbn);
-            if (status.Judge == EventJudge.JudgeCancel)
-            {
-                processMenu.DisplayNoPriceListMessage();
-                Close();
-                return false;
-            }
-            else if (status.Judge == EventJudge.JudgeError)
-            {
-                ShowStandardErrorMessage(status.Message);
-                Close();
-                return false;
-            }
-
-            #endregion 階行登録する
-
-            #region 豊見尺物 項目を更新する
-
-            status = await processMenu.UpdateTatejikuYokojiku();
-            if (status.Judge == EventJudge.JudgeCancel)
-            {
-                processMenu.DisplayNoPriceListMessage();
-                // 本体の物件情報を取得できませんでした。
-                Close();
-                return false;
-            }
-            else if (status.Judge == EventJudge.JudgeError)
-            {
-                ShowStandardErrorMessage(status.Message);
-                this.CloseWithErrorMessage();
-                return false;
-            }
-
-            #endregion 豊見尺物 項目を更新する
-
-            #region 階行登録更新する
-
-            UdtShukeiRecalculationStatus StatusRecheck = await processMenu.KaigyoTatejikuYokojikuBetsuRecalculation();
-            if (StatusRecheck.Judge == EventJudge.JudgeCancel)
-            {
-                //キャンセル
-                //100161	部位集計表に必要納品先マスタが登録されていません。部位集計表起動からやり直して下さい。
-                processMenu.DisplayNoPriceListMessage();
-                Close();
-                return false;
-            }
-            else if (StatusRecheck.Judge == EventJudge.JudgeError)
-            {
-                //エラー
-                ShowStandardErrorMessage(StatusRecheck.Message);
-                this.CloseWithErrorMessage();
-                return false;
-            }
-            else if (StatusRecheck.Judge == EventJudge.JudgeWarning)
-            {
-                //警告
-                //30207	最適な割付が可能な配置パターンが見つかりませんでした。
-                processMenu.ShowStandardSystemMessage(StatusRecheck.Message);
-                Close();
-                return false;
-            }
-
-            #endregion 階行登録更新する
-
-            #region 物扱い集計表で画面表示するデータを取得する
-
-            InitBuibetsuShukei();
-
-            #endregion 物扱い集計表で画面表示するデータを取得する
-
-            #region 画面表示
-
-            await vmBuibetsuShukei.InitKamokuShiageKbnList();
-
-            ShowDialog();
-
-            #endregion 画面表示
-
-            return true;
+            // 仕上集計テーブル（縦軸・横軸）を更新する
+            return await this.writeBuibetsuShukei() >= 0;
         }
 
         /// <summary>
@@ -173,26 +50,8 @@ namespace K_FN_CLIENT.View
         /// </summary>
         public async Task<bool> GetSetUdtInf_Tatejiku_Yokojiku()
         {
-            C010_001_ProcessMenu processMenu = new C010_001_ProcessMenu(this);
-            UdtHaitaStatus status = await processMenu.GetBukenData();
-            if (status.Judge == EventJudge.JudgeCancel)
-            {
-                processMenu.DisplayNoPriceListMessage();
-                Close();
-                return false;
-            }
-            else if (status.Judge == EventJudge.JudgeError)
-            {
-                ShowStandardErrorMessage(status.Message);
-                Close();
-                return false;
-            }
-
-            vmBuibetsuShukei.KamokuBetsuShukeiInf = Db.Find<TblKamokuBetsuShukeiInf>(
-                kamokuShukeiId: Consts.KAMOKU_SHUKEI_ID,
-                keyKey: Common.BukkenDataTime).FirstOrDefault()?.ToUserData<UdtKamokuBetsuShukeiInf>();
-
-            return true;
+            // 部位別集計表を再取得し、画面情報を更新する
+            return await this.getDataSetGrid(false, true);
         }
 
         /// <summary>

@@ -69,7 +69,7 @@ namespace K_FN_CLIENT.View
 			return haitaStatus;
 		}
 
-		private async void OnClosingAsync(object sender, CancelEventArgs e)
+		private async void KXamRibbonWindow_Closing(object sender, CancelEventArgs e)
 		{
 			if (DObjDBConnectionInfo.IsReferenceModeClient)
 			{

@@ -79,71 +79,10 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// 選択行削除ボタン押下時の処理
         /// </summary>
-        private async void DeleteShiageListCommand_Execute(object parameter)
+        private void DeleteShiageListCommand_Execute(object parameter)
         {
-            // メッセージボックスの出力(削除してよろしいですか？)
-            if (System.Windows.MessageBox.Show(
-                Resource.Message.QM010_007,
-                this.Title,
-                MessageBoxButton.YesNo,
-                MessageBoxImage.Question) == MessageBoxResult.No)
-            {
-                return;
-            }
-
-            // 仮登録
-            if (await this.writeBuibetsuShukei() < 0)
-            {
-                return;
-            }
-
-            // 部位別集計から削除対象行をUdtNumericInfに変換する
-            var numericList = this.vmBuibetsuShukei.BuibetsuShiageListColumn.
-                                Where(x => x.BuibetsuShiage.SHIAGE_CD1 != null).
-                                Select(x => NumericInf.CreateUdtNumericInf(x.BuibetsuShiage.SHIAGE_CD1));
-
-            // 削除対象行が存在しない場合は処理終了
-            if (numericList.Count() == 0)
-            {
-                return;
-            }
-
-            var naigaiShiageKbnInf = this.naigaiShiageKbnInf.Where(x => x.NAIGAI_CD_SELECT).FirstOrDefault();
-            var param = new WsBuibetsuTateYokoData
-            {
-                DBConnection = DObjClientUserInfo.Instance.DBConnection,
-                BukenName = DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NM,
-                TYPE_BETSU_FLG = this.vmBuibetsuShukei.SwitchLandaniaMode,
-                NAIGAI_KBN = naigaiShiageKbnInf.NAIGAI_KBN,
-                SHIAGE_KBN = naigaiShiageKbnInf.SHIAGE_KBN,
-                YokojikuNoInf = numericList,
-            };
-
-            // サービス呼出し
-            KHttpClient client = KHttpClient.Instance;
-            HttpResponseMessage response = await client.SendAbsoluteRequestAsync("M010_BuibetsuShukei.svc/DeleteShiageList", param);
-
-            string status = ServiceUtility.GetStatus(response);
-
-            // Client返却値が正常でない場合はメッセージ表示、処理終了
-            if (status.ToEnum<ServiceStatusConstant.M010_DELETE_SHIAGE_LIST>() != ServiceStatusConstant.M010_DELETE_SHIAGE_LIST.Normal)
-            {
-                System.Windows.MessageBox.Show(
-                    Resource.Message.EM010_008,
-                    this.Title,
-                    MessageBoxButton.OK,
-                    MessageBoxImage.Exclamation);
-
-                return;
-            }
-
-            // 部位別集計票の再取得・再表示
-            await this.getDataSetGrid(true, false);
-
-            // 部屋リストの左端が見えるようにスクロールバーを設定する
-            var border = VisualTreeHelper.GetChild(this.heyaListDataGrid, 0) as System.Windows.Controls.Border;
-            var scrollViewer = border.Child as ScrollViewer;
-            scrollViewer.ScrollToLeftEnd();
+            // 表削除（現在行の仕上を削除する）
+            this.OnClickDeleteTateYokoData(null, null);
         }
 
         #endregion 指定行削除ボタン

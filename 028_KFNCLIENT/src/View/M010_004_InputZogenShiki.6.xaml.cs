@@ -370,33 +370,24 @@ namespace K_FN_CLIENT.View
                     {
                         var from = zogenShikiGrid.ActiveCell;
                         if (from == null) return;
-                        if (from.ParentRecord.ListIndex == 0) return;
-                        if (from.ParentRecord.ListIndex == from.ParentRecord.Index) return;
-                        var p = ((Window1)System.Windows.Application.Current.MainWindow)._ShiageZokusei;
-                        if (p == null) return;
+                        // 先頭行は上の行がないので複写しない
+                        if (from.Record.Index <= 0) return;
 
+                        // 上の行の同じ項目の値を複写する
                         string ss;
                         switch (from.Field.Name)
                         {
                             case "MEMO_GRIDFIELD":
-                                ss = p.MEMO;
-                                break;
                             case "AUTO_ENZAN_NO":
-                                ss = p.AUTO_ENZAN_NO.ToString();
-                                break;
                             case "ZOGEN_SHIKI":
-                                ss = p.ZOGEN_SHIKI;
-                                break;
                             case "MEMORY_KIGO":
-                                ss = p.MEMORY_KIGO;
-                                break;
                             case "MINUS_BUI_NM":
                             case "MINUS_BUI_NM_KEI":
                             case "MINUS_SHIAGE_CD":
                             case "GYO_KEI":
                             case "MINUS_SHIAGE_KEI":
                             case "SHIAGE_KEI":
-                                var s = ((DataRecord)zogenShikiGrid.Records[from.ParentRecord.ListIndex - 1]).Cells[from.Field.Name].Value;
+                                var s = ((DataRecord)zogenShikiGrid.Records[from.Record.Index - 1]).Cells[from.Field.Name].Value;
                                 ss = Convert.ToString(s);
                                 break;
                             default:

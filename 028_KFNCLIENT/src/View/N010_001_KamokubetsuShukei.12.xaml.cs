@@ -45,7 +45,7 @@ namespace K_FN_CLIENT.View
             ((Window)win).Owner = processMenu;
             win.vmKamokubetsuShukei.LoginUserName = DObjClientUserInfo.Instance.SystemUserInfo.USER_NM;
             // 勘定科目設定Utilityからマスタデータを読み込む
-            if (!await win.loadMasterData())
+            if (!await win.setDataIntoComponent())
             {
                 await win.onExecuteFail();
                 return null;
@@ -55,7 +55,7 @@ namespace K_FN_CLIENT.View
             win.readOptionSetting();
 
             // 初期データ取得と表示の設定
-            if (!await win.loadInitEditData())
+            if (!await win.initializeTree())
             {
                 await win.onExecuteFail();
                 return null;
@@ -93,6 +93,21 @@ namespace K_FN_CLIENT.View
         private static Task<SOLREMEX.DataObject.UserDataType.UdtHaitaStatus> ExclusionOtherUserCheck()
         {
             return Exclusion(FnCommonConstant.LOCK_KBN.CHECK);
+        }
+
+        /// <summary>
+        /// オプション設定読込み（前回終了時に保存した科目別集計欄のエンターキー押下時の動き）
+        /// </summary>
+        private void readOptionSetting()
+        {
+            if (Properties.Settings.Default.N010_KAMOKUBETSU_SHUKEI_SWITCH_ENTER_MODE)
+            {
+                this.vmKamokubetsuShukei.EnterMoveMode = SOLREMEX.ViewEnum.N010_SWITCH_MOVE_ENTER_MODE.COLUMN_DIRECTION;
+            }
+            else
+            {
+                this.vmKamokubetsuShukei.EnterMoveMode = SOLREMEX.ViewEnum.N010_SWITCH_MOVE_ENTER_MODE.CURSORL_RIGHT_MOVE;
+            }
         }
 
         #region メソッド:handle_CloseButtonClicked

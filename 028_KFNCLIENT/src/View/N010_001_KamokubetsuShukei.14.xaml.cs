@@ -246,7 +246,7 @@ namespace K_FN_CLIENT.View
             try
             {
                 this.switchEnabled(false);
-                await this.reloadMasterData();
+                await this.setDataIntoComponent();
             }
             finally
             {

@@ -67,7 +67,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async System.Threading.Tasks.Task onExecuteFail()
         {
-            await this.commonSetting();
+            await this.closeWithUnlock();
         }
 
         /// <summary>
@@ -150,6 +150,26 @@ namespace K_FN_CLIENT.View
         }
 
         /// <summary>
+        /// 集計表の現在行のデータに対して処理を行う
+        /// </summary>
+        /// <param name="setAction">現在行のデータに行う処理</param>
+        /// <param name="endEdit">先に編集中のセルを確定するかどうか</param>
+        private void setActiveRecordDataItem(Action<VmKamokuBetsuShukeiInf> setAction, bool endEdit)
+        {
+            // 編集中のデータを現行レコードに反映する
+            if (endEdit && this.shukeiEditGrid.MultiRow.EndEdit() == false)
+            {
+                return;
+            }
+
+            var item = this.getActiveRecord();
+            if (item != null)
+            {
+                setAction(item);
+            }
+        }
+
+        /// <summary>
         /// 指摘事項エビデンス参照/修正
         /// </summary>
         /// <param name="proofErrorInf"></param>
@@ -176,7 +196,9 @@ namespace K_FN_CLIENT.View
         /// <returns>排他結果</returns>
         private async System.Threading.Tasks.Task<bool> applyExclusive()
         {
-            return await getConverter().VConvertToDbObject<HaitaTrnInf>(DbTableInfo.TableID.HAITA_TRN).Any(DaoInterface_VToO_HaitaTrnInf.TYPE.SET);
+            // 他ユーザーが使用中（Status=1）でなければ続行する
+            var haitaStatus = await ExclusionOtherUserCheck();
+            return haitaStatus != null && haitaStatus.Status != 1;
         }
 
         #endregion
@@ -229,7 +251,7 @@ namespace K_FN_CLIENT.View
                 System.Threading.Tasks.Task.Run(() => Task.Delay(1)).ContinueWith(r =>
                 {
 #pragma warning disable
-                    this.RefreshTreeData();
+                    this.makeTreeData(this.selectedTreeItem?.Tree);
 #pragma warning restore
                     this.shukeiTree.IsEnabled = true;
                 }, TaskScheduler.FromCurrentSynchronizationContext());
@@ -327,9 +349,10 @@ namespace K_FN_CLIENT.View
         /// 表示カラム設定
         /// </summary>
         /// <param name="parameter"></param>
-        private async void KickCommandGridFieldSetting_Execute(object parameter)
+        private void KickCommandGridFieldSetting_Execute(object parameter)
         {
-            await gridColumnSetting();
+            // 表示メニュー設定画面
+            this.Settei_Click(null, null);
         }
 
         /// <summary>
@@ -370,54 +393,10 @@ namespace K_FN_CLIENT.View
         /// 工事区分参照
         /// </summary>
         /// <param name="parameter"></param>
-        private async void KickCommandMasterReference_Execute(object parameter)
+        private void KickCommandMasterReference_Execute(object parameter)
         {
-            switch (referenceMasterType())
-            {
-                case MASTER_SHUBETSU.SHIAGE_NM:
-
-                    string[] shiageSearchCondition = new string[8];
-                    if (this.shukeiEditGrid.CurrentCell.Name.StartsWith("SHIAGE_NM_"))
-                    {
-                        shiageSearchCondition[MstShiageNmInf.COLUMNS.KAMOKU_CD_KBN] = this.vmKamokubetsuShukei.KamokuCdKbn;
-                    }
-
-                    if (await EasyReference.ShowMasterReference(this, MASTER_SHUBETSU.SHIAGE_NM, this.SMenu, shiageSearchCondition))
-                        return;
-                    break;
-
-                case MASTER_SHUBETSU.KIKAKU_NM:
-
-                    string[] kikakuSearchCondition = new string[9];
-                    if (this.shukeiEditGrid.CurrentCell.Name.StartsWith("KIKAKU_NM_"))
-                    {
-                        kikakuSearchCondition[MstKikakuNmInf.COLUMNS.KAMOKU_CD_KBN] = this.vmKamokubetsuShukei.KamokuCdKbn;
-                    }
-
-                    if (await EasyReference.ShowMasterReference(this, MASTER_SHUBETSU.KIKAKU_NM, this.SMenu, kikakuSearchCondition))
-                        return;
-                    break;
-
-                case MASTER_SHUBETSU.BASHO_NM:
-
-                    string[] bashoSearchCondition = new string[4];
-                    if (this.shukeiEditGrid.CurrentCell.Name.StartsWith("BASHO_NM"))
-                    {
-                        bashoSearchCondition[MstBashoNmInf.COLUMNS.BASHO_NM_CD_KBN] = 1.ToString();
-                    }
-                    else
-                    {
-                        bashoSearchCondition[MstBashoNmInf.COLUMNS.BASHO_NM_CD_KBN] = 2.ToString();
-                    }
-
-                    bashoSearchCondition[MstBashoNmInf.COLUMNS.ATENA_KAMOKU_CD_KBN] = this.vmKamokubetsuShukei.KamokuCdKbn;
-
-                    if (await EasyReference.ShowMasterReference(this, MASTER_SHUBETSU.BASHO_NM, this.SMenu, bashoSearchCondition))
-                        return;
-
-                    break;
-
-            }
+            // 選択中のセルに応じた名称マスタを呼び出す
+            this.commonMeishoCall();
         }
 
         /// <summary>
@@ -434,13 +413,9 @@ namespace K_FN_CLIENT.View
         /// その他件名参照
         /// </summary>
         /// <param name="parameter"></param>
-        private async void KickCommandMeishoMasterReference_Execute(object parameter)
+        private void KickCommandMeishoMasterReference_Execute(object parameter)
         {
-            if (await EasyReference.ShowMasterReference(this, MASTER_SHUBETSU.BUKKENGOE_NM, this.SMenu))
-            {
-                this.SaveMeisho(N030_MEISHO_SHUBETSU.SONOTA_KENMEI,
-                    (parameter is bool == false || (bool)parameter) ? this.shukeiEditGrid.CurrentCell.Name : null);
-            }
+            this.parentMenuMeishoCall(parameter);
         }
 
         /// <summary>
@@ -457,13 +432,9 @@ namespace K_FN_CLIENT.View
         /// 件名ふりがな参照
         /// </summary>
         /// <param name="parameter"></param>
-        private async void KickCommandAppendMeishoReference_Execute(object parameter)
+        private void KickCommandAppendMeishoReference_Execute(object parameter)
         {
-            if (await EasyReference.ShowMasterReference(this, MASTER_SHUBETSU.BUKKENGOE_NM, this.SMenu))
-            {
-                this.SaveMeisho(N030_MEISHO_SHUBETSU.KENMEI_FURIGANA,
-                    (parameter is bool == false || (bool)parameter) ? this.shukeiEditGrid.CurrentCell.Name : null);
-            }
+            this.anchorSunpoMenuMeishoCall(parameter);
         }
 
         /// <summary>
@@ -484,9 +455,9 @@ namespace K_FN_CLIENT.View
         /// 情報取得(コントローラー再読込み)
         /// </summary>
         /// <param name="parameter"></param>
-        private async void ReloadMasterDataCommand_Execute(object parameter)
+        private void ReloadMasterDataCommand_Execute(object parameter)
         {
-            await reloadController();
+            this.reloadMaster();
         }
 
         /// <summary>
@@ -505,7 +476,12 @@ namespace K_FN_CLIENT.View
         /// <param name="parameter"></param>
         private async void RefreshDataCommand_Execute(object parameter)
         {
-            await procRefreshMain(0.0, false);
+            // 選択中の科目集計表を再表示する
+            var treeData = this.getTreeDataIfTerminalTree(this.selectedTreeItem);
+            if (treeData != null)
+            {
+                await this.makeGridData(treeData);
+            }
         }
 
         /// <summary>
@@ -853,7 +829,7 @@ namespace K_FN_CLIENT.View
             if (selectedRecord == null)
                 return false;
 
-            return this.queryEditTargetDataItemFromRecord(selectedRecord) != null;
+            return !this.moveLineSelectedIndexies.Contains(selectedRecord.RowIndex);
         }
 
         #endregion

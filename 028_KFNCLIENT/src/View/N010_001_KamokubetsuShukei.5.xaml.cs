@@ -511,9 +511,10 @@ namespace K_FN_CLIENT.View
         /// 金額行並び変えデータソートダイアログの起動コマンド実行処理。
         /// </summary>
         /// <param name="parameter">金額行並び変えデータソートダイアログの起動コマンドパラメータ</param>
-        private async void ChangeOutputOrderCommand_Execute(object parameter)
+        private void ChangeOutputOrderCommand_Execute(object parameter)
         {
-            await separateInputs();
+            // 科目鏡の出力順の並び替え
+            this.OutputOrderButton_Click(null, null);
         }
         #endregion
         

@@ -50,7 +50,7 @@ namespace K_FN_CLIENT.View {
                     if (before_key != szk_kbn)
                     {
                         // 仕上げのキー設定
-                        type_flg = string.IsNullOrWhiteSpace(setData.TYPE_CD) ? TYPE_FLAG.UWA : TYPE_FLAG.SHITA;
+                        type_flg = string.IsNullOrWhiteSpace(setData.TYPE_CD) ? TYPE_FLAG.KAIBETSU : TYPE_FLAG.HEYA_TYPE;
                         string shiageKey = getTreeNm(setData, type_flg);
                         heyaInfo = makeHeyaInfo(shiageKey, type_flg);
 
@@ -129,7 +129,7 @@ namespace K_FN_CLIENT.View {
                     }
 
                     // 一般
-                    yuka = makeMeisaiSuryoData(yuka, kaiso1, TEIGI_KBN_IPPAN, string.Empty, TEIGI_MEI_MEI, string.Empty, false, string.Empty, false, string.Empty,
+                    yuka = makeMeisaiSuryoData(yuka, kaiso1, DATA_SHUBETSU_B, string.Empty, RECORD_ZOKUSEI_M, string.Empty, false, string.Empty, false, string.Empty,
                          setData, 0, kikakuNo, uwakiKikaku, shitakiKikaku);
                     yuka = setKaisoData(yuka, null);
 
@@ -147,8 +147,8 @@ namespace K_FN_CLIENT.View {
                         yuka = makeMeisaiKey(kaiso1, jun++);
 
                         // 吹き出し
-                        var flg = vmCompassExport.KikakuComment == true ? TEIGI_MEI_KEY : TEIGI_MEI_MEI;
-                        yuka = makeMeisaiSuryoData(yuka, kaiso1, TEIGI_KBN_IPPAN, string.Empty, flg, string.Empty, false, string.Empty, false, string.Empty,
+                        var flg = vmCompassExport.KikakuComment == true ? RECORD_ZOKUSEI_C : RECORD_ZOKUSEI_M;
+                        yuka = makeMeisaiSuryoData(yuka, kaiso1, DATA_SHUBETSU_B, string.Empty, flg, string.Empty, false, string.Empty, false, string.Empty,
                          setData, i, kikakuTmp.KIKAKU_NM_CD_KBN_KIKAKU, kikakuTmp.KIKAKU_NM_JODAN, kikakuTmp.KIKAKU_NM_GEDAN);
                         yuka = setKaisoData(yuka, null);
 
@@ -204,7 +204,7 @@ namespace K_FN_CLIENT.View {
                     if (before_key != szk_kbn)
                     {
                         // 仕上げのキー設定
-                        type_flg = string.IsNullOrWhiteSpace(setData.TYPE_CD) ? TYPE_FLAG.UWA : TYPE_FLAG.SHITA;
+                        type_flg = string.IsNullOrWhiteSpace(setData.TYPE_CD) ? TYPE_FLAG.KAIBETSU : TYPE_FLAG.HEYA_TYPE;
                         shiageKey = getTreeNm(setData, type_flg);
                         heyaInfo = makeHeyaInfo(shiageKey, type_flg);
 

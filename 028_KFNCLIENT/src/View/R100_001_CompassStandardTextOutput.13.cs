@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.Data;
 using System.Data.Common;
 using System.Linq;
@@ -29,19 +30,23 @@ namespace K_FN_CLIENT.View
         /// <returns>勘定科目名称</returns>
         private async Task<string> getKamokuNm(int? kamokuCd)
         {
-
-            DataTable dt = await db.GetDataTableFromSqlAsync(
-                GetXmlPath(FnConstClient.XmlGetSummarySheetKamokuCd, this),
-                this.vmCompassExport.ParentPageParam.KATA_KAKA_FLG);
-            DataRow[] dr = dt.Select("PUB_KAMOKU_CD = " + kamokuCd);
-
-            if (dr.Any())
+            if (this.kamokuNmList is null)
             {
-                return dr[0]["KAMOKU_NM"].ToString();
+                this.kamokuNmList = await DataLoader.GetKamokuNmInf(this.wsQuery, 0);
+
+                if (this.kamokuNmList is null)
+                {
+                    this.kamokuNmList = new ObservableCollection<UdtMstKamokuNmInf>();
+                }
             }
 
-            return string.Empty;
+            IEnumerable<UdtMstKamokuNmInf> list = this.kamokuNmList.Where(a => a.KAMOKU_CD_KBN == kamokuCd);
+
+            return list.Any() ? list.First().KAMOKU_NM : string.Empty;
         }
+
+        /// <summary>科目名称マスタ（初回参照時に取得）</summary>
+        private ObservableCollection<UdtMstKamokuNmInf> kamokuNmList;
 
 
         /// <summary>
@@ -83,15 +88,15 @@ namespace K_FN_CLIENT.View
 
                 string buiNmAlignemet = string.Empty;
 
-                switch ((HIROISETSUGO_KBN_ENUM?) shukei.LANDANIA_KBN)
+                switch ((LANDANIA_KBN?)shukei.LANDANIA_KBN)
                 {
-                    case HIROISETSUGO_KBN_ENUM.SENAKA_KUCHI_MATSUSOGIRE:
-                    case HIROISETSUGO_KBN_ENUM.SENAKA_KUCHI_MEGAIRI:
+                    case LANDANIA_KBN.HONTAI:
+                    case LANDANIA_KBN.TYPE_HONTAI:
                         meisai.BUI_NM = BLANK_20_CHARACTERS + shukei.TATEGU_KIGO_CD;
                         break;
 
-                    case HIROISETSUGO_KBN_ENUM.SEKIGAN_MATSUSOGIRE:
-                    case HIROISETSUGO_KBN_ENUM.SEKIGAN_MEGAIRI:
+                    case LANDANIA_KBN.MAWARI:
+                    case LANDANIA_KBN.TYPE_MAWARI:
                         meisai.BUI_NM = BLANK_20_CHARACTERS;
                         break;
 
@@ -123,10 +128,10 @@ namespace K_FN_CLIENT.View
                 }
 
                 buiNmAlignemet = kikakuNmUpper + kikakuNmLower;
-                switch ((HIROISETSUGO_KBN_ENUM?)shukei.LANDANIA_KBN)
+                switch ((LANDANIA_KBN?)shukei.LANDANIA_KBN)
                 {
-                    case HIROISETSUGO_KBN_ENUM.SENAKA_KUCHI_MATSUSOGIRE:
-                    case HIROISETSUGO_KBN_ENUM.SENAKA_KUCHI_MEGAIRI:
+                    case LANDANIA_KBN.HONTAI:
+                    case LANDANIA_KBN.TYPE_HONTAI:
                         buiNmAlignemet = CompassUtility.SplitString(buiNmAlignemet, MEISHO_HALF_BYTES).First();
                         if (!string.IsNullOrWhiteSpace(buiNmAlignemet))
                         {
@@ -141,12 +146,12 @@ namespace K_FN_CLIENT.View
                         }
                         break;
 
-                    case HIROISETSUGO_KBN_ENUM.SEKIGAN_MATSUSOGIRE:
-                    case HIROISETSUGO_KBN_ENUM.SEKIGAN_MEGAIRI:
+                    case LANDANIA_KBN.MAWARI:
+                    case LANDANIA_KBN.TYPE_MAWARI:
                         buiNmAlignemet = CompassUtility.SplitString(buiNmAlignemet, MEISHO_HALF_BYTES).First();
                         break;
 
-                    case HIROISETSUGO_KBN_ENUM.HIROISETSUGO_MATSUSOGIRE:
+                    case LANDANIA_KBN.MOKUZAI:
                         if (taniList.Where(a => a.MOKUZAI_HONTAI_SBT_FLG == true &&
                                                 a.TANI_CD == shukei.TANI_CD).Any())
                         {
@@ -161,7 +166,7 @@ namespace K_FN_CLIENT.View
                         }
                         break;
 
-                    case HIROISETSUGO_KBN_ENUM.HIROISETSUGO_MEGAIRI:
+                    case LANDANIA_KBN.TOSO:
                         if (taniList.Where(a => a.MOKUZAI_TOSO_SBT_FLG == true &&
                                                 a.TANI_CD == shukei.TANI_CD).Any())
                         {
@@ -435,10 +440,10 @@ namespace K_FN_CLIENT.View
         {
             StringBuilder buff = new StringBuilder();
 
-            if (type == TYPE_FLAG.ROOM)
+            if (type == TYPE_FLAG.KAIBETSU)
             {
                 string brimenix = string.Empty;
-                if ((NAIGAI_KBN_ENUM?)rec.NAIGAI_KBN == NAIGAI_KBN_ENUM.GAIHEN)
+                if (rec.NAIGAI_KBN == (int)SOLREMEX.Constant.FnCommonConstant.NAIGAI_KBN.GAIBU)
                 {
                     brimenix = string.IsNullOrWhiteSpace(rec.BRIMENIX_CD) ? "  " : rec.BRIMENIX_CD + "階 ";
                 }
@@ -492,15 +497,7 @@ namespace K_FN_CLIENT.View
         /// <returns></returns>
         private async Task<string> getTateguCategoryNm(int? dataShubetsuKbn, int? kamokuCdKbn, int? shukeiCdKbn)
         {
-            DataTable dtTategu = await db.GetDataTableFromSqlAsync(
-                                                GetXmlPath(FnConstClient.XmlGetSummarySheetCategory, this));
-
-            var list = from x in dtTategu.AsEnumerable()
-                       where x["DATA_SHUBETSU_KBN"].ToString().Equals(dataShubetsuKbn.ToString()) &&
-                              x["KAMOKU_CD_KBN"].ToString().Equals(kamokuCdKbn.ToString()) &&
-                              x["SHUKEI_CD_KBN"].ToString().Equals(shukeiCdKbn.ToString())
-                       select x;
-            return list.FirstOrDefault()["BUI_NM"].ToString();
+            return await this.getKamokuOrShukeiNm(dataShubetsuKbn, kamokuCdKbn, shukeiCdKbn);
         }
 
         #endregion

@@ -22,6 +22,8 @@ namespace K_FN_CLIENT.View
     /// <summary>コンパス標準 テキスト出力</summary>
     public partial class R100_001_CompassStandardTextOutput
     {
+        /// <summary>集計名称マスタ（初回参照時に取得）</summary>
+        private ObservableCollection<UdtMstShukeiNmInf> shukeiNmList;
 
         /// <summary>出力区分に応じた科目名または集計名を取得する</summary>
         /// <param name="dataShubetsuKbn">出力区分CD</param>

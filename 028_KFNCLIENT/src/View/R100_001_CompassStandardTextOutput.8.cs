@@ -131,7 +131,7 @@ namespace K_FN_CLIENT.View
             meisai.BESHI_BUNBO_SHOSU = 0;       //べし算分母の小数桁
             meisai.U_CD1 = meisai.KAMOKU_CD;                    //単価科目コード
             meisai.U_CD2 = meisai.U_CD3 = string.Empty;                     //科目コード２,科目コード３
-            meisai.JINKO_SURYO1 = meisai.JINKO_SURYO2 = 0m;             //人工数量１、人工数量２
+            meisai.JINKO_SURYO1 = meisai.JINKO_SURYO2 = 0;             //人工数量１、人工数量２
             meisai.GYOSHA_CD1 = meisai.GYOSHA_CD2 = 0;                 //業者コード１,業者コード２
             meisai.KINTO_WARI = 0;                //均等割
 

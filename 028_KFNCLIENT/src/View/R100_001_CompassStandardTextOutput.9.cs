@@ -713,7 +713,7 @@ namespace K_FN_CLIENT.View
 
             // TypeCd(値は5と6)の情報を取得
             string brimenix = string.Empty, typecd = string.Empty;
-            if (typeFlag == TYPE_FLAG.FLAG1)
+            if (typeFlag == TYPE_FLAG.KAIBETSU)
             {
                 // 階部分を取得
                 brimenix = heyaBrimenix.Substring(4);

@@ -2413,6 +2413,19 @@ namespace K_FN_CLIENT.WindowsForm
         }
 
         /// <summary>
+        /// 選択行を部屋リストから削除し、格子を再表示します。
+        /// </summary>
+        internal void DeleteCurrentRows()
+        {
+            var rows = this.kFnGcMultiRow1.SelectedRows.Select(r => this.vmMokuzaiLandania.HeyaList[r.Index]).ToList();
+            foreach (var row in rows)
+            {
+                this.vmMokuzaiLandania.HeyaList.Remove(row);
+            }
+            this.SetDataSource();
+        }
+
+        /// <summary>
         /// 格子のデータソースをつけなおします。
         /// </summary>
         internal void SetDataSource()

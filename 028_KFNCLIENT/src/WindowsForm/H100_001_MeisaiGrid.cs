@@ -2816,6 +2816,27 @@ namespace K_FN_CLIENT.WindowsForm
 
 
         /// <summary>
+        /// 選択行を行番号順に返します。
+        /// </summary>
+        internal IEnumerable<Row> QuerySelectedRowData()
+        {
+            return kFnGcMultiRow1.SelectedRows.OrderBy(r => r.Index);
+        }
+
+        /// <summary>
+        /// 選択行を明細リストから削除し、格子を再表示します。
+        /// </summary>
+        internal void DeleteCurrentRows()
+        {
+            var rows = QuerySelectedRowData().Select(r => viewModdel.LandaniaList[r.Index]).ToList();
+            foreach (var row in rows)
+            {
+                viewModdel.LandaniaList.Remove(row);
+            }
+            SetDataSource();
+        }
+
+        /// <summary>
         /// 再度データが修正によりセットする必要があるか
         /// </summary>
         internal void SetDataSource()

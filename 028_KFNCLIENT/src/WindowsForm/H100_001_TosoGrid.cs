@@ -1516,6 +1516,28 @@ namespace K_FN_CLIENT.WindowsForm
         }
 
         /// <summary>
+        /// 選択行を行番号順に返します。
+        /// </summary>
+        internal IEnumerable<GrapeCity.Win.MultiRow.Row> QuerySelectedRowData()
+        {
+            return kFnGcMultiRow1.SelectedRows.OrderBy(r => r.Index);
+        }
+
+        /// <summary>
+        /// 選択行をアクティブな明細の塗装リストから削除し、格子を再表示します。
+        /// </summary>
+        internal void DeleteCurrentRows()
+        {
+            var tosoList = viewModdel.LandaniaList[activeMeisaiRow].TosoList;
+            var rows = QuerySelectedRowData().Select(r => tosoList[r.Index]).ToList();
+            foreach (var row in rows)
+            {
+                tosoList.Remove(row);
+            }
+            SetDataSource(activeMeisaiRow);
+        }
+
+        /// <summary>
         /// Rebinds the grid to LandaniaList[activeLandaniaRowIndex].TosoList, reapplies the same rules as
         /// SetData, then tries to keep the scroll position and the cursor. DataSource is cleared
         /// first, so the previous binding is dropped before the new list is bound.

@@ -117,7 +117,7 @@ namespace K_FN_CLIENT.WindowsForm
             resources.ApplyResources(this, "$this");
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.kFnGcMultiRow1);
-            this.DataBindings.Add(new System.Windows.Forms.Binding("Dock", global::K_FN_CLIENT.Resource.Binding.Instance, "M010_001_HeyaListGrid_Dock", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.DataBindings.Add(new System.Windows.Forms.Binding("Dock", global::K_FN_CLIENT.Properties.Settings.Default, "M010_001_HeyaListGrid_Dock", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.Name = "M010_001_HeyaListGrid";
             this.ctxMenu.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.kFnGcMultiRow1)).EndInit();

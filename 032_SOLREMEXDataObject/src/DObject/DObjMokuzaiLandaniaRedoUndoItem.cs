@@ -64,6 +64,14 @@ namespace SOLREMEX.DataObject.DObject
         /// 貼り付けセルの値リスト
         /// </summary>
         public IList<object> CellValue { get; set; }
+        /// <summary>
+        /// 対象部屋
+        /// </summary>
+        public UdtMokuzaiHeyaInf Heya { get; set; }
+        /// <summary>
+        /// 処理前塗装リスト
+        /// </summary>
+        public IEnumerable<VmMokuzaiTosoMergeInf> TosoList { get; set; }
         #endregion
     }
 }

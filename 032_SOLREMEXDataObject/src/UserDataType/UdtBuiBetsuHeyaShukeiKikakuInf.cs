@@ -53,5 +53,21 @@ namespace SOLREMEX.DataObject.UserDataType
                 }
             }
         }
+
+        private int? _HASEI_JUN;
+        /// <summary>発生順（部位別部屋別集計の行との対応）</summary>
+        [DataMember]
+        public int? HASEI_JUN
+        {
+            get { return _HASEI_JUN; }
+            set
+            {
+                if (!Equals(_HASEI_JUN, value))
+                {
+                    _HASEI_JUN = value;
+                    OnPropertyChanged("HASEI_JUN");
+                }
+            }
+        }
     }
 }

@@ -379,6 +379,23 @@ namespace SOLREMEX.DataObject.ViewModel
 				}
 			}
 		}
+		/// <summary>
+		/// 規格が空かどうか
+		/// </summary>
+		private bool _IsEmptyKikaku;
+		[DataMember]
+		public bool IsEmptyKikaku
+		{
+			get { return _IsEmptyKikaku; }
+			set
+			{
+				if (_IsEmptyKikaku != value)
+				{
+					_IsEmptyKikaku = value;
+					OnPropertyChanged("IsEmptyKikaku");
+				}
+			}
+		}
 		[DataMember]
 		public string LoginUserName
 		{

@@ -1371,6 +1371,7 @@ namespace SOLREMEX.Constant
             NAIBU = 2,
             NAIKBN_NAI = 2,
             NAISO = 2,
+            NAIKAI = 2,
             ZASSHU = 3,
             ZATSU = 3,
             BOTH = 4,
