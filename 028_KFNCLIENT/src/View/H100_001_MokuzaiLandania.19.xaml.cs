@@ -96,7 +96,7 @@ namespace K_FN_CLIENT.View
                         {
                             d.UPDATE_CD = "Z";
                             d.MOKUZAI_HEYA_NO = null;
-                            d.KARI_MOKUZAI_MEISAI_EDA_NO = d.MOKUZAI_MEISAI_EDA_NO;//KARIに元の枝番を入れておく
+                            d.KARI_MOKUZAI_MEISAI_EDA_NO = d.MOKUZAI_MEISAI_EDA_NO.GetValueOrDefault();//KARIに元の枝番を入れておく
                             d.MOKUZAI_MEISAI_EDA_NO = null;
                         }
 

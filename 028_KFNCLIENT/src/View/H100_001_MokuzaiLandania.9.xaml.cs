@@ -678,6 +678,9 @@ namespace K_FN_CLIENT.View
                 undoAction.Operation = H100_OPERATION.DELETE_TOSO_ROWS;
                 undoAction.Provider = H100_LOGICAL_FOCUS.TOSO;
                 undoAction.StartIndex = tosoGrid.QuerySelectedRowData().Select(r => r.Index).Min();
+                undoAction.RowIndex = new List<int>();
+                undoAction.FieldIndex = new List<int>();
+                undoAction.CellValue = new List<object>();
 
                 selectedRecords = tosoGrid.MultiRow.AscSelectedRowsRecords.ToList();
                 if (vmMokuzaiLandania.LandaniaList[meisaiGrid.QuerySelectedRowData().Select(r => r.Index).Min()].TosoList.Count == 1

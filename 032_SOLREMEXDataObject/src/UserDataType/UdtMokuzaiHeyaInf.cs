@@ -281,6 +281,21 @@ namespace SOLREMEX.DataObject.UserDataType
             }
         }
 
+        private int? _STS_KBN;
+        [DataMember]
+        public int? STS_KBN
+        {
+            get { return _STS_KBN; }
+            set
+            {
+                if (!Equals(_STS_KBN, value))
+                {
+                    _STS_KBN = value;
+                    OnPropertyChanged("STS_KBN");
+                }
+            }
+        }
+
         private string _UPDATE_CD;
         [DataMember]
         public string UPDATE_CD
