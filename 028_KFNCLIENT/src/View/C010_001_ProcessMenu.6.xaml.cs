@@ -289,14 +289,10 @@ namespace K_FN_CLIENT.View
         }
 
         /// <summary>
-        /// 出来形一覧の終了通知（閉じる出来形一覧への参照を破棄します）
+        /// 出来形一覧の終了通知（画面管理からの削除は閉じた後の ClosedNotification で行います）
         /// </summary>
         public Task catchClosingShiageList(E010_001_ShiageList win, System.ComponentModel.CancelEventArgs e)
         {
-            if (this.shiageListWin == win)
-            {
-                this.shiageListWin = null;
-            }
             return Task.CompletedTask;
         }
 

@@ -354,13 +354,6 @@ namespace K_FN_CLIENT.View {
 
 
 		/// <summary>
-		/// クラウドへのアップロード
-		/// </summary>
-		private async Task<bool> uploadCADFolder() {
-			return await uploadBukenInfFusezu();
-		}
-
-		/// <summary>
 		/// Exit時に呼ばれる修正処理
 		/// </summary>
 		private void proc_Exited(object sender, EventArgs e) {

@@ -409,18 +409,6 @@ namespace K_FN_CLIENT.View
             }
             return roomTreeInfo;
         }
-        #region イベント関連
-        /// <summary>
-        /// ツリー選択変更時イベント
-        /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
-        private async void heyaTree_SelectedItemChanged(object sender, RoutedPropertyChangedEventArgs<object> e)
-        {
-            // 部屋ツリー選択変更処理
-            this.roomTree_SelectedItemChanged(sender, e);
-        }
-        #endregion
 
     }
 }

@@ -291,7 +291,7 @@ namespace K_FN_CLIENT.View
 
 			var arg = new RoutedPropertyChangedEventArgs<object>(this.roomTree.SelectedItem as ZENRARIA.DataObject.ViewModel.VmTree<UdtShiageHeyaTreeInf>, selectElement);
 
-			this.heyaTree_SelectedItemChanged(null, arg);
+			this.roomTree_SelectedItemChanged(null, arg);
 		}
 
 		/// <summary>

@@ -170,17 +170,6 @@ namespace K_FN_CLIENT.View
             this.maxZatsuNarabi = maxNumber;
         }
 
-        /// <summary>
-        /// 部件データの更新日時を更新します。
-        /// </summary>
-        /// <exception cref="Exception"></exception>
-        /// <exception cref="UserOperationException"></exception>
-        private async Task<bool> UpdateBukenDataTime()
-        {
-            // 物件の更新日時を更新する
-            return await this.UpdateBukenUpdateDate();
-        }
-
         private void heyaSizeInf_CellMouseDoubleClick(object sender, MouseEventArgs e)
         {
             if (!this.landaniaMeisaiData.judgeZogenshikiField())
@@ -485,14 +474,6 @@ namespace K_FN_CLIENT.View
             vmShiageLandania.LogicalFocus = G100_FOCUS_POSITION.TREE_VIEW;
         }
 
-        /// <summary>
-        /// 部屋並び順取得
-        /// </summary>
-        private async Task<List<UdtShiageHeyaNarabiJunInf>> GetRoomNarabiJunList()
-        {
-            // 内外区分ごとの部屋並び順を取得する
-            return await this.GetRoomNarabiInternal();
-        }
         #endregion
     }
 }

@@ -179,7 +179,7 @@ namespace K_FN_CLIENT.View
             }
             if (!DObjDBConnectionInfo.IsReferenceModeClient)
             {
-                var returnVal = await uploadCADFolder();
+                var returnVal = await uploadBukenInfFusezu();
             }
 
             this.processMenu.ZumenClosed();

@@ -67,7 +67,7 @@ namespace K_FN_CLIENT.View
                         LogUtility.LogInfo = null;
                     }
 
-                    if (!await UpdateBukenDataTime())
+                    if (!await UpdateBukenUpdateDate())
                     {
                         return false;
                     }

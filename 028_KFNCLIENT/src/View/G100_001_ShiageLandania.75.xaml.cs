@@ -69,7 +69,7 @@ namespace K_FN_CLIENT.View
                 //<配置図保存処理>
                 if (await this.SaveInputData(false, false))
                 {
-                    List<UdtShiageHeyaNarabiJunInf> NarabiJunList = await GetRoomNarabiJunList();
+                    List<UdtShiageHeyaNarabiJunInf> NarabiJunList = await GetRoomNarabiInternal();
                     if (NarabiJunList == null)
                     {
                         MessageBox.Show(this, Message.EG100_003, this.Title, MessageBoxButton.OK, MessageBoxImage.Exclamation);
