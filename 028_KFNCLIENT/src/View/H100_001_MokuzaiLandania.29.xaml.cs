@@ -113,5 +113,22 @@ namespace K_FN_CLIENT.View
             }
         }
 
+        /// <summary>
+        /// 計算条件（仕上・規格名称の上段／下段の文字数）を画面に設定する
+        /// </summary>
+        private void readCalcOption()
+        {
+            int shiageJodan = 0, shiageGedan = 0, kikakuJodan = 0, kikakuGedan = 0;
+            CalcOptionUtility.GetJogedanLength(this.calcConditonOptionInfo, ref shiageJodan, ref shiageGedan, ref kikakuJodan, ref kikakuGedan);
+            this.vmMokuzaiLandania.ShiageJodanLength = shiageJodan;
+            this.vmMokuzaiLandania.ShiageGedanLength = shiageGedan;
+            this.vmMokuzaiLandania.ShiageJodanMaxLength = shiageJodan + shiageGedan;
+            this.vmMokuzaiLandania.ShiageGedanMaxLength = shiageGedan;
+            this.vmMokuzaiLandania.KikakuJodanLength = kikakuJodan;
+            this.vmMokuzaiLandania.KikakuGedanLength = kikakuGedan;
+            this.vmMokuzaiLandania.KikakuJodanMaxLength = kikakuJodan + kikakuGedan;
+            this.vmMokuzaiLandania.KikakuGedanMaxLength = kikakuGedan;
+        }
+
     }      // class
 }          // namespace

@@ -5,6 +5,7 @@ using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
 using ZENRARIA.Utility;
+using static SOLREMEX.Constant.FnCommonConstant;
 using System;
 using System.Collections.Generic;
 using System.Linq;

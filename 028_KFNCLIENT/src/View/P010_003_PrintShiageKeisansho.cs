@@ -143,6 +143,8 @@ namespace K_FN_CLIENT.View
             KIKAKU_NM = COL_MEI_KIKAKU_MEISHO,
             /// <summary>換算係数</summary>
             HENKAN_KEISU = COL_MEI_HENKAN_KEISU,
+            /// <summary>換算係数の出力範囲(終了列)</summary>
+            HANI = COL_MEI_HENKAN_KEISU,
             /// <summary>メモ</summary>
             MEMO = COL_MEI_MEMO,
             /// <summary>計算式(増減式)</summary>

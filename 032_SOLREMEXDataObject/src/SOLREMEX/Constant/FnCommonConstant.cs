@@ -1361,6 +1361,7 @@ namespace SOLREMEX.Constant
         public enum NAIGAI_KBN
         {
             NAIGAI = 0,
+            GYOKENASHI = 0,
             GAI = 1,
             GAIBU = 1,
             GAISO = 1,
