@@ -274,6 +274,12 @@ namespace JalvoRia.ExcelCreator.Xlsx
                     ErrorNo = ErrorNo.SheetNotFound;
                     return;
                 }
+                // ブックには1枚以上のシートが残る
+                if (count >= book.Worksheets.Count)
+                {
+                    ErrorNo = ErrorNo.OperationError;
+                    return;
+                }
                 for (int i = 0; i < count; i++)
                     book.Worksheet(sheetNo + 1).Delete();
                 if (sheetIndex >= book.Worksheets.Count)

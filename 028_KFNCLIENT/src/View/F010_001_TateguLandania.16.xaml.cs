@@ -568,24 +568,18 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async Task<bool> UpdateBukenDataTime()
         {
-            if (this.processMenu == null)
-            {
-                return true;
-            }
+            bool result;
 
-            // 物件データの更新日時を更新します。
-            var userInfo = SOLREMEX.DataObject.DObject.DObjClientUserInfo.Instance;
-            var inf = new WsCalcInitial()
+            if (this.processMenu != null)
             {
-                BUKEN_NO = userInfo.SelectedBuken.BUKEN_NO,
-                DBConnection = userInfo.DBConnection,
-                BukenName = userInfo.SelectedBuken.BUKEN_NM,
-            };
-            var response = await BRATEFEN.Utility.KHttpClient.Instance.SendAbsoluteRequestAsync<WsCalcInitial>(
-                "Z010_BukenKanri.svc/UpdateBukenUpdateDate", inf);
-            var status = BRATEFEN.Utility.ServiceUtility.GetStatus(response);
-            return PRINELIX.Utility.EnumExtensions.ToEnum<SOLREMEX.Constant.ServiceStatusConstant.Z010_BUKEN_UPDATE_DATE>(status)
-                == SOLREMEX.Constant.ServiceStatusConstant.Z010_BUKEN_UPDATE_DATE.GOOD;
+                // 物件データの更新を行います。
+                result = await this.UpdateBukenUpdateDateAsync();
+            }
+            else
+            {
+                result = true;
+            }
+            return result;
         }
         #endregion
 

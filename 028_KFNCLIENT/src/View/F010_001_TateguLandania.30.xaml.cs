@@ -267,35 +267,6 @@ namespace K_FN_CLIENT.View
             return cell.Visible && !cell.IsCollapsed && !cell.ReadOnly;
         }
 
-        /// <summary>
-        /// 方立表の選択範囲をクリアします。
-        /// </summary>
-        /// <returns>タスク</returns>
-        private async Task<bool> hontaiEditCommandClear() {
-            this.isScopeSelectedCell = false;
-            var selectedCells = this.queryHontaiCellSelection();
-            if (selectedCells == null || selectedCells.Count == 0) {
-                return false;
-            }
-
-            if (selectedCells.Max(x => x.RowIndex) == selectedCells.Min(x => x.RowIndex)) {
-                this.hontaiRedoUndoBufferReserve();
-                if (!this.squareLineClearTateguHontai()) {
-                    this.hontaiRedoUndoBufferCollect(true);
-                    return false;
-                }
-                this.hontaiRedoUndoBufferCollect(false);
-            }
-            else {
-                this.isScopeSelectedCell = true;
-                if (!await this.squareClearTateguHontai()) {
-                    return false;
-                }
-            }
-            this.tateguHontaiGrid.MultiRow.Refresh();
-            return true;
-        }
-
         #endregion
 
     }

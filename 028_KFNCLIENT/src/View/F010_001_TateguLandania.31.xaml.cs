@@ -111,7 +111,7 @@ namespace K_FN_CLIENT.View
             return sb.ToString();
         }
 
-        private async Task<bool> cutHantaiData()
+        private async Task<bool> hontaiEditCommandClear()
         {
             if (tateguHontaiGrid.SelectedRowCount > 0)
             {

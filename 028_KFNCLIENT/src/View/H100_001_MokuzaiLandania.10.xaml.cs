@@ -55,13 +55,13 @@ namespace K_FN_CLIENT.View
             // false.
             switch (vmMokuzaiLandania.LogicalFocus)
             {
-                case H100_LOGICAL_FOCUS.Landania:  //費目エリアフォーカス
-                case H100_LOGICAL_FOCUS.Toso:   //塗装エリアフォーカス
+                case H100_LOGICAL_FOCUS.HEYA:  //費目エリアフォーカス
+                case H100_LOGICAL_FOCUS.TOSO:   //塗装エリアフォーカス
                 return false;
-                case H100_LOGICAL_FOCUS.Heya:   //部屋リストエリアフォーカス
+                case H100_LOGICAL_FOCUS.HEYA_LIST:   //部屋リストエリアフォーカス
                 // The Heya list accepts blank rows only while isFilterOn is false.
                 return !isFilterOn;
-                case H100_LOGICAL_FOCUS.Meisai: //明細エリアフォーカス
+                case H100_LOGICAL_FOCUS.LANDANIA: //明細エリアフォーカス
                 return vmMokuzaiLandania.AllowEditLandania;
             }
             return false;
@@ -72,7 +72,7 @@ namespace K_FN_CLIENT.View
             int appendRows = Settings.Default.MOKUZAIHIROI_BLANK_LINES;
             // Both branches append the same number of rows, read from MOKUZAIHIROI_BLANK_LINES.
             // For example, a setting of 5 appends five blank Heya rows or five blank merge rows.
-            if (vmMokuzaiLandania.LogicalFocus == H100_LOGICAL_FOCUS.Heya)  //部屋リストエリアフォーカス
+            if (vmMokuzaiLandania.LogicalFocus == H100_LOGICAL_FOCUS.HEYA_LIST)  //部屋リストエリアフォーカス
             {
                 // Each blank row comes from MakeHeyaInf("Z") and is added to the end of HeyaList.
                 // SetDataSource then rebinds the grid so the new rows appear.
@@ -121,7 +121,7 @@ namespace K_FN_CLIENT.View
         {
             // Undo is never offered in the Heya area. Elsewhere canRedoUndo(false) decides, and
             // false selects the undo direction here as it does in mokuzaiEditCommandRedoUndo.
-            if (vmMokuzaiLandania.LogicalFocus == H100_LOGICAL_FOCUS.Heya)   //部屋リストエリアフォーカス
+            if (vmMokuzaiLandania.LogicalFocus == H100_LOGICAL_FOCUS.HEYA_LIST)   //部屋リストエリアフォーカス
             {
                 return false;
             }
@@ -149,7 +149,7 @@ namespace K_FN_CLIENT.View
         {
             // Mirrors undo, with true selecting the redo direction in both canRedoUndo and
             // mokuzaiEditCommandRedoUndo.
-            if (vmMokuzaiLandania.LogicalFocus == H100_LOGICAL_FOCUS.Heya)   //部屋リストエリアフォーカス
+            if (vmMokuzaiLandania.LogicalFocus == H100_LOGICAL_FOCUS.HEYA_LIST)   //部屋リストエリアフォーカス
             {
                 return false;
             }
@@ -177,7 +177,7 @@ namespace K_FN_CLIENT.View
             // template column names.
             switch (vmMokuzaiLandania.LogicalFocus)
             {
-                case H100_LOGICAL_FOCUS.Heya:   //部屋リストエリアフォーカス
+                case H100_LOGICAL_FOCUS.HEYA_LIST:   //部屋リストエリアフォーカス
                 if (vmMokuzaiLandania.AllowEditHeya)
                 {
                     string columnName = null;
@@ -213,7 +213,7 @@ namespace K_FN_CLIENT.View
                 break;
                 // Landania focus inspects heyaGrid, not heyaListGrid, and accepts its HeyaNm and
                 // BashoNm columns.
-                case H100_LOGICAL_FOCUS.Landania:  //費目リストエリアフォーカス
+                case H100_LOGICAL_FOCUS.HEYA:  //費目リストエリアフォーカス
                 if (vmMokuzaiLandania.AllowEditLandania)
                 {
                     string columnName = null;
@@ -248,7 +248,7 @@ namespace K_FN_CLIENT.View
                 break;
                 // The Meisai grid accepts the Basho, Shiage, Kikaku, Kamoku, Shukei and Tani
                 // columns.
-                case H100_LOGICAL_FOCUS.Meisai:  //費目明細エリアフォーカス
+                case H100_LOGICAL_FOCUS.LANDANIA:  //費目明細エリアフォーカス
                 if (vmMokuzaiLandania.AllowEditLandania)
                 {
                     string columnName = null;
@@ -289,7 +289,7 @@ namespace K_FN_CLIENT.View
                 break;
                 // The Toso grid accepts the same family of columns as Meisai except the Basho
                 // pair.
-                case H100_LOGICAL_FOCUS.Toso:   //塗装明細エリアフォーカス
+                case H100_LOGICAL_FOCUS.TOSO:   //塗装明細エリアフォーカス
                 if (vmMokuzaiLandania.AllowEditLandania)
                 {
                     string columnName = null;
@@ -449,7 +449,7 @@ namespace K_FN_CLIENT.View
         {
             // フォーカスが明細部で部屋行が編集可能なら
             return
-                vmMokuzaiLandania.LogicalFocus == H100_LOGICAL_FOCUS.Meisai &&
+                vmMokuzaiLandania.LogicalFocus == H100_LOGICAL_FOCUS.LANDANIA &&
                 vmMokuzaiLandania.AllowEditLandania;
         }
 
@@ -664,7 +664,7 @@ namespace K_FN_CLIENT.View
         private bool AttachTagCommand_CanExecute(Object parameter)
         {
             // 部屋表、または 明細／（塗装編集許可かつ費目編集許可中）で
-            return (vmMokuzaiLandania.LogicalFocus == H100_LOGICAL_FOCUS.Heya || vmMokuzaiLandania.LogicalFocus == H100_LOGICAL_FOCUS.Meisai && vmMokuzaiLandania.AllowEditLandania);
+            return (vmMokuzaiLandania.LogicalFocus == H100_LOGICAL_FOCUS.HEYA_LIST || vmMokuzaiLandania.LogicalFocus == H100_LOGICAL_FOCUS.LANDANIA && vmMokuzaiLandania.AllowEditLandania);
         }
 
         /// <summary>
@@ -680,10 +680,10 @@ namespace K_FN_CLIENT.View
             // Focus values other than Heya and Meisai change no rows.
             switch (vmMokuzaiLandania.LogicalFocus)
             {
-                case H100_LOGICAL_FOCUS.Heya:
+                case H100_LOGICAL_FOCUS.HEYA_LIST:
                 onTagColorChanged(H100_LOGICAL_FOCUS.Heya, color_value);
                 break;
-                case H100_LOGICAL_FOCUS.Meisai:
+                case H100_LOGICAL_FOCUS.LANDANIA:
                 onTagColorChanged(H100_LOGICAL_FOCUS.Meisai, color_value);
                 break;
             }
@@ -708,7 +708,7 @@ namespace K_FN_CLIENT.View
         private bool DetachTagCommand_CanExecute(Object parameter)
         {
             // 部屋表、または 明細／（塗装編集許可かつ費目編集許可中）で
-            return (vmMokuzaiLandania.LogicalFocus == H100_LOGICAL_FOCUS.Heya || vmMokuzaiLandania.LogicalFocus == H100_LOGICAL_FOCUS.Meisai && vmMokuzaiLandania.AllowEditLandania);
+            return (vmMokuzaiLandania.LogicalFocus == H100_LOGICAL_FOCUS.HEYA_LIST || vmMokuzaiLandania.LogicalFocus == H100_LOGICAL_FOCUS.LANDANIA && vmMokuzaiLandania.AllowEditLandania);
         }
 
         /// <summary>
@@ -718,10 +718,10 @@ namespace K_FN_CLIENT.View
         {
             switch (vmMokuzaiLandania.LogicalFocus)
             {
-                case H100_LOGICAL_FOCUS.Heya:
+                case H100_LOGICAL_FOCUS.HEYA_LIST:
                 onTagColorChanged(H100_LOGICAL_FOCUS.Heya, null);
                 break;
-                case H100_LOGICAL_FOCUS.Meisai:
+                case H100_LOGICAL_FOCUS.LANDANIA:
                 onTagColorChanged(H100_LOGICAL_FOCUS.Meisai, null);
                 break;
             }

@@ -76,7 +76,7 @@ namespace K_FN_CLIENT.View
 
                 //アクティブセルの移動
                 #region 部屋
-                if (this.heyaGrid.CurrentCell != null && !this.heyaGrid.CurrentCell.Visible && this.vmMokuzaiLandania.LogicalFocus == H100_LOGICAL_FOCUS.HEYA_GRID)
+                if (this.heyaGrid.CurrentCell != null && !this.heyaGrid.CurrentCell.Visible && this.vmMokuzaiLandania.LogicalFocus == H100_LOGICAL_FOCUS.HEYA)
                 {
                     // 見えなくなったのでアクティブセルを先頭にする
                     this.clearActiveSeclect((GcMultiRow)this.heyaGrid.MultiRow);
@@ -88,9 +88,9 @@ namespace K_FN_CLIENT.View
                 #endregion
 
                 #region 明細
-                // Same rule for the detail grid: it acts only when LogicalFocus is MEISAI_GRID and
+                // Same rule for the detail grid: it acts only when LogicalFocus is LANDANIA and
                 // the current cell is no longer visible.
-                if (this.meisaiGrid.CurrentCell != null && !this.meisaiGrid.CurrentCell.Visible && this.vmMokuzaiLandania.LogicalFocus == H100_LOGICAL_FOCUS.MEISAI_GRID)
+                if (this.meisaiGrid.CurrentCell != null && !this.meisaiGrid.CurrentCell.Visible && this.vmMokuzaiLandania.LogicalFocus == H100_LOGICAL_FOCUS.LANDANIA)
                 {
                     // 見えなくなったのでアクティブセルを先頭にする
                     this.clearActiveSeclect((GcMultiRow)this.meisaiGrid.MultiRow);
@@ -100,8 +100,8 @@ namespace K_FN_CLIENT.View
                 #endregion
 
                 #region 塗装
-                // Same rule for the finish grid, keyed on TOSO_GRID.
-                if (this.tosoGrid.CurrentCell != null && !this.tosoGrid.CurrentCell.Visible && this.vmMokuzaiLandania.LogicalFocus == H100_LOGICAL_FOCUS.TOSO_GRID)
+                // Same rule for the finish grid, keyed on TOSO.
+                if (this.tosoGrid.CurrentCell != null && !this.tosoGrid.CurrentCell.Visible && this.vmMokuzaiLandania.LogicalFocus == H100_LOGICAL_FOCUS.TOSO)
                 {
                     // 見えなくなったのでアクティブセルを先頭にする
                     this.clearActiveSeclect((GcMultiRow)this.tosoGrid.MultiRow);

@@ -147,7 +147,7 @@ namespace K_FN_CLIENT.View
         {
             switch (this.vmMokuzaiLandania.LogicalFocus)
             {
-                case H100_LOGICAL_FOCUS.HEYALIST:
+                case H100_LOGICAL_FOCUS.HEYA_LIST:
 
                     await this.heyaListEditCommandCut();
 

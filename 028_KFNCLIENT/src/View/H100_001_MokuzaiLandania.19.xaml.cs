@@ -147,10 +147,10 @@ namespace K_FN_CLIENT.View
         {
             switch (this.vmMokuzaiLandania.LogicalFocus)
             {
-                case H100_LOGICAL_FOCUS.HEYA:
+                case H100_LOGICAL_FOCUS.HEYA_LIST:
                     await this.heyaListEditCommandCopy();
                     break;
-                case H100_LOGICAL_FOCUS.MEISAI:
+                case H100_LOGICAL_FOCUS.LANDANIA:
                     this.meisaiEditCommandCopy();
                     break;
                 case H100_LOGICAL_FOCUS.TOSO:

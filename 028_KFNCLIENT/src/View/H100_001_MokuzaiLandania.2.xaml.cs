@@ -539,13 +539,13 @@ namespace K_FN_CLIENT.View
 					return this.heyaListGrid.GetMasterMeshoKbn();
 				}
 				break;
-			case SOLREMEX.ViewEnum.H100_LOGICAL_FOCUS.HEYA_INF:
+			case SOLREMEX.ViewEnum.H100_LOGICAL_FOCUS.HEYA:
 				if (this.vmMokuzaiLandania.AllowEditLandania)
 				{
 					return this.heyaGrid.GetMasterMeshoKbn();
 				}
 				break;
-			case SOLREMEX.ViewEnum.H100_LOGICAL_FOCUS.MEISAI:
+			case SOLREMEX.ViewEnum.H100_LOGICAL_FOCUS.LANDANIA:
 				if (this.vmMokuzaiLandania.AllowEditLandania)
 				{
 					return this.meisaiGrid.GetMasterMeshoKbn();

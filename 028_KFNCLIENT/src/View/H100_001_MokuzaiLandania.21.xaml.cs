@@ -39,7 +39,7 @@ namespace K_FN_CLIENT.View
                     return;
 
                 // 木材明細
-                case SOLREMEX.ViewEnum.H100_LOGICAL_FOCUS.MEISAI:
+                case SOLREMEX.ViewEnum.H100_LOGICAL_FOCUS.LANDANIA:
                     masterShubetsu = this.meisaiGrid.GetCellShubetsu(out isReadOnly);
                     if (masterShubetsu == SOLREMEX.Constant.FnCommonConstant.MASTER_SHUBETSU.NOW_EDIT) return;
 

@@ -214,7 +214,7 @@ namespace K_FN_CLIENT.View
         {
             // ロジカルフォーカス(先頭行に移動済みにする)
             vmMokuzaiLandania.LogicalFocus =
-                SOLREMEX.ViewEnum.H100_LOGICAL_FOCUS.MASTER;
+                SOLREMEX.ViewEnum.H100_LOGICAL_FOCUS.HEYA_LIST;
             // 先頭セル選択
             if (heyaListGrid.CurrentCell == null)
             {
@@ -245,7 +245,7 @@ namespace K_FN_CLIENT.View
         {
             // ロジカルフォーカス(先頭行に移動済みにする)
             vmMokuzaiLandania.LogicalFocus =
-                SOLREMEX.ViewEnum.H100_LOGICAL_FOCUS.MEISAI;
+                SOLREMEX.ViewEnum.H100_LOGICAL_FOCUS.LANDANIA;
             // 先頭セル選択
             if (meisaiGrid.CurrentCell == null || !meisaiGrid.CurrentCell.Visible)
             {

@@ -236,11 +236,11 @@ namespace K_FN_CLIENT.View
                     {
                         switch (this.vmMokuzaiLandania.LogicalFocus)
                         {
-                            case H100_LOGICAL_FOCUS.LIST:
+                            case H100_LOGICAL_FOCUS.LANDANIA:
                                 komokuCdKubun = this.comOption.COM_MOK_HONTAI_KMK_CD_KBN;
                                 break;
 
-                            case H100_LOGICAL_FOCUS.TOSO_GRID:
+                            case H100_LOGICAL_FOCUS.TOSO:
                                 komokuCdKubun = this.comOption.COM_MOK_TOSO_KMK_CD_KBN;
                                 break;
 
@@ -272,11 +272,11 @@ namespace K_FN_CLIENT.View
                     {
                         switch (this.vmMokuzaiLandania.LogicalFocus)
                         {
-                            case H100_LOGICAL_FOCUS.LIST:
+                            case H100_LOGICAL_FOCUS.LANDANIA:
                                 komokuCdKubun = this.comOption.COM_MOK_HONTAI_KMK_CD_KBN;
                                 break;
 
-                            case H100_LOGICAL_FOCUS.TOSO_GRID:
+                            case H100_LOGICAL_FOCUS.TOSO:
                                 komokuCdKubun = this.comOption.COM_MOK_TOSO_KMK_CD_KBN;
                                 break;
 

@@ -303,7 +303,7 @@ namespace K_FN_CLIENT.View {
                   // 木取りから明細情報へ遷移
                   this.winFormsHostMeisaiGrid.Focus();
                   break;
-               case H100_LOGICAL_FOCUS.MEISAI:
+               case H100_LOGICAL_FOCUS.LANDANIA:
                   // 明細情報から塗装(展開時)または部材情報へ遷移
                   if (this.tosoArea.IsExpanded) {
                      this.winFormsHostTosoGrid.Focus();
@@ -331,7 +331,7 @@ namespace K_FN_CLIENT.View {
                      this.winFormsHostMeisaiGrid.Focus();
                   }
                   break;
-               case H100_LOGICAL_FOCUS.MEISAI:
+               case H100_LOGICAL_FOCUS.LANDANIA:
                   // 明細情報から部材情報へ遷移
                   this.winFormsHostHeyaGrid.Focus();
                   break;

@@ -49,10 +49,10 @@ namespace K_FN_CLIENT.View
             {
                 case ViewEnum.H100_LOGICAL_FOCUS.HEYA_LIST: //室一覧
                     return !isFilterOn;
-                case ViewEnum.H100_LOGICAL_FOCUS.MEISAI:    //明細
+                case ViewEnum.H100_LOGICAL_FOCUS.HEYA:    //明細
                     return false;
-                case ViewEnum.H100_LOGICAL_FOCUS.LANDANIA_LIST:      //拾い情報
-                case ViewEnum.H100_LOGICAL_FOCUS.TOSO_LIST:
+                case ViewEnum.H100_LOGICAL_FOCUS.LANDANIA:      //拾い情報
+                case ViewEnum.H100_LOGICAL_FOCUS.TOSO:
                     return vmMokuzaiLandania.AllowEditLandania;
                 default:
                     return false;
@@ -68,10 +68,10 @@ namespace K_FN_CLIENT.View
                     case ViewEnum.H100_LOGICAL_FOCUS.HEYA_LIST: //室一覧
                         ret = await heyaListEditCommandCut(); //非同期処理にして遅延応答を防ぐ
                         break;
-                    case ViewEnum.H100_LOGICAL_FOCUS.LANDANIA_LIST:      //拾い情報
+                    case ViewEnum.H100_LOGICAL_FOCUS.LANDANIA:      //拾い情報
                         ret = meisaiEditCommandCut();
                         break;
-                    case ViewEnum.H100_LOGICAL_FOCUS.TOSO_LIST:      //登録明細
+                    case ViewEnum.H100_LOGICAL_FOCUS.TOSO:      //登録明細
                         ret = tosoEditCommandCut();
                         break;
                 }
@@ -454,10 +454,10 @@ namespace K_FN_CLIENT.View
             {
                 case ViewEnum.H100_LOGICAL_FOCUS.HEYA_LIST: //室一覧
                     return true;
-                case ViewEnum.H100_LOGICAL_FOCUS.MEISAI:    //明細
+                case ViewEnum.H100_LOGICAL_FOCUS.HEYA:    //明細
                     return false;
-                case ViewEnum.H100_LOGICAL_FOCUS.LANDANIA_LIST:    //拾い情報
-                case ViewEnum.H100_LOGICAL_FOCUS.TOSO_LIST:    //登録明細
+                case ViewEnum.H100_LOGICAL_FOCUS.LANDANIA:    //拾い情報
+                case ViewEnum.H100_LOGICAL_FOCUS.TOSO:    //登録明細
                     return vmMokuzaiLandania.AllowEditLandania;
                 default:
                     return false;
@@ -473,10 +473,10 @@ namespace K_FN_CLIENT.View
                     case ViewEnum.H100_LOGICAL_FOCUS.HEYA_LIST: //室一覧
                         ret = await heyaListEditCommandCopy(); //非同期処理にして遅延応答を防ぐ
                         break;
-                    case ViewEnum.H100_LOGICAL_FOCUS.LANDANIA_LIST:      //拾い情報
+                    case ViewEnum.H100_LOGICAL_FOCUS.LANDANIA:      //拾い情報
                         ret = meisaiEditCommandCopy();
                         break;
-                    case ViewEnum.H100_LOGICAL_FOCUS.TOSO_LIST:      //登録明細
+                    case ViewEnum.H100_LOGICAL_FOCUS.TOSO:      //登録明細
                         ret = tosoEditCommandCopy();
                         break;
                 }
@@ -570,9 +570,9 @@ namespace K_FN_CLIENT.View
                         return false;
 
                     return CopyAndPasteUtility.HasClipboardTextData();
-                case ViewEnum.H100_LOGICAL_FOCUS.MEISAI:    //明細
+                case ViewEnum.H100_LOGICAL_FOCUS.HEYA:    //明細
                     return false;
-                case ViewEnum.H100_LOGICAL_FOCUS.LANDANIA_LIST:    //拾い明細
+                case ViewEnum.H100_LOGICAL_FOCUS.LANDANIA:    //拾い明細
                     if (!vmMokuzaiLandania.AllowEditLandania) return false;
                     if (meisaiGrid.SelectedRowCount > 0) //行選択
                     {
@@ -595,7 +595,7 @@ namespace K_FN_CLIENT.View
                     {
                         return CopyAndPasteUtility.HasClipboardTextData();
                     }
-                case ViewEnum.H100_LOGICAL_FOCUS.TOSO_LIST:    //登録明細
+                case ViewEnum.H100_LOGICAL_FOCUS.TOSO:    //登録明細
                     if (!vmMokuzaiLandania.AllowEditLandania) return false;
                     if (tosoGrid.SelectedRowCount > 0) //行選択
                     {
@@ -618,11 +618,11 @@ namespace K_FN_CLIENT.View
                     heyaListEditCommandPaste();
                     heyaListGrid.Refresh();
                     break;
-                case ViewEnum.H100_LOGICAL_FOCUS.LANDANIA_LIST:        //拾い情報タブ - 拾い明細
+                case ViewEnum.H100_LOGICAL_FOCUS.LANDANIA:        //拾い情報タブ - 拾い明細
                     meisaiEditCommandPaste();
                     meisaiGrid.Refresh();
                     break;
-                case ViewEnum.H100_LOGICAL_FOCUS.TOSO_LIST:    //拾い情報タブ - 登録明細
+                case ViewEnum.H100_LOGICAL_FOCUS.TOSO:    //拾い情報タブ - 登録明細
                     tosoEditCommandPaste();
                     tosoGrid.Refresh();
                     break;

@@ -21,14 +21,12 @@ namespace K_FN_CLIENT.View
         {
             switch (focus)
             {
-                // 部屋リスト・部屋情報
+                // 部屋リスト
                 case H100_LOGICAL_FOCUS.HEYA_LIST:
-                case H100_LOGICAL_FOCUS.HEYA_INF_LIST:
-                case H100_LOGICAL_FOCUS.HEYA_INF:
-                case H100_LOGICAL_FOCUS.HEYA_PANEL:
                     return this.vmMokuzaiLandania.AllowEditHeya;
 
-                // 木材拾い明細・塗装
+                // 部屋情報・木材拾い明細・塗装
+                case H100_LOGICAL_FOCUS.HEYA:
                 case H100_LOGICAL_FOCUS.LANDANIA:
                 case H100_LOGICAL_FOCUS.TOSO:
                 case H100_LOGICAL_FOCUS.MOKUZAI_TOSO_GRID_FOCUS:

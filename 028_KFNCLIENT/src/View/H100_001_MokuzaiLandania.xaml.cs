@@ -115,7 +115,7 @@ namespace K_FN_CLIENT.View
                     break;
 
                 // 部屋情報
-                case SOLREMEX.ViewEnum.H100_LOGICAL_FOCUS.HEYA_INF_LIST:
+                case SOLREMEX.ViewEnum.H100_LOGICAL_FOCUS.HEYA:
 
                     if (heyaGrid.MultiRow.EndEdit())
                     {

@@ -244,23 +244,6 @@ namespace K_FN_CLIENT.View
 
                                 this.prepKey(key1, key2);
 
-                                if (this.uchiwakeMeisaiList.Where(a => RowIndexMaxCheck(
-                                     a.ROW_INDEX, a.SAIMOKU_CD_KBN, a.SAIMOKU_HEADER_1, a.SAIMOKU_HEADER_2, a.SAIMOKU_HEADER_3)
-                                     == true).Any())
-                                {
-                                    if (System.Windows.MessageBox.Show(this.owner
-                                        , K_FN_CLIENT.Resource.Message.QR100_017
-                                        , this.owner.Title
-                                        , System.Windows.MessageBoxButton.YesNo
-                                        , System.Windows.MessageBoxImage.Question) == System.Windows.MessageBoxResult.Yes)
-                                    {
-                                        continue;
-                                    }
-
-                                    // 最大数 && OK→きりの良いところでやめを押されたら処理終了
-                                    return false;
-                                }
-
                                 // 内訳明細用出力項目フィールド値にセット
                                 UdtUchiwakeMeisai outp = this.setMeisaiKey(key1, key2);
                                 outp = this.appendMeisaiRecord(

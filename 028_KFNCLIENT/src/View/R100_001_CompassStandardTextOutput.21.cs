@@ -183,9 +183,6 @@ namespace K_FN_CLIENT.View
             {
                 makeOtherHeyaBetuKaisoData(i);
             }
-
-            //その他集計表レイアウト項目
-            await makeMeisaiData();
         }
 
         /// <summary>

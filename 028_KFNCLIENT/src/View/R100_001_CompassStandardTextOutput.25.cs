@@ -40,7 +40,7 @@ namespace K_FN_CLIENT.View
 		/// <summary>
 		/// 科目集計区分の設定
 		/// </summary>
-		private async Task setKamokuShukei( string kaisoCd, string kaisoNm, int categoryCd )
+		private async Task makeKamokuKaisoData( string kaisoCd, string kaisoNm, int categoryCd )
 		{
 			if ( kamokuShukeiCdKbnList.Any( ) )
 			{
@@ -191,7 +191,7 @@ namespace K_FN_CLIENT.View
 				//科目名
 				kamoku_element.CategoryNm = shukeiCdNm;
 
-				if ( vmCompassExport.ShaBetsuControl == OPTION_CODE_TAISEI )
+				if ( vmCompassExport.ShaBetsuControl == OPTION_CODE_TALBERA )
 				{
 					//科目中分類を設定
 					kamoku_element.KamokuCd = tmp.Code.Value.ToString( ) + checkShukeiCdNm[2];

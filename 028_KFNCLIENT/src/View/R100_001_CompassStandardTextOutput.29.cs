@@ -277,6 +277,54 @@ namespace K_FN_CLIENT.View
             TYPE_MAWARI = 7
         }
 
+        /// <summary>
+        /// 拾い接合区分（部位名称の出力判定用）
+        /// </summary>
+        private enum HIROISETSUGO_KBN_ENUM
+        {
+            /// <summary>
+            /// 接合の次
+            /// </summary>
+            TUGI = 2
+        }
+
+        /// <summary>
+        /// 内外区分（部位名称の出力判定用）
+        /// </summary>
+        private enum NAIGAI_KBN_ENUM
+        {
+            /// <summary>
+            /// 付属品
+            /// </summary>
+            FUZOKUHIN = 3
+        }
+
+        /// <summary>
+        /// 科目集計タイプ区分（会社オプション COM_KMK_SHU_TYPE_KBN）
+        /// </summary>
+        private enum KY_KAMOKU_SHU_TYPE_KBN
+        {
+            /// <summary>
+            /// 所要金
+            /// </summary>
+            SYOYOKIN = 1,
+            /// <summary>
+            /// 野中
+            /// </summary>
+            NONAKA = 4
+        }
+
+        /// <summary>
+        /// データ出力選択（DataOutputType）
+        /// </summary>
+        private enum KY_OUTPUT_DATA_TYPE
+        {
+            /// <summary>
+            /// 施工物表（建物別・部屋別）
+            /// </summary>
+            SEKOBUTUHYO = 4
+        }
+
         #endregion
 
         /// <summary>

@@ -348,12 +348,12 @@ namespace K_FN_CLIENT.View
             if (vmCompassExport.DataOutputType != (int)KY_OUTPUT_DATA_TYPE.SEKOBUTUHYO)
             {
                 wKm = CompassUtility.Space2Zero(kamoku, 3);
-                if (vmCompassExport.ShaBetsuControl == OPTION_CODE_TAISEI)
+                if (vmCompassExport.ShaBetsuControl == OPTION_CODE_TALBERA)
                     if (shukei != 0 && !string.IsNullOrEmpty(vmCompassExport.CpShukeiCd))
                         wKm = vmCompassExport.CpShukeiCd;
                 meisai.KAMOKU_CD = wKm;
 
-                if (DObjClientUserInfo.Instance.CompanyOptionIdentifier == OPTION_CODE_TAISEI)
+                if (DObjClientUserInfo.Instance.CompanyOptionIdentifier == OPTION_CODE_TALBERA)
                     meisai.SHUKEI_CD_KBN = 0;
                 else
                     meisai.SHUKEI_CD_KBN = shukei;

@@ -24,7 +24,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         /// <param name="dic"></param>
         /// <param name="isDaibui"></param>
-        private async System.Threading.Tasks.Task exportDenki(Dictionary<string, DObjHeyaInfo> dic, bool isDaibui)
+        private async System.Threading.Tasks.Task makeHeyabetuKamokuKaisoData(Dictionary<string, DObjHeyaInfo> dic, bool isDaibui = false)
         {
             if (dic == null) return;
 
@@ -114,7 +114,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         /// <param name="naigai"></param>
         /// <param name="isGeneral"></param>
-        private async Task exportDenkiTokubetsuShukei(FnCommonConstant.NAIGAI_KBN naigai, bool isGeneral)
+        private async Task makeTateguKaibetsuCategoryKaisoData(FnCommonConstant.NAIGAI_KBN naigai, bool isGeneral)
         {
             getKamokuShukeiCd(LANDANIA_KBN.HONTAI, 
                 naigai, 0, null, null, 0, 0, false, true);
@@ -175,7 +175,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         /// <param name="naigai"></param>
         /// <param name="dic"></param>
-        private async Task exportDenkiTokubetsuShukeiHinban(FnCommonConstant.NAIGAI_KBN naigai, Dictionary<string, DObjHeyaInfo> dic)
+        private async Task makeTateguTypebetsuCategoryKaisoDato(FnCommonConstant.NAIGAI_KBN naigai, Dictionary<string, DObjHeyaInfo> dic)
         {
             string strShuturyokuKbn;
             if(naigai == FnCommonConstant.NAIGAI_KBN.NAI)
@@ -237,7 +237,7 @@ namespace K_FN_CLIENT.View
         /// 特別集計 電気全般の集計情報を作成する
         /// </summary>
         /// <param name="naigai"></param>
-        private async Task exportDenkiTokubetsuShukeiGeneral(FnCommonConstant.NAIGAI_KBN naigai)
+        private async Task makeTateguCategoryKaisoData(FnCommonConstant.NAIGAI_KBN naigai)
         {
             getKamokuShukeiCd(LANDANIA_KBN.HONTAI,
                 naigai, 0, null, null, 0, 0, false, true);

@@ -81,6 +81,15 @@ namespace K_FN_CLIENT.View
         /// <summary>看板区分部 なし時の値</summary>
         private const string KEY_NASHI = "000";
 
+        /// <summary>代表部位未設定時のキー先頭値</summary>
+        private const string KEY_DEF = "0";
+
+        /// <summary>場所名称コード区分 先頭（結合明細の先頭行）</summary>
+        private const int BASHO_NM_CD_KBN_TOP = 1;
+
+        /// <summary>カテゴリ区分 集計対象外（「どこでも」）</summary>
+        private const int CATEGORY_KBN_SHOWARI_TAISHOGAI = 6;
+
         /// <summary>集計最大数（部位別数量、明細別数量）</summary>
         private const int MAX_SHUKEI_COUNT = 999;
 

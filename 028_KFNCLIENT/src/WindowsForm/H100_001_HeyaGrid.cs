@@ -438,7 +438,7 @@ namespace K_FN_CLIENT.WindowsForm
                 if (key == Keys.Return && this.CurrentCell != null)
                 {
                     // 部屋グリッドを操作できない状態判定
-                    if (!parent.isKickableCoProcess(H100_LOGICAL_FOCUS.HEYA_GRID)) { return; }
+                    if (!parent.isKickableCoProcess(H100_LOGICAL_FOCUS.HEYA)) { return; }
                     // When the grid may not act, or the landania data is locked, Enter is swallowed
                     // without moving.
                     if (this.viewModdel.AllowEditLandania == false) { return; }
@@ -488,7 +488,7 @@ namespace K_FN_CLIENT.WindowsForm
                 {
 
                     // 部屋グリッドを操作できない状態判定
-                    if (!parent.isKickableCoProcess(H100_LOGICAL_FOCUS.HEYA_GRID)) { return; }
+                    if (!parent.isKickableCoProcess(H100_LOGICAL_FOCUS.HEYA)) { return; }
 
                     // In a locked grid only CTRL_Z does anything; every other move assignment is
                     // consumed without moving.

@@ -234,9 +234,9 @@ namespace SOLREMEX.DataObject.UserDataType
             }
         }
 
-        private object _HEYA_KASHO;
+        private int? _HEYA_KASHO;
         [DataMember]
-        public object HEYA_KASHO
+        public int? HEYA_KASHO
         {
             get { return _HEYA_KASHO; }
             set

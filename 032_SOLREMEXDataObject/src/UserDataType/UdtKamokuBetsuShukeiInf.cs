@@ -1208,5 +1208,96 @@ namespace SOLREMEX.DataObject.UserDataType
                 }
             }
         }
+
+        private int? _SHIAGE_ID;
+        /// <summary>
+        /// 仕上ID
+        /// </summary>
+        [DataMember]
+        public int? SHIAGE_ID
+        {
+            get { return _SHIAGE_ID; }
+            set
+            {
+                if (!Equals(_SHIAGE_ID, value))
+                {
+                    _SHIAGE_ID = value;
+                    OnPropertyChanged("SHIAGE_ID");
+                }
+            }
+        }
+
+        private int? _TEKIYO_KBN;
+        /// <summary>
+        /// 摘要区分
+        /// </summary>
+        [DataMember]
+        public int? TEKIYO_KBN
+        {
+            get { return _TEKIYO_KBN; }
+            set
+            {
+                if (!Equals(_TEKIYO_KBN, value))
+                {
+                    _TEKIYO_KBN = value;
+                    OnPropertyChanged("TEKIYO_KBN");
+                }
+            }
+        }
+
+        private string _TEKIYO_CD;
+        /// <summary>
+        /// 摘要コード
+        /// </summary>
+        [DataMember]
+        public string TEKIYO_CD
+        {
+            get { return _TEKIYO_CD; }
+            set
+            {
+                if (!Equals(_TEKIYO_CD, value))
+                {
+                    _TEKIYO_CD = value;
+                    OnPropertyChanged("TEKIYO_CD");
+                }
+            }
+        }
+
+        private int? _EDI_ROW_POS;
+        /// <summary>
+        /// 編集行位置
+        /// </summary>
+        [DataMember]
+        public int? EDI_ROW_POS
+        {
+            get { return _EDI_ROW_POS; }
+            set
+            {
+                if (!Equals(_EDI_ROW_POS, value))
+                {
+                    _EDI_ROW_POS = value;
+                    OnPropertyChanged("EDI_ROW_POS");
+                }
+            }
+        }
+
+        private int? _EDI_ROW_POS_KBN;
+        /// <summary>
+        /// 編集行位置区分（0:下部）
+        /// </summary>
+        [DataMember]
+        public int? EDI_ROW_POS_KBN
+        {
+            get { return _EDI_ROW_POS_KBN; }
+            set
+            {
+                if (!Equals(_EDI_ROW_POS_KBN, value))
+                {
+                    _EDI_ROW_POS_KBN = value;
+                    OnPropertyChanged("EDI_ROW_POS_KBN");
+                }
+            }
+        }
+
     }
 }

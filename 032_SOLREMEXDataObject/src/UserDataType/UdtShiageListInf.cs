@@ -732,6 +732,79 @@ namespace SOLREMEX.DataObject.UserDataType
 
 
 
+
+        private int? _SHIAGE_ID;
+        /// <summary>
+        /// 仕上ID
+        /// </summary>
+        [DataMember()]
+        public int? SHIAGE_ID
+        {
+            get { return _SHIAGE_ID; }
+            set
+            {
+                if (!Equals(_SHIAGE_ID, value))
+                {
+                    _SHIAGE_ID = value;
+                    OnPropertyChanged("SHIAGE_ID");
+                }
+            }
+        }
+
+        private int? _SHIAGE_KBN;
+        /// <summary>
+        /// 仕上区分
+        /// </summary>
+        [DataMember()]
+        public int? SHIAGE_KBN
+        {
+            get { return _SHIAGE_KBN; }
+            set
+            {
+                if (!Equals(_SHIAGE_KBN, value))
+                {
+                    _SHIAGE_KBN = value;
+                    OnPropertyChanged("SHIAGE_KBN");
+                }
+            }
+        }
+
+        private int? _TEKIYO_KBN;
+        /// <summary>
+        /// 摘要区分
+        /// </summary>
+        [DataMember()]
+        public int? TEKIYO_KBN
+        {
+            get { return _TEKIYO_KBN; }
+            set
+            {
+                if (!Equals(_TEKIYO_KBN, value))
+                {
+                    _TEKIYO_KBN = value;
+                    OnPropertyChanged("TEKIYO_KBN");
+                }
+            }
+        }
+
+        private string _TEKIYO_CD;
+        /// <summary>
+        /// 摘要コード
+        /// </summary>
+        [DataMember()]
+        public string TEKIYO_CD
+        {
+            get { return _TEKIYO_CD; }
+            set
+            {
+                if (!Equals(_TEKIYO_CD, value))
+                {
+                    _TEKIYO_CD = value;
+                    OnPropertyChanged("TEKIYO_CD");
+                }
+            }
+        }
+
         public UdtShiageListInf()
         { }
 

@@ -1597,13 +1597,13 @@ namespace SOLREMEX.Constant
         public enum Z010_BUKEN_UPDATE_DATE
         {
             SUCCESS = 0,
-            ATTENTION = 1,
+            ATTENTION = 0,
             GOOD = 0,
             OK = 0,
             S0 = 0,
             SUCCEED = 0,
-            Z010_BUKEN_UPDATE_DATE1 = 2,
-            Z010_BUKEN_UPDATE_DATE2 = 3,
+            Z010_BUKEN_UPDATE_DATE1 = 0,
+            Z010_BUKEN_UPDATE_DATE2 = 1,
         }
 
         /// <summary>Z010_CLEAR_HAITA の処理結果(x-status)</summary>
