@@ -237,7 +237,7 @@ namespace K_FN_CLIENT.View
         private async void referenceMaster()
         {
             // フォーカスに応じて参照画面を切替
-            this.runMasterProcess(this.referenceMasterType(this.vmTateguLandania.LogicalFocus));
+            await this.executeMasterReference(this.vmTateguLandania.LogicalFocus);
         }
 
         /// <summary>参照ボタン処理(決定入力セルダブルクリック時に呼び出される)
@@ -247,7 +247,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async void referenceMasterKetteiCell()
         {
-            this.runMasterProcess(this.referenceMasterType(ViewEnum.F010_LOGICAL_FOCUS.HONTAI));
+            await this.executeMasterReference(ViewEnum.F010_LOGICAL_FOCUS.HONTAI);
         }
 
         /// <summary>参照ボタン処理(数量入力セルダブルクリック時に呼び出される)
@@ -257,7 +257,39 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async void referenceMasterSuryoCell()
         {
-            this.runMasterProcess(this.referenceMasterType(ViewEnum.F010_LOGICAL_FOCUS.MAWARI));
+            await this.executeMasterReference(ViewEnum.F010_LOGICAL_FOCUS.MAWARI);
+        }
+
+        /// <summary>
+        /// 参照ボタン処理
+        /// </summary>
+        /// <param name="focus">フォーカス位置</param>
+        private async Task executeMasterReference(ViewEnum.F010_LOGICAL_FOCUS focus)
+        {
+            // 参照ボタン押下前に計画を入力中の場合は
+            if (this.inputKikaku != null)
+            {
+                // 計画を保存して、保存後処理を行う
+                this.saveAfterKikaku(this.inputKikaku.saveKikaku(), true);
+            }
+
+            // 建具、回り品を区別してマスターの種別を取得
+            var masterShubetsuNo = this.referenceMasterType(focus);
+            FnCommonConstant.MASTER_SHUBETSU? shubetsu = null;
+
+            // マスター種別が存在する場合は種別に変換
+            if (null != masterShubetsuNo)
+            {
+                var convertShubetsu = this.convertToMeishoMasterShubetsu(masterShubetsuNo.Value);
+                shubetsu = convertShubetsu;
+                if (null != shubetsu)
+                {
+                    // 起動条件を取得して参照画面を起動
+                    var mode = FnCommonConstant.YOBIDASHI_MODE.MODE_1;
+                    var kickFlg = this.queryMasterReferenceKickOption(shubetsu.Value, true);
+                    await this.processMenu.MeishoMasterRequest(shubetsu.Value, mode, kickFlg);
+                }
+            }
         }
 
         #endregion

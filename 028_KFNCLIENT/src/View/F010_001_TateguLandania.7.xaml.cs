@@ -305,19 +305,19 @@ namespace K_FN_CLIENT.View
 			return true;
 		}
 
-		private void KickCommandMasterReference_Execute(object parameter)
+		private async void KickCommandMasterReference_Execute(object parameter)
 		{
-			this.runMasterProcess(this.referenceMasterType(this.vmTateguLandania.LogicalFocus));
+			await this.executeMasterReference(this.vmTateguLandania.LogicalFocus);
 		}
 
-		private void KickHontaiCommandMasterReference_Execute(object parameter)
+		private async void KickHontaiCommandMasterReference_Execute(object parameter)
 		{
-			this.runMasterProcess(this.referenceMasterType(F010_LOGICAL_FOCUS.HONTAI));
+			await this.executeMasterReference(F010_LOGICAL_FOCUS.HONTAI);
 		}
 
-		private void KickMawariCommandMasterReference_Execute(object parameter)
+		private async void KickMawariCommandMasterReference_Execute(object parameter)
 		{
-			this.runMasterProcess(this.referenceMasterType(F010_LOGICAL_FOCUS.MAWARI));
+			await this.executeMasterReference(F010_LOGICAL_FOCUS.MAWARI);
 		}
 
 		private bool KickCommandMeishoMasterReference_CanExecute(object parameter)
@@ -329,9 +329,9 @@ namespace K_FN_CLIENT.View
 		/// 名称参照の表示
 		/// </summary>
 		/// <param name="parameter"></param>
-		private void KickCommandMeishoMasterReference_Execute(object parameter)
+		private async void KickCommandMeishoMasterReference_Execute(object parameter)
 		{
-			this.runMasterProcess(this.referenceMasterType(this.vmTateguLandania.LogicalFocus));
+			await this.executeMasterReference(this.vmTateguLandania.LogicalFocus);
 		}
 
 		private bool KickCommandAppendMeishoReference_CanExecute(object parameter)

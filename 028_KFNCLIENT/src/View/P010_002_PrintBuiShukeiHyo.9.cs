@@ -26,8 +26,10 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// 部位集計縦印刷(CSV)Webサービスを直接読み上げ部位集計(縦)用の印刷データを取得します
         /// </summary>
+        /// <param name="queryBukenBase">読込む物件情報</param>
+        /// <param name="hikakuMoto">比較元の読込時true、比較先の読込時false</param>
         /// <returns></returns>
-        public async Task<IEnumerable<UdtBuiShukeiTatePrintInf>> ReadBuiShukeiTateListByWebServiceObject()
+        public async Task<IEnumerable<UdtBuiShukeiTatePrintInf>> ReadBuiShukeiTateListByWebServiceObject(WsQueryBukenBase queryBukenBase, bool hikakuMoto)
         {
             #region WSパラメータ設定処理
             IEnumerable<UdtBuiShukeiTatePrintInf> buiShukeiTatePrintInfList = null;
@@ -39,7 +41,7 @@ namespace K_FN_CLIENT.View
             // 部位集計(定尺以外)で見積書出力時はTrue
             // 部位集計(定尺以外)で仮階段書出力の場合もTrue
             Boolean suryoKuhakuGyoFlg = false;
-            if (this.suryoKuhakuGyoFlg == true && this.suryoKuhakuGyoFlg != null)
+            if (this.buiShukeiOption.SuryoKuhakuGyoFlg == true && this.buiShukeiOption.SuryoKuhakuGyoFlg != null)
             {
                 suryoKuhakuGyoFlg = true;
             }
@@ -52,10 +54,10 @@ namespace K_FN_CLIENT.View
                 }
             }
 
-            wsObject.DBConnection = this.queryBukenBase.DBConnection;
-            wsObject.BukenName = this.queryBukenBase.BukenName;
+            wsObject.DBConnection = queryBukenBase.DBConnection;
+            wsObject.BukenName = queryBukenBase.BukenName;
             wsObject.TypeBetsuFlg = this.typeBetsuFlg.Value;
-            wsObject.SuryoKuhakuGyoFlg = this.suryoKuhakuGyoFlg.Value;
+            wsObject.SuryoKuhakuGyoFlg = this.buiShukeiOption.SuryoKuhakuGyoFlg.Value;
             wsObject.PrintInf = this.printInf;
 
             // ＷＳ引き渡し用の仕上情報リスト
@@ -87,7 +89,7 @@ namespace K_FN_CLIENT.View
 
             #region Webサービス呼び出し部分
 
-            String baseURL = WebServiceCallUtility.GetBaseURL(this.queryBukenBase.DBConnection.InstanceName, null);
+            String baseURL = WebServiceCallUtility.GetBaseURL(queryBukenBase.DBConnection.InstanceName, null);
 
             var response = await KHttpClient.Instance.SendAbsoluteRequestAsync(baseURL, "P010_PrintCsv.svc/ReadBuiShukeiTateList", wsObject);
 

@@ -45,7 +45,7 @@ namespace K_FN_CLIENT.View
                 case PATTERN.P_07:
                 // 計上B（集計科目別工事区分別室明細）
                 case PATTERN.P_08:
-                    await makeGaibuCategoryKamokubetsuUchiwake(); // 工事区分別科目内訳
+                    await make11_Bui_Syu(); // 工事区分別科目内訳
                     break;
                 // 計上B（累積集計科目別工事区分別室明細）
                 case PATTERN.P_09:
@@ -53,11 +53,11 @@ namespace K_FN_CLIENT.View
                 case PATTERN.P_12:
                 // 計上B（上下地・屋外施設明細別置集計有）
                 case PATTERN.P_13:
-                    await makeCategoryHeyaBetueKamokubetsuUchiwake(NAIGAI_KBN.GAIBU); // 各工事区分室別科目内訳
+                    await makeGeneralUchiwakeMeisaiData(NAIGAI_KBN.GAIBU); // 各工事区分室別科目内訳
                     break;
                 // 計上B（室別科目別）
                 case PATTERN.P_14:
-                    await makeGaibuShiageKojiUchiwake(); // 外部仕上工事内訳
+                    await make04_BuiHeyaShu(); // 外部仕上工事内訳
                     break;
             }
 
@@ -71,7 +71,7 @@ namespace K_FN_CLIENT.View
                 // 実績分析
                 case PATTERN.P_02:
                     // 内部外部内訳を集計
-                    await makeNaibuCategoryUchiwake(); // 内部区分内訳
+                    await makeNaigaiUchiwakeMeisaiData(); // 内部区分内訳
                     break;
                 // 計上A
                 case PATTERN.P_03:
@@ -82,28 +82,28 @@ namespace K_FN_CLIENT.View
                 // 計上B（室別科目別）
                 case PATTERN.P_14:
                     // 内部外部内訳を集計
-                    await makeNaibuHeyabetsuUchiwake(); // 内部別室内訳
+                    await makeHeyaData(); // 内部別室内訳
                     break;
                 // 計上B（科目別集計）
                 case PATTERN.P_06:
                 // 計上B（累積集計科目別明細）
                 case PATTERN.P_07:
                     // 内部外部内訳を集計
-                    await makeNaibuKamokubetsuUchiwake(); // 内部科目別内訳
+                    await makeNaigaiUchiwakeMeisaiData(); // 内部科目別内訳
                     break;
                 // 計上B（集計科目別工事区分別室明細）
                 case PATTERN.P_08:
                 // 計上B（累積集計科目別工事区分別室明細）
                 case PATTERN.P_09:
                     // 内部外部内訳を集計
-                    await makeNaibuHeyabetsuKamokubetsuUchiwake(); // 内部別室科目別内訳
+                    await makeKaibetsuTypeData(); // 内部別室科目別内訳
                     break;
                 // 計上B（上下地・屋外施設明細別置集計無）
                 case PATTERN.P_12:
                 // 計上B（上下地・屋外施設明細別置集計有）
                 case PATTERN.P_13:
                     // 内部外部内訳を集計
-                    await makeNaibuShiageKojiHeyabetsuKamokubetsuUchiwake(); // 内部別室科目別内訳
+                    await makeGeneralUchiwakeMeisaiData(NAIGAI_KBN.NAIBU); // 内部別室科目別内訳
                     break;
             }
 
@@ -114,12 +114,12 @@ namespace K_FN_CLIENT.View
                 for (int hierachyKbn = 1; hierachyKbn <= 2; hierachyKbn++)
                 {
                     // 棟の階工事分集計
-                    await makeKaikobuIpanTateguUchiwake(hierachyKbn, LANDANIA_KBN.HONTAI);
-                    await makeKaikobuIpanTateguUchiwake(hierachyKbn, LANDANIA_KBN.MAWARI);
+                    await makeDensoData(LANDANIA_KBN.HONTAI, hierachyKbn);
+                    await makeDensoData(LANDANIA_KBN.MAWARI, hierachyKbn);
 
                     // 上下地の階工事分集計
-                    await makeKaikobuTypebetsuTateguUchiwake(hierachyKbn, LANDANIA_KBN.TYPE_HONTAI);
-                    await makeKaikobuTypebetsuTateguUchiwake(hierachyKbn, LANDANIA_KBN.TYPE_MAWARI);
+                    await makeDensoData(LANDANIA_KBN.TYPE_HONTAI, hierachyKbn);
+                    await makeDensoData(LANDANIA_KBN.TYPE_MAWARI, hierachyKbn);
                 }
             }
             else
@@ -127,20 +127,14 @@ namespace K_FN_CLIENT.View
                 // 棟集計の場合
                 for (int hierachyKbn = 1; hierachyKbn <= 2; hierachyKbn++)
                 {
-                    await makeTateguHontaiUchiwake(hierachyKbn);
+                    await makeDensoData(LANDANIA_KBN.HONTAI, hierachyKbn);
                 }
 
                 for (int hierachyKbn = 1; hierachyKbn <= 2; hierachyKbn++)
                 {
-                    await makeTateguMawariUchiwake(hierachyKbn);
+                    await makeDensoData(LANDANIA_KBN.MAWARI, hierachyKbn);
                 }
 
-            }
-
-            // 屋外施設+別置図+邸別出力
-            for (int hierachyKbn = 0; hierachyKbn <= 2; hierachyKbn++)
-            {
-                await makeOtherHeyabetsuUchiwake(hierachyKbn);
             }
         }
 
@@ -157,7 +151,7 @@ namespace K_FN_CLIENT.View
             // 室単位＆工事区分単位
             foreach (var category in outputData)
             {
-                var udtBuiData = getBuibetsuHeyabetsuData(LANDANIA_KBN.MAWARI, NAIGAI_KBN.GAIBU, category.HANYO_MEISHO_KBN.Value, SORT_FLAG.SF_08_MB20A_KBN_MB273_CODE_HEYA_CD_KOJI_KBN_BUI_CD_ASC);
+                var udtBuiData = getBuibetsuHeyabetsuData(LANDANIA_KBN.MAWARI, NAIGAI_KBN.GAIBU, category.HANYO_MEISHO_KBN.Value, SORT_FLAG.SORT08, null, null, null, null, null, null);
 
                 // データが取得出来た場合、明細データを作る
                 if (udtBuiData.Any())
@@ -181,7 +175,7 @@ namespace K_FN_CLIENT.View
             // 室単位＆工事区分単位
             foreach (var category in outputData)
             {
-                var udtBuiData = getBuibetsuHeyabetsuData(LANDANIA_KBN.MAWARI, NAIGAI_KBN.GAIBU, category.HANYO_MEISHO_KBN.Value, SORT_FLAG.SF_04_MB194_KBN_KOJI_KBN_BUI_CD_ASC);
+                var udtBuiData = getBuibetsuHeyabetsuData(LANDANIA_KBN.MAWARI, NAIGAI_KBN.GAIBU, category.HANYO_MEISHO_KBN.Value, SORT_FLAG.SORT04, null, null, null, null, null, null);
 
                 // データが取得出来た場合、明細データを作る
                 if (udtBuiData.Any())

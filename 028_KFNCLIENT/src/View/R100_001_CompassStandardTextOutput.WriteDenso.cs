@@ -19,14 +19,14 @@ namespace K_FN_CLIENT.View
             NAIGAI_KBN naigai = (NAIGAI_KBN)Enum.ToObject(typeof(NAIGAI_KBN), naigaiValue);
 
             // 作成フラグ
-            MAKE_FLAG makeFlg = (naigai == NAIGAI_KBN.GAI ? MAKE_FLAG.MAKE1 : MAKE_FLAG.MAKE3);
+            MAKE_FLAG makeFlg = (naigai == NAIGAI_KBN.GAI ? MAKE_FLAG.MAKE01 : MAKE_FLAG.MAKE03);
 
             // ソート指定
             SORT_FLAG sortFlag = (landania == LANDANIA_KBN.HONTAI) ? SORT_FLAG.SORT05 : SORT_FLAG.SORT06;
 
 
             // 集計データ取得
-            var assyukeiDatas = getBuibetsuHeyabetsuData(landania, naigai, 0, sortFlag, null, null, null, null, null);
+            var assyukeiDatas = getBuibetsuHeyabetsuData(landania, naigai, 0, sortFlag, null, null, null, null, null, null);
             
             // 再設定
             if (assyukeiDatas.Any())

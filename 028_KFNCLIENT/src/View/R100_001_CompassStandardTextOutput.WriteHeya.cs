@@ -62,7 +62,7 @@ namespace K_FN_CLIENT.View
                     null,                 // 部位CD
                     item.BrimenixCd,           // 改ＣＤ
                     heyano,               // 部屋Ｎｏ
-                    null);                // 科目CD
+                    null, 0, 0, false, false);                // 科目CD
                                           // 再設定
                 if (assyukeiBesiDatas.Any())
                 {
@@ -121,7 +121,7 @@ namespace K_FN_CLIENT.View
                     item.TypeCd,          // 部位CD
                     null,                 // 改ＣＤ
                     heyano,               // 部屋Ｎｏ
-                    null);                // 科目CD
+                    null, 0, 0, false, false);                // 科目CD
 
                 // 再設定
                 if (assyukeiBesiDatas.Any())

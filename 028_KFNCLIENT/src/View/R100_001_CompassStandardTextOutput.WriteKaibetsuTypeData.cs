@@ -61,7 +61,7 @@ namespace K_FN_CLIENT.View
                     null,                 // 仕様CD
                     brimenixItem.BrimenixCd,        // 改ＣＤ
                     brimenixHeyano,            // 部屋Ｎｏ
-                    null);                // 科目CD
+                    null, 0, 0, false, false);                // 科目CD
 
                 // 再設定
                 if (brimenixBesiDatas.Any())
@@ -121,7 +121,7 @@ namespace K_FN_CLIENT.View
                     typeItem.TypeCd,      // 仕様CD
                     null,                 // 改ＣＤ
                     typeHeyano,           // 部屋Ｎｏ
-                    null);                // 科目CD
+                    null, 0, 0, false, false);                // 科目CD
 
                 // 再設定
                 if (typeBesiDatas.Any())

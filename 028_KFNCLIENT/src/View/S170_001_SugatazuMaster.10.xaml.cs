@@ -241,6 +241,8 @@ namespace K_FN_CLIENT.View
             //データグリッドの書式
             sugatazuDataInfoGrid.SettingDefaultProperties();
             setInitialize();
+            //姿図選択時に表示データを初期化
+            sugatazuList.SelectionChanged += (s, e) => Initializer();
 
             cellValueEditorHelper = new CellValueEditorUtility(sugatazuDataInfoGrid);
         }

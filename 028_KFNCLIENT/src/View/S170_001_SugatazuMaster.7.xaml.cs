@@ -30,9 +30,9 @@ namespace K_FN_CLIENT.View
         {
             var mawariMaisu = 5;
 
-            if (this.exectuteMode && this.shoriMode == CommonConstant.SHORI_MODE.Insert)
+            if (this.exectuteMode && this.shoriMode == SHORI_MODE.EDIT)
             {
-                if (await createSugatazuInf() == false)
+                if (await writeSugatazuMasterInf() == false)
                 {
                     MessageBox.Show(Resource.Message.EZ999_004, this.Title, MessageBoxButton.OK, MessageBoxImage.Error);
                     return;
@@ -40,7 +40,7 @@ namespace K_FN_CLIENT.View
             }
 
             this.sugatazuNo = ((VmMappedImage<int?>)this.sugatazuList.SelectedItem).Code.Value;
-            this.vmSugatazuSetting.SugatazuHontaiDisplayInf = this.sugatazuHontaiMergeInf.Where(x => x.MeisaiInf.SUGATAZU_NO == this.sugatazuNo).DefaultIfEmpty(new VmSugatazuHontaiMergeInf()
+            this.vmSugatazuSetting.SugatazuHontaiDisplayInf = this.sugatazuHontaiMergeInf.Where(x => x.HontaiInf.SUGATAZU_NO == this.sugatazuNo).DefaultIfEmpty(new VmSugatazuHontaiMergeInf()
             {
                 HontaiInf = new UdtMstSugatazuHontaiInf()
                 {
@@ -82,7 +82,7 @@ namespace K_FN_CLIENT.View
                     this.vmSugatazuSetting.SugatazuMawariDisplayInf.Add(mawariData);
                 }
             }
-            if (this.shoriMode == CommonConstant.SHORI_MODE.Insert)
+            if (this.shoriMode == SHORI_MODE.EDIT)
             {
                 var tempData = new VmSugatazuMawariMergeInf();
                 tempData.MawariInf = new UdtMstSugatazuMawariInf();

@@ -69,7 +69,7 @@ namespace K_FN_CLIENT.View
         #region " << Static Constructors >> "
 
         /// <summary>
-        /// VELVALIN.View.Z130_001_ShiageKikaku のインスタンスの生成と初期化を行い、ウィンドウを返します
+        /// K_FN_CLIENT.View.Z130_001_ShiageKikaku のインスタンスの生成と初期化を行い、ウィンドウを返します
         /// </summary>
         /// <param name="processMenu">C010_001_ProcessMenu</param>
         /// <param name="shubetu">FnCommonConstant.MASTER_SHUBETSU</param>
@@ -115,7 +115,7 @@ namespace K_FN_CLIENT.View
         }
 
         /// <summary>
-        /// VELVALIN.View.Z130_001_ShiageKikaku のインスタンスの生成と初期化を行い、ウィンドウを返します
+        /// K_FN_CLIENT.View.Z130_001_ShiageKikaku のインスタンスの生成と初期化を行い、ウィンドウを返します
         /// </summary>
         /// <param name="bukenMenu">B010_001_BukenMenu</param>
         /// <param name="shubetu">FnCommonConstant.MASTER_SHUBETSU</param>

@@ -45,6 +45,10 @@ namespace SOLREMEX.DataObject.UserDataType
         /// 削除フラグ
         /// </summary>
         private Nullable<bool> _DELETE_FLG = null;
+        /// <summary>
+        /// 対象外区分
+        /// </summary>
+        private Nullable<int> _TAISHOGAI_KBN = null;
 
         /// <summary>
         /// 区分情報
@@ -162,6 +166,26 @@ namespace SOLREMEX.DataObject.UserDataType
                 {
                     this._DELETE_FLG = value;
                     this.OnPropertyChanged("DELETE_FLG");
+                }
+            }
+        }
+
+        /// <summary>
+        /// 対象外区分
+        /// </summary>
+        [DataMember]
+        public Nullable<int> TAISHOGAI_KBN
+        {
+            get
+            {
+                return this._TAISHOGAI_KBN;
+            }
+            set
+            {
+                if (this._TAISHOGAI_KBN != value)
+                {
+                    this._TAISHOGAI_KBN = value;
+                    this.OnPropertyChanged("TAISHOGAI_KBN");
                 }
             }
         }

@@ -1681,7 +1681,7 @@ namespace SOLREMEX.Constant
             MEISHO_ADD = 18,
             MENU = 19,
             MITSUMORI = 20,
-            MODE_1 = 21,
+            MODE_1 = VIEW, // 参照呼出し(VIEW の別名)
             MODE_READ = 22,
             NONE = 23,
             NORMAL_EN = 24,

@@ -52,7 +52,7 @@ namespace SOLREMEX.Constant
             SUCCESS = 0,
             A010_NODATA = 1,
             ERROR = 2,
-            NG = 3,
+            NG = 1,
         }
 
         /// <summary>B010_CLEAR_MASTER_HAITA の処理結果(x-status)</summary>
@@ -81,7 +81,7 @@ namespace SOLREMEX.Constant
         {
             SUCCESS = 0,
             ERROR = 1,
-            Error = 2,
+            Error = 1,
         }
 
         /// <summary>B010_GET_SQLSERVER_VERSION の処理結果(x-status)</summary>
@@ -129,7 +129,7 @@ namespace SOLREMEX.Constant
         {
             SUCCESS = 0,
             Error = 1,
-            FALSE = 2,
+            FALSE = 1,
         }
 
         /// <summary>C010_GET_EDIT_CHECK_INF の処理結果(x-status)</summary>
@@ -137,8 +137,8 @@ namespace SOLREMEX.Constant
         {
             SUCCESS = 0,
             ERROR = 1,
-            EZ6_035 = 2,
-            INTERLOCK = 3,
+            EZ6_035 = 1,
+            INTERLOCK = 1,
             NORMAL_END = 0,
             OK = 0,
         }
@@ -279,7 +279,7 @@ namespace SOLREMEX.Constant
         public enum E010_WRITE_SHIAGE_LIST
         {
             _SUCCESS = 0,
-            PROCESS_NORMAL_END = 1,
+            PROCESS_NORMAL_END = 0,
             S0 = 0,
         }
 
@@ -469,7 +469,7 @@ namespace SOLREMEX.Constant
         {
             SUCCESS = 0,
             NORMAL = 0,
-            Nomal = 1,
+            Nomal = 0,
             Success = 0,
             正常終了 = 0,
         }
@@ -569,12 +569,12 @@ namespace SOLREMEX.Constant
         public enum G100_WRITE_SHOT_DATA
         {
             SUCCESS = 0,
-            INI_CHANGEWORD_DONE = 1,
-            NO = 2,
-            NONE = 3,
+            INI_CHANGEWORD_DONE = 0,
+            NO = 0,
+            NONE = 0,
             OK = 0,
             OK_NORMAL = 0,
-            UPDATE_SUCCESS = 4,
+            UPDATE_SUCCESS = 0,
         }
 
         /// <summary>GET_ROOM_NARABI_JUN の処理結果(x-status)</summary>
@@ -653,8 +653,8 @@ namespace SOLREMEX.Constant
         {
             SUCCESS = 0,
             Error = 1,
-            NG = 2,
-            STATUS_NG = 3,
+            NG = 1,
+            STATUS_NG = 1,
         }
 
         /// <summary>J010_WRITE_SHIAGE_HEYA_TEIKEI の処理結果(x-status)</summary>
@@ -668,8 +668,8 @@ namespace SOLREMEX.Constant
         {
             SUCCESS = 0,
             EZ999_003 = 1,
-            Error = 2,
-            STATUS_NG = 3,
+            Error = 1,
+            STATUS_NG = 1,
         }
 
         /// <summary>L010_BUIBETSU_SHUKEI の処理結果(x-status)</summary>
@@ -920,7 +920,7 @@ namespace SOLREMEX.Constant
         {
             SUCCESS = 0,
             NG = 1,
-            STATUS_NG = 2,
+            STATUS_NG = 1,
         }
 
         /// <summary>M010_UPDATE_BUIBETSU_DATA の処理結果(x-status)</summary>
@@ -992,7 +992,7 @@ namespace SOLREMEX.Constant
         {
             SUCCESS = 0,
             INCORRECT = 1,
-            同一ユーザーでログインが行われた = 2,
+            同一ユーザーでログインが行われた = 1,
         }
 
         /// <summary>P010_PRINT_CHOHYO_CHECK_EXISTS_BUKEN の処理結果(x-status)</summary>
@@ -1019,7 +1019,7 @@ namespace SOLREMEX.Constant
         public enum P010_PRINT_CHOHYO_READ_KAMOKU_KAGAMI_LIST
         {
             NORMAL = 0,
-            N = 1,
+            N = 0,
             NG = 2,
         }
 
@@ -1035,7 +1035,7 @@ namespace SOLREMEX.Constant
         {
             SUCCESS = 0,
             ERROR = 1,
-            NG = 2,
+            NG = 1,
         }
 
         /// <summary>P010_PRINT_CHOHYO_WRITE_PRINT_INF の処理結果(x-status)</summary>
@@ -1043,7 +1043,7 @@ namespace SOLREMEX.Constant
         {
             SUCCESS = 0,
             ERROR = 1,
-            NG = 2,
+            NG = 1,
         }
 
         /// <summary>P010_PRINT_CSV_GET_BRIMENIX_KAMOKUBETSU_SHUKEI の処理結果(x-status)</summary>
@@ -1337,22 +1337,22 @@ namespace SOLREMEX.Constant
         {
             NoProblem = 0,
             ALREADY_EXIST = 1,
-            EXIST_FILE_DB = 2,
-            EXIST_KOTEI_ZAISAN_BUKEN = 3,
-            Excusion = 4,
-            File = 5,
-            Hozon = 6,
-            INAVALID_FILE_NAME = 7,
-            NG_I = 8,
-            NG_O = 9,
+            EXIST_FILE_DB = 3,
+            EXIST_KOTEI_ZAISAN_BUKEN = 2,
+            Excusion = 1,
+            File = 2,
+            Hozon = 3,
+            INAVALID_FILE_NAME = 1,
+            NG_I = 1,
+            NG_O = 2,
             NG_R = 10,
-            NO = 11,
+            NO = 3,
             OK = 0,
-            R510_CHECK_BUKEN_NAME_DISUSED = 12,
-            R510_CHECK_BUKEN_NAME_EXIST = 13,
-            R510_CHECK_BUKEN_NAME_GARBAGED = 14,
+            R510_CHECK_BUKEN_NAME_DISUSED = 1,
+            R510_CHECK_BUKEN_NAME_EXIST = 3,
+            R510_CHECK_BUKEN_NAME_GARBAGED = 2,
             Succeeded = 0,
-            TOO_LONG_BUKEN_NAME = 15,
+            TOO_LONG_BUKEN_NAME = 2,
         }
 
         /// <summary>R510_IMPORT_V8_BUKEN の処理結果(x-status)</summary>
@@ -1468,7 +1468,7 @@ namespace SOLREMEX.Constant
         public enum S110_SHIAGE_MEISHO_MASTER
         {
             SUCCESS = 0,
-            SUCCESSFUL = 1,
+            SUCCESSFUL = 0,
         }
 
         /// <summary>S170_SUGATAZU_MASTER_MAINTENANCE の処理結果(x-status)</summary>
@@ -1509,11 +1509,11 @@ namespace SOLREMEX.Constant
         {
             STATUS_OK = 0,
             ERROR = 1,
-            NG = 2,
-            Ng = 3,
+            NG = 1,
+            Ng = 1,
             OK = 0,
             OK_NORMAL = 0,
-            STATUS_NG = 4,
+            STATUS_NG = 1,
         }
 
         /// <summary>W020_SETTING_OPTION の処理結果(x-status)</summary>
@@ -1563,7 +1563,7 @@ namespace SOLREMEX.Constant
         {
             SUCCESS = 0,
             ERROR_WRITE = 1,
-            NG = 2,
+            NG = 1,
         }
 
         /// <summary>W360_WRITE_TATEGU_MAWARI_IKATSU の処理結果(x-status)</summary>
@@ -1583,7 +1583,7 @@ namespace SOLREMEX.Constant
         public enum W400_FILE_INFO_READ_VERSION_INF
         {
             NORMAL_END = 0,
-            完了 = 1,
+            完了 = 0,
         }
 
         /// <summary>Z010_BUKEN_KANRI_UPDATE_BUKEN_KANRI_INF の処理結果(x-status)</summary>
@@ -1618,7 +1618,7 @@ namespace SOLREMEX.Constant
         {
             SUCCESS = 0,
             NO_BUKEN_DB = 1,
-            NoRelatedDB = 2,
+            NoRelatedDB = 1,
         }
 
         /// <summary>Z010_CREATE_DATA_TREE の処理結果(x-status)</summary>
@@ -1704,10 +1704,10 @@ namespace SOLREMEX.Constant
         {
             SUCCESS = 0,
             ERROR = 1,
-            EZZ999_007 = 2,
-            Error = 3,
-            NG = 4,
-            NODATA = 5,
+            EZZ999_007 = 1,
+            Error = 1,
+            NG = 1,
+            NODATA = 1,
         }
 
         /// <summary>Z010_GET_HEYA_NM_INF の処理結果(x-status)</summary>
@@ -1820,11 +1820,11 @@ namespace SOLREMEX.Constant
         {
             OK = 0,
             ERROR = 1,
-            FAILURE = 2,
+            FAILURE = 1,
             Failed = 3,
-            NG = 4,
-            OK_FAILRUE = 5,
-            SEND_BUKEN_ERROR = 6,
+            NG = 1,
+            OK_FAILRUE = 1,
+            SEND_BUKEN_ERROR = 1,
             異常終了 = 7,
         }
 
