@@ -53,7 +53,7 @@ namespace K_BH_CLIENT.View
         {
             this.Title = Resource.Display.WIN_Z670_001;
             this.cancel.Content = Resource.Display.BTN_CANCEL;
-            base.SetSanshoString(QUARIDOR.DataObject.DObject.DObjDBConnectionInfo.IsReferenceModeClient);
+            base.SetSanshoString(QUARIDOR.DataObject.DObject.DObjDBConnectionInfo.IsReferenceModeClient || SOLREMEX.DataObject.DObject.DObjDBConnectionInfo.IsReferenceModeClient);
         }
         #endregion
 

@@ -589,6 +589,13 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async void KXamRibbonWindow_Closing(object sender, System.ComponentModel.CancelEventArgs e)
         {
+            // 参照モードの場合は画面位置を保存する（OnSourceInitialized で復元、保存は Closed の saveConfig）
+            if (paramCallKbn == FnCommonConstant.CALL_KBN.SHIAGE_SAN || paramCallKbn == FnCommonConstant.CALL_KBN.SHIAGE_SAN_B || paramCallKbn == FnCommonConstant.CALL_KBN.KOKUJI)
+            {
+                Settings.Default.SHIAGELIST_SANSHO_TOP = this.Top.ToString();
+                Settings.Default.SHIAGELIST_SANSHO_LEFT = this.Left.ToString();
+            }
+
             // 図面要素は生きていますので、各種終了処理をドキュメント側と調整します
             if ((this.paramCostBim == false) && (this.paramProcessMenu != null))
             {

@@ -309,23 +309,6 @@ namespace K_FN_CLIENT.View
                         this.buiYokoMotoEofFlg = true;
                     }
                 }
-                // 部位別集計表 縦打ちの取得(比較元・比較先)⇒列挙子変換
-                this.buiShukeiPrintTateInfMoto = await this.ReadBuiShukeiTateListByWebServiceObject(bukenBase, true);
-                if (hikakuFlg == true)
-                {
-                    this.buiShukeiPrintTateInfSaki = await this.ReadBuiShukeiTateListByWebServiceObject(chohyoOutInf.BuiBetsuBukenDB, false);
-                }
-                if (this.buiShukeiPrintTateInfMoto == null || (hikakuFlg == true && this.buiShukeiPrintTateInfSaki == null))
-                {
-                    MessageBox.Show(owner, Message.EP010_005, chohyoNm, MessageBoxButton.OK, MessageBoxImage.Exclamation);
-                    chohyoOutInf.ResultFlg = RESULT_KBN.ERROR;
-                    return false;
-                }
-                this.enumeratorBuiShukeiPrintTateInfMoto = this.buiShukeiPrintTateInfMoto.GetEnumerator();
-                if (hikakuFlg == true)
-                {
-                    this.enumeratorBuiShukeiPrintTateInfSaki = this.buiShukeiPrintTateInfSaki.GetEnumerator();
-                }
                 // 印刷用テンプレートSheetをコピー
                 if (sheetCopyFlg == false)
                 {

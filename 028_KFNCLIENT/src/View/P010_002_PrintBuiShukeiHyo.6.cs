@@ -26,10 +26,6 @@ namespace K_FN_CLIENT.View
                 if (hikakuFlg) {
                     buiYokoSakiEofFlg = enumeratorBuiShukeiPrintYokoInfSaki.MoveNext();
                 }
-                buiTateMotoEofFlg = enumeratorBuiShukeiPrintTateInfMoto.MoveNext();
-                if (hikakuFlg) {
-                    buiTateSakiEofFlg = enumeratorBuiShukeiPrintTateInfSaki.MoveNext();
-                }
                 if (!await outputHeaderInf(false)) {
                     return false;
                 }

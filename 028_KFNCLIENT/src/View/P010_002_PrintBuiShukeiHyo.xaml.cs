@@ -548,14 +548,14 @@ namespace K_FN_CLIENT.View
             {
                 if (this.buiYokoMotoEofFlg == false)
                 {
-                    this.yokoEndFlg = SOLREMEX.ViewEnum.RRINT_END_FLG.CONTINUE;
+                    this.yokoEndFlg = SOLREMEX.ViewEnum.RRINT_END_FLG.END;
                 }
             }
             else
             {
                 if (this.buiYokoSakiEofFlg == false && this.buiYokoMotoEofFlg == false)
                 {
-                    this.yokoEndFlg = SOLREMEX.ViewEnum.RRINT_END_FLG.CONTINUE;
+                    this.yokoEndFlg = SOLREMEX.ViewEnum.RRINT_END_FLG.END;
                 }
             }
             return true;

@@ -376,6 +376,8 @@ namespace K_FN_CLIENT.View
             this.reference.Checked += reference_Click;
             this.append = new RALVELOR.KRadioButton { Content = "編集" };
             this.append.Checked += append_Click;
+            this.append.Checked += (sender, e) => this.btnSearchButtonDo();
+            this.append.Unchecked += AppendToggleButtonOn;
 
             this.refApp = new RALVELOR.KStackPanel { Orientation = Orientation.Horizontal, Visibility = Visibility.Collapsed };
             this.refApp.Children.Add(this.reference);

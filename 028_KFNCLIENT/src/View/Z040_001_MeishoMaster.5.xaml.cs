@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
 using System.Windows.Input;
 using Infragistics.Windows.Controls;
 using Infragistics.Windows.DataPresenter;
@@ -208,6 +209,39 @@ namespace K_FN_CLIENT.View
             {
                 this.b010.ClosedNotification(this.Title, this);
             }
+        }
+
+        /// <summary>
+        /// 検索ボタン押下
+        /// </summary>
+        private async void btnSearchButtonDo()
+        {
+            if (!await this.exclusionLock())
+            {
+                ((ToggleButton)this.reference).IsChecked = true;
+                return;
+            }
+
+            // 行編集モード
+            this.grid.FieldSettings.AllowEdit = true;
+            this.grid.FieldSettings.CellClickAction = CellClickAction.EnterEditModeIfAllowed;
+            this.grid.FieldLayoutSettings.SelectionTypeRecord = SelectionType.Default;
+
+            this.grid.KeyboardHookingOption = SOLRADOR.KFnXamDataGrid.KEYBOARD_HOOKING_OPTION.INHERIT;
+
+            if (this.masterShubetu == FnCommonConstant.MASTER_SHUBETSU.BASHO)
+            {
+                this.searchArea.IsEnabled = false;
+                this.searchText.Text = "";
+                this.grid.DataSource = this.bashoNmInf;
+            }
+
+            if (this.masterShubetu == FnCommonConstant.MASTER_SHUBETSU.KOUZOU)
+            {
+                this.code.IsEnabled = false;
+            }
+
+            this.gridMenu.Visibility = Visibility.Visible;
         }
 
         /// <summary>

@@ -25,39 +25,6 @@ namespace K_FN_CLIENT.View
     public partial class Z040_001_MeishoMaster : IG_CLIENT_CUSTOM.KXamRibbonWindow
     {
         /// <summary>
-        /// 検索ボタン押下
-        /// </summary>
-        private async void btnSearchButtonDo()
-        {
-            if (!await this.exclusionLock())
-            {
-                ((ToggleButton)this.reference).IsChecked = true;
-                return;
-            }
-
-            // 行編集モード
-            this.grid.FieldSettings.AllowEdit = true;
-            this.grid.FieldSettings.CellClickAction = CellClickAction.EnterEditModeIfAllowed;
-            this.grid.FieldLayoutSettings.SelectionTypeRecord = SelectionType.Default;
-
-            this.grid.KeyboardHookingOption = SOLRADOR.KFnXamDataGrid.KEYBOARD_HOOKING_OPTION.INHERIT;
-
-            if (this.masterShubetu == FnCommonConstant.MASTER_SHUBETSU.BASHO)
-            {
-                this.searchArea.IsEnabled = false;
-                this.searchText.Text = "";
-                this.grid.DataSource = this.bashoNmInf;
-            }
-
-            if (this.masterShubetu == FnCommonConstant.MASTER_SHUBETSU.KOUZOU)
-            {
-                this.code.IsEnabled = false;
-            }
-
-            this.gridMenu.Visibility = Visibility.Visible;
-        }
-
-        /// <summary>
         /// ダッシュボードでのデータ受取り収納マスタ取得
         /// </summary>
         /// <param name="query"></param>

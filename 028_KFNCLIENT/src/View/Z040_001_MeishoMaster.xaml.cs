@@ -143,7 +143,7 @@ namespace K_FN_CLIENT.View
             // 名称データ読み込み
             await this.loadMeishoDataAsync();
 
-            this.isLoadedFlg = false;
+            this.isLoadedFlg = true;
         }
 
         protected override void OnSourceInitialized(EventArgs e)
