@@ -412,56 +412,6 @@ namespace K_FN_CLIENT.View
 
         #region - ヘッダ初期設定 -
 
-        /// <summary>
-        /// ヘッダ初期設定処理
-        /// Excelのヘッダとの関連付けを行い、ページ設定、用紙設定を行う
-        /// </summary>
-        /// <param name="keiFlg">現在シート名に「計」があるときTrue</param>
-        private async Task<bool> outputHeaderInf(bool keiFlg = false)
-        {
-            // 先頭ページ、または縦の出力を終えたサイドページ替わりで仕上リストの列を作成し、その列の縦リストを読込む
-            if (keiFlg == false && (this.initFlg || (this.tateEndFlg == RRINT_END_FLG2.END && this.newPageFlg == false)))
-            {
-                if (this.createSideBetsuShiageListHeader(this.lastBuiShukeiYoko) == false)
-                {
-                    return false;
-                }
-
-                // 縦の出力状態を初期化
-                this.tateEndFlg = RRINT_END_FLG2.CONTINUE;
-                this.tateHikakuMotoEndFlg = RRINT_END_FLG.CONTINUE;
-                this.tateHikakuSakiEndFlg = RRINT_END_FLG.CONTINUE;
-
-                // 部位別集計表 縦打ちの取得(比較元・比較先)⇒列挙子変換
-                this.buiShukeiPrintTateInfMoto = await this.ReadBuiShukeiTateListByWebServiceObject(this.bukenBase, true);
-                if (this.hikakuFlg == true)
-                {
-                    this.buiShukeiPrintTateInfSaki = await this.ReadBuiShukeiTateListByWebServiceObject(this.chohyoOutInf.BuiBetsuBukenDB, false);
-                }
-                if (this.buiShukeiPrintTateInfMoto == null || (this.hikakuFlg == true && this.buiShukeiPrintTateInfSaki == null))
-                {
-                    // 当処理は別スレッドで動くため、メッセージは画面のスレッドで表示する
-                    Application.Current.Dispatcher.Invoke(new Action(() => MessageBox.Show(K_FN_CLIENT.Resource.Message.EP010_005, this.chohyoNm, MessageBoxButton.OK, MessageBoxImage.Exclamation)));
-                    this.chohyoOutInf.ResultFlg = RESULT_KBN.ERROR;
-                    return false;
-                }
-                this.enumeratorBuiShukeiPrintTateInfMoto = this.buiShukeiPrintTateInfMoto.GetEnumerator();
-                this.buiTateMotoEofFlg = this.enumeratorBuiShukeiPrintTateInfMoto.MoveNext();
-                if (this.hikakuFlg == true)
-                {
-                    this.enumeratorBuiShukeiPrintTateInfSaki = this.buiShukeiPrintTateInfSaki.GetEnumerator();
-                    this.buiTateSakiEofFlg = this.enumeratorBuiShukeiPrintTateInfSaki.MoveNext();
-                }
-                this.sidePageNo++;
-            }
-
-            // ページ番号を進めてから列ヘッダ(部位・仕上コード・名称・単位)を出力する
-            this.pageNo++;
-            this.headerDataSet();
-
-            return await Task.FromResult(true);
-        }
-
         #endregion
 
         #region - 明細初期設定 -

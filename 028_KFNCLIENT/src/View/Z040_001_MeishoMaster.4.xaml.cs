@@ -339,7 +339,7 @@ namespace K_FN_CLIENT.View
         {
             //ウィンドウイベント
             this.Loaded += KXamRibbonWindow_Loaded;
-            this.Closing += KXamRibbonWindow_Closing;
+            this.Closing += WindowClosing;
 
             //画面コマンド
             this.CommandBindings.Add(new CommandBinding(new RoutedCommand("CloseWindow", typeof(Z040_001_MeishoMaster)), CloseWindow_Executed));
