@@ -37,7 +37,7 @@ namespace K_FN_CLIENT.View
         {
             HIKAKU_STATUS vRti = HIKAKU_STATUS.SAME;
 
-            if (this.yokoEndFlg == RRINT_END_FLG.CONTINUE)
+            if (this.yokoEndFlg == RRINT_END_FLG.END_FLG_OFF)
             {
                 vRti = HIKAKU_STATUS.AKI;
 
@@ -344,7 +344,7 @@ namespace K_FN_CLIENT.View
                 //印刷エリア
                 if (shiageListRetsuNo <= this.printColumn)
                 {
-                    this.shiageList[shiageListRetsuNo - 1].RetsuType = (int)RETSU_KBN.FUKUSU_HENKO_RETU;
+                    this.shiageList[shiageListRetsuNo - 1].RetsuType = 2;
                     this.shiageList[shiageListRetsuNo - 1].NaigaiKbn = this.shiageList[shiageListRetsuNo - 2].NaigaiKbn;
                     this.shiageList[shiageListRetsuNo - 1].ShiageKbn = this.shiageList[shiageListRetsuNo - 2].ShiageKbn;
                     this.shiageList[shiageListRetsuNo - 1].BuiCdKbn = this.shiageList[shiageListRetsuNo - 2].BuiCdKbn;
@@ -367,7 +367,7 @@ namespace K_FN_CLIENT.View
                         DObjBuiShukeiPrintShiageListInf kurikoshiData = new DObjBuiShukeiPrintShiageListInf();
                         this.kurikoshiNmShiageList.Add(kurikoshiData);
 
-                        this.kurikoshiNmShiageList[this.kurikoshiShiageListColumn - 1].RetsuType = (int)RETSU_KBN.FUKUSU_HENKO_RETU;
+                        this.kurikoshiNmShiageList[this.kurikoshiShiageListColumn - 1].RetsuType = 2;
                         this.kurikoshiNmShiageList[this.kurikoshiShiageListColumn - 1].NaigaiKbn = this.shiageList[this.printColumn - 1].NaigaiKbn;
                         this.kurikoshiNmShiageList[this.kurikoshiShiageListColumn - 1].ShiageKbn = this.shiageList[this.printColumn - 1].ShiageKbn;
                         this.kurikoshiNmShiageList[this.kurikoshiShiageListColumn - 1].BuiCdKbn = this.shiageList[this.printColumn - 1].BuiCdKbn;

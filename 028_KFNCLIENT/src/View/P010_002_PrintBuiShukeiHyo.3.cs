@@ -262,18 +262,18 @@ namespace K_FN_CLIENT.View
             UdtBuiShukeiTatePrintInf motoItem = null;
             UdtBuiShukeiTatePrintInf sakiItem = null;
 
-            if (this.tateHikakuMotoEndFlg == RRINT_END_FLG.CONTINUE)
+            if (this.tateHikakuMotoEndFlg == RRINT_END_FLG.NOT)
             {
                 motoItem = (UdtBuiShukeiTatePrintInf)(this.enumeratorBuiShukeiPrintTateInfMoto.Current);
             }
 
-            if (this.tateHikakuSakiEndFlg == RRINT_END_FLG.CONTINUE)
+            if (this.tateHikakuSakiEndFlg == RRINT_END_FLG.NOT)
             {
                 sakiItem = (UdtBuiShukeiTatePrintInf)(this.enumeratorBuiShukeiPrintTateInfSaki.Current);
             }
 
-            if (this.tateEndFlg == RRINT_END_FLG2.NOT_END
-                && this.tateHikakuMotoEndFlg == RRINT_END_FLG.CONTINUE
+            if (this.tateEndFlg == RRINT_END_FLG2.NOT
+                && this.tateHikakuMotoEndFlg == RRINT_END_FLG.NOT
                 && this.buiTateMotoEofFlg == true)
             {
                 brimenixCdMoto = this.brimenixCdTrim(motoItem.BRIMENIX_CD);
@@ -303,8 +303,8 @@ namespace K_FN_CLIENT.View
                 pullRowColumnNoMoto = motoItem.COLUMN_NO;
             }
 
-            if (this.tateEndFlg == RRINT_END_FLG2.NOT_END
-                && this.tateHikakuSakiEndFlg == RRINT_END_FLG.CONTINUE
+            if (this.tateEndFlg == RRINT_END_FLG2.NOT
+                && this.tateHikakuSakiEndFlg == RRINT_END_FLG.NOT
                 && this.buiTateSakiEofFlg == true)
             {
                 brimenixCdSaki = this.brimenixCdTrim(sakiItem.BRIMENIX_CD);
@@ -342,19 +342,19 @@ namespace K_FN_CLIENT.View
             }
 
             if (this.tateHikakuMotoEndFlg == RRINT_END_FLG.END
-                && this.tateHikakuSakiEndFlg == RRINT_END_FLG.CONTINUE)
+                && this.tateHikakuSakiEndFlg == RRINT_END_FLG.NOT)
             {
                 hikakuStatus = HIKAKU_STATUS.NAME_CHANGE_RETURN;
             }
 
-            if (this.tateHikakuMotoEndFlg == RRINT_END_FLG.CONTINUE
+            if (this.tateHikakuMotoEndFlg == RRINT_END_FLG.NOT
                 && this.tateHikakuSakiEndFlg == RRINT_END_FLG.END)
             {
                 hikakuStatus = HIKAKU_STATUS.NAME_CHANGE_PULL;
             }
 
-            if (this.tateHikakuMotoEndFlg == RRINT_END_FLG.CONTINUE
-                && this.tateHikakuSakiEndFlg == RRINT_END_FLG.CONTINUE)
+            if (this.tateHikakuMotoEndFlg == RRINT_END_FLG.NOT
+                && this.tateHikakuSakiEndFlg == RRINT_END_FLG.NOT)
             {
 
                 // 会コード

@@ -67,7 +67,7 @@ namespace K_FN_CLIENT.View
             for (Int32 i = 0; i < shiageListInf.Count(); i++)
             {
                 // 行タイプ:データ行に出力するもののみ出力
-                if (shiageListInf[i].RetsuType == (int)SOLREMEX.ViewEnum.RETSU_KBN.TANPIN_RETU &&
+                if (shiageListInf[i].RetsuType == 1 &&
                     ((hikakuMoto == true && shiageListInf[i].OutputDataKbn != 2) ||
                     (hikakuMoto == false && shiageListInf[i].OutputDataKbn != 1)))
                 {
@@ -76,7 +76,7 @@ namespace K_FN_CLIENT.View
                     dArrShiage.BUI_CD_KBN = shiageListInf[i].BuiCdKbn;
                     dArrShiage.SHIAGE_CD = shiageListInf[i].ShiageCd;
                     dArrShiage.SHIAGE_KBN = shiageListInf[i].ShiageKbn;
-                    if (shiageListInf[i].RetsuType != (int)SOLREMEX.ViewEnum.RETSU_KBN.FUKUSU_HENKO_RETU)
+                    if (shiageListInf[i].RetsuType != 2)
                     {
                         dArrShiage.RETSU_NO = i + 1;
                     }

@@ -2018,8 +2018,8 @@ namespace SOLREMEX.ViewEnum
     public enum RETSU_KBN
     {
         BLANK = 0,
-        FUKUSU_HENKO_RETU = 1,
-        TANPIN_RETU = 2,
+        TANPIN_RETU = 1,
+        FUKUSU_HENKO_RETU = 2,
     }
 
     /// <summary>RRINT_END_FLG</summary>
@@ -2027,8 +2027,10 @@ namespace SOLREMEX.ViewEnum
     {
         CONTINUE = 0,
         END = 1,
-        END_FLG_OFF = 2,
-        NOT = 3,
+        /// <summary>出力中（CONTINUE の別名）</summary>
+        END_FLG_OFF = CONTINUE,
+        /// <summary>出力中（CONTINUE の別名）</summary>
+        NOT = CONTINUE,
     }
 
     /// <summary>RRINT_END_FLG2</summary>
@@ -2036,7 +2038,8 @@ namespace SOLREMEX.ViewEnum
     {
         CONTINUE = 0,
         END = 1,
-        NOT = 2,
+        /// <summary>出力中（CONTINUE の別名）</summary>
+        NOT = CONTINUE,
         /// <summary>出力中（CONTINUE の別名）</summary>
         NOT_END = CONTINUE,
         /// <summary>データ終了（計の出力待ち）</summary>
