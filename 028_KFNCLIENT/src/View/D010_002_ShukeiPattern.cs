@@ -356,6 +356,8 @@ namespace K_FN_CLIENT.View
         /// </summary>
         public void InitializeComponent()
         {
+            DataContext = new SOLREMEX.DataObject.ViewModel.VmShukeiPatternSettei();
+
             //--------------------------------------------------
             // ウィンドウイベント
             //--------------------------------------------------
@@ -395,12 +397,18 @@ namespace K_FN_CLIENT.View
             buttonPanel.Children.Add(close);
             buttonPanel.Children.Add(addRow);
             buttonPanel.Children.Add(makeKamoku);
+            close.SetBinding(System.Windows.Controls.Primitives.ButtonBase.CommandProperty, new System.Windows.Data.Binding("WindowToCloseCommand"));
+            addRow.SetBinding(System.Windows.Controls.Primitives.ButtonBase.CommandProperty, new System.Windows.Data.Binding("EditCommandAppendRows"));
+            makeKamoku.SetBinding(System.Windows.Controls.Primitives.ButtonBase.CommandProperty, new System.Windows.Data.Binding("MakeKamokuDataCommand"));
 
             //--------------------------------------------------
             // 集計パターン
             //--------------------------------------------------
             shukeiPatternTitle = new RALVELOR.KLabel();
             shukeiPattern = new RALVELOR.KComboBox();
+            shukeiPattern.DisplayMemberPath = UdtMstHanyoNmInf.DISPLAY_MEMBER_PATH_NAME;
+            shukeiPattern.SelectedValuePath = UdtMstHanyoNmInf.SELECTED_VALUE_PATH_NAME;
+            shukeiPattern.SetBinding(ItemsControl.ItemsSourceProperty, new System.Windows.Data.Binding("ShukeiPatternList"));
             kaibestuCheck = new RALVELOR.KCheckBox();
             kaibetsuShukei = new RALVELOR.KRadioButton();
             kamokubetsuShukei = new RALVELOR.KRadioButton();
@@ -419,11 +427,24 @@ namespace K_FN_CLIENT.View
             // 科目別グリッド
             //--------------------------------------------------
             kamokubetsuGrid = new SOLRADOR.KFnXamDataGrid();
+            kamokubetsuGrid.SetBinding(DataPresenterBase.DataSourceProperty, new System.Windows.Data.Binding("Gaiyo3KamokuInf"));
             kamokubetsuGrid.PreviewKeyDown += kamokubetsuGrid_PreviewKeyDown;
             kamokubetsuGrid.CellChanged += kamokubetsuGrid_CellChanged;
             kamokubetsuGrid.ClipboardCopying += kamokubetsuGrid_ClipboardCopying;
             kamokubetsuGrid.ClipboardPasting += kamokubetsuGrid_ClipboardPasting;
             kamokubetsuGrid.ClipboardOperationError += kamokubetsuGrid_ClipboardOperationError;
+
+            // 名称表示用コンバータ（検索対象はViewModelの名称マスタ一覧）
+            Func<K_FN_CLIENT.Common.Converter.DisplayTextConverterBase, string, DependencyProperty, K_FN_CLIENT.Common.Converter.DisplayTextConverterBase> bindSource = (conv, path, prop) =>
+            {
+                System.Windows.Data.BindingOperations.SetBinding(conv, prop, new System.Windows.Data.Binding(path) { Source = DataContext });
+                return conv;
+            };
+            kamokubetsuGrid.Resources.Add("KamokuMeishoConverter", bindSource(new K_FN_CLIENT.Common.Converter.DisplayTextConverterMstKamokuNmInf(), "KamokuNmInf", K_FN_CLIENT.Common.Converter.DisplayTextConverterBase.SearchSourceProperty));
+            kamokubetsuGrid.Resources.Add("ShukeiMeishoConverter", bindSource(new K_FN_CLIENT.Common.Converter.DisplayTextConverterMstShukeiNmInf(), "ShukeiNmInf", K_FN_CLIENT.Common.Converter.DisplayTextConverterBase.SearchSourceProperty));
+            kamokubetsuGrid.Resources.Add("NaigaiMeishoConverter", bindSource(new K_FN_CLIENT.Common.Converter.DisplayTextConverterMstNaigaiNmInf(), "NaigaiNmInf", K_FN_CLIENT.Common.Converter.DisplayTextConverterBase.SearchSourceProperty));
+            kamokubetsuGrid.Resources.Add("ShiageKubunMeishoConverter", bindSource(new K_FN_CLIENT.Common.Converter.DisplayTextConverterMstShiageKbnNmInf(), "ShiageKbnNmInf", K_FN_CLIENT.Common.Converter.DisplayTextConverterBase.SearchSourceProperty));
+            kamokubetsuGrid.Resources.Add("NaigaiShiageKubunMeishoConverter", bindSource(bindSource(new K_FN_CLIENT.Common.Converter.DisplayTextConverterMstNaigaiShiageKbnNmInf(), "ShiageKbnNmInf", K_FN_CLIENT.Common.Converter.DisplayTextConverterBase.SearchSourceProperty), "NaigaiNmInf", K_FN_CLIENT.Common.Converter.DisplayTextConverterMstNaigaiShiageKbnNmInf.NaigaiListProperty));
 
             var cellStyle = new Style(typeof(CellValuePresenter));
             cellStyle.Setters.Add(new EventSetter(UIElement.MouseLeftButtonDownEvent,
@@ -471,6 +492,14 @@ namespace K_FN_CLIENT.View
             kamokubetsuGridMenuInsertCopiedRows = new MenuItem();
             kamokubetsuGridMenuClear = new MenuItem();
             kamokubetsuGridMenuDeleteRows = new MenuItem();
+            kamokubetsuGridMenuMasterReference.SetBinding(MenuItem.CommandProperty, new System.Windows.Data.Binding("KickCommandMasterReference"));
+            kamokubetsuGridMenuCut.SetBinding(MenuItem.CommandProperty, new System.Windows.Data.Binding("EditCommandCut"));
+            kamokubetsuGridMenuCopy.SetBinding(MenuItem.CommandProperty, new System.Windows.Data.Binding("EditCommandCopy"));
+            kamokubetsuGridMenuPaste.SetBinding(MenuItem.CommandProperty, new System.Windows.Data.Binding("EditCommandPaste"));
+            kamokubetsuGridMenuInsertBlankRow.SetBinding(MenuItem.CommandProperty, new System.Windows.Data.Binding("EditCommandInsertBlankRow"));
+            kamokubetsuGridMenuInsertCopiedRows.SetBinding(MenuItem.CommandProperty, new System.Windows.Data.Binding("EditCommandInsertCopiedRows"));
+            kamokubetsuGridMenuClear.SetBinding(MenuItem.CommandProperty, new System.Windows.Data.Binding("EditCommandClear"));
+            kamokubetsuGridMenuDeleteRows.SetBinding(MenuItem.CommandProperty, new System.Windows.Data.Binding("EditCommandDeleteRows"));
             var contextMenu = new ContextMenu();
             contextMenu.Items.Add(kamokubetsuGridMenuMasterReference);
             contextMenu.Items.Add(kamokubetsuGridMenuCut);

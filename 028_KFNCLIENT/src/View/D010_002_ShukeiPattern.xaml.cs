@@ -209,7 +209,7 @@ namespace K_FN_CLIENT.View
         private D010_002_ShukeiPattern()
         {
             // Has to come first: initializeGridManagementData reads kamokubetsuGrid's resources
-            // and the kamokubetsuGridField_ fields, which are only assigned by the XAML-generated
+            // and the kamokubetsuGridField_ fields, which are only assigned by the hand-written
             // InitializeComponent, so moving this call later would hit null references.
             InitializeComponent();
             initializeGridManagementData();

@@ -29,7 +29,7 @@ namespace K_FN_CLIENT.View
         {
             //列の設定作成
             columnSetting = new Dictionary<E010_DISPLAY_MODE, Dictionary<int, DObjColumnSetting>>();
-            foreach (E010_DISPLAY_MODE i in Enum.GetValues(typeof(E010_DISPLAY_MODE)))
+            foreach (E010_DISPLAY_MODE i in Enum.GetValues(typeof(E010_DISPLAY_MODE)).Cast<E010_DISPLAY_MODE>().Distinct())
             {
                 if (i == E010_DISPLAY_MODE.None) { continue; }
                 Dictionary<int, DObjColumnSetting> columnSettingDic = new Dictionary<int, DObjColumnSetting>();

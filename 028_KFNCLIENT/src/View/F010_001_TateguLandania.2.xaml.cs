@@ -503,6 +503,8 @@ namespace K_FN_CLIENT.View
 
             tateguHontaiGrid.SetParantControl(this);
             tateguMawariGrid.SetParantControl(this);
+            tateguHontaiGrid.GotFocus += tateguHontaiGrid_GotFocus_1;
+            tateguMawariGrid.GotFocus += tateguMawariGrid_GotFocus_1;
 
             //表示倍率
             // 建具本体

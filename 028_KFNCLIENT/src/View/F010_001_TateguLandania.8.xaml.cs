@@ -356,7 +356,7 @@ namespace K_FN_CLIENT.View
         {
             hontaiColumnSetting = new Dictionary<F010_DISPLAY_MODE, Dictionary<int, DObjColumnSetting>>();
             mawariColumnSetting = new Dictionary<F010_DISPLAY_MODE, Dictionary<int, DObjColumnSetting>>();
-            foreach (var filterMode in System.Enum.GetValues(typeof(F010_DISPLAY_MODE)).Cast<F010_DISPLAY_MODE>())
+            foreach (var filterMode in System.Enum.GetValues(typeof(F010_DISPLAY_MODE)).Cast<F010_DISPLAY_MODE>().Distinct())
             {
                 // 特殊項目コードは対象外
                 if ((int)filterMode == int.MinValue) continue;

@@ -6,6 +6,7 @@ using System.Windows;
 using System.Windows.Data;
 using IG_CLIENT_CUSTOM;
 using IG_CLIENT_CUSTOM.XamDataGridField;
+using K_FN_CLIENT.Command;
 using K_FN_CLIENT.Resource;
 using SOLRADOR;
 using SOLREMEX.Constant;
@@ -77,6 +78,16 @@ namespace K_FN_CLIENT.View
 
             this.vmTateguKaibetsuSuryo = new VmTateguKaibetsuSuryo();
             this.DataContext = this.vmTateguKaibetsuSuryo;
+
+            this.vmTateguKaibetsuSuryo.SwitchCommandBrimenixTypeKubun = new RelayCommand()
+            {
+                ExecuteHandler = ChangeBrimenixTypeKubunByCommand
+            };
+
+            this.vmTateguKaibetsuSuryo.SwitchCommandNaigaiKubun = new RelayCommand()
+            {
+                ExecuteHandler = ChangeNaigaiKubunByCommand
+            };
         }
 
         /// <summary>

@@ -64,7 +64,7 @@ namespace K_FN_CLIENT.View
             //Loadedイベント前に呼ぶと不具合の恐れあり
             mawariColumnSetting = new Dictionary<F010_DISPLAY_MODE, Dictionary<int, DObjColumnSetting>>();
 
-            foreach (F010_DISPLAY_MODE mode in Enum.GetValues(typeof(F010_DISPLAY_MODE)))
+            foreach (F010_DISPLAY_MODE mode in Enum.GetValues(typeof(F010_DISPLAY_MODE)).Cast<F010_DISPLAY_MODE>().Distinct())
             {
                 if (mode == F010_DISPLAY_MODE.EMPTY) continue;
 

@@ -133,6 +133,7 @@ namespace K_FN_CLIENT.View
         private G010_001_ShiageRoomList()
         {
             InitializeComponent();
+            this.connectLayoutEvents();
             vmShiageRoomList
                 = (VmShiageRoomList)DataContext;
 
@@ -240,6 +241,13 @@ namespace K_FN_CLIENT.View
                 {
                     CanExecuteHandler = this.toGoNextControlCanExecute,
                     ExecuteHandler = this.toGoNextControlExecuted
+                };
+
+            this.vmShiageRoomList.ToGoNextCellCommand =
+                new RelayCommand
+                {
+                    CanExecuteHandler = this.toGoNextCellCanExecute,
+                    ExecuteHandler = this.toGoNextCellExecuted
                 };
         }
 

@@ -408,10 +408,10 @@ namespace K_FN_CLIENT.View
             this.tosoColumnSetting = new Dictionary<H100_DISPLAY_MODE, Dictionary<int, DObjColumnSetting>>();
             Dictionary<int, DObjColumnSetting> tosoCSetting = null;
 
-            // Every display-mode value is visited. MEISHO and CODE get entries for all three
+            // Every display-mode value is visited once (aliases share one value). MEISHO and CODE get entries for all three
             // grids, while CUSTOM1 and CUSTOM2 get entries only for the detail grid. Modes not
             // named in the switch get nothing here.
-            foreach (H100_DISPLAY_MODE dispMode in System.Enum.GetValues(typeof(H100_DISPLAY_MODE)))
+            foreach (H100_DISPLAY_MODE dispMode in System.Enum.GetValues(typeof(H100_DISPLAY_MODE)).Cast<H100_DISPLAY_MODE>().Distinct())
             {
                 switch (dispMode)
                 {

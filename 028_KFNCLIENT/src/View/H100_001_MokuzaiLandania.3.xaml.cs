@@ -52,6 +52,11 @@ namespace K_FN_CLIENT.View
             heyaGrid.SetParentControl(this);
             meisaiGrid.SetParentControl(this);
             tosoGrid.SetParentControl(this);
+            //GotKeyboardFocusで呼ぶ処理（ロジカルフォーカス）
+            winFormHost_HeyaListGrid.GotKeyboardFocus += (s, e) => masterTab_GotFocus();
+            winFormsHostHeyaGrid.GotKeyboardFocus += (s, e) => heyaGrid_GotFocus();
+            winFormsHostMeisaiGrid.GotKeyboardFocus += (s, e) => meisaiGrid_GotFocus();
+            winFormsHostTosoGrid.GotKeyboardFocus += (s, e) => tosoGrid_GotFocus();
 
             vmMokuzaiLandania.TagColor = Properties.Settings.Default.COLORPICKER_DEFAULT_COLOR;
 

@@ -348,10 +348,10 @@ namespace K_FN_CLIENT.View {
       }
       #endregion
 
-      #region kickコマンド(参照モード→編集モード)
+      #region kickコマンド(編集モード→参照モード)
 
       /// <summary>
-      /// 画面参照モードから編集モードへの遷移を押下し画面表示する際の遷移を制御します。
+      /// 画面編集モードから参照モードへの遷移を押下し画面表示する際の遷移を制御します。
       /// </summary>
       private bool KickCommandReferMode_CanExecute(object parameter) {
          return this.landaniaPanel.Visibility != Visibility.Visible
@@ -359,12 +359,13 @@ namespace K_FN_CLIENT.View {
       }
 
       private void KickCommandReferMode_Execute(object parameter) {
-         this.beginHeyaEdit(parameter);
+         // 入力チェック・更新後に参照モードへ遷移する
+         this.endHeyaEdit(parameter);
       }
       #endregion
-      #region kickコマンド(編集モード→参照モード)
+      #region kickコマンド(参照モード→編集モード)
       /// <summary>
-      /// 画面編集モードから参照モードへの遷移を押下し画面表示する際の遷移を制御します。
+      /// 画面参照モードから編集モードへの遷移を押下し画面表示する際の遷移を制御します。
       /// </summary>
       private bool KickCommandEditMode_CanExecute(object parameter) {
          if (this.vmMokuzaiLandania.SelectedTreeInf != null && 
@@ -375,8 +376,7 @@ namespace K_FN_CLIENT.View {
       }
 
       private void KickCommandEditMode_Execute(object parameter) {
-         // 入力チェック・更新後に参照モードへ遷移する
-         this.endHeyaEdit(parameter);
+         this.beginHeyaEdit(parameter);
       }
       #endregion
       #region kickコマンド(木配置一覧へ切り替わる)

@@ -70,7 +70,7 @@ namespace K_FN_CLIENT.View
             {
                 return;
             }
-            this.shiageListGrid.MultiRow.CurrentCellPosition = new GrapeCity.Win.MultiRow.CellPosition(index, 0);
+            this.shiageListGrid.SetFocusCell(index);
         }
 
         /// <summary>

@@ -630,6 +630,7 @@ namespace K_FN_CLIENT.View
 
         public void InitializeComponent()
         {
+            DataContext = new VmInputZogenShiki();
             Loaded += load_Complete;
 
             // ボタン
@@ -655,6 +656,7 @@ namespace K_FN_CLIENT.View
             heyaInfoGridField_Kasho = new KNumericField();
             heyaInfoGrid = new SOLRADOR.KFnXamDataGrid();
             heyaInfoGrid.PreviewKeyDown += heyaInfoGrid_PreviewKeyDown;
+            heyaInfoGrid.GotFocus += heyaInfoGrid_GotFocus;
             addFields(heyaInfoGrid,
                 heyaInfoGridField_BrimenixMidashi, heyaInfoGridField_BrimenixCdS, heyaInfoGridField_BrimenixCdE,
                 heyaInfoGridField_TypeMidashi, heyaInfoGridField_TypeCd, heyaInfoGridField_HeyaNo,
@@ -697,6 +699,7 @@ namespace K_FN_CLIENT.View
             heyaSizeGridField_Sokumen_Menseki = new KNumericField();
             heyaSizeGrid = new SOLRADOR.KFnXamDataGrid();
             heyaSizeGrid.PreviewKeyDown += heyaSizeGrid_PreviewKeyDown;
+            heyaSizeGrid.GotFocus += heyaSizeGrid_GotFocus;
             addFields(heyaSizeGrid,
                 heyaSizeGridField_A_Midashi, heyaSizeGridField_A,
                 heyaSizeGridField_B_Midashi, heyaSizeGridField_B,
@@ -745,6 +748,7 @@ namespace K_FN_CLIENT.View
             zogenShikiGrid.PreviewKeyDown += zogenShikiGrid_PreviewKeyDown;
             zogenShikiGrid.EditModeEnded += zogenShikiGrid_EditModeEnded;
             zogenShikiGrid.CellChanged += zogenShikiGrid_CellChanged;
+            zogenShikiGrid.Loaded += zogenShikiGrid_Loaded;
             addFields(zogenShikiGrid,
                 zogenShikiGridField_Memo, zogenShikiGridField_AutoEnzanNo, zogenShikiGridField_ZogenShiki,
                 memoryKigoGridField_MemoryKigo, zogenShikiGridField_MinusBuiNm, zogenShikiGridField_MinusShiageCd,
@@ -752,6 +756,9 @@ namespace K_FN_CLIENT.View
 
             zogenShikiGridMenuInsertRows = new MenuItem();
             zogenShikiGridMenuDeleteRows = new MenuItem();
+            // 増減式グリッドの親(ListPanel)は仕上リスト情報をDataContextに持つため、コマンドはVMから直接取る
+            zogenShikiGridMenuInsertRows.SetBinding(MenuItem.CommandProperty, new System.Windows.Data.Binding("EditCommandInsertRows") { Source = DataContext });
+            zogenShikiGridMenuDeleteRows.SetBinding(MenuItem.CommandProperty, new System.Windows.Data.Binding("EditCommandDeleteRows") { Source = DataContext });
             var menu = new ContextMenu();
             menu.Items.Add(zogenShikiGridMenuInsertRows);
             menu.Items.Add(zogenShikiGridMenuDeleteRows);

@@ -80,7 +80,7 @@ namespace K_FN_CLIENT.View {
                     foreach (Column col in this.shukeiEditGrid.MultiRow.Columns) {
                         setting.Add(col.Index, new DObjColumnSetting());
                     }
-                    this.columnSetting.Add(key, setting);
+                    this.columnSetting[key] = setting;
                 }
             }
             this.columnSetting.Add(N010_DISPLAY_MODE.SHUKEI_DISPLAY_COLUMN_SWITCH, this.columnSetting[ N010_DISPLAY_MODE.SHUKEI_DISPLAY_KAMOKU_NAME ] );

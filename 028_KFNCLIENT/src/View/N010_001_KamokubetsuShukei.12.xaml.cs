@@ -106,7 +106,7 @@ namespace K_FN_CLIENT.View
             }
             else
             {
-                this.vmKamokubetsuShukei.EnterMoveMode = SOLREMEX.ViewEnum.N010_SWITCH_MOVE_ENTER_MODE.CURSORL_RIGHT_MOVE;
+                this.vmKamokubetsuShukei.EnterMoveMode = SOLREMEX.ViewEnum.N010_SWITCH_MOVE_ENTER_MODE.CURSORL_UNDER_MOVE;
             }
         }
 

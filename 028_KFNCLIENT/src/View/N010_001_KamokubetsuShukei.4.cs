@@ -224,7 +224,7 @@ namespace K_FN_CLIENT.View
             RefreshData,            //最新の情報に更新
             ChangeOutputOrder,      //科目鑑データ出力順変更
             ReturnToSelected,       //種目・科目・集計選択時に戻す
-            StandardDisplay,        //標準表示
+            StandardDisplay = 15,   //標準表示
             NameAllDisplay,         //名称全表示
             KamokuDisplay,          //科目集計表示
             SuryoDisplay,           //数量表示

@@ -216,6 +216,12 @@ namespace K_FN_CLIENT.View
             //現在の材質データを格納（空白状態とする）
             this.currentZairyoKbn = default(ZAIRYOKUBUN);
 
+            //建具集計表一覧取得
+            if (!await GetTateguListDataAsync())
+            {
+                return false;
+            }
+
             return true;
         }
 

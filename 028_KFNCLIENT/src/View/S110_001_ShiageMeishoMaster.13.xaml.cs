@@ -409,6 +409,9 @@ namespace K_FN_CLIENT.View
         /// <returns></returns>
         private async Task<bool> getfixDynamicData()
         {
+            // 共通オプション情報（固有マスタパス）取得
+            if (!await this.getComOptionInf()) return false;
+
             int sCode = screenCode;
 
             switch (sCode)

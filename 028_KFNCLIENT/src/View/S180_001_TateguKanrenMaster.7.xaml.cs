@@ -150,6 +150,9 @@ namespace K_FN_CLIENT.View
 
 			#endregion
 
+			// 各コントロールの初期設定
+			this.InitializeControls();
+
 			return true;
 		}
 

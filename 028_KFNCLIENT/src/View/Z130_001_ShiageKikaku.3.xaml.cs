@@ -210,6 +210,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async void setShiageNmGridData()
         {
+            this.ReloadShiageData();
             this.setKikakuNmGridData();
         }
 
@@ -218,6 +219,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async void setKikakuNmGridData()
         {
+            this.ReLoadKikikakuData();
             return;
         }
 

@@ -273,11 +273,14 @@ namespace K_FN_CLIENT.View
             //ユーザー情報
             this.userInfo = DObjClientUserInfo.Instance;
 
+            // 共通オプション・科目・仕上名称グループ情報取得
+            await this.getComInfInf();
+
             // 選択工事情報をViewModelに反映する
             bool result = await getMasterInf();
             await this.Dispatcher.BeginInvoke(new Action(() =>
             {
-                if (!result)
+                if (result)
                 {
                     MessageBox.Show(K_FN_CLIENT.Resource.Message.EZ999_008, this.Title, MessageBoxButton.OK,
                         MessageBoxImage.Warning);

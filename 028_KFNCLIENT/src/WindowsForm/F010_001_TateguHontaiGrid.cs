@@ -107,6 +107,7 @@ namespace K_FN_CLIENT.WindowsForm
             this.MultiRow.CellMouseDown += MultiRow_CellMouseDown;
 
             this.ContextMenuStrip = tateguHontaiContextMenu;
+            this.ContextMenuStrip.Opening += contextMenuStripHontai_Opening;
             this.ContextMenuStrip.Opened += ContextMenuStrip_Opened;
             this.ContextMenuStrip.Closed += ContextMenuStrip_Closed;
 

@@ -362,6 +362,7 @@ namespace K_FN_CLIENT.WindowsForm
 			// ImeModeは対応していないので、ContextMenuStill.Opened,Closedを監視して
 			// ImeModeのオンオフを切り替えます
 
+			this.ContextMenuStrip.Opening += this.contextMenuStripMawari_Opening;
 			this.ContextMenuStrip.Opened += this.ContextMenuStrip_Opened;
 			// Closed turns the IME back on; contextMenuStripMawari_Opening is the handler that
 			// sets it to Off.

@@ -265,6 +265,7 @@ namespace K_FN_CLIENT.WindowsForm
             // user to type into.
             MultiRow.AllowUserToAddRows = false;
             MultiRow.CellMouseDown += MultiRow_CellMouseDown;
+            MultiRow.KeyPress += MultiRow_KeyPress;
 
 
             // The same menu is attached here to the control and, in

@@ -86,6 +86,7 @@ namespace K_FN_CLIENT.WindowsForm
             this.Controls.Add(this.kFnGcMultiRow1);
             this.Name = "H100_001_TosoGrid";
             this.Size = new System.Drawing.Size(600, 300);
+            this.VisibleChanged += new System.EventHandler(this.H100_001_TosoGrid_VisibleChanged);
             ((System.ComponentModel.ISupportInitialize)(this.kFnGcMultiRow1)).EndInit();
             this.contextMenuStrip1.ResumeLayout(false);
             this.ResumeLayout(false);

@@ -56,41 +56,76 @@ namespace SOLREMEX.ViewEnum
     /// <summary>E010_DISPLAY_MODE</summary>
     public enum E010_DISPLAY_MODE
     {
+        /// <summary>初期値（設定読込前）</summary>
         NORMAL = 0,
-        ALL = 1,
-        CHECKLIST = 2,
-        CODE = 3,
-        COST = 4,
-        COSTBIM = 5,
-        COSTBIM_DEFAULT = 6,
-        CREATE_PRICE = 7,
-        CUSTOM1 = 8,
-        CUSTOM2 = 9,
-        Code = 10,
-        CodeList = 11,
-        CostBIMList = 12,
-        CostBim = 13,
-        Custom = 14,
-        CustomBase = 15,
-        CustomList1 = 16,
-        CustomList2 = 17,
-        KIKAKU = 18,
-        MEISHO = 19,
-        NONE = 20,
-        Name = 21,
-        NameList = 22,
-        None = 23,
-        QTO = 24,
-        REFERENCE_MODE = 25,
-        SAIMOKU = 26,
-        SHIAGE = 27,
-        SINGLE_EDIT = 28,
-        Saimoku = 29,
-        SaimokuList = 30,
-        SyncList = 31,
-        TANKA = 32,
-        Tanka = 33,
-        TankaList = 34,
+        /// <summary>単価リスト（設定値 1）</summary>
+        TankaList = 1,
+        /// <summary>名称リスト（設定値 2）</summary>
+        NameList = 2,
+        /// <summary>コードリスト（設定値 3）</summary>
+        CodeList = 3,
+        /// <summary>細目リスト（設定値 4）</summary>
+        SaimokuList = 4,
+        /// <summary>カスタムリスト1（設定値 7）</summary>
+        CustomList1 = 7,
+        /// <summary>カスタムリスト2（設定値 8）</summary>
+        CustomList2 = 8,
+        /// <summary>同期中リスト：ベースの表示モードの設定を参照する（設定値 9）</summary>
+        SyncList = 9,
+        /// <summary>コストBIM リスト</summary>
+        CostBIMList = 10,
+        /// <summary>チェックリスト</summary>
+        CHECKLIST = 11,
+        /// <summary>単価作成</summary>
+        CREATE_PRICE = 12,
+        /// <summary>参照モード</summary>
+        REFERENCE_MODE = 13,
+        /// <summary>単独編集</summary>
+        SINGLE_EDIT = 14,
+        /// <summary>単価リスト（TankaList の別名）</summary>
+        ALL = TankaList,
+        /// <summary>単価リスト（TankaList の別名）</summary>
+        TANKA = TankaList,
+        /// <summary>単価リスト（TankaList の別名）</summary>
+        Tanka = TankaList,
+        /// <summary>名称リスト（NameList の別名）</summary>
+        SHIAGE = NameList,
+        /// <summary>名称リスト（NameList の別名）</summary>
+        MEISHO = NameList,
+        /// <summary>名称リスト（NameList の別名）</summary>
+        Name = NameList,
+        /// <summary>コードリスト（CodeList の別名）</summary>
+        KIKAKU = CodeList,
+        /// <summary>コードリスト（CodeList の別名）</summary>
+        CODE = CodeList,
+        /// <summary>コードリスト（CodeList の別名）</summary>
+        Code = CodeList,
+        /// <summary>細目リスト（SaimokuList の別名）</summary>
+        COST = SaimokuList,
+        /// <summary>細目リスト（SaimokuList の別名）</summary>
+        SAIMOKU = SaimokuList,
+        /// <summary>細目リスト（SaimokuList の別名）</summary>
+        Saimoku = SaimokuList,
+        /// <summary>カスタムリスト1（CustomList1 の別名）</summary>
+        COSTBIM = CustomList1,
+        /// <summary>カスタムリスト1（CustomList1 の別名）</summary>
+        CUSTOM1 = CustomList1,
+        /// <summary>カスタムリスト1（CustomList1 の別名）</summary>
+        Custom = CustomList1,
+        /// <summary>カスタムリスト2（CustomList2 の別名）</summary>
+        QTO = CustomList2,
+        /// <summary>カスタムリスト2（CustomList2 の別名）</summary>
+        CUSTOM2 = CustomList2,
+        /// <summary>カスタムリスト2（CustomList2 の別名）</summary>
+        CustomBase = CustomList2,
+        /// <summary>同期中リスト（SyncList の別名）</summary>
+        NONE = SyncList,
+        /// <summary>同期中リスト（SyncList の別名）</summary>
+        None = SyncList,
+        /// <summary>コストBIM リスト（CostBIMList の別名）</summary>
+        COSTBIM_DEFAULT = CostBIMList,
+        /// <summary>コストBIM リスト（CostBIMList の別名）</summary>
+        CostBim = CostBIMList,
     }
 
     /// <summary>E010_MASTER_SHUBETSU</summary>
@@ -132,10 +167,14 @@ namespace SOLREMEX.ViewEnum
     /// <summary>E010_SWITCH_MOVE_ENTER_MODE</summary>
     public enum E010_SWITCH_MOVE_ENTER_MODE
     {
-        GRID_MODE = 0,
-        VERTICAL = 1,
-        列移動_改行移動 = 2,
-        行移動_改列移動 = 3,
+        /// <summary>Enter移動→（行に沿って右へ移動し、行末で次の行へ）</summary>
+        列移動_改行移動 = 0,
+        /// <summary>Enter移動↓（列に沿って下へ移動し、最終行で次の列へ）</summary>
+        行移動_改列移動 = 1,
+        /// <summary>Enter移動→（列移動_改行移動 の別名）</summary>
+        GRID_MODE = 列移動_改行移動,
+        /// <summary>Enter移動→（列移動_改行移動 の別名）</summary>
+        VERTICAL = 列移動_改行移動,
     }
 
     /// <summary>EDIT_STATUS</summary>
@@ -171,22 +210,26 @@ namespace SOLREMEX.ViewEnum
     /// <summary>F010_BRIMENIX_TYPE_KUBUN</summary>
     public enum F010_BRIMENIX_TYPE_KUBUN
     {
-        CONFIRMED = 0,
-        OUTER_FRAME = 1,
-        TYPE = 2,
-        TYPE_BETSU = 3,
+        /// <summary>階別（起動時の初期値）</summary>
+        OUTER_FRAME = 0,
+        /// <summary>タイプ別</summary>
+        TYPE = 1,
+        /// <summary>タイプ別（TYPE の別名）</summary>
+        TYPE_BETSU = TYPE,
+        /// <summary>タイプ別（TYPE の別名：登録時のタイプ別フラグ）</summary>
+        CONFIRMED = TYPE,
     }
 
     /// <summary>F010_BUNRUI_KBN</summary>
     public enum F010_BUNRUI_KBN
     {
-        BUNRUI_1_TOSO_PAINT = 0,
-        BUNRUI_2_GLASS = 1,
-        BUNRUI_3_MORTAR = 2,
-        BUNRUI_4_CAULKING = 3,
-        BUNRUI_5_KANAMONO = 4,
-        BUNRUI_6_NAISO = 5,
-        BUNRUI_9_ETC = 6,
+        BUNRUI_1_TOSO_PAINT = 1,
+        BUNRUI_2_GLASS = 2,
+        BUNRUI_3_MORTAR = 3,
+        BUNRUI_4_CAULKING = 4,
+        BUNRUI_5_KANAMONO = 5,
+        BUNRUI_6_NAISO = 6,
+        BUNRUI_9_ETC = 9,
     }
 
     /// <summary>F010_CLEAR_TATEGU_SAIMOKU</summary>
@@ -198,38 +241,70 @@ namespace SOLREMEX.ViewEnum
     /// <summary>F010_DISPLAY_MODE</summary>
     public enum F010_DISPLAY_MODE
     {
-        Normal = 0,
-        ALL = 1,
-        CODE = 2,
-        CODE_2022 = 3,
-        CUSTOM1 = 4,
-        CUSTOM2 = 5,
-        Code = 6,
-        Custom1 = 7,
-        Custom2 = 8,
-        Dynamic1 = 9,
-        Dynamic2 = 10,
-        EMPTY = 11,
-        G2G3 = 12,
-        G2G3G6G7 = 13,
-        Hajitsume = 14,
-        Hontai = 15,
-        MEISHO = 16,
-        Mawari = 17,
-        Meisho = 18,
-        NONE = 19,
-        NULL = 20,
-        NULL_VALUE = 21,
-        NoName = 22,
-        None = 23,
-        Quantity = 24,
-        QuantityInline = 25,
-        SHIAGEKIKAKU = 26,
-        STANDARD_2024 = 27,
-        Split = 28,
-        UNKNOWN = 29,
-        USER = 30,
-        USER2 = 31,
+        /// <summary>名称表示（設定値 1）</summary>
+        Quantity = 0,
+        /// <summary>コード表示（設定値 2）</summary>
+        QuantityInline = 1,
+        /// <summary>カスタム1表示（設定値 7）</summary>
+        Dynamic1 = -1,
+        /// <summary>カスタム2表示（設定値 8）</summary>
+        Dynamic2 = -2,
+        /// <summary>特殊コード：ベースの表示モードの設定を参照する（設定値 9）</summary>
+        ALL = int.MinValue,
+        /// <summary>名称表示（Quantity の別名）</summary>
+        Normal = Quantity,
+        /// <summary>名称表示（Quantity の別名）</summary>
+        Split = Quantity,
+        /// <summary>名称表示（Quantity の別名）</summary>
+        SHIAGEKIKAKU = Quantity,
+        /// <summary>名称表示（Quantity の別名）</summary>
+        MEISHO = Quantity,
+        /// <summary>名称表示（Quantity の別名）</summary>
+        Meisho = Quantity,
+        /// <summary>名称表示（Quantity の別名）</summary>
+        STANDARD_2024 = Quantity,
+        /// <summary>名称表示（Quantity の別名）</summary>
+        G2G3 = Quantity,
+        /// <summary>コード表示（QuantityInline の別名）</summary>
+        NoName = QuantityInline,
+        /// <summary>コード表示（QuantityInline の別名）</summary>
+        Mawari = QuantityInline,
+        /// <summary>コード表示（QuantityInline の別名）</summary>
+        CODE = QuantityInline,
+        /// <summary>コード表示（QuantityInline の別名）</summary>
+        Code = QuantityInline,
+        /// <summary>コード表示（QuantityInline の別名）</summary>
+        CODE_2022 = QuantityInline,
+        /// <summary>コード表示（QuantityInline の別名）</summary>
+        G2G3G6G7 = QuantityInline,
+        /// <summary>カスタム1表示（Dynamic1 の別名）</summary>
+        Custom1 = Dynamic1,
+        /// <summary>カスタム1表示（Dynamic1 の別名）</summary>
+        Hajitsume = Dynamic1,
+        /// <summary>カスタム1表示（Dynamic1 の別名）</summary>
+        USER = Dynamic1,
+        /// <summary>カスタム1表示（Dynamic1 の別名）</summary>
+        CUSTOM1 = Dynamic1,
+        /// <summary>カスタム2表示（Dynamic2 の別名）</summary>
+        Custom2 = Dynamic2,
+        /// <summary>カスタム2表示（Dynamic2 の別名）</summary>
+        Hontai = Dynamic2,
+        /// <summary>カスタム2表示（Dynamic2 の別名）</summary>
+        USER2 = Dynamic2,
+        /// <summary>カスタム2表示（Dynamic2 の別名）</summary>
+        CUSTOM2 = Dynamic2,
+        /// <summary>特殊コード（ALL の別名）</summary>
+        None = ALL,
+        /// <summary>特殊コード（ALL の別名）</summary>
+        NONE = ALL,
+        /// <summary>特殊コード（ALL の別名）</summary>
+        NULL = ALL,
+        /// <summary>特殊コード（ALL の別名）</summary>
+        NULL_VALUE = ALL,
+        /// <summary>特殊コード（ALL の別名）</summary>
+        EMPTY = ALL,
+        /// <summary>特殊コード（ALL の別名）</summary>
+        UNKNOWN = ALL,
     }
 
     /// <summary>F010_GET_TATEGU_HONTAI_MAWARI_KIKAKU</summary>
@@ -241,26 +316,46 @@ namespace SOLREMEX.ViewEnum
     /// <summary>F010_LOGICAL_FOCUS</summary>
     public enum F010_LOGICAL_FOCUS
     {
+        /// <summary>フォーカスなし</summary>
         NONE = 0,
-        ATACHIKANA = 1,
-        F010_FOCUS_TATEGU_HONTAI = 2,
+        /// <summary>建具本体グリッド</summary>
+        HONTAI = 1,
+        /// <summary>建具廻りグリッド</summary>
+        MAWARI = 2,
+        /// <summary>枠内等のコントロールフォーカス</summary>
         F010_FOCUS_TATEGU_KIKAKU = 3,
-        F010_FOCUS_TATEGU_MAWARI = 4,
-        FOCUS_HONTAI = 5,
-        FOCUS_MAWARI = 6,
-        HONTAI = 7,
-        HONTAI_GRID = 8,
-        Hontai = 9,
-        MAWARI = 10,
-        MAWARI_GRID = 11,
-        Mawari = 12,
-        TATEGU_HONTAI = 13,
-        TATEGU_MAWARI = 14,
-        WK = 15,
-        tateguHontaiGrid = 16,
-        tateguMawariGrid = 17,
-        建具巻き = 18,
-        建具本体 = 19,
+        /// <summary>建具本体グリッド（HONTAI の別名）</summary>
+        TATEGU_HONTAI = HONTAI,
+        /// <summary>建具本体グリッド（HONTAI の別名）</summary>
+        F010_FOCUS_TATEGU_HONTAI = HONTAI,
+        /// <summary>建具本体グリッド（HONTAI の別名）</summary>
+        FOCUS_HONTAI = HONTAI,
+        /// <summary>建具本体グリッド（HONTAI の別名）</summary>
+        HONTAI_GRID = HONTAI,
+        /// <summary>建具本体グリッド（HONTAI の別名）</summary>
+        tateguHontaiGrid = HONTAI,
+        /// <summary>建具本体グリッド（HONTAI の別名）</summary>
+        Hontai = HONTAI,
+        /// <summary>建具本体グリッド（HONTAI の別名）</summary>
+        ATACHIKANA = HONTAI,
+        /// <summary>建具本体グリッド（HONTAI の別名）</summary>
+        建具本体 = HONTAI,
+        /// <summary>建具廻りグリッド（MAWARI の別名）</summary>
+        TATEGU_MAWARI = MAWARI,
+        /// <summary>建具廻りグリッド（MAWARI の別名）</summary>
+        F010_FOCUS_TATEGU_MAWARI = MAWARI,
+        /// <summary>建具廻りグリッド（MAWARI の別名）</summary>
+        FOCUS_MAWARI = MAWARI,
+        /// <summary>建具廻りグリッド（MAWARI の別名）</summary>
+        MAWARI_GRID = MAWARI,
+        /// <summary>建具廻りグリッド（MAWARI の別名）</summary>
+        tateguMawariGrid = MAWARI,
+        /// <summary>建具廻りグリッド（MAWARI の別名）</summary>
+        Mawari = MAWARI,
+        /// <summary>建具廻りグリッド（MAWARI の別名）</summary>
+        WK = MAWARI,
+        /// <summary>建具廻りグリッド（MAWARI の別名）</summary>
+        建具巻き = MAWARI,
     }
 
     /// <summary>F010_MASTER_SHUBETSU</summary>
@@ -279,32 +374,43 @@ namespace SOLREMEX.ViewEnum
         TANI = 10,
         TYPE = 11,
         Tani = 12,
-        TateguKikakuMaster = 13,
         TateguMawariBunrui = 14,
         TateguMawariKamoku = 15,
         TateguMawariKikaku = 16,
         TateguMawariShiage = 17,
         TateguMinNm = 18,
-        TateguShiageMaster = 19,
-        UnitPriceMaster = 20,
-        仕上 = 21,
-        単位 = 22,
-        科目 = 23,
-        規格 = 24,
-        間取詳細 = 25,
-        集計 = 26,
+        /// <summary>建具廻り規格（TateguMawariKikaku の別名）</summary>
+        TateguKikakuMaster = TateguMawariKikaku,
+        /// <summary>建具廻り仕上（TateguMawariShiage の別名）</summary>
+        TateguShiageMaster = TateguMawariShiage,
+        /// <summary>単位（Tani の別名）</summary>
+        UnitPriceMaster = Tani,
+        /// <summary>仕上（SHIAGE の別名）</summary>
+        仕上 = SHIAGE,
+        /// <summary>単位（TANI の別名）</summary>
+        単位 = TANI,
+        /// <summary>科目（KAMOKU の別名）</summary>
+        科目 = KAMOKU,
+        /// <summary>規格（KIKAKU の別名）</summary>
+        規格 = KIKAKU,
+        /// <summary>間取タイプ（TYPE の別名）</summary>
+        間取詳細 = TYPE,
+        /// <summary>集計（SHUKEI の別名）</summary>
+        集計 = SHUKEI,
     }
 
     /// <summary>F010_MOVE_DIRECTION</summary>
     public enum F010_MOVE_DIRECTION
     {
         GO_TO_BUNRUI = 0,
-        GoBackPrev = 1,
-        GoNextTabStop = 2,
         NEXT = 3,
         PREVIOUS = 4,
         TO_EDIT_MENU = 5,
         TO_LEFT = 6,
+        /// <summary>Shift+Tab（PREVIOUS の別名）</summary>
+        GoBackPrev = PREVIOUS,
+        /// <summary>Tab（NEXT の別名）</summary>
+        GoNextTabStop = NEXT,
     }
 
     /// <summary>F010_NAIGAI_KUBUN</summary>
@@ -319,65 +425,88 @@ namespace SOLREMEX.ViewEnum
     /// <summary>F010_SHORTCUT_KEY</summary>
     public enum F010_SHORTCUT_KEY
     {
-        EDIT_MODE_ALL = 0,
-        EDIT_MODE_NOMAL = 1,
-        FUSEN_ATTACH = 2,
-        FUSEN_DETACH = 3,
-        HYOUJI_CODE = 4,
-        HYOUJI_ENTER_RIGHT = 5,
-        HYOUJI_ENTER_UNDER = 6,
-        HYOUJI_NAME = 7,
-        INSERT_ROW = 8,
-        KAIBETSU_INPUT = 9,
-        KIGOU_INPUT = 10,
-        KIKAKU_MULTIROW = 11,
-        MASTER_REFERENCE = 12,
-        MAWARI_IKATSU_HENKO = 13,
-        MAWARI_IKATSU_INPUT = 14,
-        MAWARI_REFERENCE = 15,
+        EDIT_MODE_NOMAL = 0,
+        EDIT_MODE_ALL = 1,
+        INSERT_ROW = 2,
+        KIKAKU_MULTIROW = 3,
+        TATEGU_RENBAN = 4,
+        MASTER_REFERENCE = 5,
+        SUGATAZU_MASTER_REFERENCE = 6,
+        MAWARI_REFERENCE = 7,
+        SHORTCUT_EDIT = 8,
+        MAWARI_IKATSU_INPUT = 9,
+        MAWARI_IKATSU_HENKO = 10,
+        KIGOU_INPUT = 11,
+        KAIBETSU_INPUT = 12,
+        FUSEN_ATTACH = 13,
+        FUSEN_DETACH = 14,
+        SAIMOKU_COPY = 15,
         SAIMOKU_CLEAR = 16,
-        SAIMOKU_COPY = 17,
-        SHORTCUT_EDIT = 18,
-        SUGATAZU_MASTER_REFERENCE = 19,
-        TATEGU_RENBAN = 20,
+        HYOUJI_NAME = 17,
+        HYOUJI_CODE = 18,
+        HYOUJI_ENTER_RIGHT = 19,
+        HYOUJI_ENTER_UNDER = 20,
     }
 
     /// <summary>F010_SWITCH_MOVE_ENTER_MODE</summary>
     public enum F010_SWITCH_MOVE_ENTER_MODE
     {
-        ACTIVE_ENTER_KEY = 0,
-        DOWN = 1,
-        HORIZONTAL = 2,
-        IGNORED_ENTER_KEY = 3,
-        KeyInput = 4,
-        KeyMove = 5,
-        RIGHT = 6,
+        /// <summary>Enter移動↓（既定：上下移動）</summary>
+        DOWN = 0,
+        /// <summary>Enter移動→（横移動）</summary>
+        RIGHT = 1,
+        /// <summary>Enter移動↓（DOWN の別名）</summary>
+        KeyInput = DOWN,
+        /// <summary>Enter移動↓（DOWN の別名）</summary>
+        IGNORED_ENTER_KEY = DOWN,
+        /// <summary>Enter移動→（RIGHT の別名）</summary>
+        HORIZONTAL = RIGHT,
+        /// <summary>Enter移動→（RIGHT の別名）</summary>
+        KeyMove = RIGHT,
+        /// <summary>Enter移動→（RIGHT の別名）</summary>
+        ACTIVE_ENTER_KEY = RIGHT,
     }
 
     /// <summary>F010_TATEGUKEIJO_CATEGORY</summary>
     public enum F010_TATEGUKEIJO_CATEGORY
     {
-        Normal = 0,
         CIRCLE = 1,
-        EE = 2,
-        F = 3,
-        Fuzai = 4,
-        H_SAIZU = 5,
-        K = 6,
-        KenGata = 7,
         Kikaku = 8,
-        ONE_SAIZU = 9,
-        OTHER = 10,
         SEIZUZUKURI = 11,
         SQUARE = 12,
-        Tategu = 13,
         UNEVEN = 14,
-        WH_SAIZU = 15,
-        WidthOnly = 16,
-        Ziku = 17,
-        一体型 = 18,
-        整形 = 19,
-        親子型 = 20,
+        /// <summary>矩形（SQUARE の別名）</summary>
+        Normal = SQUARE,
+        /// <summary>矩形（SQUARE の別名）</summary>
+        F = SQUARE,
+        /// <summary>矩形（SQUARE の別名）</summary>
+        KenGata = SQUARE,
+        /// <summary>矩形（SQUARE の別名）</summary>
+        整形 = SQUARE,
+        /// <summary>矩形（SQUARE の別名）</summary>
+        H_SAIZU = SQUARE,
+        /// <summary>イビツ（UNEVEN の別名）</summary>
+        EE = UNEVEN,
+        /// <summary>イビツ（UNEVEN の別名）</summary>
+        Tategu = UNEVEN,
+        /// <summary>イビツ（UNEVEN の別名）</summary>
+        Ziku = UNEVEN,
+        /// <summary>イビツ（UNEVEN の別名）</summary>
+        親子型 = UNEVEN,
+        /// <summary>イビツ（UNEVEN の別名）</summary>
+        WH_SAIZU = UNEVEN,
+        /// <summary>円形（CIRCLE の別名）</summary>
+        WidthOnly = CIRCLE,
+        /// <summary>円形（CIRCLE の別名）</summary>
+        K = CIRCLE,
+        /// <summary>円形（CIRCLE の別名）</summary>
+        OTHER = CIRCLE,
+        /// <summary>円形（CIRCLE の別名）</summary>
+        Fuzai = CIRCLE,
+        /// <summary>円形（CIRCLE の別名）</summary>
+        一体型 = CIRCLE,
+        /// <summary>円形（CIRCLE の別名）</summary>
+        ONE_SAIZU = CIRCLE,
     }
 
     /// <summary>F010_UPDATE_TATEGU_LANDANIA_HONTAI_FUSEN</summary>
@@ -979,29 +1108,52 @@ namespace SOLREMEX.ViewEnum
     /// <summary>H100_DISPLAY_MODE</summary>
     public enum H100_DISPLAY_MODE
     {
-        NORMAL = 0,
-        ALL_OFF = 1,
-        BASE_CUSTOM = 2,
-        CODE = 3,
-        CUSTOM = 4,
-        CUSTOM1 = 5,
-        CUSTOM2 = 6,
-        Code = 7,
-        Custom1 = 8,
-        Custom2 = 9,
-        DUCT = 10,
-        HENSEI_MODE = 11,
-        MEISHO = 12,
-        MOKUZAI_LANDANIA = 13,
-        Name = 14,
-        PAPE = 15,
-        PatternMode1 = 16,
-        PatternMode2 = 17,
-        PatternShowMode = 18,
-        SAIMOKU_MODE = 19,
-        STANDARD = 20,
-        ShowMode = 21,
-        Undefined = 22,
+        /// <summary>名称表示（設定値 1）</summary>
+        MEISHO = 1,
+        /// <summary>コード表示（設定値 2）</summary>
+        CODE = 2,
+        /// <summary>カスタム1表示（設定値 7）</summary>
+        CUSTOM1 = 7,
+        /// <summary>カスタム2表示（設定値 8）</summary>
+        CUSTOM2 = 8,
+        /// <summary>未定義（設定値 9）</summary>
+        Undefined = 9,
+        /// <summary>名称表示（MEISHO の別名）</summary>
+        NORMAL = MEISHO,
+        /// <summary>名称表示（MEISHO の別名）</summary>
+        DUCT = MEISHO,
+        /// <summary>名称表示（MEISHO の別名）</summary>
+        HENSEI_MODE = MEISHO,
+        /// <summary>名称表示（MEISHO の別名）</summary>
+        Name = MEISHO,
+        /// <summary>名称表示（MEISHO の別名）</summary>
+        STANDARD = MEISHO,
+        /// <summary>名称表示（MEISHO の別名）</summary>
+        ShowMode = MEISHO,
+        /// <summary>コード表示（CODE の別名）</summary>
+        MOKUZAI_LANDANIA = CODE,
+        /// <summary>コード表示（CODE の別名）</summary>
+        PAPE = CODE,
+        /// <summary>コード表示（CODE の別名）</summary>
+        SAIMOKU_MODE = CODE,
+        /// <summary>コード表示（CODE の別名）</summary>
+        Code = CODE,
+        /// <summary>コード表示（CODE の別名）</summary>
+        PatternShowMode = CODE,
+        /// <summary>カスタム1表示（CUSTOM1 の別名）</summary>
+        Custom1 = CUSTOM1,
+        /// <summary>カスタム1表示（CUSTOM1 の別名）</summary>
+        PatternMode1 = CUSTOM1,
+        /// <summary>カスタム1表示（CUSTOM1 の別名）</summary>
+        ALL_OFF = CUSTOM1,
+        /// <summary>カスタム2表示（CUSTOM2 の別名）</summary>
+        Custom2 = CUSTOM2,
+        /// <summary>カスタム2表示（CUSTOM2 の別名）</summary>
+        PatternMode2 = CUSTOM2,
+        /// <summary>カスタム2表示（CUSTOM2 の別名）</summary>
+        CUSTOM = CUSTOM2,
+        /// <summary>未定義（Undefined の別名）</summary>
+        BASE_CUSTOM = Undefined,
     }
 
     /// <summary>H100_HONTAI_KIND</summary>
@@ -1145,17 +1297,28 @@ namespace SOLREMEX.ViewEnum
     /// <summary>H100_SWITCH_MOVE_ENTER_MODE</summary>
     public enum H100_SWITCH_MOVE_ENTER_MODE
     {
-        NORMAL = 0,
-        CELL_DWON = 1,
-        COL_MOVE = 2,
-        DEFAULT = 3,
-        DIRECTIONAL = 4,
-        DOWN = 5,
-        EX = 6,
-        PARALLEL = 7,
-        RIGHT = 8,
-        ROW_MOVE = 9,
-        VERTICAL = 10,
+        /// <summary>Enter移動→（行に沿って右へ移動）</summary>
+        RIGHT = 0,
+        /// <summary>Enter移動↓（同じ列を下へ移動）</summary>
+        DOWN = 1,
+        /// <summary>Enter移動→（RIGHT の別名）</summary>
+        DEFAULT = RIGHT,
+        /// <summary>Enter移動→（RIGHT の別名）</summary>
+        NORMAL = RIGHT,
+        /// <summary>Enter移動→（RIGHT の別名）</summary>
+        COL_MOVE = RIGHT,
+        /// <summary>Enter移動→（RIGHT の別名）</summary>
+        PARALLEL = RIGHT,
+        /// <summary>Enter移動→（RIGHT の別名。設定値 True で保存され、読込時 True は RIGHT）</summary>
+        VERTICAL = RIGHT,
+        /// <summary>Enter移動↓（DOWN の別名）</summary>
+        CELL_DWON = DOWN,
+        /// <summary>Enter移動↓（DOWN の別名）</summary>
+        EX = DOWN,
+        /// <summary>Enter移動↓（DOWN の別名）</summary>
+        ROW_MOVE = DOWN,
+        /// <summary>Enter移動↓（DOWN の別名）</summary>
+        DIRECTIONAL = DOWN,
     }
 
     /// <summary>H100_UPDATE_HEYA_NARABI_JUN</summary>
@@ -1221,7 +1384,7 @@ namespace SOLREMEX.ViewEnum
     public enum J010_SWITCH_MOVE_ENTER_MODE
     {
         EDIT_RIGHT_UNDER_ALLOW = 0,
-        LIST_REGISTER_MODE = 1,
+        LIST_REGISTER_MODE = EDIT_RIGHT_UNDER_ALLOW,
         MOVE_RIGHT_ONLY = 2,
     }
 
@@ -1904,22 +2067,22 @@ namespace SOLREMEX.ViewEnum
     /// <summary>N010_DISPLAY_MODE</summary>
     public enum N010_DISPLAY_MODE
     {
-        DEFAULT = 0,
-        DISP_ARARIA_SUM = 1,
-        DISP_KAMOKU_CD = 2,
-        DISP_SAIMOKU_NM = 3,
-        DISP_TANKA = 4,
-        MEISHO = 5,
-        SHUKEI2 = 6,
-        SHUKEI3 = 7,
-        SHUKEI_DISPLAY_COLUMN_SWITCH = 8,
-        SHUKEI_DISPLAY_CUSTOM1 = 9,
-        SHUKEI_DISPLAY_CUSTOM2 = 10,
-        SHUKEI_DISPLAY_KAMOKU_CD = 11,
-        SHUKEI_DISPLAY_KAMOKU_NAME = 12,
-        SHUKEI_DISPLAY_SURYO = 13,
-        SHUKEI_DISPLAY_TANKA_KINGAKU = 14,
-        SHUKEI_DISPLAY_TEKIYO_KOSU = 15,
+        SHUKEI_DISPLAY_TANKA_KINGAKU = 1,
+        SHUKEI_DISPLAY_TEKIYO_KOSU = 2,
+        SHUKEI_DISPLAY_KAMOKU_NAME = 3,
+        SHUKEI_DISPLAY_KAMOKU_CD = 4,
+        SHUKEI_DISPLAY_SURYO = 5,
+        SHUKEI_DISPLAY_CUSTOM1 = 7,
+        SHUKEI_DISPLAY_CUSTOM2 = 8,
+        SHUKEI_DISPLAY_COLUMN_SWITCH = 9,
+        DEFAULT = SHUKEI_DISPLAY_TEKIYO_KOSU,
+        DISP_ARARIA_SUM = SHUKEI_DISPLAY_TANKA_KINGAKU,
+        DISP_KAMOKU_CD = SHUKEI_DISPLAY_KAMOKU_CD,
+        DISP_SAIMOKU_NM = SHUKEI_DISPLAY_KAMOKU_NAME,
+        DISP_TANKA = SHUKEI_DISPLAY_SURYO,
+        MEISHO = SHUKEI_DISPLAY_KAMOKU_NAME,
+        SHUKEI2 = SHUKEI_DISPLAY_CUSTOM1,
+        SHUKEI3 = SHUKEI_DISPLAY_CUSTOM2,
     }
 
     /// <summary>N010_LANDANIA_TYPE</summary>
@@ -1950,10 +2113,10 @@ namespace SOLREMEX.ViewEnum
     public enum N010_SWITCH_MOVE_ENTER_MODE
     {
         COLUMN_DIRECTION = 0,
-        CURSORL_RIGHT_MOVE = 1,
+        CURSORL_RIGHT_MOVE = COLUMN_DIRECTION,
         CURSORL_UNDER_MOVE = 2,
-        DEFAULT = 3,
-        MOVE_MODE_B = 4,
+        DEFAULT = COLUMN_DIRECTION,
+        MOVE_MODE_B = CURSORL_UNDER_MOVE,
     }
 
     /// <summary>N030_MEISHO_SHUBETSU</summary>
