@@ -423,6 +423,9 @@ namespace K_FN_CLIENT.View
                 return false;
             }
 
+            // 建具パターン取得(ビューストレージでキャッシュした結果を利用する)
+            this.vmTateguKigo.TateguPattern = new List<VmMappedImage<int?>>(ViewStorage.Instance.TateguKeijoLandania);
+
             // 科目・集計コンボのデータソースを設定
             this.vmTateguKigo.KamokuNmList = kamokuSource;
             this.vmTateguKigo.HontaiKamokuList = TateguLandaniaModeler.MakeKamokuListUseHontai(kamokuSource, this.comOption);
