@@ -88,6 +88,14 @@ namespace K_FN_CLIENT.View
             {
                 ExecuteHandler = ChangeNaigaiKubunByCommand
             };
+
+            // コンボボックスの選択変更・フォーカス離脱で確定処理を実施
+            this.shiageKubunCombo.SelectionChanged += async (sender, e) => await this.onDecidedShiageKubun(true);
+            this.shiageKubunCombo.LostFocus += async (sender, e) => await this.onDecidedShiageKubun(false);
+            this.kamokuCombo.SelectionChanged += async (sender, e) => await this.onDecidedKamokuCode(true);
+            this.kamokuCombo.LostFocus += async (sender, e) => await this.onDecidedKamokuCode(false);
+            this.shukeiCombo.SelectionChanged += async (sender, e) => await this.onDecidedShukeiCode(true);
+            this.shukeiCombo.LostFocus += async (sender, e) => await this.onDecidedShukeiCode(false);
         }
 
         /// <summary>
