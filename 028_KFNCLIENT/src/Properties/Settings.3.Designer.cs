@@ -1476,7 +1476,7 @@ namespace K_FN_CLIENT.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("0,1,2,3,4,5,6,8,10,11,14,16")]
         public string KAMOKUSHUKEI_VISIBLE_COLUMNS_DEFAULT {
             get {
                 return ((string)(this["KAMOKUSHUKEI_VISIBLE_COLUMNS_DEFAULT"]));
@@ -1488,7 +1488,7 @@ namespace K_FN_CLIENT.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("0,1,2,3,4,5,6,8,10,11,14,16,17,18")]
         public string KAMOKUSHUKEI_VISIBLE_COLUMNS_KAMOKU_DEFAULT {
             get {
                 return ((string)(this["KAMOKUSHUKEI_VISIBLE_COLUMNS_KAMOKU_DEFAULT"]));
@@ -1500,7 +1500,7 @@ namespace K_FN_CLIENT.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("0,1,2,3,4,5,6,7,8,9,10,11,14,16")]
         public string KAMOKUSHUKEI_VISIBLE_COLUMNS_NAME_DEFAULT {
             get {
                 return ((string)(this["KAMOKUSHUKEI_VISIBLE_COLUMNS_NAME_DEFAULT"]));
@@ -1512,7 +1512,7 @@ namespace K_FN_CLIENT.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("0,1,2,3,4,5,6,8,10,11,12,13,14,16")]
         public string KAMOKUSHUKEI_VISIBLE_COLUMNS_SURYO_DEFAULT {
             get {
                 return ((string)(this["KAMOKUSHUKEI_VISIBLE_COLUMNS_SURYO_DEFAULT"]));
@@ -1524,7 +1524,7 @@ namespace K_FN_CLIENT.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("0,1,2,3,4,5,6,8,10,11,14,15,16")]
         public string KAMOKUSHUKEI_VISIBLE_COLUMNS_TANKA_DEFAULT {
             get {
                 return ((string)(this["KAMOKUSHUKEI_VISIBLE_COLUMNS_TANKA_DEFAULT"]));
@@ -1992,7 +1992,7 @@ namespace K_FN_CLIENT.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("0,1,2,3,4,5,6,7,8,9,10")]
         public string MOKUZAIHIROI_HEYA_VISIBLE_COLUMNS_CODE_DEFAULT {
             get {
                 return ((string)(this["MOKUZAIHIROI_HEYA_VISIBLE_COLUMNS_CODE_DEFAULT"]));
@@ -2004,7 +2004,7 @@ namespace K_FN_CLIENT.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("0,1,2,3,4,6,7,9,10")]
         public string MOKUZAIHIROI_HEYA_VISIBLE_COLUMNS_NAME_DEFAULT {
             get {
                 return ((string)(this["MOKUZAIHIROI_HEYA_VISIBLE_COLUMNS_NAME_DEFAULT"]));
@@ -2052,7 +2052,7 @@ namespace K_FN_CLIENT.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("25,25,106,106,25,25,76,81,32,32,21,32,50,50,88")]
         public string MOKUZAIHIROI_TOSO_COLUMN_WIDTH_CODE_DEFAULT {
             get {
                 return ((string)(this["MOKUZAIHIROI_TOSO_COLUMN_WIDTH_CODE_DEFAULT"]));
@@ -2064,7 +2064,7 @@ namespace K_FN_CLIENT.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("25,25,106,106,25,25,76,81,32,32,21,32,50,50,88")]
         public string MOKUZAIHIROI_TOSO_COLUMN_WIDTH_NAME_DEFAULT {
             get {
                 return ((string)(this["MOKUZAIHIROI_TOSO_COLUMN_WIDTH_NAME_DEFAULT"]));
@@ -2076,7 +2076,7 @@ namespace K_FN_CLIENT.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("0,1,4,5,8,9,10,12,13,14")]
         public string MOKUZAIHIROI_TOSO_VISIBLE_COLUMNS_CODE_DEFAULT {
             get {
                 return ((string)(this["MOKUZAIHIROI_TOSO_VISIBLE_COLUMNS_CODE_DEFAULT"]));
@@ -2088,7 +2088,7 @@ namespace K_FN_CLIENT.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("2,3,6,7,11,12,13,14")]
         public string MOKUZAIHIROI_TOSO_VISIBLE_COLUMNS_NAME_DEFAULT {
             get {
                 return ((string)(this["MOKUZAIHIROI_TOSO_VISIBLE_COLUMNS_NAME_DEFAULT"]));
@@ -2112,7 +2112,7 @@ namespace K_FN_CLIENT.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("0,2,5,8,9,10,11,13,14,15,16,17,18,19")]
         public string MOKUZAIHIROI_VISIBLE_COLUMNS_CODE_DEFAULT {
             get {
                 return ((string)(this["MOKUZAIHIROI_VISIBLE_COLUMNS_CODE_DEFAULT"]));
@@ -2148,7 +2148,7 @@ namespace K_FN_CLIENT.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("1,3,4,6,7,10,12,13,14,15,16,17,18,19")]
         public string MOKUZAIHIROI_VISIBLE_COLUMNS_NAME_DEFAULT {
             get {
                 return ((string)(this["MOKUZAIHIROI_VISIBLE_COLUMNS_NAME_DEFAULT"]));
@@ -2856,7 +2856,7 @@ namespace K_FN_CLIENT.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("0,1,2,3,4,5,6,7,8,9,10,11,12,13,14")]
         public string SHIAGEHIROI_HEYA_JODAN_VISIBLE_COLUMNS_CODE_DEFAULT {
             get {
                 return ((string)(this["SHIAGEHIROI_HEYA_JODAN_VISIBLE_COLUMNS_CODE_DEFAULT"]));
@@ -2868,7 +2868,7 @@ namespace K_FN_CLIENT.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("0,1,2,3,4,5,6,8,9,10,11,13,14")]
         public string SHIAGEHIROI_HEYA_JODAN_VISIBLE_COLUMNS_NAME_DEFAULT {
             get {
                 return ((string)(this["SHIAGEHIROI_HEYA_JODAN_VISIBLE_COLUMNS_NAME_DEFAULT"]));
@@ -3012,7 +3012,7 @@ namespace K_FN_CLIENT.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("0,2,3,4,5,7,10,13,14,15,17,18,20,22,28,30")]
         public string SHIAGEHIROI_VISIBLE_COLUMNS_CODE_DEFAULT {
             get {
                 return ((string)(this["SHIAGEHIROI_VISIBLE_COLUMNS_CODE_DEFAULT"]));
@@ -3048,7 +3048,7 @@ namespace K_FN_CLIENT.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("1,2,3,4,6,8,9,11,12,13,14,16,17,19,21,22,28,30")]
         public string SHIAGEHIROI_VISIBLE_COLUMNS_KAMOKU_DEFAULT {
             get {
                 return ((string)(this["SHIAGEHIROI_VISIBLE_COLUMNS_KAMOKU_DEFAULT"]));
@@ -3060,7 +3060,7 @@ namespace K_FN_CLIENT.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("1,2,3,4,6,8,9,11,12,16,17,19,21,22,28,30")]
         public string SHIAGEHIROI_VISIBLE_COLUMNS_NAME_DEFAULT {
             get {
                 return ((string)(this["SHIAGEHIROI_VISIBLE_COLUMNS_NAME_DEFAULT"]));
@@ -3072,7 +3072,7 @@ namespace K_FN_CLIENT.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("1,2,3,4,6,8,9,11,12,16,17,19,21,22,23,24,26,27,28,29,30")]
         public string SHIAGEHIROI_VISIBLE_COLUMNS_ZOGEN_DEFAULT {
             get {
                 return ((string)(this["SHIAGEHIROI_VISIBLE_COLUMNS_ZOGEN_DEFAULT"]));
@@ -3804,7 +3804,7 @@ namespace K_FN_CLIENT.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("0,2,3,4,5,7,10,13,14,15,17,18,21,23")]
         public string SHIAGELIST_VISIBLE_COLUMNS_CODE_DEFAULT {
             get {
                 return ((string)(this["SHIAGELIST_VISIBLE_COLUMNS_CODE_DEFAULT"]));
@@ -3840,7 +3840,7 @@ namespace K_FN_CLIENT.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("1,2,3,4,6,8,9,11,12,13,14,16,17,19,21,23")]
         public string SHIAGELIST_VISIBLE_COLUMNS_NAME_DEFAULT {
             get {
                 return ((string)(this["SHIAGELIST_VISIBLE_COLUMNS_NAME_DEFAULT"]));
@@ -3852,7 +3852,7 @@ namespace K_FN_CLIENT.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("1,2,3,4,6,8,9,11,12,13,14,16,17,19,21,23")]
         public string SHIAGELIST_VISIBLE_COLUMNS_SAIMOKU_DEFAULT {
             get {
                 return ((string)(this["SHIAGELIST_VISIBLE_COLUMNS_SAIMOKU_DEFAULT"]));
@@ -3864,7 +3864,7 @@ namespace K_FN_CLIENT.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("1,2,3,4,6,8,9,11,12,13,14,16,17,19,20,21,22,23")]
         public string SHIAGELIST_VISIBLE_COLUMNS_TANKA_DEFAULT {
             get {
                 return ((string)(this["SHIAGELIST_VISIBLE_COLUMNS_TANKA_DEFAULT"]));
@@ -4476,7 +4476,7 @@ namespace K_FN_CLIENT.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("0,1,2,3,4,5,6,7,8,9,10,11,12,13,14,15,16,17,18,19,20,21,22,23,24,25,26,27")]
         public string TATEGUHIROI_HONTAI_VISIBLE_COLUMNS_DEFAULT {
             get {
                 return ((string)(this["TATEGUHIROI_HONTAI_VISIBLE_COLUMNS_DEFAULT"]));
@@ -4596,7 +4596,7 @@ namespace K_FN_CLIENT.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("0,1,4,7,9,11,13,14,15,16,17,18,19")]
         public string TATEGUHIROI_MAWARI_VISIBLE_COLUMNS_CODE_DEFAULT {
             get {
                 return ((string)(this["TATEGUHIROI_MAWARI_VISIBLE_COLUMNS_CODE_DEFAULT"]));
@@ -4632,7 +4632,7 @@ namespace K_FN_CLIENT.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("0,2,3,5,6,8,10,12,13,14,15,16,17,18,19")]
         public string TATEGUHIROI_MAWARI_VISIBLE_COLUMNS_NAME_DEFAULT {
             get {
                 return ((string)(this["TATEGUHIROI_MAWARI_VISIBLE_COLUMNS_NAME_DEFAULT"]));

@@ -141,7 +141,7 @@ namespace K_FN_CLIENT.View
             heyaJodanColumnSetting = new Dictionary<G100_COL_DISP, Dictionary<int, DObjColumnSetting>>();
             heyaGedanColumnSetting = new Dictionary<G100_COL_DISP, Dictionary<int, DObjColumnSetting>>();
             meisaiColumnSetting = new Dictionary<G100_COL_DISP, Dictionary<int, DObjColumnSetting>>();
-            foreach (var displayMode in Enum.GetValues(typeof(G100_COL_DISP)))
+            foreach (var displayMode in Enum.GetValues(typeof(G100_COL_DISP)).Cast<G100_COL_DISP>().Distinct())
             {
                 Dictionary<int, DObjColumnSetting> columnSetting;
                 switch ((G100_COL_DISP)displayMode)

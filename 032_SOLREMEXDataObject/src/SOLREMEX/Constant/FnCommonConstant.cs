@@ -984,13 +984,13 @@ namespace SOLREMEX.Constant
         /// <summary>MASTER_SHORT_KEY_KINOU</summary>
         public enum MASTER_SHORT_KEY_KINOU
         {
-            CHANGE_DISP_COL_CODE = 0,
-            CHANGE_DISP_COL_KAMOKU = 1,
-            CHANGE_DISP_COL_MEISHO = 2,
-            CHANGE_DISP_COL_ZOUGEN = 3,
-            CHANGE_ENTER_SETTING_ROW = 4,
-            CHANGE_ENTER_SETTING_ROW_AND_CELL = 5,
-            EDIT_TAG_COLOR_CHANGE = 6,
+            CHANGE_DISP_COL_CODE = 29,
+            CHANGE_DISP_COL_KAMOKU = 31,
+            CHANGE_DISP_COL_MEISHO = 28,
+            CHANGE_DISP_COL_ZOUGEN = 30,
+            CHANGE_ENTER_SETTING_ROW = 32,
+            CHANGE_ENTER_SETTING_ROW_AND_CELL = 33,
+            EDIT_TAG_COLOR_CHANGE = 21,
         }
 
         /// <summary>MASTER_SHUBETSU (0:種目 1:科目 2:部位 3:集計 4:部屋タイプ 5:部屋 6:場所 7:仕上 8:内外)</summary>
