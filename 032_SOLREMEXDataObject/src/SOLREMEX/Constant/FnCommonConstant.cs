@@ -20,7 +20,7 @@ namespace SOLREMEX.Constant
         /// <summary>BRIMENIX_KAMOKU_TYPE_KBN</summary>
         public enum BRIMENIX_KAMOKU_TYPE_KBN
         {
-            SHIMM = 0,
+            SHIMM = 2,
             SHIYY = 1,
         }
 
@@ -253,7 +253,7 @@ namespace SOLREMEX.Constant
         /// <summary>CAL_OPTION_SBT</summary>
         public enum CAL_OPTION_SBT
         {
-            SBT_CHO_CHO = 0,
+            SBT_CHO_CHO = 30,
         }
 
         /// <summary>CAL_OPTION_SETTING</summary>
@@ -289,7 +289,7 @@ namespace SOLREMEX.Constant
             MORUTARU = 20,
             PRINT_SETUBI_KIKI_SETTEI = 21,
             SEIHIN_ETC = 22,
-            SETTING = 23,
+            SETTING = 30,
             TATEGU = 24,
             TATEGU_LANDANIA = 25,
             YOSANSHO = 26,
@@ -450,10 +450,10 @@ namespace SOLREMEX.Constant
         /// <summary>ERROR_STATUS</summary>
         public enum ERROR_STATUS
         {
-            ALREADY_ATTACHED_EXIST_DATABASE = 0,
-            ALREADY_EXIST_SAME_FOLDER_IN_DATABASE_FOLDER = 1,
-            ATTACH = 2,
-            COMMON_ERROR = 3,
+            ALREADY_ATTACHED_EXIST_DATABASE = 1, // R580 の同じ取込結果 1 (ER500_003)
+            ALREADY_EXIST_SAME_FOLDER_IN_DATABASE_FOLDER = 2,
+            ATTACH = 11, // DBOperationUtility.RunBcpCommand の bcp エラー 11 (ER500_002)
+            COMMON_ERROR = 10, // RunBcpCommand の 10 (ER500_001)
             HAS_ANOTHER_USER_READ_OR_READ_WRITE_FILE = 4,
             IS_DELETED_OR_DENIED_FOLDER_WHERE_DATBASE_DELETER = 5,
             IS_PROHIBITED_CREATE_OLD_DATABASE = 6,
@@ -605,7 +605,7 @@ namespace SOLREMEX.Constant
         /// <summary>EXCUSION_STATUS_CODE</summary>
         public enum EXCUSION_STATUS_CODE
         {
-            ERROR = 0,
+            ERROR = 3,
             LOCK = 1,
             LOCK_MASTER = 2,
         }
@@ -621,7 +621,7 @@ namespace SOLREMEX.Constant
         /// <summary>EXCUSION_STAUS</summary>
         public enum EXCUSION_STAUS
         {
-            DISABLE = 0,
+            DISABLE = 3,
             LOCK1 = 1,
             LOCK2 = 2,
         }
@@ -635,18 +635,18 @@ namespace SOLREMEX.Constant
         /// <summary>ExclusionControlStatus</summary>
         public enum ExclusionControlStatus
         {
-            ACQUISITION_LOCK = 0,
-            ETC_USER_ERROR = 1,
+            ACQUISITION_LOCK = 1,
+            ETC_USER_ERROR = 3,
             SYSTEM_LOCK = 2,
         }
 
         /// <summary>F010_EDIT_MODE</summary>
         public enum F010_EDIT_MODE
         {
-            ALLOW_EDIT = 0,
-            ALLOW_NEW_FILE = 1,
-            ALLOW_OTHER_USER = 2,
-            NOT_ALLOW_OTHER_USER = 3,
+            ALLOW_EDIT = 3,
+            ALLOW_NEW_FILE = 0,
+            ALLOW_OTHER_USER = 1,
+            NOT_ALLOW_OTHER_USER = 2,
         }
 
         /// <summary>FOLDER_AUTHORITY</summary>
@@ -666,18 +666,18 @@ namespace SOLREMEX.Constant
         public enum FOLDER_TYPE
         {
             DATA = 0,
-            FNKDATA = 1,
+            FNKDATA = 5, // システムマスタ(S500/R550 の GetMasterInf はフォルダ種別 5)
             LISTDB = 2,
             MEIDB = 3,
             MSTDB = 4,
-            MeishoMasterList = 5,
+            MeishoMasterList = 3, // 名称マスタ(サーバのフォルダ種別 3)
             NEWDB = 6,
-            OUTPUT = 7,
+            OUTPUT = MeishoMasterList, // R420_001(名称マスタ)の呼出し(MeishoMasterList の別名)
             OUTSIDE_MEISHO_MASTER = 8,
             OUTSIDE_SHIAGE_MASTER = 9,
-            ShiageListFile = 10,
+            ShiageListFile = 2, // 仕上表リストファイル(サーバのフォルダ種別 2)
             TEMP = 11,
-            ZIP = 12,
+            ZIP = ShiageListFile, // R430_001(仕上表リスト)の呼出し(ShiageListFile の別名)
         }
 
         /// <summary>FUSEZU_DIFFERENT_CHECK</summary>
@@ -716,17 +716,17 @@ namespace SOLREMEX.Constant
         /// <summary>HAITA</summary>
         public enum HAITA
         {
-            HOKA_SOFT = 0,
-            HOKA_USE = 1,
-            ONAJI_SOFT = 2,
+            HOKA_SOFT = 2,
+            HOKA_USE = 3,
+            ONAJI_SOFT = 1,
         }
 
         /// <summary>HAITASTATUS</summary>
         public enum HAITASTATUS
         {
-            CSVOUTPUT = 0,
+            CSVOUTPUT = 2,
             EDIT = 1,
-            LOCK = 2,
+            LOCK = 3,
         }
 
         /// <summary>HAITA_STATUS</summary>
@@ -804,21 +804,21 @@ namespace SOLREMEX.Constant
         /// <summary>KAMOKU_TYPE_KBN</summary>
         public enum KAMOKU_TYPE_KBN
         {
-            KAMOKU_BRIMENIX = 0,
-            KAMOKU_BRIMENIX_2 = 1,
-            KAMOKU_BUI_CD = 2,
+            KAMOKU_BRIMENIX = 5,
+            KAMOKU_BRIMENIX_2 = 6,
+            KAMOKU_BUI_CD = 1,
             KAMOKU_BUI_NO = 3,
-            KAMOKU_CD = 4,
-            KAMOKU_KOZO_CD = 5,
+            KAMOKU_CD = 2,
+            KAMOKU_KOZO_CD = 4,
         }
 
         /// <summary>KAMOKU_TYPE_KBN_SHUKEI_OPTION</summary>
         public enum KAMOKU_TYPE_KBN_SHUKEI_OPTION
         {
-            HENSEI_BUI = 0,
-            HENSEI_HIRO = 1,
-            SHUKEI_BRIMENIX = 2,
-            SHUKEI_SHS = 3,
+            HENSEI_BUI = 2,
+            HENSEI_HIRO = 3,
+            SHUKEI_BRIMENIX = 4,
+            SHUKEI_SHS = 5,
         }
 
         /// <summary>KANJO_KBN</summary>
@@ -1179,43 +1179,43 @@ namespace SOLREMEX.Constant
         /// <summary>MEISHO_MASTER_HANYO_MEISHO_KBN_VAL</summary>
         public enum MEISHO_MASTER_HANYO_MEISHO_KBN_VAL
         {
-            KETTEI_MAE_BRIMENIX_1 = 0,
-            KETTEI_MAE_BRIMENIX_2 = 1,
-            NAIGAI_KUBUN = 2,
-            TYPE_BRIMENIX_BRIMENIX_SUMI = 3,
+            KETTEI_MAE_BRIMENIX_1 = 2,
+            KETTEI_MAE_BRIMENIX_2 = 3,
+            NAIGAI_KUBUN = 5,
+            TYPE_BRIMENIX_BRIMENIX_SUMI = 4,
         }
 
         /// <summary>MEISHO_MASTER_KBN</summary>
         public enum MEISHO_MASTER_KBN
         {
-            APPEND_MEISHO = 0,
-            ATSUAKU_SONOTA_KASHO = 1,
-            BASHO = 2,
+            APPEND_MEISHO = 13,
+            ATSUAKU_SONOTA_KASHO = 14,
+            BASHO = 9,
             BUI = 3,
-            Basho = 4,
-            CAD_FILE_CNT = 5,
-            HEYA = 6,
-            HIYOU_OSAME_NIIRU_MONO = 7,
-            Jigyoshotaiseigyo = 8,
-            KAMOKU = 9,
-            KAMOKU_MEISHO = 10,
-            KAMOKU_SEIKYU_MEISHO = 11,
-            KIKAKU = 12,
-            KIKAKU_MEISHO = 13,
-            Kikaku = 14,
-            Kobetsu = 15,
-            NAIGAI = 16,
-            SEIKYU_MEISHO = 17,
-            SHIAGE = 18,
-            SHIAGE_GROUP = 19,
-            SHIAGE_MEISHO = 20,
-            SHORI_KIKAKU_SU = 21,
-            SHUKEI = 22,
-            SHUMOKU = 23,
-            SIAGE_KBN = 24,
-            Shiage = 25,
-            TYPE = 26,
-            YOTEI_TAIJO = 27,
+            Basho = BASHO,
+            CAD_FILE_CNT = 15,
+            HEYA = 8,
+            HIYOU_OSAME_NIIRU_MONO = 16,
+            Jigyoshotaiseigyo = 17,
+            KAMOKU = 2,
+            KAMOKU_MEISHO = 18,
+            KAMOKU_SEIKYU_MEISHO = 19,
+            KIKAKU = 11,
+            KIKAKU_MEISHO = 20,
+            Kikaku = KIKAKU,
+            Kobetsu = 21,
+            NAIGAI = 5,
+            SEIKYU_MEISHO = 22,
+            SHIAGE = 10,
+            SHIAGE_GROUP = 12,
+            SHIAGE_MEISHO = 23,
+            SHORI_KIKAKU_SU = 24,
+            SHUKEI = 4,
+            SHUMOKU = 1,
+            SIAGE_KBN = 6,
+            Shiage = SHIAGE,
+            TYPE = 7,
+            YOTEI_TAIJO = 25,
         }
 
         /// <summary>MEISHO_TABLE_KBN</summary>
@@ -1551,11 +1551,11 @@ namespace SOLREMEX.Constant
         public enum SHIAGE_LIST_SHORI_KBN
         {
             A = 0,
-            BUKEN_DB = 1,
-            INIT = 2,
+            BUKEN_DB = 1, // E010 全部位の呼出し区分 1
+            INIT = 5,
             KAIJYO = 3,
             LAOD = 4,
-            SHIAGE_DATA = 5,
+            SHIAGE_DATA = 2, // E010 部位指定の呼出し区分 2
             UCHIWAKE = 6,
             _算根拠一括編集 = 7,
             kendo = 8,
@@ -1650,11 +1650,11 @@ namespace SOLREMEX.Constant
         /// <summary>USER_INFO_SHORI_KBN</summary>
         public enum USER_INFO_SHORI_KBN
         {
-            APPEND = 0,
-            DELETE = 1,
-            PASSWORD_CHANGE = 2,
+            APPEND = Reg, // 「作成」で開く(Reg の別名)
+            DELETE = 0, // WsUserList.ShoriKubun 0:ユーザー情報取得・削除
+            PASSWORD_CHANGE = Ref, // 「パスワード変更」で開く(Ref の別名)
             Ref = 3,
-            Reg = 4,
+            Reg = 1, // WsUserList.ShoriKubun 1:登録・更新
         }
 
         /// <summary>YOBIDASHI_MODE</summary>

@@ -18,12 +18,12 @@ namespace SOLREMEX.ViewEnum
     /// <summary>D010_DATAGRID_KIND</summary>
     public enum D010_DATAGRID_KIND
     {
-        GAIYO_COMMENT = 0,
+        GAIYO_COMMENT = 1,
         GaiyoCommentGrid = 1,
-        SHIAGE_KUBUN = 2,
+        SHIAGE_KUBUN = 3,
         ShiageKubunGrid = 3,
         ShiageKubunUnCodedGrid = 4,
-        TYPE = 5,
+        TYPE = 6,
         TypeGrid = 6,
     }
 
@@ -418,8 +418,8 @@ namespace SOLREMEX.ViewEnum
     {
         ALL = 0,
         GAIBU = 1,
-        KYOYO = 2,
-        NAIBU = 3,
+        KYOYO = 4,
+        NAIBU = 2,
     }
 
     /// <summary>F010_SHORTCUT_KEY</summary>
@@ -789,36 +789,36 @@ namespace SOLREMEX.ViewEnum
     /// <summary>G100_KINOU</summary>
     public enum G100_KINOU
     {
-        ATTACH_TAG_COLOR_PICKER = 0,
-        BUI_SELECT = 1,
-        CODE_DISP = 2,
-        DETACH_TAG = 3,
-        EDIT_SHORT_CUT_KEY = 4,
-        HEYA_CALC = 5,
-        HEYA_SORTING = 6,
-        INSERT_BLANK_LINE = 7,
-        KAMOKU_COD_DISP = 8,
-        MASTER_REFERENCE = 9,
-        MEISHO_DISP = 10,
-        MEMORY_SHIKI_EDIT = 11,
-        OTHER_ROOM_REFERENCE = 12,
-        RIGHT_ENTER_MOVE = 13,
-        ROOM_ADD = 14,
+        ATTACH_TAG_COLOR_PICKER = 21,
+        BUI_SELECT = 24,
+        CODE_DISP = 29,
+        DETACH_TAG = 22,
+        EDIT_SHORT_CUT_KEY = 12,
+        HEYA_CALC = 18,
+        HEYA_SORTING = 23,
+        INSERT_BLANK_LINE = 4,
+        KAMOKU_COD_DISP = 31,
+        MASTER_REFERENCE = 5,
+        MEISHO_DISP = 28,
+        MEMORY_SHIKI_EDIT = 14,
+        OTHER_ROOM_REFERENCE = 10,
+        RIGHT_ENTER_MOVE = 32,
+        ROOM_ADD = 2,
         ROOM_AGGREGATE = 15,
-        ROOM_DELETE = 16,
-        SEARCH_HEYA_NAME = 17,
-        SELECT_LIST = 18,
-        SET_BASHO_MEISHO = 19,
-        SHIAGE_LIST_ADD = 20,
-        SHIAGE_LIST_CODE_SEARCH = 21,
-        SHIAGE_LIST_REFERENCE = 22,
-        SHIAGE_LIST_SAVE_READ = 23,
-        SHOT_INF_COPY = 24,
-        TATEGU_KIGO_REPLACE = 25,
-        TATEGU_REFERENCE = 26,
-        TATEGU_REFORM = 27,
-        UNDER_ENTER_MOVE = 28,
-        UPDATE_HEYA_INF = 29,
+        ROOM_DELETE = 3,
+        SEARCH_HEYA_NAME = 27,
+        SELECT_LIST = 17,
+        SET_BASHO_MEISHO = 16,
+        SHIAGE_LIST_ADD = 13,
+        SHIAGE_LIST_CODE_SEARCH = 25,
+        SHIAGE_LIST_REFERENCE = 6,
+        SHIAGE_LIST_SAVE_READ = 7,
+        SHOT_INF_COPY = 19,
+        TATEGU_KIGO_REPLACE = 26,
+        TATEGU_REFERENCE = 8,
+        TATEGU_REFORM = 9,
+        UNDER_ENTER_MOVE = 33,
+        UPDATE_HEYA_INF = 20,
         ZOGEN_DISP = 30,
     }
 
@@ -860,11 +860,16 @@ namespace SOLREMEX.ViewEnum
     /// <summary>G100_MOVE_DIRECTION</summary>
     public enum G100_MOVE_DIRECTION
     {
-        AFTER = 0,
-        BACK = 1,
-        BACKWARD = 2,
-        BEFOR = 3,
-        FORWARD = 4,
+        /// <summary>Shift+Tab（前のコントロールへ。H100_MOVE_DIRECTION.BACKWARD と同じ値）</summary>
+        BACKWARD = 0,
+        /// <summary>Tab（次のコントロールへ。H100_MOVE_DIRECTION.FORWARD と同じ値）</summary>
+        FORWARD = 1,
+        /// <summary>Shift+Tab（BACKWARD の別名）</summary>
+        BACK = BACKWARD,
+        /// <summary>Shift+Tab（BACKWARD の別名）</summary>
+        BEFOR = BACKWARD,
+        /// <summary>Tab（FORWARD の別名）</summary>
+        AFTER = FORWARD,
     }
 
     /// <summary>G100_MOVE_TYPE</summary>
@@ -1006,13 +1011,13 @@ namespace SOLREMEX.ViewEnum
     /// <summary>G100_ROOM_SHAPE</summary>
     public enum G100_ROOM_SHAPE
     {
-        C_SHAPE = 0,
-        L_ABCD = 1,
-        L_HA1SHAKU = 2,
-        L_SHAPE = 3,
-        RALDAVAN = 4,
-        TATE = 5,
-        WELSATEC = 6,
+        C_SHAPE = 8,
+        L_ABCD = 10,
+        L_HA1SHAKU = 9,
+        L_SHAPE = 7,
+        RALDAVAN = 5,
+        TATE = 6,
+        WELSATEC = 4,
     }
 
     /// <summary>G100_SAVE_CONFIG_TYPE</summary>
@@ -1046,14 +1051,22 @@ namespace SOLREMEX.ViewEnum
     /// <summary>G100_SWITCH_MOVE_ENTER_MODE</summary>
     public enum G100_SWITCH_MOVE_ENTER_MODE
     {
-        BOTTOM = 0,
-        CONDITION = 1,
-        ENTER_RIGHT_UNDER_ALLOW = 2,
-        MULTRIROE = 3,
-        ONLY_ROW = 4,
-        RIGHT = 5,
-        ROW_AND_CELL = 6,
-        TABUAL = 7,
+        /// <summary>Enter移動→（行に沿って右へ移動。初期状態）</summary>
+        RIGHT = 0,
+        /// <summary>Enter移動↓（同じ列を下へ移動）</summary>
+        BOTTOM = 1,
+        /// <summary>Enter移動→（RIGHT の別名。設定値 True で保存され、読込時 True は RIGHT）</summary>
+        CONDITION = RIGHT,
+        /// <summary>Enter移動→（RIGHT の別名）</summary>
+        ENTER_RIGHT_UNDER_ALLOW = RIGHT,
+        /// <summary>Enter移動→（RIGHT の別名。部屋一覧のショートカット 32）</summary>
+        MULTRIROE = RIGHT,
+        /// <summary>Enter移動→（RIGHT の別名。拾い明細のショートカット 32）</summary>
+        ONLY_ROW = RIGHT,
+        /// <summary>Enter移動↓（BOTTOM の別名。拾い明細のショートカット 33）</summary>
+        ROW_AND_CELL = BOTTOM,
+        /// <summary>Enter移動↓（BOTTOM の別名。部屋一覧のショートカット 33）</summary>
+        TABUAL = BOTTOM,
     }
 
     /// <summary>G100_TREE_SYUTOKU_KBN</summary>
@@ -1238,8 +1251,8 @@ namespace SOLREMEX.ViewEnum
     {
         BACKWARD = 0,
         FORWARD = 1,
-        LEFT = 2,
-        RIGHT = 3,
+        LEFT = BACKWARD,
+        RIGHT = FORWARD,
     }
 
     /// <summary>H100_NAIGAI_KBN</summary>
@@ -1348,9 +1361,9 @@ namespace SOLREMEX.ViewEnum
     /// <summary>I090_CODE_HANI_JUDGE</summary>
     public enum I090_CODE_HANI_JUDGE
     {
-        HANI_REV = 0,
-        NO_EXIST = 1,
-        NO_INPUT = 2,
+        HANI_REV = 4,
+        NO_EXIST = 2,
+        NO_INPUT = 1,
         TYPE_BETSU = 3,
     }
 
