@@ -246,8 +246,8 @@ namespace SOLREMEX.Constant
         /// <summary>CAL_OPTION_KMK_NO</summary>
         public enum CAL_OPTION_KMK_NO
         {
-            KYOTSU_TENKAI = 0,
-            TYPEKAI_TENKAI = 1,
+            KYOTSU_TENKAI = 1, // R300: 計上基準オプション 30 / 1 = 区分内外印字順
+            TYPEKAI_TENKAI = 2, // R300: 計上基準オプション 30 / 2 = タイプ階印字順
         }
 
         /// <summary>CAL_OPTION_SBT</summary>
@@ -259,7 +259,7 @@ namespace SOLREMEX.Constant
         /// <summary>CAL_OPTION_SETTING</summary>
         public enum CAL_OPTION_SETTING
         {
-            BRIMENIX_TAIP_SUMANAI_OKUKAI = 0,
+            BRIMENIX_TAIP_SUMANAI_OKUKAI = 2, // オプション 30 / 2 (タイプ階印字順、CAL_OPTION_KMK_NO.TYPEKAI_TENKAI と同じ項目)
             NAIGAI_KUBUN = 1,
         }
 
