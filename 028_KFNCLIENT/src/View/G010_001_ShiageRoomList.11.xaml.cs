@@ -242,13 +242,6 @@ namespace K_FN_CLIENT.View
                     CanExecuteHandler = this.toGoNextControlCanExecute,
                     ExecuteHandler = this.toGoNextControlExecuted
                 };
-
-            this.vmShiageRoomList.ToGoNextCellCommand =
-                new RelayCommand
-                {
-                    CanExecuteHandler = this.toGoNextCellCanExecute,
-                    ExecuteHandler = this.toGoNextCellExecuted
-                };
         }
 
         /// <summary>

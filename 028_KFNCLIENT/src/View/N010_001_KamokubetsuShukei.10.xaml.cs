@@ -74,13 +74,13 @@ namespace K_FN_CLIENT.View {
         private void reserveColumnConfig() {
             // 列数分の辞書を作って、表示非表示のデフォルトにセットする
             this.columnSetting = new Dictionary<N010_DISPLAY_MODE, Dictionary<int, DObjColumnSetting>>();
-            foreach (N010_DISPLAY_MODE key in Enum.GetValues(typeof(N010_DISPLAY_MODE))) {
+            foreach (N010_DISPLAY_MODE key in Enum.GetValues(typeof(N010_DISPLAY_MODE)).Cast<N010_DISPLAY_MODE>().Distinct()) {
                 if (key != N010_DISPLAY_MODE.SHUKEI_DISPLAY_COLUMN_SWITCH) {
                     Dictionary<int, DObjColumnSetting> setting = new Dictionary<int, DObjColumnSetting>();
                     foreach (Column col in this.shukeiEditGrid.MultiRow.Columns) {
                         setting.Add(col.Index, new DObjColumnSetting());
                     }
-                    this.columnSetting[key] = setting;
+                    this.columnSetting.Add(key, setting);
                 }
             }
             this.columnSetting.Add(N010_DISPLAY_MODE.SHUKEI_DISPLAY_COLUMN_SWITCH, this.columnSetting[ N010_DISPLAY_MODE.SHUKEI_DISPLAY_KAMOKU_NAME ] );
