@@ -2,6 +2,7 @@ using K_FN_CLIENT.View;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.DObject;
 using System;
+using System.Collections.Generic;
 using System.ServiceProcess;
 using System.Windows;
 using TORLEFEN;
@@ -58,10 +59,27 @@ namespace K_FN_CLIENT
         {
             base.OnStartup(e);
 
+            // 共通ログインからの起動（引数：選択モード サーバー名 [顧客ID]）はKBL認証で起動する
+            if (e.Args.Length >= 2 && int.TryParse(e.Args[0], out int selectMode))
+            {
+                DBConnecionInf = new DObjDBConnectionInfoCloud { SelectMode = selectMode, ServerName = e.Args[1], KokyakuId = e.Args.Length > 2 ? e.Args[2] : null };
+                currentAuthMethod = AUTH_METHOD.KBL;
+                var settings = K_FN_CLIENT.Properties.Settings.Default;
+                kblLogin = new Login(new List<string> { "YOUR_PRODUCT_ID" }, settings.KBL_CLIENT_ID, settings.KBL_PASSWORD, settings.PROXY_DOMAIN,
+                    settings.PROXY_USER, settings.PROXY_PASSWORD, Login.AUTH_TARGET.kFiler, true);
+                kblLogin.ShowDialog();
+                if (!kblLogin.Result)
+                {
+                    Shutdown();
+                    return;
+                }
+            }
+
             if (A001_001_Login.Execute(A001_001_Login.KBL_GRADE.PREMIUM))
             {
                 B010_001_BukenMenu.Execute();
             }
+            kblLogin?.StopAndDeleteKbl();
             Shutdown();
         }
 

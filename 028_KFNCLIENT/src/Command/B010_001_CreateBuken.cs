@@ -31,7 +31,7 @@ namespace K_FN_CLIENT.Command
         /// <param name="parameter">コマンドのパラメータ　使用しません。</param>
         public bool CanExecute(object parameter)
         {
-            return b010.EvaluationAuthority_CanExecute();
+            return b010.EvaluationFolder_CanExecute();
         }
 
         /// <summary>

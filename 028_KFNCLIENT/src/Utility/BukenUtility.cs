@@ -1,5 +1,7 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net.Http;
 using System.Threading.Tasks;
 using BRATEFEN.Utility;
@@ -120,12 +122,10 @@ namespace K_FN_CLIENT.Utility
                             return false;
                         }
                         response = await send(targetUri, requestUri, ws);
-                        if (!isNormal(response))
-                        {
-                            return false;
-                        }
+                        // 物件作成は作成専用の処理結果、その他の操作はOK/NGの処理結果をx-statusで受け取る
                         if (requestUri == ServiceConstant.Z010_BUKEN_UTILITY_CREATE_BUKEN_DB
-                            && EnumExtensions.ToEnum<ServiceStatusConstant.Z010_CREATE_BUKEN_DB>(ServiceUtility.GetStatus(response)) != ServiceStatusConstant.Z010_CREATE_BUKEN_DB.SUCCESS)
+                            ? !isNormal<ServiceStatusConstant.Z010_CREATE_BUKEN_DB>(response)
+                            : !isNormal(response))
                         {
                             return false;
                         }
@@ -224,10 +224,20 @@ namespace K_FN_CLIENT.Utility
                 : KHttpClient.Instance.SendAbsoluteRequestAsync(targetUri, requestUri, ws);
         }
 
-        /// <summary>サービスが正常終了したか</summary>
+        /// <summary>サービスが正常終了したか（HTTP状態と、x-statusのOK/NG処理結果）</summary>
         private static bool isNormal(HttpResponseMessage response)
         {
-            return response != null && response.IsSuccessStatusCode;
+            return isNormal<ServiceStatusConstant.STATUS_OK_NG>(response);
+        }
+
+        /// <summary>サービスが正常終了したか（HTTP状態と、x-statusの処理結果が正常値(0)）</summary>
+        private static bool isNormal<TStatus>(HttpResponseMessage response) where TStatus : struct
+        {
+            IEnumerable<string> status;
+            TStatus value;
+            return response != null && response.IsSuccessStatusCode
+                && response.Headers.TryGetValues("x-status", out status)
+                && Enum.TryParse(status.Last(), out value) && Convert.ToInt32(value) == 0;
         }
     }
 }

@@ -14,5 +14,13 @@ namespace K_FN_CLIENT.View
             /// <summary>DATEG用インスタンス</summary>
             DATEG,
         }
+
+        /// <summary>
+        /// パスワード入力をビューモデルへ渡す（PasswordBoxはバインドできないため）
+        /// </summary>
+        private void password_PasswordChanged(object sender, System.Windows.RoutedEventArgs e)
+        {
+            ((SOLREMEX.DataObject.ViewModel.VmLogin)this.DataContext).Password = this.password.Password;
+        }
     }
 }

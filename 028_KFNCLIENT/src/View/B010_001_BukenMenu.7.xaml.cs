@@ -217,6 +217,7 @@ namespace K_FN_CLIENT.View
         internal ButtonTool checkFuseigo;
         internal ButtonTool systemLoginInfo;
         internal ButtonTool versionInfo;
+        internal ButtonTool optionCode;
         internal ButtonTool dataUsedCheck;
         internal RibbonTabItem FAQTab;
         internal RibbonGroup FAQGroup1;
@@ -277,13 +278,14 @@ namespace K_FN_CLIENT.View
             this.Closing += bukenMenuContainer_Closing;
 
             // ショートカットキー
-            keyCreateBuken = new System.Windows.Input.KeyBinding();
-            keyOpenBuken = new System.Windows.Input.KeyBinding();
-            keyKakunin = new System.Windows.Input.KeyBinding();
-            keyDelBuken = new System.Windows.Input.KeyBinding();
-            keyAshukuReadBuken = new System.Windows.Input.KeyBinding();
-            keyHenkoBuken = new System.Windows.Input.KeyBinding();
-            keyOutputCompass = new System.Windows.Input.KeyBinding();
+            // キーはメニューのアクセスキーにCtrlを付けたもの（新規作成Ctrl+N、開くCtrl+O）
+            keyCreateBuken = new System.Windows.Input.KeyBinding { Key = Key.N, Modifiers = ModifierKeys.Control };
+            keyOpenBuken = new System.Windows.Input.KeyBinding { Key = Key.O, Modifiers = ModifierKeys.Control };
+            keyKakunin = new System.Windows.Input.KeyBinding { Key = Key.H, Modifiers = ModifierKeys.Control };
+            keyDelBuken = new System.Windows.Input.KeyBinding { Key = Key.D, Modifiers = ModifierKeys.Control };
+            keyAshukuReadBuken = new System.Windows.Input.KeyBinding { Key = Key.R, Modifiers = ModifierKeys.Control };
+            keyHenkoBuken = new System.Windows.Input.KeyBinding { Key = Key.M, Modifiers = ModifierKeys.Control };
+            keyOutputCompass = new System.Windows.Input.KeyBinding { Key = Key.T, Modifiers = ModifierKeys.Control };
             this.InputBindings.Add(keyCreateBuken);
             this.InputBindings.Add(keyOpenBuken);
             this.InputBindings.Add(keyKakunin);
@@ -332,14 +334,11 @@ namespace K_FN_CLIENT.View
             menuOpenBuken = new ApplicationMenu2010Item();
             menuRecentSeparator = new ApplicationMenu2010Separator();
             menuRecentBukenList = new ApplicationMenu2010Item();
-            menuRecent0 = new ApplicationMenu2010Item();
-            menuRecent0.Click += menuRecent_Click;
-            menuRecent1 = new ApplicationMenu2010Item();
-            menuRecent1.Click += menuRecent_Click;
-            menuRecent2 = new ApplicationMenu2010Item();
-            menuRecent2.Click += menuRecent_Click;
-            menuRecent3 = new ApplicationMenu2010Item();
-            menuRecent3.Click += menuRecent_Click;
+            // 最近使った物件（名前の末尾が履歴の番号、表示名は物件一覧メニューのVmBukenMenu）
+            menuRecent0 = CreateRecentItem("menuRecent0", "RecentBuken01");
+            menuRecent1 = CreateRecentItem("menuRecent1", "RecentBuken02");
+            menuRecent2 = CreateRecentItem("menuRecent2", "RecentBuken03");
+            menuRecent3 = CreateRecentItem("menuRecent3", "RecentBuken04");
             test = new ApplicationMenu2010Item();
             test.Click += test_click;
             menuEnd = new ApplicationMenu2010Item();
@@ -364,7 +363,8 @@ namespace K_FN_CLIENT.View
             moveBuken = CreateButtonTool("moveBuken");
             delBuken = CreateButtonTool("delBuken");
             henkoBuken = CreateButtonTool("henkoBuken");
-            bikoVisibility = new ToggleButtonTool { Id = "bikoVisibility" };
+            bikoVisibility = new ToggleButtonTool { Id = "bikoVisibility", DataContext = new VmBoolValue() };
+            bikoVisibility.SetBinding(System.Windows.Controls.Primitives.ToggleButton.IsCheckedProperty, new System.Windows.Data.Binding("Value") { Mode = System.Windows.Data.BindingMode.TwoWay });
             bikoVisibility.Click += bikoVisibility_Click;
             ashukuHozonBuken = CreateButtonTool("ashukuHozonBuken");
             ashukuReadBuken = CreateButtonTool("ashukuReadBuken");
@@ -520,7 +520,9 @@ namespace K_FN_CLIENT.View
             systemLoginInfo = CreateButtonTool("systemLoginInfo");
             versionInfo = CreateButtonTool("versionInfo");
             dataUsedCheck = CreateButtonTool("dataUsedCheck");
-            optionGroup1 = CreateRibbonGroup(checkFuseigo, systemLoginInfo, versionInfo, dataUsedCheck);
+            optionCode = CreateButtonTool("optionCode");
+            optionCode.Command = OptionCode;
+            optionGroup1 = CreateRibbonGroup(checkFuseigo, systemLoginInfo, versionInfo, dataUsedCheck, optionCode);
             optionTab = CreateRibbonTab(optionGroup1);
 
             // FAQタブ
@@ -654,7 +656,16 @@ namespace K_FN_CLIENT.View
             ribbonHost.StatusBar = statusBar;
 
             // 物件一覧ツリー
+            // フォルダーツリー（DataContextのVmTree<VmTreeData>一覧を表示）
             dataTree = new KTreeView();
+            dataTree.SetBinding(ItemsControl.ItemsSourceProperty, new System.Windows.Data.Binding());
+            Style treeItemStyle = new Style(typeof(TreeViewItem));
+            treeItemStyle.Setters.Add(new Setter(TreeViewItem.IsExpandedProperty, new System.Windows.Data.Binding("IsExpanded") { Mode = System.Windows.Data.BindingMode.TwoWay }));
+            treeItemStyle.Setters.Add(new Setter(TreeViewItem.IsSelectedProperty, new System.Windows.Data.Binding("IsSelected") { Mode = System.Windows.Data.BindingMode.TwoWay }));
+            dataTree.ItemContainerStyle = treeItemStyle;
+            FrameworkElementFactory treeText = new FrameworkElementFactory(typeof(TextBlock));
+            treeText.SetBinding(TextBlock.TextProperty, new System.Windows.Data.Binding("Tree.Name"));
+            dataTree.ItemTemplate = new HierarchicalDataTemplate { ItemsSource = new System.Windows.Data.Binding("Children"), VisualTree = treeText };
             dataTree.SelectedItemChanged += dataTree_SelectedItemChanged;
             tmMove = new MenuItem();
             tmCreateFolder = new MenuItem();
@@ -672,6 +683,7 @@ namespace K_FN_CLIENT.View
             folderPathArea = new KStackPanel();
             folderPathLabel = new KTextBlock();
             folderPath = new KTextBlock();
+            folderPath.SetBinding(TextBlock.TextProperty, new System.Windows.Data.Binding("FolderPath"));
             folderPathArea.Children.Add(folderPathLabel);
             folderPathArea.Children.Add(folderPath);
 
@@ -683,12 +695,13 @@ namespace K_FN_CLIENT.View
             keyEnter = new System.Windows.Input.KeyBinding();
             keyEnter.Key = System.Windows.Input.Key.Enter;
             bukenGrid.InputBindings.Add(keyEnter);
-            kanriNo = new IG_CLIENT_CUSTOM.XamDataGridField.KTextField();
-            bukenName = new IG_CLIENT_CUSTOM.XamDataGridField.KTextField();
-            bikoSingle = new IG_CLIENT_CUSTOM.XamDataGridField.KTextField();
-            updateDate = new IG_CLIENT_CUSTOM.XamDataGridField.KDateTimeField();
-            henshuStatus = new IG_CLIENT_CUSTOM.XamDataGridField.KTextField();
-            background = new IG_CLIENT_CUSTOM.XamDataGridField.KNumericField();
+            // 列名は一覧の行 UdtBukenKanri の項目名
+            kanriNo = new IG_CLIENT_CUSTOM.XamDataGridField.KTextField { Name = "BUKEN_KANRI_NO" };
+            bukenName = new IG_CLIENT_CUSTOM.XamDataGridField.KTextField { Name = "BUKEN_NM" };
+            bikoSingle = new IG_CLIENT_CUSTOM.XamDataGridField.KTextField { Name = "BIKO" };
+            updateDate = new IG_CLIENT_CUSTOM.XamDataGridField.KDateTimeField { Name = "UPDATE_DT" };
+            henshuStatus = new IG_CLIENT_CUSTOM.XamDataGridField.KTextField { Name = "USER_NM" };
+            background = new IG_CLIENT_CUSTOM.XamDataGridField.KNumericField { Name = "BUKEN_COLOR" };
             FieldLayout bukenLayout = new FieldLayout();
             bukenLayout.Fields.Add(kanriNo);
             bukenLayout.Fields.Add(bukenName);
@@ -757,6 +770,17 @@ namespace K_FN_CLIENT.View
 
             ribbonHost.Content = mainGrid;
             this.Content = ribbonHost;
+        }
+
+        /// <summary>
+        /// 最近使った物件メニューの生成（表示名は物件一覧メニューのDataContextから）
+        /// </summary>
+        private ApplicationMenu2010Item CreateRecentItem(string name, string path)
+        {
+            ApplicationMenu2010Item item = new ApplicationMenu2010Item { Name = name };
+            item.SetBinding(HeaderedContentControl.HeaderProperty, new System.Windows.Data.Binding("DataContext." + path) { Source = menuRecentBukenList });
+            item.Click += menuRecent_Click;
+            return item;
         }
 
         /// <summary>

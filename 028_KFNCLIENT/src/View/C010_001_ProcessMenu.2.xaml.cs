@@ -61,6 +61,7 @@ namespace K_FN_CLIENT.View
             CommandBindings.Add(new CommandBinding(bTorikomi, bTorikomiMenu_Click, refModeCanExecute));
             CommandBindings.Add(new CommandBinding(ShowFAQ, ShowFAQ_Executed));
             CommandBindings.Add(new CommandBinding(StartCalculationCostBim, CostBimCalculation_Executed, this.IsLandaniaClosed));
+            CommandBindings.Add(new CommandBinding(Mikumo, Mikumo_Executed, this.IsLandaniaClosed));
         }
 
         /// <summary>
@@ -106,6 +107,7 @@ namespace K_FN_CLIENT.View
             shiageHyo.Content = FnCResource.Display.BTN_SHIAGEHYO;
             shukeiPattern.Content = FnCResource.Display.BTN_SETEI_SHUKEI_PATTERN;
             calculation.Content = FnCResource.Display.BTN_KEISAN;
+            CBcalculation.Content = FnCResource.Display.BTN_KEISAN;
             buibetsu.Content = FnCResource.Display.BTN_BUIBETSU;
             kamakubetsu.Content = FnCResource.Display.BTN_KAMOKUBETSU;
             print.Content = FnCResource.Display.BTN_PRINT;

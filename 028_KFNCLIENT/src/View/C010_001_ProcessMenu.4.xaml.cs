@@ -55,6 +55,8 @@ namespace K_FN_CLIENT.View {
         public static readonly RoutedCommand bTorikomi = new RoutedCommand("bTorikomi", typeof(C010_001_ProcessMenu));
         public static readonly RoutedCommand ShowFAQ = new RoutedCommand("ShowFAQ", typeof(C010_001_ProcessMenu));
         public static readonly RoutedCommand StartCalculationCostBim = new RoutedCommand("StartCalculationCostBim", typeof(C010_001_ProcessMenu));
+        // 細目採番
+        public static readonly RoutedCommand Mikumo = new RoutedCommand("Mikumo", typeof(C010_001_ProcessMenu));
         #endregion
 
         #region プロジェクトオープン、お知らせ起動

@@ -289,11 +289,33 @@ namespace K_FN_CLIENT.View
         }
 
         /// <summary>
-        /// 出来形一覧の終了通知（画面管理からの削除は閉じた後の ClosedNotification で行います）
+        /// 保存が済んで閉じ直している出来形一覧
         /// </summary>
-        public Task catchClosingShiageList(E010_001_ShiageList win, System.ComponentModel.CancelEventArgs e)
+        private E010_001_ShiageList savedShiageList;
+
+        /// <summary>
+        /// 出来形一覧の終了通知：閉じるのを止めて編集内容を保存し、保存できたら閉じ直させます
+        /// （画面管理からの削除は閉じた後の ClosedNotification で行います）
+        /// </summary>
+        public async Task catchClosingShiageList(E010_001_ShiageList win, System.ComponentModel.CancelEventArgs e)
         {
-            return Task.CompletedTask;
+            // 保存後に閉じ直したときはそのまま閉じる
+            if (this.savedShiageList == win)
+            {
+                this.savedShiageList = null;
+                return;
+            }
+
+            e.Cancel = true;
+            if (await win.SaveBeforeClosing())
+            {
+                this.savedShiageList = win;
+            }
+            else
+            {
+                // 保存できなかった場合は表示に戻す
+                win.Show();
+            }
         }
 
         /// <summary>

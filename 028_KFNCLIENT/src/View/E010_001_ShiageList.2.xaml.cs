@@ -422,6 +422,11 @@ namespace K_FN_CLIENT.View
                 //他のコントロールがクリックされて発生したイベントを無視する
                 window.IsEnabled = false;
 
+                // 表示し、表示までに溜まった入力を処理した後で操作可能にする
+                window.onShowDialog();
+                window.Show();
+                _ = window.Dispatcher.BeginInvoke(new Action(() => window.IsEnabled = true), System.Windows.Threading.DispatcherPriority.ApplicationIdle);
+
                 return window;
             }
 

@@ -68,6 +68,10 @@ namespace K_FN_CLIENT.View {
             HttpResponseMessage response = null;
             if (DObjClientUserInfo.Instance.RssFlg) {
                 response = await client.SendAbsoluteRequestAsync<WsQueryBukenBase>("G100_ShiageLandania.svc/GetSystemFolderRSS", vmShiageLandania.QueryBukenBase);
+            } else if (DObjClientUserInfo.Instance.ShuzenFlg) {
+                response = await client.SendAbsoluteRequestAsync<WsQueryBukenBase>("G100_ShiageLandania.svc/GetSystemFolderRSS2", vmShiageLandania.QueryBukenBase);
+            } else {
+                response = await client.SendAbsoluteRequestAsync<WsQueryBukenBase>("G100_ShiageLandania.svc/GetSystemFolderFnShot", vmShiageLandania.QueryBukenBase);
             }
             string systemFolder = ServiceUtility.GetResponseObject<string>(response);
             string bukenName = DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NM;

@@ -233,5 +233,70 @@ namespace K_FN_CLIENT.View
             this.vmShiageList.EditModeFlg = editMode;
             this.vmShiageList.AllowEdit = editMode;
         }
+
+        /// <summary>
+        /// キャンセルボタンで閉じるとき（保存しない）
+        /// </summary>
+        private bool cancelClosing;
+
+        /// <summary>
+        /// 閉じる前の保存（プロセスメニューの終了通知 catchClosingShiageList から呼ばれる）。
+        /// OK（保存済み）・キャンセルで閉じるときは保存しません。保存できたら閉じる前処理完了とします。
+        /// </summary>
+        /// <returns>true:閉じてよい</returns>
+        internal async Task<bool> SaveBeforeClosing()
+        {
+            this.closingEndFlg = this.tempDialogResult || this.cancelClosing || await this.okProc();
+            return this.closingEndFlg;
+        }
+
+        /// <summary>
+        /// 場所で絞り込む（場所名称で絞り込む FILTER_SHIAGE を選ぶ）
+        /// </summary>
+        private void filterBasho_Click(object sender, System.Windows.RoutedEventArgs e)
+        {
+            this.vmShiageList.filterBSK = SOLREMEX.ViewEnum.E010_BSK_FILTER.FILTER_SHIAGE;
+        }
+
+        /// <summary>
+        /// 仕上名称で絞り込む（上段・下段の仕上名称で絞り込む FILTER_SHIAGE_AND_ZAISHITSU を選ぶ）
+        /// </summary>
+        private void filterShiage_Click(object sender, System.Windows.RoutedEventArgs e)
+        {
+            this.vmShiageList.filterBSK = SOLREMEX.ViewEnum.E010_BSK_FILTER.FILTER_SHIAGE_AND_ZAISHITSU;
+        }
+
+        /// <summary>
+        /// 規格名称で絞り込む（FILTER_KIKAKU を選ぶ）
+        /// </summary>
+        private void filterKikaku_Click(object sender, System.Windows.RoutedEventArgs e)
+        {
+            this.vmShiageList.filterBSK = SOLREMEX.ViewEnum.E010_BSK_FILTER.FILTER_KIKAKU;
+        }
+
+        /// <summary>
+        /// 編集・参照の切替（編集ラジオボタンで編集モード、参照ラジオボタンで参照モード）
+        /// </summary>
+        private void editMode_Click(object sender, System.Windows.RoutedEventArgs e)
+        {
+            this.editModeChangeExecute(sender == this.editMode);
+        }
+
+        /// <summary>
+        /// OKボタン：保存して閉じる
+        /// </summary>
+        private void ok_Click(object sender, System.Windows.RoutedEventArgs e)
+        {
+            this.paramProcessMenu_Save(null);
+        }
+
+        /// <summary>
+        /// キャンセルボタン：保存せずに閉じる
+        /// </summary>
+        private void cancel_Click(object sender, System.Windows.RoutedEventArgs e)
+        {
+            this.cancelClosing = true;
+            this.Close();
+        }
     }
 }
