@@ -165,7 +165,7 @@ namespace K_FN_CLIENT.Utility
                 ifcRegist.NewBukenKanri = bukenInf;
                 ifcRegist.TaishoBukenInf = bukenInf;
                 var response = await KHttpClient.Instance.SendAbsoluteRequestAsync(ServiceConstant.Z010_BUKEN_UTILITY_CREATE_BUKEN_DB_IFC, ifcRegist);
-                if (!isNormal(response))
+                if (!isNormal<ServiceStatusConstant.Z010_CREATE_BUKEN_DB>(response))
                 {
                     return false;
                 }

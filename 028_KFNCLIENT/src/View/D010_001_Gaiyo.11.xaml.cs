@@ -112,6 +112,12 @@ namespace K_FN_CLIENT.View {
         internal RALVELOR.KLabel dayTitle;
         internal RALVELOR.KLabel buildingTitle;
         internal RALVELOR.KLabel kojiMeishoTitle;
+        internal IG_CLIENT_CUSTOM.ValueEditor.KXamTextEditor kojiBango;
+        internal IG_CLIENT_CUSTOM.ValueEditor.KXamNumericEditor kojiYear;
+        internal IG_CLIENT_CUSTOM.ValueEditor.KXamNumericEditor kojiMonth;
+        internal IG_CLIENT_CUSTOM.ValueEditor.KXamNumericEditor kojiDay;
+        internal IG_CLIENT_CUSTOM.ValueEditor.KXamTextEditor building;
+        internal IG_CLIENT_CUSTOM.ValueEditor.KXamTextEditor kojiMeisho;
         internal RALVELOR.KLabel yotoTitle;
         internal RALVELOR.KComboBox yoto;
         internal RALVELOR.KLabel kozoTitle;

@@ -2,6 +2,8 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using Infragistics.Windows.DataPresenter;
+using System.Windows.Data;
+using SOLREMEX.ViewEnum;
 
 namespace K_FN_CLIENT.View
 {
@@ -19,6 +21,7 @@ namespace K_FN_CLIENT.View
             Activated += KXamRibbonWindow_Activated;
             Closing += KXamRibbonWindow_Closing;
             Closed += KXamRibbonWindow_Closed;
+            DataContext = new SOLREMEX.DataObject.ViewModel.VmGaiyo();
 
             //--------------------------------------------------
             // ステータスバー
@@ -44,8 +47,8 @@ namespace K_FN_CLIENT.View
             //--------------------------------------------------
             // ボタン
             //--------------------------------------------------
-            close = new RALVELOR.KButton();
-            addRow = new RALVELOR.KButton();
+            close = withCommand(new RALVELOR.KButton(), "WindowToCloseCommand");
+            addRow = withCommand(new RALVELOR.KButton(), "EditCommandAppendRows");
             var buttonPanel = new StackPanel { Orientation = Orientation.Horizontal };
             buttonPanel.Children.Add(close);
             buttonPanel.Children.Add(addRow);
@@ -59,32 +62,39 @@ namespace K_FN_CLIENT.View
             dayTitle = new RALVELOR.KLabel();
             buildingTitle = new RALVELOR.KLabel();
             kojiMeishoTitle = new RALVELOR.KLabel();
+            // 入力欄はビューモデル VmGaiyo の概要１（Gaiyo1Inf）とマスタ一覧に結び付ける
+            kojiBango = withValue(new IG_CLIENT_CUSTOM.ValueEditor.KXamTextEditor(), "Gaiyo1Inf.GAIYO1.KOJI_NO");
+            kojiYear = withValue(new IG_CLIENT_CUSTOM.ValueEditor.KXamNumericEditor(), "Gaiyo1Inf.KOJI_YEAR");
+            kojiMonth = withValue(new IG_CLIENT_CUSTOM.ValueEditor.KXamNumericEditor(), "Gaiyo1Inf.KOJI_MONTH");
+            kojiDay = withValue(new IG_CLIENT_CUSTOM.ValueEditor.KXamNumericEditor(), "Gaiyo1Inf.KOJI_DAY");
+            building = withValue(new IG_CLIENT_CUSTOM.ValueEditor.KXamTextEditor(), "Gaiyo1Inf.GAIYO1.KOJI_TO");
+            kojiMeisho = withValue(new IG_CLIENT_CUSTOM.ValueEditor.KXamTextEditor(), "Gaiyo1Inf.GAIYO1.KOJI_NM");
             yotoTitle = new RALVELOR.KLabel();
-            yoto = new RALVELOR.KComboBox();
+            yoto = withItems(new RALVELOR.KComboBox(), "YotoInf", "YOTO_NM", "YOTO_NO", "Gaiyo1Inf.GAIYO1.YOTO_NO");
             kozoTitle = new RALVELOR.KLabel();
-            kozo = new RALVELOR.KComboBox();
+            kozo = withItems(new RALVELOR.KComboBox(), "KozoInf", "KOZO_NM", "KOZO_NO", "Gaiyo1Inf.GAIYO1.KOZO_NO");
             brimenixKoseiTitle = new RALVELOR.KLabel();
             basementTitle = new RALVELOR.KLabel();
-            basement = new IG_CLIENT_CUSTOM.ValueEditor.KXamNumericEditor();
-            floor = new IG_CLIENT_CUSTOM.ValueEditor.KXamNumericEditor();
+            basement = withValue(new IG_CLIENT_CUSTOM.ValueEditor.KXamNumericEditor(), "Gaiyo1Inf.CHIKA");
+            floor = withValue(new IG_CLIENT_CUSTOM.ValueEditor.KXamNumericEditor(), "Gaiyo1Inf.IPAN");
             penthouseTitle = new RALVELOR.KLabel();
-            penthouse = new IG_CLIENT_CUSTOM.ValueEditor.KXamNumericEditor();
+            penthouse = withValue(new IG_CLIENT_CUSTOM.ValueEditor.KXamNumericEditor(), "Gaiyo1Inf.PH");
             kaibetsuShijiTitle = new RALVELOR.KLabel();
-            kaibetsuShiji = new RALVELOR.KComboBox();
+            kaibetsuShiji = withItems(new RALVELOR.KComboBox(), "KaibetsuShijiInf", "HANYO_NM", "HANYO_MEISHO_KBN", "BRIMENIX_SHIJI_FLG_CODE");
             kenchikuMensekiTitle = new RALVELOR.KLabel();
-            kenchikuMenseki = new IG_CLIENT_CUSTOM.ValueEditor.KXamNumericEditor();
+            kenchikuMenseki = withValue(new IG_CLIENT_CUSTOM.ValueEditor.KXamNumericEditor(), "Gaiyo1Inf.GAIYO1.KENCHIKU_MENSEKI");
             kenchikuMensekiTani = new RALVELOR.KLabel();
             gaihekiMensekiTitle = new RALVELOR.KLabel();
-            gaihekiMenseki = new IG_CLIENT_CUSTOM.ValueEditor.KXamNumericEditor();
+            gaihekiMenseki = withValue(new IG_CLIENT_CUSTOM.ValueEditor.KXamNumericEditor(), "Gaiyo1Inf.GAIYO1.GAIHEKI_MENSEKI");
             gaihekiMensekiTani = new RALVELOR.KLabel();
             nobeYukaMensekiTitle = new RALVELOR.KLabel();
-            nobeYukaMenseki = new IG_CLIENT_CUSTOM.ValueEditor.KXamNumericEditor();
+            nobeYukaMenseki = withValue(new IG_CLIENT_CUSTOM.ValueEditor.KXamNumericEditor(), "Gaiyo1Inf.GAIYO1.NOBE_YUKA_MENSEKI");
             nobeYukaMensekiTani = new RALVELOR.KLabel();
             nobeYosekiTitle = new RALVELOR.KLabel();
-            nobeYoseki = new IG_CLIENT_CUSTOM.ValueEditor.KXamNumericEditor();
+            nobeYoseki = withValue(new IG_CLIENT_CUSTOM.ValueEditor.KXamNumericEditor(), "Gaiyo1Inf.GAIYO1.NOBE_YOSEKI");
             nobeYosekiTani = new RALVELOR.KLabel();
             kosuTitle = new RALVELOR.KLabel();
-            kosu = new IG_CLIENT_CUSTOM.ValueEditor.KXamNumericEditor();
+            kosu = withValue(new IG_CLIENT_CUSTOM.ValueEditor.KXamNumericEditor(), "Gaiyo1Inf.GAIYO1.KO_SU");
             kosuTani = new RALVELOR.KLabel();
             yoto.GotFocus += InputControl_GotFocus;
             kozo.GotFocus += InputControl_GotFocus;
@@ -99,11 +109,17 @@ namespace K_FN_CLIENT.View
             kosu.GotFocus += InputControl_GotFocus;
             var gaiyoPanel = new WrapPanel();
             gaiyoPanel.Children.Add(kojiBangoTitle);
+            gaiyoPanel.Children.Add(kojiBango);
+            gaiyoPanel.Children.Add(kojiYear);
             gaiyoPanel.Children.Add(yearTitle);
+            gaiyoPanel.Children.Add(kojiMonth);
             gaiyoPanel.Children.Add(monthTitle);
+            gaiyoPanel.Children.Add(kojiDay);
             gaiyoPanel.Children.Add(dayTitle);
+            gaiyoPanel.Children.Add(building);
             gaiyoPanel.Children.Add(buildingTitle);
             gaiyoPanel.Children.Add(kojiMeishoTitle);
+            gaiyoPanel.Children.Add(kojiMeisho);
             gaiyoPanel.Children.Add(yotoTitle);
             gaiyoPanel.Children.Add(yoto);
             gaiyoPanel.Children.Add(kozoTitle);
@@ -142,7 +158,7 @@ namespace K_FN_CLIENT.View
             gaiyoPanel.Children.Add(ESGaiyoTorikomi);
 
             // gaiyoCommentGrid
-            gaiyoCommentGrid = new SOLRADOR.KFnXamDataGrid();
+            gaiyoCommentGrid = withRows(new SOLRADOR.KFnXamDataGrid(), "Gaiyo1Inf.COMMENT_LIST");
             gaiyoCommentGrid.PreviewKeyDown += gaiyoCommentGrid_PreviewKeyDown;
             gaiyoCommentGrid.CellChanged += gaiyoCommentGrid_CellChanged;
             gaiyoCommentGrid.ClipboardPasting += gaiyoCommentGrid_ClipboardPasting;
@@ -151,19 +167,19 @@ namespace K_FN_CLIENT.View
             gaiyoCommentGridCellStyle.Setters.Add(new EventSetter(UIElement.MouseLeftButtonDownEvent, new MouseButtonEventHandler(gaiyoCommentGrid_CellMouseLeftButtonDown)));
             gaiyoCommentGrid.FieldSettings.CellValuePresenterStyle = gaiyoCommentGridCellStyle;
             var gaiyoCommentGridLayout = new FieldLayout();
-            gaiyoCommentGridField_Title = new SOLRADOR.XamDataGridField.KFnTextField();
+            gaiyoCommentGridField_Title = new SOLRADOR.XamDataGridField.KFnTextField { Name = "Title" };
             gaiyoCommentGridLayout.Fields.Add(gaiyoCommentGridField_Title);
-            gaiyoCommentGridField_Comment = new SOLRADOR.XamDataGridField.KFnTextField();
+            gaiyoCommentGridField_Comment = new SOLRADOR.XamDataGridField.KFnTextField { Name = "Comment" };
             gaiyoCommentGridLayout.Fields.Add(gaiyoCommentGridField_Comment);
             gaiyoCommentGrid.FieldLayouts.Add(gaiyoCommentGridLayout);
             var gaiyoCommentGridMenu = new ContextMenu();
-            TitleCommentSectionMenuCut = new MenuItem();
+            TitleCommentSectionMenuCut = withCommand(new MenuItem(), "EditCommandCut", D010_DATAGRID_KIND.GaiyoCommentGrid);
             gaiyoCommentGridMenu.Items.Add(TitleCommentSectionMenuCut);
-            TitleCommentSectionMenuCopy = new MenuItem();
+            TitleCommentSectionMenuCopy = withCommand(new MenuItem(), "EditCommandCopy", D010_DATAGRID_KIND.GaiyoCommentGrid);
             gaiyoCommentGridMenu.Items.Add(TitleCommentSectionMenuCopy);
-            TitleCommentSectionMenuPaste = new MenuItem();
+            TitleCommentSectionMenuPaste = withCommand(new MenuItem(), "EditCommandPaste", D010_DATAGRID_KIND.GaiyoCommentGrid);
             gaiyoCommentGridMenu.Items.Add(TitleCommentSectionMenuPaste);
-            TitleCommentSectionMenuClear = new MenuItem();
+            TitleCommentSectionMenuClear = withCommand(new MenuItem(), "EditCommandClear", D010_DATAGRID_KIND.GaiyoCommentGrid);
             gaiyoCommentGridMenu.Items.Add(TitleCommentSectionMenuClear);
             gaiyoCommentGrid.ContextMenu = gaiyoCommentGridMenu;
             var gaiyoCommentGridFocusContainer = new FocusContainer { Child = gaiyoCommentGrid };
@@ -180,7 +196,7 @@ namespace K_FN_CLIENT.View
             //--------------------------------------------------
 
             // shiageKubunGrid
-            shiageKubunGrid = new SOLRADOR.KFnXamDataGrid();
+            shiageKubunGrid = withRows(new SOLRADOR.KFnXamDataGrid(), "ShiageKbnSeteiInf");
             shiageKubunGrid.PreviewKeyDown += shiageKubunGrid_PreviewKeyDown;
             shiageKubunGrid.CellChanged += shiageKubunGrid_CellChanged;
             shiageKubunGrid.ClipboardCopying += shiageKubunGrid_ClipboardCopying;
@@ -191,39 +207,40 @@ namespace K_FN_CLIENT.View
             shiageKubunGridCellStyle.Setters.Add(new EventSetter(UIElement.MouseLeftButtonDownEvent, new MouseButtonEventHandler(shiageKubunGrid_CellMouseLeftButtonDown)));
             shiageKubunGrid.FieldSettings.CellValuePresenterStyle = shiageKubunGridCellStyle;
             var shiageKubunGridLayout = new FieldLayout();
-            shiageKubunGridField_ShiageKubun = new IG_CLIENT_CUSTOM.XamDataGridField.KNumericField();
+            // 列名は行 UdtShiageKbnSeteiInf の項目名
+            shiageKubunGridField_ShiageKubun = new IG_CLIENT_CUSTOM.XamDataGridField.KNumericField { Name = "SHIAGE_KBN" };
             shiageKubunGridLayout.Fields.Add(shiageKubunGridField_ShiageKubun);
-            shiageKubunGridField_ShiageKubunMeisho = new Infragistics.Windows.DataPresenter.Field();
+            shiageKubunGridField_ShiageKubunMeisho = new Infragistics.Windows.DataPresenter.Field { Name = "SHIAGE_KBN_NM" };
             shiageKubunGridLayout.Fields.Add(shiageKubunGridField_ShiageKubunMeisho);
-            shiageKubunGridField_KenchikuMenseki = new IG_CLIENT_CUSTOM.XamDataGridField.KNumericField();
+            shiageKubunGridField_KenchikuMenseki = new IG_CLIENT_CUSTOM.XamDataGridField.KNumericField { Name = "KENCHIKU_MENSEKI" };
             shiageKubunGridLayout.Fields.Add(shiageKubunGridField_KenchikuMenseki);
-            shiageKubunGridField_GaihekiMenseki = new IG_CLIENT_CUSTOM.XamDataGridField.KNumericField();
+            shiageKubunGridField_GaihekiMenseki = new IG_CLIENT_CUSTOM.XamDataGridField.KNumericField { Name = "GAIHEKI_MENSEKI" };
             shiageKubunGridLayout.Fields.Add(shiageKubunGridField_GaihekiMenseki);
-            shiageKubunGridField_NobeYukaMenseki = new IG_CLIENT_CUSTOM.XamDataGridField.KNumericField();
+            shiageKubunGridField_NobeYukaMenseki = new IG_CLIENT_CUSTOM.XamDataGridField.KNumericField { Name = "NOBE_YUKA_MENSEKI" };
             shiageKubunGridLayout.Fields.Add(shiageKubunGridField_NobeYukaMenseki);
-            shiageKubunGridField_NobeYoseki = new IG_CLIENT_CUSTOM.XamDataGridField.KNumericField();
+            shiageKubunGridField_NobeYoseki = new IG_CLIENT_CUSTOM.XamDataGridField.KNumericField { Name = "NOBE_YOSEKI" };
             shiageKubunGridLayout.Fields.Add(shiageKubunGridField_NobeYoseki);
-            shiageKubunGridField_Kosu = new IG_CLIENT_CUSTOM.XamDataGridField.KNumericField();
+            shiageKubunGridField_Kosu = new IG_CLIENT_CUSTOM.XamDataGridField.KNumericField { Name = "KO_SU" };
             shiageKubunGridLayout.Fields.Add(shiageKubunGridField_Kosu);
-            shiageKubunGridField_GyoNo = new Infragistics.Windows.DataPresenter.Field();
+            shiageKubunGridField_GyoNo = new Infragistics.Windows.DataPresenter.Field { Name = "GYO_NO" };
             shiageKubunGridLayout.Fields.Add(shiageKubunGridField_GyoNo);
             shiageKubunGrid.FieldLayouts.Add(shiageKubunGridLayout);
             var shiageKubunGridMenu = new ContextMenu();
-            shiageKubunGridMenuMasterReference = new MenuItem();
+            shiageKubunGridMenuMasterReference = withCommand(new MenuItem(), "KickCommandMasterReference", D010_DATAGRID_KIND.ShiageKubunGrid);
             shiageKubunGridMenu.Items.Add(shiageKubunGridMenuMasterReference);
-            shiageKubunGridMenuCut = new MenuItem();
+            shiageKubunGridMenuCut = withCommand(new MenuItem(), "EditCommandCut", D010_DATAGRID_KIND.ShiageKubunGrid);
             shiageKubunGridMenu.Items.Add(shiageKubunGridMenuCut);
-            shiageKubunGridMenuCopy = new MenuItem();
+            shiageKubunGridMenuCopy = withCommand(new MenuItem(), "EditCommandCopy", D010_DATAGRID_KIND.ShiageKubunGrid);
             shiageKubunGridMenu.Items.Add(shiageKubunGridMenuCopy);
-            shiageKubunGridMenuPaste = new MenuItem();
+            shiageKubunGridMenuPaste = withCommand(new MenuItem(), "EditCommandPaste", D010_DATAGRID_KIND.ShiageKubunGrid);
             shiageKubunGridMenu.Items.Add(shiageKubunGridMenuPaste);
-            shiageKubunGridMenuInsertBlankRow = new MenuItem();
+            shiageKubunGridMenuInsertBlankRow = withCommand(new MenuItem(), "EditCommandInsertBlankRow", D010_DATAGRID_KIND.ShiageKubunGrid);
             shiageKubunGridMenu.Items.Add(shiageKubunGridMenuInsertBlankRow);
-            shiageKubunGridMenuInsertCopiedRows = new MenuItem();
+            shiageKubunGridMenuInsertCopiedRows = withCommand(new MenuItem(), "EditCommandInsertCopiedRows", D010_DATAGRID_KIND.ShiageKubunGrid);
             shiageKubunGridMenu.Items.Add(shiageKubunGridMenuInsertCopiedRows);
-            shiageKubunGridMenuClear = new MenuItem();
+            shiageKubunGridMenuClear = withCommand(new MenuItem(), "EditCommandClear", D010_DATAGRID_KIND.ShiageKubunGrid);
             shiageKubunGridMenu.Items.Add(shiageKubunGridMenuClear);
-            shiageKubunGridMenuDeleteRows = new MenuItem();
+            shiageKubunGridMenuDeleteRows = withCommand(new MenuItem(), "EditCommandDeleteRows", D010_DATAGRID_KIND.ShiageKubunGrid);
             shiageKubunGridMenu.Items.Add(shiageKubunGridMenuDeleteRows);
             shiageKubunGrid.ContextMenu = shiageKubunGridMenu;
             var shiageKubunGridFocusContainer = new FocusContainer { Child = shiageKubunGrid };
@@ -231,17 +248,18 @@ namespace K_FN_CLIENT.View
             shiageKubunGridFocusContainer.LostLogicalFocus += shiageKubunGridFocusContainer_LostLogicalFocus;
 
             // shiageKubunUnCodedGrid
-            shiageKubunUnCodedGrid = new SOLRADOR.KFnXamDataGrid();
+            shiageKubunUnCodedGrid = withRows(new SOLRADOR.KFnXamDataGrid(), "ShiageKubunKijunInf");
             shiageKubunUnCodedGrid.CellChanged += shiageKubunUnCodedGrid_CellChanged;
             shiageKubunUnCodedGrid.EditModeStarting += shiageKubunUnCodedGrid_EditModeStarting;
             var shiageKubunUnCodedGridLayout = new FieldLayout();
-            shiageKubunUnCodedGridField_Midashi = new Infragistics.Windows.DataPresenter.Field();
+            // 列名は行 VmKijunchi の項目名
+            shiageKubunUnCodedGridField_Midashi = new Infragistics.Windows.DataPresenter.Field { Name = "Gyomidashi" };
             shiageKubunUnCodedGridLayout.Fields.Add(shiageKubunUnCodedGridField_Midashi);
-            shiageKubunUnCodedGridField_Matome = new IG_CLIENT_CUSTOM.XamDataGridField.KCheckBoxField();
+            shiageKubunUnCodedGridField_Matome = new IG_CLIENT_CUSTOM.XamDataGridField.KCheckBoxField { Name = "ShukeiKbnMatome" };
             shiageKubunUnCodedGridLayout.Fields.Add(shiageKubunUnCodedGridField_Matome);
-            shiageKubunUnCodedGridField_Betsu = new IG_CLIENT_CUSTOM.XamDataGridField.KCheckBoxField();
+            shiageKubunUnCodedGridField_Betsu = new IG_CLIENT_CUSTOM.XamDataGridField.KCheckBoxField { Name = "ShukeiKbnBetsu" };
             shiageKubunUnCodedGridLayout.Fields.Add(shiageKubunUnCodedGridField_Betsu);
-            shiageKubunUnCodedGridField_Default = new IG_CLIENT_CUSTOM.XamDataGridField.KComboBoxField();
+            shiageKubunUnCodedGridField_Default = new IG_CLIENT_CUSTOM.XamDataGridField.KComboBoxField { Name = "DefaultValue" };
             shiageKubunUnCodedGridLayout.Fields.Add(shiageKubunUnCodedGridField_Default);
             shiageKubunUnCodedGrid.FieldLayouts.Add(shiageKubunUnCodedGridLayout);
             var shiageKubunUnCodedGridFocusContainer = new FocusContainer { Child = shiageKubunUnCodedGrid };
@@ -257,7 +275,7 @@ namespace K_FN_CLIENT.View
             //--------------------------------------------------
 
             // typeGrid
-            typeGrid = new SOLRADOR.KFnXamDataGrid();
+            typeGrid = withRows(new SOLRADOR.KFnXamDataGrid(), "Gaiyo3TypeInf");
             typeGrid.PreviewKeyDown += typeGrid_PreviewKeyDown;
             typeGrid.CellChanged += typeGrid_CellChanged;
             typeGrid.ClipboardCopying += typeGrid_ClipboardCopying;
@@ -268,33 +286,34 @@ namespace K_FN_CLIENT.View
             typeGridCellStyle.Setters.Add(new EventSetter(UIElement.MouseLeftButtonDownEvent, new MouseButtonEventHandler(typeGrid_CellMouseLeftButtonDown)));
             typeGrid.FieldSettings.CellValuePresenterStyle = typeGridCellStyle;
             var typeGridLayout = new FieldLayout();
-            typeGridField_TypeCode = new IG_CLIENT_CUSTOM.XamDataGridField.KNumericField();
+            // 列名は行 UdtGaiyo3TypeInf の項目名
+            typeGridField_TypeCode = new IG_CLIENT_CUSTOM.XamDataGridField.KNumericField { Name = "TYPE_CD" };
             typeGridLayout.Fields.Add(typeGridField_TypeCode);
-            typeGridField_TypeMeishoCode = new IG_CLIENT_CUSTOM.XamDataGridField.KNumericField();
+            typeGridField_TypeMeishoCode = new IG_CLIENT_CUSTOM.XamDataGridField.KNumericField { Name = "HEYA_TYPE_CD_KBN" };
             typeGridLayout.Fields.Add(typeGridField_TypeMeishoCode);
-            typeGridField_TypeMeisho = new Infragistics.Windows.DataPresenter.Field();
+            typeGridField_TypeMeisho = new Infragistics.Windows.DataPresenter.Field { Name = "HEYA_TYPE_NM" };
             typeGridLayout.Fields.Add(typeGridField_TypeMeisho);
-            typeGridField_Kosu = new IG_CLIENT_CUSTOM.XamDataGridField.KNumericField();
+            typeGridField_Kosu = new IG_CLIENT_CUSTOM.XamDataGridField.KNumericField { Name = "TYPE_KOSU" };
             typeGridLayout.Fields.Add(typeGridField_Kosu);
-            typeGridField_GyoNo = new Infragistics.Windows.DataPresenter.Field();
+            typeGridField_GyoNo = new Infragistics.Windows.DataPresenter.Field { Name = "GYO_NO" };
             typeGridLayout.Fields.Add(typeGridField_GyoNo);
             typeGrid.FieldLayouts.Add(typeGridLayout);
             var typeGridMenu = new ContextMenu();
-            typeGridMenuMasterReference = new MenuItem();
+            typeGridMenuMasterReference = withCommand(new MenuItem(), "KickCommandMasterReference", D010_DATAGRID_KIND.TypeGrid);
             typeGridMenu.Items.Add(typeGridMenuMasterReference);
-            typeGridMenuCut = new MenuItem();
+            typeGridMenuCut = withCommand(new MenuItem(), "EditCommandCut", D010_DATAGRID_KIND.TypeGrid);
             typeGridMenu.Items.Add(typeGridMenuCut);
-            typeGridMenuCopy = new MenuItem();
+            typeGridMenuCopy = withCommand(new MenuItem(), "EditCommandCopy", D010_DATAGRID_KIND.TypeGrid);
             typeGridMenu.Items.Add(typeGridMenuCopy);
-            typeGridMenuPaste = new MenuItem();
+            typeGridMenuPaste = withCommand(new MenuItem(), "EditCommandPaste", D010_DATAGRID_KIND.TypeGrid);
             typeGridMenu.Items.Add(typeGridMenuPaste);
-            typeGridMenuInsertBlankRow = new MenuItem();
+            typeGridMenuInsertBlankRow = withCommand(new MenuItem(), "EditCommandInsertBlankRow", D010_DATAGRID_KIND.TypeGrid);
             typeGridMenu.Items.Add(typeGridMenuInsertBlankRow);
-            typeGridMenuInsertCopiedRows = new MenuItem();
+            typeGridMenuInsertCopiedRows = withCommand(new MenuItem(), "EditCommandInsertCopiedRows", D010_DATAGRID_KIND.TypeGrid);
             typeGridMenu.Items.Add(typeGridMenuInsertCopiedRows);
-            typeGridMenuClear = new MenuItem();
+            typeGridMenuClear = withCommand(new MenuItem(), "EditCommandClear", D010_DATAGRID_KIND.TypeGrid);
             typeGridMenu.Items.Add(typeGridMenuClear);
-            typeGridMenuDeleteRows = new MenuItem();
+            typeGridMenuDeleteRows = withCommand(new MenuItem(), "EditCommandDeleteRows", D010_DATAGRID_KIND.TypeGrid);
             typeGridMenu.Items.Add(typeGridMenuDeleteRows);
             typeGrid.ContextMenu = typeGridMenu;
             var typeGridFocusContainer = new FocusContainer { Child = typeGrid };
@@ -318,6 +337,39 @@ namespace K_FN_CLIENT.View
                 Content = windowContent,
                 StatusBar = statusBar
             };
+        }
+
+        /// <summary>入力欄の値をビューモデルの項目に結び付ける</summary>
+        private static T withValue<T>(T editor, string path) where T : Infragistics.Windows.Editors.ValueEditor
+        {
+            editor.SetBinding(Infragistics.Windows.Editors.ValueEditor.ValueProperty, new Binding(path) { Mode = BindingMode.TwoWay });
+            return editor;
+        }
+
+        /// <summary>コンボボックスをマスタ一覧と選択値の項目に結び付ける</summary>
+        private static RALVELOR.KComboBox withItems(RALVELOR.KComboBox combo, string items, string display, string value, string selected)
+        {
+            combo.SetBinding(ItemsControl.ItemsSourceProperty, new Binding(items));
+            combo.DisplayMemberPath = display;
+            combo.SelectedValuePath = value;
+            combo.SetBinding(System.Windows.Controls.Primitives.Selector.SelectedValueProperty, new Binding(selected) { Mode = BindingMode.TwoWay });
+            return combo;
+        }
+
+        /// <summary>グリッドの行をビューモデルの一覧に結び付ける</summary>
+        private static SOLRADOR.KFnXamDataGrid withRows(SOLRADOR.KFnXamDataGrid grid, string rows)
+        {
+            grid.SetBinding(DataPresenterBase.DataSourceProperty, new Binding(rows));
+            return grid;
+        }
+
+        /// <summary>ボタン・メニューをビューモデルのコマンドに結び付ける（parameter：対象グリッド種別）</summary>
+        private static T withCommand<T>(T item, string command, D010_DATAGRID_KIND? kind = null) where T : FrameworkElement
+        {
+            bool isMenu = item is MenuItem;
+            item.SetBinding(isMenu ? MenuItem.CommandProperty : System.Windows.Controls.Primitives.ButtonBase.CommandProperty, new Binding(command));
+            item.SetValue(isMenu ? MenuItem.CommandParameterProperty : System.Windows.Controls.Primitives.ButtonBase.CommandParameterProperty, kind);
+            return item;
         }
     }
 }

@@ -256,6 +256,13 @@ namespace K_FN_CLIENT.View
                 default:
                     return false;
             }
+
+            // 開くときに取った物件の排他を解除する（解除できなかったら通知する）
+            var status = await Exclusion(FnCommonConstant.LOCK_KBN.IKKATSU_TORIKOMI);
+            if (status == null || status.Status == null || status.Status == 3)
+            {
+                MessageBox.Show(this, Message.IZ999_016, this.Title, MessageBoxButton.OK, MessageBoxImage.Warning);
+            }
             return true;
         }
 

@@ -399,7 +399,8 @@ namespace K_FN_CLIENT.View
             buttonPanel.Children.Add(makeKamoku);
             close.SetBinding(System.Windows.Controls.Primitives.ButtonBase.CommandProperty, new System.Windows.Data.Binding("WindowToCloseCommand"));
             addRow.SetBinding(System.Windows.Controls.Primitives.ButtonBase.CommandProperty, new System.Windows.Data.Binding("EditCommandAppendRows"));
-            makeKamoku.SetBinding(System.Windows.Controls.Primitives.ButtonBase.CommandProperty, new System.Windows.Data.Binding("MakeKamokuDataCommand"));
+            // 科目データ作成：選択中の集計種別で概要３科目を作成する（GetGaiyo3KamokuSakusei）
+            makeKamoku.Click += (sender, e) => onGaiyo3KamokuSakusei();
 
             //--------------------------------------------------
             // 集計パターン

@@ -89,6 +89,20 @@ namespace K_FN_CLIENT.View
                 ExecuteHandler = ChangeNaigaiKubunByCommand
             };
 
+            // グリッドのコピー・貼り付け・クリア（貼り付け・クリアは編集として書込み対象にする）
+            this.vmTateguKaibetsuSuryo.EditCommandCopy = new RelayCommand()
+            {
+                ExecuteHandler = (parameter) => this.kaibetsuSuryoGrid.ExecuteCommand(Infragistics.Windows.DataPresenter.DataPresenterCommands.Copy)
+            };
+            this.vmTateguKaibetsuSuryo.EditCommandPaste = new RelayCommand()
+            {
+                ExecuteHandler = (parameter) => this.isDataEditing = this.kaibetsuSuryoGrid.ExecuteCommand(Infragistics.Windows.DataPresenter.DataPresenterCommands.Paste) || this.isDataEditing
+            };
+            this.vmTateguKaibetsuSuryo.EditCommandClear = new RelayCommand()
+            {
+                ExecuteHandler = (parameter) => this.isDataEditing = this.kaibetsuSuryoGrid.ExecuteCommand(Infragistics.Windows.DataPresenter.DataPresenterCommands.ClearCellContents) || this.isDataEditing
+            };
+
             // コンボボックスの選択変更・フォーカス離脱で確定処理を実施
             this.shiageKubunCombo.SelectionChanged += async (sender, e) => await this.onDecidedShiageKubun(true);
             this.shiageKubunCombo.LostFocus += async (sender, e) => await this.onDecidedShiageKubun(false);
@@ -112,12 +126,59 @@ namespace K_FN_CLIENT.View
 
             if (await screen.startAsync() == false)
             {
+                screen.canClosing = true;
                 screen.Close();
                 return FnTateguLandaniaConstant.EXIT_CODE.ERROR;
             }
 
             screen.ShowDialog();
             return screen.exitCode;
+        }
+
+        /// <summary>閉じる許可</summary>
+        private bool canClosing { get; set; }
+
+        /// <summary>
+        /// 閉じる前に編集内容を書込み、削除対象の建具本体を確認してから閉じます。
+        /// </summary>
+        private async void KXamRibbonWindow_Closing(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            if (this.canClosing)
+            {
+                return;
+            }
+            e.Cancel = true;
+            this.windowContent.IsEnabled = false;
+            try
+            {
+                if (await this.writeEditData() == false)
+                {
+                    MessageBox.Show(this, Message.EF010_002, this.Title, MessageBoxButton.OK, MessageBoxImage.Warning);
+                }
+                else
+                {
+                    this.canClosing = await this.UpdateAfterAsync();
+                }
+            }
+            finally
+            {
+                this.windowContent.IsEnabled = true;
+            }
+
+            if (this.canClosing)
+            {
+                this.Close();
+            }
+            else
+            {
+                this.exitCode = FnTateguLandaniaConstant.EXIT_CODE.CANCEL;
+            }
+        }
+
+        /// <summary>閉じるボタン</summary>
+        private void close_Click(object sender, RoutedEventArgs e)
+        {
+            this.Close();
         }
         #endregion 起動
 
