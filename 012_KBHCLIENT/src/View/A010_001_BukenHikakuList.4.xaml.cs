@@ -97,7 +97,13 @@ namespace K_BH_CLIENT.View
         /// </summary>
         public void InitializeComponent()
         {
+            if (_contentLoaded)
+            {
+                return;
+            }
+            _contentLoaded = true;
             this.Loaded += KXamRibbonWindow_Loaded;
+            this.Loaded += Window_Loaded;
 
             ribbon = new XamRibbon();
 

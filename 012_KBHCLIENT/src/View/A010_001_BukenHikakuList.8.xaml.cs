@@ -56,6 +56,7 @@ namespace K_BH_CLIENT.View
             }
             else
             {
+                this.GetDataFlg = true;
                 var register_works = new UdtBukenInfListPrm();
                 List<UdtBukenInfListPrm> register_tmp = new List<UdtBukenInfListPrm>();
 

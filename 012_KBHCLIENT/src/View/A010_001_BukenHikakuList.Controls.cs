@@ -10,6 +10,11 @@ namespace K_BH_CLIENT.View
     public partial class A010_001_BukenHikakuList
     {
         #region 画面コントロール
+        /// <summary>
+        /// InitializeComponent 済み（引数付きのコンストラクタは this() の後にもう一度呼ぶため、画面は一度だけ組み立てる）
+        /// </summary>
+        private bool _contentLoaded;
+
         internal XamRibbon ribbon;
         internal ApplicationMenu home;
         internal ButtonTool appMenuClose;

@@ -59,17 +59,14 @@ namespace K_BH_CLIENT.View
                 this.SpreadRefleshFlg = false;
             }
 
-            // 物件情報を再取得
-            if (this.GetDataFlg || spread.ItemsSource == null)
+            // 物件情報を再取得（登録・削除・取込・貼付け・検索条件の後は一覧を読み直す）
+            var data = await this.getBukenHikakuListData(this.SYSTEM_KBN, this.LOGIN_ID);
+            if (data == null)
             {
-                var data = await this.getBukenHikakuListData(this.SYSTEM_KBN, this.LOGIN_ID);
-                if (data == null)
-                {
-                    return false;
-                }
-                spread.ItemsSource = data;
-                this.GetDataFlg = false;
+                return false;
             }
+            spread.ItemsSource = data;
+            this.GetDataFlg = false;
 
             spread.UpdateLayout();
             spread.RefreshCellValue();

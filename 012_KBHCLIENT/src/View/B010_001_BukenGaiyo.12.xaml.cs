@@ -88,7 +88,7 @@ namespace K_BH_CLIENT.View
                 if (App.OptionCode == 26)
                 {
                     getBukenInfResult = await this.getBukenInfAsync_Brinetro(this.childNo);
-                    if (getBukenInfResult.BukenDALRIVOInf == null)
+                    if (getBukenInfResult?.BukenDALRIVOInf == null)
                     {
                         return false;
                     }
@@ -98,7 +98,7 @@ namespace K_BH_CLIENT.View
                 }
 
 
-                if (getBukenInfResult.BukenInf != null)
+                if (getBukenInfResult?.BukenInf != null)
                 {
                     this.bukenInf = getBukenInfResult.BukenInf;
                 }
@@ -119,6 +119,10 @@ namespace K_BH_CLIENT.View
                 if (this.sysName == "FN")
                 {
                     var selectResult = await this.searchShiageSuryoData(this.childNo);
+                    if (selectResult == null)
+                    {
+                        return false;
+                    }
 
                     if (selectResult.ShiageSuryo != null)
                     {

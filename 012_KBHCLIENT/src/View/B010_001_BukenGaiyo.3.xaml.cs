@@ -372,7 +372,8 @@ namespace K_BH_CLIENT.View
 
         private async Task<bool> setComboAsync()
         {
-            return true;
+            // 汎用名称マスタからコンボボックスの選択肢を設定する
+            return await this.Initialize();
         }
 
         #endregion

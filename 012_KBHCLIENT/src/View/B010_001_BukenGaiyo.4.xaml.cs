@@ -184,19 +184,8 @@ namespace K_BH_CLIENT.View
         /// </summary>
         private async Task<bool> setBukenListAsync()
         {
-            var btn = this;
-
-            var task = Task.Run(() =>
-            {
-                string windowId = this.GetType().Name;
-
-                //判定フラグ
-                var result = false;
-
-                return result;
-            });
-
-            return await task;
+            // 物件概要・開口基準・仕上数量をサーバから読み込み、画面データを作成する
+            return await this.CreateDispData();
         }
         #endregion
 

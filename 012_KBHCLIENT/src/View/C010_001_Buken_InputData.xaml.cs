@@ -123,6 +123,10 @@ namespace K_BH_CLIENT.View
 
         public static List<TELMETIA.DataObject.UserDataType.UdtBukenInfListPrm> Execute(Window owner, IEnumerable<TELMETIA.DataObject.UserDataType.UdtExtraBukenInf> UdtBukenInf_List)
         {
+            if (UdtBukenInf_List == null)
+            {
+                return null;
+            }
             var form = new C010_001_Buken_InputData();
             form.Owner = owner;
             form.WindowStartupLocation = WindowStartupLocation.CenterOwner;

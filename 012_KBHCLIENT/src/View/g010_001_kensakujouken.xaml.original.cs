@@ -208,14 +208,14 @@ namespace K_BH_CLIENT.View
         {
             // コンボボックスマスタデータリスト
             IList<UdtHanyoNamePrm> kbnMeiList = new List<UdtHanyoNamePrm>();
-                // 8080:建設地, 8170:官民区分, 4140:見積基準年, 440:建物用途, 8200:構造, 8110:くい工法, 8210:作業区分, 8150:入札方式
+                // 8080:建設地, 8170:官民区分, 4140:見積基準年, 440:建物用途, 8200:構造, 8110:くい工法, 8090:工事区分, 8150:入札方式
             kbnMeiList.Add(new UdtHanyoNamePrm(8080));
             kbnMeiList.Add(new UdtHanyoNamePrm(8170));
             kbnMeiList.Add(new UdtHanyoNamePrm(4140));
             kbnMeiList.Add(new UdtHanyoNamePrm(440));
             kbnMeiList.Add(new UdtHanyoNamePrm(8200));
             kbnMeiList.Add(new UdtHanyoNamePrm(8110));
-            kbnMeiList.Add(new UdtHanyoNamePrm(8210));
+            kbnMeiList.Add(new UdtHanyoNamePrm(8090));
             kbnMeiList.Add(new UdtHanyoNamePrm(8150));
 
             // サービスでコンボボックスマスタデータ取得
