@@ -4,13 +4,14 @@ using System.Linq;
 using System.Text;
 using K_BIM_IMPORT_IN_LIB;
 using Xunit;
-using static MELVALIA.Tests.FakeDatabase;
+using SqlServer;
 
 namespace MELVALIA.Tests
 {
     /// <summary>
     /// The IFC import job: ImportInAct reads the Shift-JIS tab-separated file into a SectionList and
-    /// MELVALIA writes the RC (FKSRC90) or FN (FKSFN80) tables; the database is FakeDatabase.
+    /// MELVALIA writes the RC (FKSRC90) or FN (FKSFN80) tables through its DataBaseAccess into the SQL Server stand-in
+    /// (stubs/SqlServer, on a free loopback port), which keeps the rows of each catalog in text files.
     /// </summary>
     public class ImportJobTests : IDisposable
     {
@@ -47,6 +48,8 @@ X1|0
 
         readonly string _dir;
         readonly string _file;
+        readonly TableStore _store;
+        readonly TdsServer _server;
 
         public ImportJobTests()
         {
@@ -56,31 +59,44 @@ X1|0
             var sjis = Encoding.GetEncoding("shift_jis");
             File.WriteAllText(_file, IfcData.Replace("\r\n", "\n").Replace('|', '\t').Replace("\n", "\r\n"), sjis);
             File.WriteAllText(_dir + "SELVODOR.ini", IniData, sjis);
-            Reset(
-                Table("用途ﾏｽﾀｰ", "用途名称 用途ｺｰﾄﾞ", new[] { "事務所", "03" }),
-                Table("構造ﾏｽﾀｰ", "構造名称 構造ｺｰﾄﾞ", new[] { "ＲＣ造", "2" }),
-                Table("科目名称", "分類名称 分類2", new[] { "アルミ建具", "051" }),
-                Table("集計名称", "分類名称 分類3", new[] { "アルミ", "A12X" }),
-                Table("物件概要１", "キー 工事ＮＯ年 工事ＮＯ月 工事ＮＯ日 工事ＮＯ棟 工事名称 用途コード 用途名称 構造コード 構造名称 建築面積 延床面積 延容積 階構成地下 階構成一般 階構成ペント 既定色 タイトル１ タイトル２ タイトル３ タイトル４ タイトル５ コメント１ コメント２ コメント３ コメント４ コメント５ 国際鉄筋フラグ 国コード"),
-                Table("階基準", "キー ＳＥＱ 区分Ａ５ 階垂直 階水平 階高 面積 コンクリート垂直 コンクリート水平 基礎台数 柱台数 大梁部位 大梁記号寸法 大梁延長 小梁部位 小梁記号寸法 小梁延長 スラブ記号 壁延長"),
-                Table("O_共通概要A11", "区分 戸数 資料延容積 資料外壁面積 連番 枝番 指示 工事NO年 工事NO月 工事NO日 工事NO棟 工事名称 資料用途ｺｰﾄﾞ 資料構造ｺｰﾄﾞ 資料建築面積 資料延床面積 SEQNO ＬＯＧＩＮ 排他区分 タイトル１ タイトル２ タイトル３ タイトル４ タイトル５ コメント１ コメント２ コメント３ コメント４ コメント５"),
-                Table("O_共通概要A12", "区分 連番 枝番 指示 階構成地下 階構成一般 階構成PH SEQNO ＬＯＧＩＮ 排他区分"),
-                Table("O_建具拾１", "区分 連番 枝番 建具記号 タイプ１ タイプ２ 仕上区分コード 階コード1 階コード2 本体科目コード 本体場所名称コード 本体材料名称コード 本体規格名称コード 本体集計コード 本体巾 本体高さ 本体増減巾 本体増減高さ 建具形状 表示計算式 建具面積 合計数量 内外 本体個所 巾木指示 附属科目コード 材料区分 附属材料名称コード 附属規格名称コード 指示係数 材料形状 単位 符号 附属巾 附属高さ 附属個所 附属集計コード 本体場所名称 本体材料名称 本体規格名称 附属材料名称 附属規格名称 数量 細目 細目枝番 SEQNO LOGIN 排他区分 キー１ キー２ 計算式 倍数 附属計算式 附属倍数 附属合計数量"));
+            // マスター(物件名の先頭4文字 + マスター名のカタログ)と物件のカタログ
+            Put("RC90ＲＣ用途マスター", "用途ﾏｽﾀｰ", "用途名称|用途ｺｰﾄﾞ", "事務所|03");
+            Put("RC90ＲＣ構造マスター", "構造ﾏｽﾀｰ", "構造名称|構造ｺｰﾄﾞ", "ＲＣ造|2");
+            Put("RC90テスト物件", "物件概要３コンクリート", "変更名称|コンクリート強度", "Fc21|1", "Fc24|2");
+            Put("FN80用途ﾏｽﾀｰ", "用途ﾏｽﾀｰ", "用途名称|用途ｺｰﾄﾞ", "事務所|03");
+            Put("FN80構造ﾏｽﾀｰ", "構造ﾏｽﾀｰ", "構造名称|構造ｺｰﾄﾞ", "ＲＣ造|2");
+            Put("FN80名称ﾏｽﾀｰ", "科目名称", "分類名称|分類2", "アルミ建具|051");
+            Put("FN80名称ﾏｽﾀｰ", "集計名称", "分類名称|分類3", "アルミ|A12X");
+            Put("FN80ＦＮ基本情報");
+            Put("FN80単位ﾏｽﾀｰ");
+            Put("FN80テスト物件");
+            string schema = Path.Combine(Path.GetDirectoryName(typeof(ImportJobTests).Assembly.Location), "Schema.sql");
+            _store = new TableStore(schema, _dir + "db");
+            _server = new TdsServer(_store, 0);
         }
 
         public void Dispose()
         {
+            _server.Dispose();
             Directory.Delete(_dir, true);
         }
 
-        int Import(string appName, string bukkenName)
+        /// <summary>Creates the catalog and puts the rows (first line: column names; '|' between values) in the table.</summary>
+        void Put(string catalog, string table = null, params string[] lines)
         {
-            return new ImportInAct(appName, 0, _file, "server", "user", "password", bukkenName, _dir).ImportInActMain();
+            Directory.CreateDirectory(_dir + "db/" + catalog);
+            if (table != null) File.WriteAllText(_dir + "db/" + catalog + "/" + table + ".txt", string.Join("\n", lines).Replace('|', '\t') + "\n");
         }
 
-        static string[] Column(string table, string column)
+        int Import(string appName, string bukkenName, string server = null)
         {
-            return Inserted[table].Rows.Cast<System.Data.DataRow>().Select(r => r[column].ToString()).ToArray();
+            return new ImportInAct(appName, 0, _file, server ?? "127.0.0.1," + _server.Port, "user", "password", bukkenName, _dir).ImportInActMain();
+        }
+
+        string[] Column(string catalog, string table, string column)
+        {
+            int i = Array.IndexOf(_store.Columns(table), column);
+            return _store.Read(catalog, table).Select(r => r[i]).ToArray();
         }
 
         [Fact]
@@ -108,14 +124,24 @@ X1|0
         {
             Assert.Equal(0, Import("FKSRC90", "RC90テスト物件"));
 
-            var gaiyo = Inserted["物件概要１"].Rows.Cast<System.Data.DataRow>().Single();
             Assert.Equal(new[] { "テスト物件", "3", "2", "250.5", "1", "3", "1" },
-                new[] { "工事名称", "用途コード", "構造コード", "建築面積", "階構成地下", "階構成一般", "階構成ペント" }.Select(c => gaiyo[c].ToString()));
+                new[] { "工事名称", "用途コード", "構造コード", "建築面積", "階構成地下", "階構成一般", "階構成ペント" }.Select(c => Assert.Single(Column("RC90テスト物件", "物件概要１", c))));
 
             // 基礎・地下・地上・塔屋の順、最後に屋上の行
-            Assert.Equal(new[] { "F ", "B1", " 1", " 2", " 3", "P1", "  " }, Column("階基準", "階垂直"));
-            Assert.Equal(new[] { "   1", "   2", "   3", "   4", "   5", "   6", "   7" }, Column("階基準", "ＳＥＱ"));
-            Assert.Equal(" 4000", Column("階基準", "階高")[2]);
+            Assert.Equal(new[] { "F ", "B1", " 1", " 2", " 3", "P1", "  " }, Column("RC90テスト物件", "階基準", "階垂直"));
+            Assert.Equal(new[] { "   1", "   2", "   3", "   4", "   5", "   6", "   7" }, Column("RC90テスト物件", "階基準", "ＳＥＱ"));
+            Assert.Equal(" 4000", Column("RC90テスト物件", "階基準", "階高")[2]);
+            // コンクリート強度は物件概要３コンクリートの変更名称から引く
+            Assert.Equal(new[] { "1", "2", "2", "2", "2", "2", " " }, Column("RC90テスト物件", "階基準", "コンクリート垂直"));
+        }
+
+        [Fact]
+        public void Import_fails_and_logs_when_the_database_refuses_the_login()
+        {
+            // 物件のデータベースがサーバーにない
+            Assert.Equal(1, Import("FKSRC90", "RC90別の物件"));
+
+            Assert.Contains("Cannot open database \"RC90別の物件\"", File.ReadAllText(_dir + "BIM.log", Encoding.GetEncoding("shift_jis")));
         }
 
         [Fact]
@@ -124,19 +150,19 @@ X1|0
             Assert.Equal(0, Import("FKSFN80", "FN80テスト物件"));
 
             Assert.Equal(new[] { "テスト物件", "03", "2" },
-                new[] { "工事名称", "資料用途ｺｰﾄﾞ", "資料構造ｺｰﾄﾞ" }.Select(c => Column("O_共通概要A11", c)[0]));
+                new[] { "工事名称", "資料用途ｺｰﾄﾞ", "資料構造ｺｰﾄﾞ" }.Select(c => Column("FN80テスト物件", "O_共通概要A11", c)[0]));
             Assert.Equal(new[] { "B1", " 3", "P1" },
-                new[] { "階構成地下", "階構成一般", "階構成PH" }.Select(c => Column("O_共通概要A12", c)[0]));
+                new[] { "階構成地下", "階構成一般", "階構成PH" }.Select(c => Column("FN80テスト物件", "O_共通概要A12", c)[0]));
 
             // AW1 の2か所は1行(倍数2)にまとめ、科目・集計は SELVODOR.ini とマスターから引く
-            Assert.Equal(new[] { "AW1     ", "SD1     " }, Column("O_建具拾１", "建具記号"));
-            Assert.Equal(new[] { "2", "1" }, Column("O_建具拾１", "倍数"));
-            Assert.Equal(new[] { "051", "   " }, Column("O_建具拾１", "本体科目コード"));
-            Assert.Equal(new[] { "12", "  " }, Column("O_建具拾１", "本体集計コード"));
-            Assert.Equal(new[] { "  1800", "   900" }, Column("O_建具拾１", "本体巾"));
-            Assert.Equal(new[] { "1.8*2", "0.9*2.1" }, Column("O_建具拾１", "表示計算式"));
-            Assert.Equal(new[] { "7.2", "1.89" }, Column("O_建具拾１", "合計数量"));
-            Assert.Equal(new[] { "1", "0" }, Column("O_建具拾１", "内外"));
+            Assert.Equal(new[] { "AW1     ", "SD1     " }, Column("FN80テスト物件", "O_建具拾１", "建具記号"));
+            Assert.Equal(new[] { "2", "1" }, Column("FN80テスト物件", "O_建具拾１", "倍数"));
+            Assert.Equal(new[] { "051", "   " }, Column("FN80テスト物件", "O_建具拾１", "本体科目コード"));
+            Assert.Equal(new[] { "12", "  " }, Column("FN80テスト物件", "O_建具拾１", "本体集計コード"));
+            Assert.Equal(new[] { "  1800", "   900" }, Column("FN80テスト物件", "O_建具拾１", "本体巾"));
+            Assert.Equal(new[] { "1.8*2", "0.9*2.1" }, Column("FN80テスト物件", "O_建具拾１", "表示計算式"));
+            Assert.Equal(new[] { "7.2", "1.89" }, Column("FN80テスト物件", "O_建具拾１", "合計数量"));
+            Assert.Equal(new[] { "1", "0" }, Column("FN80テスト物件", "O_建具拾１", "内外"));
         }
     }
 }
