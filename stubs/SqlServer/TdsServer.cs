@@ -270,7 +270,6 @@ namespace SqlServer
             if (bulkTable == null) return Error(t, 4817, "BulkLoad without insert bulk", CMD_INSERT);
             int pos = 0;
             var names = new List<string>();
-            var types = new List<byte>();
             var rows = new List<string[]>();
             while (pos < data.Length)
             {
@@ -283,26 +282,17 @@ namespace SqlServer
                     {
                         pos += 6; // user type, flags
                         byte type = data[pos++];
-                        if (type == 0xE7) pos += 2 + 5;
-                        else if (type == 0x26) pos += 1;
-                        else return Error(t, 4816, "column type " + type + " is not served by this stand-in", CMD_INSERT);
-                        types.Add(type);
+                        if (type != 0xE7) return Error(t, 4816, "column type " + type + " is not served by this stand-in", CMD_INSERT);
+                        pos += 2 + 5; // max length, collation
                         names.Add(Encoding.Unicode.GetString(data, pos + 1, data[pos] * 2));
                         pos += 1 + data[pos] * 2;
                     }
                 }
                 else if (token == 0xD1)
                 {
-                    var row = new string[types.Count];
-                    for (int i = 0; i < types.Count; i++)
+                    var row = new string[names.Count];
+                    for (int i = 0; i < names.Count; i++)
                     {
-                        if (types[i] == 0x26)
-                        {
-                            int n = data[pos++];
-                            row[i] = n == 0 ? null : BitConverter.ToInt32(data, pos).ToString();
-                            pos += n;
-                            continue;
-                        }
                         int length = BitConverter.ToUInt16(data, pos);
                         pos += 2;
                         if (length == 0xFFFF) continue;
