@@ -37,6 +37,8 @@ namespace K_FN_CLIENT.View
         /// <returns></returns>
         private bool itemCheck(Boolean? simpleCheck = false)
         {
+            readScreenToPrintInf();
+
             #region 回指示なし又は回科目集計なしの時
 
             if (comOption.COM_BRIMENIX_SHIJI_FLG == false || comOption.COM_BRIMENIX_KMK_SHU_UMU_FLG == false)

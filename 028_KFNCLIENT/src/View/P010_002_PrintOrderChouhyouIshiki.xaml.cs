@@ -157,6 +157,9 @@ namespace K_FN_CLIENT.View
                                 && a.OPT_CD == (int)FnCommonConstant.CAL_OPTION_SETTING.BRIMENIX_TAIP_SUMANAI_OKUKAI))
                                .FirstOrDefault();
             this.radioGrp2.DataContext = taipBrimenix;
+            // 1:区分内外 2:内外区分 / 1:タイプ階 2:階タイプ（印刷側 KubunNaigaiPrintJun, TypeBrimenixPrintJun の値）
+            (naigaiKbn?.OPT_VALUE_1 == "2" ? this.naigai_kbn : this.kbn_naigai).IsChecked = true;
+            (taipBrimenix?.OPT_VALUE_1 == "2" ? this.brimenix_type : this.type_brimenix).IsChecked = true;
 
             //出力順設定
             if (printJunSetei == null || printJunSetei.Count() == 0)
@@ -486,7 +489,7 @@ namespace K_FN_CLIENT.View
                     UPDATE_CD = "U",
                     OPT_KBN = data.OPT_KBN,
                     OPT_CD = data.OPT_CD,
-                    OPT_VALUE_1 = data.OPT_VALUE_1,
+                    OPT_VALUE_1 = this.kbn_naigai.IsChecked == true ? "1" : "2",
                     OPT_VALUE_2 = data.OPT_VALUE_2,
                     OPT_INFO = data.OPT_INFO
                 });
@@ -502,7 +505,7 @@ namespace K_FN_CLIENT.View
                     UPDATE_CD = "U",
                     OPT_KBN = data.OPT_KBN,
                     OPT_CD = data.OPT_CD,
-                    OPT_VALUE_1 = data.OPT_VALUE_1,
+                    OPT_VALUE_1 = this.type_brimenix.IsChecked == true ? "1" : "2",
                     OPT_VALUE_2 = data.OPT_VALUE_2,
                     OPT_INFO = data.OPT_INFO
                 });

@@ -689,6 +689,7 @@ namespace K_FN_CLIENT.View
                 }
 
                 this.saveCharSet = this.compassInf.CMPS_KAMOKU_MOJI_KBN;
+                this.showSettingRadios();
                 this.dataOutputType_Checked(null, null);
                 this.isBashoMeishoNoData.IsChecked = this.compassInf.CMPS_BASHO_SETEI_KBN == 2;
                 this.defaultOutputFolder = Path.Combine(DObjClientUserInfo.Instance.ClientInstallDrive, Properties.Settings.Default.CLIENT_ROOT_FOLDER);
@@ -712,6 +713,7 @@ namespace K_FN_CLIENT.View
         /// <param name="e">ルーティングイベント情報</param>
         private void dataOutputType_Checked(object sender, RoutedEventArgs e)
         {
+            this.readSettingRadios();
             bool isEnabled;
             System.Windows.Media.SolidColorBrush foreground;
 
@@ -726,6 +728,7 @@ namespace K_FN_CLIENT.View
                 this.shukeiTypePattern.Visibility = Visibility.Visible;
                 // 出力数量は数量1固定
                 this.compassInf.CMPS_OUTPUT_SURYO_KBN = 1;
+                this.suryo1.IsChecked = true;
                 // 出力数量・出力バージョンを使用不可
                 isEnabled = false;
                 // 文字色
@@ -770,6 +773,7 @@ namespace K_FN_CLIENT.View
         /// <param name="e">ルーティングイベント情報</param>
         private void charSet_Checked(object sender, RoutedEventArgs e)
         {
+            this.readSettingRadios();
             switch (this.compassInf.CMPS_KAMOKU_MOJI_KBN)
             {
                 case 1:

@@ -52,6 +52,9 @@ namespace K_FN_CLIENT.View
 
             // 解層ごとにMST一覧を作成
             await this.makeKaisoData();
+
+            // 階層ごとの明細を作成
+            await this.makeBuiHeyaMeisaiData();
             return true;
         }
 

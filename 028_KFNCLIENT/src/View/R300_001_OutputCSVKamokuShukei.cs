@@ -20,11 +20,11 @@ namespace K_FN_CLIENT.View
         /// <returns>true:正常終了 false:異常終了</returns>
         public async Task<bool> CSVOutput(R300_001_OutputCSVFile owner, XlsxCreator creator, DobjChohyoOutputInf chohyoExport, DObjCsvExportInf csvExport)
         {
-            // 科目別集計表の作成
-            var print = new P010_011_PrintKamokuShukei();
+            // 科目別集計表（処理区分3:階科目別は P010_012。その print は基底の print を隠す）の作成
+            var print = csvExport.ShoriKubun == 3 ? new P010_012_PrintBrimenixKamokuShukei() : new P010_011_PrintKamokuShukei();
             print.excelCreator = creator;
             print.ChohyoOutInf = chohyoExport;
-            if (!await print.print(owner))
+            if (!await (print is P010_012_PrintBrimenixKamokuShukei brimenix ? brimenix.print(owner) : print.print(owner)))
             {
                 return false;
             }

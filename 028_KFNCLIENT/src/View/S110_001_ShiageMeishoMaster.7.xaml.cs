@@ -49,7 +49,7 @@ namespace K_FN_CLIENT.View
                 if (userInfo.SelectedBuken != null)
                 {
                     // 物件の更新日時を更新する
-                    if (!(await this.UpdateBukenDataTime())) return false;
+                    if (!(await this.BukenUpdateDate())) return false;
                 }
 
                 if (this.haitaCode == 10 || this.haitaCode == 11)
