@@ -663,6 +663,7 @@ namespace K_FN_CLIENT.View
 
             meishouEditorXamDataGrid.DataSource = kamokuList;
             kamokuEditorXamDataGrid.DataSource = kenchikuMokuzai;
+            showOptionRadios();
         }
 
         /// <summary>
@@ -935,6 +936,8 @@ namespace K_FN_CLIENT.View
         /// </summary>        
         private async Task<bool> CommitData()
         {
+            readOptionRadios();
+
             //-----ローカル変数の宣言-----
 
             //非同期通信を行うクラスのインスタンスを取得

@@ -152,7 +152,8 @@ namespace K_FN_CLIENT.View
             this.masterRefGrid.DataSource = this.shotBuiList;
             this.minusBuiGrid.DataSource = this.minusBuiList;
             this.daiBuiMeishoGrid.DataSource = this.daiShoBuiList;
-            return true;
+            this.showBuiCodeRanges();
+            return await this.readTaniList(wsQuery);
         }
 
         /// <summary>
@@ -262,6 +263,7 @@ namespace K_FN_CLIENT.View
         /// <returns>true:成功</returns>
         private async Task<bool> CommitData()
         {
+            this.readBuiCodeRanges();
             WsCalcOption parameter = new WsCalcOption();
             parameter.DBConnection = DObjClientUserInfo.Instance.DBConnection;
             parameter.BukenName = DObjClientUserInfo.Instance.SelectedBuken?.BUKEN_NM;
@@ -270,6 +272,7 @@ namespace K_FN_CLIENT.View
             parameter.MstShotBuiInf = this.shotBuiList;
             parameter.MstMinusBuiInf = this.minusBuiList;
             parameter.MstDaiShoBuiInf = this.daiShoBuiList;
+            parameter.MstTaniInf = this.taniList;
 
             HttpResponseMessage response = await KHttpClient.Instance.SendAbsoluteRequestAsync(ServiceConstant.W030_SETTING_CONDITION_WRITE_CALC_OPTION, parameter);
             var status = EnumExtensions.ToEnum<ServiceStatusConstant.W030_SETTING_CONDITION>(ServiceUtility.GetStatus(response));

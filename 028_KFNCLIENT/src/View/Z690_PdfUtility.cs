@@ -328,8 +328,7 @@ namespace K_FN_CLIENT.View
             //PDFのexeをセット
             processMenu.pdfProc.StartInfo.FileName = Properties.Settings.Default.PDF_EXE_NAME;
 
-            processMenu.pdfProc.StartInfo.WorkingDirectory =
-                Path.Combine(DObjClientUserInfo.Instance.ClientInstallDrive + Properties.Settings.Default.FOLDER_NAME_PDF, Properties.Settings.Default.DIR_SYSTEM);
+            processMenu.pdfProc.StartInfo.WorkingDirectory = pdfWorkingDirectory;
 
             //プロセス終了イベントの発行を指定する
             processMenu.pdfProc.EnableRaisingEvents = true;
@@ -368,6 +367,12 @@ namespace K_FN_CLIENT.View
         {
             processMenu.pdfProc = null;
         }
+
+        /// <summary>
+        /// PDF の作業フォルダ（SnapSetting.xml の置き場所）。プロセス終了後も読めるよう、プロセスからではなく設定から求める。
+        /// </summary>
+        private static string pdfWorkingDirectory =>
+            Path.Combine(DObjClientUserInfo.Instance.ClientInstallDrive + Properties.Settings.Default.FOLDER_NAME_PDF, Properties.Settings.Default.DIR_SYSTEM);
 
         /// <summary>
         /// カテゴリー、エレメントリストXML作成
@@ -1479,14 +1484,14 @@ namespace K_FN_CLIENT.View
             XmlSerializer xs = null;
             StreamReader sr = null;
 
-            string filePath = Path.Combine(processMenu.pdfProc.StartInfo.WorkingDirectory, "SnapSetting.xml");
+            string filePath = Path.Combine(pdfWorkingDirectory, "SnapSetting.xml");
 
+            // 設定ファイルが無い場合は既定（空）の設定で読む
+            this.snapSetting = new SnapSetting();
             if (!File.Exists(filePath))
             {
                 return;
             }
-
-            this.snapSetting = new SnapSetting();
 
             xs = new XmlSerializer(typeof(SnapSetting));
 

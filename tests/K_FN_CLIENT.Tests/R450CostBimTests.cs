@@ -1,0 +1,104 @@
+#if HARMONY
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using ClosedXML.Excel;
+using HarmonyLib;
+using K_FN_CLIENT.View;
+using SOLREMEX.DataObject.DObject;
+using SOLREMEX.DataObject.UserDataType;
+using Xunit;
+
+namespace K_FN_CLIENT.Tests
+{
+    /// <summary>
+    /// COST BIM 連携出力（R450_001）：テンプレート CB仕上リストTemplate.xlsx の写しに、仕上リストを1行ずつ
+    /// （区分・設計コード・ファミリ・タイプ・科目/中科目/材料・部位・名称・摘要・単位・厚）書き出す。
+    /// クライアントの Properties.Settings は WPF の型（Color）の設定を持ち Mono では初期化できないため、
+    /// その設定値の読み出しだけを Harmony で差し替える（K_FN_CLIENT.Tests.csproj に Lib.Harmony と HARMONY 定数が要る）。
+    /// </summary>
+    public class R450CostBimTests : IDisposable
+    {
+        private readonly string drive = Path.Combine(Path.GetTempPath(), "kfn-r450-" + Guid.NewGuid().ToString("N"));
+        private readonly string savedDrive = DObjClientUserInfo.Instance.ClientInstallDrive;
+        private static readonly Type settingsType = typeof(R450_001_OutputCostBimSekeisho).Assembly.GetType("K_FN_CLIENT.Properties.Settings");
+        private static readonly Dictionary<string, object> settings = new Dictionary<string, object> { { "CLIENT_ROOT_FOLDER", "KFN" }, { "CLIENT_SUB_FOLDER", "F100_" }, { "DIR_TEMP", "Temp" } };
+
+        static R450CostBimTests()
+        {
+            var h = new Harmony("K_FN_CLIENT.Tests.R450");
+            h.Patch(AccessTools.PropertyGetter(typeof(ApplicationSettingsBase), nameof(ApplicationSettingsBase.Properties)), new HarmonyMethod(typeof(R450CostBimTests), nameof(NoProperties)));
+            h.Patch(AccessTools.Method(typeof(ApplicationSettingsBase), "get_Item", new[] { typeof(string) }), new HarmonyMethod(typeof(R450CostBimTests), nameof(SettingValue)));
+        }
+
+        private static bool NoProperties(ApplicationSettingsBase __instance, ref SettingsPropertyCollection __result)
+        {
+            if (__instance.GetType() != settingsType) return true;
+            __result = new SettingsPropertyCollection();
+            return false;
+        }
+
+        private static bool SettingValue(ApplicationSettingsBase __instance, string propertyName, ref object __result)
+        {
+            if (__instance.GetType() != settingsType) return true;
+            __result = settings.TryGetValue(propertyName, out object value) ? value : string.Empty;
+            return false;
+        }
+
+        public void Dispose()
+        {
+            DObjClientUserInfo.Instance.ClientInstallDrive = savedDrive;
+            Directory.Delete(drive, true);
+        }
+
+        /// <summary>クライアントのリソース値（internal）を読む</summary>
+        private static string resourceValue(string typeName, string property)
+        {
+            Type type = typeof(R450_001_OutputCostBimSekeisho).Assembly.GetType(typeName);
+            return (string)type.GetProperty(property, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static).GetValue(null);
+        }
+
+        [Fact]
+        public void ShiageListRowsAreWrittenUnderTheTemplateHeader()
+        {
+            string clientFolder = Path.Combine(drive, "KFN", "F100_");
+            string templateFolder = Path.Combine(clientFolder, resourceValue("K_FN_CLIENT.Resource.Folder", "TEMPLATE_NAME"));
+            string tempFolder = Path.Combine(clientFolder, "Temp");
+            Directory.CreateDirectory(templateFolder);
+            Directory.CreateDirectory(tempFolder);
+            string root = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(root, "028_KFNCLIENT", "Template")))
+            {
+                root = Path.GetDirectoryName(root);
+            }
+            File.Copy(Path.Combine(root, "028_KFNCLIENT", "Template", "CB仕上リストTemplate.xlsx"), Path.Combine(templateFolder, "CB仕上リストTemplate.xlsx"));
+            DObjClientUserInfo.Instance.ClientInstallDrive = drive;
+
+            var calcOption = new[] { new UdtMstCalcOptionInf { OPT_CD = 1, OPT_VALUE_1 = "1", OPT_VALUE_2 = "10" }, new UdtMstCalcOptionInf { OPT_CD = 9, OPT_VALUE_1 = "30" } };
+            var shiage = new[]
+            {
+                new UdtShiageListInf { SHIAGE_LIST_NO = 1, BUI_CD_KBN = 5, SHIAGE_CD = "1", EDA_NO = 0, CB_KBN_CD = "F", CB_TYPE_NM = "床タイプ", SHIAGE_CD_SORT = "0001", KAMOKU_CD_KBN = 12, SHUKEI_CD_KBN = 3, BASHO_NM = "事務室", SHIAGE_NM_JODAN = "ビニル床タイル", CB_TANI = 2, CB_ATSU = 2.4m },
+                new UdtShiageListInf { SHIAGE_LIST_NO = 2, BUI_CD_KBN = 30, SHIAGE_CD = "2", EDA_NO = 0, KAMOKU_CD_KBN = 15, SHIAGE_NM_JODAN = "岩綿吸音板", CB_TANI = 5 },
+            };
+            var kikaku = new[] { new UdtShiageListKikakuInf { SHIAGE_LIST_NO = 1, NARABI_JUN = 1, KIKAKU_NM_JODAN = "t2.0" } };
+            var saimoku = new[] { new UdtShiageListSaimokuInf { SAIMOKU_BUI_CD = "5", SHIAGE_CD = "1", EDA_NO = 0, SAIMOKU = 42 } };
+            var buiNames = new[] { new UdtMstBuiNmInf { BUI_CD_KBN = 5, BUI_NM = "床" }, new UdtMstBuiNmInf { BUI_CD_KBN = 30, BUI_NM = "天井" } };
+
+            Assert.True(new R450_001_OutputCostBimSekeisho(calcOption, shiage, kikaku, saimoku, buiNames).Output());
+
+            using (var book = new XLWorkbook(Path.Combine(tempFolder, "CB仕上リスト.xlsx")))
+            {
+                var sheet = book.Worksheet(1);
+                Assert.Equal("区分", sheet.Cell(1, 1).GetString());
+                Assert.Equal(new[] { "F", "1", "床", "0001", "床タイプ", "012", "03", "00042", "床", "事務室 ビニル床タイル", "t2.0", "m2", "面積", "3" },
+                    Enumerable.Range(1, 14).Select(c => sheet.Cell(2, c).GetFormattedString()));
+                Assert.Equal(new[] { "", "2", "天井", "", "", "015", "00", "00000", "天井", "岩綿吸音板", "", "か所", "個数", "" },
+                    Enumerable.Range(1, 14).Select(c => sheet.Cell(3, c).GetFormattedString()));
+            }
+        }
+    }
+}
+#endif
