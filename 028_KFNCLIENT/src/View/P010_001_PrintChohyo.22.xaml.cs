@@ -6,14 +6,21 @@ namespace K_FN_CLIENT.View
     public partial class P010_001_PrintChohyo : IG_CLIENT_CUSTOM.KXamRibbonWindow
     {
         /// <summary>
-        /// 出力先・ページ位置のラジオボタンを印刷情報から設定する。
+        /// 出力先・ページ位置のラジオボタンと、部位・分類・数量のコンボボックスを印刷情報から設定する。
+        /// （科目別・回科目別集計のコンボボックスは setupShukeiCodeSelection が設定する）
         /// </summary>
-        private void setupOutputRadios()
+        private void setupScreenFromPrintInf()
         {
             var devices = new KRadioButton[] { preview, printer, excel, pdf };
             var positions = new KRadioButton[] { rightUp, rightDown, centerDown };
             devices[(printInf.OUTPUT_KBN >= 1 && printInf.OUTPUT_KBN <= 4 ? printInf.OUTPUT_KBN : 1) - 1].IsChecked = true;
             positions[(printInf.PAGE_POSITION >= 1 && printInf.PAGE_POSITION <= 3 ? printInf.PAGE_POSITION.Value : 1) - 1].IsChecked = true;
+            buiFrom1.SelectedValue = printInf.BUI_SHU_RG_BUI_S;
+            buiTo1.SelectedValue = printInf.BUI_SHU_RG_BUI_E;
+            buiFrom2.SelectedValue = printInf.SAG_LIST_RG_BUI_S;
+            buiTo2.SelectedValue = printInf.SAG_LIST_RG_BUI_E;
+            bunruiFrom.SelectedValue = printInf.TAT_SHU_RG_BUN_KBN_E;
+            suryo.SelectedValue = printInf.KMK_SHU_OUT_SU_KBN;
         }
 
         /// <summary>

@@ -191,7 +191,7 @@ namespace K_FN_CLIENT.View {
             #endregion
             // バインド
             this.DataContext = printInf;
-            this.setupOutputRadios();
+            this.setupScreenFromPrintInf();
 
         }
 

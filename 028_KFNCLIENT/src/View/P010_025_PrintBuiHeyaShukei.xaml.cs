@@ -97,7 +97,7 @@ namespace K_FN_CLIENT.View
         private int?[] saveKaiso { get; set; }
 
         /// <summary>細目の記憶</summary>
-        private int? saveSaimoku { get; set; }
+        private string saveSaimoku { get; set; }
 
         /// <summary>リスト順序の記憶</summary>
         private int? saveSeqNo { get; set; }
@@ -233,10 +233,10 @@ namespace K_FN_CLIENT.View
             var vmInf = new VmCompassExportInf()
             {
                 BukenFileName = this.ChohyoOutInf.BukenDB.BukenName,
-                DataOutputType = (int)DataOutPutTypeConstant.DATA_OUTPUT_TYPE.COMPASS_EXPORT__BUKEN,
-                OutputSu = (int)ChoseihyoSuConstant.CHOSEIHYO_SU.ONE,
-                RoundMethod = (int)RoundMethodConstant.ROUND_METHOD.ROUND_UP,
-                CompassVer = (int)ZENRARIA.DataObject.DataTable.SCP.ScpKhb0100Inf.COMPASS_VER.Q8,
+                DataOutputType = 4,     // 部位・部屋別集計（R100 のデータ出力形式 4）
+                OutputSu = 1,           // 数量１
+                RoundMethod = 3,        // 切り上げ（R100 の端数処理 3）
+                CompassVer = 8,         // Ver8出力
                 KaisoKoseiPattern = this.ChohyoOutInf.BuiHeyaShukeiPattern,
                 ShiageKbnBetsuFlg = this.ChohyoOutInf.BuiHeyaShukeiKubunShiji,
                 BuiBetsuHeyaBatsuFlg = true
@@ -538,7 +538,7 @@ namespace K_FN_CLIENT.View
             }
             else
             {
-                if (inf.SAIMOKU < 99998 && inf.SAIMOKU != null
+                if (int.TryParse(inf.SAIMOKU, out int saimoku) && saimoku < 99998
                     && inf.SAIMOKU_KIKAKU_JUN == 0 && inf.SAIMOKU_KIKAKU_JUN != null)
                 {
                     this.isShokeiRow = true;
