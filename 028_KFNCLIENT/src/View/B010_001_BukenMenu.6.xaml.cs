@@ -102,7 +102,7 @@ namespace K_FN_CLIENT.View
             // DObject のチューニング実装対応
             IEnumerable<UdtBukenKanri> bList = this.bukenList;
 
-            this.Menu_MeishoMasterInput_Executed();
+            await S700_001_HaitaInfClear.Execute();
         }
 
         /// <summary>

@@ -134,10 +134,10 @@ namespace K_FN_CLIENT.View {
         /// PDFデータ作成完了判定
         /// </summary>
         private async void checkReadPdf(object sender, EventArgs e) {
-            // PDF読込データ（*-201.txt）ができていれば取り込む（仕上表と同じ手順）
+            // PDF読込データ（仕上リストの分類 101・102 の *-101.txt・*-102.txt）ができていれば取り込む（仕上表と同じ手順）
             this.timer.Stop();
             try {
-                if (Directory.GetFiles(this.paramProcessMenu.pdfUtility.workPdfFolder, "*-201.txt", SearchOption.AllDirectories).Length > 0) {
+                if (Directory.GetFiles(this.paramProcessMenu.pdfUtility.workPdfFolder, "*.txt", SearchOption.AllDirectories).Any(f => Regex.IsMatch(f, "-10[12]\\.txt$"))) {
                     if (System.Windows.MessageBox.Show(K_FN_CLIENT.Resource.Message.QZ690_001, K_FN_CLIENT.Resource.Display.WIN_E010_001, System.Windows.MessageBoxButton.YesNo, System.Windows.MessageBoxImage.Question) == System.Windows.MessageBoxResult.Yes) {
                         if (await writePDFData()) {
                             await this.ReloadShiageList(null);
@@ -166,7 +166,7 @@ namespace K_FN_CLIENT.View {
                 ShiageListKikakuInf = new System.Collections.Generic.List<SOLREMEX.DataObject.UserDataType.UdtShiageListKikakuInf>(),
             };
 
-            var paths = Directory.EnumerateFiles(this.paramProcessMenu.pdfUtility.workPdfFolder, "*-201.txt").OrderBy(s => File.GetLastWriteTime(s)).ToList();
+            var paths = Directory.EnumerateFiles(this.paramProcessMenu.pdfUtility.workPdfFolder, "*.txt").Where(f => Regex.IsMatch(f, "-10[12]\\.txt$")).OrderBy(orderFile).ToList();
             foreach (var path in paths) {
                 if (!this.paramProcessMenu.pdfUtility.ReadPDF(path, wsRegisterShiageList, this.vmShiageList.intBuiCdKbn, this.vmShiageList.GakushuInf, this.calcConditonOptionInfo, this.vmShiageList.TaniList)) {
                     System.Windows.MessageBox.Show(this, K_FN_CLIENT.Resource.Message.EZ690_001, K_FN_CLIENT.Resource.Display.WIN_E010_001, System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Exclamation);
