@@ -3,10 +3,14 @@
  * 受けたマウス・キー操作を、表示範囲 (SetViewArea/ZoomFit) に合わせた図面座標に直して、
  * コントロールのイベント (_DCADBuilderEvents: OnButtonDown/OnButtonUp/OnMouseMove/OnMouseWheel(Ex)/
  * KeyDown/KeyPress/KeyUp/DblClick) として送ります。ホイールは表示範囲を拡大・縮小します。
+ * SetGrabPoint で掴んだエレメントの頂点 (グリップ) を押すと OnGrabSelected、離すとその頂点を移した
+ * 新しい番号のエレメントに置き換えて OnGrabBeforeUpdate/OnGrabUpdated を送ります (ボタンのイベントは送りません)。
  */
 namespace CADBuilderStandIn
 {
     using System;
+    using System.Collections.Generic;
+    using System.Linq;
     using System.Windows.Forms;
     using CADBuilderLib;
 
@@ -20,8 +24,8 @@ namespace CADBuilderStandIn
         {
             this.host = host;
             this.sink = sink;
-            host.MouseDown += (s, e) => { double x, y; ToDrawing(e.X, e.Y, out x, out y); sink.OnButtonDown(Button(e.Button), x, y, KeyState()); };
-            host.MouseUp += (s, e) => { double x, y; ToDrawing(e.X, e.Y, out x, out y); sink.OnButtonUp(Button(e.Button), x, y, KeyState()); };
+            host.MouseDown += (s, e) => { double x, y; ToDrawing(e.X, e.Y, out x, out y); if (e.Button != MouseButtons.Left || !GrabDown(x, y)) sink.OnButtonDown(Button(e.Button), x, y, KeyState()); };
+            host.MouseUp += (s, e) => { double x, y; ToDrawing(e.X, e.Y, out x, out y); if (!GrabUp(x, y)) sink.OnButtonUp(Button(e.Button), x, y, KeyState()); };
             host.MouseMove += (s, e) => { double x, y; ToDrawing(e.X, e.Y, out x, out y); sink.OnMouseMove(x, y, KeyState()); };
             host.DoubleClick += (s, e) => sink.DblClick();
             host.MouseWheel += (s, e) =>
@@ -36,6 +40,72 @@ namespace CADBuilderStandIn
             host.KeyDown += (s, e) => { short k = (short)e.KeyCode; sink.KeyDown(ref k, Shift(e)); };
             host.KeyUp += (s, e) => { short k = (short)e.KeyCode; sink.KeyUp(ref k, Shift(e)); };
             host.KeyPress += (s, e) => { short k = (short)e.KeyChar; sink.KeyPress(ref k); e.KeyChar = (char)k; };
+        }
+
+        readonly List<int> grabbed = new List<int>();
+        int grabElm, grabPoint = -1;
+
+        /// <summary>エレメントを掴み (選択し)、グリップのハンドル 1 を返します。掴めるエレメントがなければ 0。</summary>
+        public short SetGrabPoint(short nFlag, int nCount, object nElmNo)
+        {
+            int[] nos = ElmNos(nCount, nElmNo).Where(n => Get(n) != null).ToArray();
+            grabbed.AddRange(nos);
+            foreach (int n in nos) selection.Add(n);
+            return (short)(nos.Length > 0 ? 1 : 0);
+        }
+
+        public bool ResetGrabPoint(short nHandle)
+        {
+            grabbed.Clear();
+            grabPoint = -1;
+            return true;
+        }
+
+        public bool IsGrabSelect() { return grabPoint >= 0; }
+
+        /// <summary>(x, y) が掴んだエレメントの頂点にあれば、その頂点を選んで OnGrabSelected を送ります。</summary>
+        internal bool GrabDown(double x, double y)
+        {
+            double r = SnapRadius();
+            foreach (Element e in grabbed.Select(Get).Where(e => e != null))
+                for (int i = 0; i < e.X.Count; i++)
+                    if (Math.Abs(e.X[i] - x) <= r && Math.Abs(e.Y[i] - y) <= r)
+                    {
+                        grabElm = e.No;
+                        grabPoint = i;
+                        sink.OnGrabSelected(1, e.X[i], e.Y[i]);
+                        return true;
+                    }
+            return false;
+        }
+
+        /// <summary>選んだ頂点を (x, y) へ移したエレメントを新しい番号で置き換えます (閉じた折線の始終点は一緒に)。</summary>
+        internal bool GrabUp(double x, double y)
+        {
+            if (grabPoint < 0) return false;
+            int i = grabPoint, last = 0;
+            grabPoint = -1;
+            short cancel = 0;
+            sink.OnGrabBeforeUpdate(1, ref cancel);
+            Element old = Get(grabElm);
+            if (old == null || cancel != 0) return true;
+            Modify();
+            Element e = old.Clone();
+            e.No = Doc.NextNo;
+            last = e.X.Count - 1;
+            bool closed = last > 1 && e.X[0] == e.X[last] && e.Y[0] == e.Y[last];
+            foreach (int k in closed && (i == 0 || i == last) ? new[] { 0, last } : new[] { i })
+            {
+                e.X[k] = x;
+                e.Y[k] = y;
+            }
+            old.Deleted = true;
+            selection.Remove(old.No);
+            Doc.Elements.Add(e);
+            updated.Add(e.No);
+            grabbed[grabbed.IndexOf(old.No)] = e.No;
+            sink.OnGrabUpdated(1, 0);
+            return true;
         }
 
         /// <summary>クライアント座標 → 図面座標 (Y は上向き、縦横同じ縮尺で表示範囲を中央に置く)</summary>

@@ -1,6 +1,6 @@
 /*
  * スタンドイン (代替実装): CADBuilder コントロールのうち、このスタンドインが行わない機能。
- * CAD システムの描画・対話操作 (ラバーバンド・グリップ・ドラッグ・カーソル)、印刷、
+ * CAD システムの描画・対話操作 (ラバーバンド・ドラッグ・カーソル)、印刷、
  * 外部形式 (DXF/JWC/JWW/SXF/HPGL/PDF/メタファイル/画像) の入出力、クリップボード、図形の分解や
  * 接線・多角形のブール演算などの高度な作図計算は作り直していないので、どれも「行えなかった」(false / 0 / null)
  * を返し、図面の状態は変えません。
@@ -74,15 +74,12 @@ namespace CADBuilderStandIn
         public bool SetDragEx(int nCount, object nElmNo, double dBaseX, double dBaseY, double dAngle, double dXScale, double dYScale, bool bRevs) { return false; }
         public bool SetPartDragEx(string cPartName, short nBaseNo, double dAngle, double dXScale, double dYScale, bool bRevs) { return false; }
         public bool EditAreaCopyEx(int nCount, object nElmNo, double dX1, double dY1, double dX2, double dY2, double dBaseX, double dBaseY, double dAngle, double dXScale, double dYScale, bool bRev, double dPastX, double dPastY) { return false; }
-        public short SetGrabPoint(short nFlag, int nCount, object nElmNo) { return 0; }
-        public bool ResetGrabPoint(short nHandle) { return false; }
         public short SetGrabPointArea(short nFlag, object dX, object dY) { return 0; }
         public bool GetGrabPoint(short nHandle, ref short nFlag, ref short nPcnt, short nSize, ref object dX, ref object dY) { return false; }
         public bool SetGrabRotateMode(short nHandle, bool bRotate) { return false; }
         public bool PartDecompEx(int nElmNo, bool bLayer) { return false; }
         public bool CompDecomp(int nElmNo) { return false; }
         public bool SetCursorAngle(double dAngle1, double dAngle2) { return false; }
-        public bool IsGrabSelect() { return false; }
         public bool FixGrabPointPos(double dX, double dY) { return false; }
         public bool GetCurPos(ref double dX, ref double dY) { return false; }
         public bool GetVersion(ref short nMajorVer, ref short nMajorRev, ref short nMinorRev, ref short nBiud) { return false; }
@@ -126,7 +123,6 @@ namespace CADBuilderStandIn
         public bool ClipboardFileCopy(string cFileName, int Count, object nElmNo, double dBaseX, double dBaseY) { return false; }
         public bool ClipboardFilePast(string cFileName, double dBaseX, double dBaseY, double dAngle, double dScale, bool bRev, bool bCurLayer, bool bGroup, bool bAddGroup, bool bAddPart) { return false; }
         public bool SavePDFFile(double dBaseX, double dBaseY, double dScale, int nSizeX, int nSizeY, string cFileName) { return false; }
-        public int GetImageFrameCount(string cFileName) { return 0; }
         public bool SetScreenDrag(double dBaseX, double dBaseY) { return false; }
         public int SetUserArea(int nCount, object AddressAry, object DataTypeAry, object intDataAry) { return 0; }
         public int GetUserArea(int nCount, object AddressAry, object DataTypeAry, ref object intDataAry) { return 0; }

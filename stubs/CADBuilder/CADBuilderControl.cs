@@ -6,7 +6,7 @@
  * このファイルは図形の追加・検索・編集・選択・Undo・ファイルを受け持ち、設定値のプロパティは
  * CADBuilderControl.Properties.cs、交点とスナップは CADBuilderControl.Intersect.cs、画面操作のイベント化は
  * CADBuilderControl.Host.cs、このスタンドインが行わない機能 (印刷・DXF/JWC/SXF 入出力・
- * クリップボード・ラバーバンド・グリップ等の対話描画) は CADBuilderControl.NotSupported.cs にあります。
+ * クリップボード・ラバーバンド・ドラッグ等の対話描画) は CADBuilderControl.NotSupported.cs にあります。
  */
 namespace CADBuilderStandIn
 {
@@ -280,6 +280,18 @@ namespace CADBuilderStandIn
             return Add(ElementType.Bitmap, x, y, e => e.Name = file);
         }
 
+        /// <summary>画像ファイルのフレーム (頁) 数。読めないファイルは 0。</summary>
+        public int GetImageFrameCount(string cFileName)
+        {
+            try
+            {
+                using (FileStream fs = File.OpenRead(cFileName))
+                using (System.Drawing.Image img = System.Drawing.Image.FromStream(fs))
+                    return img.GetFrameCount(new System.Drawing.Imaging.FrameDimension(img.FrameDimensionsList[0]));
+            }
+            catch (Exception) { return 0; }
+        }
+
         public int AddBitmap(double dX1, double dY1, double dX2, double dY2, string cFileName) { return AddImageFile(cFileName, dX1, dY1, dX2, dY2); }
         public int AddBitmap2(double dX1, double dY1, double dX2, double dY2, double dX3, double dY3, string cFileName) { return AddImageFile(cFileName, dX1, dY1, dX2, dY2, dX3, dY3); }
         public int AddImage(double dX1, double dY1, double dX2, double dY2, string cFileName) { return AddImageFile(cFileName, dX1, dY1, dX2, dY2); }
@@ -348,7 +360,8 @@ namespace CADBuilderStandIn
         public DrawElements LayerElements(short nLayerNo) { return List(Live.Where(e => e.Layer == nLayerNo && e.Type != ElementType.Group)); }
         public DrawElements GroupElements(string cGroupName) { return List(Live.Where(e => e.Type != ElementType.Group && e.Group == cGroupName)); }
         public DrawElements TagsElements(int nTag) { return List(Live.Where(e => e.Tag == nTag && e.Type != ElementType.Group)); }
-        public DrawElements MaskedElements() { return List(Live.Where(e => e.Type != ElementType.Group && PassesMask(e))); }
+        /// <summary>マスクに合うエレメント。グループ (種類 16) は種類のマスクで求められたときだけ入ります。</summary>
+        public DrawElements MaskedElements() { return List(Live.Where(e => PassesMask(e) && (e.Type != ElementType.Group || masks.ContainsKey(1)))); }
         public DrawElements QueryElements(string cQuery) { return List(Live.Where(e => Query.Match(e, cQuery))); }
 
         /// <summary>グループの代表エレメント (種類 16)。グループ単位のユーザーエリアを持ちます。</summary>
@@ -619,14 +632,41 @@ namespace CADBuilderStandIn
             return a <= Math.Max(x1, x2) && c >= Math.Min(x1, x2) && b <= Math.Max(y1, y2) && d >= Math.Min(y1, y2);
         }
 
+        /// <summary>
+        /// 窓 (dX1,dY1)-(dX2,dY2) で選択します。窓が 1 点のときは、選択範囲 (SelectAreaSize ピクセル) 内で
+        /// その点に最も近いエレメントを 1 つ選びます (点での指示)。
+        /// </summary>
+        int SelectArea(bool append, double x1, double y1, double x2, double y2, Func<Element, bool> ok, Func<Element, double, double, double, double, bool> inWindow)
+        {
+            if (x1 != x2 || y1 != y2) return SelectWhere(append, e => ok(e) && inWindow(e, x1, y1, x2, y2));
+            double r = SnapRadius();
+            Element hit = Live.Where(Selectable).Where(ok).Select(e => new { e, d = Distance(e, x1, y1) }).Where(p => p.d <= r).OrderBy(p => p.d).Select(p => p.e).FirstOrDefault();
+            return SelectWhere(append, e => e == hit);
+        }
+
+        /// <summary>点からエレメントまでの距離 (線・折線は線分まで、その他は外接矩形まで)</summary>
+        static double Distance(Element e, double x, double y)
+        {
+            double best = double.MaxValue, a, b, c, d;
+            for (int i = 1; (e.Type == ElementType.Line || e.Type == ElementType.Poly) && i < e.X.Count; i++)
+            {
+                double dx = e.X[i] - e.X[i - 1], dy = e.Y[i] - e.Y[i - 1], l = dx * dx + dy * dy;
+                double t = l == 0 ? 0 : Math.Max(0, Math.Min(1, ((x - e.X[i - 1]) * dx + (y - e.Y[i - 1]) * dy) / l));
+                best = Math.Min(best, Math.Sqrt(Math.Pow(e.X[i - 1] + t * dx - x, 2) + Math.Pow(e.Y[i - 1] + t * dy - y, 2)));
+            }
+            if (best == double.MaxValue && e.GetBounds(out a, out b, out c, out d))
+                best = Math.Sqrt(Math.Pow(Math.Max(0, Math.Max(a - x, x - c)), 2) + Math.Pow(Math.Max(0, Math.Max(b - y, y - d)), 2));
+            return best;
+        }
+
         /// <summary>窓の中に完全に入るエレメントを選択します。戻り値は新たに選択した数。</summary>
-        public int Select(bool Append, double dX1, double dY1, double dX2, double dY2) { return SelectWhere(Append, e => Within(e, dX1, dY1, dX2, dY2)); }
+        public int Select(bool Append, double dX1, double dY1, double dX2, double dY2) { return SelectArea(Append, dX1, dY1, dX2, dY2, e => true, Within); }
 
         /// <summary>窓にかかるエレメントを選択します。</summary>
-        public int AreaSelect(bool Append, double dX1, double dY1, double dX2, double dY2) { return SelectWhere(Append, e => Touches(e, dX1, dY1, dX2, dY2)); }
+        public int AreaSelect(bool Append, double dX1, double dY1, double dX2, double dY2) { return SelectArea(Append, dX1, dY1, dX2, dY2, e => true, Touches); }
 
         /// <summary>マスク条件に合い、窓の中に入るエレメントを選択します。</summary>
-        public int MaskedSelect(bool bAppend, double dX1, double dY1, double dX2, double dY2) { return SelectWhere(bAppend, e => PassesMask(e) && Within(e, dX1, dY1, dX2, dY2)); }
+        public int MaskedSelect(bool bAppend, double dX1, double dY1, double dX2, double dY2) { return SelectArea(bAppend, dX1, dY1, dX2, dY2, PassesMask, Within); }
 
         public int PolySelect(bool Append, int nCount, object dX, object dY)
         {

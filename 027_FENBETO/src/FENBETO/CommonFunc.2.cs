@@ -142,7 +142,7 @@ namespace K_FN_CAD_CLIENT
             {
                 //文字列を\(バックスラッシュ)ごとに分割する
                 string[] astPath;
-                astPath = Assembly.GetExecutingAssembly().Location.ToString().Split('\\');
+                astPath = CommonFunc.PathSplit(Assembly.GetExecutingAssembly().Location.ToString());
                 int i;
                 for (i = 0; i < astPath.Length; i++)
                 {

@@ -1071,10 +1071,10 @@ namespace K_FN_CAD_CLIENT
                 bUNC = true;
             }
 
-            if (Path.IndexOf('\\') >= 0)
+            if (Path.IndexOfAny(new[] { '\\', '/' }) >= 0)
             {
-                itemname = Path.Split('\\');
-                if (bUNC)
+                itemname = Path.Split('\\', '/');
+                if (bUNC || sWork == "/")
                 {
                     // 要素削除要素
                     List<string> list = new List<string>();
@@ -1086,7 +1086,7 @@ namespace K_FN_CAD_CLIENT
                         }
                     }
                     itemname = list.ToArray();
-                    itemname[0] = "\\\\" + itemname[0];
+                    itemname[0] = (bUNC ? "\\\\" : "/") + itemname[0];
                 }
             }
             return itemname;

@@ -204,6 +204,7 @@ namespace K_FN_CAD_CLIENT
                                     else
                                     {
                                         // 変更したファイル名が既に存在していたらリネーム行わずエラーメッセージ
+                                        bIsRenameError = true;
                                         MessageBox.Show(K_FN_CAD_CLIENT.Resource.Message.ID_FILELIST_NEW_FILE_ERROR_EXIST, this.GetType().Assembly.GetName().Name);
                                     }
                                 }

@@ -574,7 +574,7 @@ namespace K_FN_CAD_CLIENT
             this.CopyFiles.Name = "CopyFiles";
             this.CopyFiles.Size = new System.Drawing.Size(109, 25);
             this.CopyFiles.TabIndex = 5;
-            this.CopyFiles.Text = Resource.Display.ID_DRAWFILELIST_DEL;
+            this.CopyFiles.Text = "コピー";
             this.CopyFiles.UseVisualStyleBackColor = false;
             this.CopyFiles.Click += new System.EventHandler(this.CopyFiles_Click);
             // 
@@ -698,6 +698,7 @@ namespace K_FN_CAD_CLIENT
             this.FileList.TabIndex = 0;
             this.FileList.RowPostPaint += new System.Windows.Forms.DataGridViewRowPostPaintEventHandler(this.FileList_RowPostPaint);
             this.FileList.SelectionChanged += new System.EventHandler(this.FileList_SelectionChanged);
+            this.FileList.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.FileList_CellContentClick);
             // 
             // Edit
             // 

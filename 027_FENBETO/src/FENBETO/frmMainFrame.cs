@@ -441,8 +441,8 @@ namespace K_FN_CAD_CLIENT
             frmDrawWindow drawWindow = new frmDrawWindow(this);
             drawWindow.MdiParent = this;
             drawWindow.WindowState = FormWindowState.Maximized;
-            drawWindow.LoadFile(drawFilePath, drawFileInfo);
             drawWindow.Show();
+            drawWindow.LoadFile(drawFilePath, drawFileInfo);
             drawWindow.SetDrawObjectCtrlWidth(this.Width);
 
             return true;
@@ -1882,6 +1882,8 @@ namespace K_FN_CAD_CLIENT
                         else
                         {
                             this.gatherList.Rows[e.RowIndex].Cells[e.ColumnIndex + 1].Value = CommonFunc.FormatNumberString(Ret, 2);
+                            // 計算式を FN クライアントへ渡す (ローカルのショットフォルダの FNCALC.TXT)
+                            CommonFunc.OutputCalcInf(strCalc, true);
                         }
                     }
                     else

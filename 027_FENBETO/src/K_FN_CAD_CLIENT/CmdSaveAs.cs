@@ -164,7 +164,7 @@ namespace K_FN_CAD_CLIENT
                 rtn = _drawObjController.SaveFile(drawWindow.DrawFilePathName);
 
                 // 図面の排他ロック再設定
-                drawWindow.DrawFileInfo.ExclusionLock(drawWindow.DrawFilePathName);
+                drawWindow.DrawFileInfo.ExclusionLock(System.IO.Path.GetDirectoryName(drawWindow.DrawFilePathName));
             }
 
             // CADのエクスクルーシブ制御 ここまで 図面をロック

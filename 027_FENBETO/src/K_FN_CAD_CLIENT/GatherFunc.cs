@@ -4,6 +4,8 @@ using System.Collections.Generic;
 /* 説　明：部屋の拾い (集計) の作図
  *         InitGatherEvent で対象の部屋を決め、EventAction で指示した位置に部屋名・面積・周長の
  *         拾い表示 (文字) を置く。左クリック:配置して終了、Enter:部屋の重心に配置して終了、Esc:中止。
+ *         配置して終了した部屋は FN クライアントの仕上拾い画面へ渡す (ローカルのショットフォルダ = 起動引数3 へ
+ *         _HeyaInf/_LandaniaInf/_ShotZahyoInf/_ShotInf/_ShotKonkyoInf.xml を出力)。
  *         拾いの複写・色変更・AI解析結果からの作成もここで行う。
  */
 
@@ -53,7 +55,7 @@ namespace K_FN_CAD_CLIENT
                     if (mouseBtn == MOUSE_BTN.MOUSE_LEFT_BTN)
                     {
                         PutGatherText(xCoord, yCoord);
-                        _roomObj = null;
+                        OutputShot();
                         return true;
                     }
                     return false;
@@ -67,13 +69,26 @@ namespace K_FN_CAD_CLIENT
                         _drawObjCtrl.GetGravPointElm(count, elms, ref gx, ref gy);
                     }
                     PutGatherText(gx, gy);
-                    _roomObj = null;
+                    OutputShot();
                     return true;
                 case EVENT.EVT_ESCAPE:
                     _roomObj = null;
                     return true;
             }
             return false;
+        }
+
+        /// <summary>
+        /// 拾いを終えた部屋の情報と形状 (座標・ショット・根拠) をローカルのショットフォルダへ出力して終了する
+        /// </summary>
+        private static void OutputShot()
+        {
+            CommonFunc.OutputRoomShotInf(_drawObjCtrl, _roomObj.GroupName, 0, true);
+            for (int shotInfType = 0; shotInfType <= 2; shotInfType++)
+            {
+                CommonFunc.OutputShotInf(_drawObjCtrl, _roomObj.GroupName, shotInfType, 0, true);
+            }
+            _roomObj = null;
         }
 
         /// <summary>

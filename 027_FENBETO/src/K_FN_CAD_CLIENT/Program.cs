@@ -31,6 +31,8 @@ namespace K_FN_CAD_CLIENT
 
                     //プロジェクトフォルダ名　（2369-EB-70_0000/202363369-EB-70_0000）
                     GlobalVar.ProjectFolder2 = args2[1];
+                    //受注ID (物件フォルダ名)
+                    GlobalVar.Id = ProjectFolderManager.EditFolderName;
 
                     //┿工番/図面リスト出力先
                     if (2 < args2.Length)

@@ -89,13 +89,24 @@ namespace K_FN_CAD_CLIENT
         }
 
         /// <summary>
-        /// 一覧の並び順 (ArrayIndex 列) を図面管理情報の並びに合わせる
+        /// 図面管理情報を一覧の並び順 (各行の ArrayIndex) に並べ替え、ArrayIndex を振り直して保存する
         /// </summary>
         private bool UpdateFileListNo()
         {
+            List<DrawFileInfo> order = new List<DrawFileInfo>();
             for (int i = 0; i < FileList.Rows.Count; i++)
             {
+                object value = FileList.Rows[i].Cells[ArrayIndex.Index].Value;
+                int index;
+                if (value != null && int.TryParse(value.ToString(), out index) && index >= 0 && index < _drawFolderManager.DrawFileInfoAry.Count)
+                {
+                    order.Add(_drawFolderManager.DrawFileInfoAry[index]);
+                }
                 FileList.Rows[i].Cells[ArrayIndex.Index].Value = i;
+            }
+            if (order.Count == _drawFolderManager.DrawFileInfoAry.Count)
+            {
+                _drawFolderManager.DrawFileInfoAry = order;
             }
             return SaveFile();
         }
@@ -143,6 +154,10 @@ namespace K_FN_CAD_CLIENT
             string fileName = Path.Combine(Path.GetTempPath(), "clipboard_" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".bmp");
             using (System.Drawing.Image image = Clipboard.GetImage())
             {
+                if (image == null)
+                {
+                    return "";
+                }
                 image.Save(fileName, System.Drawing.Imaging.ImageFormat.Bmp);
             }
             return fileName;
@@ -174,7 +189,7 @@ namespace K_FN_CAD_CLIENT
             if (column == BtnId.EDIT)
             {
                 object check = FileList.Rows[rowIndex].Cells[(int)BtnId.EDIT].Value;
-                _drawFolderManager.DrawFileInfoAry[index].IsLoading = check is bool && (bool)check;
+                _drawFolderManager.DrawFileInfoAry[index].IsLoading = check != null && check.ToString() == "True";
             }
         }
 
@@ -184,6 +199,12 @@ namespace K_FN_CAD_CLIENT
 
         private void FileOpen_Click(object sender, EventArgs e)
         {
+            // 一覧の編集チェックを図面管理情報へ反映してから開く
+            FileList.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            for (int i = 0; i < FileList.Rows.Count; i++)
+            {
+                FileList_CheckBox_Check(BtnId.EDIT, i);
+            }
             Open();
         }
 

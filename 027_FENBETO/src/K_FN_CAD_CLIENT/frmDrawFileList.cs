@@ -193,6 +193,7 @@ namespace K_FN_CAD_CLIENT
 
                     }
 
+                    UpdateFileListNo();
                     FileList.CurrentCell = FileList[0, FileList.CurrentRow.Index - 1];
                 }
             }
@@ -378,6 +379,7 @@ namespace K_FN_CAD_CLIENT
                         FileList[i, FileList.CurrentRow.Index + 1].Value = objTmp;
 
                     }
+                    UpdateFileListNo();
                     FileList.CurrentCell = FileList[0, FileList.CurrentRow.Index + 1];
                 }
             }

@@ -147,8 +147,13 @@ namespace K_FN_CAD_CLIENT
         /// <summary>
         /// 図面ファイルを読み込む
         /// </summary>
+        /// <param name="drawFilePath">図面フォルダ (drawFileInfo の図面ファイルを開く。drawFileInfo がなければ図面ファイル)</param>
         public bool LoadFile(string drawFilePath, DrawFileInfo drawFileInfo)
         {
+            if (drawFileInfo != null && !string.IsNullOrEmpty(drawFileInfo.FileName))
+            {
+                drawFilePath = drawFilePath + "\\" + drawFileInfo.FileName;
+            }
             _drawFilePathName = drawFilePath;
             _drawFileInfo = drawFileInfo;
             // 画面タイトルは図面名 (拡張子なし): frmMainFrame の図面一覧の行と突き合わせる
@@ -321,6 +326,7 @@ namespace K_FN_CAD_CLIENT
         {
             if (_mainFrame != null)
             {
+                ProjectFolderManager.CurrentDrawName = this.Text;
                 _mainFrame.OnActiveWindowChanged(this);
                 _mainFrame.SetActiveDrawObjController(this);
             }

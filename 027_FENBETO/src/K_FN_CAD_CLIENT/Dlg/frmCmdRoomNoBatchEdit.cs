@@ -24,7 +24,7 @@ namespace K_FN_CAD_CLIENT
 
         public DrawFolderManager DrawFolderManageInfo { get; set; }
 
-        /// <summary>対象の図面ファイル (フルパス)</summary>
+        /// <summary>対象の図面名 (一覧の図面名列、拡張子なし)</summary>
         public string[] TargetFileAry { get; set; }
 
         /// <summary>
@@ -33,10 +33,13 @@ namespace K_FN_CAD_CLIENT
         private void Execute()
         {
             int add = (int)_addNo.Value;
-            foreach (string file in TargetFileAry ?? new string[0])
+            foreach (string name in TargetFileAry ?? new string[0])
             {
+                string file = CommonFunc.DrawFilePath + "\\" + name + ".FDR";
                 if (!_drawObjCtrl.LoadFile(file)) continue;
-                DrawElements elms = _drawObjCtrl.DrawElements();
+                _drawObjCtrl.ClearElementMask();
+                _drawObjCtrl.SetElementMask(1, 1, new int[] { (int)ELEMENT.TYPE_GROUP });
+                DrawElements elms = _drawObjCtrl.MaskedElements();
                 for (int i = 0; elms != null && i < elms.Count; i++)
                 {
                     string grp = "";

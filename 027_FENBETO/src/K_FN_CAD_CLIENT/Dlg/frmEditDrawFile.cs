@@ -20,7 +20,9 @@ namespace K_FN_CAD_CLIENT
             _fileName = layout.AddText(Resource.Display.ID_DRAWFILELIST_LISTHEADER_FILENAME);
             _storyHeight = layout.AddNumber(Resource.Display.ID_DRAWFILELIST_LISTHEADER_STORYHEIGHT, 0, 99999, 0);
             _memo = layout.AddText(Resource.Display.ID_DRAWFILELIST_LISTHEADER_MEMO);
-            layout.AddOkCancel();
+            Button ok = layout.AddOkCancel();
+            // 図面名が空のときは OK できない
+            _fileName.TextChanged += (s, e) => ok.Enabled = _fileName.Text.Trim().Length > 0;
         }
 
         public string FileName

@@ -45,9 +45,10 @@ namespace K_FN_CAD_CLIENT
             _realDim.Value = DlgLayout.Clamp(_realDim, length);
         }
 
+        /// <summary>0: OK、1: キャンセル (CmdScale の読み方)</summary>
         public short GetDialogResult()
         {
-            return (short)(this.DialogResult == DialogResult.OK ? 1 : 0);
+            return (short)(this.DialogResult == DialogResult.OK ? 0 : 1);
         }
 
         /// <summary>縮尺の補正率 (実寸 / 図面上の長さ)</summary>
