@@ -219,6 +219,20 @@ namespace KPdf.Tests
         }
 
         [Fact]
+        public void SnapAreaDefPicksTheDrawnAreaAtThePointAndShiftClickDeleteRemovesIt()
+        {
+            Start();
+            var dialogs = new Dialogs()
+                .On("frmDefine", f => { Dialogs.Find<ComboBox>(f, "cmbCategory").SelectedIndex = 1; Dialogs.Click(f, "btnNew"); })
+                .On("frmElement", f => { Dialogs.Find<ListBox>(f, "lstElement").SelectedIndex = 0; Dialogs.Click(f, "btnOK"); });
+            Action shiftClickOnEdge = () => main.EventAction(EVENT.EVT_BUTTON_DOWN, 1, (int)MOUSE.MOUSE_SHIFT_ON, 60 * K, 715 * K);
+            Command(COMMAND_ID.CMD_SNAPAREADEF, dialogs, Click(170, 730), Click(60, 700), shiftClickOnEdge, Key(EVENT.EVT_DELETE));
+
+            Assert.Equal(0, Count(LAYERNO.DEFINE_LAYER, ELMTYPE.ELMTYPE_POLY));
+            Assert.Empty(Texts(LAYERNO.DEFINE_LAYER));
+        }
+
+        [Fact]
         public void SnapStartWritesTheTableCellsAsOneShiftJisLinePerPlacement()
         {
             Serialize(Path.Combine(app, "DefineInfo.xml"), new List<DefineInfo> { Table(730, 670, 700) });

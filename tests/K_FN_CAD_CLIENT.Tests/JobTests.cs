@@ -1,0 +1,177 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using Xunit;
+using static K_FN_CAD_CLIENT.Common.CommonConstant;
+
+namespace K_FN_CAD_CLIENT.Tests
+{
+    /// <summary>
+    /// The CAD client's jobs as its start sets them up: a cad folder, a shot folder and a local shot
+    /// folder given as this machine's '/'-rooted paths.
+    /// </summary>
+    public class JobTests : IDisposable
+    {
+        private readonly string _work = Path.Combine(Path.GetTempPath(), "cadjob-" + Guid.NewGuid().ToString("N"));
+        private readonly string _cad;
+        private readonly string _localShot;
+
+        public JobTests()
+        {
+            _cad = Path.Combine(_work, "cad", "P001");
+            _localShot = Path.Combine(_work, "lshot");
+            Directory.CreateDirectory(_cad);
+            Directory.CreateDirectory(_localShot);
+            // Program.Main: the project folder is the cad folder's parent, rebuilt from PathSplit
+            string[] parts = CommonFunc.PathSplit(_cad);
+            GlobalVar.ProjectFolder = string.Join("\\", parts.Take(parts.Length - 1));
+            GlobalVar.ProjectFolder2 = _cad;
+            GlobalVar.OutputXMLPath = _localShot;
+            GlobalVar.OutputXMLPath2 = _localShot;
+            GlobalVar.RefModeFlg = false;
+            GlobalVar.cloudFlg = false;
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(_work, true);
+        }
+
+        private static DrawObjController NewDrawing()
+        {
+            AxCADBuilderLib.AxCADBuilder ocx = new AxCADBuilderLib.AxCADBuilder();
+            ((ISupportInitialize)ocx).BeginInit();
+            ((ISupportInitialize)ocx).EndInit();
+            ocx.CreateControl();
+            return new DrawObjController() { DrawCtrl = ocx };
+        }
+
+        [Fact]
+        public void StartWithASlashRootedCadFolderFindsItsFolderAndTheExeFolder()
+        {
+            Assert.Equal("/", GlobalVar.ProjectFolder.Substring(0, 1));
+            Assert.True(CommonFunc.IsExistDirectory(GlobalVar.ProjectFolder + "\\P001"));
+            Assert.Equal("P001", ProjectFolderManager.EditFolderName);
+            string exeFolder = CommonFunc.GetApplicaitionExecutePath();
+            Assert.True(File.Exists(exeFolder + "\\K_FN_CAD_CLIENT.exe"), exeFolder);
+        }
+
+        [Fact]
+        public void NewDrawingFromAMultiPageImageMakesOneDrawingPerFrame()
+        {
+            string tif = Path.Combine(_cad, "floors.tif");
+            File.WriteAllBytes(tif, TwoPageTiff());
+            List<int> pages = new List<int>();
+            List<string> names = new List<string>();
+
+            Assert.True(new FileIO().LoadImageFile(NewDrawing(), tif, CommonFunc.DrawFilePath, "floors_", pages, names));
+
+            Assert.Equal(new[] { 1, 2 }, pages);
+            Assert.Equal(new[] { "floors_1", "floors_2" }, names);
+            Assert.True(File.Exists(Path.Combine(_cad, "floors_2.FDR")));
+        }
+
+        [Fact]
+        public void FinishingARoomsGatherHandsTheRoomToTheFnClientInTheLocalShotFolder()
+        {
+            DrawObjController ctrl = NewDrawing();
+            ctrl.SetCurrentGroup("R-1");
+            ctrl.AddLine(0, 0, 4000, 0);
+            ctrl.AddLine(4000, 0, 4000, 3000);
+            ctrl.AddLine(4000, 3000, 0, 3000);
+            ctrl.AddLine(0, 3000, 0, 0);
+            ctrl.SetCurrentGroup("");
+            RoomObject room = new RoomObject(ctrl);
+            Assert.True(room.LoadData(ObjectGroup.GetGroupElmNo(ctrl, "R-1")));
+            room.RoomName = "居間";
+            room.AreaSize = 12;
+            room.Length = 14;
+            room.CeilingHeight = 2.4;
+            Assert.True(room.SaveData());
+
+            Assert.False(GatherFunc.InitGatherEvent(ctrl, 0, 1, "R-1", false, false, null));
+            bool shapesWritten = true;
+            try
+            {
+                Assert.True(GatherFunc.EventAction(null, ctrl, EVENT.EVT_ENTER, 0, 0, 0, 0, "", MOUSE_BTN.MOUSE_LEFT_BTN));
+            }
+            catch (TypeLoadException)
+            {
+                // Mono: OutputShotInf reads the environment through frmMainFrame, whose WPF ribbon host
+                // (WindowsFormsIntegration) Mono lacks; the room's own file is written before that.
+                shapesWritten = false;
+            }
+
+            XElement heya = XElement.Load(Path.Combine(_localShot, "_HeyaInf.xml"));
+            Assert.Equal("居間", heya.Descendants("HEYA_NM").Single().Value);
+            Assert.Equal("12", heya.Descendants("YUKA_MENSEKI").Single().Value);
+            foreach (string name in new[] { "_ShotZahyoInf", "_ShotInf", "_ShotKonkyoInf" })
+            {
+                Assert.Equal(shapesWritten, File.Exists(Path.Combine(_localShot, name + ".xml")));
+            }
+        }
+
+        [Fact]
+        public void UpInTheDrawingListStoresTheNewOrderInFolderInfo()
+        {
+            DrawFolderManager manager = new DrawFolderManager();
+            foreach (string name in new[] { "A.FDR", "B.FDR" })
+            {
+                File.WriteAllText(Path.Combine(_cad, name), "");
+                manager.DrawFileInfoAry.Add(new DrawFileInfo() { FileName = name });
+            }
+            Assert.True(manager.SaveFile("P001"));
+
+            using (frmDrawFileList list = new frmDrawFileList())
+            {
+                list.Show();
+                DataGridView grid = Field<DataGridView>(list, "FileList");
+                for (int i = 0; i < 50 && grid.Rows.Count < 2; i++)
+                {
+                    Application.DoEvents();
+                }
+                grid.CurrentCell = grid[1, 1];
+                Field<Button>(list, "Up").PerformClick();
+                Application.DoEvents();
+                list.Close();
+            }
+
+            XElement info = XElement.Load(Path.Combine(_cad, "FolderInfo.XML"));
+            Assert.Equal(new[] { "B.FDR", "A.FDR" }, info.Descendants("FileName").Select(e => e.Value));
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        /// <summary>2 頁の非圧縮 8bit グレーの TIFF (4x2 画素)</summary>
+        private static byte[] TwoPageTiff()
+        {
+            List<byte> tiff = new List<byte>() { (byte)'I', (byte)'I', 42, 0, 8, 0, 0, 0 };
+            int ifdSize = 2 + 9 * 12 + 4;
+            for (int page = 0; page < 2; page++)
+            {
+                int ifd = tiff.Count, data = ifd + ifdSize, next = page == 0 ? data + 8 : 0;
+                int[][] entries = { new[] { 256, 3, 4 }, new[] { 257, 3, 2 }, new[] { 258, 3, 8 }, new[] { 259, 3, 1 }, new[] { 262, 3, 1 },
+                    new[] { 273, 4, data }, new[] { 277, 3, 1 }, new[] { 278, 3, 2 }, new[] { 279, 4, 8 } };
+                tiff.AddRange(BitConverter.GetBytes((short)entries.Length));
+                foreach (int[] e in entries)
+                {
+                    tiff.AddRange(BitConverter.GetBytes((short)e[0]));
+                    tiff.AddRange(BitConverter.GetBytes((short)e[1]));
+                    tiff.AddRange(BitConverter.GetBytes(1));
+                    tiff.AddRange(BitConverter.GetBytes(e[2]));
+                }
+                tiff.AddRange(BitConverter.GetBytes(next));
+                tiff.AddRange(Enumerable.Repeat((byte)(page == 0 ? 255 : 128), 8));
+            }
+            return tiff.ToArray();
+        }
+    }
+}
