@@ -62,7 +62,7 @@ namespace K_FN_CAD_CLIENT
                     continue;
                 }
                 info.IsLoading = true;
-                CmdManager.MainFrame.OpenDrawFile(path, info);
+                CmdManager.MainFrame.OpenDrawFile(folder, info);
             }
             _drawFolderManager.SaveFile(ProjectFolderManager.EditFolderName);
             CmdManager.MainFrame.SetupFileList();
