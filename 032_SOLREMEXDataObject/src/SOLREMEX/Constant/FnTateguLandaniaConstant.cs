@@ -27,9 +27,9 @@ namespace SOLREMEX.Constant
             NONE = 0,
             All = 1,
             HONTAI = 2,
-            Hontai = 3,
+            Hontai = HONTAI,
             MAWARI = 4,
-            Mawari = 5,
+            Mawari = MAWARI,
             Selected = 6,
         }
     }

@@ -81,7 +81,7 @@ namespace SOLREMEX.Constant
         {
             SUCCESS = 0,
             ERROR = 1,
-            Error = 1,
+            Error = ERROR,
         }
 
         /// <summary>B010_GET_SQLSERVER_VERSION の処理結果(x-status)</summary>
@@ -379,7 +379,7 @@ namespace SOLREMEX.Constant
         {
             SUCCESS = 0,
             NORMAL = 0,
-            Success = 0,
+            Success = SUCCESS,
         }
 
         /// <summary>F010_WRITE_TATEGU_HONTAI_NARABI_JUN の処理結果(x-status)</summary>
@@ -470,7 +470,7 @@ namespace SOLREMEX.Constant
             SUCCESS = 0,
             NORMAL = 0,
             Nomal = 0,
-            Success = 0,
+            Success = SUCCESS,
             正常終了 = 0,
         }
 
@@ -1510,7 +1510,7 @@ namespace SOLREMEX.Constant
             STATUS_OK = 0,
             ERROR = 1,
             NG = 1,
-            Ng = 1,
+            Ng = NG,
             OK = 0,
             OK_NORMAL = 0,
             STATUS_NG = 1,
@@ -1632,7 +1632,7 @@ namespace SOLREMEX.Constant
         public enum Z010_EXCLUSION_CONTROL
         {
             SUCCESS = 0,
-            Success = 0,
+            Success = SUCCESS,
         }
 
         /// <summary>Z010_GET_AUTO_ENZAN_INF の処理結果(x-status)</summary>
@@ -1705,7 +1705,7 @@ namespace SOLREMEX.Constant
             SUCCESS = 0,
             ERROR = 1,
             EZZ999_007 = 1,
-            Error = 1,
+            Error = ERROR,
             NG = 1,
             NODATA = 1,
         }
