@@ -492,7 +492,7 @@ namespace K_FN_CLIENT.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("SELVODOR_SS_2_CLIENT\\FN_SS_CLIENT")]
         public string CLIENT_ROOT_FOLDER {
             get {
                 return ((string)(this["CLIENT_ROOT_FOLDER"]));
@@ -4812,7 +4812,7 @@ namespace K_FN_CLIENT.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("MeishoMasterList.xlsx")]
         public string TEMPLATE_MEISHO_MASTER_LIST {
             get {
                 return ((string)(this["TEMPLATE_MEISHO_MASTER_LIST"]));
@@ -4824,7 +4824,7 @@ namespace K_FN_CLIENT.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("PrintAll.xlsx")]
         public string TEMPLATE_PRINT_ALL {
             get {
                 return ((string)(this["TEMPLATE_PRINT_ALL"]));
@@ -4836,7 +4836,7 @@ namespace K_FN_CLIENT.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("ShiageList.xlsx")]
         public string TEMPLATE_SHIAGE_LIST {
             get {
                 return ((string)(this["TEMPLATE_SHIAGE_LIST"]));
