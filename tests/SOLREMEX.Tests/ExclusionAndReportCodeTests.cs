@@ -1,0 +1,52 @@
+using SOLREMEX.Constant;
+using SOLREMEX.ViewEnum;
+using Xunit;
+
+namespace SOLREMEX.Tests
+{
+    /// <summary>
+    /// 画面どうし・サーバとの間で数値として渡る区分：一つの意味の名前は一つの値になり、読む側が比べる値を書く側が返す
+    /// </summary>
+    public class ExclusionAndReportCodeTests
+    {
+        // 排他制御（Z010_ExclusionUtility.svc/ExclusionControl）：ロックと解除はどの画面の呼び名でも同じ値で送られ、
+        // 返り値は C010/D010/R510 の数値 1（他ユーザ使用中）・2（他処理使用中）・3（エラー）と同じ名前で読まれる
+        [Fact]
+        public void LockRequestsAndRepliesAgreeAcrossScreens()
+        {
+            // B020 LOCK、C010 Lock/UnLock、B010 ADD/DELETE、R510 OPEN/CLOSE、R540 READ/READ_CANCEL、W110 ON/OFF
+            Assert.All(new[] { FnCommonConstant.LOCK_KBN.Lock, FnCommonConstant.LOCK_KBN.ADD, FnCommonConstant.LOCK_KBN.OPEN, FnCommonConstant.LOCK_KBN.READ, FnCommonConstant.LOCK_KBN.ON },
+                k => Assert.Equal(FnCommonConstant.LOCK_KBN.LOCK, k));
+            Assert.All(new[] { FnCommonConstant.LOCK_KBN.UnLock, FnCommonConstant.LOCK_KBN.DELETE, FnCommonConstant.LOCK_KBN.CLOSE, FnCommonConstant.LOCK_KBN.READ_CANCEL, FnCommonConstant.LOCK_KBN.OFF },
+                k => Assert.Equal(FnCommonConstant.LOCK_KBN.UNLOCK, k));
+            Assert.NotEqual(FnCommonConstant.LOCK_KBN.LOCK, FnCommonConstant.LOCK_KBN.UNLOCK);
+
+            // B020 / W050 / S110_004 / Q010 と R550_001 が読む返り値
+            Assert.Equal(new[] { 1, 2, 3 }, new[] { (int)FnCommonConstant.HAITA_STATUS.EXISTED_BY_HERE, (int)FnCommonConstant.HAITA_STATUS.EXISTED_BY_OTHER, (int)FnCommonConstant.HAITA_STATUS.ERROR });
+            Assert.Equal(new[] { 1, 2, 3 }, new[] { (int)FnCommonConstant.HAITA_STATUS.CAN_NOT, (int)FnCommonConstant.HAITA_STATUS.OTHER_PERSON, (int)FnCommonConstant.HAITA_STATUS.LOCKED });
+            Assert.Equal(0, (int)FnCommonConstant.HAITA_STATUS.CAN_USE);
+            Assert.Equal(new[] { 1, 2, 3 }, new[] { (int)FnCommonConstant.EXCLUSION_ERROR_STATUS.OTHER_U_R, (int)FnCommonConstant.EXCLUSION_ERROR_STATUS.OTHER_E, (int)FnCommonConstant.EXCLUSION_ERROR_STATUS.IS_OTHER });
+            // R540 は返り値を READ（1）・READ_CANCEL（2）・NONE（3：ロックテーブルなし）と比べる
+            Assert.Equal(new[] { 1, 2, 3 }, new[] { (int)FnCommonConstant.LOCK_KBN.READ, (int)FnCommonConstant.LOCK_KBN.READ_CANCEL, (int)FnCommonConstant.LOCK_KBN.NONE });
+        }
+
+        // 帳票作成結果：P010_026 の OK で S110_002 がブックを保存し（> 0 は出力なし）、エラーは < 0（S110_002/S150）・-1（P010_001）
+        [Fact]
+        public void ReportResultsSortIntoSavedErrorAndNothingPrinted()
+        {
+            Assert.All(new[] { RESULT_KBN.OK, RESULT_KBN.Normal, RESULT_KBN.NORMAL, RESULT_KBN.RESULT_OK, RESULT_KBN.NOMAL }, r => Assert.Equal(0, (int)r));
+            Assert.All(new[] { RESULT_KBN.ERROR, RESULT_KBN.Error, RESULT_KBN.NG, RESULT_KBN.FAILURE, RESULT_KBN.EXCEPTION, RESULT_KBN.RESULT_NG }, r => Assert.Equal(-1, (int)r));
+            Assert.All(new[] { RESULT_KBN.CANCEL, RESULT_KBN.USER_CANCEL, RESULT_KBN.NODATA, RESULT_KBN.NONE, RESULT_KBN.KENSAKU_KEKKA_NASHI }, r => Assert.True(r > 0));
+        }
+
+        // B010 のシステムマスタ圧縮保存・読込（通常／FNSS）は S500 が分岐する4つの区分に届く
+        [Fact]
+        public void CompressedSystemSaveAndReadReachTheSystemMasterModes()
+        {
+            Assert.Equal(FnCommonConstant.S_SHORI_KBN.EXPORT, FnCommonConstant.S_SHORI_KBN.ASHUKU_HOZON_SYSTEM);
+            Assert.Equal(FnCommonConstant.S_SHORI_KBN.IMPORT, FnCommonConstant.S_SHORI_KBN.ASHUKU_READ_SYSTEM);
+            Assert.Equal(FnCommonConstant.S_SHORI_KBN.FNSS_KESHIKI, FnCommonConstant.S_SHORI_KBN.ASHUKU_HOZON_FNSS_SYSTEM);
+            Assert.Equal(FnCommonConstant.S_SHORI_KBN.FNSS_IMPORT, FnCommonConstant.S_SHORI_KBN.ASHUKU_READ_FNSS_SYSTEM);
+        }
+    }
+}
