@@ -506,7 +506,7 @@ namespace SOLREMEX.Constant
             Buken_Specification = 14,
             C01_BUKEN_MENU = 15,
             CALL_WS_FN_MEISHO_MASTER_UPDATE = 16,
-            CMN209 = 17,
+            CMN209 = 209, // 名前の番号（C100 の (EXCUSION_KBN)2308 と同じ4桁の排他区分）
             CSV_OUTPUT_EXCUSION_KBN = 18,
             D010_004_RC_BUKEN_SANSHO = 19,
             EXCLU_SEI_G100_LIST = 20,
@@ -517,7 +517,7 @@ namespace SOLREMEX.Constant
             EdittingAgeList = 25,
             EdittingComOption = 26,
             EdittingMeisho = 27,
-            ExclusionKBN0206 = 28,
+            ExclusionKBN0206 = 206, // 名前の番号（C100 の (EXCUSION_KBN)2308 と同じ4桁の排他区分）
             F010_005_TATEGU_IKATSU_UPDATE = 29,
             F301_MOKUZAI_HINODE = 30,
             FN = 31,
@@ -550,8 +550,8 @@ namespace SOLREMEX.Constant
             MOKUZAI_LANDANIA_HEYA = 58,
             Mokuzaihiroi = 59,
             MstBuki = 60,
-            N0400_K_FN_OPTION_SETTING_KANKYO = 61,
-            N2300_K_FN_OPTION_SETTING_BUKEN = 62,
+            N0400_K_FN_OPTION_SETTING_KANKYO = 400, // 名前の番号（C100 の (EXCUSION_KBN)2308 と同じ4桁の排他区分）
+            N2300_K_FN_OPTION_SETTING_BUKEN = 2300, // 名前の番号（C100 の (EXCUSION_KBN)2308 と同じ4桁の排他区分）
             NOMAL_0 = 63,
             OPTION = 64,
             OTHER_BUKKEN_TIMBER_DOCKING_SAKI = 65,
@@ -1378,8 +1378,8 @@ namespace SOLREMEX.Constant
             ZASSHU = 3,
             ZATSU = 3,
             BOTH = 4,
-            FURITAIGAI = 5,
-            FURITAIKANAI = 6,
+            FURITAIGAI = GAI, // 振替対象外（振替対象内と対の外部）
+            FURITAIKANAI = NAI, // R100_001.2: 「2:振替対象内」
             KBN_1 = 7,
             NASHI = 8,
             OTHER = 9,
