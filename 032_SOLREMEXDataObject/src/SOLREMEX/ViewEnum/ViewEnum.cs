@@ -1001,7 +1001,7 @@ namespace SOLREMEX.ViewEnum
         SHIAGE_KUBUN_MST = 20,
         SHIAGE_LANDANIA_MST = 21,
         SHUKEI = 22,
-        SHUUKEI = 23,
+        SHUUKEI = SHUKEI,
         TANI = 24,
         TYPE_CODE = 25,
         USER2_MST = 26,
@@ -1274,7 +1274,7 @@ namespace SOLREMEX.ViewEnum
         SOTOKAKARI = 13,
         Shikida = 14,
         UCHIKAKARI = 15,
-        ZATU = 16,
+        ZATU = ZATSU,
         ZATUBAN = 17,
     }
 
