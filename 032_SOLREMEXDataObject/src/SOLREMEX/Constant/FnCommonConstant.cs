@@ -210,7 +210,8 @@ namespace SOLREMEX.Constant
             ZAIKOSETTEI_BIM = 74,
             _0 = 75,
             _1 = 76,
-            _2 = 77,
+            // プロセスメニューの出来形一覧（編集モードのときに閉じる前に保存する：E010_001_ShiageList.okProc）
+            _2 = OUTSIDE,
             _4 = 78,
             _5 = 79,
             原価出力工区毎原価出力 = 80,
