@@ -222,7 +222,17 @@ namespace Infragistics.Windows.DataPresenter
     public class CheckBoxField : Field { protected override Type DefaultEditorType { get { return typeof(Infragistics.Windows.Editors.XamCheckEditor); } } }
     public class DateTimeField : Field { protected override Type DefaultEditorType { get { return typeof(Infragistics.Windows.Editors.XamDateTimeEditor); } } }
     public class MaskedTextField : Field { public string Mask { get; set; } protected override Type DefaultEditorType { get { return typeof(Infragistics.Windows.Editors.XamMaskedEditor); } } }
-    public class ComboBoxField : Field { protected override Type DefaultEditorType { get { return typeof(Infragistics.Windows.Editors.XamComboEditor); } } }
+    /// <summary>A field whose cells choose from ItemsSource (handed to the combo editor).</summary>
+    public class ComboBoxField : Field
+    {
+        public static readonly DependencyProperty ItemsSourceProperty = DependencyProperty.Register("ItemsSource", typeof(IEnumerable), typeof(ComboBoxField));
+        public static readonly DependencyProperty DisplayMemberPathProperty = DependencyProperty.Register("DisplayMemberPath", typeof(string), typeof(ComboBoxField));
+        public static readonly DependencyProperty ValuePathProperty = DependencyProperty.Register("ValuePath", typeof(string), typeof(ComboBoxField));
+        public IEnumerable ItemsSource { get { return (IEnumerable)GetValue(ItemsSourceProperty); } set { SetValue(ItemsSourceProperty, value); } }
+        public string DisplayMemberPath { get { return (string)GetValue(DisplayMemberPathProperty); } set { SetValue(DisplayMemberPathProperty, value); } }
+        public string ValuePath { get { return (string)GetValue(ValuePathProperty); } set { SetValue(ValuePathProperty, value); } }
+        protected override Type DefaultEditorType { get { return typeof(Infragistics.Windows.Editors.XamComboEditor); } }
+    }
 
     /// <summary>A field not bound by its name: reads BindingPath.</summary>
     public class UnboundField : Field
@@ -950,6 +960,14 @@ namespace Infragistics.Windows.DataPresenter
                 if (this.editor == null && this.Field != null && typeof(ValueEditor).IsAssignableFrom(this.Field.EditorTypeResolved) && !this.Field.EditorTypeResolved.IsAbstract)
                 {
                     this.editor = (ValueEditor)Activator.CreateInstance(this.Field.EditorTypeResolved);
+                    var combo = this.editor as Infragistics.Windows.Editors.XamComboEditor;
+                    var comboField = this.Field as ComboBoxField;
+                    if (combo != null && comboField != null)
+                    {
+                        combo.ItemsSource = comboField.ItemsSource;
+                        combo.DisplayMemberPath = comboField.DisplayMemberPath;
+                        combo.ValuePath = comboField.ValuePath;
+                    }
                     this.editor.Value = this.Value;
                 }
                 return this.editor;

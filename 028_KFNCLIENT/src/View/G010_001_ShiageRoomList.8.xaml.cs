@@ -223,9 +223,15 @@ namespace K_FN_CLIENT.View
                 //Call Check Calculation
                 await L010_010_CheckCalculation.CalcShiageMeisai(callContext);
 
-                await this.WriteBuibetsuShiageRoom(newHeyaInf);
+                if (!await this.WriteBuibetsuShiageRoom(newHeyaInf))
+                {
+                    System.Windows.MessageBox.Show(this, K_FN_CLIENT.Resource.Message.EG100_010, this.Title, MessageBoxButton.OK, MessageBoxImage.Exclamation);
+                    return false;
+                }
 
-                await updateEditCheck();
+                // 登録した内容を次の変更判定の基準にする
+                this.roomListStarting = roomList.Select(x => CommonUtility.DeepCopy(x.Room)).ToList();
+                this.newHeyaInf?.Clear();
             }
             return true;
         }

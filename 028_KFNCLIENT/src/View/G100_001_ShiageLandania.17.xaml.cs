@@ -270,6 +270,8 @@ namespace K_FN_CLIENT.View
         /// <param name="obj"> ボタンにバインドされているパラメータ </param>
         private async void KickCommandSelectList_Execute(object obj)
         {
+            // 仕上げリストから選んだ行を明細に挿入する
+            KickCmdShiageMeisaiUpdate_Execute();
         }
 
         /// <summary>

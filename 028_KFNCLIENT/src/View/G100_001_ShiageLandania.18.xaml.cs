@@ -743,6 +743,13 @@ namespace K_FN_CLIENT.View
         /// <param name="parameter">parameter</param>
         private async void KickCommandMeishoMasterReference_Execute(object parameter)
         {
+            // ボタンが名称マスタの種別を持つ場合はその名称マスタ
+            if (parameter is FnCommonConstant.MASTER_SHUBETSU)
+            {
+                await this.processMenu.MeishoMasterRequest((FnCommonConstant.MASTER_SHUBETSU)parameter, FnCommonConstant.YOBIDASHI_MODE.MASTER);
+                return;
+            }
+
             // 名称等参照画面起動（フォーカス位置に応じた名称マスタ）
             await this.KickCommandMasterReference_ExecuteAsync(parameter);
         }

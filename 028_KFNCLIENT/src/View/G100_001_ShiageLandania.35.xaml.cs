@@ -213,6 +213,14 @@ namespace K_FN_CLIENT.View
                         break;
                 }
 
+                // 部屋一覧のコンボ列に選択肢を渡す
+                this.heyaListGridField_ShiageKubun.ItemsSource = this.vmShiageLandania.ShiageKubunList;
+                this.heyaListGridField_BrimenixS.ItemsSource = this.vmShiageLandania.FloorList;
+                this.heyaListGridField_BrimenixE.ItemsSource = this.vmShiageLandania.FloorList;
+                this.heyaListGridField_TypeCd.ItemsSource = this.vmShiageLandania.TypeList;
+                this.heyaListGridField_CategoryHeyaInf.ItemsSource = this.vmShiageLandania.Category;
+                this.heyaListGridField_TantoshaNm.ItemsSource = this.vmShiageLandania.TantoList;
+
                 if (!this.skipSetDataWhenNaigaiChanging)
                 {
                     this.heyaListData.SetData(this.vmShiageLandania);

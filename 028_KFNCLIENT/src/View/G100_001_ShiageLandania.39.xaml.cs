@@ -1,4 +1,4 @@
-using System.Windows;
+﻿using System.Windows;
 using System.Windows.Controls;
 
 using System.Collections.Generic;
@@ -219,9 +219,16 @@ namespace K_FN_CLIENT.View
             };
 
             var httpClient = KHttpClient.Instance;
-            var response = await httpClient.SendAbsoluteRequestAsync<WsQueryShiageLandaniaEditedWrite>("G100_ShiageLandania.svc/WriteShiageLandaniaCL", qsShiageLandaniaWriteInf);
-            
+            var response = await httpClient.SendAbsoluteRequestAsync<WsQueryShiageLandaniaEditedWrite>("G100_ShiageLandania.svc/WriteShiageLandaniaData", qsShiageLandaniaWriteInf);
+            if (ServiceUtility.GetStatus(response).ToEnum<ServiceStatusConstant.G100_WRITE_SHIAGE_LANDANIA_DATA>() != ServiceStatusConstant.G100_WRITE_SHIAGE_LANDANIA_DATA.NORMAL)
+            {
+                MessageBox.Show(this, Message.EG100_015, this.Title, MessageBoxButton.OK, MessageBoxImage.Exclamation);
+                return false;
+            }
+
             var qsShiageLandaniaEditedWriteResult = ServiceUtility.GetResponseObject<WsQueryShiageLandaniaEditedWriteResult>(response);
+            // 不一致情報は呼出し元が仕上げリスト不一致画面に渡す
+            if (qsShiageLandaniaEditedWriteResult?.UnMatchList != null) udtShiageFuichiInf?.AddRange(qsShiageLandaniaEditedWriteResult.UnMatchList);
 
             return true;
         }

@@ -37,8 +37,8 @@ namespace K_FN_CLIENT.View
             // セルが選択されている場合、セルの選択解除
             if (!collectActiveCell()) { return false; }
 
-            if ((vmShiageLandania.FuncModeValue == Ench.G100_FUNC_MODE.REFERENCE && vmShiageLandania.DispInfSuchValue == Ench.G100_DISP_INF_SUCH.ROOM) &&
-                (vmShiageLandania.ListMode == Ench.G100_LIST_MODE.ALL || (vmShiageLandania.ListMode == Ench.G100_LIST_MODE.AREA && isChanged)))
+            if ((vmShiageLandania.FuncModeValue != Ench.G100_FUNC_MODE.List && vmShiageLandania.DispInfSuchValue == Ench.G100_DISP_INF_SUCH.ROOM) &&
+                (vmShiageLandania.ListMode == Ench.G100_LIST_MODE.Edit || (vmShiageLandania.ListMode == Ench.G100_LIST_MODE.AREA && isChanged)))
             {
                 roomData = ShiageLandaniaModeler.FilterAlivedRoomList(vmShiageLandania.LandaniaRoomList, vmShiageLandania.NaigaiKbnSave);
 
@@ -62,7 +62,7 @@ namespace K_FN_CLIENT.View
 
                 isChanged = false;
             }
-            else if (vmShiageLandania.FuncModeValue == Ench.G100_FUNC_MODE.REFERENCE &&
+            else if (vmShiageLandania.FuncModeValue != Ench.G100_FUNC_MODE.List &&
                      vmShiageLandania.DispInfSuchValue == Ench.G100_DISP_INF_SUCH.SINGLE && !shiageLandaniaReadOnlyFlg)
             {
                 if (vmShiageLandania.RoomData != null)

@@ -43,7 +43,7 @@ namespace K_FN_CLIENT.View
             }
 
             // 詳細表示モード以外は処理しない
-            if (this.vmShiageLandania.FuncModeValue != G100_FUNC_MODE.MODE2_SYOUSAI || this.vmShiageLandania.DispInfSuchValue != G100_DISP_INF_SUCH.EDIT || this.shiageLandaniaReadOnlyFlg)
+            if (this.vmShiageLandania.FuncModeValue == G100_FUNC_MODE.List || this.vmShiageLandania.DispInfSuchValue != G100_DISP_INF_SUCH.SINGLE || this.shiageLandaniaReadOnlyFlg)
             {
                 return true;
             }

@@ -416,12 +416,12 @@ namespace K_FN_CLIENT.View
                     if (moveType == G100_MOVE_TYPE.AddRoom ||
                         moveType == G100_MOVE_TYPE.HeyaToLandania)
                     {
-                        this.vmShiageLandania.DispInfSuchValue = G100_DISP_INF_SUCH.LANDANIA;
+                        this.vmShiageLandania.DispInfSuchValue = G100_DISP_INF_SUCH.ROOM;
                     }
                     else if (moveType == G100_MOVE_TYPE.Other ||
                             moveType == G100_MOVE_TYPE.AddSpace)
                     {
-                        this.vmShiageLandania.DispInfSuchValue = G100_DISP_INF_SUCH.SHIAGE_HEYA;
+                        this.vmShiageLandania.DispInfSuchValue = G100_DISP_INF_SUCH.SINGLE;
                     }
 
                     if (moveType == G100_MOVE_TYPE.HeyaToLandania)
