@@ -174,8 +174,14 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// 名称マスタ参照ボタン押下時：パラメータのマスタ種別で名称等参照画面を起動する
         /// </summary>
-        private void KickCommandMeishoMasterReference_Execute(object parameter)
+        private async void KickCommandMeishoMasterReference_Execute(object parameter)
         {
+            // リボンのボタンは名称マスタの種別そのものを持つ
+            if (parameter is MASTER_SHUBETSU)
+            {
+                await this.processMenu.MeishoMasterRequest((MASTER_SHUBETSU)parameter, YOBIDASHI_MODE.NORMAL);
+                return;
+            }
             this.MenuProcess(parameter);
         }
 
@@ -240,6 +246,28 @@ namespace K_FN_CLIENT.View
                     return MASTER_SHUBETSU.UNCHIN_SUTESUTOKEI;
                 case H100_MASTER_SHUBETSU.SHIAGE_KUBUN:
                     return MASTER_SHUBETSU.TENJO_SHIAGE;
+                // 明細・部屋・塗装グリッドのセルが返す種別
+                case H100_MASTER_SHUBETSU.HEYA:
+                case H100_MASTER_SHUBETSU.HEYA_J:
+                case H100_MASTER_SHUBETSU.HEYA_MEISHO:
+                    return MASTER_SHUBETSU.HEYA;
+                case H100_MASTER_SHUBETSU.BASHO_MEISHO:
+                case H100_MASTER_SHUBETSU.BashoMei:
+                    return MASTER_SHUBETSU.BASHO;
+                case H100_MASTER_SHUBETSU.SHIAGE:
+                case H100_MASTER_SHUBETSU.ShiageMei:
+                    return MASTER_SHUBETSU.SHIAGE;
+                case H100_MASTER_SHUBETSU.KikakuMei:
+                    return MASTER_SHUBETSU.SHIAGE_KIKAKU_MST;
+                case H100_MASTER_SHUBETSU.Kamoku:
+                case H100_MASTER_SHUBETSU.TOSO_OUTPUT_KAMOKU:
+                    return MASTER_SHUBETSU.KAMOKU;
+                case H100_MASTER_SHUBETSU.Shukei:
+                case H100_MASTER_SHUBETSU.TOSO_OUTPUT_SHUKEI:
+                    return MASTER_SHUBETSU.SHUKEI;
+                case H100_MASTER_SHUBETSU.TANI:
+                case H100_MASTER_SHUBETSU.Tani:
+                    return MASTER_SHUBETSU.TANI_MST;
 
                 default:
                     return null;

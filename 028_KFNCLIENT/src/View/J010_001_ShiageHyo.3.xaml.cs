@@ -403,12 +403,70 @@ namespace K_FN_CLIENT.View
         /// <param name="parameter">コマンドのパラメータ</param>
         private async void SwitchNaigaiTypeKubunCommand_Execute(object parameter)
         {
-            // Any value other than NAIGAISHUBETSU_NAI becomes NAIGAISHUBETSU_NAI, so the switch
-            // always lands on one of the two values. Nothing is awaited, so this runs
-            // synchronously.
-            this.vmShiageHyo.NaigaiTypeKubun =
-                this.vmShiageHyo.NaigaiTypeKubun == ViewEnum.J010_NAIGAI_TYPE_KBN.NAIBU ?
-                ViewEnum.J010_NAIGAI_TYPE_KBN.GAIBU : ViewEnum.J010_NAIGAI_TYPE_KBN.NAIBU;
+            // The radio button's kind, else the other of NAIBU/GAIBU; the switch saves the rooms
+            // of the current kind and reloads the list for the chosen one.
+            this.C0001_ListBoxSelectEvent(parameter as ViewEnum.J010_NAIGAI_TYPE_KBN? ??
+                (this.vmShiageHyo.NaigaiTypeKubun == ViewEnum.J010_NAIGAI_TYPE_KBN.NAIBU ?
+                ViewEnum.J010_NAIGAI_TYPE_KBN.GAIBU : ViewEnum.J010_NAIGAI_TYPE_KBN.NAIBU));
+        }
+
+        /// <summary>
+        /// 内外タイプ区分の切替：今の区分の部屋を登録し、選んだ区分の部屋一覧を読み込む
+        /// </summary>
+        public async void C0001_ListBoxSelectEvent(object parameter) {
+            if (this.paramCostBim) {
+                return;
+            }
+            if (parameter is ViewEnum.J010_NAIGAI_TYPE_KBN selectedKbn) {
+                if (selectedKbn == this.vmShiageHyo.NaigaiTypeKubun) {
+                    return;
+                }
+                if (((global::System.Windows.Controls.DataGrid)(this.heyaListGrid)).CommitEdit() == false) {
+                    this.vmShiageHyo.OnPropertyChanged(CommonUtility.GetPropertyName(() => this.vmShiageHyo.NaigaiTypeKubun));
+                    return;
+                }
+            } else {
+              return;
+            }
+
+            try {
+                switchEnabled(false);
+                var writed = await this.wirteHeyaData((int)this.vmShiageHyo.NaigaiTypeKubun, this.vmShiageHyo.HeyaList);
+
+                if (writed == false) {
+                    this.vmShiageHyo.OnPropertyChanged(CommonUtility.GetPropertyName(() => this.vmShiageHyo.NaigaiTypeKubun));
+                    return;
+                }
+
+                var readed = await this.makeHeyaListViewData((int)selectedKbn, this.vmShiageHyo.ShiageList);
+
+              if (readed == false) {
+                    this.vmShiageHyo.OnPropertyChanged(CommonUtility.GetPropertyName(() => this.vmShiageHyo.NaigaiTypeKubun));
+                    return;
+                }
+
+                this.refreshHeyaListDefinedColumnsVisible(selectedKbn);
+
+                this.vmShiageHyo.NaigaiTypeKubun = selectedKbn;
+                this.refreshHeyaListDefinedColumnsVisible(this.vmShiageHyo.NaigaiTypeKubun);
+                if (this.vmShiageHyo.NaigaiTypeKubun == ViewEnum.J010_NAIGAI_TYPE_KBN.NAIGAIWARI) {
+                    this.ribbonPdf.IsEnabled = true;
+                } else {
+                    this.ribbonPdf.IsEnabled = false;
+                }
+              
+
+            } finally {
+                switchEnabled(true);
+                System.Windows.Input.CommandManager.InvalidateRequerySuggested();
+            }
+
+            await this.Dispatcher.BeginInvoke(
+              new Action(() => {
+                ((global::System.Windows.Controls.DataGrid)(this.heyaListGrid)).Focus();
+                this.Activate();
+              })
+              , DispatcherPriority.SystemIdle);
         }
 
         /// <summary>

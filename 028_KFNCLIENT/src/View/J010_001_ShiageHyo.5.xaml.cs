@@ -28,64 +28,8 @@ namespace K_FN_CLIENT.View {
         }
 
 
-        public async void C0001_ListBoxSelectEvent(object parameter) {
-            if (this.paramCostBim) {
-                return;
-            }
-            if (parameter is J010_NAIGAI_TYPE_KBN selectedKbn) {
-                if (selectedKbn == this.vmShiageHyo.NaigaiTypeKubun) {
-                    return;
-                }
-                if (((global::System.Windows.Controls.DataGrid)(this.heyaListGrid)).CommitEdit() == false) {
-                    this.vmShiageHyo.OnPropertyChanged(CommonUtility.GetPropertyName(() => this.vmShiageHyo.NaigaiTypeKubun));
-                    return;
-                }
-            } else {
-              return;
-            }
-
-            try {
-                switchEnabled(false);
-                var writed = await this.wirteHeyaData((int)this.vmShiageHyo.NaigaiTypeKubun, this.vmShiageHyo.HeyaList);
-
-                if (writed == false) {
-                    this.vmShiageHyo.OnPropertyChanged(CommonUtility.GetPropertyName(() => this.vmShiageHyo.NaigaiTypeKubun));
-                    return;
-                }
-
-                var readed = await this.makeHeyaListViewData((int)selectedKbn, this.vmShiageHyo.ShiageList);
-
-              if (readed == false) {
-                    this.vmShiageHyo.OnPropertyChanged(CommonUtility.GetPropertyName(() => this.vmShiageHyo.NaigaiTypeKubun));
-                    return;
-                }
-
-                this.refreshHeyaListDefinedColumnsVisible(selectedKbn);
-
-                this.vmShiageHyo.NaigaiTypeKubun = selectedKbn;
-                this.refreshHeyaListDefinedColumnsVisible(this.vmShiageHyo.NaigaiTypeKubun);
-                if (this.vmShiageHyo.NaigaiTypeKubun == J010_NAIGAI_TYPE_KBN.NAIGAIWARI) {
-                    this.ribbonPdf.IsEnabled = true;
-                } else {
-                    this.ribbonPdf.IsEnabled = false;
-                }
-              
-
-            } finally {
-                switchEnabled(true);
-                CommandManager.InvalidateRequerySuggested();
-            }
-
-            await this.Dispatcher.BeginInvoke(
-              new Action(() => {
-                ((global::System.Windows.Controls.DataGrid)(this.heyaListGrid)).Focus();
-                this.Activate();
-              })
-              , DispatcherPriority.SystemIdle);
-        }
-
         public async void C0007_ExportExcel(Object parameter) {
-            await this.createRoomData((int)this.vmShiageHyo.NaigaiTypeKubun, this.vmShiageHyo.HeyaList);
+            await this.ShiageLandaniaMove((int)this.vmShiageHyo.NaigaiTypeKubun, this.vmShiageHyo.HeyaList);
         }
 
         public async void C0009_DisplaySetting(Object parameter) {

@@ -31,6 +31,14 @@ namespace K_FN_CLIENT.View
         }
 
         /// <summary>
+        /// PDF読込ボタン
+        /// </summary>
+        private void ribbonPdf_Click(object sender, System.Windows.RoutedEventArgs e)
+        {
+            this.pdfProcSub();
+        }
+
+        /// <summary>
         /// PDF読込：PDFツールを起動（起動中なら前面に表示）し、読込データ作成の監視タイマーを開始する
         /// </summary>
         private void pdfProcSub()

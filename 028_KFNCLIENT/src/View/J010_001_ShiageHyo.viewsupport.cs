@@ -66,6 +66,10 @@ namespace K_FN_CLIENT.View
 
             // 仕上チェック列は仕上リストの行と同じ順に並ぶ
             int index = column.DisplayIndex - this.firstDynaIndex;
+
+            // モデリング情報画面は選択セルの仕上チェック列を入力する（仕上チェック列以外なら入力不可）
+            var heyaRow = this.heyaListGrid.CurrentCell.Item as SOLREMEX.DataObject.ViewModel.VmShiagehyoHeyaList;
+            this.subWin?.SetData(heyaRow?.CheckColumns != null && index >= 0 && index < heyaRow.CheckColumns.Count ? heyaRow.CheckColumns[index] : null);
             if (index < 0 || index >= this.shiageListGrid.MultiRow.RowCount)
             {
                 return;
