@@ -801,7 +801,7 @@ namespace K_FN_CLIENT.View
         private async void KickCommandTaniMaster_Execute(object parameter)
         {
             // 単位選択画面
-            await this.processMenu.MeishoMasterRequest(FnCommonConstant.MASTER_SHUBETSU.TANI_MST, FnCommonConstant.YOBIDASHI_MODE.MASTER);
+            await this.processMenu.MeishoMasterRequest(FnCommonConstant.MASTER_SHUBETSU.KOTEI_RYAKUSHO_MST, FnCommonConstant.YOBIDASHI_MODE.MASTER);
         }
         #endregion //「単位マスタ」ボタンからの操作完了時
 

@@ -217,7 +217,7 @@ namespace K_FN_CLIENT.View
         private async void KickCommandTaniMaster_Execute(object parameter)
         {
             // 単位選択画面
-            await this.processMenu.MeishoMasterRequest(MASTER_SHUBETSU.TANI_MST, YOBIDASHI_MODE.MASTER);
+            await this.processMenu.MeishoMasterRequest(MASTER_SHUBETSU.KOTEI_RYAKUSHO_MST, YOBIDASHI_MODE.MASTER);
         }
 
         /// <summary>
@@ -266,8 +266,7 @@ namespace K_FN_CLIENT.View
                 case H100_MASTER_SHUBETSU.TOSO_OUTPUT_SHUKEI:
                     return MASTER_SHUBETSU.SHUKEI;
                 case H100_MASTER_SHUBETSU.TANI:
-                case H100_MASTER_SHUBETSU.Tani:
-                    return MASTER_SHUBETSU.TANI_MST;
+                    return MASTER_SHUBETSU.KOTEI_RYAKUSHO_MST;
 
                 default:
                     return null;

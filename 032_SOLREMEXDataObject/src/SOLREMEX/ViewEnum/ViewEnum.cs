@@ -1385,12 +1385,13 @@ namespace SOLREMEX.ViewEnum
         BRIMENIX = 0,
         GAIBU = 1,
         GAIBU_LANDANIA = 2,
-        Gaiso = 3,
+        // 内装・外装・タイプ（J010 の 内/外/タイプ ラジオが NAIBU/GAIBU/TYPE を渡し、.9 の部屋作成後の分岐が Naiso/Gaiso/TMP で読む）
+        Gaiso = GAIBU,
         NAIBU = 4,
         NAIGAIWARI = 5,
-        Naiso = 6,
-        TMP = 7,
+        Naiso = NAIBU,
         TYPE = 8,
+        TMP = TYPE,
     }
 
     /// <summary>J010_SWITCH_MOVE_ENTER_MODE</summary>
