@@ -238,7 +238,8 @@ namespace GARDEMEX
                         sret = sret + type + cDiv + mark;
                         break;
                     default:
-                        sret = "";
+                        //パラペット(9)・階段(10)・符号付き壁開口(12)・スラブ開口(14)も型と符号で名付ける(空のグループ名では後の GroupElement が無い)
+                        sret = sret + type + cDiv + mark;
                         break;
                 }
 

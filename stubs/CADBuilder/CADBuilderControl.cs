@@ -991,11 +991,16 @@ namespace CADBuilderStandIn
             return (short)(t >= 0 && t <= 1 ? 1 : 2);
         }
 
+        /// <summary>点 (dX, dY) から線要素への垂線の足。呼出し側 (024, 027) の読み方で、戻り値 0 で線分上、1 で延長上、-1 で線要素でない。</summary>
         public short GetOnPointElm(int nElmNo, double dX, double dY, ref double dXP, ref double dYP)
         {
             Element e = Get(nElmNo);
-            if (e == null || e.Type != ElementType.Line) return 0;
-            return GetOnPoint(e.X[0], e.Y[0], e.X[1], e.Y[1], dX, dY, ref dXP, ref dYP);
+            if (e == null || e.Type != ElementType.Line) return -1;
+            double vx = e.X[1] - e.X[0], vy = e.Y[1] - e.Y[0], l2 = vx * vx + vy * vy;
+            if (l2 < 1e-24) return -1;
+            double t = ((dX - e.X[0]) * vx + (dY - e.Y[0]) * vy) / l2;
+            dXP = e.X[0] + t * vx; dYP = e.Y[0] + t * vy;
+            return (short)(t >= -1e-9 && t <= 1 + 1e-9 ? 0 : 1);
         }
 
         #endregion

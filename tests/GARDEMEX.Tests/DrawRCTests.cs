@@ -37,7 +37,7 @@ namespace GARDEMEX.Tests
             // 保存した図面を読み直す：通り芯（タグ16）と基礎・柱のグループ（種別#番号#記号#符号）がある
             var cb = new drawCADBuilder().drawCB;
             Assert.True(cb.LoadFile(rc));
-            Assert.True(((CADBuilderLib.DrawElements)cb.TagsElements(16)).Count >= 3);
+            Assert.Equal(3, ((CADBuilderLib.DrawElements)cb.TagsElements(16)).Count);   // 通り芯 X1・X2・Y1（梁・柱は通り芯に載り、線を足さない）
             Assert.True(((CADBuilderLib.DrawElements)cb.GroupElements("1#1#F#1")).Count > 0);
             Assert.True(((CADBuilderLib.DrawElements)cb.GroupElements("5#1#C#1")).Count > 0);
         }
