@@ -538,7 +538,7 @@ namespace ZENSARA
             {
                 string str3 = projectData.LongName;
 
-                if (str3 != null || str3 != "")
+                if (str3 == null || str3 == "")
                 {
                     str3 = Path.GetFileName(this._ifcFullPath);
                 }
@@ -575,8 +575,8 @@ namespace ZENSARA
         /// </summary>
         /// <param name="buildingCode">建物No</param>
         /// <param name="buildingData">建物情報</param>
-        /// <param name="bFloorCount">地上階数</param>
-        /// <param name="fFloorCount">地下階数</param>
+        /// <param name="bFloorCount">地下階数</param>
+        /// <param name="fFloorCount">地上階数</param>
         /// <param name="rFloorCount">屋上部の階数</param>
         /// <returns></returns>
         private string getCsvLineBuilding(int buildingCode, Building buildingData, int bFloorCount, int fFloorCount, int rFloorCount)
@@ -592,9 +592,9 @@ namespace ZENSARA
                 retData += connectCsvTextString(true, 0, "");
                 // BAxisNo
                 retData += connectCsvTextString(true, 0, "");
-                // 地上階数
-                retData += connectCsvTextInt(true, bFloorCount);
                 // 地下階数
+                retData += connectCsvTextInt(true, bFloorCount);
+                // 地上階数
                 retData += connectCsvTextInt(true, fFloorCount);
                 // 屋上部の階数
                 retData += connectCsvTextInt(true, rFloorCount);

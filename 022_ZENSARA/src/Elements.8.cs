@@ -104,7 +104,8 @@ namespace ZENSARA
                             }
                         }
                     }
-                    if (buildingStorey != null)
+                    //同じ階への関連が複数あれば、最初の関連のところで全部の要素をまとめて読む(後の関連で配列を置き換えない)
+                    if (buildingStorey != null && spacesInStructureAry.First(r => r.RelatingStructureID == spacesInStructure.RelatingStructureID) == spacesInStructure)
                     {
                         ArrayList FootingAry = new ArrayList();
                         ArrayList FootingLineAry = new ArrayList();
@@ -148,7 +149,7 @@ namespace ZENSARA
                                 }
                             }
                         }
-                        foreach (int i in spacesInStructure.RelatedElementsIDAry)
+                        foreach (int i in spacesInStructureAry.Where(r => r.RelatingStructureID == spacesInStructure.RelatingStructureID).SelectMany(r => r.RelatedElementsIDAry))
                         {
                             ifcElementsIDAry.Add(i);
                         }

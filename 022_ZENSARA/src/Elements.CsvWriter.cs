@@ -50,7 +50,7 @@ namespace ZENSARA
                     else if (storey.FloorType == (int)FloorType.塔屋 || storey.FloorType == (int)FloorType.屋上) rFloorCount++;
                     else if (storey.FloorType != (int)FloorType.基礎) fFloorCount++;
                 }
-                gaiyo.Add(getCsvLineBuilding(buildingCode, _building, fFloorCount, bFloorCount, rFloorCount));
+                gaiyo.Add(getCsvLineBuilding(buildingCode, _building, bFloorCount, fFloorCount, rFloorCount));
 
                 //●通芯 X通り(縦の線)=1、Y通り(横の線)=2 次の通芯までの距離を添える
                 int gridNo = 0;

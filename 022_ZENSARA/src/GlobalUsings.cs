@@ -1,2 +1,2 @@
-// CADCalc・VBStrings・Function・DeepCopyUtils は JALTATOR(023)のものを使う
+// CADCalc・VBStrings・Function は JALTATOR(023)のものを使う（DeepCopyUtils は ZENSARA の型に合わせた自前のもの）
 global using JALTATOR;

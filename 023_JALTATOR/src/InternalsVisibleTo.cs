@@ -1,4 +1,4 @@
 using System.Runtime.CompilerServices;
 
-// Function・DeepCopyUtils は IFC 読込(ZENSARA)も使う
+// Function は IFC 読込(ZENSARA)も使う
 [assembly: InternalsVisibleTo("ZENSARA")]

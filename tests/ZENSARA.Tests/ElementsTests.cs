@@ -31,10 +31,92 @@ namespace ZENSARA.Tests
             };
         }
 
-        static Elements Read()
+        static Elements Read(string name = "sample.ifc")
         {
-            string ifc = Path.Combine(Path.GetDirectoryName(typeof(ElementsTests).Assembly.Location), "sample.ifc");
+            string ifc = Path.Combine(Path.GetDirectoryName(typeof(ElementsTests).Assembly.Location), name);
             return new Elements(ifc, Path.GetTempPath(), Setting());
+        }
+
+        static string[][] Section(string[] lines, string title)
+        {
+            return lines.SkipWhile(l => l != title).Skip(1).TakeWhile(l => !l.StartsWith("[")).Select(l => l.Split('\t')).ToArray();
+        }
+
+        // north.ifc: 8000x6000 の3階(1FL 0/2FL 3200/RFL 6200)、1FL・2FL に壁4・床1・部屋1、1FL の南壁に窓 AW-1、西壁に戸 WD-1。
+        // 部屋と床は IfcArbitraryClosedProfileDef(IfcPolyline)、通芯は 1FL の2つ目の IfcRelContainedInSpatialStructure にある
+        static string WriteNorth(string dir)
+        {
+            string csv = Path.Combine(dir, "BIMCONVERTFILE.tsv");
+            string err = "";
+            Read("north.ifc").OutputIfcDataCsvFile(csv, new OutputIfcDataSetting { FnDataMode = 1 }, new List<string>(), ref err);
+            Assert.Equal("", err);
+            return csv;
+        }
+
+        static string NewDir()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "zensara-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            return dir;
+        }
+
+        // IFC → レイアウトファイル: ポリライン形状の部屋・床と、関連が2つある階の部材が入力どおりに書かれる
+        [Fact]
+        public void PolylineProfilesAndSplitContainmentAreWrittenAsTheLayoutFile()
+        {
+            string dir = NewDir();
+            try
+            {
+                string[] lines = File.ReadAllLines(WriteNorth(dir), Encoding.GetEncoding("shift_jis"));
+
+                Assert.Equal(new[] { "IFC2X3", "N-001", "北修" }, Section(lines, "[プロジェクト]")[0].Take(3));   // 種別・プロジェクトコード(Name)・名称(LongName)
+                Assert.Equal(new[] { "0", "2", "1" }, Section(lines, "[建物概要]")[0].Skip(4).Take(3));       // 地下・地上・塔屋
+                Assert.Equal(new[] { "3200", "3000", "0" }, Section(lines, "[階構成]").Select(f => f[3]));
+                Assert.Equal(new[] { "X1", "X2", "Y1", "Y2" }, Section(lines, "[通芯情報]").Select(g => g[3]));
+                Assert.Equal(new[] { "1", "1", "1", "1", "2", "2", "2", "2" }, Section(lines, "[壁オブジェクト]").Select(w => w[4]));
+                Assert.Equal(new[] { "0", "6000", "3200", "0", "0", "3200" }, Section(lines, "[壁頂点座標]")[3].Skip(4).Take(6));
+                Assert.Equal(new[] { new[] { "2825", "0" }, new[] { "0", "3100" } }, Section(lines, "[壁開口]").Select(o => o.Skip(5).Take(2).ToArray()));
+                Assert.Equal(new[] { "AW-1\t1650\t1800", "WD-1\t800\t2000" }, Section(lines, "[建具・開口]").Select(t => string.Join("\t", t.Skip(6).Take(3))));
+                string[][] slab = Section(lines, "[床頂点座標]");
+                Assert.Equal(8, slab.Length);
+                Assert.Equal(new[] { "8000", "6000", "0", "0", "6000", "0" }, slab[2].Skip(4).Take(6));
+                string[][] rooms = Section(lines, "[部屋情報]");
+                Assert.Equal(new[] { "事務室[101]\t2800\t27200\t45.24", "事務室[201]\t2600\t27200\t45.24" }, rooms.Select(r => string.Join("\t", r.Skip(8).Take(4))));
+                Assert.Equal(new[] { "100", "100", "0", "7900", "100", "0" }, Section(lines, "[部屋頂点座標]")[0].Skip(3).Take(6));
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
+        }
+
+        // レイアウトファイル → 取込(025)の節一覧: 書いた行がそのまま読まれ、ログ(BIM.log)は隣に書かれてエラーが無い
+        [Fact]
+        public void LayoutFileIsReadBackIntoTheSectionList()
+        {
+            string dir = NewDir();
+            try
+            {
+                string csv = WriteNorth(dir);
+                long size = new FileInfo(csv).Length;
+                var import = new K_BIM_IMPORT_IN_LIB.ImportInAct("FKSFN80", 0, csv, dir);
+                Assert.Equal(0, import.ImportInActMain(true));
+                GALBELOR.DataObject.SectionList list = import.IReadFile.getSectionList();
+
+                Assert.Equal(size, new FileInfo(csv).Length);
+                Assert.DoesNotContain(File.ReadAllLines(Path.Combine(dir, "BIM.log"), Encoding.GetEncoding("shift_jis")), l => l.Contains(" E "));
+                Assert.Equal("N-001", list.lProject.Single().projectCd);
+                Assert.Equal("北修", list.lProject.Single().projectNm);
+                var gaiyo = list.lTatemonoGaiyo.Single();
+                Assert.Equal(new[] { "0", "2", "1" }, new[] { gaiyo.tikaBrimenixCount, gaiyo.tijoBrimenixCount, gaiyo.tookuBrimenixCount });
+                Assert.Equal(new[] { 3, 8, 8, 2, 2, 2, 2, 8 }, new[] { list.lBrimenixKosei.Count, list.lKabeObject.Count, list.lKabeChotenZahyo.Count, list.lKabeKaiko.Count,
+                    list.lYukaDanmen.Count, list.lTateguKaiko.Count, list.lHeyaInfo.Count, list.lHeyaTyotenZahyo.Count });
+                Assert.Equal("45.24", list.lHeyaInfo[0].yukaMenseki);
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
         }
 
         // IFC(STEP)を読み、階・部屋・壁・床・柱・通芯を世界座標で取り出す。\X2\ の日本語も読む
@@ -79,7 +161,7 @@ namespace ZENSARA.Tests
                 string[] lines = File.ReadAllLines(csv, Encoding.GetEncoding("shift_jis"));
                 Func<string, string[]> section = title => lines.SkipWhile(l => l != title).Skip(1).TakeWhile(l => !l.StartsWith("[")).ToArray();
 
-                Assert.StartsWith("IFC2X3\tサンプル\tsample.ifc", section("[プロジェクト]")[0]);
+                Assert.StartsWith("IFC2X3\tサンプル\tサンプル物件", section("[プロジェクト]")[0]);
                 Assert.Equal(new[] { "1", "1", "1FL", "3000" }, section("[階構成]")[0].Split('\t').Take(4).ToArray());
                 Assert.Equal(new[] { "1", "1", "1", "X1", "6000" }, section("[通芯情報]")[0].Split('\t').Take(5).ToArray());
                 Assert.Equal(new[] { "1", "2", "3", "Y1", "0" }, section("[通芯情報]")[2].Split('\t').Take(5).ToArray());
@@ -146,26 +228,38 @@ namespace ZENSARA.Tests
             }
         }
 
-        // 変換の流れ(TELVOVIO の RC 系): IFC → 積算CSV → RC作図(GARDEMEX)。階情報と図面ができる
+        // 変換の流れ(TELVOVIO の RC 系): IFC → 積算CSV → RC作図(GARDEMEX)。階情報と図面ができ、壁は IFC の通芯に載り
+        // (壁ごとの通芯を足さない)、窓・戸の開口は符号付きのグループになる
         [Fact]
         public void CsvFromIfcIsDrawnAsTheRcDrawing()
         {
-            Elements elements = Read();
-            string dir = Path.Combine(Path.GetTempPath(), "zensara-rc-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
+            Elements elements = Read("north.ifc");
+            string dir = NewDir();
             try
             {
-                string csv = Path.Combine(dir, "sample.csv");
+                string csv = Path.Combine(dir, "north.csv");
                 string err = "";
                 var underObjIDAry = new List<string>();
                 elements.OutputIfcDataCsvFile(csv, new OutputIfcDataSetting(), underObjIDAry, ref err);
 
-                string rc = Path.Combine(dir, "sample.k9r");
+                string rc = Path.Combine(dir, "north.k9r");
                 Assert.True(new GARDEMEX.DrawRC().OutputRcDrawFile(csv, rc, dir + Path.DirectorySeparatorChar, underObjIDAry,
                     "FKSRC90", 1, false, false, new[] { 50, 150 }, new bool[6]));
                 string[] floors = File.ReadAllLines(Path.Combine(dir, "階情報.csv"), Encoding.GetEncoding("shift_jis"));
-                Assert.Equal(2, floors.Length);
-                Assert.True(File.Exists(rc));
+                Assert.Equal(new[] { "1\t2\t3200", "2\tR\t3000" }, floors.Skip(1));
+
+                var cb = new GARDEMEX.drawCADBuilder().drawCB;
+                Assert.True(cb.LoadFile(rc));
+                Assert.Equal(4, ((CADBuilderLib.DrawElements)cb.TagsElements(16)).Count);
+                var groups = new List<string>();
+                for (int i = 0; i < cb.GetGroupCount(); i++)
+                {
+                    string g = "";
+                    cb.GetGroup(i, ref g);
+                    groups.Add(g);
+                }
+                Assert.Equal(8, groups.Count(g => g.StartsWith("8#")));
+                Assert.Equal(new[] { "12#1#AW#AW1", "12#2#AW#WD1" }, groups.Where(g => g.StartsWith("12#")));
             }
             finally
             {

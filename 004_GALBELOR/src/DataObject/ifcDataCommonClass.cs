@@ -461,7 +461,7 @@ namespace GALBELOR.DataObject
                     case "[断面情報（布基礎）]":
                         nuno = new NunoKisoDanmen(39);
 
-                        flg = nuno.setValue(_fileCode, value, rowCnt);
+                        flg = value.Length == 37 ? -1 : nuno.setValue(_fileCode, value, rowCnt); //項目数が後の形式のときは後の形式だけで読む(合わない形式の試しをエラーに記録しない)
                         if (flg.Equals(0))
                         {
                             lNunoKisoDanmen.Add(nuno);
@@ -469,7 +469,7 @@ namespace GALBELOR.DataObject
 
                         nuno = new NunoKisoDanmen(37);
 
-                        flg = nuno.setValue(_fileCode, value, rowCnt);
+                        flg = value.Length == 37 ? nuno.setValue(_fileCode, value, rowCnt) : -1;
 
                         if (flg.Equals(0))
                         {
@@ -480,7 +480,7 @@ namespace GALBELOR.DataObject
                     case "[断面情報（柱）]":
                         hashira = new HashiraDanmen(58);
 
-                        flg = hashira.setValue(_fileCode, value, rowCnt);
+                        flg = value.Length == 63 ? -1 : hashira.setValue(_fileCode, value, rowCnt); //項目数が後の形式のときは後の形式だけで読む(合わない形式の試しをエラーに記録しない)
 
                         if (flg.Equals(0))
                         {
@@ -489,7 +489,7 @@ namespace GALBELOR.DataObject
 
                         hashira = new HashiraDanmen(63);
 
-                        flg = hashira.setValue(_fileCode, value, rowCnt);
+                        flg = value.Length == 63 ? hashira.setValue(_fileCode, value, rowCnt) : -1;
 
                         if (flg.Equals(0))
                         {
@@ -500,7 +500,7 @@ namespace GALBELOR.DataObject
                     case "[断面情報（梁）]":
                         hari = new HariDanmen(88);
 
-                        flg = hari.setValue(_fileCode, value, rowCnt);
+                        flg = value.Length == 93 ? -1 : hari.setValue(_fileCode, value, rowCnt); //項目数が後の形式のときは後の形式だけで読む(合わない形式の試しをエラーに記録しない)
 
                         if (flg.Equals(0))
                         {
@@ -509,7 +509,7 @@ namespace GALBELOR.DataObject
 
                         hari = new HariDanmen(93);
 
-                        flg = hari.setValue(_fileCode, value, rowCnt);
+                        flg = value.Length == 93 ? hari.setValue(_fileCode, value, rowCnt) : -1;
 
                         if (flg.Equals(0))
                         {
@@ -520,7 +520,7 @@ namespace GALBELOR.DataObject
                     case "[断面情報（床）]":
                         yuka = new YukaDanmen(77);
 
-                        flg = yuka.setValue(_fileCode, value, rowCnt);
+                        flg = value.Length == 76 ? -1 : yuka.setValue(_fileCode, value, rowCnt); //項目数が後の形式のときは後の形式だけで読む(合わない形式の試しをエラーに記録しない)
 
                         if (flg.Equals(0))
                         {
@@ -529,7 +529,7 @@ namespace GALBELOR.DataObject
 
                         yuka = new YukaDanmen(76);
 
-                        flg = yuka.setValue(_fileCode, value, rowCnt);
+                        flg = value.Length == 76 ? yuka.setValue(_fileCode, value, rowCnt) : -1;
 
                         if (flg.Equals(0))
                         {
