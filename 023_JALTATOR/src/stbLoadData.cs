@@ -513,6 +513,7 @@ namespace JALTATOR
             public int _PosNo;
             public string _Group = "";
             public string _Name = "";
+            public string _OpenName = "";   //開口自身の名称(name属性)
             public double _SizeX;
             public double _SizeY;
             public string[] _Open = new string[13];

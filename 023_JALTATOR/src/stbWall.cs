@@ -1578,6 +1578,7 @@ namespace JALTATOR
                                         // group "#7_2" and name "W3_2".
                                         opData._Group = "#" + objData._Object[8] + "_" + j.ToString();
                                         opData._Name = objData._Object[3] + "_" + j.ToString();
+                                        opData._OpenName = stbCommonFunc.GetXMLAttribute(element_Open, ATTRNAME_NAME);
                                         dFL = 0d;
                                         // A failed parse gives 0 through TryParse's out value, so
                                         // a missing length yields a zero size that the later size
@@ -1654,7 +1655,7 @@ namespace JALTATOR
                                                     double sZ = 0d;
                                                     // The centre starts at the first node, moves
                                                     // position_X along the wall and then half length_X
-                                                    // further. Y adds half length_Y times vy. Z rises by
+                                                    // further, in X and in Y (half length_X times vy). Z rises by
                                                     // position_Y plus half length_Y. Example: a wall
                                                     // from (0, 0, 0) to (6000, 0, 0) with position
                                                     // (1000, 500) and size 1800 by 2000 gives (1900, 0,
@@ -1663,7 +1664,7 @@ namespace JALTATOR
                                                     sY = py + pX * vy;
                                                     sZ = pz + pY;
                                                     sX += ((double)opData._SizeX / 2) * vx;
-                                                    sY += ((double)opData._SizeY / 2) * vy;
+                                                    sY += ((double)opData._SizeX / 2) * vy;
                                                     sZ += ((double)opData._SizeY / 2);
                                                     // _Open[5] to _Open[7] hold the centre as number
                                                     // text in the current culture.
@@ -1684,12 +1685,12 @@ namespace JALTATOR
                                                     double sposH;
                                                     // The start point is the first node moved position_X
                                                     // along the wall. The end point adds length_X times
-                                                    // vx in X and length_Y times vy in Y. Both are
+                                                    // vx in X and length_X times vy in Y. Both are
                                                     // compared with the two wall nodes below.
                                                     sposX = px + pX * vx;
                                                     sposY = py + pX * vy;
                                                     sposW = sposX + opData._SizeX * vx;
-                                                    sposH = sposY + opData._SizeY * vy;
+                                                    sposH = sposY + opData._SizeX * vy;
 
                                                     // With position_Y 0, the code is "7" when the start
                                                     // meets the first node, "9" when the end meets the
@@ -2125,12 +2126,19 @@ namespace JALTATOR
                                                 {
                                                     stbLoadData.stbOpenData newOpenData = (stbLoadData.stbOpenData)DeepCopyUtils.DeepCopy(stbLoadData._stbOpenData[i1]);
                                                     string openName = newOpenData._data[6];
-                                                    // The name gets "_" plus j1. If the result then has
+                                                    // An opening with a name of its own (a door WD1 among
+                                                    // windows AW1 of one section) keeps that name.
+                                                    string ownName = stbLoadData._stbWallOpen[i2]._OpenName.Trim();
+                                                    if (ownName.Length > 0 && ownName != openName)
+                                                    {
+                                                        openName = ownName;
+                                                    }
+                                                    // Otherwise the name gets "_" plus j1. If the result then has
                                                     // more than two hyphen-separated parts, only the
                                                     // first two are joined and "_" plus j1 is added
                                                     // again. For example, "D-1-A" becomes "D-1-A_1" and
                                                     // then "D1_1". An empty name stays empty.
-                                                    if (openName.Length > 0)
+                                                    else if (openName.Length > 0)
                                                     {
                                                         openName = openName + "_" + j1.ToString();
                                                         string[] names = null;

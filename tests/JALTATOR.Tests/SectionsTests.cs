@@ -30,14 +30,14 @@ namespace JALTATOR.Tests
             return lines.Skip(i + 1).TakeWhile(l => !l.StartsWith("[")).Select(l => l.Split('\t')).ToList();
         }
 
-        static string ReadAndWrite(string iniFolder, string stb = "sample.stb")
+        static string ReadAndWrite(string iniFolder, string stb = "sample.stb", string sysName = "")
         {
             bool bVer20 = false;
             var sections = new Sections();
             Assert.True(sections.readStbFile(Data(stb), iniFolder, ref bVer20));
             string csv = iniFolder + "out.csv";
             string msg = "";
-            sections.OutputStbDataCsvFile(csv, new stbLoadData.OutputStbDataSetting(), new List<string>(), "", ref msg);
+            sections.OutputStbDataCsvFile(csv, new stbLoadData.OutputStbDataSetting(), new List<string>(), sysName, ref msg);
             return csv;
         }
 
@@ -106,6 +106,23 @@ namespace JALTATOR.Tests
             File.WriteAllText(dir + "BIM.INI", "[STB_FLOOR]\r\nMODE=1\r\n", Encoding.ASCII);
             ReadAndWrite(dir);
             Assert.Equal("2", stbLoadData._stbColumnObject.Single(o => o._Name == "C2")._Object[2]);
+        }
+
+        // ST-Bridge 1.4 → レイアウトファイル(RCSS): 外周の壁4枚(4隅)と開口4つ。開口の中心は壁の向きに沿い、
+        // 同じ断面の窓と戸は、大きさの違う戸が自分の名前 WD1 の建具になる
+        [Fact]
+        public void Rcss_WritesWallsOpeningsAndFittingsAsInTheFile()
+        {
+            string csv = ReadAndWrite(NewFolder(), "north.stb", "RCSS");
+
+            Assert.Equal(new[] { "3500", "3500", "3500", "3500" }, ReadSection(csv, "[壁オブジェクト]").Select(w => w[7]));
+            List<string[]> corners = ReadSection(csv, "[壁頂点座標]");
+            Assert.Equal(16, corners.Count);
+            Assert.Equal(new[] { "0", "6000", "0", "0", "0", "0" }, corners[12].Skip(4).Take(6));
+            Assert.Equal(new[] { "1825\t0\t1800", "5825\t0\t1800", "4175\t6000\t1800", "0\t3100\t1000" },
+                ReadSection(csv, "[壁開口]").Select(o => string.Join("\t", o.Skip(5).Take(3))));
+            Assert.Equal(new[] { "AW1\t1650\t1800", "WD1\t800\t2000" }, ReadSection(csv, "[建具・開口]").Select(t => string.Join("\t", t.Skip(6).Take(3))));
+            Assert.Equal(4, ReadSection(csv, "[床頂点座標]").Count);
         }
     }
 }
