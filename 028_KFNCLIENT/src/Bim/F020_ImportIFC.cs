@@ -82,10 +82,13 @@ namespace K_FN_CLIENT.Bim
         public async Task<IFC_STATAS> IFCMain()
         {
             string iniFolder = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('\\', '/');
-            string csvFullPath = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            // レイアウトファイルは作業フォルダの BIMCONVERTFILE.tsv（取込のログ BIM.log がその隣にできる）
+            string workFolder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            string csvFullPath = Path.Combine(workFolder, GALBELOR.Constant.CommonConstant.IFC_CONVERT_FILE_NAME);
 
             try
             {
+                Directory.CreateDirectory(workFolder);
                 // IFCファイル取込ウィンドウ（IFC変換プログラム）を表示し、レイアウトファイルを作成
                 int exitCode = await Task.Run(() => this.runBimMain(csvFullPath, iniFolder));
                 if (exitCode != EXIT_CODE_NORMAL || !File.Exists(csvFullPath))
@@ -136,9 +139,9 @@ namespace K_FN_CLIENT.Bim
             }
             finally
             {
-                if (File.Exists(csvFullPath))
+                if (Directory.Exists(workFolder))
                 {
-                    File.Delete(csvFullPath);
+                    Directory.Delete(workFolder, true);
                 }
             }
         }
