@@ -52,6 +52,13 @@ namespace TELVOVIO
         }
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
+            // 引数が不正なとき（コンストラクタでメッセージ済み）は、エラー(1)で画面を閉じる
+            if (_cmdLine.SysName == null)
+            {
+                System.Environment.ExitCode = 1;
+                this.Close();
+                return;
+            }
             // IFC3Dを配置
             this._userCB = new A001_010_CADBuilder();
             this.wfCB.Child = this._userCB;

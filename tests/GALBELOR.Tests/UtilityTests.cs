@@ -105,4 +105,30 @@ namespace GALBELOR.Tests
             Assert.Equal(7, NumericUtility.TryPaserIntRetInt("10", 9, 7));
         }
     }
+
+    /// <summary>取込のログ: 入力ファイルの隣の BIM.log に書き、入力ファイルは上書きしない</summary>
+    public class LogUtilityTests
+    {
+        [Theory]
+        [InlineData("BIMCONVERTFILE.tsv")]
+        [InlineData("north.tsv")]
+        public void Log_goes_to_BIM_log_beside_the_input(string name)
+        {
+            string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "galbelor-" + System.Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(dir);
+            try
+            {
+                string input = System.IO.Path.Combine(dir, name);
+                System.IO.File.WriteAllText(input, "[プロジェクト]");
+                LogUtility.SetLogFileFullName(input);
+                LogUtility.WriteLog("I", "start", false);
+                Assert.Equal("[プロジェクト]", System.IO.File.ReadAllText(input));
+                Assert.EndsWith(" I start", System.IO.File.ReadAllText(System.IO.Path.Combine(dir, "BIM.log"), System.Text.Encoding.GetEncoding("shift_jis")).TrimEnd());
+            }
+            finally
+            {
+                System.IO.Directory.Delete(dir, true);
+            }
+        }
+    }
 }

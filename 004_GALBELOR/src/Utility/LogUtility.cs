@@ -27,6 +27,11 @@ namespace GALBELOR.Utility
         public static void SetLogFileFullName(string inFileFullName)
         {
             _logFileFullName = inFileFullName.Replace("BIMCONVERTFILE.tsv", "BIM.log");
+            //別の名前の入力ファイルでも、ログで上書きせず同じフォルダの BIM.log に書く
+            if (_logFileFullName == inFileFullName)
+            {
+                _logFileFullName = Path.Combine(Path.GetDirectoryName(inFileFullName), Constant.CommonConstant.LOG_FILE_NAME);
+            }
         }
 
         /// <summary>
