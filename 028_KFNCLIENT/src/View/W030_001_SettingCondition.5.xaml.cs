@@ -152,7 +152,7 @@ namespace K_FN_CLIENT.View
             this.masterRefGrid.DataSource = this.shotBuiList;
             this.minusBuiGrid.DataSource = this.minusBuiList;
             this.daiBuiMeishoGrid.DataSource = this.daiShoBuiList;
-            this.showBuiCodeRanges();
+            this.showCalcOptions();
             return await this.readTaniList(wsQuery);
         }
 
@@ -212,21 +212,21 @@ namespace K_FN_CLIENT.View
                 Tuple.Create(this.tab05_shiageKeisansho, this.ShukeiTaishoBuiCode2TenjoFrom, this.ShukeiTaishoBuiCode2TenjoTo),
                 Tuple.Create(this.tab05_shiageKeisansho, this.ShukeiTaishoBuiCode1MawaribuchiFrom, this.ShukeiTaishoBuiCode1MawaribuchiTo),
                 Tuple.Create(this.tab05_shiageKeisansho, this.ShukeiTaishoBuiCode2MawaribuchiFrom, this.ShukeiTaishoBuiCode2MawaribuchiTo),
-                Tuple.Create(this.tab06_tateguShukeihyo, this.buiCode1FloorRoofFrom, this.buiCode1FloorRoofTo),
-                Tuple.Create(this.tab06_tateguShukeihyo, this.buiCode2FloorRoofFrom, this.buiCode2FloorRoofTo),
-                Tuple.Create(this.tab06_tateguShukeihyo, this.buiCode3FloorRoofFrom, this.buiCode3FloorRoofTo),
-                Tuple.Create(this.tab06_tateguShukeihyo, this.buiCode1TenjoFrom, this.buiCode1TenjoTo),
-                Tuple.Create(this.tab06_tateguShukeihyo, this.buiCode2TenjoFrom, this.buiCode2TenjoTo),
-                Tuple.Create(this.tab06_tateguShukeihyo, this.buiCode3TenjoFrom, this.buiCode3TenjoTo),
-                Tuple.Create(this.tab06_tateguShukeihyo, this.buiCode1HabakiFrom, this.buiCode1HabakiTo),
-                Tuple.Create(this.tab06_tateguShukeihyo, this.buiCode2HabakiFrom, this.buiCode2HabakiTo),
-                Tuple.Create(this.tab06_tateguShukeihyo, this.buiCode3HabakiFrom, this.buiCode3HabakiTo),
-                Tuple.Create(this.tab06_tateguShukeihyo, this.buiCode1MawaribuchiFrom, this.buiCode1MawaribuchiTo),
-                Tuple.Create(this.tab06_tateguShukeihyo, this.buiCode2MawaribuchiFrom, this.buiCode2MawaribuchiTo),
-                Tuple.Create(this.tab06_tateguShukeihyo, this.buiCode3MawaribuchiFrom, this.buiCode3MawaribuchiTo),
-                Tuple.Create(this.tab06_tateguShukeihyo, this.buiCode1WallFrom, this.buiCode1WallTo),
-                Tuple.Create(this.tab06_tateguShukeihyo, this.buiCode2WallFrom, this.buiCode2WallTo),
-                Tuple.Create(this.tab06_tateguShukeihyo, this.buiCode3WallFrom, this.buiCode3WallTo),
+                Tuple.Create(this.tab05_shiageKeisansho, this.buiCode1FloorRoofFrom, this.buiCode1FloorRoofTo),
+                Tuple.Create(this.tab05_shiageKeisansho, this.buiCode2FloorRoofFrom, this.buiCode2FloorRoofTo),
+                Tuple.Create(this.tab05_shiageKeisansho, this.buiCode3FloorRoofFrom, this.buiCode3FloorRoofTo),
+                Tuple.Create(this.tab05_shiageKeisansho, this.buiCode1TenjoFrom, this.buiCode1TenjoTo),
+                Tuple.Create(this.tab05_shiageKeisansho, this.buiCode2TenjoFrom, this.buiCode2TenjoTo),
+                Tuple.Create(this.tab05_shiageKeisansho, this.buiCode3TenjoFrom, this.buiCode3TenjoTo),
+                Tuple.Create(this.tab05_shiageKeisansho, this.buiCode1HabakiFrom, this.buiCode1HabakiTo),
+                Tuple.Create(this.tab05_shiageKeisansho, this.buiCode2HabakiFrom, this.buiCode2HabakiTo),
+                Tuple.Create(this.tab05_shiageKeisansho, this.buiCode3HabakiFrom, this.buiCode3HabakiTo),
+                Tuple.Create(this.tab05_shiageKeisansho, this.buiCode1MawaribuchiFrom, this.buiCode1MawaribuchiTo),
+                Tuple.Create(this.tab05_shiageKeisansho, this.buiCode2MawaribuchiFrom, this.buiCode2MawaribuchiTo),
+                Tuple.Create(this.tab05_shiageKeisansho, this.buiCode3MawaribuchiFrom, this.buiCode3MawaribuchiTo),
+                Tuple.Create(this.tab05_shiageKeisansho, this.buiCode1WallFrom, this.buiCode1WallTo),
+                Tuple.Create(this.tab05_shiageKeisansho, this.buiCode2WallFrom, this.buiCode2WallTo),
+                Tuple.Create(this.tab05_shiageKeisansho, this.buiCode3WallFrom, this.buiCode3WallTo),
             };
             foreach (var range in buiRanges)
             {
@@ -263,7 +263,7 @@ namespace K_FN_CLIENT.View
         /// <returns>true:成功</returns>
         private async Task<bool> CommitData()
         {
-            this.readBuiCodeRanges();
+            this.readCalcOptions();
             WsCalcOption parameter = new WsCalcOption();
             parameter.DBConnection = DObjClientUserInfo.Instance.DBConnection;
             parameter.BukenName = DObjClientUserInfo.Instance.SelectedBuken?.BUKEN_NM;
@@ -326,7 +326,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private void example_Checked(object sender, RoutedEventArgs e)
         {
-            string sign = this.sign1.IsChecked == true ? "×" : this.sign2.IsChecked == true ? "*" : "x";
+            string sign = this.sign2.IsChecked == true ? "＊" : this.sign3.IsChecked == true ? "*" : "×"; // 計算オプション 25/8 の印（CalcOptionUtility.GetJozanMark）
             string space = this.isSpaceCut.IsChecked == true ? string.Empty : " ";
             string text = "900" + space + sign + space + "2000";
             if (this.appendWH.IsChecked == true)
