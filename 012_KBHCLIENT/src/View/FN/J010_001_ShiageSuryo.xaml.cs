@@ -444,6 +444,12 @@ namespace K_BH_CLIENT.View.FN
 
             WsShiageSuryo ShiageSuryo;
             ShiageSuryo = await searchShiageSuryoData(Buken_No);
+            if (ShiageSuryo == null && ExtraBukenGaiyo == null)
+            {
+                MessageBox.Show(this, Resource.Message.EZ999_011, Resource.Display.DLG_ERROR, MessageBoxButton.OK, MessageBoxImage.Error);
+                this.Close();
+                return;
+            }
 
             WsShiageSuryo ws = new WsShiageSuryo();
             if (ExtraBukenGaiyo == null)
