@@ -444,12 +444,6 @@ namespace K_BH_CLIENT.View.FN
 
             WsShiageSuryo ShiageSuryo;
             ShiageSuryo = await searchShiageSuryoData(Buken_No);
-            if (ShiageSuryo == null && ExtraBukenGaiyo == null)
-            {
-                MessageBox.Show(this, Resource.Message.EZ999_011, Resource.Display.DLG_ERROR, MessageBoxButton.OK, MessageBoxImage.Error);
-                this.Close();
-                return;
-            }
 
             WsShiageSuryo ws = new WsShiageSuryo();
             if (ExtraBukenGaiyo == null)
@@ -465,6 +459,12 @@ namespace K_BH_CLIENT.View.FN
 
             //外部情報保存
             bool flag = await SetShiageSuryoTateguSuryoData(ws);
+            if (!flag)
+            {
+                MessageBox.Show(this, Resource.Message.EZ999_011, Resource.Display.DLG_ERROR, MessageBoxButton.OK, MessageBoxImage.Error);
+                this.Close();
+                return;
+            }
 			
 			// 明細情報を更新
             bool result = await refleshSpread(Naibu_ShiageSuryo);
@@ -768,6 +768,10 @@ namespace K_BH_CLIENT.View.FN
             int? atari_kbn;
 
             MstBuiShukeiData = await this.getSyukeiBuiCdMst();
+            if (wsShiageSuryoTateguSuryo == null || MstBuiShukeiData == null)
+            {
+                return false;
+            }
 
             #region 外部・仕上数量
 
