@@ -385,7 +385,7 @@ namespace K_FN_CLIENT.View
         {
             if (isSwitchFalse) return false;
 
-            return (vmShiageLandania.DispInfSuchValue == G100_DISP_INF_SUCH.G100_SHIAGE_SORA) && !isAppendingHeya;
+            return (vmShiageLandania.DispInfSuchValue == G100_DISP_INF_SUCH.SINGLE) && !isAppendingHeya;
         }
 
         /// <summary>
@@ -407,7 +407,7 @@ namespace K_FN_CLIENT.View
         {
             if (isSwitchFalse) return false;
 
-            return (vmShiageLandania.DispInfSuchValue == G100_DISP_INF_SUCH.G100_SHIAGE_SORA) && !shiageLandaniaReadOnlyFlg;
+            return (vmShiageLandania.DispInfSuchValue == G100_DISP_INF_SUCH.SINGLE) && !shiageLandaniaReadOnlyFlg;
         }
 
         /// <summary>

@@ -166,7 +166,7 @@ namespace K_FN_CLIENT.View
                     this.shiageLandaniaRef = await G100_001_ShiageLandania.Execute(
                            this.processMenu
                            , true
-                           , G100_FUNC_MODE.KEIZOKURYO
+                           , G100_FUNC_MODE.List
                            , NAIGAI_KBN.KBN_1
                            , this
                            );

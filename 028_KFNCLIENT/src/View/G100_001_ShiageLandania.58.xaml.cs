@@ -49,7 +49,7 @@ namespace K_FN_CLIENT.View
                 this.switchEnabled(false);
 
                 // 参照モードである場合
-                if (this.vmShiageLandania.FuncModeValue == G100_FUNC_MODE.SANSHO)
+                if (this.vmShiageLandania.FuncModeValue != G100_FUNC_MODE.List)
                 {
                     if (this.vmShiageLandania.AllowEditHeya == true)
                     {
@@ -356,12 +356,12 @@ namespace K_FN_CLIENT.View
 
                     this.vmShiageLandania.NaigaiKbnSave = this.vmShiageLandania.NaigaiKbn;
 
-                    if (this.vmShiageLandania.FuncModeValue == G100_FUNC_MODE.SANSHO)
+                    if (this.vmShiageLandania.FuncModeValue != G100_FUNC_MODE.List)
                     {
                         this.processMenu.ShiageLandaniaNaigaiKbn = this.convertToNaigaiKubun(this.vmShiageLandania.NaigaiKbnSave);
                     }
                 }
-                else if (this.vmShiageLandania.FuncModeValue == G100_FUNC_MODE.KAKUTEI)
+                else if (this.vmShiageLandania.FuncModeValue == G100_FUNC_MODE.List)
                 {
                     //確定モードで内外を切替えた場合、モードレスの解放後即座にまた部屋一覧検索
                     this.CloseModelessDisp(G100_CLOSE_TIMING.SHIAGE_LANDANIA);

@@ -112,7 +112,7 @@ namespace K_FN_CLIENT.View
                         vmShiageLandania.ListReferFlg = false;
                     }
 
-                    if (this.vmShiageLandania.FuncModeValue == G100_FUNC_MODE.Meisai)
+                    if (this.vmShiageLandania.FuncModeValue != G100_FUNC_MODE.List)
                     {
                         //部屋一覧が編集中の場合
                         if (this.vmShiageLandania.AllowEditHeya && newSelection.Tree.DATA_KAISO != G100_FLOOR.TREE)

@@ -40,7 +40,7 @@ namespace K_FN_CLIENT.View
             {
                 isProcessing = true;
 
-                if (vmShiageLandania.FuncModeValue == ViewEnum.G100_FUNC_MODE.HEYA_INPUT)
+                if (vmShiageLandania.FuncModeValue != ViewEnum.G100_FUNC_MODE.LIST)
                 {
 
                     if (!CheckModelessDisp(ViewEnum.G100_CLOSE_TIMING.CLOSING))

@@ -88,8 +88,8 @@ namespace K_FN_CLIENT.View
                             d.UPDATE_CD = "Z";
                             d.MOKUZAI_HEYA_NO = null;
 
-                            if (this.vmMokuzaiLandania.NaigaiKubunSave != H100_NAIGAI_KBN.NONE)
-                                d.BRIMENIX_CD_S = this.vmMokuzaiLandania.NaigaiKubunSave == H100_NAIGAI_KBN.SOTO ? Display.TXT_GAIBU_BRIMENIX : Display.TXT_ZATSU_BRIMENIX;
+                            if (this.vmMokuzaiLandania.NaigaiKubunSave != H100_NAIGAI_KBN.NAIBU)
+                                d.BRIMENIX_CD_S = this.vmMokuzaiLandania.NaigaiKubunSave == H100_NAIGAI_KBN.GAIBU ? Display.TXT_GAIBU_BRIMENIX : Display.TXT_ZATSU_BRIMENIX;
                         }
 
                         foreach (var d in inf.HontaiList)
