@@ -62,7 +62,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private void changeTaheyaSansyou()
         {
-            if (vmShiageLandania.FuncModeValue == SOLREMEX.ViewEnum.G100_FUNC_MODE.LIST_REFERENCE)
+            if (vmShiageLandania.FuncModeValue == SOLREMEX.ViewEnum.G100_FUNC_MODE.List)
             {
                 Color color = Color.FromArgb(255, 128, 57, 123);
                 this.vmShiageLandania.AccentColor = color;
@@ -139,7 +139,7 @@ namespace K_FN_CLIENT.View
                 this.MenuPaste.IsEnabled = false;
                 this.MenuClear.IsEnabled = false;
             }
-            else if (vmShiageLandania.FuncModeValue == SOLREMEX.ViewEnum.G100_FUNC_MODE.KOSHIN)
+            else if (vmShiageLandania.FuncModeValue != SOLREMEX.ViewEnum.G100_FUNC_MODE.List)
             {
                 this.quickOtherBukenSansho.Visibility = Visibility.Collapsed;
                 this.otherBukenSanshoR.Visibility = Visibility.Collapsed;
@@ -228,7 +228,7 @@ namespace K_FN_CLIENT.View
         /// <param name="e">イベント情報</param>
         private void KXamRibbonWindow_Activated(object sender, EventArgs e)
         {
-            if (vmShiageLandania.FuncModeValue == SOLREMEX.ViewEnum.G100_FUNC_MODE.KOSHIN)
+            if (vmShiageLandania.FuncModeValue != SOLREMEX.ViewEnum.G100_FUNC_MODE.List)
             {
                 this.processMenu.ActivateNotification(this.Title, this);
             }
@@ -267,8 +267,8 @@ namespace K_FN_CLIENT.View
 
 
 
-            if (vmShiageLandania.FuncModeValue == SOLREMEX.ViewEnum.G100_FUNC_MODE.KOSHIN ||
-                (vmShiageLandania.FuncModeValue == SOLREMEX.ViewEnum.G100_FUNC_MODE.LIST_REFERENCE &&
+            if (vmShiageLandania.FuncModeValue != SOLREMEX.ViewEnum.G100_FUNC_MODE.List ||
+                (vmShiageLandania.FuncModeValue == SOLREMEX.ViewEnum.G100_FUNC_MODE.List &&
                 vmShiageLandania.ListReferFlg)
             )
             {

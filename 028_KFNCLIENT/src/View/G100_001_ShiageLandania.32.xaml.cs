@@ -99,7 +99,7 @@ namespace K_FN_CLIENT.View
             //画面バインド
             await landaniaShow.SetDataBind(true);
 
-            if (landaniaShow.vmShiageLandania.FuncModeValue == G100_FUNC_MODE.READ_ONLY)
+            if (landaniaShow.vmShiageLandania.FuncModeValue == G100_FUNC_MODE.List)
             {
                 landaniaShow.shiageLandaniaReadOnlyFlg = true;
             }

@@ -449,7 +449,7 @@ namespace K_FN_CLIENT.View
 
                 this.vmShiageHyo.NaigaiTypeKubun = selectedKbn;
                 this.refreshHeyaListDefinedColumnsVisible(this.vmShiageHyo.NaigaiTypeKubun);
-                if (this.vmShiageHyo.NaigaiTypeKubun == ViewEnum.J010_NAIGAI_TYPE_KBN.NAIGAIWARI) {
+                if (this.vmShiageHyo.NaigaiTypeKubun == ViewEnum.J010_NAIGAI_TYPE_KBN.NAIBU) {
                     this.ribbonPdf.IsEnabled = true;
                 } else {
                     this.ribbonPdf.IsEnabled = false;
