@@ -491,7 +491,7 @@ namespace K_FN_CLIENT.View
         /// <returns>全ての条件を満たすなら可能であることを表すtrue、そうではないならfalse</returns>
         private bool KickCommandTateguReference_CanExecute(object obj)
         {
-            return vmShiageLandania.DispInfSuchValue == G100_DISP_INF_SUCH.READ_ONLY && !shiageLandaniaReadOnlyFlg;
+            return vmShiageLandania.DispInfSuchValue == G100_DISP_INF_SUCH.SINGLE && !shiageLandaniaReadOnlyFlg;
         }
 
         /// <summary>
@@ -637,7 +637,7 @@ namespace K_FN_CLIENT.View
         /// <returns>全ての条件を満たすなら可能であることを表すtrue、そうではないならfalse</returns>
         private bool KickCommandTateguKaikoReference_CanExecute(object obj)
         {
-            return vmShiageLandania.DispInfSuchValue == G100_DISP_INF_SUCH.READ_ONLY && !shiageLandaniaReadOnlyFlg;
+            return vmShiageLandania.DispInfSuchValue == G100_DISP_INF_SUCH.SINGLE && !shiageLandaniaReadOnlyFlg;
         }
 
         /// <summary>

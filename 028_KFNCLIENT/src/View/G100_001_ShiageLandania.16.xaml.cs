@@ -549,7 +549,7 @@ namespace K_FN_CLIENT.View
         /// <returns>true または false</returns>
         private bool KickCommandShiageListAdd_CanExecute(object obj)
         {
-            return vmShiageLandania.DispInfSuchValue == G100_DISP_INF_SUCH.MITSUMORI
+            return vmShiageLandania.DispInfSuchValue == G100_DISP_INF_SUCH.SINGLE
                             && shiageLandaniaReadOnlyFlg == false;
         }
 
@@ -573,7 +573,7 @@ namespace K_FN_CLIENT.View
         /// <returns>true または false</returns>
         private bool KickCommandMemoryShikiEdit_CanExecute(object obj)
         {
-            return vmShiageLandania.DispInfSuchValue == G100_DISP_INF_SUCH.MITSUMORI;
+            return vmShiageLandania.DispInfSuchValue == G100_DISP_INF_SUCH.SINGLE;
         }
 
         #region 記憶数式編集

@@ -176,16 +176,16 @@ namespace K_FN_CLIENT.View
         private bool KickCommandRoomAggregate_CanExecute(object obj)
         {
             // Unlike the other commands, read-only display enables this one in any view. Otherwise
-            // only the MEISAI view allows it.
-            return vmShiageLandania.DispInfSuchValue == G100_DISP_INF_SUCH.MEISAI
+            // only the one-room (SINGLE) view allows it.
+            return vmShiageLandania.DispInfSuchValue == G100_DISP_INF_SUCH.SINGLE
                 || shiageLandaniaReadOnlyFlg;  // 表示専用なら実行可とする
         }
 
         private bool KickCommandSetBashoMeisho_CanExecute(object parameter)
         {
-            // Needs the MEISAI view and an editable window, because the action writes into
+            // Needs the one-room (SINGLE) view and an editable window, because the action writes into
             // LandaniaListData and the undo buffers.
-            return vmShiageLandania.DispInfSuchValue == G100_DISP_INF_SUCH.MEISAI
+            return vmShiageLandania.DispInfSuchValue == G100_DISP_INF_SUCH.SINGLE
                 && !shiageLandaniaReadOnlyFlg; // 表示専用なら実行不可能
         }
 
@@ -281,7 +281,7 @@ namespace K_FN_CLIENT.View
         /// <returns> false:実行不可能 </returns>
         private bool KickCommandRoomCalc_CanExecute(object obj)
         {
-            return vmShiageLandania.DispInfSuchValue == G100_DISP_INF_SUCH.MEISAI
+            return vmShiageLandania.DispInfSuchValue == G100_DISP_INF_SUCH.SINGLE
                 && !shiageLandaniaReadOnlyFlg; // 表示専用なら実行不可能
         }
 
@@ -578,9 +578,9 @@ namespace K_FN_CLIENT.View
         {
             // 明細表示中以外は実行不可
             bool result = true;
-            // result starts true and is cleared when the view is not MEISAI, or when the current
+            // result starts true and is cleared when the view is not the one-room (SINGLE) view, or when the current
             // NaigaiKbn is TATEGU.
-            if(this.vmShiageLandania.DispInfSuchValue != G100_DISP_INF_SUCH.MEISAI)
+            if(this.vmShiageLandania.DispInfSuchValue != G100_DISP_INF_SUCH.SINGLE)
             {
                 result = false;
             }
