@@ -545,7 +545,7 @@ namespace K_FN_CLIENT.View
         /// <returns> false:実行不可能 </returns>
         private bool KickCommandHeyaSorting_CanExecute(object parameter)
         {
-            // Example: with data shown and DATA_KAISO 2, sorting is allowed only in EDIT mode.
+            // Example: with data shown and DATA_KAISO 2, sorting is allowed only in the list's edit mode (ListMode Edit, set by 編集).
             // With NO_DATA, or with DATA_KAISO 0, it is allowed in any mode, as long as
             // isSwitchFalse is not set.
             if (isSwitchFalse) return false;
@@ -554,7 +554,7 @@ namespace K_FN_CLIENT.View
             if (vmShiageLandania.DispInfSuchValue != G100_DISP_INF_SUCH.NO_DATA
                 && vmShiageLandania.SelectedTreeInf.Tree.DATA_KAISO != 0)
             {
-                return vmShiageLandania.FuncModeValue == G100_FUNC_MODE.EDIT;
+                return vmShiageLandania.ListMode == G100_LIST_MODE.Edit;
             }
             return true;
         }
