@@ -176,16 +176,16 @@ namespace K_FN_CLIENT.View
         private bool KickCommandRoomAggregate_CanExecute(object obj)
         {
             // Unlike the other commands, read-only display enables this one in any view. Otherwise
-            // only the MEISAI view allows it.
-            return vmShiageLandania.DispInfSuchValue == G100_DISP_INF_SUCH.MEISAI
+            // only the one-room (SINGLE) view allows it.
+            return vmShiageLandania.DispInfSuchValue == G100_DISP_INF_SUCH.SINGLE
                 || shiageLandaniaReadOnlyFlg;  // 表示専用なら実行可とする
         }
 
         private bool KickCommandSetBashoMeisho_CanExecute(object parameter)
         {
-            // Needs the MEISAI view and an editable window, because the action writes into
+            // Needs the one-room (SINGLE) view and an editable window, because the action writes into
             // LandaniaListData and the undo buffers.
-            return vmShiageLandania.DispInfSuchValue == G100_DISP_INF_SUCH.MEISAI
+            return vmShiageLandania.DispInfSuchValue == G100_DISP_INF_SUCH.SINGLE
                 && !shiageLandaniaReadOnlyFlg; // 表示専用なら実行不可能
         }
 
@@ -281,7 +281,7 @@ namespace K_FN_CLIENT.View
         /// <returns> false:実行不可能 </returns>
         private bool KickCommandRoomCalc_CanExecute(object obj)
         {
-            return vmShiageLandania.DispInfSuchValue == G100_DISP_INF_SUCH.MEISAI
+            return vmShiageLandania.DispInfSuchValue == G100_DISP_INF_SUCH.SINGLE
                 && !shiageLandaniaReadOnlyFlg; // 表示専用なら実行不可能
         }
 
@@ -545,7 +545,7 @@ namespace K_FN_CLIENT.View
         /// <returns> false:実行不可能 </returns>
         private bool KickCommandHeyaSorting_CanExecute(object parameter)
         {
-            // Example: with data shown and DATA_KAISO 2, sorting is allowed only in EDIT mode.
+            // Example: with data shown and DATA_KAISO 2, sorting is allowed only in the list's edit mode (ListMode Edit, set by 編集).
             // With NO_DATA, or with DATA_KAISO 0, it is allowed in any mode, as long as
             // isSwitchFalse is not set.
             if (isSwitchFalse) return false;
@@ -554,7 +554,7 @@ namespace K_FN_CLIENT.View
             if (vmShiageLandania.DispInfSuchValue != G100_DISP_INF_SUCH.NO_DATA
                 && vmShiageLandania.SelectedTreeInf.Tree.DATA_KAISO != 0)
             {
-                return vmShiageLandania.FuncModeValue == G100_FUNC_MODE.EDIT;
+                return vmShiageLandania.ListMode == G100_LIST_MODE.Edit;
             }
             return true;
         }
@@ -578,9 +578,9 @@ namespace K_FN_CLIENT.View
         {
             // 明細表示中以外は実行不可
             bool result = true;
-            // result starts true and is cleared when the view is not MEISAI, or when the current
+            // result starts true and is cleared when the view is not the one-room (SINGLE) view, or when the current
             // NaigaiKbn is TATEGU.
-            if(this.vmShiageLandania.DispInfSuchValue != G100_DISP_INF_SUCH.MEISAI)
+            if(this.vmShiageLandania.DispInfSuchValue != G100_DISP_INF_SUCH.SINGLE)
             {
                 result = false;
             }
