@@ -643,10 +643,11 @@ namespace SOLREMEX.ViewEnum
     /// <summary>G100_FLOOR</summary>
     public static class G100_FLOOR
     {
-        public const int HEYA_LIST = 0;
+        // 部屋ツリーの階層（DATA_KAISO）：0 ルート、2 グループ、3 部屋（ENUM_DATA_LEVEL.ROOM）
+        public const int TREE = 0;
         public const int LANDANIA_MEISAI = 1;
         public const int SHIAGE_HEYA = 2;
-        public const int TREE = 3;
+        public const int HEYA_LIST = 3;
     }
 
     /// <summary>G100_FOCUS_POSITION</summary>
