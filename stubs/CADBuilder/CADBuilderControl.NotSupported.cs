@@ -65,7 +65,6 @@ namespace CADBuilderStandIn
         public bool SetJWCImportLayer(short nCount, object nLayerNo) { return false; }
         public bool SetJWCExportLayer(object nLayerNo) { return false; }
         public bool EditAreaCopy(int nCount, object nElmNo, double dX1, double dY1, double dX2, double dY2, double dBaseX, double dBaseY, double dAngle, double dScale, bool bRev, double dPastX, double dPastY) { return false; }
-        public bool OffsetCopy(short nCount, object nElmNo, double dOffset) { return false; }
         public bool TextDecomp(int nElmNo) { return false; }
         public bool HatchDecomp(int nElmNo, bool bOutLine, bool bStroke, double dLimit, short nDirect) { return false; }
         public bool GetRubberArcMPos(ref double dX, ref double dY) { return false; }

@@ -374,13 +374,19 @@ namespace CADBuilderStandIn
         public bool IsDeleted(int nElmNo) { return Get(nElmNo) == null; }
         public int GetZOrder(int nElmNo) { Element e = Get(nElmNo); return e == null ? 0 : e.ZOrder; }
 
-        /// <summary>直前の BeginCmd 以後に追加・変更されたエレメントの番号とそのグループ番号 (なしは -1)</summary>
+        /// <summary>
+        /// 直前の編集 (EditMove・EditCopy・OffsetCopy など) でできた・変わったエレメント (その後の追加・属性変更を含み、
+        /// 編集がなければ BeginCmd 以後のもの) の番号とそのグループ番号 (なしは -1)。nSize が足りなければ数だけを返します。
+        /// 呼出し側が配列を渡せば配列で、値を渡して 1 つだけのときはその値 (int) で返します。
+        /// </summary>
         public int GetUpdatedElmNo(int nSize, ref object nGroup, ref object nElmNo)
         {
             List<int> nos = updated.Distinct().Where(n => Get(n) != null).ToList();
             if (nSize < nos.Count) return nos.Count;
-            nElmNo = nos.ToArray();
-            nGroup = nos.Select(n => Doc.Groups.IndexOf(Get(n).Group)).ToArray();
+            int[] groups = nos.Select(n => Doc.Groups.IndexOf(Get(n).Group)).ToArray();
+            bool single = nos.Count == 1 && !(nElmNo is Array);
+            nElmNo = single ? (object)nos[0] : nos.ToArray();
+            nGroup = single ? (object)groups[0] : groups;
             return nos.Count;
         }
 
@@ -480,6 +486,7 @@ namespace CADBuilderStandIn
             int[] nos = ElmNos(nCount, nElmNo);
             if (nos.Length == 0 || nos.Any(n => Get(n) == null)) return false;
             Modify();
+            updated.Clear();
             foreach (int n in nos)
             {
                 Element e = Get(n);
@@ -499,6 +506,28 @@ namespace CADBuilderStandIn
         public bool EditMoveEx(int nCount, object nElmNo, double dBaseX, double dBaseY, double dAngle, double dXScale, double dYScale, bool bRev, double dPastX, double dPastY) { return Edit(nCount, nElmNo, false, dBaseX, dBaseY, dAngle, dXScale, dYScale, bRev, dPastX, dPastY); }
         public bool EditCopy(int nCount, object vnElmNo, double dBaseX, double dBaseY, double dAngle, double dScale, bool bRev, double dPastX, double dPastY) { return Edit(nCount, vnElmNo, true, dBaseX, dBaseY, dAngle, dScale, dScale, bRev, dPastX, dPastY); }
         public bool EditCopyEx(int nCount, object nElmNo, double dBaseX, double dBaseY, double dAngle, double dXScale, double dYScale, bool bRev, double dPastX, double dPastY) { return Edit(nCount, nElmNo, true, dBaseX, dBaseY, dAngle, dXScale, dYScale, bRev, dPastX, dPastY); }
+
+        /// <summary>
+        /// 線・折線・円弧・円を dOffset だけずらした複写を作ります。閉じた形 (折線、端点でつながる線の輪) では
+        /// 正で外側、負で内側へ、開いた線は正で進行方向の左へずらし、つながる頂点は隣り合う辺の交点にします。
+        /// </summary>
+        public bool OffsetCopy(short nCount, object nElmNo, double dOffset)
+        {
+            int[] nos = ElmNos(nCount, nElmNo);
+            List<Element> src = nos.Select(Get).ToList();
+            if (nos.Length == 0 || src.Any(e => e == null || !Geometry.CanOffset(e))) return false;
+            List<Element> copies = Geometry.Offset(src, dOffset);
+            if (copies == null) return false;
+            Modify();
+            updated.Clear();
+            foreach (Element e in copies)
+            {
+                e.No = Doc.NextNo;
+                Doc.Elements.Add(e);
+                updated.Add(e.No);
+            }
+            return true;
+        }
 
         public int EditPaintPoly(int nElmNo, short nCount, object dPosX, object dPosY)
         {
@@ -1021,26 +1050,25 @@ namespace CADBuilderStandIn
             return x.Length >= 3 && Geometry.Inside(dX, dY, x, y);
         }
 
-        /// <summary>点 (dX, dY) から線分への垂線の足。戻り値 1 で線分上、2 で延長上。</summary>
+        /// <summary>
+        /// 点 (dX, dY) から線分への垂線の足。呼出し側 (022, 024, 027) の読み方で、戻り値 0 で足が線分上、
+        /// 1 で延長上、-1 で線分が点 (長さ 0)。
+        /// </summary>
         public short GetOnPoint(double dX1, double dY1, double dX2, double dY2, double dX, double dY, ref double dXP, ref double dYP)
         {
             double vx = dX2 - dX1, vy = dY2 - dY1, l2 = vx * vx + vy * vy;
-            if (l2 < 1e-24) return 0;
+            if (l2 < 1e-24) return -1;
             double t = ((dX - dX1) * vx + (dY - dY1) * vy) / l2;
             dXP = dX1 + t * vx; dYP = dY1 + t * vy;
-            return (short)(t >= 0 && t <= 1 ? 1 : 2);
+            return (short)(t >= -1e-9 && t <= 1 + 1e-9 ? 0 : 1);
         }
 
-        /// <summary>点 (dX, dY) から線要素への垂線の足。呼出し側 (024, 027) の読み方で、戻り値 0 で線分上、1 で延長上、-1 で線要素でない。</summary>
+        /// <summary>点 (dX, dY) から線要素への垂線の足。戻り値は GetOnPoint と同じで、線要素でなければ -1。</summary>
         public short GetOnPointElm(int nElmNo, double dX, double dY, ref double dXP, ref double dYP)
         {
             Element e = Get(nElmNo);
             if (e == null || e.Type != ElementType.Line) return -1;
-            double vx = e.X[1] - e.X[0], vy = e.Y[1] - e.Y[0], l2 = vx * vx + vy * vy;
-            if (l2 < 1e-24) return -1;
-            double t = ((dX - e.X[0]) * vx + (dY - e.Y[0]) * vy) / l2;
-            dXP = e.X[0] + t * vx; dYP = e.Y[0] + t * vy;
-            return (short)(t >= -1e-9 && t <= 1 + 1e-9 ? 0 : 1);
+            return GetOnPoint(e.X[0], e.Y[0], e.X[1], e.Y[1], dX, dY, ref dXP, ref dYP);
         }
 
         #endregion

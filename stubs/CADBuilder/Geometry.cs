@@ -141,6 +141,84 @@ namespace CADBuilderStandIn
             }
         }
 
+        public static bool CanOffset(Element e)
+        {
+            return e.Type == ElementType.Line || e.Type == ElementType.Poly || e.Type == ElementType.Arc || e.Type == ElementType.Circle;
+        }
+
+        /// <summary>
+        /// OffsetCopy の複写 (番号は未設定)。各辺は、辺の中点から少しずらした点が形の内側か (全辺・円弧の弦との
+        /// 交差回数の奇偶) で外側を決めて d ずらし、端点を共有する辺どうしは交点でつなぎます。円弧・円は半径を変えます。
+        /// </summary>
+        public static List<Element> Offset(List<Element> src, double d)
+        {
+            List<double[]> edges = new List<double[]>(), straight = new List<double[]>();
+            foreach (Element e in src)
+            {
+                if (e.Type == ElementType.Line || e.Type == ElementType.Poly)
+                {
+                    for (int i = 1; i < e.X.Count; i++) straight.Add(new[] { e.X[i - 1], e.Y[i - 1], e.X[i], e.Y[i] });
+                    continue;
+                }
+                double r = e.V[0], sa = e.Type == ElementType.Arc ? e.V[1] : 0, sweep = e.Type == ElementType.Arc ? Norm(e.V[2] - sa) : 360;
+                for (int k = 0; k < 32; k++)
+                {
+                    double a1 = (sa + sweep * k / 32) * Math.PI / 180, a2 = (sa + sweep * (k + 1) / 32) * Math.PI / 180;
+                    edges.Add(new[] { e.X[0] + r * Math.Cos(a1), e.Y[0] + r * Math.Sin(a1), e.X[0] + r * Math.Cos(a2), e.Y[0] + r * Math.Sin(a2) });
+                }
+            }
+            edges.AddRange(straight);
+            double x1, y1, x2, y2;
+            Bounds(src, out x1, out y1, out x2, out y2);
+            double tol = 1e-6 * (1 + Math.Max(x2 - x1, y2 - y1));
+            Func<double, double, bool> inside = (px, py) => edges.Count(g => (g[1] > py) != (g[3] > py) && px < g[0] + (py - g[1]) * (g[2] - g[0]) / (g[3] - g[1])) % 2 == 1;
+            // 辺ごとのずらし量 (外向きの単位法線 × d)
+            List<double[]> shifted = new List<double[]>();
+            foreach (double[] g in straight)
+            {
+                double dx = g[2] - g[0], dy = g[3] - g[1], len = Math.Sqrt(dx * dx + dy * dy);
+                if (len <= tol) continue;
+                double nx = -dy / len, ny = dx / len, eps = len * 1e-3;
+                double sign = inside((g[0] + g[2]) / 2 + nx * eps, (g[1] + g[3]) / 2 + ny * eps) ? -d : d;
+                shifted.Add(new[] { g[0], g[1], g[2], g[3], nx * sign, ny * sign });
+            }
+            Func<double, double, double[]> move = (px, py) =>
+            {
+                List<double[]> at = shifted.Where(h => Math.Abs(h[0] - px) + Math.Abs(h[1] - py) <= tol || Math.Abs(h[2] - px) + Math.Abs(h[3] - py) <= tol).ToList();
+                if (at.Count == 0) return new[] { px, py };
+                double[] a = at[0];
+                foreach (double[] b in at.Skip(1))
+                {
+                    double ax = a[2] - a[0], ay = a[3] - a[1], bx = b[2] - b[0], by = b[3] - b[1], den = ax * by - ay * bx;
+                    if (Math.Abs(den) <= 1e-9 * Math.Sqrt((ax * ax + ay * ay) * (bx * bx + by * by))) continue;
+                    double t = ((b[0] + b[4] - a[0] - a[4]) * by - (b[1] + b[5] - a[1] - a[5]) * bx) / den;
+                    return new[] { a[0] + a[4] + t * ax, a[1] + a[5] + t * ay };
+                }
+                return new[] { px + a[4], py + a[5] };
+            };
+            List<Element> copies = new List<Element>();
+            foreach (Element e in src)
+            {
+                Element c = e.Clone();
+                if (e.Type == ElementType.Line || e.Type == ElementType.Poly)
+                {
+                    for (int i = 0; i < c.X.Count; i++)
+                    {
+                        double[] p = move(e.X[i], e.Y[i]);
+                        c.X[i] = p[0]; c.Y[i] = p[1];
+                    }
+                }
+                else
+                {
+                    double mid = (e.Type == ElementType.Arc ? e.V[1] + Norm(e.V[2] - e.V[1]) / 2 : 0) * Math.PI / 180, r = e.V[0] * (1 - 1e-3);
+                    c.V[0] += inside(e.X[0] + r * Math.Cos(mid), e.Y[0] + r * Math.Sin(mid)) ? d : -d;
+                    if (c.V[0] <= 0) return null;
+                }
+                copies.Add(c);
+            }
+            return copies;
+        }
+
         static double Norm(double a)
         {
             a %= 360.0;

@@ -145,6 +145,29 @@ namespace K_FN_CAD_CLIENT.Tests
             Assert.Equal(new[] { "B.FDR", "A.FDR" }, info.Descendants("FileName").Select(e => e.Value));
         }
 
+        [Fact]
+        public void RoomOffsetMakesTheRoomOutlineMovedInward()
+        {
+            DrawObjController ctrl = NewDrawing();
+            ctrl.SetCurrentGroup("R-1");
+            ctrl.AddLine(0, 0, 4000, 0);
+            ctrl.AddLine(0, 3000, 4000, 3000);
+            ctrl.AddLine(4000, 3000, 4000, 0);
+            ctrl.AddLine(0, 0, 0, 3000);
+            ctrl.SetCurrentGroup("");
+
+            using (frmCmdRoomOffset dlg = new frmCmdRoomOffset(ctrl) { RoomGroup = "R-1", Offset = -100 })
+            {
+                dlg.Show();
+                ((Button)dlg.AcceptButton).PerformClick();
+                int[] made = dlg.NewRoomElm;
+                Assert.Equal(4, made.Length);
+                double x1 = 0, y1 = 0, x2 = 0, y2 = 0;
+                CommonFunc.GetElmArea(ctrl, made, ref x1, ref y1, ref x2, ref y2, false);
+                Assert.Equal(new[] { 100.0, 100, 3900, 2900 }, new[] { x1, y1, x2, y2 }.Select(v => Math.Round(v, 6)));
+            }
+        }
+
         private static T Field<T>(object form, string name)
         {
             return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);

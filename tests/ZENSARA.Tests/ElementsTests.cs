@@ -260,6 +260,17 @@ namespace ZENSARA.Tests
                 }
                 Assert.Equal(8, groups.Count(g => g.StartsWith("8#")));
                 Assert.Equal(new[] { "12#1#AW#AW1", "12#2#AW#WD1" }, groups.Where(g => g.StartsWith("12#")));
+                // 床 (各階 8000×6000 の S15) は 0.9 内側へずらした外形と名前で描かれる
+                string[] slabs = groups.Where(g => g.StartsWith("4#")).ToArray();
+                Assert.Equal(2, slabs.Length);
+                foreach (string slab in slabs)
+                {
+                    var elms = (CADBuilderLib.DrawElements)cb.GroupElements(slab);
+                    var outline = Enumerable.Range(0, elms.Count).Select(i => (CADBuilderLib.IDrawElement)elms[i]).Single(e => e.Type == 5);
+                    double x1 = 0, y1 = 0, x2 = 0, y2 = 0;
+                    outline.GetArea(ref x1, ref y1, ref x2, ref y2);
+                    Assert.Equal(new[] { 0.9, 0.9, 7999.1, 5999.1 }, new[] { x1, y1, x2, y2 }.Select(v => Math.Round(v, 6)));
+                }
             }
             finally
             {
