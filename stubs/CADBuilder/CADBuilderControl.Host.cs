@@ -102,6 +102,7 @@ namespace CADBuilderStandIn
             old.Deleted = true;
             selection.Remove(old.No);
             Doc.Elements.Add(e);
+            updated.Clear();
             updated.Add(e.No);
             grabbed[grabbed.IndexOf(old.No)] = e.No;
             sink.OnGrabUpdated(1, 0);
