@@ -7,7 +7,7 @@ namespace K_FN_CAD_CLIENT.Tests
 {
     public class DrawingObjectTests
     {
-        private static DrawObjController NewDrawing()
+        internal static DrawObjController NewDrawing()
         {
             AxCADBuilderLib.AxCADBuilder ocx = new AxCADBuilderLib.AxCADBuilder();
             ((ISupportInitialize)ocx).BeginInit();

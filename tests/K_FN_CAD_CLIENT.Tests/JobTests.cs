@@ -42,15 +42,6 @@ namespace K_FN_CAD_CLIENT.Tests
             Directory.Delete(_work, true);
         }
 
-        private static DrawObjController NewDrawing()
-        {
-            AxCADBuilderLib.AxCADBuilder ocx = new AxCADBuilderLib.AxCADBuilder();
-            ((ISupportInitialize)ocx).BeginInit();
-            ((ISupportInitialize)ocx).EndInit();
-            ocx.CreateControl();
-            return new DrawObjController() { DrawCtrl = ocx };
-        }
-
         [Fact]
         public void StartWithASlashRootedCadFolderFindsItsFolderAndTheExeFolder()
         {
@@ -69,7 +60,7 @@ namespace K_FN_CAD_CLIENT.Tests
             List<int> pages = new List<int>();
             List<string> names = new List<string>();
 
-            Assert.True(new FileIO().LoadImageFile(NewDrawing(), tif, CommonFunc.DrawFilePath, "floors_", pages, names));
+            Assert.True(new FileIO().LoadImageFile(DrawingObjectTests.NewDrawing(), tif, CommonFunc.DrawFilePath, "floors_", pages, names));
 
             Assert.Equal(new[] { 1, 2 }, pages);
             Assert.Equal(new[] { "floors_1", "floors_2" }, names);
@@ -79,7 +70,7 @@ namespace K_FN_CAD_CLIENT.Tests
         [Fact]
         public void FinishingARoomsGatherHandsTheRoomToTheFnClientInTheLocalShotFolder()
         {
-            DrawObjController ctrl = NewDrawing();
+            DrawObjController ctrl = DrawingObjectTests.NewDrawing();
             ctrl.SetCurrentGroup("R-1");
             ctrl.AddLine(0, 0, 4000, 0);
             ctrl.AddLine(4000, 0, 4000, 3000);
@@ -148,7 +139,7 @@ namespace K_FN_CAD_CLIENT.Tests
         [Fact]
         public void RoomOffsetMakesTheRoomOutlineMovedInward()
         {
-            DrawObjController ctrl = NewDrawing();
+            DrawObjController ctrl = DrawingObjectTests.NewDrawing();
             ctrl.SetCurrentGroup("R-1");
             ctrl.AddLine(0, 0, 4000, 0);
             ctrl.AddLine(0, 3000, 4000, 3000);
