@@ -510,7 +510,7 @@ namespace SOLREMEX.Constant
             CMN209 = 209, // 名前の番号（C100 の (EXCUSION_KBN)2308 と同じ4桁の排他区分）
             CSV_OUTPUT_EXCUSION_KBN = 18,
             D010_004_RC_BUKEN_SANSHO = 19,
-            EXCLU_SEI_G100_LIST = 20,
+            EXCLU_SEI_G100_LIST = LIST, // G100 を閉じるときに解除する部屋一覧の排他（取得・確認は LIST）
             EXCUSION_GR = 21,
             EXCUSION_KBN_SETTING_CONDITION = 22,
             EXCUSION_KBN_SETTING_CONDITION_BUKEN = 23,
@@ -853,7 +853,7 @@ namespace SOLREMEX.Constant
         public enum LOCK_KBN
         {
             NONE = 3, // R540 が返り値の「ロックテーブルなし」(エラー 3)と比べる
-            A = 76,
+            A = LOCK, // G100 部屋一覧の編集モードで取得（B で解除）
             ADD = LOCK,
             ALLOW = 77,
             ALL_LOCK = LOCK,
