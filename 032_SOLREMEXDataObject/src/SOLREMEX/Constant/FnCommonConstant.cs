@@ -178,7 +178,7 @@ namespace SOLREMEX.Constant
             MEISHO_TEMP = 42,
             MENU = 43,
             MENU_REFERENCE = 44,
-            MODAL = 45,
+            MODAL = OUTSIDE, // E010 の編集モード切替つき呼び出し（プロセスメニューの出来形一覧）
             MOKUROKU_FILTER = 46,
             MOKURO_TEMP = 47,
             NEW = 48,
@@ -208,9 +208,10 @@ namespace SOLREMEX.Constant
             UC = 72,
             VIEW_OYAKOZUFUROHYO_FROM_KANSERIEXCEL = 73,
             ZAIKOSETTEI_BIM = 74,
-            _0 = 75,
-            _1 = 76,
-            // プロセスメニューの出来形一覧（編集モードのときに閉じる前に保存する：E010_001_ShiageList.okProc）
+            // E010_001_ShiageList.okProc が閉じる前に保存する呼び出し（_2 は編集モードのとき）：
+            // 部位切替で保存する .26 の TOP・INPUT・MODAL（編集モードのとき）と同じ並び
+            _0 = TOP,
+            _1 = INPUT,
             _2 = OUTSIDE,
             _4 = 78,
             _5 = 79,
