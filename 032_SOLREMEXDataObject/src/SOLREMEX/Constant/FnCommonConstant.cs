@@ -587,21 +587,26 @@ namespace SOLREMEX.Constant
         }
 
         /// <summary>EXCUSION_STATUS</summary>
+        /// <remarks>
+        /// 排他制御の返り値（HAITA_STATUS と同じ 0/1/2/3）を各画面が読む名前：
+        /// 1 他ユーザ使用中（IZ999_009）、2 他の処理が使用中（IZ999_010）、3 エラー（IZ999_015/016）
+        /// （S500 ADD/UPDATE/EXECUTION_NOW、W110 CONTROLLING/TERMINATING/ERROR、B120 AN_USER_IS_USING_TARGET/ALREADY_DELETED/MAXIMUN、R550_002 Haita/Mitori/NonLocked）
+        /// </remarks>
         public static class EXCUSION_STATUS
         {
             public const int SUCCESS = 0;
             public const int ADD = 1;
             public const int ALREADY_DELETED = 2;
-            public const int AN_USER_IS_USING_TARGET = 3;
-            public const int CONTROLLING = 4;
-            public const int ERROR = 5;
-            public const int EXECUTION_NOW = 6;
-            public const int Haita = 7;
-            public const int MAXIMUN = 8;
-            public const int Mitori = 9;
-            public const int NonLocked = 10;
-            public const int TERMINATING = 11;
-            public const int UPDATE = 12;
+            public const int AN_USER_IS_USING_TARGET = 1;
+            public const int CONTROLLING = 1;
+            public const int ERROR = 3;
+            public const int EXECUTION_NOW = 3;
+            public const int Haita = 1;
+            public const int MAXIMUN = 3;
+            public const int Mitori = 2;
+            public const int NonLocked = 3;
+            public const int TERMINATING = 2;
+            public const int UPDATE = 2;
         }
 
         /// <summary>EXCUSION_STATUS_CODE</summary>
