@@ -479,13 +479,14 @@ namespace SOLREMEX.Constant
         }
 
         /// <summary>EXCULUSION_STATUS</summary>
+        /// <remarks>W070 が読む排他制御の返り値（HAITA_STATUS と同じ）：0 取得できた、1 他ユーザ（IZ999_009）、2 他の処理（IZ999_010）、3 エラー（IZ999_015）</remarks>
         public static class EXCULUSION_STATUS
         {
-            public const int EXCEPTION_ERROR = 0;
-            public const int EXCLUSION_ERROR = 1;
-            public const int NO_EXCULUSION = 2;
-            public const int OTHER_LOCK = 3;
-            public const int SAME_USER = 4;
+            public const int EXCEPTION_ERROR = 2;
+            public const int EXCLUSION_ERROR = 3;
+            public const int NO_EXCULUSION = 0;
+            public const int OTHER_LOCK = 1;
+            public const int SAME_USER = 2;
         }
 
         /// <summary>EXCUSION_KBN</summary>
