@@ -34,12 +34,13 @@ namespace SOLREMEX.Tests
             Assert.Equal(new[] { 1, 2, 3 }, new[] { (int)FnCommonConstant.HAITA_STATUS.CAN_NOT, (int)FnCommonConstant.HAITA_STATUS.OTHER_PERSON, (int)FnCommonConstant.HAITA_STATUS.LOCKED });
             Assert.Equal(0, (int)FnCommonConstant.HAITA_STATUS.CAN_USE);
             Assert.Equal(new[] { 1, 2, 3 }, new[] { (int)FnCommonConstant.EXCLUSION_ERROR_STATUS.OTHER_U_R, (int)FnCommonConstant.EXCLUSION_ERROR_STATUS.OTHER_E, (int)FnCommonConstant.EXCLUSION_ERROR_STATUS.IS_OTHER });
-            // S500・W110・B120・R550_002・W070 が同じ返り値を読む名前
+            // S500・W110・B120・R550_002・W070・R100 が同じ返り値を読む名前
             Assert.Equal(new[] { 1, 2, 3 }, new[] { FnCommonConstant.EXCUSION_STATUS.ADD, FnCommonConstant.EXCUSION_STATUS.UPDATE, FnCommonConstant.EXCUSION_STATUS.EXECUTION_NOW });
             Assert.Equal(new[] { 1, 2, 3 }, new[] { FnCommonConstant.EXCUSION_STATUS.CONTROLLING, FnCommonConstant.EXCUSION_STATUS.TERMINATING, FnCommonConstant.EXCUSION_STATUS.ERROR });
             Assert.Equal(new[] { 1, 2, 3 }, new[] { FnCommonConstant.EXCUSION_STATUS.AN_USER_IS_USING_TARGET, FnCommonConstant.EXCUSION_STATUS.ALREADY_DELETED, FnCommonConstant.EXCUSION_STATUS.MAXIMUN });
             Assert.Equal(new[] { 1, 2, 3 }, new[] { FnCommonConstant.EXCUSION_STATUS.Haita, FnCommonConstant.EXCUSION_STATUS.Mitori, FnCommonConstant.EXCUSION_STATUS.NonLocked });
             Assert.Equal(new[] { 0, 1, 2, 3 }, new[] { FnCommonConstant.EXCULUSION_STATUS.NO_EXCULUSION, FnCommonConstant.EXCULUSION_STATUS.OTHER_LOCK, FnCommonConstant.EXCULUSION_STATUS.SAME_USER, FnCommonConstant.EXCULUSION_STATUS.EXCLUSION_ERROR });
+            Assert.Equal(new[] { 1, 2, 3 }, new[] { (int)FnCommonConstant.EXCUSION_STATUS_KBN.BUKEN_IN_USE, (int)FnCommonConstant.EXCUSION_STATUS_KBN.BUKEN_MODOSHI_IN_USE, (int)FnCommonConstant.EXCUSION_STATUS_KBN.OTHERS });
             // R540 は返り値を READ（1）・READ_CANCEL（2）・NONE（3：ロックテーブルなし）と比べる
             Assert.Equal(new[] { 1, 2, 3 }, new[] { (int)FnCommonConstant.LOCK_KBN.READ, (int)FnCommonConstant.LOCK_KBN.READ_CANCEL, (int)FnCommonConstant.LOCK_KBN.NONE });
         }

@@ -621,9 +621,10 @@ namespace SOLREMEX.Constant
         /// <summary>EXCUSION_STATUS_KBN</summary>
         public enum EXCUSION_STATUS_KBN
         {
-            BUKEN_IN_USE = 0,
-            BUKEN_MODOSHI_IN_USE = 1,
-            OTHERS = 2,
+            // R100 が読む排他制御の返り値（HAITA_STATUS と同じ、0 は取得できた）
+            BUKEN_IN_USE = 1,
+            BUKEN_MODOSHI_IN_USE = 2,
+            OTHERS = 3,
         }
 
         /// <summary>EXCUSION_STAUS</summary>
