@@ -11,7 +11,7 @@ namespace K_FN_CLIENT.Tests
     /// システムマスタの保存ファイル：S500 は「Files.PREFIX_ME＋Files.マスタ名＋.101」で書き、復元では
     /// 「Files.PREFIX_ME＋Display.TXT_ASTERISK＋.101」で探してチェックのないマスタを「Display.TXT_マスタ名」で外す。
     /// R550_002（FNSS 取込）は「F90_＋マスタ名＋.001」を「F90_＋TXT_ASTERISK＋.001」で探し、外すときは PREFIX_ME を使う。
-    /// 保存・参照のダイアログは Files.R100_FILTER / R410_FILTER を使う。
+    /// 保存・参照のダイアログは Files.R100_FILTER / R410_FILTER / R300_FILTER + ALL_OUT_FILTER を使う。
     /// </summary>
     public class MasterFilePatternTests : IDisposable
     {
@@ -61,6 +61,9 @@ namespace K_FN_CLIENT.Tests
                     dialog.Filter = Res("Files", key);
                     Assert.Equal(Res("Files", key), dialog.Filter);
                 }
+                // R300 は CSV の組と「すべて」の組をつなぐ
+                dialog.Filter = Res("Files", "R300_FILTER") + "|" + Res("Files", "ALL_OUT_FILTER");
+                Assert.EndsWith("|*.csv|AllOutFilter|*.*", dialog.Filter);
             }
         }
     }
