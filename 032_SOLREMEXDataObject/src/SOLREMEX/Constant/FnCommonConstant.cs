@@ -879,15 +879,15 @@ namespace SOLREMEX.Constant
             EDIT_LOCK = LOCK,
             EDIT_UNLOCK = UNLOCK,
             F010_003 = 18,
-            FLOOR_FINISH = 19,
+            FLOOR_FINISH = LOCK, // J010 を開くとき（閉じるとき SHIAGE_SHINKI）
             Gaiyo = 20,
             HAITAKAIJYO = UNLOCK,
             IKKATSU_TORIKOMI = UNLOCK, // D010 を閉じるとき（開くときの SHOSAISEKKEI を解除）
             INFO_ALL_DELETE = 23,
             KAIJO = UNLOCK,
-            KAIKEI = 25,
-            KAKUTEI_IRAI_TORIKOMI = 26,
-            KAKUTEI_IRAI_TORIKOMI_SEIJO = 27,
+            KAIKEI = LOCK, // P010_001 が取得失敗の文言を選ぶ名前（取得は LOCK）
+            KAKUTEI_IRAI_TORIKOMI = LOCK, // R520 取込前の占有
+            KAKUTEI_IRAI_TORIKOMI_SEIJO = UNLOCK, // R520 取込後の解除
             KYOTEN_CD = 28,
             LOCK = 1, // ロック: R510 の物件オープン(OPEN)と同じ取得、返り値は C010/D010/R510 の 1/2/3
             LOCK_GET = LOCK,
@@ -907,11 +907,11 @@ namespace SOLREMEX.Constant
             SAKUSEI = LOCK, // G100 排他制御（作成）、解除は KAIJO
             SHARED = 45,
             SHIAGE = LOCK, // E010 を開くとき（閉じるとき _2）
-            SHIAGE_SHINKI = 47,
+            SHIAGE_SHINKI = UNLOCK,
             SHOSAISEKKEI = LOCK, // D010 を開くとき
             SHUKEI = UNLOCK, // M010 を閉じるとき（開くときの SHUSEI を解除）
             SHUSEI = LOCK, // M010 を開くとき
-            SREACH = 51,
+            SREACH = LOCK, // S500 の排他チェック（解除は RELEASE）
             Shukei = LOCK, // N010 を開くとき（閉じるとき UNLOCK）
             ShukeiPattern = 53,
             TATEGU_KANREN = 54,
@@ -919,7 +919,7 @@ namespace SOLREMEX.Constant
             Tateguhiroi = 56,
             UNLOCK = 2, // ロック解除
             UN_LOCK = UNLOCK,
-            UPDATE = 59,
+            UPDATE = UNLOCK, // S110_004・W070 を閉じるとき
             UPDATE_LOCK = LOCK,
             UPDATE_UNLOCK = UNLOCK,
             USE_FOR_OTHER_SYSTEM = 62,
@@ -935,7 +935,7 @@ namespace SOLREMEX.Constant
             客先保存用ファイル書込中のロック = 72,
             客先保存用ファイル読込中のロック = 73,
             解除 = UNLOCK,
-            集計科目設定 = 75,
+            集計科目設定 = LOCK, // D010_002 を開くとき（閉じるとき UNLOCK）
         }
 
         /// <summary>MASTER_KETSUGO_KBN</summary>
