@@ -20,12 +20,29 @@ namespace SOLREMEX.Tests
             Assert.All(new[] { FnCommonConstant.LOCK_KBN.UnLock, FnCommonConstant.LOCK_KBN.DELETE, FnCommonConstant.LOCK_KBN.CLOSE, FnCommonConstant.LOCK_KBN.READ_CANCEL, FnCommonConstant.LOCK_KBN.OFF },
                 k => Assert.Equal(FnCommonConstant.LOCK_KBN.UNLOCK, k));
             Assert.NotEqual(FnCommonConstant.LOCK_KBN.LOCK, FnCommonConstant.LOCK_KBN.UNLOCK);
+            // 画面ごとの呼び名：開くとき D010 SHOSAISEKKEI、E010 SHIAGE、M010 SHUSEI、N010 Shukei、S180 CONTROL、R550 EDIT、G100 SAKUSEI・A、D010_002 集計科目設定、J010 FLOOR_FINISH、R520 KAKUTEI_IRAI_TORIKOMI、S500 SREACH（P010_001 KAIKEI）
+            // 閉じるとき D010 IKKATSU_TORIKOMI、E010 _2、M010 SHUKEI、G100 B（排他のみ開放）、J010 SHIAGE_SHINKI、R520 KAKUTEI_IRAI_TORIKOMI_SEIJO、S110_004/W070 UPDATE
+            Assert.All(new[] { FnCommonConstant.LOCK_KBN.SHOSAISEKKEI, FnCommonConstant.LOCK_KBN.SHIAGE, FnCommonConstant.LOCK_KBN.SHUSEI, FnCommonConstant.LOCK_KBN.Shukei, FnCommonConstant.LOCK_KBN.CONTROL, FnCommonConstant.LOCK_KBN.EDIT, FnCommonConstant.LOCK_KBN.SAKUSEI, FnCommonConstant.LOCK_KBN.A,
+                FnCommonConstant.LOCK_KBN.集計科目設定, FnCommonConstant.LOCK_KBN.FLOOR_FINISH, FnCommonConstant.LOCK_KBN.KAKUTEI_IRAI_TORIKOMI, FnCommonConstant.LOCK_KBN.SREACH, FnCommonConstant.LOCK_KBN.KAIKEI },
+                k => Assert.Equal(FnCommonConstant.LOCK_KBN.LOCK, k));
+            Assert.All(new[] { FnCommonConstant.LOCK_KBN.IKKATSU_TORIKOMI, FnCommonConstant.LOCK_KBN._2, FnCommonConstant.LOCK_KBN.SHUKEI, FnCommonConstant.LOCK_KBN.B,
+                FnCommonConstant.LOCK_KBN.SHIAGE_SHINKI, FnCommonConstant.LOCK_KBN.KAKUTEI_IRAI_TORIKOMI_SEIJO, FnCommonConstant.LOCK_KBN.UPDATE },
+                k => Assert.Equal(FnCommonConstant.LOCK_KBN.UNLOCK, k));
+            // G100 は部屋一覧の排他を LIST で取り、閉じるとき EXCLU_SEI_G100_LIST で解除する
+            Assert.Equal(FnCommonConstant.EXCUSION_KBN.LIST, FnCommonConstant.EXCUSION_KBN.EXCLU_SEI_G100_LIST);
 
             // B020 / W050 / S110_004 / Q010 と R550_001 が読む返り値
             Assert.Equal(new[] { 1, 2, 3 }, new[] { (int)FnCommonConstant.HAITA_STATUS.EXISTED_BY_HERE, (int)FnCommonConstant.HAITA_STATUS.EXISTED_BY_OTHER, (int)FnCommonConstant.HAITA_STATUS.ERROR });
             Assert.Equal(new[] { 1, 2, 3 }, new[] { (int)FnCommonConstant.HAITA_STATUS.CAN_NOT, (int)FnCommonConstant.HAITA_STATUS.OTHER_PERSON, (int)FnCommonConstant.HAITA_STATUS.LOCKED });
             Assert.Equal(0, (int)FnCommonConstant.HAITA_STATUS.CAN_USE);
             Assert.Equal(new[] { 1, 2, 3 }, new[] { (int)FnCommonConstant.EXCLUSION_ERROR_STATUS.OTHER_U_R, (int)FnCommonConstant.EXCLUSION_ERROR_STATUS.OTHER_E, (int)FnCommonConstant.EXCLUSION_ERROR_STATUS.IS_OTHER });
+            // S500・W110・B120・R550_002・W070・R100 が同じ返り値を読む名前
+            Assert.Equal(new[] { 1, 2, 3 }, new[] { FnCommonConstant.EXCUSION_STATUS.ADD, FnCommonConstant.EXCUSION_STATUS.UPDATE, FnCommonConstant.EXCUSION_STATUS.EXECUTION_NOW });
+            Assert.Equal(new[] { 1, 2, 3 }, new[] { FnCommonConstant.EXCUSION_STATUS.CONTROLLING, FnCommonConstant.EXCUSION_STATUS.TERMINATING, FnCommonConstant.EXCUSION_STATUS.ERROR });
+            Assert.Equal(new[] { 1, 2, 3 }, new[] { FnCommonConstant.EXCUSION_STATUS.AN_USER_IS_USING_TARGET, FnCommonConstant.EXCUSION_STATUS.ALREADY_DELETED, FnCommonConstant.EXCUSION_STATUS.MAXIMUN });
+            Assert.Equal(new[] { 1, 2, 3 }, new[] { FnCommonConstant.EXCUSION_STATUS.Haita, FnCommonConstant.EXCUSION_STATUS.Mitori, FnCommonConstant.EXCUSION_STATUS.NonLocked });
+            Assert.Equal(new[] { 0, 1, 2, 3 }, new[] { FnCommonConstant.EXCULUSION_STATUS.NO_EXCULUSION, FnCommonConstant.EXCULUSION_STATUS.OTHER_LOCK, FnCommonConstant.EXCULUSION_STATUS.SAME_USER, FnCommonConstant.EXCULUSION_STATUS.EXCLUSION_ERROR });
+            Assert.Equal(new[] { 1, 2, 3 }, new[] { (int)FnCommonConstant.EXCUSION_STATUS_KBN.BUKEN_IN_USE, (int)FnCommonConstant.EXCUSION_STATUS_KBN.BUKEN_MODOSHI_IN_USE, (int)FnCommonConstant.EXCUSION_STATUS_KBN.OTHERS });
             // R540 は返り値を READ（1）・READ_CANCEL（2）・NONE（3：ロックテーブルなし）と比べる
             Assert.Equal(new[] { 1, 2, 3 }, new[] { (int)FnCommonConstant.LOCK_KBN.READ, (int)FnCommonConstant.LOCK_KBN.READ_CANCEL, (int)FnCommonConstant.LOCK_KBN.NONE });
         }
@@ -47,6 +64,16 @@ namespace SOLREMEX.Tests
             Assert.Equal(FnCommonConstant.S_SHORI_KBN.IMPORT, FnCommonConstant.S_SHORI_KBN.ASHUKU_READ_SYSTEM);
             Assert.Equal(FnCommonConstant.S_SHORI_KBN.FNSS_KESHIKI, FnCommonConstant.S_SHORI_KBN.ASHUKU_HOZON_FNSS_SYSTEM);
             Assert.Equal(FnCommonConstant.S_SHORI_KBN.FNSS_IMPORT, FnCommonConstant.S_SHORI_KBN.ASHUKU_READ_FNSS_SYSTEM);
+        }
+
+        // E010 の仕上リスト：閉じる前に保存する呼び出し（okProc の _0/_1/_2）は部位切替で保存する TOP/INPUT/MODAL と同じで、
+        // プロセスメニュー（OUTSIDE）は編集モードの MODAL、M010 の入力（INPUT）は保存する _1 に届く
+        [Fact]
+        public void FinishListCallKindsThatSaveOnCloseAreTheOnesThatSaveOnPartChange()
+        {
+            Assert.Equal(new[] { FnCommonConstant.CALL_KBN.TOP, FnCommonConstant.CALL_KBN.INPUT, FnCommonConstant.CALL_KBN.MODAL },
+                new[] { FnCommonConstant.CALL_KBN._0, FnCommonConstant.CALL_KBN._1, FnCommonConstant.CALL_KBN._2 });
+            Assert.Equal(FnCommonConstant.CALL_KBN.MODAL, FnCommonConstant.CALL_KBN.OUTSIDE);
         }
     }
 }

@@ -178,7 +178,7 @@ namespace SOLREMEX.Constant
             MEISHO_TEMP = 42,
             MENU = 43,
             MENU_REFERENCE = 44,
-            MODAL = 45,
+            MODAL = OUTSIDE, // E010 の編集モード切替つき呼び出し（プロセスメニューの出来形一覧）
             MOKUROKU_FILTER = 46,
             MOKURO_TEMP = 47,
             NEW = 48,
@@ -208,9 +208,10 @@ namespace SOLREMEX.Constant
             UC = 72,
             VIEW_OYAKOZUFUROHYO_FROM_KANSERIEXCEL = 73,
             ZAIKOSETTEI_BIM = 74,
-            _0 = 75,
-            _1 = 76,
-            // プロセスメニューの出来形一覧（編集モードのときに閉じる前に保存する：E010_001_ShiageList.okProc）
+            // E010_001_ShiageList.okProc が閉じる前に保存する呼び出し（_2 は編集モードのとき）：
+            // 部位切替で保存する .26 の TOP・INPUT・MODAL（編集モードのとき）と同じ並び
+            _0 = TOP,
+            _1 = INPUT,
             _2 = OUTSIDE,
             _4 = 78,
             _5 = 79,
@@ -478,13 +479,14 @@ namespace SOLREMEX.Constant
         }
 
         /// <summary>EXCULUSION_STATUS</summary>
+        /// <remarks>W070 が読む排他制御の返り値（HAITA_STATUS と同じ）：0 取得できた、1 他ユーザ（IZ999_009）、2 他の処理（IZ999_010）、3 エラー（IZ999_015）</remarks>
         public static class EXCULUSION_STATUS
         {
-            public const int EXCEPTION_ERROR = 0;
-            public const int EXCLUSION_ERROR = 1;
-            public const int NO_EXCULUSION = 2;
-            public const int OTHER_LOCK = 3;
-            public const int SAME_USER = 4;
+            public const int EXCEPTION_ERROR = 2;
+            public const int EXCLUSION_ERROR = 3;
+            public const int NO_EXCULUSION = 0;
+            public const int OTHER_LOCK = 1;
+            public const int SAME_USER = 2;
         }
 
         /// <summary>EXCUSION_KBN</summary>
@@ -510,7 +512,7 @@ namespace SOLREMEX.Constant
             CMN209 = 209, // 名前の番号（C100 の (EXCUSION_KBN)2308 と同じ4桁の排他区分）
             CSV_OUTPUT_EXCUSION_KBN = 18,
             D010_004_RC_BUKEN_SANSHO = 19,
-            EXCLU_SEI_G100_LIST = 20,
+            EXCLU_SEI_G100_LIST = LIST, // G100 を閉じるときに解除する部屋一覧の排他（取得・確認は LIST）
             EXCUSION_GR = 21,
             EXCUSION_KBN_SETTING_CONDITION = 22,
             EXCUSION_KBN_SETTING_CONDITION_BUKEN = 23,
@@ -586,21 +588,26 @@ namespace SOLREMEX.Constant
         }
 
         /// <summary>EXCUSION_STATUS</summary>
+        /// <remarks>
+        /// 排他制御の返り値（HAITA_STATUS と同じ 0/1/2/3）を各画面が読む名前：
+        /// 1 他ユーザ使用中（IZ999_009）、2 他の処理が使用中（IZ999_010）、3 エラー（IZ999_015/016）
+        /// （S500 ADD/UPDATE/EXECUTION_NOW、W110 CONTROLLING/TERMINATING/ERROR、B120 AN_USER_IS_USING_TARGET/ALREADY_DELETED/MAXIMUN、R550_002 Haita/Mitori/NonLocked）
+        /// </remarks>
         public static class EXCUSION_STATUS
         {
             public const int SUCCESS = 0;
             public const int ADD = 1;
             public const int ALREADY_DELETED = 2;
-            public const int AN_USER_IS_USING_TARGET = 3;
-            public const int CONTROLLING = 4;
-            public const int ERROR = 5;
-            public const int EXECUTION_NOW = 6;
-            public const int Haita = 7;
-            public const int MAXIMUN = 8;
-            public const int Mitori = 9;
-            public const int NonLocked = 10;
-            public const int TERMINATING = 11;
-            public const int UPDATE = 12;
+            public const int AN_USER_IS_USING_TARGET = 1;
+            public const int CONTROLLING = 1;
+            public const int ERROR = 3;
+            public const int EXECUTION_NOW = 3;
+            public const int Haita = 1;
+            public const int MAXIMUN = 3;
+            public const int Mitori = 2;
+            public const int NonLocked = 3;
+            public const int TERMINATING = 2;
+            public const int UPDATE = 2;
         }
 
         /// <summary>EXCUSION_STATUS_CODE</summary>
@@ -614,9 +621,10 @@ namespace SOLREMEX.Constant
         /// <summary>EXCUSION_STATUS_KBN</summary>
         public enum EXCUSION_STATUS_KBN
         {
-            BUKEN_IN_USE = 0,
-            BUKEN_MODOSHI_IN_USE = 1,
-            OTHERS = 2,
+            // R100 が読む排他制御の返り値（HAITA_STATUS と同じ、0 は取得できた）
+            BUKEN_IN_USE = 1,
+            BUKEN_MODOSHI_IN_USE = 2,
+            OTHERS = 3,
         }
 
         /// <summary>EXCUSION_STAUS</summary>
@@ -853,33 +861,33 @@ namespace SOLREMEX.Constant
         public enum LOCK_KBN
         {
             NONE = 3, // R540 が返り値の「ロックテーブルなし」(エラー 3)と比べる
-            A = 76,
+            A = LOCK, // G100 部屋一覧の編集モードで取得（B で解除）
             ADD = LOCK,
             ALLOW = 77,
             ALL_LOCK = LOCK,
             Appendmeisho = 5,
-            B = 6,
+            B = UNLOCK, // G100 排他のみ開放
             CATEGORY_LOCK = LOCK,
             CHECK = 8,
             CHECK_AND_LOCK = LOCK,
             CLOSE = UNLOCK,
-            CONTROL = 11,
+            CONTROL = LOCK, // S180 を開くとき（閉じるとき UNLOCK）
             DELETE = UNLOCK,
             DbLock = LOCK,
             DbUnlock = UNLOCK,
-            EDIT = 15,
+            EDIT = LOCK, // R550 の編集ロック（解除は RELEASE）
             EDIT_LOCK = LOCK,
             EDIT_UNLOCK = UNLOCK,
             F010_003 = 18,
-            FLOOR_FINISH = 19,
+            FLOOR_FINISH = LOCK, // J010 を開くとき（閉じるとき SHIAGE_SHINKI）
             Gaiyo = 20,
             HAITAKAIJYO = UNLOCK,
-            IKKATSU_TORIKOMI = 22,
+            IKKATSU_TORIKOMI = UNLOCK, // D010 を閉じるとき（開くときの SHOSAISEKKEI を解除）
             INFO_ALL_DELETE = 23,
             KAIJO = UNLOCK,
-            KAIKEI = 25,
-            KAKUTEI_IRAI_TORIKOMI = 26,
-            KAKUTEI_IRAI_TORIKOMI_SEIJO = 27,
+            KAIKEI = LOCK, // P010_001 が取得失敗の文言を選ぶ名前（取得は LOCK）
+            KAKUTEI_IRAI_TORIKOMI = LOCK, // R520 取込前の占有
+            KAKUTEI_IRAI_TORIKOMI_SEIJO = UNLOCK, // R520 取込後の解除
             KYOTEN_CD = 28,
             LOCK = 1, // ロック: R510 の物件オープン(OPEN)と同じ取得、返り値は C010/D010/R510 の 1/2/3
             LOCK_GET = LOCK,
@@ -896,22 +904,22 @@ namespace SOLREMEX.Constant
             RECORD_LOCK = LOCK,
             RELEASE = UNLOCK,
             ReleaseMeishoLock = UNLOCK,
-            SAKUSEI = 44,
+            SAKUSEI = LOCK, // G100 排他制御（作成）、解除は KAIJO
             SHARED = 45,
-            SHIAGE = 46,
-            SHIAGE_SHINKI = 47,
-            SHOSAISEKKEI = 48,
-            SHUKEI = 49,
-            SHUSEI = 50,
-            SREACH = 51,
-            Shukei = SHUKEI,
+            SHIAGE = LOCK, // E010 を開くとき（閉じるとき _2）
+            SHIAGE_SHINKI = UNLOCK,
+            SHOSAISEKKEI = LOCK, // D010 を開くとき
+            SHUKEI = UNLOCK, // M010 を閉じるとき（開くときの SHUSEI を解除）
+            SHUSEI = LOCK, // M010 を開くとき
+            SREACH = LOCK, // S500 の排他チェック（解除は RELEASE）
+            Shukei = LOCK, // N010 を開くとき（閉じるとき UNLOCK）
             ShukeiPattern = 53,
             TATEGU_KANREN = 54,
             TATEGU_KIGO_EXCLUSION_KBN = 55,
             Tateguhiroi = 56,
             UNLOCK = 2, // ロック解除
             UN_LOCK = UNLOCK,
-            UPDATE = 59,
+            UPDATE = UNLOCK, // S110_004・W070 を閉じるとき
             UPDATE_LOCK = LOCK,
             UPDATE_UNLOCK = UNLOCK,
             USE_FOR_OTHER_SYSTEM = 62,
@@ -922,12 +930,12 @@ namespace SOLREMEX.Constant
             UpLoad_Bukken_Data = 67,
             V1LOCK = LOCK,
             V2UNLOCK = UNLOCK,
-            _2 = 70,
+            _2 = UNLOCK, // E010 を閉じるとき（ロック解除の値 2）
             ロック = LOCK,
             客先保存用ファイル書込中のロック = 72,
             客先保存用ファイル読込中のロック = 73,
             解除 = UNLOCK,
-            集計科目設定 = 75,
+            集計科目設定 = LOCK, // D010_002 を開くとき（閉じるとき UNLOCK）
         }
 
         /// <summary>MASTER_KETSUGO_KBN</summary>
