@@ -522,6 +522,7 @@ namespace K_FN_CLIENT.View
             dataUsedCheck = CreateButtonTool("dataUsedCheck");
             optionCode = CreateButtonTool("optionCode");
             optionCode.Command = OptionCode;
+            optionCode.Content = K_FN_CLIENT.Resource.Display.WIN_B010_002;
             optionGroup1 = CreateRibbonGroup(checkFuseigo, systemLoginInfo, versionInfo, dataUsedCheck, optionCode);
             optionTab = CreateRibbonTab(optionGroup1);
 

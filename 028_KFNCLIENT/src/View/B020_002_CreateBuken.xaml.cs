@@ -247,7 +247,7 @@ namespace K_FN_CLIENT.View
 
                 // ロック排他チェック
                 // ロック取得不可
-                switch (haitaStatus.Status)
+                switch (haitaStatus?.Status ?? (int)FnCommonConstant.HAITA_STATUS.ERROR)
                 {
                     case (int)FnCommonConstant.HAITA_STATUS.EXISTED_BY_HERE:
                         MessageBox.Show(this, string.Format(Resource.Message.IZ999_009, haitaStatus.UserName), Resource.Display.MSG_HAITA_TITLE, MessageBoxButton.OK, MessageBoxImage.Warning);

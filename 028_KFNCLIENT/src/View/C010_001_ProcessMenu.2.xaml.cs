@@ -107,7 +107,10 @@ namespace K_FN_CLIENT.View
             shiageHyo.Content = FnCResource.Display.BTN_SHIAGEHYO;
             shukeiPattern.Content = FnCResource.Display.BTN_SETEI_SHUKEI_PATTERN;
             calculation.Content = FnCResource.Display.BTN_KEISAN;
+            CBshiageList.Content = FnCResource.Display.BTN_SHIAGELIST;
+            CBmodel.Content = FnCResource.Display.BTN_SHIAGEHYO;
             CBcalculation.Content = FnCResource.Display.BTN_KEISAN;
+            CBsetei.Content = FnCResource.Display.BTN_SETEI;
             buibetsu.Content = FnCResource.Display.BTN_BUIBETSU;
             kamakubetsu.Content = FnCResource.Display.BTN_KAMOKUBETSU;
             print.Content = FnCResource.Display.BTN_PRINT;

@@ -79,6 +79,11 @@ namespace K_FN_CLIENT.View
             this.vmTateguKaibetsuSuryo = new VmTateguKaibetsuSuryo();
             this.DataContext = this.vmTateguKaibetsuSuryo;
 
+            this.close.Content = Display.BTN_CLOSE;
+            this.gridMenuCopy.Header = Display.MENU_COPY_C;
+            this.gridMenuPaste.Header = Display.MENU_PASTE_V;
+            this.gridMenuClear.Header = Display.MENU_CLEAR_K;
+
             this.vmTateguKaibetsuSuryo.SwitchCommandBrimenixTypeKubun = new RelayCommand()
             {
                 ExecuteHandler = ChangeBrimenixTypeKubunByCommand
