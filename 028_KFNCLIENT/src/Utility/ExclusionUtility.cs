@@ -44,8 +44,9 @@ namespace K_FN_CLIENT.Utility
             };
 
             var response = await KHttpClient.Instance.SendAbsoluteRequestAsync("Z010_ExclusionUtility.svc/ExclusionControl", param);
-            var status = ServiceUtility.GetStatus(response);
-            if (EnumExtensions.ToEnum<ServiceStatusConstant.Z010_EXCLUSION_CONTROL>(status) != ServiceStatusConstant.Z010_EXCLUSION_CONTROL.SUCCESS)
+            // 正常終了(SUCCESS)以外の処理結果はすべてエラー（null）として返す
+            ServiceStatusConstant.Z010_EXCLUSION_CONTROL status;
+            if (!System.Enum.TryParse(ServiceUtility.GetStatus(response), out status) || status != ServiceStatusConstant.Z010_EXCLUSION_CONTROL.SUCCESS)
             {
                 return null;
             }
