@@ -79,6 +79,7 @@ namespace K_FN_CLIENT.View
             this.vmTateguKaibetsuSuryo = new VmTateguKaibetsuSuryo();
             this.DataContext = this.vmTateguKaibetsuSuryo;
 
+            this.Title = Display.WIN_F010_004;
             this.close.Content = Display.BTN_CLOSE;
             this.gridMenuCopy.Header = Display.MENU_COPY_C;
             this.gridMenuPaste.Header = Display.MENU_PASTE_V;
