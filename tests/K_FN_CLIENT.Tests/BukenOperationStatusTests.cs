@@ -14,6 +14,8 @@ namespace K_FN_CLIENT.Tests
     /// 物件メニューのIFC取込（F020→B020）が使う BukenUtility.BukenInsertIfc：サービスの成否は HTTP 状態でなく x-status で決まる
     /// （複写・移動・削除・名称変更・修復の BukenOperation も同じ判定。そちらは引数に WPF の Window を持つため Mono では呼べない）
     /// </summary>
+    // KHttpClient.Instance の接続先を切り替えるテストは同時に走らせない
+    [Collection("KHttpClient")]
     public class BukenOperationStatusTests
     {
         [Theory]

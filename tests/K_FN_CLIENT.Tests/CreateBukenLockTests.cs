@@ -14,6 +14,8 @@ namespace K_FN_CLIENT.Tests
     /// 物件新規作成（B020）が作成前に取る物件ロック：ExclusionUtility.ExclusionControl の返り値で B020・C010・D010 が使用中・エラーを判定する
     /// （処理結果が正常でなければ null、B020 はそれをロックエラーとして扱う）
     /// </summary>
+    // KHttpClient.Instance の接続先を切り替えるテストは同時に走らせない
+    [Collection("KHttpClient")]
     public class CreateBukenLockTests
     {
         [Theory]
