@@ -47,8 +47,8 @@ namespace ZENSARA
                 foreach (BuildingStorey storey in _building.BuildingStoreyAry)
                 {
                     if (storey.FloorType == (int)FloorType.地下階) bFloorCount++;
-                    else if (storey.FloorType == (int)FloorType.塔屋 || storey.FloorType == (int)FloorType.屋上) rFloorCount++;
-                    else if (storey.FloorType != (int)FloorType.基礎) fFloorCount++;
+                    else if (storey.FloorType == (int)FloorType.塔屋) rFloorCount++;
+                    else if (storey.FloorType != (int)FloorType.基礎 && storey.FloorType != (int)FloorType.屋上) fFloorCount++;
                 }
                 gaiyo.Add(getCsvLineBuilding(buildingCode, _building, bFloorCount, fFloorCount, rFloorCount));
 

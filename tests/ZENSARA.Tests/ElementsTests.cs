@@ -70,7 +70,7 @@ namespace ZENSARA.Tests
                 string[] lines = File.ReadAllLines(WriteNorth(dir), Encoding.GetEncoding("shift_jis"));
 
                 Assert.Equal(new[] { "IFC2X3", "N-001", "北修" }, Section(lines, "[プロジェクト]")[0].Take(3));   // 種別・プロジェクトコード(Name)・名称(LongName)
-                Assert.Equal(new[] { "0", "2", "1" }, Section(lines, "[建物概要]")[0].Skip(4).Take(3));       // 地下・地上・塔屋
+                Assert.Equal(new[] { "0", "2", "0" }, Section(lines, "[建物概要]")[0].Skip(4).Take(3));       // 地下・地上・塔屋 (RFL は屋上: 数えない)
                 Assert.Equal(new[] { "3200", "3000", "0" }, Section(lines, "[階構成]").Select(f => f[3]));
                 Assert.Equal(new[] { "X1", "X2", "Y1", "Y2" }, Section(lines, "[通芯情報]").Select(g => g[3]));
                 Assert.Equal(new[] { "1", "1", "1", "1", "2", "2", "2", "2" }, Section(lines, "[壁オブジェクト]").Select(w => w[4]));
@@ -108,7 +108,7 @@ namespace ZENSARA.Tests
                 Assert.Equal("N-001", list.lProject.Single().projectCd);
                 Assert.Equal("北修", list.lProject.Single().projectNm);
                 var gaiyo = list.lTatemonoGaiyo.Single();
-                Assert.Equal(new[] { "0", "2", "1" }, new[] { gaiyo.tikaBrimenixCount, gaiyo.tijoBrimenixCount, gaiyo.tookuBrimenixCount });
+                Assert.Equal(new[] { "0", "2", "0" }, new[] { gaiyo.tikaBrimenixCount, gaiyo.tijoBrimenixCount, gaiyo.tookuBrimenixCount });
                 Assert.Equal(new[] { 3, 8, 8, 2, 2, 2, 2, 8 }, new[] { list.lBrimenixKosei.Count, list.lKabeObject.Count, list.lKabeChotenZahyo.Count, list.lKabeKaiko.Count,
                     list.lYukaDanmen.Count, list.lTateguKaiko.Count, list.lHeyaInfo.Count, list.lHeyaTyotenZahyo.Count });
                 Assert.Equal("45.24", list.lHeyaInfo[0].yukaMenseki);
