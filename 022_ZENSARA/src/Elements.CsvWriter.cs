@@ -201,7 +201,7 @@ namespace ZENSARA
                             openingNo++;
                             wallOpeningNo++;
                             wallOpening.Add(getCsvLineWallOpeningWindow(buildingCode, wallNo, wallOpeningNo, openingNo, wall, window));
-                            openings.Add(getCsvLineWindow(buildingCode, openingNo, 1, 2, "", window));
+                            openings.Add(getCsvLineWindow(buildingCode, openingNo, 1, 1, "", window));
                             connectOpenings.Add(new KeyValuePair<int, Opening>(openingNo, window));
                         }
                         foreach (Opening opening in wall.OpeningAry.OfType<Opening>())

@@ -112,6 +112,8 @@ namespace ZENSARA.Tests
                 Assert.Equal(new[] { 3, 8, 8, 2, 2, 2, 2, 8 }, new[] { list.lBrimenixKosei.Count, list.lKabeObject.Count, list.lKabeChotenZahyo.Count, list.lKabeKaiko.Count,
                     list.lYukaDanmen.Count, list.lTateguKaiko.Count, list.lHeyaInfo.Count, list.lHeyaTyotenZahyo.Count });
                 Assert.Equal("45.24", list.lHeyaInfo[0].yukaMenseki);
+                // 窓も戸も建具(開口区分1): RC の建具開口リスト・FN の建具拾いが取り込む区分
+                Assert.Equal(new[] { "1", "1" }, list.lTateguKaiko.Select(t => t.tateguKaikoKbn));
             }
             finally
             {
