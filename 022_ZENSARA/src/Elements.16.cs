@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections;
 using System.Linq;
 using System.Windows.Forms;
@@ -395,6 +395,7 @@ namespace ZENSARA
                                                                     retVal.Wall.SweptSolid.CordinatesPoly.PointAry[i].Y,
                                                                     retVal.Wall.SweptSolid.CordinatesPoly.PointAry[i + 1].X,
                                                                     retVal.Wall.SweptSolid.CordinatesPoly.PointAry[i + 1].Y);
+                                if (d <= double.Epsilon) continue;    // 断面の縦の辺(平面上の長さ0)は厚さではない
                                 if (init)
                                 {
                                     minDist = d;

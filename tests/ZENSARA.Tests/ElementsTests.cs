@@ -75,6 +75,7 @@ namespace ZENSARA.Tests
                 Assert.Equal(new[] { "X1", "X2", "Y1", "Y2" }, Section(lines, "[通芯情報]").Select(g => g[3]));
                 Assert.Equal(new[] { "1", "1", "1", "1", "2", "2", "2", "2" }, Section(lines, "[壁オブジェクト]").Select(w => w[4]));
                 Assert.Equal(new[] { "0", "6000", "3200", "0", "0", "3200" }, Section(lines, "[壁頂点座標]")[3].Skip(4).Take(6));
+                Assert.All(Section(lines, "[断面情報（壁）]"), w => Assert.Equal("200", w[7]));   // 壁厚 = 矩形形状の幅
                 Assert.Equal(new[] { new[] { "2825", "0" }, new[] { "0", "3100" } }, Section(lines, "[壁開口]").Select(o => o.Skip(5).Take(2).ToArray()));
                 Assert.Equal(new[] { "AW-1\t1650\t1800", "WD-1\t800\t2000" }, Section(lines, "[建具・開口]").Select(t => string.Join("\t", t.Skip(6).Take(3))));
                 string[][] slab = Section(lines, "[床頂点座標]");
