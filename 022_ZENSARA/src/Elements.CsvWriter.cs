@@ -47,8 +47,8 @@ namespace ZENSARA
                 foreach (BuildingStorey storey in _building.BuildingStoreyAry)
                 {
                     if (storey.FloorType == (int)FloorType.地下階) bFloorCount++;
-                    else if (storey.FloorType == (int)FloorType.塔屋 || storey.FloorType == (int)FloorType.屋上) rFloorCount++;
-                    else if (storey.FloorType != (int)FloorType.基礎) fFloorCount++;
+                    else if (storey.FloorType == (int)FloorType.塔屋) rFloorCount++;
+                    else if (storey.FloorType != (int)FloorType.基礎 && storey.FloorType != (int)FloorType.屋上) fFloorCount++;
                 }
                 gaiyo.Add(getCsvLineBuilding(buildingCode, _building, bFloorCount, fFloorCount, rFloorCount));
 
@@ -201,7 +201,7 @@ namespace ZENSARA
                             openingNo++;
                             wallOpeningNo++;
                             wallOpening.Add(getCsvLineWallOpeningWindow(buildingCode, wallNo, wallOpeningNo, openingNo, wall, window));
-                            openings.Add(getCsvLineWindow(buildingCode, openingNo, 1, 2, "", window));
+                            openings.Add(getCsvLineWindow(buildingCode, openingNo, 1, 1, "", window));
                             connectOpenings.Add(new KeyValuePair<int, Opening>(openingNo, window));
                         }
                         foreach (Opening opening in wall.OpeningAry.OfType<Opening>())
