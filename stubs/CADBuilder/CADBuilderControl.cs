@@ -508,8 +508,8 @@ namespace CADBuilderStandIn
         public bool EditCopyEx(int nCount, object nElmNo, double dBaseX, double dBaseY, double dAngle, double dXScale, double dYScale, bool bRev, double dPastX, double dPastY) { return Edit(nCount, nElmNo, true, dBaseX, dBaseY, dAngle, dXScale, dYScale, bRev, dPastX, dPastY); }
 
         /// <summary>
-        /// 線・折線・円弧・円を dOffset だけずらした複写を作ります。閉じた形 (折線、端点でつながる線の輪) では
-        /// 正で外側、負で内側へ、開いた線は正で進行方向の左へずらし、つながる頂点は隣り合う辺の交点にします。
+        /// 線・折線・円弧 (呼出し側 024 drawSlab、027 部屋のオフセットが渡すもの) を dOffset だけずらした複写を作ります。
+        /// 閉じた形 (折線、端点でつながる線・円弧の輪) では正で外側、負で内側へずらし、つながる頂点は隣り合う辺の交点にします。
         /// </summary>
         public bool OffsetCopy(short nCount, object nElmNo, double dOffset)
         {

@@ -143,12 +143,12 @@ namespace CADBuilderStandIn
 
         public static bool CanOffset(Element e)
         {
-            return e.Type == ElementType.Line || e.Type == ElementType.Poly || e.Type == ElementType.Arc || e.Type == ElementType.Circle;
+            return e.Type == ElementType.Line || e.Type == ElementType.Poly || e.Type == ElementType.Arc;
         }
 
         /// <summary>
         /// OffsetCopy の複写 (番号は未設定)。各辺は、辺の中点から少しずらした点が形の内側か (全辺・円弧の弦との
-        /// 交差回数の奇偶) で外側を決めて d ずらし、端点を共有する辺どうしは交点でつなぎます。円弧・円は半径を変えます。
+        /// 交差回数の奇偶) で外側を決めて d ずらし、端点を共有する辺どうしは交点でつなぎます。円弧は半径を変えます。
         /// </summary>
         public static List<Element> Offset(List<Element> src, double d)
         {
@@ -160,7 +160,7 @@ namespace CADBuilderStandIn
                     for (int i = 1; i < e.X.Count; i++) straight.Add(new[] { e.X[i - 1], e.Y[i - 1], e.X[i], e.Y[i] });
                     continue;
                 }
-                double r = e.V[0], sa = e.Type == ElementType.Arc ? e.V[1] : 0, sweep = e.Type == ElementType.Arc ? Norm(e.V[2] - sa) : 360;
+                double r = e.V[0], sa = e.V[1], sweep = Norm(e.V[2] - sa);
                 for (int k = 0; k < 32; k++)
                 {
                     double a1 = (sa + sweep * k / 32) * Math.PI / 180, a2 = (sa + sweep * (k + 1) / 32) * Math.PI / 180;
@@ -210,7 +210,7 @@ namespace CADBuilderStandIn
                 }
                 else
                 {
-                    double mid = (e.Type == ElementType.Arc ? e.V[1] + Norm(e.V[2] - e.V[1]) / 2 : 0) * Math.PI / 180, r = e.V[0] * (1 - 1e-3);
+                    double mid = (e.V[1] + Norm(e.V[2] - e.V[1]) / 2) * Math.PI / 180, r = e.V[0] * (1 - 1e-3);
                     c.V[0] += inside(e.X[0] + r * Math.Cos(mid), e.Y[0] + r * Math.Sin(mid)) ? d : -d;
                     if (c.V[0] <= 0) return null;
                 }
