@@ -3,7 +3,7 @@
  * 受けたマウス・キー操作を、表示範囲 (SetViewArea/ZoomFit) に合わせた図面座標に直して、
  * コントロールのイベント (_DCADBuilderEvents: OnButtonDown/OnButtonUp/OnMouseMove/OnMouseWheel(Ex)/
  * KeyDown/KeyPress/KeyUp/DblClick) として送ります。ホイールは表示範囲を拡大・縮小します。
- * SetGrabPoint で掴んだエレメントの頂点 (グリップ) を押すと OnGrabSelected、離すとその頂点を移した
+ * SetGrabPoint (nFlag 1) で掴んだエレメントの頂点 (グリップ) を押すと OnGrabSelected、離すとその頂点を移した
  * 新しい番号のエレメントに置き換えて OnGrabBeforeUpdate/OnGrabUpdated を送ります (ボタンのイベントは送りません)。
  */
 namespace CADBuilderStandIn
@@ -45,10 +45,13 @@ namespace CADBuilderStandIn
         readonly List<int> grabbed = new List<int>();
         int grabElm, grabPoint = -1;
 
-        /// <summary>エレメントを掴み (選択し)、グリップのハンドル 1 を返します。掴めるエレメントがなければ 0。</summary>
+        /// <summary>
+        /// 頂点を動かすグリップ (nFlag 1: 027 の図形選択、035 の範囲定義) でエレメントを掴み (選択し)、ハンドル 1 を返します。
+        /// 掴めるエレメントがないときと、GetGrabPoint で読む枠のグリップ (027 部屋回転の nFlag 2) は 0 (掴まない)。
+        /// </summary>
         public short SetGrabPoint(short nFlag, int nCount, object nElmNo)
         {
-            int[] nos = ElmNos(nCount, nElmNo).Where(n => Get(n) != null).ToArray();
+            int[] nos = nFlag == 1 ? ElmNos(nCount, nElmNo).Where(n => Get(n) != null).ToArray() : new int[0];
             grabbed.AddRange(nos);
             foreach (int n in nos) selection.Add(n);
             return (short)(nos.Length > 0 ? 1 : 0);
