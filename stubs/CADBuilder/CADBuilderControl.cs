@@ -673,18 +673,18 @@ namespace CADBuilderStandIn
             return SelectWhere(append, e => e == hit);
         }
 
-        /// <summary>点からエレメントまでの距離 (線・折線は線分まで、その他は外接矩形まで)</summary>
-        static double Distance(Element e, double x, double y)
+        /// <summary>点からエレメントまでの距離 (線・折線は線分まで: 垂線の足が線分の外なら近い端点まで。その他は外接矩形まで)</summary>
+        double Distance(Element e, double x, double y)
         {
             double best = double.MaxValue, a, b, c, d;
             for (int i = 1; (e.Type == ElementType.Line || e.Type == ElementType.Poly) && i < e.X.Count; i++)
             {
-                double dx = e.X[i] - e.X[i - 1], dy = e.Y[i] - e.Y[i - 1], l = dx * dx + dy * dy;
-                double t = l == 0 ? 0 : Math.Max(0, Math.Min(1, ((x - e.X[i - 1]) * dx + (y - e.Y[i - 1]) * dy) / l));
-                best = Math.Min(best, Math.Sqrt(Math.Pow(e.X[i - 1] + t * dx - x, 2) + Math.Pow(e.Y[i - 1] + t * dy - y, 2)));
+                double px = 0, py = 0;
+                best = Math.Min(best, GetOnPoint(e.X[i - 1], e.Y[i - 1], e.X[i], e.Y[i], x, y, ref px, ref py) == 0 ? Get2PDist(x, y, px, py)
+                    : Math.Min(Get2PDist(x, y, e.X[i - 1], e.Y[i - 1]), Get2PDist(x, y, e.X[i], e.Y[i])));
             }
             if (best == double.MaxValue && e.GetBounds(out a, out b, out c, out d))
-                best = Math.Sqrt(Math.Pow(Math.Max(0, Math.Max(a - x, x - c)), 2) + Math.Pow(Math.Max(0, Math.Max(b - y, y - d)), 2));
+                best = Get2PDist(x, y, Math.Max(a, Math.Min(x, c)), Math.Max(b, Math.Min(y, d)));
             return best;
         }
 
