@@ -199,43 +199,15 @@ namespace K_FN_CLIENT.View
                 }
             }
 
-            // 部位コードの範囲：From ≦ To
-            var buiRanges = new[]
-            {
-                Tuple.Create(this.tab05_shiageKeisansho, this.ShukeiTaishoBuiCode1FloorRoofFrom, this.ShukeiTaishoBuiCode1FloorRoofTo),
-                Tuple.Create(this.tab05_shiageKeisansho, this.ShukeiTaishoBuiCode2FloorRoofFrom, this.ShukeiTaishoBuiCode2FloorRoofTo),
-                Tuple.Create(this.tab05_shiageKeisansho, this.ShukeiTaishoBuiCode1HabakiFrom, this.ShukeiTaishoBuiCode1HabakiTo),
-                Tuple.Create(this.tab05_shiageKeisansho, this.ShukeiTaishoBuiCode2HabakiFrom, this.ShukeiTaishoBuiCode2HabakiTo),
-                Tuple.Create(this.tab05_shiageKeisansho, this.ShukeiTaishoBuiCode1WallFrom, this.ShukeiTaishoBuiCode1WallTo),
-                Tuple.Create(this.tab05_shiageKeisansho, this.ShukeiTaishoBuiCode2WallFrom, this.ShukeiTaishoBuiCode2WallTo),
-                Tuple.Create(this.tab05_shiageKeisansho, this.ShukeiTaishoBuiCode1TenjoFrom, this.ShukeiTaishoBuiCode1TenjoTo),
-                Tuple.Create(this.tab05_shiageKeisansho, this.ShukeiTaishoBuiCode2TenjoFrom, this.ShukeiTaishoBuiCode2TenjoTo),
-                Tuple.Create(this.tab05_shiageKeisansho, this.ShukeiTaishoBuiCode1MawaribuchiFrom, this.ShukeiTaishoBuiCode1MawaribuchiTo),
-                Tuple.Create(this.tab05_shiageKeisansho, this.ShukeiTaishoBuiCode2MawaribuchiFrom, this.ShukeiTaishoBuiCode2MawaribuchiTo),
-                Tuple.Create(this.tab05_shiageKeisansho, this.buiCode1FloorRoofFrom, this.buiCode1FloorRoofTo),
-                Tuple.Create(this.tab05_shiageKeisansho, this.buiCode2FloorRoofFrom, this.buiCode2FloorRoofTo),
-                Tuple.Create(this.tab05_shiageKeisansho, this.buiCode3FloorRoofFrom, this.buiCode3FloorRoofTo),
-                Tuple.Create(this.tab05_shiageKeisansho, this.buiCode1TenjoFrom, this.buiCode1TenjoTo),
-                Tuple.Create(this.tab05_shiageKeisansho, this.buiCode2TenjoFrom, this.buiCode2TenjoTo),
-                Tuple.Create(this.tab05_shiageKeisansho, this.buiCode3TenjoFrom, this.buiCode3TenjoTo),
-                Tuple.Create(this.tab05_shiageKeisansho, this.buiCode1HabakiFrom, this.buiCode1HabakiTo),
-                Tuple.Create(this.tab05_shiageKeisansho, this.buiCode2HabakiFrom, this.buiCode2HabakiTo),
-                Tuple.Create(this.tab05_shiageKeisansho, this.buiCode3HabakiFrom, this.buiCode3HabakiTo),
-                Tuple.Create(this.tab05_shiageKeisansho, this.buiCode1MawaribuchiFrom, this.buiCode1MawaribuchiTo),
-                Tuple.Create(this.tab05_shiageKeisansho, this.buiCode2MawaribuchiFrom, this.buiCode2MawaribuchiTo),
-                Tuple.Create(this.tab05_shiageKeisansho, this.buiCode3MawaribuchiFrom, this.buiCode3MawaribuchiTo),
-                Tuple.Create(this.tab05_shiageKeisansho, this.buiCode1WallFrom, this.buiCode1WallTo),
-                Tuple.Create(this.tab05_shiageKeisansho, this.buiCode2WallFrom, this.buiCode2WallTo),
-                Tuple.Create(this.tab05_shiageKeisansho, this.buiCode3WallFrom, this.buiCode3WallTo),
-            };
-            foreach (var range in buiRanges)
+            // 部位コードの範囲：From ≦ To（仕上計算書タブの範囲欄、buiCodeRanges）
+            foreach (var range in buiCodeRanges)
             {
                 decimal from, to;
-                if (decimal.TryParse(Convert.ToString(range.Item2.Value), out from)
-                    && decimal.TryParse(Convert.ToString(range.Item3.Value), out to)
+                if (decimal.TryParse(Convert.ToString(range.from.Value), out from)
+                    && decimal.TryParse(Convert.ToString(range.to.Value), out to)
                     && from > to)
                 {
-                    this.showCheckError(range.Item1, range.Item2);
+                    this.showCheckError(this.tab05_shiageKeisansho, range.from);
                     return false;
                 }
             }
