@@ -734,7 +734,7 @@ namespace SOLREMEX.ViewEnum
         KYORYOKU_READ = 8,
         LIST_REFERENCE = 9,
         List = 10,
-        MODE2_SYOUSAI = Meisai, // 詳細(明細)表示: G100.61 が List と Meisai を切り替え、.42 の上書き保存がこのモードを見る
+        MODE2_SYOUSAI = Meisai, // 詳細(明細)表示
         Meisai = 12,
         ModeEdit = EDIT,
         ModeNew = 14,
