@@ -232,6 +232,8 @@ namespace K_FN_CLIENT.View
                 }
             }
 
+            // 開くときに取得した排他（FLOOR_FINISH）を解除する
+            await J010_001_ShiageHyo.Exclusion(FnCommonConstant.LOCK_KBN.SHIAGE_SHINKI);
             return true;
         }
 
