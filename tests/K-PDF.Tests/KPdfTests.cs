@@ -34,6 +34,8 @@ namespace KPdf.Tests
         {
             foreach (string f in new[] { "DefineInfo.xml", "SnapSetting.xml" }) File.Delete(Path.Combine(app, f));
             foreach (string d in new[] { "TEMP_DRAW", "TEMP_READ" }) if (Directory.Exists(Path.Combine(app, d))) Directory.Delete(Path.Combine(app, d), true);
+            // Mono's file dialog falls back to the desktop when its saved folder is gone, and warns when that is missing too
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
             pdfFolder = Path.Combine(work, "pdf");
             Directory.CreateDirectory(pdfFolder);
 
