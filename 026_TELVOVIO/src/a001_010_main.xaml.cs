@@ -37,11 +37,14 @@ namespace TELVOVIO
         private bool _init = false;
         //== コンストラクタ ==//
         private CommandLine _cmdLine = new CommandLine();
+        // コマンドライン引数を読めたか（読めないときも SysName などは一部だけ設定されていることがある）
+        private bool _cmdLineOk;
         public MainWindow()
         {
             this.InitializeComponent();
             // コマンドラインの取得
             bool bRet = _cmdLine.GetCommandLine();
+            _cmdLineOk = bRet;
             if (!bRet)
             {
                 System.Windows.MessageBox.Show("コマンドライン引数が不正です。", "", System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Hand);
@@ -53,7 +56,7 @@ namespace TELVOVIO
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
             // 引数が不正なとき（コンストラクタでメッセージ済み）は、エラー(1)で画面を閉じる
-            if (_cmdLine.SysName == null)
+            if (!_cmdLineOk)
             {
                 System.Environment.ExitCode = 1;
                 this.Close();
