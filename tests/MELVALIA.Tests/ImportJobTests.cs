@@ -88,9 +88,9 @@ X1|0
             if (table != null) File.WriteAllText(_dir + "db/" + catalog + "/" + table + ".txt", string.Join("\n", lines).Replace('|', '\t') + "\n");
         }
 
-        int Import(string appName, string bukkenName, string server = null)
+        int Import(string appName, string bukkenName)
         {
-            return new ImportInAct(appName, 0, _file, server ?? "127.0.0.1," + _server.Port, "user", "password", bukkenName, _dir).ImportInActMain();
+            return new ImportInAct(appName, 0, _file, "127.0.0.1," + _server.Port, "user", "password", bukkenName, _dir).ImportInActMain();
         }
 
         string[] Column(string catalog, string table, string column)
