@@ -1,16 +1,15 @@
-#if HARMONY
 using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using ClosedXML.Excel;
 using HarmonyLib;
 using K_FN_CLIENT.View;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using Xunit;
+using static K_FN_CLIENT.Tests.ProcessArgumentTests;
 
 namespace K_FN_CLIENT.Tests
 {
@@ -18,7 +17,7 @@ namespace K_FN_CLIENT.Tests
     /// COST BIM 連携出力（R450_001）：テンプレート CB仕上リストTemplate.xlsx の写しに、仕上リストを1行ずつ
     /// （区分・設計コード・ファミリ・タイプ・科目/中科目/材料・部位・名称・摘要・単位・厚）書き出す。
     /// クライアントの Properties.Settings は WPF の型（Color）の設定を持ち Mono では初期化できないため、
-    /// その設定値の読み出しだけを Harmony で差し替える（K_FN_CLIENT.Tests.csproj に Lib.Harmony と HARMONY 定数が要る）。
+    /// その設定値の読み出しだけを Harmony で差し替える。
     /// </summary>
     public class R450CostBimTests : IDisposable
     {
@@ -54,27 +53,16 @@ namespace K_FN_CLIENT.Tests
             Directory.Delete(drive, true);
         }
 
-        /// <summary>クライアントのリソース値（internal）を読む</summary>
-        private static string resourceValue(string typeName, string property)
-        {
-            Type type = typeof(R450_001_OutputCostBimSekeisho).Assembly.GetType(typeName);
-            return (string)type.GetProperty(property, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static).GetValue(null);
-        }
-
         [Fact]
         public void ShiageListRowsAreWrittenUnderTheTemplateHeader()
         {
             string clientFolder = Path.Combine(drive, "KFN", "F100_");
-            string templateFolder = Path.Combine(clientFolder, resourceValue("K_FN_CLIENT.Resource.Folder", "TEMPLATE_NAME"));
+            string templateFolder = Path.Combine(clientFolder, Res("Folder", "TEMPLATE_NAME"));
             string tempFolder = Path.Combine(clientFolder, "Temp");
             Directory.CreateDirectory(templateFolder);
             Directory.CreateDirectory(tempFolder);
-            string root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(root, "028_KFNCLIENT", "Template")))
-            {
-                root = Path.GetDirectoryName(root);
-            }
-            File.Copy(Path.Combine(root, "028_KFNCLIENT", "Template", "CB仕上リストTemplate.xlsx"), Path.Combine(templateFolder, "CB仕上リストTemplate.xlsx"));
+            // the template the client ships beside its exe (and the build copies beside the tests)
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Res("Folder", "TEMPLATE_NAME"), "CB仕上リストTemplate.xlsx"), Path.Combine(templateFolder, "CB仕上リストTemplate.xlsx"));
             DObjClientUserInfo.Instance.ClientInstallDrive = drive;
 
             var calcOption = new[] { new UdtMstCalcOptionInf { OPT_CD = 1, OPT_VALUE_1 = "1", OPT_VALUE_2 = "10" }, new UdtMstCalcOptionInf { OPT_CD = 9, OPT_VALUE_1 = "30" } };
@@ -101,4 +89,3 @@ namespace K_FN_CLIENT.Tests
         }
     }
 }
-#endif
