@@ -186,8 +186,7 @@ namespace ZENSARA.Tests
         [Fact]
         public void SpaceFinishesAreWrittenAsBuiShiageAndBuzaiSections()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "zensara-fn-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
+            string dir = NewDir();
             try
             {
                 Encoding sjis = Encoding.GetEncoding("shift_jis");
@@ -201,18 +200,16 @@ namespace ZENSARA.Tests
                 string err = "";
                 elements.OutputIfcDataCsvFile(csv, new OutputIfcDataSetting { FnDataMode = 1 }, new List<string>(), ref err);
                 string[] lines = File.ReadAllLines(csv, sjis);
-                Func<string, string[][]> section = title => lines.SkipWhile(l => l != title).Skip(1).TakeWhile(l => !l.StartsWith("["))
-                    .Select(l => l.Split('\t')).ToArray();
 
-                string[][] bui = section("[部位情報]");
+                string[][] bui = Section(lines, "[部位情報]");
                 Assert.Equal(new[] { "床", "壁", "天井" }, bui.Select(b => b[5]).ToArray());
                 Assert.Equal(new[] { "1", "1", "1" }, bui[0].Take(3).ToArray());
                 Assert.Equal("1", bui[0][7]);
                 Assert.Equal("24", bui[0][10]);
                 Assert.Equal("", bui[1][7]);
-                Assert.Equal(new[] { "1", "1", "1", "1", "#40" }, section("[仕上リスト]")[0]);
-                Assert.Equal(new[] { "1", "1", "1", "", "FL-1" }, section("[部材仕様]")[0].Take(5).ToArray());
-                Assert.Empty(section("[建具・開口接続情報]"));
+                Assert.Equal(new[] { "1", "1", "1", "1", "#40" }, Section(lines, "[仕上リスト]")[0]);
+                Assert.Equal(new[] { "1", "1", "1", "", "FL-1" }, Section(lines, "[部材仕様]")[0].Take(5).ToArray());
+                Assert.Empty(Section(lines, "[建具・開口接続情報]"));
 
                 // SpaceBoundaryで部屋に接する壁は、部屋の形状の代わりに接する範囲の壁の部位になる
                 string boundaryIfc = Path.Combine(dir, "boundary.ifc");
@@ -221,7 +218,7 @@ namespace ZENSARA.Tests
                     "#122=IFCSURFACEOFLINEAREXTRUSION(#123,#13,#11,2700.);\n#123=IFCARBITRARYOPENPROFILEDEF(.CURVE.,$,#113);\nENDSEC;\nEND-ISO"));
                 new Elements(boundaryIfc, dir, Setting()).OutputIfcDataCsvFile(csv, new OutputIfcDataSetting { FnDataMode = 1 }, new List<string>(), ref err);
                 lines = File.ReadAllLines(csv, sjis);
-                string[] wall = section("[部位情報]").Single(b => b[5] == "壁");
+                string[] wall = Section(lines, "[部位情報]").Single(b => b[5] == "壁");
                 Assert.Equal("8000", wall[9]);
                 Assert.Equal("#50", wall.Last());
             }
