@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Net;
 using System.Net.Http;
-using System.Net.Sockets;
 using System.Runtime.Serialization;
 using System.Text;
 using System.Threading.Tasks;
@@ -42,24 +41,11 @@ namespace BRATEFEN.Utility.Tests
             });
         }
 
-        private static HttpListener startListener(out string baseUri)
-        {
-            var tcp = new TcpListener(IPAddress.Loopback, 0);
-            tcp.Start();
-            int port = ((IPEndPoint)tcp.LocalEndpoint).Port;
-            tcp.Stop();
-            baseUri = "http://127.0.0.1:" + port + "/";
-            var listener = new HttpListener();
-            listener.Prefixes.Add(baseUri);
-            listener.Start();
-            return listener;
-        }
-
         [Fact]
         public async Task SendAbsoluteRequest_PostsJsonToServiceOperation_AndReadsStatusAndBody()
         {
             string baseUri;
-            using (HttpListener listener = startListener(out baseUri))
+            using (HttpListener listener = LoopbackHttp.StartListener(out baseUri))
             using (var client = new KHttpClient { BaseUri = baseUri })
             {
                 Task<string> served = serveOnce(listener, "NORMALLY_FINISHED", "[{\"BukenName\":\"物件A\"}]");
@@ -80,7 +66,7 @@ namespace BRATEFEN.Utility.Tests
         public async Task CheckStatusExecuted_IsTrueOnlyForNormalStatus(string status, string body, bool expected)
         {
             string baseUri;
-            using (HttpListener listener = startListener(out baseUri))
+            using (HttpListener listener = LoopbackHttp.StartListener(out baseUri))
             using (var client = new KHttpClient { BaseUri = baseUri })
             {
                 Task<string> served = serveOnce(listener, status, body);

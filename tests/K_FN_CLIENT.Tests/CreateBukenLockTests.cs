@@ -1,9 +1,9 @@
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Threading.Tasks;
 using BRATEFEN.Utility;
+using BRATEFEN.Utility.Tests;
 using K_FN_CLIENT.Utility;
 using SOLREMEX.Constant;
 using Xunit;
@@ -23,14 +23,9 @@ namespace K_FN_CLIENT.Tests
         [InlineData("ERROR", null)]
         public async Task LockReplyIsReadOnlyOnSuccess(string status, int? expected)
         {
-            var tcp = new TcpListener(IPAddress.Loopback, 0);
-            tcp.Start();
-            string baseUri = "http://127.0.0.1:" + ((IPEndPoint)tcp.LocalEndpoint).Port + "/";
-            tcp.Stop();
-            using (var listener = new HttpListener())
+            string baseUri;
+            using (HttpListener listener = LoopbackHttp.StartListener(out baseUri))
             {
-                listener.Prefixes.Add(baseUri);
-                listener.Start();
                 Task<string> served = Task.Run(() =>
                 {
                     HttpListenerContext ctx = listener.GetContext();
