@@ -67,7 +67,7 @@ namespace K_FN_CLIENT.View
         };
 
         /// <summary>
-        /// 計算単位設定の単位一覧を読み込み、グリッドの列を単位マスタの項目に合わせる。
+        /// 計算単位設定の単位一覧を読み込み、グリッドに表示する（列は単位マスタの項目名で宣言）。
         /// </summary>
         private async Task<bool> readTaniList(WsQueryBukenBase wsQuery)
         {
@@ -76,14 +76,6 @@ namespace K_FN_CLIENT.View
             if (list == null)
             {
                 return false;
-            }
-            string[] names = { "TANI_CD", "TANI_NM", "TATEGU_MAWARI_SBT_FLG", "MOKUZAI_HONTAI_SBT_FLG", "MOKUZAI_TOSO_SBT_FLG", "KIKAKU_SUNPO_OUTPUT_FLG",
-                "TATEGU_GENSAN_TAISHO_FLG", "TATEGUEN_GENSAN_TAISHO_FLG", "TOSO_SHUKEI_TAISHO_FLG", "GARASU_SHUKEI_TAISHO_FLG", "MORUTARU_SHUKEI_TAISHO_FLG",
-                "CAULKING_SHUKEI_TAISHO_FLG", "TATEGU_SETEI_TANI_FLG" };
-            var fields = new Infragistics.Windows.DataPresenter.Field[] { taniCd, taniNm, txt1, txt2, txt3, txt4, txt5, txt6, txt7, txt8, txt9, txt10, txt11 };
-            for (int i = 0; i < fields.Length; i++)
-            {
-                fields[i].Name = names[i];
             }
             this.taniList = new ObservableCollection<UdtMstTaniInf>(list);
             this.taniGrid.DataSource = this.taniList;
