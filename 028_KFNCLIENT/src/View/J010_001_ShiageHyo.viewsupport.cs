@@ -70,10 +70,7 @@ namespace K_FN_CLIENT.View
             // モデリング情報画面は選択セルの仕上チェック列を入力する（仕上チェック列以外なら入力不可）
             var heyaRow = this.heyaListGrid.CurrentCell.Item as SOLREMEX.DataObject.ViewModel.VmShiagehyoHeyaList;
             this.subWin?.SetData(heyaRow?.CheckColumns != null && index >= 0 && index < heyaRow.CheckColumns.Count ? heyaRow.CheckColumns[index] : null);
-            if (index < 0 || index >= this.shiageListGrid.MultiRow.RowCount)
-            {
-                return;
-            }
+            // 仕上リストの行範囲外（定義済み列など）は SetFocusCell が無視する
             this.shiageListGrid.SetFocusCell(index);
         }
 
