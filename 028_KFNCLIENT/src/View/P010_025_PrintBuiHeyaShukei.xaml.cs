@@ -7,6 +7,7 @@ using System.Threading.Tasks;
 using System.Windows;
 using BRATEFEN.Utility;
 using ZENRARIA.DataObject;
+using ZENRARIA.DataObject.DataTable;
 using ZENRARIA.Utility;
 using K_FN_CLIENT.Resource;
 using SOLREMEX.Constant;
@@ -233,10 +234,10 @@ namespace K_FN_CLIENT.View
             var vmInf = new VmCompassExportInf()
             {
                 BukenFileName = this.ChohyoOutInf.BukenDB.BukenName,
-                DataOutputType = 4,     // 部位・部屋別集計（R100 のデータ出力形式 4）
-                OutputSu = 1,           // 数量１
-                RoundMethod = 3,        // 切り上げ（R100 の端数処理 3）
-                CompassVer = 8,         // Ver8出力
+                DataOutputType = (int)DataOutPutTypeConstant.DATA_OUTPUT_TYPE.COMPASS_EXPORT__BUKEN,
+                OutputSu = (int)ChoseihyoSuConstant.CHOSEIHYO_SU.ONE,
+                RoundMethod = (int)RoundMethodConstant.ROUND_METHOD.ROUND_UP,
+                CompassVer = (int)ZENRARIA.DataObject.DataTable.SCP.ScpKhb0100Inf.COMPASS_VER.Q8,
                 KaisoKoseiPattern = this.ChohyoOutInf.BuiHeyaShukeiPattern,
                 ShiageKbnBetsuFlg = this.ChohyoOutInf.BuiHeyaShukeiKubunShiji,
                 BuiBetsuHeyaBatsuFlg = true
