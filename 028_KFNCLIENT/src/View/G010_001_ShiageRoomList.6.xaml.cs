@@ -150,13 +150,6 @@ namespace K_FN_CLIENT.View
 			return sb.ToString();
 		}
 
-		/// <summary>部屋情報一覧のセルスタイルにマウス左ボタン押下イベントを設定する</summary>
-		/// <param name="cellStyle">セルスタイル</param>
-		private void addCellMouseLeftButtonDownSetter(Style cellStyle)
-		{
-			cellStyle.Setters.Add(new EventSetter(UIElement.MouseLeftButtonDownEvent, new MouseButtonEventHandler(this.heyaListGrid_CellMouseLeftButtonDown)));
-		}
-
 		#endregion
 
 		#region Window イベント処理
