@@ -1,6 +1,5 @@
 using System.Threading.Tasks;
 using BRATEFEN.Utility;
-using PRINELIX.Utility;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
