@@ -175,10 +175,6 @@ namespace K_FN_CLIENT.View
             {
                 this.Close();
             }
-            else
-            {
-                this.exitCode = FnTateguLandaniaConstant.EXIT_CODE.CANCEL;
-            }
         }
 
         /// <summary>閉じるボタン</summary>
