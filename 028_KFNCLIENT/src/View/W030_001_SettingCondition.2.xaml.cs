@@ -364,14 +364,14 @@ namespace K_FN_CLIENT.View
 		private KTextField buiMstNm = new KTextField();
 		private KGroupBox groupBox85 = new KGroupBox();
 		private KFnXamDataGrid minusBuiGrid = new KFnXamDataGrid();
-		private KNumericField mstMotoBuiCdKbn = new KNumericField();
-		private KNumericField mstMinusBuiCdKbn = new KNumericField();
+		private KNumericField mstMotoBuiCdKbn = new KNumericField { Name = "MOTO_BUI_CD_KBN" };
+		private KNumericField mstMinusBuiCdKbn = new KNumericField { Name = "MINUS_BUI_CD_KBN" };
 
 		// 大部位名称設定
 		private TabItem tab09_seteiDaiBuiMeisho = new TabItem();
 		private KFnXamDataGrid daiBuiMeishoGrid = new KFnXamDataGrid();
-		private KNumericField daiBuiCdKbn = new KNumericField();
-		private KTextField daiBuiNm = new KTextField();
+		private KNumericField daiBuiCdKbn = new KNumericField { Name = "DAI_BUI_CD_KBN" };
+		private KTextField daiBuiNm = new KTextField { Name = "DAI_BUI_NM" };
 		private KNumericField shoBuiCdKbnRg1Kagen = new KNumericField();
 		private KNumericField shoBuiCdKbnRg1Jogen = new KNumericField();
 		private KNumericField shoBuiCdKbnRg2Kagen = new KNumericField();
