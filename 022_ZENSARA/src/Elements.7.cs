@@ -302,7 +302,8 @@ namespace ZENSARA
                                         {
                                             if (buildingStorey.Name == obj.Name)
                                             {
-                                                obj.SpaceAry = spaceArl.ToArray();
+                                                //同じ階への関連が複数あれば、部屋を足していく(後の関連で配列を置き換えない)
+                                                obj.SpaceAry = (obj.SpaceAry ?? new Space[0]).Concat(spaceArl).ToArray();
                                             }
                                         }
                                     }

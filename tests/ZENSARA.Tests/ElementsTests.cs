@@ -228,6 +228,29 @@ namespace ZENSARA.Tests
             }
         }
 
+        // 部屋ごとに IfcRelAggregates で階に集約した IFC: 同じ階の関連が足されて、どの部屋もレイアウトファイルに書かれる
+        [Fact]
+        public void RoomsOfSeveralAggregatesOfOneStoreyAreAllWritten()
+        {
+            string dir = NewDir();
+            try
+            {
+                string ifc = Path.Combine(dir, "rooms.ifc");
+                File.WriteAllText(ifc, File.ReadAllText(Path.Combine(Path.GetDirectoryName(typeof(ElementsTests).Assembly.Location), "sample.ifc")).Replace("ENDSEC;\r\nEND-ISO", "ENDSEC;\nEND-ISO").Replace("ENDSEC;\nEND-ISO",
+                    "#140=IFCSPACE('0140',$,'102',$,$,#41,#44,'\\X2\\50095EAB\\X0\\',.ELEMENT.,.INTERNAL.,$);\n#141=IFCRELAGGREGATES('0141',$,$,$,#30,(#140));\nENDSEC;\nEND-ISO"));
+                string csv = Path.Combine(dir, "BIMCONVERTFILE.tsv");
+                string err = "";
+                new Elements(ifc, dir, Setting()).OutputIfcDataCsvFile(csv, new OutputIfcDataSetting { FnDataMode = 1 }, new List<string>(), ref err);
+
+                Assert.Equal("", err);
+                Assert.Equal(new[] { "事務室[101]", "倉庫[102]" }, Section(File.ReadAllLines(csv, Encoding.GetEncoding("shift_jis")), "[部屋情報]").Select(r => r[8]));
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
+        }
+
         // 変換の流れ(TELVOVIO の RC 系): IFC → 積算CSV → RC作図(GARDEMEX)。階情報と図面ができ、壁は IFC の通芯に載り
         // (壁ごとの通芯を足さない)、窓・戸の開口は符号付きのグループになる
         [Fact]
