@@ -22,7 +22,7 @@ namespace K_BH_CLIENT
         /// </summary>
         public static class BHOptionCode
         {
-            public const int Root = 0;
+            public const int Root = 26;
         }
 
         /// <summary>
