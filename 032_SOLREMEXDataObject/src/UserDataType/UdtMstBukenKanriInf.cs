@@ -40,6 +40,21 @@ namespace SOLREMEX.DataObject.UserDataType
             }
         }
 
+        private string _BUKEN_FOLDER;
+        [DataMember]
+        public string BUKEN_FOLDER
+        {
+            get { return _BUKEN_FOLDER; }
+            set
+            {
+                if (!Equals(_BUKEN_FOLDER, value))
+                {
+                    _BUKEN_FOLDER = value;
+                    OnPropertyChanged("BUKEN_FOLDER");
+                }
+            }
+        }
+
         private string _BUKEN_KANRI_NO;
         [DataMember]
         public string BUKEN_KANRI_NO
