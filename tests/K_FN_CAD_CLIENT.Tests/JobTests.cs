@@ -159,6 +159,33 @@ namespace K_FN_CAD_CLIENT.Tests
             }
         }
 
+        [Fact]
+        public void IfcOutputWritesTheDrawingsBaseLinesAsItsFloorsGrid()
+        {
+            // CmdIFCBaseSet: the base-line dialog, then the placing click's floor info; then 名前を付けて保存
+            DrawObjController ctrl = DrawingObjectTests.NewDrawing();
+            IBsLine.CBaseLine cbs = new IBsLine.CBaseLine() { cXMark = "X", cYMark = "Y", nXnum = 2, nYnum = 2 };
+            cbs.cXname.AddRange(new[] { "X1", "X2" });
+            cbs.dSpanX.AddRange(new[] { 0.0, 6000 });
+            cbs.cYname.AddRange(new[] { "Y1", "Y2" });
+            cbs.dSpanY.AddRange(new[] { 0.0, 4000 });
+            int[] drag = null;
+            string group = "";
+            Assert.True(CommonFunc.MakeIFCBaseLine(ctrl, cbs, true, ref drag, ref group));
+            Assert.True(CommonFunc.SetIFCBaseUAData(ctrl, group, 1, 3000, cbs, 0, 0, "1F"));
+            Assert.True(ctrl.SaveFile(CommonFunc.DrawFilePath + "\\A.FDR"));
+
+            // ifcOutput_Click's call for the selected drawing
+            CommonFunc.Folder_Create(CommonFunc.GetIFCPath());
+            Assert.Equal(0, FNfunc.IfcSave2(CommonFunc.DrawFilePath + "\\A.FDR", "", CommonFunc.GetIFCPath() + "\\A.ifc"));
+
+            string[] lines = File.ReadAllLines(Path.Combine(_work, "cad", "IFC", "A.ifc"));
+            Assert.Single(lines, l => l.Contains("IFCBUILDINGSTOREY"));
+            // the floor's grid holds the four base lines, X2 at x = 6000
+            Assert.Equal(4, lines.Count(l => l.Contains("IFCGRIDAXIS")));
+            Assert.Contains(lines, l => l.EndsWith("IFCCARTESIANPOINT((6000.0,4500.0));"));
+        }
+
         private static T Field<T>(object form, string name)
         {
             return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);

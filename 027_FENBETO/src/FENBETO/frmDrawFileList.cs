@@ -254,9 +254,9 @@ namespace K_FN_CAD_CLIENT
             // The default name is Id_seiban_kaisibi plus the IFC extension (for example Id "123"
             // with seiban "S1" gives "123_S1_…"); a non-empty SEIBAN title in the drawing replaces
             // that whole name.
-            if (!WinAppCAD.CadBuilderOcx.RetTitleText(CommonFunc.DrawFilePath + "\\" + strFileName + ".FDS", "SEIBAN").Equals(""))
+            if (!WinAppCAD.CadBuilderOcx.RetTitleText(CommonFunc.DrawFilePath + "\\" + strFileName + ".FDR", "SEIBAN").Equals(""))
             {
-               outfilePath = CommonFunc.GetIFCPath() + "\\" + WinAppCAD.CadBuilderOcx.RetTitleText(CommonFunc.DrawFilePath + "\\" + strFileName + ".FDS", "SEIBAN") + Common.CommonConstant.IFC_FILE_EXTENSION;
+               outfilePath = CommonFunc.GetIFCPath() + "\\" + WinAppCAD.CadBuilderOcx.RetTitleText(CommonFunc.DrawFilePath + "\\" + strFileName + ".FDR", "SEIBAN") + Common.CommonConstant.IFC_FILE_EXTENSION;
             }
 
             // The IFC folder is created if it is absent, so the save has somewhere to write.
@@ -267,7 +267,7 @@ namespace K_FN_CAD_CLIENT
 
             // The returned code is not examined; success is judged by whether the output file
             // exists afterwards.
-            int nErr = FNfunc.IfcSave2(CommonFunc.DrawFilePath + "\\" + strFileName + ".FDS", "", outfilePath);
+            int nErr = FNfunc.IfcSave2(CommonFunc.DrawFilePath + "\\" + strFileName + ".FDR", "", outfilePath);
 
             //ファイルが存在しない場合は何もしない
             if (CommonFunc.IsExistFile(outfilePath))

@@ -22,14 +22,33 @@ namespace K_FN_CAD_CLIENT
             {
                 return 1;
             }
+            // 図面の IFC 基準線グループ (#IB_) ごとの階・通り芯 (名前を付けて保存と同じ探し方、階ごとに 1 つ)
+            List<IFCFloorInfo> floors = new List<IFCFloorInfo>();
+            ctrl.ClearElementMask();
+            ctrl.SetElementMask(1, 1, new int[] { 16 });
+            ctrl.SetElementMask(2, 1, new int[] { 165 });
+            DrawElements elms = ctrl.MaskedElements();
+            string group = "";
+            for (int i = 0; i < elms.Count; i++)
+            {
+                elms[i].GetGroupData(ref group);
+                IFCFloorInfo floor = new IFCFloorInfo() { cFileName = System.IO.Path.GetFileNameWithoutExtension(drawFile), cFilePath = drawFile };
+                if (group.IndexOf("#IB_") >= 0
+                    && CommonFunc.GetIFCBaseUAData(ctrl, group, ref floor.nFloor, ref floor.dFloorHeight, ref floor.CBs, ref floor.dBaseX, ref floor.dBaseY, ref floor.cFloorName)
+                    && !floors.Exists(f => f.nFloor == floor.nFloor))
+                {
+                    floor.cFloorName = floorName.Length > 0 ? floorName : floor.cFloorName;
+                    floors.Add(floor);
+                }
+            }
+            if (floors.Count == 0)
+            {
+                return 2;
+            }
+            floors.Sort((a, b) => a.nFloor.CompareTo(b.nFloor));
             ConverterIFC converter = new ConverterIFC(ctrl);
-            IFCFloorInfo floor = new IFCFloorInfo();
-            floor.nFloor = 1;
-            floor.cFloorName = floorName.Length > 0 ? floorName : "1F";
-            floor.cFileName = System.IO.Path.GetFileNameWithoutExtension(drawFile);
-            floor.cFilePath = drawFile;
-            floor.CBs = new IBsLine.CBaseLine();
-            converter.IfcFloorAry = new IFCFloorInfo[] { floor };
+            converter.IfcFloorAry = floors.ToArray();
+            converter.FrmStatus = new frmStatus();
             return converter.Output(outFile) ? 0 : 2;
         }
     }
