@@ -273,11 +273,12 @@ namespace CADBuilderStandIn
             return Add(ElementType.Hatch, x, y, e => { e.Refs.AddRange(refs); e.V.Add(dBaseX); e.V.Add(dBaseY); });
         }
 
-        int AddImageFile(string file, params double[] xy)
+        /// <summary>画像エレメント: ファイルとそのフレーム (頁、0 始まり) を持ちます。</summary>
+        int AddImageFile(string file, int frame, params double[] xy)
         {
             if (string.IsNullOrEmpty(file) || !File.Exists(file)) return 0;
             double[] x = xy.Where((v, i) => i % 2 == 0).ToArray(), y = xy.Where((v, i) => i % 2 == 1).ToArray();
-            return Add(ElementType.Bitmap, x, y, e => e.Name = file);
+            return Add(ElementType.Bitmap, x, y, e => { e.Name = file; e.N.Add((short)frame); });
         }
 
         /// <summary>画像ファイルのフレーム (頁) 数。読めないファイルは 0。</summary>
@@ -292,13 +293,13 @@ namespace CADBuilderStandIn
             catch (Exception) { return 0; }
         }
 
-        public int AddBitmap(double dX1, double dY1, double dX2, double dY2, string cFileName) { return AddImageFile(cFileName, dX1, dY1, dX2, dY2); }
-        public int AddBitmap2(double dX1, double dY1, double dX2, double dY2, double dX3, double dY3, string cFileName) { return AddImageFile(cFileName, dX1, dY1, dX2, dY2, dX3, dY3); }
-        public int AddImage(double dX1, double dY1, double dX2, double dY2, string cFileName) { return AddImageFile(cFileName, dX1, dY1, dX2, dY2); }
-        public int AddImage2(double dX1, double dY1, double dX2, double dY2, double dX3, double dY3, string cFileName) { return AddImageFile(cFileName, dX1, dY1, dX2, dY2, dX3, dY3); }
-        public int AddImage3(int nStretchMode, int nOpMode, uint nOpColor, double dX1, double dY1, double dX2, double dY2, double dX3, double dY3, string cFileName, int nFrame) { return AddImageFile(cFileName, dX1, dY1, dX2, dY2, dX3, dY3); }
-        public int AddImageEx(double dX1, double dY1, double dX2, double dY2, double dX3, double dY3, string cFileName, int nFrame) { return AddImageFile(cFileName, dX1, dY1, dX2, dY2, dX3, dY3); }
-        public int AddMetaFile(bool bExpand, double dX1, double dY1, double dX2, double dY2, string cFileName) { return AddImageFile(cFileName, dX1, dY1, dX2, dY2); }
+        public int AddBitmap(double dX1, double dY1, double dX2, double dY2, string cFileName) { return AddImageFile(cFileName, 0, dX1, dY1, dX2, dY2); }
+        public int AddBitmap2(double dX1, double dY1, double dX2, double dY2, double dX3, double dY3, string cFileName) { return AddImageFile(cFileName, 0, dX1, dY1, dX2, dY2, dX3, dY3); }
+        public int AddImage(double dX1, double dY1, double dX2, double dY2, string cFileName) { return AddImageFile(cFileName, 0, dX1, dY1, dX2, dY2); }
+        public int AddImage2(double dX1, double dY1, double dX2, double dY2, double dX3, double dY3, string cFileName) { return AddImageFile(cFileName, 0, dX1, dY1, dX2, dY2, dX3, dY3); }
+        public int AddImage3(int nStretchMode, int nOpMode, uint nOpColor, double dX1, double dY1, double dX2, double dY2, double dX3, double dY3, string cFileName, int nFrame) { return AddImageFile(cFileName, nFrame, dX1, dY1, dX2, dY2, dX3, dY3); }
+        public int AddImageEx(double dX1, double dY1, double dX2, double dY2, double dX3, double dY3, string cFileName, int nFrame) { return AddImageFile(cFileName, nFrame, dX1, dY1, dX2, dY2, dX3, dY3); }
+        public int AddMetaFile(bool bExpand, double dX1, double dY1, double dX2, double dY2, string cFileName) { return AddImageFile(cFileName, 0, dX1, dY1, dX2, dY2); }
 
         public int AddPart(string cPartName, double dX, double dY, short nPos, double dAngle, double dScale, bool bRevs)
         {

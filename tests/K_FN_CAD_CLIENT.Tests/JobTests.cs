@@ -64,7 +64,8 @@ namespace K_FN_CAD_CLIENT.Tests
 
             Assert.Equal(new[] { 1, 2 }, pages);
             Assert.Equal(new[] { "floors_1", "floors_2" }, names);
-            Assert.True(File.Exists(Path.Combine(_cad, "floors_2.FDR")));
+            // each drawing holds its own page (the same file, another frame)
+            Assert.NotEqual(File.ReadAllBytes(Path.Combine(_cad, "floors_1.FDR")), File.ReadAllBytes(Path.Combine(_cad, "floors_2.FDR")));
         }
 
         [Fact]
