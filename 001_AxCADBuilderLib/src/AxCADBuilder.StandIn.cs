@@ -12,7 +12,7 @@ namespace AxCADBuilderLib
     using System.Reflection.Emit;
     using System.Windows.Forms;
 
-    public partial class AxCADBuilder
+    public partial class AxCADBuilder : System.ComponentModel.ISupportInitialize
     {
         /// <summary>COM コントロールの代わりに載せたスタンドイン (COM のときは null)</summary>
         private CADBuilderStandIn.CADBuilderControl standIn;
@@ -20,6 +20,15 @@ namespace AxCADBuilderLib
         private static readonly bool comAvailable = Environment.OSVersion.Platform == PlatformID.Win32NT && Type.GetType("Mono.Runtime") == null;
 
         private bool UseStandIn { get { return standIn != null || !comAvailable; } }
+
+        /// <summary>
+        /// AxHost は EndInit で親のハンドルを作りコントロールを作るので、フォームを表示する前から呼べます。
+        /// COM が使えないときも同じく、ここでスタンドインを載せます (ウィンドウはハンドル作成時)。
+        /// </summary>
+        void System.ComponentModel.ISupportInitialize.EndInit()
+        {
+            if (comAvailable) EndInit(); else AttachStandIn();
+        }
 
         protected override void CreateHandle()
         {
@@ -35,15 +44,18 @@ namespace AxCADBuilderLib
                     if (IsHandleCreated) throw;
                 }
             }
-            if (standIn == null)
-            {
-                standIn = new CADBuilderStandIn.CADBuilderControl();
-                wrappedControl = standIn;
-                eventMulticaster = new AxCADBuilderEventMulticaster(this);
-                standIn.Attach(this, eventMulticaster);
-                standIn.Invalidated += (s, e) => ((Control)this).Invalidate();
-            }
+            AttachStandIn();
             ControlBase.CreateHandle(this);
+        }
+
+        private void AttachStandIn()
+        {
+            if (standIn != null) return;
+            standIn = new CADBuilderStandIn.CADBuilderControl();
+            wrappedControl = standIn;
+            eventMulticaster = new AxCADBuilderEventMulticaster(this);
+            standIn.Attach(this, eventMulticaster);
+            standIn.Invalidated += (s, e) => ((Control)this).Invalidate();
         }
 
         protected override void OnHandleCreated(EventArgs e)

@@ -441,8 +441,8 @@ namespace K_FN_CAD_CLIENT
             frmDrawWindow drawWindow = new frmDrawWindow(this);
             drawWindow.MdiParent = this;
             drawWindow.WindowState = FormWindowState.Maximized;
-            drawWindow.Show();
             drawWindow.LoadFile(drawFilePath, drawFileInfo);
+            drawWindow.Show();
             drawWindow.SetDrawObjectCtrlWidth(this.Width);
 
             return true;

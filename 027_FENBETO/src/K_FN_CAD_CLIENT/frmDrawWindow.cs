@@ -176,11 +176,6 @@ namespace K_FN_CAD_CLIENT
                 }
                 _drawObjCtrl.ZoomFit();
             }
-            // 表示してから読み込むので、題名 (図面名) が決まったここでアクティブ化の処理をやり直す
-            if (_mainFrame != null && _mainFrame.ActiveMdiChild == this)
-            {
-                frmDrawWindow_Activated(this, EventArgs.Empty);
-            }
             return result;
         }
 
