@@ -5,6 +5,8 @@
  * KeyDown/KeyPress/KeyUp/DblClick) として送ります。ホイールは表示範囲を拡大・縮小します。
  * SetGrabPoint (nFlag 1) で掴んだエレメントの頂点 (グリップ) を押すと OnGrabSelected、離すとその頂点を移した
  * 新しい番号のエレメントに置き換えて OnGrabBeforeUpdate/OnGrabUpdated を送ります (ボタンのイベントは送りません)。
+ * 角度モード (SetAngleMode/SetAngleInfo) のグリップは、離した点を基準点から基準角 + 刻み角の倍数の向きへ寄せ、
+ * エレメント全体をその分だけ移します (035 の列線・行線は向きを保ったまま横・縦に動きます)。
  */
 namespace CADBuilderStandIn
 {
@@ -44,6 +46,23 @@ namespace CADBuilderStandIn
 
         readonly List<int> grabbed = new List<int>();
         int grabElm, grabPoint = -1;
+        bool angleMode;
+        double angleX, angleY, angleBase, angleStep;
+
+        public bool SetAngleMode(bool bSnap)
+        {
+            angleMode = bSnap;
+            return true;
+        }
+
+        public bool SetAngleInfo(double dBaseX, double dBaseY, double dBaseAngle, double dStepAngle)
+        {
+            angleX = dBaseX;
+            angleY = dBaseY;
+            angleBase = dBaseAngle;
+            angleStep = dStepAngle;
+            return true;
+        }
 
         /// <summary>
         /// 頂点を動かすグリップ (nFlag 1: 027 の図形選択、035 の範囲定義) でエレメントを掴み (選択し)、ハンドル 1 を返します。
@@ -82,7 +101,7 @@ namespace CADBuilderStandIn
             return false;
         }
 
-        /// <summary>選んだ頂点を (x, y) へ移したエレメントを新しい番号で置き換えます (閉じた折線の始終点は一緒に)。</summary>
+        /// <summary>選んだ頂点を (x, y) へ移したエレメントを新しい番号で置き換えます (閉じた折線の始終点は一緒に、角度モードでは全体を)。</summary>
         internal bool GrabUp(double x, double y)
         {
             if (grabPoint < 0) return false;
@@ -97,10 +116,24 @@ namespace CADBuilderStandIn
             e.No = Doc.NextNo;
             last = e.X.Count - 1;
             bool closed = last > 1 && e.X[0] == e.X[last] && e.Y[0] == e.Y[last];
-            foreach (int k in closed && (i == 0 || i == last) ? new[] { 0, last } : new[] { i })
+            if (angleMode)
             {
-                e.X[k] = x;
-                e.Y[k] = y;
+                double a = (angleBase + Math.Round((Geometry.Angle(x - angleX, y - angleY) - angleBase) / angleStep) * angleStep) * Math.PI / 180.0;
+                double t = (x - angleX) * Math.Cos(a) + (y - angleY) * Math.Sin(a);
+                double dx = angleX + t * Math.Cos(a) - e.X[i], dy = angleY + t * Math.Sin(a) - e.Y[i];
+                for (int k = 0; k < e.X.Count; k++)
+                {
+                    e.X[k] += dx;
+                    e.Y[k] += dy;
+                }
+            }
+            else
+            {
+                foreach (int k in closed && (i == 0 || i == last) ? new[] { 0, last } : new[] { i })
+                {
+                    e.X[k] = x;
+                    e.Y[k] = y;
+                }
             }
             old.Deleted = true;
             selection.Remove(old.No);

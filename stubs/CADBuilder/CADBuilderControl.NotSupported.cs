@@ -20,9 +20,7 @@ namespace CADBuilderStandIn
         public bool SetGridMode(bool bDisp, bool bSnap) { return false; }
         public bool GetGridMode(ref bool bDisp, ref bool bSnap) { return false; }
         public bool SaveDXFFile(string cFileName) { return false; }
-        public bool SetAngleMode(bool bSnap) { return false; }
         public bool GetAngleMode(ref bool bSnap) { return false; }
-        public bool SetAngleInfo(double dBaseX, double dBaseY, double dBaseAngle, double dStepAngle) { return false; }
         public bool GetAngleInfo(ref double dBaseX, ref double dBaseY, ref double dBaseAngle, ref double dStepAngle) { return false; }
         public bool ResetDrag() { return false; }
         public bool LoadPartFile(string cPartFileName) { return false; }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml.Serialization;
@@ -105,6 +106,29 @@ namespace KPdf.Tests
                 Dialogs.Click(f, "btnOK");
             });
             Command(COMMAND_ID.CMD_OPEN, dialogs);
+        }
+
+        // Shift+click picks an element for its grips; the grip is then dragged with the mouse on the drawing (view = 1 mm a pixel).
+        Action Grip(double xPt, double yPt, double fromXPt, double fromYPt, double toXPt, double toYPt)
+        {
+            return () =>
+            {
+                main.EventAction(EVENT.EVT_BUTTON_DOWN, 1, (int)MOUSE.MOUSE_SHIFT_ON, xPt * K, yPt * K);
+                int h = Cad.ClientSize.Height;
+                Cad.SetViewArea(0, 0, Cad.ClientSize.Width, h);
+                foreach (var m in new[] { Tuple.Create("OnMouseDown", fromXPt, fromYPt), Tuple.Create("OnMouseUp", toXPt, toYPt) })
+                    typeof(Control).GetMethod(m.Item1, BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(Cad, new object[] { new MouseEventArgs(MouseButtons.Left, 1, (int)Math.Round(m.Item2 * K), h - (int)Math.Round(m.Item3 * K), 0) });
+            };
+        }
+
+        // 範囲定義 編集 of the first definition, the given events, then Enter and save under its name.
+        List<string> EditDefinition(params Action[] events)
+        {
+            var dialogs = new Dialogs()
+                .On("frmDefine", f => { Dialogs.Find<ListBox>(f, "lstDefine").SelectedIndex = 0; Dialogs.Click(f, "btnEdit"); })
+                .On("frmSnapAreaSave", f => Dialogs.Click(f, "btnOK"));
+            return Command(COMMAND_ID.CMD_SNAPAREADEF, dialogs, events.Concat(new[] { Key(EVENT.EVT_ENTER) }).ToArray());
         }
 
         AxCADBuilder Cad { get { return (AxCADBuilder)main.Controls.Find("CADBuilder", true).Single(); } }
@@ -232,6 +256,20 @@ namespace KPdf.Tests
 
             Assert.Equal(0, Count(LAYERNO.DEFINE_LAYER, ELMTYPE.ELMTYPE_POLY));
             Assert.Empty(Texts(LAYERNO.DEFINE_LAYER));
+        }
+
+        [Fact]
+        public void GripMovesATableColumnLineSidewaysAndTheEditedDefinitionKeepsIt()
+        {
+            Serialize(Path.Combine(app, "DefineInfo.xml"), new List<DefineInfo> { Table(730, 670, 700) });
+            Start();
+            // the 場所 column line's top end, dragged 30 pt to the right and a little up
+            EditDefinition(Grip(170, 715, 170, 730, 200, 735));
+
+            DefineInfo d = Deserialize<List<DefineInfo>>(Path.Combine(app, "DefineInfo.xml")).Single();
+            int i = Array.IndexOf(d.cElementName, "場所");
+            Assert.Equal(new object[] { 1, d.dSX[i] }, new object[] { d.nElementNo[i], d.dEX[i] });
+            Assert.Equal(Math.Round(200 * K), d.dSX[i], 6);
         }
 
         [Fact]
