@@ -495,6 +495,7 @@ namespace RALRARIX
             int nPnum = 0;
             string cName = "";
             text.GetTextStringData(ref nPnum, 1, new double[1], new double[1], ref cName);
+            if (string.IsNullOrEmpty(cName)) { continue; }                  // 名前のない文字列(グリップ編集で付け直したもの)は要素名なし
             def.cElementName = cName;
             def.nElementNo = text.GetUserAreaLong(0);
             break;

@@ -273,6 +273,25 @@ namespace KPdf.Tests
         }
 
         [Fact]
+        public void ATableDefinitionEditedWithTheFrameGripImportsWhole()
+        {
+            Serialize(Path.Combine(app, "DefineInfo.xml"), new List<DefineInfo> { Table(730, 670, 700) });
+            string p01 = Path.Combine(work, "defines.p01");
+            Start();
+            // the frame's bottom-left corner dragged 20 pt down
+            EditDefinition(Grip(60, 715, 60, 670, 60, 650));
+            using (var zip = ZipFile.Open(p01, ZipArchiveMode.Create)) zip.CreateEntryFromFile(Path.Combine(app, "DefineInfo.xml"), "DefineInfo.xml");
+
+            var messages = Command(COMMAND_ID.CMD_IMPORT, new Dialogs()
+                .On("frmDefineIO", f => Dialogs.Click(f, "btnOK"))
+                .On("インポートするファイルを選択してください", f => Dialogs.ChooseFile(f, p01)));
+
+            Assert.Equal(new[] { MESSAGE.IMPORT_MSG_1 }, messages);
+            DefineInfo d = Deserialize<List<DefineInfo>>(Path.Combine(app, "DefineInfo.xml")).Single();
+            Assert.Equal(650 * K, d.dSY.Min(), 0);
+        }
+
+        [Fact]
         public void SnapStartWritesTheTableCellsAsOneShiftJisLinePerPlacement()
         {
             Serialize(Path.Combine(app, "DefineInfo.xml"), new List<DefineInfo> { Table(730, 670, 700) });
