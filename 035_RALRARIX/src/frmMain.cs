@@ -94,6 +94,7 @@ namespace RALRARIX
                 {
                     m_Cmd = null;
                     SetGuidMessage("");
+                    Common.ResetUndoCount(CADBuilder);
                 }
             }
             catch (Exception ex)
@@ -102,14 +103,16 @@ namespace RALRARIX
             }
         }
 
-        // 実行中のコマンドを打ち切る
+        // 実行中のコマンドを打ち切る(ESC と同じ後始末をさせ、終わらなければそのまま打ち切る)
         private void EndCommand()
         {
+            EventAction(EVENT.EVT_ESCAPE, 0, 0, 0, 0);
             if (m_Cmd == null) { return; }
             CADBuilder.ResetRubber();
             CADBuilder.ResetDrag();
             m_Cmd = null;
             SetGuidMessage("");
+            Common.ResetUndoCount(CADBuilder);
         }
 
         // データクリア：読込んだ頁と図面を消す

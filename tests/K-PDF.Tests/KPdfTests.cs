@@ -259,6 +259,21 @@ namespace KPdf.Tests
         }
 
         [Fact]
+        public void UndoWithNoCommandRunningLeavesTheAreasASavedDefinitionCleared()
+        {
+            Start();
+            var dialogs = new Dialogs()
+                .On("frmDefine", f => { Dialogs.Find<ComboBox>(f, "cmbCategory").SelectedIndex = 1; Dialogs.Click(f, "btnNew"); })
+                .On("frmElement", f => { Dialogs.Find<ListBox>(f, "lstElement").SelectedIndex = 0; Dialogs.Click(f, "btnOK"); })
+                .On("frmElement", f => { Dialogs.Find<ListBox>(f, "lstElement").SelectedIndex = 0; Dialogs.Click(f, "btnOK"); })
+                .On("frmSnapAreaSave", f => { Dialogs.Find<TextBox>(f, "txtDefineName").Text = "部屋"; Dialogs.Click(f, "btnOK"); });
+            Command(COMMAND_ID.CMD_SNAPAREADEF, dialogs, Click(170, 730), Click(60, 700), Click(280, 730), Click(170, 700), Key(EVENT.EVT_ENTER));
+            Command(COMMAND_ID.CMD_UNDO, new Dialogs());
+
+            Assert.Equal(0, Count(LAYERNO.DEFINE_LAYER, ELMTYPE.ELMTYPE_POLY));
+        }
+
+        [Fact]
         public void GripMovesATableColumnLineSidewaysAndTheEditedDefinitionKeepsIt()
         {
             Serialize(Path.Combine(app, "DefineInfo.xml"), new List<DefineInfo> { Table(730, 670, 700) });
@@ -289,6 +304,18 @@ namespace KPdf.Tests
             Assert.Equal(new[] { MESSAGE.IMPORT_MSG_1 }, messages);
             DefineInfo d = Deserialize<List<DefineInfo>>(Path.Combine(app, "DefineInfo.xml")).Single();
             Assert.Equal(650 * K, d.dSY.Min(), 0);
+        }
+
+        [Fact]
+        public void SwitchingFromSnapToAnotherCommandRemovesTheSnapPreview()
+        {
+            Serialize(Path.Combine(app, "DefineInfo.xml"), new List<DefineInfo> { Table(730, 670, 700) });
+            Start();
+            OpenPdf();
+            Command(COMMAND_ID.CMD_SNAPSTART, new Dialogs().On("frmSnapStart", f => { Dialogs.Find<ListBox>(f, "lstDefine").SelectedIndex = 0; Dialogs.Click(f, "btnOK"); }));
+            Command(COMMAND_ID.CMD_COPY, new Dialogs());
+
+            Assert.Equal(0, Count((short)AXLAYER_NO.AXLAYER_NO_SELECT, ELMTYPE.ELMTYPE_POLY));
         }
 
         [Fact]
