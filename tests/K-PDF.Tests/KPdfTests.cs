@@ -122,6 +122,14 @@ namespace KPdf.Tests
             };
         }
 
+        // 範囲定義 新規 in the 範囲 category: each drawn area takes the first element, the definition is saved as 部屋.
+        static Dialogs NewAreaDefinition(int areas)
+        {
+            var dialogs = new Dialogs().On("frmDefine", f => { Dialogs.Find<ComboBox>(f, "cmbCategory").SelectedIndex = 1; Dialogs.Click(f, "btnNew"); });
+            for (int i = 0; i < areas; i++) dialogs.On("frmElement", f => { Dialogs.Find<ListBox>(f, "lstElement").SelectedIndex = 0; Dialogs.Click(f, "btnOK"); });
+            return dialogs.On("frmSnapAreaSave", f => { Dialogs.Find<TextBox>(f, "txtDefineName").Text = "部屋"; Dialogs.Click(f, "btnOK"); });
+        }
+
         // 範囲定義 編集 of the first definition, the given events, then Enter and save under its name.
         List<string> EditDefinition(params Action[] events)
         {
@@ -230,11 +238,7 @@ namespace KPdf.Tests
         public void SnapAreaDefWritesTheDrawnAreaWithItsElementToDefineInfoXml()
         {
             Start();
-            var dialogs = new Dialogs()
-                .On("frmDefine", f => { Dialogs.Find<ComboBox>(f, "cmbCategory").SelectedIndex = 1; Dialogs.Click(f, "btnNew"); })
-                .On("frmElement", f => { Dialogs.Find<ListBox>(f, "lstElement").SelectedIndex = 0; Dialogs.Click(f, "btnOK"); })
-                .On("frmSnapAreaSave", f => { Dialogs.Find<TextBox>(f, "txtDefineName").Text = "部屋"; Dialogs.Click(f, "btnOK"); });
-            var messages = Command(COMMAND_ID.CMD_SNAPAREADEF, dialogs, Click(170, 730), Click(60, 700), Key(EVENT.EVT_ENTER));
+            var messages = Command(COMMAND_ID.CMD_SNAPAREADEF, NewAreaDefinition(1), Click(170, 730), Click(60, 700), Key(EVENT.EVT_ENTER));
 
             Assert.Contains(MESSAGE.AREADEF_MSG_2, messages);
             DefineInfo d = Deserialize<List<DefineInfo>>(Path.Combine(app, "DefineInfo.xml")).Single();
@@ -262,12 +266,7 @@ namespace KPdf.Tests
         public void UndoWithNoCommandRunningLeavesTheAreasASavedDefinitionCleared()
         {
             Start();
-            var dialogs = new Dialogs()
-                .On("frmDefine", f => { Dialogs.Find<ComboBox>(f, "cmbCategory").SelectedIndex = 1; Dialogs.Click(f, "btnNew"); })
-                .On("frmElement", f => { Dialogs.Find<ListBox>(f, "lstElement").SelectedIndex = 0; Dialogs.Click(f, "btnOK"); })
-                .On("frmElement", f => { Dialogs.Find<ListBox>(f, "lstElement").SelectedIndex = 0; Dialogs.Click(f, "btnOK"); })
-                .On("frmSnapAreaSave", f => { Dialogs.Find<TextBox>(f, "txtDefineName").Text = "部屋"; Dialogs.Click(f, "btnOK"); });
-            Command(COMMAND_ID.CMD_SNAPAREADEF, dialogs, Click(170, 730), Click(60, 700), Click(280, 730), Click(170, 700), Key(EVENT.EVT_ENTER));
+            Command(COMMAND_ID.CMD_SNAPAREADEF, NewAreaDefinition(2), Click(170, 730), Click(60, 700), Click(280, 730), Click(170, 700), Key(EVENT.EVT_ENTER));
             Command(COMMAND_ID.CMD_UNDO, new Dialogs());
 
             Assert.Equal(0, Count(LAYERNO.DEFINE_LAYER, ELMTYPE.ELMTYPE_POLY));
