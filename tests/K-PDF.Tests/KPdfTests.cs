@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml.Serialization;
@@ -107,6 +108,37 @@ namespace KPdf.Tests
             Command(COMMAND_ID.CMD_OPEN, dialogs);
         }
 
+        // Shift+click picks an element for its grips; the grip is then dragged with the mouse on the drawing (view = 1 mm a pixel).
+        Action Grip(double xPt, double yPt, double fromXPt, double fromYPt, double toXPt, double toYPt)
+        {
+            return () =>
+            {
+                main.EventAction(EVENT.EVT_BUTTON_DOWN, 1, (int)MOUSE.MOUSE_SHIFT_ON, xPt * K, yPt * K);
+                int h = Cad.ClientSize.Height;
+                Cad.SetViewArea(0, 0, Cad.ClientSize.Width, h);
+                foreach (var m in new[] { Tuple.Create("OnMouseDown", fromXPt, fromYPt), Tuple.Create("OnMouseUp", toXPt, toYPt) })
+                    typeof(Control).GetMethod(m.Item1, BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(Cad, new object[] { new MouseEventArgs(MouseButtons.Left, 1, (int)Math.Round(m.Item2 * K), h - (int)Math.Round(m.Item3 * K), 0) });
+            };
+        }
+
+        // 範囲定義 新規 in the 範囲 category: each drawn area takes the first element, the definition is saved as 部屋.
+        static Dialogs NewAreaDefinition(int areas)
+        {
+            var dialogs = new Dialogs().On("frmDefine", f => { Dialogs.Find<ComboBox>(f, "cmbCategory").SelectedIndex = 1; Dialogs.Click(f, "btnNew"); });
+            for (int i = 0; i < areas; i++) dialogs.On("frmElement", f => { Dialogs.Find<ListBox>(f, "lstElement").SelectedIndex = 0; Dialogs.Click(f, "btnOK"); });
+            return dialogs.On("frmSnapAreaSave", f => { Dialogs.Find<TextBox>(f, "txtDefineName").Text = "部屋"; Dialogs.Click(f, "btnOK"); });
+        }
+
+        // 範囲定義 編集 of the first definition, the given events, then Enter and save under its name.
+        List<string> EditDefinition(params Action[] events)
+        {
+            var dialogs = new Dialogs()
+                .On("frmDefine", f => { Dialogs.Find<ListBox>(f, "lstDefine").SelectedIndex = 0; Dialogs.Click(f, "btnEdit"); })
+                .On("frmSnapAreaSave", f => Dialogs.Click(f, "btnOK"));
+            return Command(COMMAND_ID.CMD_SNAPAREADEF, dialogs, events.Concat(new[] { Key(EVENT.EVT_ENTER) }).ToArray());
+        }
+
         AxCADBuilder Cad { get { return (AxCADBuilder)main.Controls.Find("CADBuilder", true).Single(); } }
         DataGridView Pages { get { return (DataGridView)main.Controls.Find("dgPage", true).Single(); } }
 
@@ -206,11 +238,7 @@ namespace KPdf.Tests
         public void SnapAreaDefWritesTheDrawnAreaWithItsElementToDefineInfoXml()
         {
             Start();
-            var dialogs = new Dialogs()
-                .On("frmDefine", f => { Dialogs.Find<ComboBox>(f, "cmbCategory").SelectedIndex = 1; Dialogs.Click(f, "btnNew"); })
-                .On("frmElement", f => { Dialogs.Find<ListBox>(f, "lstElement").SelectedIndex = 0; Dialogs.Click(f, "btnOK"); })
-                .On("frmSnapAreaSave", f => { Dialogs.Find<TextBox>(f, "txtDefineName").Text = "部屋"; Dialogs.Click(f, "btnOK"); });
-            var messages = Command(COMMAND_ID.CMD_SNAPAREADEF, dialogs, Click(170, 730), Click(60, 700), Key(EVENT.EVT_ENTER));
+            var messages = Command(COMMAND_ID.CMD_SNAPAREADEF, NewAreaDefinition(1), Click(170, 730), Click(60, 700), Key(EVENT.EVT_ENTER));
 
             Assert.Contains(MESSAGE.AREADEF_MSG_2, messages);
             DefineInfo d = Deserialize<List<DefineInfo>>(Path.Combine(app, "DefineInfo.xml")).Single();
@@ -232,6 +260,61 @@ namespace KPdf.Tests
 
             Assert.Equal(0, Count(LAYERNO.DEFINE_LAYER, ELMTYPE.ELMTYPE_POLY));
             Assert.Empty(Texts(LAYERNO.DEFINE_LAYER));
+        }
+
+        [Fact]
+        public void UndoWithNoCommandRunningLeavesTheAreasASavedDefinitionCleared()
+        {
+            Start();
+            Command(COMMAND_ID.CMD_SNAPAREADEF, NewAreaDefinition(2), Click(170, 730), Click(60, 700), Click(280, 730), Click(170, 700), Key(EVENT.EVT_ENTER));
+            Command(COMMAND_ID.CMD_UNDO, new Dialogs());
+
+            Assert.Equal(0, Count(LAYERNO.DEFINE_LAYER, ELMTYPE.ELMTYPE_POLY));
+        }
+
+        [Fact]
+        public void GripMovesATableColumnLineSidewaysAndTheEditedDefinitionKeepsIt()
+        {
+            Serialize(Path.Combine(app, "DefineInfo.xml"), new List<DefineInfo> { Table(730, 670, 700) });
+            Start();
+            // the 場所 column line's top end, dragged 30 pt to the right and a little up
+            EditDefinition(Grip(170, 715, 170, 730, 200, 735));
+
+            DefineInfo d = Deserialize<List<DefineInfo>>(Path.Combine(app, "DefineInfo.xml")).Single();
+            int i = Array.IndexOf(d.cElementName, "場所");
+            Assert.Equal(new object[] { 1, d.dSX[i] }, new object[] { d.nElementNo[i], d.dEX[i] });
+            Assert.Equal(Math.Round(200 * K), d.dSX[i], 6);
+        }
+
+        [Fact]
+        public void ATableDefinitionEditedWithTheFrameGripImportsWhole()
+        {
+            Serialize(Path.Combine(app, "DefineInfo.xml"), new List<DefineInfo> { Table(730, 670, 700) });
+            string p01 = Path.Combine(work, "defines.p01");
+            Start();
+            // the frame's bottom-left corner dragged 20 pt down
+            EditDefinition(Grip(60, 715, 60, 670, 60, 650));
+            using (var zip = ZipFile.Open(p01, ZipArchiveMode.Create)) zip.CreateEntryFromFile(Path.Combine(app, "DefineInfo.xml"), "DefineInfo.xml");
+
+            var messages = Command(COMMAND_ID.CMD_IMPORT, new Dialogs()
+                .On("frmDefineIO", f => Dialogs.Click(f, "btnOK"))
+                .On("インポートするファイルを選択してください", f => Dialogs.ChooseFile(f, p01)));
+
+            Assert.Equal(new[] { MESSAGE.IMPORT_MSG_1 }, messages);
+            DefineInfo d = Deserialize<List<DefineInfo>>(Path.Combine(app, "DefineInfo.xml")).Single();
+            Assert.Equal(650 * K, d.dSY.Min(), 0);
+        }
+
+        [Fact]
+        public void SwitchingFromSnapToAnotherCommandRemovesTheSnapPreview()
+        {
+            Serialize(Path.Combine(app, "DefineInfo.xml"), new List<DefineInfo> { Table(730, 670, 700) });
+            Start();
+            OpenPdf();
+            Command(COMMAND_ID.CMD_SNAPSTART, new Dialogs().On("frmSnapStart", f => { Dialogs.Find<ListBox>(f, "lstDefine").SelectedIndex = 0; Dialogs.Click(f, "btnOK"); }));
+            Command(COMMAND_ID.CMD_COPY, new Dialogs());
+
+            Assert.Equal(0, Count((short)AXLAYER_NO.AXLAYER_NO_SELECT, ELMTYPE.ELMTYPE_POLY));
         }
 
         [Fact]
