@@ -370,6 +370,11 @@ namespace K_FN_CLIENT.View
         /// <returns></returns>
         private async Task<bool> overWriteAsyncLight()
         {
+            // 部屋一覧の表示中は部屋一覧を登録する
+            if (vmShiageLandania.DispInfSuchValue == G100_DISP_INF_SUCH.ROOM)
+            {
+                return await SaveInputData(false, false);
+            }
             return await shiageLandaniaVerification();
         }
 

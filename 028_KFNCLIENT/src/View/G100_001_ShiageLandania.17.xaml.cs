@@ -256,9 +256,9 @@ namespace K_FN_CLIENT.View
         /// <returns> false:実行不可能 </returns>
         private bool KickCommandSelectList_CanExecute(object obj)
         {
-            // Allowed whenever data is shown (any view but NO_DATA) and lines may be edited,
+            // Allowed while one room is shown (SINGLE) and its lines may be edited,
             // except when the saved NaigaiKbn is TATEGU.
-            return (vmShiageLandania.DispInfSuchValue != G100_DISP_INF_SUCH.NO_DATA
+            return (vmShiageLandania.DispInfSuchValue == G100_DISP_INF_SUCH.SINGLE
                 && vmShiageLandania.AllowEditLandania
                 && (vmShiageLandania.NaigaiKbnSave != G100_NAIGAI_KBN.TATEGU));
 

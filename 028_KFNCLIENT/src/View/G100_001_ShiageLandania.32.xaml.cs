@@ -75,8 +75,8 @@ namespace K_FN_CLIENT.View
                 if (!((await landaniaShow.SetLookFunc(FnCommonConstant.EXCUSION_KBN.SHIAGE_LANDANIA, (int?)landaniaShow.vmShiageLandania.NaigaiKbn)) ?? false)) return null;
             }
 
-            // 部屋一覧データの取得
-            if (!await landaniaShow.ReadHeyaListData(G100_TREE_SYUTOKU_KBN.HEYAGATA, landaniaShow.vmShiageLandania.NaigaiKbnSave)) 
+            // 部屋一覧データの取得（ツリーのルートを選択状態にする）
+            if (!await landaniaShow.ReadHeyaListData(G100_TREE_SYUTOKU_KBN.HEYAGATA, landaniaShow.vmShiageLandania.NaigaiKbnSave, isRootSelect: true)) 
             {
                 return null;
             }

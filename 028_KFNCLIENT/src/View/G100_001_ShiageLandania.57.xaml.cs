@@ -213,6 +213,11 @@ namespace K_FN_CLIENT.View
                     vmShiageLandania.SelectedTreeInf = vmShiageLandania.TreeInfo[0];
                     applyColumnConfig();
                 }
+                else
+                {
+                    // 切り替えなかった場合は内外区分を元に戻す
+                    restoreNaigaiKbn();
+                }
             }
             finally
             {

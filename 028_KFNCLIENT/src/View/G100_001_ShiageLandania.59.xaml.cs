@@ -100,7 +100,7 @@ namespace K_FN_CLIENT.View
               vmTree.IsSelected = true;
           }
           ((FrameworkElement) this.roomTree).DataContext = (object) this.vmShiageLandania.TreeInfo;
-          await this.Dispatcher.BeginInvoke((Action) (() => { }), DispatcherPriority.SystemIdle);
+          await this.Dispatcher.BeginInvoke((Action) this.addTreeEvent, DispatcherPriority.SystemIdle);
         }
         return true;
       }

@@ -27,9 +27,9 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// 部屋ツリーの選択行が変わったときの処理
         /// </summary>
-        /// <param name="oldSelection">変更前の選択行</param>
         /// <param name="newSelection">選択された行</param>
-        public async Task<Boolean> onTreeItemSelectedChanged(VmTree<UdtShiageHeyaTreeInf> oldSelection, VmTree<UdtShiageHeyaTreeInf> newSelection)
+        /// <param name="oldSelection">変更前の選択行</param>
+        public async Task<Boolean> onTreeItemSelectedChanged(VmTree<UdtShiageHeyaTreeInf> newSelection, VmTree<UdtShiageHeyaTreeInf> oldSelection)
         {
             //明細の編集を確定する
             if (this.landaniaMeisaiData != null)

@@ -625,7 +625,7 @@ namespace SOLREMEX.ViewEnum
         LandaniaMeisaiInfo = 8,
         MEISAI = 9,
         MITSUMORI = 10,
-        NO_DATA = 11,
+        NO_DATA = NONE, // 表示なし（部屋を表示する前）
         READ_ONLY = 12,
         ROOM = 13,
         RoomListInfo = 14,
@@ -893,19 +893,19 @@ namespace SOLREMEX.ViewEnum
         Callsing = 5,
         G100_GAIBU_TYPE = 6,
         G100_NAIKB_TYPE = 7,
-        GAIBU_SHIAGE = 8,
+        GAIBU_SHIAGE = GAIBU, // 外部仕上（部屋一覧の仕上区分リスト切替で使用）
         GAIHEKI = 9,
         GAIKAN = 10,
         GAIKOKUSAN = 11,
         GAINKBN_NAI = 12,
         GAIZO = 13,
         GEZO = 14,
-        Gaibu = 15,
+        Gaibu = GAIBU, // 外部（部屋一覧の登録処理で使用）
         HEYA = 16,
-        KANKYO = 17,
+        KANKYO = ZATSU, // 雑（処理メニューの「その他」と相互に変換）
         KOMON = 18,
         MITUMORI = 19,
-        NAIBU_SHIAGE = 20,
+        NAIBU_SHIAGE = NAIBU, // 内部仕上
         NAIGAI = 21,
         NAIGAI_KBN_GAIBU = 22,
         NAIGAI_KBN_ZATSU = 23,
@@ -913,7 +913,7 @@ namespace SOLREMEX.ViewEnum
         NAIKAN = 25,
         NAIKOKUSAN = 26,
         NAIZO = 27,
-        Naibu = 28,
+        Naibu = NAIBU, // 内部
         Naiki = 29,
         Naisho = 30,
         S = 31,
@@ -924,8 +924,8 @@ namespace SOLREMEX.ViewEnum
         TENJO = 36,
         Uchi = 37,
         ZAISHITSU = 38,
-        ZATSU_SHIAGE = 39,
-        Zatsu = 40,
+        ZATSU_SHIAGE = ZATSU, // 雑仕上
+        Zatsu = ZATSU, // 雑
         _00_SYOSOKAI = 41,
         _10_GAIBU = 42,
         _20_NAIBU = 43,
@@ -1073,23 +1073,27 @@ namespace SOLREMEX.ViewEnum
     /// <summary>G100_TREE_SYUTOKU_KBN</summary>
     public enum G100_TREE_SYUTOKU_KBN
     {
+        // 部屋ツリーと部屋一覧の両方
         ALL = 0,
-        ERABI = 1,
-        ERROR_CORRECT = 2,
-        FULL = 3,
-        HEYAGATA = 4,
-        HEYA_GROUP = 5,
-        HEYA_MEI = 6,
-        KENCHIKUBUTSU_SHITEI = 7,
-        OTHERROOM_SELECTED = 8,
-        ROOM_LIST = 9,
-        ROOM_TREE = 10,
-        SELECTED_ROOM = 11,
-        SYOKI = 12,
-        TREE = 13,
-        _3_KENSIN = 14,
-        DATABASE = 15,
-        LIST = 16,
+        // 部屋ツリーのみ（最新名称反映）
+        ROOM_TREE = 1,
+        // 部屋一覧のみ（部屋一覧を読む箇所が固定で送る取得種別 2）
+        ROOM_LIST = 2,
+        // 以下は ALL の別名：読込後にツリーのノードを探し、部屋一覧を表示し直す
+        ERABI = ALL,
+        ERROR_CORRECT = ALL,
+        FULL = ALL,
+        HEYAGATA = ALL,
+        HEYA_GROUP = ALL,
+        HEYA_MEI = ALL,
+        KENCHIKUBUTSU_SHITEI = ALL,
+        OTHERROOM_SELECTED = ALL,
+        SELECTED_ROOM = ALL,
+        SYOKI = ALL,
+        TREE = ALL,
+        _3_KENSIN = ALL,
+        DATABASE = ALL,
+        LIST = ALL,
     }
 
     /// <summary>G100_VISIBLE_CONTROL_MODE</summary>
