@@ -372,7 +372,7 @@ namespace K_FN_CLIENT.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
         public bool BUKEN_MEISHO_MASTER {
             get {
                 return ((bool)(this["BUKEN_MEISHO_MASTER"]));

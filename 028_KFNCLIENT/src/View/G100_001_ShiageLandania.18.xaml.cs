@@ -774,8 +774,8 @@ namespace K_FN_CLIENT.View
         /// <param name="parameter">parameter</param>
         private async void KickCommandAppendMeishoReference_Execute(object parameter)
         {
-            // 名称ファイル追加起動
-            await this.processMenu.MeishoMasterRequest(FnCommonConstant.MASTER_SHUBETSU.APPEND_MEISHO, FnCommonConstant.YOBIDASHI_MODE.VIEW, null);
+            // 名称ファイル追加起動（ボタンが名称マスタの種別を持つ場合はその種別の名称追加画面）
+            await this.processMenu.MeishoMasterRequest(parameter as FnCommonConstant.MASTER_SHUBETSU? ?? FnCommonConstant.MASTER_SHUBETSU.APPEND_MEISHO, FnCommonConstant.YOBIDASHI_MODE.VIEW, null);
         }
 
         #endregion 名称ファイル追加
