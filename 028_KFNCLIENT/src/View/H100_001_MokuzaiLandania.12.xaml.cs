@@ -146,6 +146,13 @@ namespace K_FN_CLIENT.View
             {
                 return;
             }
+            // 押された区分（内：内部、外：外部、他：雑）が表示中の区分と同じなら切り替えない
+            var naigaiKubun = sender == this.outer ? H100_NAIGAI_KBN.GAIBU : sender == this.other ? H100_NAIGAI_KBN.ZATSU : H100_NAIGAI_KBN.NAIBU;
+            if (naigaiKubun == this.vmMokuzaiLandania.NaigaiKubunSave)
+            {
+                return;
+            }
+            this.vmMokuzaiLandania.NaigaiKubun = naigaiKubun;
             // 切り替えた内外区分で部屋一覧を表示する（取りやめ時は切り替え前の値に戻す）
             this.showHeyaList();
         }

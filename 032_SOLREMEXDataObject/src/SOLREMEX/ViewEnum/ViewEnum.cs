@@ -1269,18 +1269,18 @@ namespace SOLREMEX.ViewEnum
         ZATSU = 3,
         ALL483 = 4,
         BIHIN = 5,
-        BOTH = 6,
+        BOTH = ZATSU, // 他（処理メニューの内外区分と相互に変換）
         GAI = 7,
         KYOTSU = 8,
         NAI = 9,
         NAIGAI = 10,
-        NaibuB4 = 11,
+        NaibuB4 = NAIBU, // 内部（起動時の既定）
         SOTO = 12,
-        SOTOKAKARI = 13,
+        SOTOKAKARI = GAIBU, // 外（処理メニューの内外区分と相互に変換）
         Shikida = 14,
-        UCHIKAKARI = 15,
+        UCHIKAKARI = NAIBU, // 内（処理メニューの内外区分と相互に変換）
         ZATU = ZATSU,
-        ZATUBAN = 17,
+        ZATUBAN = ZATSU, // 雑（仕上区分リストの切替で使用）
     }
 
     /// <summary>H100_OPERATION</summary>
