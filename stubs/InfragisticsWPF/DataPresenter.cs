@@ -206,12 +206,12 @@ namespace Infragistics.Windows.DataPresenter
             }
         }
 
-        internal object GetValue(object item)
+        internal object GetItemValue(object item)
         {
             return ItemPath.Get(item, this.Path);
         }
 
-        internal void SetValue(object item, object value)
+        internal void SetItemValue(object item, object value)
         {
             ItemPath.Set(item, this.Path, value);
         }
@@ -438,10 +438,10 @@ namespace Infragistics.Windows.DataPresenter
         public Field Field { get; }
         public object Value
         {
-            get { return this.Field.GetValue(this.Record.DataItem); }
+            get { return this.Field.GetItemValue(this.Record.DataItem); }
             set
             {
-                this.Field.SetValue(this.Record.DataItem, value);
+                this.Field.SetItemValue(this.Record.DataItem, value);
                 if (this.IsInEditMode) this.Record.DataPresenter.RaiseCellChanged(this);
             }
         }
