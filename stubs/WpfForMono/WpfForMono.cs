@@ -1,0 +1,185 @@
+// Stand-in for WPF (PresentationFramework, PresentationCore, WindowsFormsIntegration), which Mono has not: the element
+// classes, event arguments and enums that the FN client's window classes and their controls are built on, with the
+// members the window methods run by the tests call. One assembly answers for the three (the tests hand it to Mono when
+// it asks for them); DependencyObject and the dispatcher are Mono's WindowsBase. Nothing is drawn.
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace System.Windows.Media
+{
+    public class Visual : DependencyObject { }
+    public struct Color
+    {
+        public byte A, R, G, B;
+        public static Color FromArgb(byte a, byte r, byte g, byte b) { return new Color { A = a, R = r, G = g, B = b }; }
+    }
+    public abstract class Brush : DependencyObject { }
+    public sealed class SolidColorBrush : Brush
+    {
+        public SolidColorBrush() { }
+        public SolidColorBrush(Color color) { this.Color = color; }
+        public Color Color { get; set; }
+    }
+    public static class Brushes
+    {
+        public static SolidColorBrush White { get { return new SolidColorBrush(Color.FromArgb(255, 255, 255, 255)); } }
+        public static SolidColorBrush Cyan { get { return new SolidColorBrush(Color.FromArgb(255, 0, 255, 255)); } }
+        public static SolidColorBrush LightCyan { get { return new SolidColorBrush(Color.FromArgb(255, 224, 255, 255)); } }
+    }
+    public sealed class PointCollection : List<Point> { }
+}
+
+namespace System.Windows
+{
+    public enum Visibility { Visible, Hidden, Collapsed }
+    public enum HorizontalAlignment { Left, Center, Right, Stretch }
+    public interface IInputElement { }
+    public class RoutedEventArgs : EventArgs { }
+    public class SizeChangedEventArgs : RoutedEventArgs { }
+    public class RoutedPropertyChangedEventArgs<T> : RoutedEventArgs
+    {
+        public T OldValue { get; set; }
+        public T NewValue { get; set; }
+    }
+    public delegate void RoutedPropertyChangedEventHandler<T>(object sender, RoutedPropertyChangedEventArgs<T> e);
+    public sealed class PropertyPath
+    {
+        public PropertyPath(string path, params object[] pathParameters) { this.Path = path; }
+        public string Path { get; set; }
+    }
+    public class UIElement : Media.Visual, IInputElement
+    {
+        public bool IsEnabled { get; set; } = true;
+        public Visibility Visibility { get; set; }
+    }
+    public class FrameworkElement : UIElement
+    {
+        public object DataContext { get; set; }
+        public double ActualWidth { get; set; }
+        public double ActualHeight { get; set; }
+    }
+    public class Window : Controls.ContentControl
+    {
+        public string Title { get; set; }
+    }
+    public enum MessageBoxButton { OK = 0, OKCancel = 1, YesNoCancel = 3, YesNo = 4 }
+    public enum MessageBoxImage { None = 0, Hand = 16, Error = 16, Stop = 16, Question = 32, Exclamation = 48, Warning = 48, Asterisk = 64, Information = 64 }
+    public enum MessageBoxResult { None = 0, OK = 1, Cancel = 2, Yes = 6, No = 7 }
+    /// <summary>No one is there to press a button: the box answers with its first one (OK, or Yes).</summary>
+    public static class MessageBox
+    {
+        public static MessageBoxResult Show(Window owner, string messageBoxText, string caption, MessageBoxButton button, MessageBoxImage icon)
+        {
+            return Show(messageBoxText, caption, button, icon);
+        }
+        public static MessageBoxResult Show(string messageBoxText, string caption, MessageBoxButton button, MessageBoxImage icon)
+        {
+            return button == MessageBoxButton.YesNo || button == MessageBoxButton.YesNoCancel ? MessageBoxResult.Yes : MessageBoxResult.OK;
+        }
+    }
+}
+
+namespace System.Windows.Markup
+{
+    public interface IStyleConnector { void Connect(int connectionId, object target); }
+}
+
+namespace System.Windows.Data
+{
+    public abstract class BindingBase : Markup.MarkupExtension
+    {
+        public override object ProvideValue(IServiceProvider serviceProvider) { return this; }
+    }
+    public class Binding : BindingBase
+    {
+        public PropertyPath Path { get; set; }
+    }
+}
+
+namespace System.Windows.Input
+{
+    public class InputEventArgs : RoutedEventArgs { }
+    public class KeyEventArgs : InputEventArgs { }
+    public class MouseEventArgs : InputEventArgs { }
+    public class MouseButtonEventArgs : MouseEventArgs { }
+    public class MouseWheelEventArgs : MouseEventArgs { }
+    public class KeyboardFocusChangedEventArgs : InputEventArgs { }
+    public sealed class CanExecuteRoutedEventArgs : RoutedEventArgs { }
+    public sealed class ExecutedRoutedEventArgs : RoutedEventArgs { }
+    public class InputBinding : DependencyObject { }
+    public class KeyBinding : InputBinding { }
+    public class RoutedCommand : ICommand
+    {
+        public RoutedCommand(string name, Type ownerType) { }
+        public event EventHandler CanExecuteChanged;
+        public bool CanExecute(object parameter) { return true; }
+        public void Execute(object parameter) { }
+    }
+}
+
+namespace System.Windows.Shapes
+{
+    public class Shape : FrameworkElement { }
+    public class Path : Shape { }
+    public class Polygon : Shape
+    {
+        public Media.PointCollection Points { get; set; } = new Media.PointCollection();
+    }
+}
+
+namespace System.Windows.Controls
+{
+    public class Control : FrameworkElement { }
+    public class ContentControl : Control { }
+    public class Decorator : FrameworkElement { }
+    public class Border : Decorator { }
+    public class Panel : FrameworkElement { }
+    public class Canvas : Panel { }
+    public class Grid : Panel { }
+    public class StackPanel : Panel { }
+    public class DockPanel : Panel { }
+    public class ContentPresenter : FrameworkElement { }
+    public class ScrollContentPresenter : ContentPresenter { }
+    public class Image : FrameworkElement { }
+    public class TextBlock : FrameworkElement { }
+    public class Label : ContentControl { }
+    public class Separator : Control { }
+    public class HeaderedContentControl : ContentControl { }
+    public class Expander : HeaderedContentControl { }
+    public class GroupBox : HeaderedContentControl { }
+    public class TabItem : HeaderedContentControl { }
+    public class ItemsControl : Control { }
+    public class HeaderedItemsControl : ItemsControl { }
+    public class MenuItem : HeaderedItemsControl { }
+    public class TreeViewItem : HeaderedItemsControl { }
+    public class Menu : Primitives.MenuBase { }
+    public class Button : Primitives.ButtonBase { }
+    public class CheckBox : Primitives.ToggleButton { }
+    public class RadioButton : Primitives.ToggleButton { }
+    public class ComboBox : Primitives.Selector { }
+    public class TextBox : Primitives.TextBoxBase { }
+    public class SelectionChangedEventArgs : RoutedEventArgs { }
+    public class TreeView : ItemsControl { }
+}
+
+namespace System.Windows.Controls.Primitives
+{
+    public interface IScrollInfo { }
+    public class ButtonBase : ContentControl { }
+    public class ToggleButton : ButtonBase { }
+    public class Selector : ItemsControl
+    {
+        public int SelectedIndex { get; set; } = -1;
+    }
+    public class MenuBase : ItemsControl { }
+    public class TextBoxBase : Control { }
+    public class StatusBarItem : ContentControl { }
+}
+
+namespace System.Windows.Forms.Integration
+{
+    public class WindowsFormsHost : FrameworkElement
+    {
+        public Control Child { get; set; }
+    }
+}

@@ -1,0 +1,316 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Configuration;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
+using BRATEFEN.Utility;
+using BRATEFEN.Utility.Tests;
+using HarmonyLib;
+using Newtonsoft.Json;
+using SOLREMEX.DataObject.DObject;
+using SOLREMEX.DataObject.UserDataType;
+using SOLREMEX.DataObject.ViewModel;
+using SOLREMEX.DataObject.WebService;
+using SOLREMEX.ViewEnum;
+using ZENRARIA.Utility;
+using Xunit;
+
+namespace K_FN_CLIENT.Tests
+{
+    /// <summary>
+    /// 仕上拾い（G100）：画面を開いたときの部屋ツリー・部屋一覧の読込（.35 GetShiageHeyaList）と、作図ツール（027）が
+    /// ローカルショットフォルダに置いた連携ファイルの取込（.48 landaniaRenkei → 表示中の部屋へのショット登録）を、
+    /// 画面クラス自身のメソッドで走らせる（Mono に WPF はないので画面は未初期化のオブジェクト、WPF は stubs/WpfForMono）
+    /// </summary>
+    [Collection("KHttpClient")]
+    public class G100ShiageLandaniaTests : IDisposable
+    {
+        private readonly string savedProviderUrl = DObjClientUserInfo.Instance.WebServiceProviderUrl;
+        private readonly string savedBaseUri = KHttpClient.Instance.BaseUri;
+        private readonly string drive = Path.Combine(Path.GetTempPath(), "kfn-g100-" + Guid.NewGuid().ToString("N"));
+        private readonly object g100 = WindowUnderMono.New("K_FN_CLIENT.View.G100_001_ShiageLandania");
+        private readonly VmShiageLandania vm;
+
+        public G100ShiageLandaniaTests()
+        {
+            this.vm = NewViewModel();
+            WindowUnderMono.Set(this.g100, "vmShiageLandania", this.vm);
+        }
+
+        // WPF の型を持つビューモデル・画面は WindowUnderMono の用意のあとで作る（先にコンパイルされると Mono が WPF を見つけられない）
+        private static VmShiageLandania NewViewModel()
+        {
+            return new VmShiageLandania
+            {
+                QueryBukenBase = new WsQueryBukenBase { DBConnection = new DObjDBConnectionInfo { InstanceName = @"fn\" }, SystemUserName = "user", BukenName = "物件A" },
+                MstComOptionInf = new UdtMstComOptionInf { COM_GAIBU_SHIAGE_SHUKEI_KBN = 1, COM_NAIBU_SHIAGE_SHUKEI_KBN = 1, COM_ZATSU_SHIAGE_SHUKEI_KBN = 1 },
+                NaigaiKbn = G100_NAIGAI_KBN.GAIBU,
+                NaigaiKbnSave = G100_NAIGAI_KBN.GAIBU,
+            };
+        }
+
+        public void Dispose()
+        {
+            DObjClientUserInfo.Instance.WebServiceProviderUrl = this.savedProviderUrl;
+            KHttpClient.Instance.BaseUri = this.savedBaseUri;
+            if (Directory.Exists(this.drive)) Directory.Delete(this.drive, true);
+        }
+
+        [Fact]
+        public async Task OpenReadsTheRoomTreeAndTheRoomListOfTheReply()
+        {
+            var shiageKubun = new ObservableCollection<UdtShiageKbnSeteiInf> { new UdtShiageKbnSeteiInf { SHIAGE_KBN = 1, SHIAGE_KBN_NM = "外壁" } };
+            this.vm.OrgShiageKubunList = shiageKubun;
+            this.vm.MatomeShiageKubunList = new ObservableCollection<UdtShiageKbnSeteiInf>();
+            this.vm.FloorList = new ObservableCollection<VmCodeNamePair<string, string>>();
+            this.vm.TypeList = new ObservableCollection<UdtGaiyo3TypeInf>();
+            this.vm.Category = new ObservableCollection<UdtMstHanyoNmInf>();
+            this.vm.TantoList = new List<VmCodeNamePair<int?, string>>();
+            foreach (var name in new[] { "heyaListGridField_ShiageKubun", "heyaListGridField_BrimenixS", "heyaListGridField_BrimenixE", "heyaListGridField_TypeCd", "heyaListGridField_CategoryHeyaInf", "heyaListGridField_TantoshaNm" })
+            {
+                WindowUnderMono.Set(this.g100, name, Activator.CreateInstance(WindowUnderMono.TypeOf(this.g100, name)));
+            }
+            // 部屋一覧グリッド（Windows Forms）への表示は内外切替中と同じく省く
+            WindowUnderMono.Set(this.g100, "skipSetDataWhenNaigaiChanging", true);
+
+            var reply = new WsQueryShiageRoomInfoResult
+            {
+                RoomTree = new[]
+                {
+                    new UdtShiageHeyaTreeInf { NO = 1, DATA_KAISO = 2, SHIAGE_KBN = 1 },
+                    new UdtShiageHeyaTreeInf { NO = 2, OYA_NO = 1, DATA_KAISO = 3, SHIAGE_KBN = 1, SHIAGE_HEYA_NO = 5, HEYA_NO = 101, HEYA_NM = "車庫" },
+                },
+                RoomList = new[] { new UdtShiageHeyaInf { SHIAGE_HEYA_NO = 5, HEYA_NO = 101, HEYA_NM = "車庫", BRIMENIX_CD_S = "GG" } },
+            };
+            string baseUri;
+            using (HttpListener listener = LoopbackHttp.StartListener(out baseUri))
+            {
+                Task<string> served = WindowUnderMono.Answer(listener, "SUCCESS", JsonConvert.SerializeObject(reply));
+                // 接続先のインスタンス名が「\」で終わるときは WebServiceProviderUrl に送る
+                DObjClientUserInfo.Instance.WebServiceProviderUrl = baseUri;
+
+                // .32 Open と同じ呼び方（HEYAGATA、ルートを選択）
+                bool read = await WindowUnderMono.Call<Task<bool>>(this.g100, "ReadHeyaListData",
+                    new[] { typeof(G100_TREE_SYUTOKU_KBN), typeof(G100_NAIGAI_KBN), typeof(G100_SHIBORIKOMI_KBN), typeof(string), typeof(string), typeof(string), typeof(int?), typeof(bool) },
+                    G100_TREE_SYUTOKU_KBN.HEYAGATA, G100_NAIGAI_KBN.GAIBU, G100_SHIBORIKOMI_KBN.NORMAL, null, null, null, null, true);
+
+                Assert.True(read);
+                Assert.Contains("/G100_ShiageLandania.svc/GetShiageRoomData|", await served);
+            }
+            Assert.Equal(new int?[] { 1, 2 }, this.vm.RoomTree.Select(x => x.NO));
+            Assert.Equal("車庫", this.vm.LandaniaRoomList[0].Room.HEYA_NM);
+            // 登録済みの部屋の後ろに空白行（設定 SHIAGEHIROI_BLANK_LINES）
+            Assert.Equal(1 + 5, this.vm.LandaniaRoomList.Count);
+            Assert.Same(shiageKubun, this.vm.ShiageKubunList);
+            Assert.Same(shiageKubun, ((Infragistics.Windows.DataPresenter.ComboBoxField)WindowUnderMono.Get(this.g100, "heyaListGridField_ShiageKubun")).ItemsSource);
+        }
+
+        [Fact]
+        public async Task CadHandOffFilesRegisterTheShotOnTheShownRoom()
+        {
+            // 027 が書くローカルショットフォルダ（InstallDrive + 設定 FOLDER_NAME_SHOT + 物件名）と 4 つの XML
+            string folder = Path.Combine(this.drive, "SELVODOR_SS_2_CLIENT", "FN_SS_CLIENT", "F100_", "SHOT", "物件A");
+            Directory.CreateDirectory(folder);
+            this.vm.InstallDrive = this.drive + Path.DirectorySeparatorChar;
+            DataObjectUtility.SaveXmlFile(folder, "_ShotInf", new List<UdtShotInf> { new UdtShotInf { MENSEKI = 15m, SHUCHO = 17m } });
+            DataObjectUtility.SaveXmlFile(folder, "_ShotZahyoInf", new List<UdtShotZahyoInf> { new UdtShotZahyoInf { EDA_NO = 1, CENTER_X_ZAHYO = 1m, CENTER_Y_ZAHYO = 2m } });
+            DataObjectUtility.SaveXmlFile(folder, "_ShotKonkyoInf", new List<UdtShotKonkyoInf> { new UdtShotKonkyoInf { EDA_NO = 1 } });
+            DataObjectUtility.SaveXmlFile(folder, "_HeyaInf", new List<UdtShiageHeyaInf> { new UdtShiageHeyaInf { HEYA_NM = "車庫", BRIMENIX_CD_S = "GG", YUKA_MENSEKI = 15m, SHUCHO = 17m, TENJO = 2200m } });
+
+            // 部屋ツリーで部屋を選んだ状態（表示情報 SINGLE）の外部の部屋
+            var room = new UdtShiageHeyaInf { SHIAGE_HEYA_NO = 5, HEYA_NM = "車庫", BRIMENIX_CD_S = "GG" };
+            this.vm.RoomData = new BindingList<VmShiageRoomInf> { new VmShiageRoomInf { Room = room } };
+            this.vm.EditShiageLandaniaRoom = new VmShiageLandaniaViewContent { RoomBase = new List<UdtShiageHeyaInf> { CommonUtility.DeepCopy(room) }, Figure = new List<UdtHeyaKeijoInf>() };
+            this.vm.ReadShiageLandaniaRoom = new WsQueryShiageLandaniaInfoResult { RoomBase = new List<UdtShiageHeyaInf> { CommonUtility.DeepCopy(room) } };
+            this.vm.DispInfSuchValue = G100_DISP_INF_SUCH.SINGLE;
+            WindowUnderMono.Set(this.g100, "timer", new System.Windows.Threading.DispatcherTimer());
+            WindowUnderMono.Set(this.g100, "typeFigurePattern", null);
+            object processMenu = WindowUnderMono.New("K_FN_CLIENT.View.C010_001_ProcessMenu");
+            WindowUnderMono.Set(processMenu, "VmMenu", null);
+            WindowUnderMono.Set(this.g100, "processMenu", processMenu);
+
+            string baseUri;
+            using (HttpListener listener = LoopbackHttp.StartListener(out baseUri))
+            {
+                Task<string> served = WindowUnderMono.Answer(listener, "UPDATE_SUCCESS", "7");
+                KHttpClient.Instance.BaseUri = baseUri;
+
+                // 100 ms ごとのタイマー（.47 checkFile）が呼ぶ取込
+                await WindowUnderMono.RunAsyncVoid(() => WindowUnderMono.Call<object>(this.g100, "landaniaRenkei", null));
+
+                string request = await served;
+                Assert.StartsWith("/G100_ShiageLandania.svc/WriteShotData|", request);
+                var shots = JsonConvert.DeserializeObject<WsWriteShiageLandaniaShotData>(request.Substring(request.IndexOf('|') + 1)).Shot.ToList();
+                Assert.Equal(new object[] { "I", 15m, 17m }, new object[] { shots[0].UPDATE_CD, shots[0].MENSEKI, shots[0].SHUCHO });
+            }
+            // 採番されたショット番号と部屋の値が表示中の部屋に入り、連携ファイルは消える
+            Assert.Equal(7, this.vm.EditShiageLandaniaRoom.Shot.Single().SHOT_NO);
+            Assert.Equal(7, this.vm.RoomData[0].Room.SHOT_NO);
+            Assert.Equal(new decimal?[] { 15m, 17m, 2.2m }, new[] { this.vm.RoomData[0].YUKA_MENSEKI, this.vm.RoomData[0].SHUCHO, this.vm.RoomData[0].Room.TENJO });
+            Assert.Empty(Directory.GetFiles(folder));
+        }
+    }
+
+    /// <summary>
+    /// 画面クラスのメソッドを Mono で走らせる道具：WPF の 3 アセンブリを stubs/WpfForMono で答え、画面は未初期化のオブジェクトで作る。
+    /// クライアントの Properties.Settings（WPF の型の設定を持ち Mono では初期化できない）は、画面が読む設定だけ既定値を Harmony で返す。
+    /// Mono の WindowsBase は DispatcherOperation を await できないので、それを待つ描画（部屋ツリーの組立、部屋一覧の表示）と、
+    /// 部屋形状・寸法欄の描画は省く。
+    /// </summary>
+    internal static class WindowUnderMono
+    {
+        private static readonly Assembly client = typeof(K_FN_CLIENT.Utility.WebServiceCallUtility).Assembly;
+        private static readonly Type settingsType = client.GetType("K_FN_CLIENT.Properties.Settings");
+        private static readonly string[] settingNames = { "SHIAGEHIROI_BLANK_LINES", "FOLDER_NAME_SHOT", "FILE_NAME_SHOT", "FILE_NAME_SHOTZAHYO", "FILE_NAME_SHOTKONKYO", "FILE_NAME_HEYA", "FILE_NAME_FNCALC" };
+        private const BindingFlags Members = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+
+        static WindowUnderMono()
+        {
+            var wpf = new[] { "PresentationFramework", "PresentationCore", "WindowsFormsIntegration" };
+            AppDomain.CurrentDomain.AssemblyResolve += (sender, e) => wpf.Contains(new AssemblyName(e.Name).Name)
+                ? Assembly.LoadFrom(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "WpfForMono.dll")) : null;
+
+            var h = new Harmony("K_FN_CLIENT.Tests.WindowUnderMono");
+            h.Patch(AccessTools.Method(typeof(ApplicationSettingsBase), "get_Item", new[] { typeof(string) }), new HarmonyMethod(typeof(WindowUnderMono), nameof(SettingValue)) { priority = Priority.First });
+            var skip = new HarmonyMethod(typeof(WindowUnderMono), nameof(Skip));
+            Type g100 = client.GetType("K_FN_CLIENT.View.G100_001_ShiageLandania");
+            h.Patch(AccessTools.Method(g100, "setHeyaTree"), new HarmonyMethod(typeof(WindowUnderMono), nameof(SkipTree)));
+            foreach (string name in new[] { "ChangeRoomEditDisp", "ChangeRoomDimensionDisp", "ChangeAreaShyutyoDisp", "RestShapeAreaShyutyo", "makeShotHeyaShape" })
+            {
+                h.Patch(AccessTools.Method(g100, name), skip);
+            }
+            h.Patch(AccessTools.Method(client.GetType("K_FN_CLIENT.View.H100_001_MokuzaiLandania"), "showHeyaList"), skip);
+        }
+
+        private static bool SettingValue(ApplicationSettingsBase __instance, string propertyName, ref object __result)
+        {
+            if (__instance.GetType() != settingsType || !settingNames.Contains(propertyName)) return true;
+            PropertyInfo p = settingsType.GetProperty(propertyName);
+            __result = Convert.ChangeType(p.GetCustomAttribute<DefaultSettingValueAttribute>().Value, p.PropertyType);
+            return false;
+        }
+
+        private static bool Skip() { return false; }
+
+        private static bool SkipTree(ref Task<bool> __result)
+        {
+            __result = Task.FromResult(true);
+            return false;
+        }
+
+        /// <summary>コンストラクタ（XAML の読込）を通さずに画面・部品を作る</summary>
+        internal static object New(string typeName)
+        {
+            return FormatterServices.GetUninitializedObject(client.GetType(typeName, true));
+        }
+
+        private static MemberInfo Member(Type type, string name)
+        {
+            for (; type != null; type = type.BaseType)
+            {
+                MemberInfo m = (MemberInfo)type.GetField(name, Members | BindingFlags.DeclaredOnly) ?? type.GetProperty(name, Members | BindingFlags.DeclaredOnly);
+                if (m != null) return m;
+            }
+            throw new MissingMemberException(name);
+        }
+
+        internal static Type TypeOf(object target, string name)
+        {
+            MemberInfo m = Member(target.GetType(), name);
+            return m is FieldInfo f ? f.FieldType : ((PropertyInfo)m).PropertyType;
+        }
+
+        /// <summary>値を入れる（null なら、その型の部品をコンストラクタを通さずに作って入れる）</summary>
+        internal static void Set(object target, string name, object value)
+        {
+            MemberInfo m = Member(target.GetType(), name);
+            value = value ?? FormatterServices.GetUninitializedObject(TypeOf(target, name));
+            if (m is FieldInfo f) f.SetValue(target, value); else ((PropertyInfo)m).SetValue(target, value);
+        }
+
+        internal static object Get(object target, string name)
+        {
+            MemberInfo m = Member(target.GetType(), name);
+            return m is FieldInfo f ? f.GetValue(target) : ((PropertyInfo)m).GetValue(target);
+        }
+
+        internal static T Call<T>(object target, string name, Type[] types, params object[] args)
+        {
+            try
+            {
+                MethodInfo method = types == null ? target.GetType().GetMethod(name, Members) : target.GetType().GetMethod(name, Members, null, types, null);
+                return (T)method.Invoke(target, args);
+            }
+            catch (TargetInvocationException e)
+            {
+                throw e.InnerException;
+            }
+        }
+
+        /// <summary>1 つの要求に答え、「パス|本文」を返す</summary>
+        internal static Task<string> Answer(HttpListener listener, string status, string body)
+        {
+            return Task.Run(() =>
+            {
+                HttpListenerContext ctx = listener.GetContext();
+                string request = new StreamReader(ctx.Request.InputStream).ReadToEnd();
+                ctx.Response.Headers.Add("x-status", status);
+                byte[] reply = Encoding.UTF8.GetBytes(body);
+                ctx.Response.OutputStream.Write(reply, 0, reply.Length);
+                ctx.Response.Close();
+                return ctx.Request.Url.AbsolutePath + "|" + request;
+            });
+        }
+
+        /// <summary>async void のメソッドを呼び、その終わり（または投げた例外）を待つ</summary>
+        internal static async Task RunAsyncVoid(Action call)
+        {
+            var context = new AsyncVoidContext();
+            SynchronizationContext saved = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(context);
+            try
+            {
+                context.OperationStarted();
+                call();
+                context.OperationCompleted();
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(saved);
+            }
+            Exception error = await context.Done.Task;
+            if (error != null) throw error;
+        }
+
+        private sealed class AsyncVoidContext : SynchronizationContext
+        {
+            private int pending;
+            internal readonly TaskCompletionSource<Exception> Done = new TaskCompletionSource<Exception>();
+
+            public override void OperationStarted() { Interlocked.Increment(ref this.pending); }
+
+            public override void OperationCompleted()
+            {
+                if (Interlocked.Decrement(ref this.pending) == 0) this.Done.TrySetResult(null);
+            }
+
+            public override void Post(SendOrPostCallback d, object state)
+            {
+                ThreadPool.QueueUserWorkItem(_ =>
+                {
+                    SetSynchronizationContext(this);
+                    try { d(state); }
+                    catch (Exception e) { this.Done.TrySetResult(e); }
+                });
+            }
+        }
+    }
+}
