@@ -143,7 +143,7 @@ namespace K_FN_CLIENT.Tests
                 Task<string> served = WindowUnderMono.Answer(listener, "UPDATE_SUCCESS", "7");
                 KHttpClient.Instance.BaseUri = baseUri;
 
-                // 100 ms ごとのタイマー（.47 checkFile）が呼ぶ取込
+                // 100 ms ごとのタイマー（.12 checkFile）が呼ぶ取込
                 await WindowUnderMono.RunAsyncVoid(() => WindowUnderMono.Call<object>(this.g100, "landaniaRenkei", null));
 
                 string request = await served;
