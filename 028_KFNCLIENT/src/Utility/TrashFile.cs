@@ -18,7 +18,7 @@ namespace K_FN_CLIENT.Utility
             KHttpClient kHttpClient = KHttpClient.Instance;
 
             var rs =
-                await kHttpClient.SendAbsoluteRequestAsync("Z010_TrashFile.svc/GetTrashFileList", DObjClientUserInfo.Instance.DBConnection.InstanceName);
+                await kHttpClient.SendAbsoluteRequestAsync<string>("Z010_TrashFile.svc/GetTrashFileList", DObjClientUserInfo.Instance.DBConnection.InstanceName);
 
             string status = ServiceUtility.GetStatus(rs);
             if (status.ToEnum<ServiceStatusConstant.Z010_GET_TRASH_FILE_LIST>() == ServiceStatusConstant.Z010_GET_TRASH_FILE_LIST.GetTrashFileListDoFailure)

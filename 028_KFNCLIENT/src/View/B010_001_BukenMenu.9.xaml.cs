@@ -255,7 +255,7 @@ namespace K_FN_CLIENT.View
                 await SystemInfo.SetSystemInfo();
 
                 //"SystemData002(kfnLogo.png)の内容取得"
-                var response = await KHttpClient.Instance.SendAbsoluteRequestAsync("B010_BukenMenu.svc/GetDataFolder", DObjClientUserInfo.Instance.DBConnection.InstanceName);
+                var response = await KHttpClient.Instance.SendAbsoluteRequestAsync<string>("B010_BukenMenu.svc/GetDataFolder", DObjClientUserInfo.Instance.DBConnection.InstanceName);
 
                 var responseMessage = response;
 

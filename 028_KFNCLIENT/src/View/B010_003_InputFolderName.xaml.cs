@@ -121,7 +121,7 @@ namespace K_FN_CLIENT.View
             string parentPath = oldFolderName;
             if (true.Equals(String.IsNullOrWhiteSpace(parentPath)))
             {
-                var response = await httpInstance.SendAbsoluteRequestAsync("B010_InputFolderName.svc/GetDefaultFolderName", this.selectTreeInfo.Tree.FolderPath);
+                var response = await httpInstance.SendAbsoluteRequestAsync<string>("B010_InputFolderName.svc/GetDefaultFolderName", this.selectTreeInfo.Tree.FolderPath);
                 parentPath = ServiceUtility.GetResponseObject<string>(response);
             }
 
@@ -219,7 +219,7 @@ namespace K_FN_CLIENT.View
                 {
                     string folderPath = Path.Combine(this.selectTreeInfo.Tree.FolderPath, this.newFolderName.Value);
 
-                    var response = await httpInstance.SendAbsoluteRequestAsync("B010_InputFolderName.svc/CreateFolder", folderPath);
+                    var response = await httpInstance.SendAbsoluteRequestAsync<string>("B010_InputFolderName.svc/CreateFolder", folderPath);
                     var status = ServiceUtility.GetStatus(response);
 
                     if (ServiceStatusConstant.B010_CREATE_FOLDER.SUCCESS_ERR == (ServiceStatusConstant.B010_CREATE_FOLDER)Enum.Parse(typeof(ServiceStatusConstant.B010_CREATE_FOLDER), status))

@@ -109,10 +109,10 @@ namespace K_FN_CLIENT.View
                + "\\" + bukenName;
             if (KHttpClient.IsCloudMode)
             {
-                resMsg = await http.SendAbsoluteRequestAsync("G100_ShiageLandania.svc/ExistShotFolder", onPermiseShotFusezuPath);
+                resMsg = await http.SendAbsoluteRequestAsync<string>("G100_ShiageLandania.svc/ExistShotFolder", onPermiseShotFusezuPath);
                 resMsg = resMsg.GetStatus().ToEnum<ServiceStatusConstant.G100_WRITE_SHOT_DATA>()
                       == ServiceStatusConstant.G100_WRITE_SHOT_DATA.OK_NORMAL ?
-                       resMsg : await http.SendAbsoluteRequestAsync("G100_ShiageLandania.svc/CreateShotFolder", onPermiseShotFusezuPath);
+                       resMsg : await http.SendAbsoluteRequestAsync<string>("G100_ShiageLandania.svc/CreateShotFolder", onPermiseShotFusezuPath);
             }
             else
             {

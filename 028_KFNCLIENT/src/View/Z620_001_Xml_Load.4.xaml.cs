@@ -45,7 +45,7 @@ namespace K_FN_CLIENT.View
             IEnumerable<UdtShotKonkyoInf> shotKonkyoInf = new List<UdtShotKonkyoInf>();
             string strXmlPath = tX.strShotPath + "\\" + strXmlName + tX.strfileNameShotKonkyo;
             var client = KHttpClient.Instance;
-            var res = await client.SendAbsoluteRequestAsync("G100_ShiageLandania.svc/GetShotKonkyoDeserialize", strXmlPath);
+            var res = await client.SendAbsoluteRequestAsync<string>("G100_ShiageLandania.svc/GetShotKonkyoDeserialize", strXmlPath);
             var status = EnumExtensions.ToEnum<ServiceStatusConstant.G100_WRITE_SHOT_DATA>(res.GetStatus());
             //·³°È±Ï°ÄÞÊÞÝÄÞÒG“K–{ÎÝ
             //²Ý¹ÄÝº³°ÃÞ²Ý¸×¸ÞÀÞ²Ù
