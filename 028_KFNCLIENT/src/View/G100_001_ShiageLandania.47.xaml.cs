@@ -62,10 +62,10 @@ namespace K_FN_CLIENT.View
                 string localShotFolder = vmShiageLandania.InstallDrive + global::K_FN_CLIENT.Properties.Settings.Default.FOLDER_NAME_SHOT + "\\" + bukenName;
                 if (KHttpClient.IsCloudMode)
                 {
-                    response = await client.SendAbsoluteRequestAsync("G100_ShiageLandania.svc/ExistShotFolder", shotFolder);
+                    response = await client.SendAbsoluteRequestAsync<string>("G100_ShiageLandania.svc/ExistShotFolder", shotFolder);
                     if (EnumExtensions.ToEnum<ServiceStatusConstant.G100_GET_SYSTEM_FOLDER_FNSHOT>(ServiceUtility.GetStatus(response)) != ServiceStatusConstant.G100_GET_SYSTEM_FOLDER_FNSHOT.OK)
                     {
-                        response = await client.SendAbsoluteRequestAsync("G100_ShiageLandania.svc/CreateShotFolder", shotFolder);
+                        response = await client.SendAbsoluteRequestAsync<string>("G100_ShiageLandania.svc/CreateShotFolder", shotFolder);
                         if (EnumExtensions.ToEnum<ServiceStatusConstant.G100_WRITE_SHOT_DATA>(ServiceUtility.GetStatus(response)) != ServiceStatusConstant.G100_WRITE_SHOT_DATA.OK)
                         {
                             MessageBox.Show(K_FN_CLIENT.Resource.Message.EB010_028, Title, MessageBoxButton.OK, MessageBoxImage.Exclamation);
