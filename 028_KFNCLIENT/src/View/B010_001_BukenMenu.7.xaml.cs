@@ -774,11 +774,11 @@ namespace K_FN_CLIENT.View
         }
 
         /// <summary>
-        /// 最近使った物件メニューの生成（表示名は物件一覧メニューのDataContextから）
+        /// 最近使った物件メニューの生成（履歴が入るまで無効。表示名は物件一覧メニューのDataContextから）
         /// </summary>
         private ApplicationMenu2010Item CreateRecentItem(string name, string path)
         {
-            ApplicationMenu2010Item item = new ApplicationMenu2010Item { Name = name };
+            ApplicationMenu2010Item item = new ApplicationMenu2010Item { Name = name, IsEnabled = false };
             item.SetBinding(HeaderedContentControl.HeaderProperty, new System.Windows.Data.Binding("DataContext." + path) { Source = menuRecentBukenList });
             item.Click += menuRecent_Click;
             return item;
