@@ -307,6 +307,8 @@ namespace K_FN_CLIENT.View
             }
 
             e.Cancel = true;
+            // 閉じる処理（Closing）を抜けてから保存する（Closing 中の Close・Show は WPF が受け付けない）
+            await Task.Yield();
             if (await win.SaveBeforeClosing())
             {
                 this.savedShiageList = win;

@@ -69,15 +69,20 @@ namespace K_FN_CLIENT.View
                     }
 
                     this.isSwitchLandaniaMode = true;
-                    ((G100_001_ShiageLandania)this.paramParent).IsEnabled = false;
 
-                    int modeKbn = editFlg == true ? 1 : 2;
-                    bool canChange = await ((G100_001_ShiageLandania)this.paramParent).ModeChangeAdvisability(modeKbn, this.deletedListForShiageLandania);
-                    if (!canChange)
+                    // 躯体図作成から起動されたら
+                    if (this.paramParent is G100_001_ShiageLandania ss100_001)
                     {
-                        this.vmShiageList.OnPropertyChanged(ZENRARIA.Utility.CommonUtility.GetPropertyName(() => this.vmShiageList.AllowEdit));
-                        ((G100_001_ShiageLandania)this.paramParent).IsEnabled = true;
-                        return;
+                        ss100_001.IsEnabled = false;
+
+                        int modeKbn = editFlg == true ? 1 : 2;
+                        bool canChange = await ss100_001.ModeChangeAdvisability(modeKbn, this.deletedListForShiageLandania);
+                        if (!canChange)
+                        {
+                            this.vmShiageList.OnPropertyChanged(ZENRARIA.Utility.CommonUtility.GetPropertyName(() => this.vmShiageList.AllowEdit));
+                            ss100_001.IsEnabled = true;
+                            return;
+                        }
                     }
                 }
                 else
@@ -102,9 +107,13 @@ namespace K_FN_CLIENT.View
 
                     this.vmShiageList.DispExclusionFlg = true;
 
-                    int modeKbn = editFlg == true ? 1 : 2;
-                    ((G100_001_ShiageLandania)this.paramParent).ModeChangeAdvisability(modeKbn, this.deletedListForShiageLandania);
-                    ((G100_001_ShiageLandania)this.paramParent).IsEnabled = true;
+                    // 躯体図作成から起動されたら
+                    if (this.paramParent is G100_001_ShiageLandania ss100_001)
+                    {
+                        int modeKbn = editFlg == true ? 1 : 2;
+                        ss100_001.ModeChangeAdvisability(modeKbn, this.deletedListForShiageLandania);
+                        ss100_001.IsEnabled = true;
+                    }
                 }
 
                 this.changeSelectEditMode(editFlg.Value);
