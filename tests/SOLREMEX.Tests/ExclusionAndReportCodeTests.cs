@@ -20,13 +20,17 @@ namespace SOLREMEX.Tests
             Assert.All(new[] { FnCommonConstant.LOCK_KBN.UnLock, FnCommonConstant.LOCK_KBN.DELETE, FnCommonConstant.LOCK_KBN.CLOSE, FnCommonConstant.LOCK_KBN.READ_CANCEL, FnCommonConstant.LOCK_KBN.OFF },
                 k => Assert.Equal(FnCommonConstant.LOCK_KBN.UNLOCK, k));
             Assert.NotEqual(FnCommonConstant.LOCK_KBN.LOCK, FnCommonConstant.LOCK_KBN.UNLOCK);
-            // 画面ごとの呼び名：開くとき D010 SHOSAISEKKEI、E010 SHIAGE、M010 SHUSEI、N010 Shukei、S180 CONTROL、R550 EDIT、G100 SAKUSEI・A、D010_002 集計科目設定、J010 FLOOR_FINISH、R520 KAKUTEI_IRAI_TORIKOMI、S500 SREACH（P010_001 KAIKEI）
-            // 閉じるとき D010 IKKATSU_TORIKOMI、E010 _2、M010 SHUKEI、G100 B（排他のみ開放）、J010 SHIAGE_SHINKI、R520 KAKUTEI_IRAI_TORIKOMI_SEIJO、S110_004/W070 UPDATE
+            // 画面ごとの呼び名：開くとき D010 SHOSAISEKKEI、E010 SHIAGE、M010 SHUSEI、N010 Shukei、S180 CONTROL、R550 EDIT、G100 SAKUSEI・A、D010_002 集計科目設定、J010 FLOOR_FINISH、R520 KAKUTEI_IRAI_TORIKOMI、S500 SREACH（P010_001 KAIKEI）、
+            // B010 の物件 SHARED、F010_003 TATEGU_KIGO_EXCLUSION_KBN、O010 客先保存用ファイル読込中のロック、確認して解除する R550_001/R560 CHECK・B111 None・G100 UpLoadW_Query
+            // 閉じるとき D010 IKKATSU_TORIKOMI、E010 _2、M010 SHUKEI、G100 B（排他のみ開放）、J010 SHIAGE_SHINKI、R520 KAKUTEI_IRAI_TORIKOMI_SEIJO、S110_004/W070 UPDATE、
+            // S180 TATEGU_KANREN、F010_006 CATEGORY_LOCK、O010 客先保存用ファイル書込中のロック、G100 UpLoad_Bukken_Data、Z130 ALLOW
             Assert.All(new[] { FnCommonConstant.LOCK_KBN.SHOSAISEKKEI, FnCommonConstant.LOCK_KBN.SHIAGE, FnCommonConstant.LOCK_KBN.SHUSEI, FnCommonConstant.LOCK_KBN.Shukei, FnCommonConstant.LOCK_KBN.CONTROL, FnCommonConstant.LOCK_KBN.EDIT, FnCommonConstant.LOCK_KBN.SAKUSEI, FnCommonConstant.LOCK_KBN.A,
-                FnCommonConstant.LOCK_KBN.集計科目設定, FnCommonConstant.LOCK_KBN.FLOOR_FINISH, FnCommonConstant.LOCK_KBN.KAKUTEI_IRAI_TORIKOMI, FnCommonConstant.LOCK_KBN.SREACH, FnCommonConstant.LOCK_KBN.KAIKEI },
+                FnCommonConstant.LOCK_KBN.集計科目設定, FnCommonConstant.LOCK_KBN.FLOOR_FINISH, FnCommonConstant.LOCK_KBN.KAKUTEI_IRAI_TORIKOMI, FnCommonConstant.LOCK_KBN.SREACH, FnCommonConstant.LOCK_KBN.KAIKEI,
+                FnCommonConstant.LOCK_KBN.SHARED, FnCommonConstant.LOCK_KBN.TATEGU_KIGO_EXCLUSION_KBN, FnCommonConstant.LOCK_KBN.客先保存用ファイル読込中のロック, FnCommonConstant.LOCK_KBN.CHECK, FnCommonConstant.LOCK_KBN.None, FnCommonConstant.LOCK_KBN.UpLoadW_Query },
                 k => Assert.Equal(FnCommonConstant.LOCK_KBN.LOCK, k));
             Assert.All(new[] { FnCommonConstant.LOCK_KBN.IKKATSU_TORIKOMI, FnCommonConstant.LOCK_KBN._2, FnCommonConstant.LOCK_KBN.SHUKEI, FnCommonConstant.LOCK_KBN.B,
-                FnCommonConstant.LOCK_KBN.SHIAGE_SHINKI, FnCommonConstant.LOCK_KBN.KAKUTEI_IRAI_TORIKOMI_SEIJO, FnCommonConstant.LOCK_KBN.UPDATE },
+                FnCommonConstant.LOCK_KBN.SHIAGE_SHINKI, FnCommonConstant.LOCK_KBN.KAKUTEI_IRAI_TORIKOMI_SEIJO, FnCommonConstant.LOCK_KBN.UPDATE,
+                FnCommonConstant.LOCK_KBN.TATEGU_KANREN, FnCommonConstant.LOCK_KBN.CATEGORY_LOCK, FnCommonConstant.LOCK_KBN.客先保存用ファイル書込中のロック, FnCommonConstant.LOCK_KBN.UpLoad_Bukken_Data, FnCommonConstant.LOCK_KBN.ALLOW },
                 k => Assert.Equal(FnCommonConstant.LOCK_KBN.UNLOCK, k));
             // G100 は部屋一覧の排他を LIST で取り、閉じるとき EXCLU_SEI_G100_LIST で解除する
             Assert.Equal(FnCommonConstant.EXCUSION_KBN.LIST, FnCommonConstant.EXCUSION_KBN.EXCLU_SEI_G100_LIST);

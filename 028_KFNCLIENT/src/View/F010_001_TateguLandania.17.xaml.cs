@@ -29,7 +29,7 @@ namespace K_FN_CLIENT.View
         {
             bool isFirstEdit;
             string userName;
-            var status = await TateguHontaiExclusion(FnCommonConstant.LOCK_KBN.CLOSE);
+            var status = await TateguHontaiExclusion(FnCommonConstant.LOCK_KBN.LOCK);
 
             if (status?.Status == null || status.Status == (int)FnCommonConstant.F010_EDIT_MODE.ALLOW_EDIT)
             {

@@ -863,12 +863,12 @@ namespace SOLREMEX.Constant
             NONE = 3, // R540 が返り値の「ロックテーブルなし」(エラー 3)と比べる
             A = LOCK, // G100 部屋一覧の編集モードで取得（B で解除）
             ADD = LOCK,
-            ALLOW = 77,
+            ALLOW = UNLOCK, // Z130 の排他を許可状態にする（失敗は解除の文言）
             ALL_LOCK = LOCK,
             Appendmeisho = 5,
             B = UNLOCK, // G100 排他のみ開放
-            CATEGORY_LOCK = LOCK,
-            CHECK = 8,
+            CATEGORY_LOCK = UNLOCK, // F010_006 を閉じるとき（開くときの LOCK を解除）
+            CHECK = LOCK, // R550_001・R560 の排他チェック（処理後 DELETE で解除）
             CHECK_AND_LOCK = LOCK,
             CLOSE = UNLOCK,
             CONTROL = LOCK, // S180 を開くとき（閉じるとき UNLOCK）
@@ -895,7 +895,7 @@ namespace SOLREMEX.Constant
             Lock = LOCK,
             LockBeforeUse = LOCK,
             Mokuzaihiroi = 34,
-            None = 35,
+            None = LOCK, // B111 の他端末使用状況確認（閉じた後 ReleaseMeishoLock で解除）
             OFF = UNLOCK,
             ON = LOCK,
             OPEN = LOCK,
@@ -905,7 +905,7 @@ namespace SOLREMEX.Constant
             RELEASE = UNLOCK,
             ReleaseMeishoLock = UNLOCK,
             SAKUSEI = LOCK, // G100 排他制御（作成）、解除は KAIJO
-            SHARED = 45,
+            SHARED = LOCK, // B010 が物件を開くとき
             SHIAGE = LOCK, // E010 を開くとき（閉じるとき _2）
             SHIAGE_SHINKI = UNLOCK,
             SHOSAISEKKEI = LOCK, // D010 を開くとき
@@ -914,8 +914,8 @@ namespace SOLREMEX.Constant
             SREACH = LOCK, // S500 の排他チェック（解除は RELEASE）
             Shukei = LOCK, // N010 を開くとき（閉じるとき UNLOCK）
             ShukeiPattern = 53,
-            TATEGU_KANREN = 54,
-            TATEGU_KIGO_EXCLUSION_KBN = 55,
+            TATEGU_KANREN = UNLOCK, // S180 を閉じるとき（開くときの CONTROL を解除）
+            TATEGU_KIGO_EXCLUSION_KBN = LOCK, // F010_003 を開くとき（閉じるとき UNLOCK）
             Tateguhiroi = 56,
             UNLOCK = 2, // ロック解除
             UN_LOCK = UNLOCK,
@@ -926,14 +926,14 @@ namespace SOLREMEX.Constant
             UnLock = UNLOCK,
             UnLockAfterUse = UNLOCK,
             Unlock = UNLOCK,
-            UpLoadW_Query = 66,
-            UpLoad_Bukken_Data = 67,
+            UpLoadW_Query = LOCK, // G100 の使用中確認（続く UpLoad_Bukken_Data で解除）
+            UpLoad_Bukken_Data = UNLOCK,
             V1LOCK = LOCK,
             V2UNLOCK = UNLOCK,
             _2 = UNLOCK, // E010 を閉じるとき（ロック解除の値 2）
             ロック = LOCK,
-            客先保存用ファイル書込中のロック = 72,
-            客先保存用ファイル読込中のロック = 73,
+            客先保存用ファイル書込中のロック = UNLOCK, // O010 の終了時（排他を消す）
+            客先保存用ファイル読込中のロック = LOCK, // O010 の開始時
             解除 = UNLOCK,
             集計科目設定 = LOCK, // D010_002 を開くとき（閉じるとき UNLOCK）
         }
