@@ -1413,7 +1413,7 @@ namespace SOLREMEX.ViewEnum
     {
         KAMOKU_BRIMENIX_SHUKEI = 0,
         KAMOKU_SHUKEI = 1,
-        KAMOKU_SHUKEI_KICHO = 2,
+        KAMOKU_SHUKEI_KICHO = KAMOKU_SHUKEI, // P010_011 の print(): 科目別集計表
         KOKUTAI = 3,
         NAIRYO_MEISAI = 4,
     }
@@ -2144,7 +2144,7 @@ namespace SOLREMEX.ViewEnum
     /// <summary>P010_PRINT_CSV_READ_SHIAGE_LIST</summary>
     public enum P010_PRINT_CSV_READ_SHIAGE_LIST
     {
-        ERROR = 0,
+        ERROR = 1, // x-status: 0 正常、1 エラー(規格の P010_PRINT_CSV_READ_SHIAGE_LIST_KIKAKU と同じ)
     }
 
     /// <summary>REPORT_PDF_NAME</summary>
@@ -2167,7 +2167,7 @@ namespace SOLREMEX.ViewEnum
         SUCCESS = 0,
         NOMAL = SUCCESS,
         NORMAL = SUCCESS,
-        Normal = NORMAL,
+        Normal = NODATA, // データなし: P010_001 は出力されなかった帳票として数え、S110_002 はメッセージを出して続ける
         OK = SUCCESS,
         RESULT_OK = SUCCESS,
         ERROR = -1,
