@@ -652,6 +652,8 @@ namespace K_FN_CLIENT.View
                     //＜科目集計＞
                     //・会社情報マスタ　＞計上基準オプション：30（SBT_CHO_CHO）/ 2（CAL_OPTION_KMK_CHO）=マスタ選択値
                     TypeBrimenixPrintJun = typeBrimenixPrintJun,
+                    //印刷順型開指示（P010_001 と同じく、型開区分印刷順が1のとき）
+                    PrintType = typeBrimenixPrintJun == 1,
                     KojiNm = udtGaiyo1Inf.First().KOJI_NM,
                     BukenDB = wsBuken,
                     BuiBetsuShukeiKeisanKanren = false,
