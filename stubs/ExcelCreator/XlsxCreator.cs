@@ -403,11 +403,11 @@ namespace JalvoRia.ExcelCreator.Xlsx
         }
 
         /// <summary>
-        /// 行 startRow から endRow までを削除する
+        /// 行 startRow から rowCount 行を削除する（012 C020 の物件情報6行、028 R450_003 のテンプレート4行）
         /// </summary>
-        public void RowDelete(int startRow, int endRow)
+        public void RowDelete(int startRow, int rowCount)
         {
-            Run(() => Sheet.Rows(startRow + 1, endRow + 1).Delete());
+            Run(() => Sheet.Rows(startRow + 1, startRow + rowCount).Delete());
         }
 
         /// <summary>
