@@ -1344,15 +1344,16 @@ namespace SOLREMEX.ViewEnum
     /// <summary>HIKAKU_STATUS</summary>
     public enum HIKAKU_STATUS
     {
+        // P010_002 は列の HikakuStatus / OutputDataKbn を 0 (元・先とも)、1 (元)、2 (先) の数値で読む
         NONE = 0,
-        AITSU_MOTO_KOTO = 1,
-        AKI = 2,
-        MOTO = 3,
+        MOTO = 1,
+        SAKI = 2,
+        AITSU_MOTO_KOTO = 3,
         MOTO_SAKI_SYMMETRY = 4,
         NAME_CHANGE_PULL = 5,
         NAME_CHANGE_RETURN = 6,
         NON = 7,
-        SAKI = 8,
+        AKI = 8,
         SAME = 9,
         TASHA = 10,
         /// <summary>元・先の両方（MOTO_SAKI_SYMMETRY の別名）</summary>
