@@ -2183,7 +2183,7 @@ namespace SOLREMEX.ViewEnum
         CANCEL = 1,
         ABORT = NODATA, // P010_011: 出力データなし
         CANCELED = CANCEL,
-        CANCEL_RETURN = CANCEL,
+        CANCEL_RETURN = NODATA, // P010_016: 仕上リスト0件(S150 は対象データなしのメッセージ)
         CHUSHI = CANCEL,
         USER_CANCEL = CANCEL,
         NODATA = 2,
