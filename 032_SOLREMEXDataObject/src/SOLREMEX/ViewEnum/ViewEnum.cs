@@ -1348,15 +1348,16 @@ namespace SOLREMEX.ViewEnum
     /// <summary>HIKAKU_STATUS</summary>
     public enum HIKAKU_STATUS
     {
+        // P010_002 は列の HikakuStatus / OutputDataKbn を 0 (元・先とも)、1 (元)、2 (先) の数値で読む
         NONE = 0,
-        AITSU_MOTO_KOTO = 1,
-        AKI = 2,
-        MOTO = 3,
+        MOTO = 1,
+        SAKI = 2,
+        AITSU_MOTO_KOTO = 3,
         MOTO_SAKI_SYMMETRY = 4,
         NAME_CHANGE_PULL = 5,
         NAME_CHANGE_RETURN = 6,
         NON = 7,
-        SAKI = 8,
+        AKI = 8,
         SAME = 9,
         TASHA = 10,
         /// <summary>元・先の両方（MOTO_SAKI_SYMMETRY の別名）</summary>
@@ -1417,7 +1418,7 @@ namespace SOLREMEX.ViewEnum
     {
         KAMOKU_BRIMENIX_SHUKEI = 0,
         KAMOKU_SHUKEI = 1,
-        KAMOKU_SHUKEI_KICHO = 2,
+        KAMOKU_SHUKEI_KICHO = KAMOKU_SHUKEI, // P010_011 の print(): 科目別集計表
         KOKUTAI = 3,
         NAIRYO_MEISAI = 4,
     }
@@ -2148,7 +2149,7 @@ namespace SOLREMEX.ViewEnum
     /// <summary>P010_PRINT_CSV_READ_SHIAGE_LIST</summary>
     public enum P010_PRINT_CSV_READ_SHIAGE_LIST
     {
-        ERROR = 0,
+        ERROR = 1, // x-status: 0 正常、1 エラー(規格の P010_PRINT_CSV_READ_SHIAGE_LIST_KIKAKU と同じ)
     }
 
     /// <summary>REPORT_PDF_NAME</summary>
@@ -2171,7 +2172,7 @@ namespace SOLREMEX.ViewEnum
         SUCCESS = 0,
         NOMAL = SUCCESS,
         NORMAL = SUCCESS,
-        Normal = NORMAL,
+        Normal = NODATA, // データなし: P010_001 は出力されなかった帳票として数え、S110_002 はメッセージを出して続ける
         OK = SUCCESS,
         RESULT_OK = SUCCESS,
         ERROR = -1,
@@ -2186,7 +2187,7 @@ namespace SOLREMEX.ViewEnum
         CANCEL = 1,
         ABORT = NODATA, // P010_011: 出力データなし
         CANCELED = CANCEL,
-        CANCEL_RETURN = CANCEL,
+        CANCEL_RETURN = NODATA, // P010_016: 仕上リスト0件(S150 は対象データなしのメッセージ)
         CHUSHI = CANCEL,
         USER_CANCEL = CANCEL,
         NODATA = 2,
