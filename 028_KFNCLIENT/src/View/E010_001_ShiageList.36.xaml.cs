@@ -246,6 +246,11 @@ namespace K_FN_CLIENT.View
         /// <returns>true:閉じてよい</returns>
         internal async Task<bool> SaveBeforeClosing()
         {
+            // キャンセルでも、プロセスメニューから編集に切り替えて取った排他ロックは解除する（okProc の保存後と同じ）
+            if (this.cancelClosing && this.paramCallKbn == SOLREMEX.Constant.FnCommonConstant.CALL_KBN._2 && this.editMode.IsChecked == true)
+            {
+                await Exclusion(this.paramCallKbn, SOLREMEX.Constant.FnCommonConstant.LOCK_KBN._2);
+            }
             this.closingEndFlg = this.tempDialogResult || this.cancelClosing || await this.okProc();
             return this.closingEndFlg;
         }
