@@ -1,6 +1,8 @@
 using System.Collections.Generic;
+using System.IO;
 using System.Net;
 using System.Runtime.Serialization.Json;
+using System.Text;
 using System.Threading.Tasks;
 using BRATEFEN.Utility;
 using BRATEFEN.Utility.Tests;
@@ -26,20 +28,15 @@ namespace K_BH_CLIENT.Tests
             string baseUri;
             using (HttpListener listener = LoopbackHttp.StartListener(out baseUri))
             {
-                Task<string> served = Task.Run(() =>
-                {
-                    HttpListenerContext ctx = listener.GetContext();
-                    ctx.Response.Headers.Add("x-status", "STATUS_OK");
-                    new DataContractJsonSerializer(typeof(IEnumerable<UdtMstBukenKanriInf>)).WriteObject(ctx.Response.OutputStream,
-                        new List<UdtMstBukenKanriInf> { new UdtMstBukenKanriInf { BUKEN_NO = 1, BUKEN_NM = "物件A", BUKEN_FOLDER = folder } });
-                    ctx.Response.Close();
-                    return ctx.Request.Url.AbsolutePath;
-                });
+                var reply = new MemoryStream();
+                new DataContractJsonSerializer(typeof(IEnumerable<UdtMstBukenKanriInf>)).WriteObject(reply,
+                    new List<UdtMstBukenKanriInf> { new UdtMstBukenKanriInf { BUKEN_NO = 1, BUKEN_NM = "物件A", BUKEN_FOLDER = folder } });
+                Task<string> served = LoopbackHttp.Answer(listener, "STATUS_OK", Encoding.UTF8.GetString(reply.ToArray()));
 
                 var response = await FnHttpClient.Instance.SendAbsoluteRequestAsync(baseUri, "Z010_BukenUtility.svc/GetBukenKanriInf", new DObjDBConnectionInfo());
                 var list = ServiceUtility.GetResponseObject<List<UdtExtraBukenInf>>(response);
 
-                Assert.Equal("/Z010_BukenUtility.svc/GetBukenKanriInf", await served);
+                Assert.StartsWith("/Z010_BukenUtility.svc/GetBukenKanriInf|", await served);
                 Assert.Equal("物件A", Assert.Single(list).BUKEN_NM);
                 Assert.Equal(folder, list[0].BUKEN_FOLDER);
             }

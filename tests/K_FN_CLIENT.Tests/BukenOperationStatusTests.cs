@@ -1,4 +1,3 @@
-using System.IO;
 using System.Net;
 using System.Threading.Tasks;
 using BRATEFEN.Utility;
@@ -26,19 +25,14 @@ namespace K_FN_CLIENT.Tests
             string baseUri;
             using (HttpListener listener = LoopbackHttp.StartListener(out baseUri))
             {
-                Task<string> served = Task.Run(() =>
-                {
-                    HttpListenerContext ctx = listener.GetContext();
-                    string path = ctx.Request.Url.AbsolutePath + "|" + new StreamReader(ctx.Request.InputStream).ReadToEnd().Contains("\"BUKEN_NM\":\"物件A\"");
-                    ctx.Response.Headers.Add("x-status", status);
-                    ctx.Response.Close();
-                    return path;
-                });
+                Task<string> served = LoopbackHttp.Answer(listener, status, "");
                 KHttpClient.Instance.BaseUri = baseUri;
 
                 bool result = await BukenUtility.BukenInsertIfc(new[] { new UdtBukenKanri { BUKEN_NM = "物件A" } }, new WsIFCRegist());
 
-                Assert.Equal("/Z010_BukenUtility.svc/CreateBukenDBIfc|True", await served);
+                string request = await served;
+                Assert.StartsWith("/Z010_BukenUtility.svc/CreateBukenDBIfc|", request);
+                Assert.Contains("\"BUKEN_NM\":\"物件A\"", request);
                 Assert.Equal(expected, result);
             }
         }

@@ -1,6 +1,4 @@
-using System.IO;
 using System.Net;
-using System.Text;
 using System.Threading.Tasks;
 using BRATEFEN.Utility;
 using BRATEFEN.Utility.Tests;
@@ -26,22 +24,15 @@ namespace K_FN_CLIENT.Tests
             string baseUri;
             using (HttpListener listener = LoopbackHttp.StartListener(out baseUri))
             {
-                Task<string> served = Task.Run(() =>
-                {
-                    HttpListenerContext ctx = listener.GetContext();
-                    string body = new StreamReader(ctx.Request.InputStream).ReadToEnd();
-                    ctx.Response.Headers.Add("x-status", status);
-                    byte[] reply = Encoding.UTF8.GetBytes("{\"Status\":2,\"UserName\":\"山田\"}");
-                    ctx.Response.OutputStream.Write(reply, 0, reply.Length);
-                    ctx.Response.Close();
-                    return ctx.Request.Url.AbsolutePath + "|" + body.Contains("\"HaitaKbn\":" + (int)FnCommonConstant.EXCUSION_KBN.BUKEN_OPERATION)
-                        + "|" + body.Contains("\"CheckKaihoKbn\":" + (int)FnCommonConstant.LOCK_KBN.LOCK);
-                });
+                Task<string> served = LoopbackHttp.Answer(listener, status, "{\"Status\":2,\"UserName\":\"山田\"}");
                 KHttpClient.Instance.BaseUri = baseUri;
 
                 var haita = await ExclusionUtility.ExclusionControl(FnCommonConstant.EXCUSION_KBN.BUKEN_OPERATION, "user", "物件A", FnCommonConstant.LOCK_KBN.LOCK);
 
-                Assert.Equal("/Z010_ExclusionUtility.svc/ExclusionControl|True|True", await served);
+                string request = await served;
+                Assert.StartsWith("/Z010_ExclusionUtility.svc/ExclusionControl|", request);
+                Assert.Contains("\"HaitaKbn\":" + (int)FnCommonConstant.EXCUSION_KBN.BUKEN_OPERATION, request);
+                Assert.Contains("\"CheckKaihoKbn\":" + (int)FnCommonConstant.LOCK_KBN.LOCK, request);
                 Assert.Equal(expected, haita?.Status);
             }
         }

@@ -8,7 +8,6 @@ using System.Linq;
 using System.Net;
 using System.Reflection;
 using System.Runtime.Serialization;
-using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using BRATEFEN.Utility;
@@ -93,7 +92,7 @@ namespace K_FN_CLIENT.Tests
             string baseUri;
             using (HttpListener listener = LoopbackHttp.StartListener(out baseUri))
             {
-                Task<string> served = WindowUnderMono.Answer(listener, "SUCCESS", JsonConvert.SerializeObject(reply));
+                Task<string> served = LoopbackHttp.Answer(listener, "SUCCESS", JsonConvert.SerializeObject(reply));
                 // 接続先のインスタンス名が「\」で終わるときは WebServiceProviderUrl に送る
                 DObjClientUserInfo.Instance.WebServiceProviderUrl = baseUri;
 
@@ -140,7 +139,7 @@ namespace K_FN_CLIENT.Tests
             string baseUri;
             using (HttpListener listener = LoopbackHttp.StartListener(out baseUri))
             {
-                Task<string> served = WindowUnderMono.Answer(listener, "UPDATE_SUCCESS", "7");
+                Task<string> served = LoopbackHttp.Answer(listener, "UPDATE_SUCCESS", "7");
                 KHttpClient.Instance.BaseUri = baseUri;
 
                 // 100 ms ごとのタイマー（.12 checkFile）が呼ぶ取込
@@ -253,21 +252,6 @@ namespace K_FN_CLIENT.Tests
             {
                 throw e.InnerException;
             }
-        }
-
-        /// <summary>1 つの要求に答え、「パス|本文」を返す</summary>
-        internal static Task<string> Answer(HttpListener listener, string status, string body)
-        {
-            return Task.Run(() =>
-            {
-                HttpListenerContext ctx = listener.GetContext();
-                string request = new StreamReader(ctx.Request.InputStream).ReadToEnd();
-                ctx.Response.Headers.Add("x-status", status);
-                byte[] reply = Encoding.UTF8.GetBytes(body);
-                ctx.Response.OutputStream.Write(reply, 0, reply.Length);
-                ctx.Response.Close();
-                return ctx.Request.Url.AbsolutePath + "|" + request;
-            });
         }
 
         /// <summary>async void のメソッドを呼び、その終わり（または投げた例外）を待つ</summary>

@@ -1,6 +1,4 @@
-using System.IO;
 using System.Net;
-using System.Text;
 using System.Threading.Tasks;
 using BRATEFEN.Utility;
 using BRATEFEN.Utility.Tests;
@@ -22,16 +20,7 @@ namespace K_FN_CLIENT.Tests
             string baseUri;
             using (HttpListener listener = LoopbackHttp.StartListener(out baseUri))
             {
-                Task<string> served = Task.Run(() =>
-                {
-                    HttpListenerContext ctx = listener.GetContext();
-                    string body = new StreamReader(ctx.Request.InputStream).ReadToEnd();
-                    ctx.Response.Headers.Add("x-status", "SUCCESS");
-                    byte[] reply = Encoding.UTF8.GetBytes("{\"TrashFolderPath\":\"D:\\\\Trash\"}");
-                    ctx.Response.OutputStream.Write(reply, 0, reply.Length);
-                    ctx.Response.Close();
-                    return ctx.Request.Url.AbsolutePath + "|" + body;
-                });
+                Task<string> served = LoopbackHttp.Answer(listener, "SUCCESS", "{\"TrashFolderPath\":\"D:\\\\Trash\"}");
                 KHttpClient.Instance.BaseUri = baseUri;
                 DObjClientUserInfo.Instance.DBConnection.InstanceName = "KFN01";
 
