@@ -125,7 +125,8 @@ namespace ZENSARA
                             {
                                 if (objBaseData.Type == (int)IfcType.IfcBuilding)
                                 {
-                                    buildingStoreyArl = new List<BuildingStorey>();
+                                    //建物から階への関連が複数あれば、階を足していく(後の関連で一覧を作り直さない)
+                                    buildingStoreyArl = buildingStoreyArl ?? new List<BuildingStorey>();
                                 }
                             }
                             else if (countRel == 1)

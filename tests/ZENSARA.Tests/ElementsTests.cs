@@ -251,6 +251,29 @@ namespace ZENSARA.Tests
             }
         }
 
+        // 階ごとに IfcRelAggregates で建物に集約した IFC: 建物の関連の階が足されて、どの階にも部屋と壁が読まれる
+        [Fact]
+        public void StoreysOfSeveralAggregatesOfTheBuildingAreAllRead()
+        {
+            string dir = NewDir();
+            try
+            {
+                string ifc = Path.Combine(dir, "storeys.ifc");
+                File.WriteAllText(ifc, File.ReadAllText(Path.Combine(Path.GetDirectoryName(typeof(ElementsTests).Assembly.Location), "north.ifc")).Replace("(#204,#208,#212));",
+                    "(#204));\n#441=IFCRELAGGREGATES('AGB1',$,$,$,#20,(#208));\n#442=IFCRELAGGREGATES('AGB2',$,$,$,#20,(#212));"));
+                Elements elements = Read(ifc);
+                IEnumerable<int> storeys = Enumerable.Range(0, elements.GetBuildingStoreyCount());
+
+                Assert.Equal(new[] { "1FL", "2FL", "RFL" }, storeys.Select(i => elements.GetBuildingStorey(i).Name));
+                Assert.Equal(new[] { 1, 1, 0 }, storeys.Select(elements.GetSpaceCount));
+                Assert.Equal(new[] { 4, 4, 0 }, storeys.Select(elements.GetWallCount));
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
+        }
+
         // 変換の流れ(TELVOVIO の RC 系): IFC → 積算CSV → RC作図(GARDEMEX)。階情報と図面ができ、壁は IFC の通芯に載り
         // (壁ごとの通芯を足さない)、窓・戸の開口は符号付きのグループになる
         [Fact]
