@@ -70,6 +70,34 @@ namespace K_FN_CLIENT.Tests
         }
 
         [Fact]
+        public void EachReportBookIsCombinedIntoTheFinalBook()
+        {
+            // P010_001 の複数帳票：帳票ごとのブック（基本名、基本名_1、基本名_2）を最後に一冊へ結合する
+            string final = Path.Combine(dir, "帳票結合.xlsx");
+            var reports = new[] { new[] { "W_部位別集計", "部位別集計", "1F 事務室" }, new[] { "W_科目別集計", "科目別集計", "2F 会議室" }, new[] { "W_科目別集計", "階科目別集計", "30.25" } };
+            using (var creator = new XlsxCreator())
+            {
+                var chohyo = inf;
+                foreach (var report in reports)
+                {
+                    PrintUtility.NextExcelOpen(ref chohyo, creator, report == reports[0]);
+                    creator.CopySheet(creator.SheetNo2(report[0]), creator.SheetCount, report[1]);
+                    creator.SheetNo = creator.SheetNo2(report[1]);
+                    creator.Pos(0, 0).Str = report[2];
+                }
+                PrintUtility.DeleteTemplateSheet(creator);
+                creator.CloseBook(true);
+            }
+
+            Assert.True(PrintUtility.CombineExcelFile(inf.baseFile, final));
+            using (var book = new XLWorkbook(final))
+            {
+                Assert.Equal(reports.Select(r => r[1]), book.Worksheets.Select(s => s.Name));
+                Assert.Equal(reports.Select(r => r[2]), book.Worksheets.Select(s => s.Cell(1, 1).GetString()));
+            }
+        }
+
+        [Fact]
         public void ABookLeftWithNoReportIsDroppedAndItsNameReused()
         {
             using (var creator = new XlsxCreator())

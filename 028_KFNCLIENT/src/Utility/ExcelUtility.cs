@@ -58,8 +58,8 @@ namespace K_FN_CLIENT.Utility
                             }
                             finally
                             {
-                                if (combineSheet != null) { System.Runtime.InteropServices.Marshal.ReleaseComObject(combineSheet); }
-                                if (copySheet != null) { System.Runtime.InteropServices.Marshal.ReleaseComObject(copySheet); }
+                                if (combineSheet != null && System.Runtime.InteropServices.Marshal.IsComObject(combineSheet)) { System.Runtime.InteropServices.Marshal.ReleaseComObject(combineSheet); }
+                                if (copySheet != null && System.Runtime.InteropServices.Marshal.IsComObject(copySheet)) { System.Runtime.InteropServices.Marshal.ReleaseComObject(copySheet); }
                             }
                     }
                     finally
@@ -75,7 +75,7 @@ namespace K_FN_CLIENT.Utility
                 }
                 finally
                 {
-                    if (combineActiveSheet != null) { System.Runtime.InteropServices.Marshal.ReleaseComObject(combineActiveSheet); }
+                    if (combineActiveSheet != null && System.Runtime.InteropServices.Marshal.IsComObject(combineActiveSheet)) { System.Runtime.InteropServices.Marshal.ReleaseComObject(combineActiveSheet); }
                 }
                 }
                 finally
