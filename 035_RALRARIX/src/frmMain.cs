@@ -49,8 +49,8 @@ namespace RALRARIX
                         return;
                 }
 
-                // 実行中のコマンドを終了
-                EndCommand();
+                // 実行中のコマンドを終了(終わらなければ新しいコマンドは始めない)
+                if (!EndCommand()) { return; }
 
                 CmdBase cmd = null;
                 switch (nCmdID)
@@ -103,16 +103,11 @@ namespace RALRARIX
             }
         }
 
-        // 実行中のコマンドを打ち切る(ESC と同じ後始末をさせ、終わらなければそのまま打ち切る)
-        private void EndCommand()
+        // 実行中のコマンドを ESC と同じく終了させる(範囲定義で終了しないと答えたときは続け、False を返す)
+        private bool EndCommand()
         {
             EventAction(EVENT.EVT_ESCAPE, 0, 0, 0, 0);
-            if (m_Cmd == null) { return; }
-            CADBuilder.ResetRubber();
-            CADBuilder.ResetDrag();
-            m_Cmd = null;
-            SetGuidMessage("");
-            Common.ResetUndoCount(CADBuilder);
+            return m_Cmd == null;
         }
 
         // データクリア：読込んだ頁と図面を消す
