@@ -209,12 +209,12 @@ namespace CADBuilderStandIn
 
         public int AddString(int nCount, object vdX, object vdY, string cStr)
         {
-            return Add(ElementType.TextString, Take(vdX, nCount), Take(vdY, nCount), e => { e.Str = cStr ?? ""; e.Name = TextFont ?? ""; e.V.Add(TextHeight2); e.V.Add(TextWidth2); e.V.Add(TextAngle); });
+            return Add(ElementType.TextString, Take(vdX, nCount), Take(vdY, nCount), e => { e.Str = cStr ?? ""; e.Name = TextFont ?? ""; e.V.Add(TextHeight2); e.V.Add(TextWidth2); e.V.Add(TextAngle); e.N.Add(TextPosition); });
         }
 
         public int AddDistributeString(double dX1, double dY1, double dX2, double dY2, string cStr)
         {
-            return Add(ElementType.TextString, new[] { dX1, dX2 }, new[] { dY1, dY2 }, e => { e.Str = cStr ?? ""; e.Name = TextFont ?? ""; e.V.Add(TextHeight2); e.V.Add(TextWidth2); e.V.Add(TextAngle); });
+            return Add(ElementType.TextString, new[] { dX1, dX2 }, new[] { dY1, dY2 }, e => { e.Str = cStr ?? ""; e.Name = TextFont ?? ""; e.V.Add(TextHeight2); e.V.Add(TextWidth2); e.V.Add(TextAngle); e.N.Add(TextPosition); });
         }
 
         public int AddLenDim(short nDimType, short nDefCount, object vdDefX, object vdDefY, short nDspCount, object vdDspX, object vdDspY, string cStr)

@@ -58,12 +58,24 @@ namespace CADBuilderStandIn
             return e;
         }
 
-        /// <summary>外接矩形。円・円弧は中心と半径 (V[0]) から求めます。</summary>
+        /// <summary>
+        /// 外接矩形。円・円弧は中心と半径 (V[0]) から、1 点の文字列は定義点から文字高さ (V[0])・文字幅 (V[1]) × 文字数の枠を
+        /// 定義点の位置 (N[0]: 1 左下～9 右上、テンキーの並び) に合わせて角度 (V[2]) だけ回したものから求めます。
+        /// </summary>
         public bool GetBounds(out double x1, out double y1, out double x2, out double y2)
         {
             x1 = y1 = x2 = y2 = 0;
             if (X.Count == 0) return false;
             x1 = X.Min(); y1 = Y.Min(); x2 = X.Max(); y2 = Y.Max();
+            if ((Type == ElementType.Text || Type == ElementType.TextString) && X.Count == 1 && V.Count > 2)
+            {
+                int p = N.Count > 0 && N[0] >= 1 && N[0] <= 9 ? N[0] - 1 : 0;
+                double w = V[1] * Str.Length, h = V[0], l = -w * (p % 3) / 2, b = -h * (p / 3) / 2, rad = V[2] * Math.PI / 180;
+                double[] cx = { l, l + w, l + w, l }, cy = { b, b, b + h, b + h };
+                double[] px = cx.Select((x, i) => X[0] + x * Math.Cos(rad) - cy[i] * Math.Sin(rad)).ToArray();
+                double[] py = cx.Select((x, i) => Y[0] + x * Math.Sin(rad) + cy[i] * Math.Cos(rad)).ToArray();
+                x1 = px.Min(); y1 = py.Min(); x2 = px.Max(); y2 = py.Max();
+            }
             if ((Type == ElementType.Circle || Type == ElementType.Arc || Type == ElementType.Ellips || Type == ElementType.EllipsArc) && V.Count > 0)
             {
                 double r = Type == ElementType.Ellips || Type == ElementType.EllipsArc ? Math.Max(V[0], V.Count > 1 ? V[1] : 0) : V[0];

@@ -23,7 +23,7 @@ namespace KPdf.Tests
     {
         const double K = 25.4 / 72;                     // PDF point -> drawing mm
         static readonly double[] Xs = { 60, 170, 280, 390, 500 };
-        static readonly string[][] Rows = { new[] { "Place", "Name", "Spec", "Note" }, new[] { "Room A", "Tile", "T-300", "wax" }, new[] { "Room B", "Oak", "F-12", "" } };
+        static readonly string[][] Rows = { new[] { "Place", "Name", "Spec", "Note" }, new[] { "Room A", "Tile", "T-300", "wax" }, new[] { "Room B", "Oak", "F-12", "oil" } };
 
         readonly string app = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/');
         readonly string work = Path.Combine(Path.GetTempPath(), "kpdf-" + Guid.NewGuid().ToString("N"));
@@ -44,6 +44,7 @@ namespace KPdf.Tests
             for (int i = 0; i < Rows.Length; i++)
                 for (int j = 0; j < 4; j++)
                     if (Rows[i][j] != "") page1.Append(TestPdf.Text(Xs[j] + 6, 760 - 30 * (i + 1) + 10, Rows[i][j]));
+            page1.Append(TestPdf.Text(440, 680.5, "2x"));   // a second word on Room B's note line, half a point higher
             for (int i = 0; i <= Rows.Length; i++) page1.Append(TestPdf.Line(60, 760 - 30 * i, 500, 760 - 30 * i));
             pdf = Path.Combine(work, "finish.pdf");
             TestPdf.Write(pdf, page1.ToString(), TestPdf.Text(100, 400, "Page two"));
@@ -123,10 +124,12 @@ namespace KPdf.Tests
         }
 
         // 範囲定義 新規 in the 範囲 category: each drawn area takes the first element, the definition is saved as 部屋.
-        static Dialogs NewAreaDefinition(int areas)
+        // Answers to questions asked before the save come after the areas.
+        static Dialogs NewAreaDefinition(int areas, params DialogResult[] answers)
         {
             var dialogs = new Dialogs().On("frmDefine", f => { Dialogs.Find<ComboBox>(f, "cmbCategory").SelectedIndex = 1; Dialogs.Click(f, "btnNew"); });
             for (int i = 0; i < areas; i++) dialogs.On("frmElement", f => { Dialogs.Find<ListBox>(f, "lstElement").SelectedIndex = 0; Dialogs.Click(f, "btnOK"); });
+            foreach (DialogResult answer in answers) dialogs.Answer(answer);
             return dialogs.On("frmSnapAreaSave", f => { Dialogs.Find<TextBox>(f, "txtDefineName").Text = "部屋"; Dialogs.Click(f, "btnOK"); });
         }
 
@@ -263,6 +266,15 @@ namespace KPdf.Tests
         }
 
         [Fact]
+        public void SwitchingCommandWithAnUnsavedDefinitionAndAnsweringNoKeepsDefining()
+        {
+            Start();
+            Command(COMMAND_ID.CMD_SNAPAREADEF, NewAreaDefinition(1, DialogResult.No), Click(170, 730), Click(60, 700), () => main.ExecCommand(COMMAND_ID.CMD_COPY), Key(EVENT.EVT_ENTER));
+
+            Assert.Equal(170 * K, Deserialize<List<DefineInfo>>(Path.Combine(app, "DefineInfo.xml")).Single().dEX[0], 6);
+        }
+
+        [Fact]
         public void UndoWithNoCommandRunningLeavesTheAreasASavedDefinitionCleared()
         {
             Start();
@@ -326,7 +338,7 @@ namespace KPdf.Tests
             var dialogs = new Dialogs().On("frmSnapStart", f => { Dialogs.Find<ListBox>(f, "lstDefine").SelectedIndex = 0; Dialogs.Click(f, "btnOK"); });
             Command(COMMAND_ID.CMD_SNAPSTART, dialogs, Click(60, 730), Key(EVENT.EVT_ESCAPE));
 
-            Assert.Equal("Room A\\nRoom B\",\"Tile\\nOak\",\"T-300\\nF-12\",\"wax\\n" + Environment.NewLine, SnapText());
+            Assert.Equal("Room A\\nRoom B\",\"Tile\\nOak\",\"T-300\\nF-12\",\"wax\\noil2x" + Environment.NewLine, SnapText());
         }
 
         [Fact]
