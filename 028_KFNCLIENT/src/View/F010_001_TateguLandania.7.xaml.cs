@@ -345,7 +345,8 @@ namespace K_FN_CLIENT.View
 		/// <param name="parameter"></param>
 		private async void KickCommandAppendMeishoReference_Execute(object parameter)
 		{
-			await processMenu.MeishoMasterRequest(FnCommonConstant.MASTER_SHUBETSU.APPEND_MEISHO, FnCommonConstant.YOBIDASHI_MODE.VIEW, null);
+			// ボタンが持つ名称マスタの種別の名称追加画面
+			await processMenu.MeishoMasterRequest((FnCommonConstant.MASTER_SHUBETSU)parameter, FnCommonConstant.YOBIDASHI_MODE.VIEW, null);
 		}
 
 		private bool KickCommandTaniMaster_CanExecute(object parameter)

@@ -198,8 +198,8 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async void KickCommandAppendMeishoReference_Execute(object parameter)
         {
-            // 名称ファイル追加起動
-            await this.processMenu.MeishoMasterRequest(MASTER_SHUBETSU.APPEND_MEISHO, YOBIDASHI_MODE.VIEW, null);
+            // 名称ファイル追加起動（ボタンが持つ名称マスタの種別の名称追加画面）
+            await this.processMenu.MeishoMasterRequest((MASTER_SHUBETSU)parameter, YOBIDASHI_MODE.VIEW, null);
         }
 
         /// <summary>

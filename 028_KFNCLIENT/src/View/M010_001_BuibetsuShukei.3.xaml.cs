@@ -431,7 +431,8 @@ namespace K_FN_CLIENT.View
 		/// <param name="parameter"></param>
 		private async void KickCommandAppendMeishoReference_Execute(object parameter)
 		{
-			await this.paramProcessMenu.MeishoMasterRequest(SOLREMEX.Constant.FnCommonConstant.MASTER_SHUBETSU.APPEND_MEISHO, SOLREMEX.Constant.FnCommonConstant.YOBIDASHI_MODE.VIEW, null);
+			// ボタンが持つ名称マスタの種別の名称追加画面
+			await this.paramProcessMenu.MeishoMasterRequest((SOLREMEX.Constant.FnCommonConstant.MASTER_SHUBETSU)parameter, SOLREMEX.Constant.FnCommonConstant.YOBIDASHI_MODE.VIEW, null);
 		}
 
 		#endregion
