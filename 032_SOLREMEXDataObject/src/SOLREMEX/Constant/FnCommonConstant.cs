@@ -161,7 +161,7 @@ namespace SOLREMEX.Constant
             FROM_NO_PARENT = 25,
             FROM_OTHER_BUKEN = 26,
             FROM_WORKSET = 27,
-            G100_SHIAGE_LANDANIA = 28,
+            G100_SHIAGE_LANDANIA = SHIAGE_FILE, // G100 の仕上リスト（ShiageListFile）：閉じると E010 が G100 に知らせる
             IKKATSU = 29,
             IMPORT = 30,
             INPUT = 31,
@@ -202,7 +202,7 @@ namespace SOLREMEX.Constant
             SHUCHIN_CHECK = 66,
             SUMMARY = 67,
             SanshoPop = 68,
-            ShiageLandania = 69,
+            ShiageLandania = SHIAGE_REF, // G100 の参照（ShiageListRef）：閉じると E010 が G100 に知らせる
             TANKA_HYOJI = 70,
             TOP = 71,
             UC = 72,
