@@ -51,6 +51,8 @@ namespace System.Windows
     {
         public bool IsEnabled { get; set; } = true;
         public Visibility Visibility { get; set; }
+        public Size RenderSize { get; set; }
+        public bool Focus() { return this.IsEnabled; }
     }
     public class FrameworkElement : UIElement
     {
@@ -61,7 +63,16 @@ namespace System.Windows
     public class Window : Controls.ContentControl
     {
         public string Title { get; set; }
+        public Window Owner { get; set; }
+        public WindowState WindowState { get; set; }
+        public WindowStyle WindowStyle { get; set; }
+        public void Show() { this.Visibility = Visibility.Visible; }
+        public bool Activate() { return this.Visibility == Visibility.Visible; }
+        public void Close() { this.Visibility = Visibility.Collapsed; }
     }
+    public enum WindowState { Normal, Minimized, Maximized }
+    public enum WindowStyle { None, SingleBorderWindow, ThreeDBorderWindow, ToolWindow }
+    public class Style : Threading.DispatcherObject { }
     public enum MessageBoxButton { OK = 0, OKCancel = 1, YesNoCancel = 3, YesNo = 4 }
     public enum MessageBoxImage { None = 0, Hand = 16, Error = 16, Stop = 16, Question = 32, Exclamation = 48, Warning = 48, Asterisk = 64, Information = 64 }
     public enum MessageBoxResult { None = 0, OK = 1, Cancel = 2, Yes = 6, No = 7 }
@@ -108,6 +119,11 @@ namespace System.Windows.Input
     public sealed class ExecutedRoutedEventArgs : RoutedEventArgs { }
     public class InputBinding : DependencyObject { }
     public class KeyBinding : InputBinding { }
+    public static class CommandManager
+    {
+        public static event EventHandler RequerySuggested;
+        public static void InvalidateRequerySuggested() { RequerySuggested?.Invoke(null, EventArgs.Empty); }
+    }
     public class RoutedCommand : ICommand
     {
         public RoutedCommand(string name, Type ownerType) { }
@@ -131,6 +147,9 @@ namespace System.Windows.Controls
 {
     public class Control : FrameworkElement { }
     public class ContentControl : Control { }
+    public class UserControl : ContentControl { }
+    public class ProgressBar : Control { }
+    public class GridSplitter : Control { }
     public class Decorator : FrameworkElement { }
     public class Border : Decorator { }
     public class Panel : FrameworkElement { }
@@ -138,7 +157,10 @@ namespace System.Windows.Controls
     public class Grid : Panel { }
     public class StackPanel : Panel { }
     public class DockPanel : Panel { }
-    public class ContentPresenter : FrameworkElement { }
+    public class ContentPresenter : FrameworkElement
+    {
+        public object Content { get; set; }
+    }
     public class ScrollContentPresenter : ContentPresenter { }
     public class Image : FrameworkElement { }
     public class TextBlock : FrameworkElement { }
@@ -148,7 +170,14 @@ namespace System.Windows.Controls
     public class Expander : HeaderedContentControl { }
     public class GroupBox : HeaderedContentControl { }
     public class TabItem : HeaderedContentControl { }
-    public class ItemsControl : Control { }
+    public class ItemsControl : Control
+    {
+        public ItemCollection Items { get; } = new ItemCollection();
+    }
+    public sealed class ItemCollection : List<object>
+    {
+        public new void Remove(object item) { base.Remove(item); }
+    }
     public class HeaderedItemsControl : ItemsControl { }
     public class MenuItem : HeaderedItemsControl { }
     public class TreeViewItem : HeaderedItemsControl { }
@@ -157,6 +186,9 @@ namespace System.Windows.Controls
     public class CheckBox : Primitives.ToggleButton { }
     public class RadioButton : Primitives.ToggleButton { }
     public class ComboBox : Primitives.Selector { }
+    public class ListBox : Primitives.Selector { }
+    public class ContextMenu : Primitives.MenuBase { }
+    public class RowDefinition : DependencyObject { }
     public class TextBox : Primitives.TextBoxBase { }
     public class SelectionChangedEventArgs : RoutedEventArgs { }
     public class TreeView : ItemsControl { }

@@ -13,7 +13,9 @@ using System.Threading.Tasks;
 using BRATEFEN.Utility;
 using BRATEFEN.Utility.Tests;
 using HarmonyLib;
+using K_FN_CLIENT.View;
 using Newtonsoft.Json;
+using SOLREMEX.Constant;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
@@ -26,7 +28,8 @@ namespace K_FN_CLIENT.Tests
 {
     /// <summary>
     /// 仕上拾い（G100）：画面を開いたときの部屋ツリー・部屋一覧の読込（.35 GetShiageHeyaList）と、作図ツール（027）が
-    /// ローカルショットフォルダに置いた連携ファイルの取込（.48 landaniaRenkei → 表示中の部屋へのショット登録）を、
+    /// ローカルショットフォルダに置いた連携ファイルの取込（.48 landaniaRenkei → 表示中の部屋へのショット登録）と、仕上リスト（E010）を
+    /// 閉じたあとの仕上リストボタン（.55）を、
     /// 画面クラス自身のメソッドで走らせる（Mono に WPF はないので画面は未初期化のオブジェクト、WPF は stubs/WpfForMono）
     /// </summary>
     [Collection("KHttpClient")]
@@ -155,6 +158,47 @@ namespace K_FN_CLIENT.Tests
             Assert.Equal(7, this.vm.RoomData[0].Room.SHOT_NO);
             Assert.Equal(new decimal?[] { 15m, 17m, 2.2m }, new[] { this.vm.RoomData[0].YUKA_MENSEKI, this.vm.RoomData[0].SHUCHO, this.vm.RoomData[0].Room.TENJO });
             Assert.Empty(Directory.GetFiles(folder));
+        }
+
+        // E010_001_ShiageList.Execute が受け取る呼出区分・親・プロセスメニューを持つ画面（画面の作成・表示は Mono ではできない）
+        private static bool OpenShiageList(FnCommonConstant.CALL_KBN callKbn, object parent, object processMenu, ref object __result)
+        {
+            object list = WindowUnderMono.New("K_FN_CLIENT.View.E010_001_ShiageList");
+            WindowUnderMono.Set(list, "paramCallKbn", callKbn);
+            WindowUnderMono.Set(list, "paramParent", parent);
+            WindowUnderMono.Set(list, "paramProcessMenu", processMenu);
+            __result = Task.FromResult((E010_001_ShiageList)list);
+            return false;
+        }
+
+        [Fact]
+        public async Task ShiageListClosedFromG100IsOpenedAnewByTheNextPress()
+        {
+            var h = new Harmony("K_FN_CLIENT.Tests.G100ShiageList");
+            h.Patch(typeof(E010_001_ShiageList).GetMethods().Single(x => x.Name == "Execute" && x.GetParameters()[1].Name == "buiCd"), new HarmonyMethod(typeof(G100ShiageLandaniaTests), nameof(OpenShiageList)));
+            // 列幅・フィルター表示の保存（レジストリ）は省く
+            foreach (string name in new[] { "synchronizedToColumnConfig", "saveConfig" })
+            {
+                h.Patch(AccessTools.Method(typeof(E010_001_ShiageList), name, name == "saveConfig" ? null : new[] { typeof(E010_DISPLAY_MODE) }), new HarmonyMethod(typeof(WindowUnderMono), "Skip"));
+            }
+            object processMenu = WindowUnderMono.New("K_FN_CLIENT.View.C010_001_ProcessMenu");
+            WindowUnderMono.Set(processMenu, "kanriGamenDic", new Dictionary<string, System.Windows.Window>());
+            WindowUnderMono.Set(processMenu, "appendMenuItemDic", new Dictionary<string, System.Windows.Controls.MenuItem>());
+            WindowUnderMono.Set(processMenu, "activeGamenHistory", new List<string>());
+            WindowUnderMono.Set(processMenu, "separatorGamenList", null);
+            WindowUnderMono.Set(this.g100, "processMenu", processMenu);
+
+            // 仕上リスト → 閉じる（Closed） → 仕上リスト
+            await WindowUnderMono.Call<Task>(this.g100, "KickCommandShiageListFileReference_ExecuteAsync", null);
+            object first = WindowUnderMono.Get(this.g100, "ShiageListFile");
+            WindowUnderMono.Set(first, "vmShiageList", null);
+            WindowUnderMono.Set(first, "redoUndoBuffer", Activator.CreateInstance(WindowUnderMono.TypeOf(first, "redoUndoBuffer"), 1));
+            WindowUnderMono.Set(first, "msgTitle", "WIN_E010_001");
+            WindowUnderMono.Call<object>(first, "KXamRibbonWindow_Closed", null, null, EventArgs.Empty);
+            await WindowUnderMono.Call<Task>(this.g100, "KickCommandShiageListFileReference_ExecuteAsync", null);
+
+            Assert.NotNull(WindowUnderMono.Get(this.g100, "ShiageListFile"));
+            Assert.NotSame(first, WindowUnderMono.Get(this.g100, "ShiageListFile"));
         }
     }
 

@@ -1,5 +1,11 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
+using System.Threading.Tasks;
+using HarmonyLib;
+using K_FN_CLIENT.View;
+using SOLREMEX.Constant;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
@@ -10,7 +16,8 @@ namespace K_FN_CLIENT.Tests
 {
     /// <summary>
     /// H100 木材拾い：内/外/他のラジオ（.12 naigaiKubun_Checked）が内外区分を内部/外部/雑にし、部屋一覧を表示したその区分で
-    /// 保存（.13 createHeyaUpdateData）すると、階のない外部の部屋に GG、雑の部屋に ZZ の階コードが入る（画面クラス自身のメソッド、
+    /// 保存（.13 createHeyaUpdateData）すると、階のない外部の部屋に GG、雑の部屋に ZZ の階コードが入る。名称追加ボタンはその種別の
+    /// 名称追加画面を C010 に開かせる（画面クラス自身のメソッド、
     /// Mono での走らせ方は G100ShiageLandaniaTests の WindowUnderMono）
     /// </summary>
     public class H100FloorCodeTests
@@ -44,6 +51,42 @@ namespace K_FN_CLIENT.Tests
 
             Assert.Equal(new[] { (int)H100_NAIGAI_KBN.GAIBU, (int)H100_NAIGAI_KBN.ZATSU }, kinds.Select(x => (int)x));
             Assert.Equal(new[] { "GG,1F", "ZZ,1F" }, floors);
+        }
+
+        private static readonly List<(string, FnCommonConstant.MASTER_SHUBETSU)> opened = new List<(string, FnCommonConstant.MASTER_SHUBETSU)>();
+
+        private static bool OpenAppendMeisho(FnCommonConstant.MASTER_SHUBETSU shubetu, ref object __result)
+        {
+            opened.Add(("Z170", shubetu));
+            __result = null;
+            return false;
+        }
+
+        private static bool OpenAppendShiageKikaku(FnCommonConstant.MASTER_SHUBETSU shubetsu, ref object __result)
+        {
+            opened.Add(("Z260", shubetsu));
+            __result = Task.FromResult<Z260_001_AppendMeisho>(null);
+            return false;
+        }
+
+        [Fact]
+        public async Task AppendNameButtonsOpenTheAppendWindowOfTheirKind()
+        {
+            var h = new Harmony("K_FN_CLIENT.Tests.H100AppendMeisho");
+            h.Patch(AccessTools.Method(typeof(Z170_001_AppendMeisho), "Execute"), new HarmonyMethod(typeof(H100FloorCodeTests), nameof(OpenAppendMeisho)));
+            h.Patch(typeof(Z260_001_AppendMeisho).GetMethods().Single(x => x.Name == "Execute" && x.GetParameters()[0].Name == "c010"), new HarmonyMethod(typeof(H100FloorCodeTests), nameof(OpenAppendShiageKikaku)));
+            object processMenu = WindowUnderMono.New("K_FN_CLIENT.View.C010_001_ProcessMenu");
+            // 開いている画面の管理（C010 が開くときに作る）：部屋名称・規格名称の名称追加画面の欄
+            Type display = typeof(C010_001_ProcessMenu).Assembly.GetType("K_FN_CLIENT.Resource.Display");
+            WindowUnderMono.Set(processMenu, "kanriGamenDic", new[] { "WIN_Z240_001", "WIN_Z260_001" }.ToDictionary(x => (string)display.GetProperty(x, BindingFlags.Static | BindingFlags.NonPublic).GetValue(null), x => (System.Windows.Window)null));
+            WindowUnderMono.Set(this.h100, "processMenu", processMenu);
+
+            // 部屋名称・規格名称の名称追加ボタンが持つ種別で押す
+            foreach (var kind in new[] { FnCommonConstant.MASTER_SHUBETSU.HEYA, FnCommonConstant.MASTER_SHUBETSU.SHIAGE_KIKAKU_MST })
+            {
+                await WindowUnderMono.RunAsyncVoid(() => WindowUnderMono.Call<object>(this.h100, "KickCommandAppendMeishoReference_Execute", null, kind));
+            }
+            Assert.Equal(new[] { ("Z170", FnCommonConstant.MASTER_SHUBETSU.HEYA), ("Z260", FnCommonConstant.MASTER_SHUBETSU.SHIAGE_KIKAKU_MST) }, opened);
         }
     }
 }
