@@ -83,13 +83,14 @@ namespace SOLREMEX.Tests
         }
 
         // E010 の仕上リスト：閉じる前に保存する呼び出し（okProc の _0/_1/_2）は部位切替で保存する TOP/INPUT/MODAL と同じで、
-        // プロセスメニュー（OUTSIDE）は編集モードの MODAL、M010 の入力（INPUT）は保存する _1 に届く
+        // プロセスメニュー（OUTSIDE）と G100 の参照（ShiageLandania = SHIAGE_REF）は編集モードの MODAL、M010 の入力（INPUT）は保存する _1 に届く
         [Fact]
         public void FinishListCallKindsThatSaveOnCloseAreTheOnesThatSaveOnPartChange()
         {
             Assert.Equal(new[] { FnCommonConstant.CALL_KBN.TOP, FnCommonConstant.CALL_KBN.INPUT, FnCommonConstant.CALL_KBN.MODAL },
                 new[] { FnCommonConstant.CALL_KBN._0, FnCommonConstant.CALL_KBN._1, FnCommonConstant.CALL_KBN._2 });
             Assert.Equal(FnCommonConstant.CALL_KBN.MODAL, FnCommonConstant.CALL_KBN.OUTSIDE);
+            Assert.Equal(FnCommonConstant.CALL_KBN._2, FnCommonConstant.CALL_KBN.ShiageLandania);
         }
     }
 }

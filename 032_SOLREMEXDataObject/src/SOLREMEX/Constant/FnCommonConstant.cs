@@ -194,7 +194,7 @@ namespace SOLREMEX.Constant
             SHIAGE_FILE_CLOSED = 58,
             SHIAGE_HYO_SHUTURYOKU = 59,
             SHIAGE_LIST_REF = 60,
-            SHIAGE_REF = 61,
+            SHIAGE_REF = OUTSIDE, // 編集/参照を切り替える一覧（G100 の参照・プロセスメニュー）：okProc の _2 で保存する
             SHIAGE_REF_CLOSED = 62,
             SHIAGE_SAN = 63,
             SHIAGE_SAN_B = 64,
