@@ -52,24 +52,27 @@ namespace SOLREMEX.Tests
         }
 
         // 帳票作成結果：P010_026 の OK で S110_002 がブックを保存し（> 0 は出力なし）、エラーは < 0（S110_002/S150）・-1（P010_001）。
-        // P010_001 が出力なしの帳票として数える Normal は、データ0件の帳票（P010_011 の ABORT、P010_016 の CANCEL_RETURN）の結果
+        // P010_001 が出力なしの帳票として数える Normal は、データ0件の帳票（P010_011 の ABORT、P010_016 の CANCEL_RETURN、P010_002 の EOF）の結果
         [Fact]
         public void ReportResultsSortIntoSavedErrorAndNothingPrinted()
         {
             Assert.All(new[] { RESULT_KBN.OK, RESULT_KBN.SUCCESS, RESULT_KBN.NORMAL, RESULT_KBN.RESULT_OK, RESULT_KBN.NOMAL }, r => Assert.Equal(0, (int)r));
             Assert.All(new[] { RESULT_KBN.ERROR, RESULT_KBN.Error, RESULT_KBN.NG, RESULT_KBN.FAILURE, RESULT_KBN.EXCEPTION, RESULT_KBN.RESULT_NG }, r => Assert.Equal(-1, (int)r));
             Assert.All(new[] { RESULT_KBN.CANCEL, RESULT_KBN.USER_CANCEL, RESULT_KBN.NODATA, RESULT_KBN.NONE, RESULT_KBN.KENSAKU_KEKKA_NASHI }, r => Assert.True(r > 0));
-            Assert.All(new[] { RESULT_KBN.Normal, RESULT_KBN.ABORT, RESULT_KBN.CANCEL_RETURN, RESULT_KBN.NO_DATA }, r => Assert.Equal(RESULT_KBN.NODATA, r));
+            Assert.All(new[] { RESULT_KBN.Normal, RESULT_KBN.ABORT, RESULT_KBN.CANCEL_RETURN, RESULT_KBN.EOF, RESULT_KBN.NO_DATA }, r => Assert.Equal(RESULT_KBN.NODATA, r));
         }
 
         // 帳票の区分と読込結果：P010_011 の print() は科目別集計表の区分を渡し、仕上リストの読込（S150）は規格の読込と同じ x-status をエラーとし、
-        // P010_002 は列の比較状態を 0（元・先）・1（元）・2（先）の数値で読む
+        // P010_002 は列の比較状態を 0（元・先）・1（元）・2（先）の数値で読み、行の比較（tateDiffCheck）は行を読む switch の
+        // BOTH・MOTO・SAKI を返す（元・先とも出力済みはどれでもない）
         [Fact]
         public void ReportKindsAndStatusesAreTheNumbersTheReportsRead()
         {
             Assert.Equal(KAMOKU_SHUKEI_PROGRAM_KBN.KAMOKU_SHUKEI, KAMOKU_SHUKEI_PROGRAM_KBN.KAMOKU_SHUKEI_KICHO);
             Assert.Equal((int)ServiceStatusConstant.P010_PRINT_CSV_READ_SHIAGE_LIST_KIKAKU.ERROR, (int)P010_PRINT_CSV_READ_SHIAGE_LIST.ERROR);
             Assert.Equal(new[] { 0, 1, 2 }, new[] { (int)HIKAKU_STATUS.NONE, (int)HIKAKU_STATUS.MOTO, (int)HIKAKU_STATUS.SAKI });
+            Assert.Equal(new[] { HIKAKU_STATUS.BOTH, HIKAKU_STATUS.MOTO, HIKAKU_STATUS.SAKI }, new[] { HIKAKU_STATUS.NON, HIKAKU_STATUS.NAME_CHANGE_PULL, HIKAKU_STATUS.NAME_CHANGE_RETURN });
+            Assert.DoesNotContain(HIKAKU_STATUS.MOTO_SAKI_SYMMETRY, new[] { HIKAKU_STATUS.BOTH, HIKAKU_STATUS.MOTO, HIKAKU_STATUS.SAKI, HIKAKU_STATUS.NONE });
         }
 
         // B010 のシステムマスタ圧縮保存・読込（通常／FNSS）は S500 が分岐する4つの区分に届く

@@ -1352,16 +1352,18 @@ namespace SOLREMEX.ViewEnum
         NONE = 0,
         MOTO = 1,
         SAKI = 2,
-        AITSU_MOTO_KOTO = 3,
-        MOTO_SAKI_SYMMETRY = 4,
-        NAME_CHANGE_PULL = 5,
-        NAME_CHANGE_RETURN = 6,
+        // yokoDiffCheck が返す列の比較結果：同じ列 (元・先とも)、元だけの列、先だけの列
+        SAME = NONE,
+        TASHA = MOTO,
+        AITSU_MOTO_KOTO = SAKI,
+        // tateDiffCheck が返す行の比較結果：同じ行 (BOTH)、元の行を出す、先の行を出す、元・先とも出力済み
         NON = 7,
+        NAME_CHANGE_PULL = MOTO,
+        NAME_CHANGE_RETURN = SAKI,
+        MOTO_SAKI_SYMMETRY = 4,
         AKI = 8,
-        SAME = 9,
-        TASHA = 10,
-        /// <summary>元・先の両方（MOTO_SAKI_SYMMETRY の別名）</summary>
-        BOTH = MOTO_SAKI_SYMMETRY,
+        /// <summary>元・先の同じ行（NON の別名）</summary>
+        BOTH = NON,
     }
 
     /// <summary>I090_CODE_HANI_JUDGE</summary>
@@ -2195,7 +2197,7 @@ namespace SOLREMEX.ViewEnum
         NONE = NODATA,
         NO_DATA = NODATA,
         WAR = 3,
-        EOF = 4,
+        EOF = NODATA, // P010_002: 部位別集計データなし
         THERE = 5,
     }
 
