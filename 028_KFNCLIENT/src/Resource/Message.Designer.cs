@@ -1746,7 +1746,7 @@ namespace K_FN_CLIENT.Resource {
         }
         
         /// <summary>
-        ///   エラーが発生しました。{0}
+        ///   概要情報の取得に失敗しました。
         /// </summary>
         internal static string EP010_002 {
             get {
@@ -1775,7 +1775,7 @@ namespace K_FN_CLIENT.Resource {
         }
         
         /// <summary>
-        ///   制作図情報取消に失敗しました。
+        ///   部位別集計データの取得に失敗しました。
         /// </summary>
         internal static string EP010_005 {
             get {
@@ -1793,9 +1793,7 @@ namespace K_FN_CLIENT.Resource {
         }
         
         /// <summary>
-        ///   制作図情報更新に失敗しました。
-        /// 
-        /// 設計責任者へ連絡してください。
+        ///   仕上規格情報の取得に失敗しました。
         /// </summary>
         internal static string EP010_007 {
             get {
@@ -1804,9 +1802,7 @@ namespace K_FN_CLIENT.Resource {
         }
         
         /// <summary>
-        ///   制作図情報更新に失敗しました。
-        /// 
-        /// 設計責任者へ連絡してください。
+        ///   帳票オプションの取得に失敗しました。
         /// </summary>
         internal static string EP010_008 {
             get {
@@ -1815,9 +1811,7 @@ namespace K_FN_CLIENT.Resource {
         }
         
         /// <summary>
-        ///   制作図情報更新に失敗しました。
-        /// 
-        /// 設計責任者へ連絡してください。
+        ///   タイプ情報の取得に失敗しました。
         /// </summary> 
         internal static string EP010_009 {
             get {
@@ -2088,7 +2082,7 @@ namespace K_FN_CLIENT.Resource {
         }
         
         /// <summary>
-        ///   顧客査定情報更新に失敗しました。
+        ///   出力する帳票を選択してください。
         /// </summary>
         internal static string EP010_041 {
             get {
@@ -2097,7 +2091,7 @@ namespace K_FN_CLIENT.Resource {
         }
         
         /// <summary>
-        ///   費用取消依頼書情報更新に失敗しました。
+        ///   {0}の範囲の指定が正しくありません。
         /// </summary>
         internal static string EP010_042 {
             get {
@@ -2106,7 +2100,7 @@ namespace K_FN_CLIENT.Resource {
         }
         
         /// <summary>
-        ///   取消対象見積件名情報更新に失敗しました。
+        ///   {0}比較する物件を選択してください。
         /// </summary>
         internal static string EP010_043 {
             get {
@@ -2133,7 +2127,7 @@ namespace K_FN_CLIENT.Resource {
         }
         
         /// <summary>
-        ///   制作図情報追加に失敗しました。
+        ///   {0}の比較物件の情報を取得できませんでした。
         /// </summary>
         internal static string EP010_057 {
             get {
@@ -2142,7 +2136,7 @@ namespace K_FN_CLIENT.Resource {
         }
         
         /// <summary>
-        ///   認識書情報追加に失敗しました。(連絡票)
+        ///   {0}の比較物件（{1}）に接続できませんでした。
         /// </summary>
         internal static string EP010_058 {
             get {
@@ -2952,7 +2946,7 @@ namespace K_FN_CLIENT.Resource {
         }
         
         /// <summary>
-        ///   他図面複数図面化状態タイトル更新でエラーが発生しました。システム管理者にお問い合わせください。
+        ///   データの更新でエラーが発生しました。システム管理者にお問い合わせください。
         /// </summary>
         internal static string EZ999_004 {
             get {
@@ -2961,7 +2955,7 @@ namespace K_FN_CLIENT.Resource {
         }
         
         /// <summary>
-        ///   横転展開図状態タイトル更新でエラーが発生しました。システム管理者にお問い合わせください。
+        ///   帳票の出力でエラーが発生しました。システム管理者にお問い合わせください。
         /// </summary>
         internal static string EZ999_005 {
             get {
@@ -2970,7 +2964,7 @@ namespace K_FN_CLIENT.Resource {
         }
         
         /// <summary>
-        ///   ラーゲカバー製作図状態タイトル更新でエラーが発生しました。システム管理者にお問い合わせください。
+        ///   帳票のテンプレートを開けませんでした。システム管理者にお問い合わせください。
         /// </summary>
         internal static string EZ999_006 {
             get {
@@ -2979,7 +2973,7 @@ namespace K_FN_CLIENT.Resource {
         }
         
         /// <summary>
-        ///   請負金額削除処理でエラーが発生しました。システム管理者にお問い合わせください。
+        ///   帳票ファイルの作成でエラーが発生しました。システム管理者にお問い合わせください。
         /// </summary>
         internal static string EZ999_007 {
             get {
@@ -2988,7 +2982,7 @@ namespace K_FN_CLIENT.Resource {
         }
         
         /// <summary>
-        ///   製作図版数取得取得でエラーが発生しました。システム管理者にお問い合わせください。
+        ///   データの取得でエラーが発生しました。システム管理者にお問い合わせください。
         /// </summary>
         internal static string EZ999_008 {
             get {
@@ -3024,7 +3018,7 @@ namespace K_FN_CLIENT.Resource {
         }
         
         /// <summary>
-        ///   認識書第一版タイトル更新でエラーが発生しました。システム管理者にお問い合わせください。
+        ///   排他ロックの取得でエラーが発生しました。システム管理者にお問い合わせください。
         /// </summary>
         internal static string EZ999_015 {
             get {
@@ -3033,7 +3027,7 @@ namespace K_FN_CLIENT.Resource {
         }
         
         /// <summary>
-        ///   認識書第二版第三版固定タイトル更新でエラーが発生しました。システム管理者にお問い合わせください。
+        ///   排他ロックの解除でエラーが発生しました。システム管理者にお問い合わせください。
         /// </summary>
         internal static string EZ999_016 {
             get {
@@ -4447,7 +4441,7 @@ namespace K_FN_CLIENT.Resource {
         }
         
         /// <summary>
-        ///   見積控情報取得処理でエラーが発生しました。システム管理者にお問い合わせください。
+        ///   {0}のCSVファイルを出力しました。
         /// </summary>
         internal static string IR300_005 {
             get {
@@ -4456,7 +4450,7 @@ namespace K_FN_CLIENT.Resource {
         }
         
         /// <summary>
-        ///   見積書ファイル情報取得処理でエラーが発生しました。システム管理者にお問い合わせください。
+        ///   出力ファイル名を入力してください。
         /// </summary>
         internal static string IR300_007 {
             get {
@@ -4961,7 +4955,7 @@ namespace K_FN_CLIENT.Resource {
         }
         
         /// <summary>
-        ///   重積フラグ更新でエラーが発生しました。システム管理者にお問い合わせください。
+        ///   {0}さんが使用中のため、処理できません。
         /// </summary>
         internal static string IZ999_009 {
             get {
@@ -4970,7 +4964,7 @@ namespace K_FN_CLIENT.Resource {
         }
         
         /// <summary>
-        ///   延長長・切断長・体系有無状態更新でエラーが発生しました。システム管理者にお問い合わせください。
+        ///   {0}さんが他の処理で使用中のため、処理できません。
         /// </summary>
         internal static string IZ999_010 {
             get {
@@ -5772,7 +5766,7 @@ namespace K_FN_CLIENT.Resource {
         }
         
         /// <summary>
-        ///   見積比較情報取得処理でエラーが発生しました。システム管理者にお問い合わせください。
+        ///   帳票の作成を中止しますか？
         /// </summary>
         internal static string QP010_055 {
             get {
@@ -5808,7 +5802,7 @@ namespace K_FN_CLIENT.Resource {
         }
         
         /// <summary>
-        ///   届先部材変更処理に失敗しました。
+        ///   {0}は既に存在します。上書きしますか？
         /// </summary>
         internal static string QR300_004 {
             get {
@@ -6327,7 +6321,7 @@ namespace K_FN_CLIENT.Resource {
         }
         
         /// <summary>
-        ///   見積依頼書送信情報取得処理でエラーが発生しました。システム管理者にお問い合わせください。
+        ///   日付の種類を選択してください。
         /// </summary>
         internal static string WP010_057 {
             get {
@@ -6369,7 +6363,7 @@ namespace K_FN_CLIENT.Resource {
         }
         
         /// <summary>
-        ///   連絡票情報取得処理でエラーが発生しました。システム管理者にお問い合わせください。
+        ///   編集中のデータがあるため出力できません。
         /// </summary>
         internal static string WR300_001 {
             get {
@@ -6378,7 +6372,7 @@ namespace K_FN_CLIENT.Resource {
         }
         
         /// <summary>
-        ///   認識書情報取得処理でエラーが発生しました。システム管理者にお問い合わせください。
+        ///   出力先のフォルダが存在しません。
         /// </summary>
         internal static string WR300_002 {
             get {
@@ -6387,7 +6381,7 @@ namespace K_FN_CLIENT.Resource {
         }
         
         /// <summary>
-        ///   物件・見積・軽作業情報取得処理でエラーが発生しました。システム管理者にお問い合わせください。
+        ///   {0}はCSVファイルではありません。拡張子を.csvにしてください。
         /// </summary>
         internal static string WR300_003 {
             get {
@@ -6855,7 +6849,7 @@ namespace K_FN_CLIENT.Resource {
         }
         
         /// <summary>
-        ///   品番情報を更新できませんでした。
+        ///   該当するデータがありません。
         /// </summary>
         internal static string WZ999_012 {
             get {
