@@ -4,6 +4,9 @@ using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Reflection.Metadata;
+using System.Reflection.Metadata.Ecma335;
+using System.Reflection.PortableExecutable;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using Xunit;
@@ -174,6 +177,8 @@ namespace K_FN_CAD_CLIENT.Tests
             string group = "";
             Assert.True(CommonFunc.MakeIFCBaseLine(ctrl, cbs, true, ref drag, ref group));
             Assert.True(CommonFunc.SetIFCBaseUAData(ctrl, group, 1, 3000, cbs, 0, 0, "1F"));
+            Assert.True(CommonFunc.MakeIFCBaseLine(ctrl, cbs, true, ref drag, ref group));
+            Assert.True(CommonFunc.SetIFCBaseUAData(ctrl, group, 2, 2800, cbs, 10000, 0, "2F"));
             Assert.True(ctrl.SaveFile(CommonFunc.DrawFilePath + "\\A.FDR"));
 
             // ifcOutput_Click's call for the selected drawing
@@ -181,10 +186,31 @@ namespace K_FN_CAD_CLIENT.Tests
             Assert.Equal(0, FNfunc.IfcSave2(CommonFunc.DrawFilePath + "\\A.FDR", "", CommonFunc.GetIFCPath() + "\\A.ifc"));
 
             string[] lines = File.ReadAllLines(Path.Combine(_work, "cad", "IFC", "A.ifc"));
-            Assert.Single(lines, l => l.Contains("IFCBUILDINGSTOREY"));
-            // the floor's grid holds the four base lines, X2 at x = 6000
-            Assert.Equal(4, lines.Count(l => l.Contains("IFCGRIDAXIS")));
+            // 2F stands on 1F's 階高 (frmIFCFloorInfo's value)
+            Assert.Equal(new[] { "0.", "3000.0" }, lines.Where(l => l.Contains("IFCBUILDINGSTOREY")).Select(l => l.Split(',').Last().TrimEnd(')', ';')));
+            // each floor's grid holds its four base lines, X2 at x = 6000
+            Assert.Equal(8, lines.Count(l => l.Contains("IFCGRIDAXIS")));
             Assert.Contains(lines, l => l.EndsWith("IFCCARTESIANPOINT((6000.0,4500.0));"));
+        }
+
+        [Fact]
+        public void TheRibbonIssuesTheCommandsThatHadNoButton()
+        {
+            // RibbonCtrl is WPF, which Mono cannot load: its constructor's AddButton(group, id) calls are read from its IL
+            using (PEReader pe = new PEReader(File.OpenRead(typeof(GlobalVar).Assembly.Location)))
+            {
+                MetadataReader md = pe.GetMetadataReader();
+                TypeDefinition ribbon = md.TypeDefinitions.Select(md.GetTypeDefinition).Single(t => md.GetString(t.Name) == "RibbonCtrl");
+                Func<string, MethodDefinitionHandle> method = name => ribbon.GetMethods().Single(h => md.GetString(md.GetMethodDefinition(h).Name) == name);
+                int addButton = MetadataTokens.GetToken(method("AddButton"));
+                byte[] il = pe.GetMethodBody(md.GetMethodDefinition(method(".ctor")).RelativeVirtualAddress).GetILBytes();
+                // ldc.i4.s id; call AddButton
+                IEnumerable<COMMAND_ID> issued = Enumerable.Range(2, il.Length - 6)
+                    .Where(i => il[i] == 0x28 && BitConverter.ToInt32(il, i + 1) == addButton && il[i - 2] == 0x1F).Select(i => (COMMAND_ID)il[i - 1]);
+                Assert.Subset(new HashSet<COMMAND_ID>(issued), new HashSet<COMMAND_ID>() { COMMAND_ID.CMD_IFCBASESET, COMMAND_ID.CMD_IFCBASEEDIT,
+                    COMMAND_ID.CMD_IFCBASEDELETE, COMMAND_ID.CMD_IFCFLOORSET, COMMAND_ID.CMD_STRINGDELETE, COMMAND_ID.CMD_GATHERBATCHCOPY,
+                    COMMAND_ID.CMD_GATHERCOLORBATCHSET, COMMAND_ID.CMD_CHANGELINEINF });
+            }
         }
 
         private static T Field<T>(object form, string name)

@@ -108,7 +108,7 @@ namespace K_FN_CAD_CLIENT
 					string drawTitle = Path.GetFileNameWithoutExtension(tmp.FileName);
 					for (int j = 0; j < tmpAry.Count; j++)
 					{
-						if (tmp.FileName.IndexOf(tmpAry[j]) >= 0)
+						if (tmpAry[j].StartsWith(drawTitle + " - "))
 						{
 							//該当図面ファイルがあった
 							tmpCnt++;

@@ -9,7 +9,7 @@ namespace K_FN_CAD_CLIENT
     {
         public int nFloor;                      // 階
         public string cFloorName = "";          // 階名
-        public double dFloorHeight;             // 床レベル (階高)
+        public double dFloorHeight;             // 階高 (上の階はこの階の上に載る)
         public string cFileName = "";           // 図面名
         public string cFilePath = "";           // 図面ファイルのパス
         public double dBaseX;                   // 原点X座標

@@ -4,7 +4,8 @@ using System.Windows.Controls.Ribbon;
 
 /* 説　明：メインフレームが ElementHost に載せる WPF リボン
  *         各ボタンの押下を COMMAND_ID を持つ OnCommandSelected で通知する
- *         (ボタン・グループの表示文字は frmMainFrame が Resource.Display から設定する)
+ *         (ボタン・グループの表示文字は frmMainFrame が Resource.Display から設定する。
+ *          Resource.Display に文字のないボタンはここで設定する)
  */
 
 namespace K_FN_CAD_CLIENT
@@ -105,6 +106,10 @@ namespace K_FN_CAD_CLIENT
             BtnBaseRotate = AddButton(DefaultSettings, COMMAND_ID.CMD_BASEROTATE);
             BtnBaseR90Rotate = AddButton(DefaultSettings, COMMAND_ID.CMD_BASERROTATE);
             BtnBaseL90Rotate = AddButton(DefaultSettings, COMMAND_ID.CMD_BASELROTATE);
+            AddButton(DefaultSettings, COMMAND_ID.CMD_IFCBASESET).Label = "IFC通り芯設定";
+            AddButton(DefaultSettings, COMMAND_ID.CMD_IFCBASEEDIT).Label = "IFC通り芯編集";
+            AddButton(DefaultSettings, COMMAND_ID.CMD_IFCBASEDELETE).Label = "IFC通り芯削除";
+            AddButton(DefaultSettings, COMMAND_ID.CMD_IFCFLOORSET).Label = "IFC階設定";
             Disp = new RibbonGroup();
             tabFile.Items.Add(Disp);
             BtnZoomIn = AddButton(Disp, COMMAND_ID.CMD_ZOOMAREA);
@@ -149,6 +154,8 @@ namespace K_FN_CAD_CLIENT
             BtnPillarAdd = AddButton(Gather, COMMAND_ID.CMD_PILLARADD);
             BtnPillarDelete = AddButton(Gather, COMMAND_ID.CMD_PILLARDELETE);
             BtnGatherSearch = AddButton(Gather, COMMAND_ID.CMD_GATHERSEARCH);
+            AddButton(Gather, COMMAND_ID.CMD_GATHERBATCHCOPY).Label = "拾い一括複写";
+            AddButton(Gather, COMMAND_ID.CMD_GATHERCOLORBATCHSET).Label = "拾い色一括設定";
             BtnMasterReload = AddButton(Gather, COMMAND_ID.CMD_MASTERRELOAD);
             tabEdit = new RibbonTab { Header = "編集" };
             this.Ribbon.Items.Add(tabEdit);
@@ -158,6 +165,8 @@ namespace K_FN_CAD_CLIENT
             BtnRedo = AddButton(Edit, COMMAND_ID.CMD_REDO);
             BtnStringAdd = AddButton(Edit, COMMAND_ID.CMD_STRINGADD);
             BtnStringEdit = AddButton(Edit, COMMAND_ID.CMD_STRINGEDIT);
+            AddButton(Edit, COMMAND_ID.CMD_STRINGDELETE).Label = "文字削除";
+            AddButton(Edit, COMMAND_ID.CMD_CHANGELINEINF).Label = "線情報変更";
             BtnHatchingEdit = AddButton(Edit, COMMAND_ID.CMD_HATCHEDIT);
             tabFits = new RibbonTab { Header = "建具" };
             this.Ribbon.Items.Add(tabFits);

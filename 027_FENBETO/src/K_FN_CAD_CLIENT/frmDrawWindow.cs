@@ -156,8 +156,8 @@ namespace K_FN_CAD_CLIENT
             }
             _drawFilePathName = drawFilePath;
             _drawFileInfo = drawFileInfo;
-            // 画面タイトルは図面名 (拡張子なし): frmMainFrame の図面一覧の行と突き合わせる
-            this.Text = System.IO.Path.GetFileNameWithoutExtension(drawFileInfo != null && !string.IsNullOrEmpty(drawFileInfo.FileName) ? drawFileInfo.FileName : drawFilePath);
+            // 画面タイトルは「図面名 (拡張子なし) - 平面図モード」: frmMainFrame が「 - 」の前を図面一覧の行と突き合わせる
+            this.Text = System.IO.Path.GetFileNameWithoutExtension(drawFileInfo != null && !string.IsNullOrEmpty(drawFileInfo.FileName) ? drawFileInfo.FileName : drawFilePath) + " - 平面図モード";
 
             EnvironmentManager env = null;
             frmMainFrame.GetEnvironmentSetting(ref env);

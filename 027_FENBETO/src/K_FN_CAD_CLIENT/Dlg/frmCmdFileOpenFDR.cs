@@ -32,7 +32,7 @@ namespace K_FN_CAD_CLIENT
             {
                 foreach (Form child in CmdManager.MainFrame.MdiChildren)
                 {
-                    opened.Add(child.Text);
+                    opened.Add(CommonFunc.SplitDrawTitleName(child.Text, 0)[0].TrimEnd());
                 }
             }
             foreach (DrawFileInfo info in _drawFolderManager.DrawFileInfoAry)

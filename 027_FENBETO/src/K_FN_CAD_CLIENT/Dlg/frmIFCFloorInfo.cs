@@ -6,7 +6,7 @@ using System.Windows.Forms;
 namespace K_FN_CAD_CLIENT
 {
     /// <summary>
-    /// IFC階情報の入力 (階・床レベル・階名)
+    /// IFC階情報の入力 (階・階高・階名)
     /// </summary>
     public partial class frmIFCFloorInfo : Form
     {
@@ -20,7 +20,7 @@ namespace K_FN_CAD_CLIENT
             _drawObjCtrl = drawObjCtrl;
             DlgLayout layout = new DlgLayout(this, "IFC階情報");
             _floor = layout.AddNumber("階", -99, 999, 0);
-            _floorHeight = layout.AddNumber("床レベル(mm)", -999999, 999999, 1);
+            _floorHeight = layout.AddNumber("階高(mm)", -999999, 999999, 1);
             _floorName = layout.AddText("階名");
             layout.AddOkCancel();
         }
