@@ -5,6 +5,7 @@
  */
 namespace CADBuilderStandIn
 {
+    using System;
     using System.Collections.Generic;
 
     public partial class CADBuilderControl
@@ -15,8 +16,9 @@ namespace CADBuilderStandIn
         public string TextFont { get; set; } = "ＭＳ ゴシック";
         public short TextColor { get; set; } = 1;
         public short TextPosition { get; set; }
-        public int TextHeight { get; set; }
-        public int TextWidth { get; set; }
+        /// <summary>文字の高さ・幅。TextHeight2・TextWidth2 と同じ値 (整数で読み書き)</summary>
+        public int TextHeight { get { return (int)Math.Round(TextHeight2); } set { TextHeight2 = value; } }
+        public int TextWidth { get { return (int)Math.Round(TextWidth2); } set { TextWidth2 = value; } }
         public bool PrintLineWidthMode { get; set; }
         public double TextAngle { get; set; }
         public int TextPitch { get; set; }

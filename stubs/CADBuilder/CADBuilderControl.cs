@@ -26,7 +26,7 @@ namespace CADBuilderStandIn
         readonly HashSet<int> selection = new HashSet<int>();
         readonly Dictionary<short, int[]> masks = new Dictionary<short, int[]>();
         readonly List<int> updated = new List<int>();
-        readonly Stack<short[]> attrStack = new Stack<short[]>();
+        readonly Stack<Attr> attrStack = new Stack<Attr>();
         readonly Dictionary<int, Element> marks = new Dictionary<int, Element>();
         int nextMark = 1;
         string currentGroup = "";
@@ -585,28 +585,56 @@ namespace CADBuilderStandIn
         public int AttrDirectChange(int nElmNo, short nColor, short nType, short nWidth, short nLayerNo) { return AttrChange(nElmNo, nColor, nType, nWidth, nLayerNo); }
         public int AttrDirectChange2(int nElmNo, short nColor, short nType, short nWidth, short nLayerNo) { return AttrChange(nElmNo, nColor, nType, nWidth, nLayerNo); }
 
-        /// <summary>現在の線属性・アクティブレイヤ・タグ・グループをエレメントに付けます。</summary>
+        /// <summary>PushAttr が退避する現在の属性 (線・文字の属性とアクティブレイヤ)</summary>
+        sealed class Attr
+        {
+            public short LineColor, LineType, LineWidth, TextColor, TextPosition, Layer;
+            public string TextFont;
+            public double TextHeight, TextWidth, TextAngle;
+        }
+
+        /// <summary>
+        /// エレメントの属性を現在の属性にします: 線色 (文字は文字色)・線種・線幅・レイヤ (アクティブにする)、
+        /// 文字ならフォント・高さ・幅・角度・基準位置も。エレメントは変えません。
+        /// </summary>
         public bool SetElmAttr(int nElmNo)
         {
             Element e = Get(nElmNo);
             if (e == null) return false;
-            Modify();
-            e.Color = LineColor; e.LType = LineType; e.LWidth = LineWidth; e.Layer = Doc.ActiveLayer;
-            e.Tag = currentTag; e.Group = currentGroup;
+            bool text = e.Type == ElementType.Text || e.Type == ElementType.TextString;
+            if (text) TextColor = e.Color; else LineColor = e.Color;
+            LineType = e.LType; LineWidth = e.LWidth;
+            ActivateLayer(e.Layer);
+            if (text && e.V.Count > 2)
+            {
+                TextFont = e.Name; TextHeight2 = e.V[0]; TextWidth2 = e.V[1]; TextAngle = e.V[2];
+                if (e.N.Count > 0) TextPosition = e.N[0];
+            }
             return true;
+        }
+
+        void ActivateLayer(short nLayerNo)
+        {
+            if (nLayerNo < 0 || nLayerNo >= Doc.Layers.Length) return;
+            for (int i = 0; i < Doc.Layers.Length; i++) Doc.Layers[i].Active = i == nLayerNo;
         }
 
         public bool PushAttr()
         {
-            attrStack.Push(new[] { LineColor, LineType, LineWidth, TextColor });
+            attrStack.Push(new Attr
+            {
+                LineColor = LineColor, LineType = LineType, LineWidth = LineWidth, TextColor = TextColor, TextPosition = TextPosition,
+                Layer = Doc.ActiveLayer, TextFont = TextFont, TextHeight = TextHeight2, TextWidth = TextWidth2, TextAngle = TextAngle,
+            });
             return true;
         }
 
         public bool PopAttr()
         {
             if (attrStack.Count == 0) return false;
-            short[] a = attrStack.Pop();
-            LineColor = a[0]; LineType = a[1]; LineWidth = a[2]; TextColor = a[3];
+            Attr a = attrStack.Pop();
+            LineColor = a.LineColor; LineType = a.LineType; LineWidth = a.LineWidth; TextColor = a.TextColor; TextPosition = a.TextPosition;
+            ActivateLayer(a.Layer); TextFont = a.TextFont; TextHeight2 = a.TextHeight; TextWidth2 = a.TextWidth; TextAngle = a.TextAngle;
             return true;
         }
 
