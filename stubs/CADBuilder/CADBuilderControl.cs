@@ -425,8 +425,11 @@ namespace CADBuilderStandIn
             Modify();
             foreach (int n in nos)
             {
-                Get(n).Deleted = true;
+                Element e = Get(n);
+                e.Deleted = true;
                 selection.Remove(n);
+                // グループの代表エレメントを消すとグループもなくなり、同じ名前の SetCurrentGroup・SetGroup は新しく作ります
+                if (e.Type == ElementType.Group) Doc.Groups.Remove(e.Name);
             }
             return true;
         }

@@ -157,6 +157,29 @@ namespace AxCADBuilderLib.Tests
                 Assert.InRange(off, 0, Math.Max(x2 - x1, y2 - y1));
             }
         }
+
+        [Fact]
+        public void RoomCreateAfterACancelledRoomAndEscapeDefinesTheNextRoom()
+        {
+            // 部屋定義: four clicks, Enter, キャンセル; Esc; 部屋定義 again: four clicks, Enter
+            object room = Command("CmdRoomCreate", COMMAND_ID.CMD_ROOMCREATE);
+            Clicks(room, 0, 0, 4000, 0, 4000, 3000, 0, 3000);
+            EnterAndAnswer(room, f => f.CancelButton);
+            Assert.True(Event(room, EVENT.EVT_ESCAPE));
+
+            room = Command("CmdRoomCreate", COMMAND_ID.CMD_ROOMCREATE);
+            Clicks(room, 0, 0, 5000, 0, 5000, 3000, 0, 3000);
+            int edges = 0;
+            bool hasGroup = false;
+            EnterAndAnswer(room, f => f.CancelButton, f =>
+            {
+                hasGroup = _ctrl.GroupElement("R-1").ElementCtrl != null;
+                DrawElements elms = _ctrl.GroupElements("R-1");
+                edges = Enumerable.Range(0, elms.Count).Count(i => elms[i].Type == ELEMENT.TYPE_LINE);
+            });
+            Assert.True(hasGroup);
+            Assert.Equal(4, edges);
+        }
     }
 }
 
