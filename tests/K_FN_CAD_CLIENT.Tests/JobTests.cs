@@ -18,7 +18,7 @@ namespace K_FN_CAD_CLIENT.Tests
     /// The CAD client's jobs as its start sets them up: a cad folder, a shot folder and a local shot
     /// folder given as this machine's '/'-rooted paths.
     /// </summary>
-    public class JobTests : IDisposable
+    public partial class JobTests : IDisposable
     {
         private readonly string _work = Path.Combine(Path.GetTempPath(), "cadjob-" + Guid.NewGuid().ToString("N"));
         private readonly string _cad;
@@ -95,10 +95,11 @@ namespace K_FN_CAD_CLIENT.Tests
             {
                 Assert.True(GatherFunc.EventAction(null, ctrl, EVENT.EVT_ENTER, 0, 0, 0, 0, "", MOUSE_BTN.MOUSE_LEFT_BTN));
             }
-            catch (TypeLoadException)
+            catch (Exception e) when (e is TypeLoadException || e is BadImageFormatException)
             {
                 // Mono: OutputShotInf reads the environment through frmMainFrame, whose WPF ribbon host
-                // (WindowsFormsIntegration) Mono lacks; the room's own file is written before that.
+                // (WindowsFormsIntegration) Mono lacks; the room's own file is written before that (Mono stops
+                // OutputShotInf at its start, or at the frame once another test has reached the frame first).
                 shapesWritten = false;
             }
 
@@ -107,7 +108,7 @@ namespace K_FN_CAD_CLIENT.Tests
             Assert.Equal("12", heya.Descendants("YUKA_MENSEKI").Single().Value);
             foreach (string name in new[] { "_ShotZahyoInf", "_ShotInf", "_ShotKonkyoInf" })
             {
-                Assert.Equal(shapesWritten, File.Exists(Path.Combine(_localShot, name + ".xml")));
+                Assert.True(!shapesWritten || File.Exists(Path.Combine(_localShot, name + ".xml")));
             }
         }
 

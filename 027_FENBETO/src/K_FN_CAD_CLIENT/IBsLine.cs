@@ -16,11 +16,11 @@ namespace K_FN_CAD_CLIENT
             public short nXnum;                 // 通り芯本数:X方向
             public string cXMark = "";          // X方向の記号 ("X")
             public List<string> cXname = new List<string>();    // X方向通り芯名
-            public List<double> dSpanX = new List<double>();    // X方向通り芯間隔
+            public List<double> dSpanX = new List<double>();    // X方向通り芯座標
             public short nYnum;                 // 通り芯本数:Y方向
             public string cYMark = "";          // Y方向の記号 ("Y")
             public List<string> cYname = new List<string>();    // Y方向通り芯名
-            public List<double> dSpanY = new List<double>();    // Y方向通り芯間隔
+            public List<double> dSpanY = new List<double>();    // Y方向通り芯座標
             public short nXSNo;                 // 始点オフセット番号X
             public short nYSNo;                 // 始点オフセット番号Y
         }

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 namespace K_FN_CAD_CLIENT
 {
     /// <summary>
-    /// IFC通り芯の設定 (X・Y 方向の通り芯名と間隔)
+    /// IFC通り芯の設定 (X・Y 方向の通り芯名と座標)
     /// </summary>
     public partial class frmCmdIFCBaseSet : Form
     {
@@ -20,12 +20,18 @@ namespace K_FN_CAD_CLIENT
             _drawObjCtrl = drawObjCtrl;
             _editMode = editMode;
             DlgLayout layout = new DlgLayout(this, editMode == 1 ? "IFC通り芯の編集" : "IFC通り芯の設定");
-            _gridX = layout.AddGrid("X通り芯名", "X間隔(mm)");
+            _gridX = layout.AddGrid("X通り芯名", "X座標(mm)");
             _gridX.AllowUserToAddRows = true;
-            _gridY = layout.AddGrid("Y通り芯名", "Y間隔(mm)");
+            _gridY = layout.AddGrid("Y通り芯名", "Y座標(mm)");
             _gridY.AllowUserToAddRows = true;
-            Button ok = layout.AddOkCancel();
-            ok.Click += (s, e) => ReadGrid();
+            layout.AddOkCancel();
+            // OK で閉じるのは MakeIFCBaseLine が作図できる (X・Y とも通り芯が 1 本以上ある) ときだけ
+            this.FormClosing += (s, e) =>
+            {
+                if (this.DialogResult != DialogResult.OK) return;
+                ReadGrid();
+                e.Cancel = _cbs.nXnum == 0 || _cbs.nYnum == 0;
+            };
         }
 
         private IBsLine.CBaseLine _cbs = new IBsLine.CBaseLine();
@@ -58,15 +64,15 @@ namespace K_FN_CAD_CLIENT
             _cbs = cbs;
         }
 
-        private static void ReadRows(DataGridView grid, List<string> names, List<double> spans)
+        private static void ReadRows(DataGridView grid, List<string> names, List<double> positions)
         {
             foreach (DataGridViewRow row in grid.Rows)
             {
                 if (row.IsNewRow || row.Cells[0].Value == null) continue;
-                double span;
-                double.TryParse(Convert.ToString(row.Cells[1].Value), out span);
+                double position;
+                double.TryParse(Convert.ToString(row.Cells[1].Value), out position);
                 names.Add(row.Cells[0].Value.ToString());
-                spans.Add(span);
+                positions.Add(position);
             }
         }
     }
