@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Xunit;
 using static K_FN_CAD_CLIENT.Common.CommonConstant;
@@ -9,6 +10,13 @@ namespace K_FN_CAD_CLIENT.Tests
 {
     public partial class JobTests
     {
+        static JobTests()
+        {
+            // Mono cannot load frmMainFrame (its WPF ribbon host); once a test has reached it, Mono fails every class not yet
+            // laid out with a field of its type, frmDrawWindow among them: lay the window out first
+            RuntimeHelpers.RunClassConstructor(typeof(frmDrawWindow).TypeHandle);
+        }
+
         [Fact]
         public void IfcBaseSetRefusesAnEmptyGridAndPutsTheAxesAtTheEnteredPositions()
         {
@@ -46,6 +54,23 @@ namespace K_FN_CAD_CLIENT.Tests
             string[] points = File.ReadAllLines(Path.Combine(_work, "cad", "IFC", "A.ifc")).Where(l => l.Contains("IFCCARTESIANPOINT((")).Select(l => l.Split('(')[2]).ToArray();
             Assert.Equal(new[] { "0.0", "6000.0", "9000.0" }, points.Where(p => p.EndsWith(",-500.0));")).Select(p => p.Split(',')[0]));
             Assert.Equal(new[] { "0.0));", "4000.0));" }, points.Where(p => p.StartsWith("-500.0,") && p.Split(',').Length == 2).Select(p => p.Split(',')[1]));
+        }
+
+        [Fact]
+        public void TheDrawWindowsTitleFollowsTheElevationMode()
+        {
+            // LoadFile's title; CmdChangeElevationView switches the mode through DrawElevViewMode (both read frmMainFrame)
+            using (frmDrawWindow window = new frmDrawWindow(null) { Text = "A - 平面図モード" })
+            {
+                window.DrawElevViewMode = true;
+                Assert.Equal("A - 立面図モード", window.Text);
+                // the frame's gather list finds the window by CurrentDrawName, its drawing list by the name before " - "
+                Assert.Equal(window.Text, ProjectFolderManager.CurrentDrawName);
+                string[] parts = CommonFunc.SplitDrawTitleName(window.Text, "A".Length);
+                Assert.Equal(new[] { "A", "- 立面図モード" }, parts.Select(p => p.Trim()));
+                window.DrawElevViewMode = false;
+                Assert.Equal("A - 平面図モード", window.Text);
+            }
         }
 
         /// <summary>Does one step a timer tick on the open dialog T (shown modally by the code under test).</summary>

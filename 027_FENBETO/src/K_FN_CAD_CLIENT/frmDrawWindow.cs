@@ -87,6 +87,10 @@ namespace K_FN_CAD_CLIENT
             set
             {
                 _drawElevViewMode = value;
+                // 画面タイトルの末尾はモードに従う。モードを切り替えるのは作業中の図面なので、
+                // frmMainFrame の集計一覧がタイトルと突き合わせる CurrentDrawName も合わせる
+                this.Text = this.Text.Replace(value ? " - 平面図モード" : " - 立面図モード", value ? " - 立面図モード" : " - 平面図モード");
+                ProjectFolderManager.CurrentDrawName = this.Text;
                 SetViewLayout();
             }
         }
@@ -156,7 +160,7 @@ namespace K_FN_CAD_CLIENT
             }
             _drawFilePathName = drawFilePath;
             _drawFileInfo = drawFileInfo;
-            // 画面タイトルは「図面名 (拡張子なし) - 平面図モード」: frmMainFrame が「 - 」の前を図面一覧の行と突き合わせる
+            // 画面タイトルは「図面名 (拡張子なし) - 平面図モード」(立面図表示中は「 - 立面図モード」、DrawElevViewMode): frmMainFrame が「 - 」の前を図面一覧の行と突き合わせる
             this.Text = System.IO.Path.GetFileNameWithoutExtension(drawFileInfo != null && !string.IsNullOrEmpty(drawFileInfo.FileName) ? drawFileInfo.FileName : drawFilePath) + " - 平面図モード";
 
             EnvironmentManager env = null;
