@@ -559,6 +559,12 @@ namespace K_FN_CLIENT.View
                     break;
             }
 
+            // 画面のない種別は何も開かない（C010 の MeishoMasterRequest と同じ）
+            if (windisp == null)
+            {
+                return;
+            }
+
             Window win = this.kanriGamenDic[windisp]; 
             if (win == null)
             {

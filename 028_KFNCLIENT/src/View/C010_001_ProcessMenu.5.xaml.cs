@@ -72,7 +72,8 @@ namespace K_FN_CLIENT.View
       {
         if (kanriGamenDic[functionName] == null)
         {
-          if (isMasterWindowOpenModePreset)
+          // 単位マスタ（S120）は呼出しモードによらず開く（名称追加画面 Z170 に単位の種別はない）
+          if (isMasterWindowOpenModePreset || masterShubetsu == FnCommonConstant.MASTER_SHUBETSU.KOTEI_RYAKUSHO_MST)
           {
             if (masterShubetsu == FnCommonConstant.MASTER_SHUBETSU.KOTEI_RYAKUSHO_MST)
             {

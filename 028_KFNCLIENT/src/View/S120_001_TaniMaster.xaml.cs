@@ -66,10 +66,8 @@ namespace K_FN_CLIENT.View
                          || mode == FnCommonConstant.TANI_SHORI_MODE.ReadWrite;
             win.taniGrid.FieldSettings.AllowEdit = editable;
 
-            if (mode != FnCommonConstant.TANI_SHORI_MODE.GET_DATA_READ_ONLY)
-            {
-                win.Show();
-            }
+            // 処理メニュー・物件メニューは開いた画面を管理して前面に出すので、参照のモードでも表示する
+            win.Show();
             return win;
         }
 
@@ -137,6 +135,9 @@ namespace K_FN_CLIENT.View
         {
             if (this.canClosing || this.taniGrid.FieldSettings.AllowEdit != true)
             {
+                // 開いたメニューの画面管理（単位マスタの欄）から外す
+                (this.Owner as C010_001_ProcessMenu)?.ClosedNotification(Display.WIN_Z300_001, this);
+                (this.Owner as B010_001_BukenMenu)?.ClosedNotification(Display.WIN_Z300_001, this);
                 return;
             }
             e.Cancel = true;
