@@ -126,64 +126,51 @@ namespace K_FN_CAD_CLIENT
         }
 
         /// <summary>
-        /// 選んだ部屋 (要素番号) へ、元の部屋の拾い (長さ・箇所) を複写する
+        /// 複写元の部屋の選んだ拾い (gatherGroupAry) を部屋 roomGroup へ一度ずつ複写する。拾いの図形は複写元の部屋の線・円弧から
+        /// 複写先の部屋の線・円弧 (roomElmAry) への重心のずれだけずらして新しい拾いグループに入れ、グループの色とオブジェクト情報を写す
         /// </summary>
-        public static bool CopyGatherBatch(DrawObjController drawObjCtrl, string srcRoomGroup, int count, int[] roomElmAry, string[] portionCodeAry, string[] gatherCodeAry, string[] gatherGroupAry)
+        public static bool CopyGatherBatch(DrawObjController drawObjCtrl, string roomGroup, int count, int[] roomElmAry, string[] portionCodeAry, string[] gatherCodeAry, string[] gatherGroupAry)
         {
             bool copied = false;
-            for (int i = 0; i < count; i++)
+            double sx = 0, sy = 0, dx = 0, dy = 0;
+            drawObjCtrl.GetGravPointElm(count, roomElmAry, ref dx, ref dy);
+            foreach (string gatherGroup in gatherGroupAry)
             {
-                RoomObject dest = new RoomObject(drawObjCtrl);
-                if (!dest.LoadData(roomElmAry[i]) || dest.GroupName == srcRoomGroup)
+                int n = 0;
+                int[] elms = null;
+                ObjectGroup.GetGroupElm(drawObjCtrl, gatherGroup.Substring(0, gatherGroup.LastIndexOf('_')), ref n, ref elms);
+                int[] srcLines = Array.FindAll(elms, e => drawObjCtrl.DrawElement(e).Type == ELEMENT.TYPE_LINE || drawObjCtrl.DrawElement(e).Type == ELEMENT.TYPE_ARC);
+                drawObjCtrl.GetGravPointElm(srcLines.Length, srcLines, ref sx, ref sy);
+                ObjectGroup.GetGroupElm(drawObjCtrl, gatherGroup, ref n, ref elms);
+                if (n == 0 || !drawObjCtrl.EditCopy(n, elms, sx, sy, 0, 1, false, dx, dy))
                 {
                     continue;
                 }
-                for (int j = 0; j < gatherGroupAry.Length; j++)
+                int[] copyGrps = new int[n], copyElms = new int[n];
+                n = drawObjCtrl.GetUpdatedElmNo(n, copyGrps, copyElms);
+                string newGroup = ObjectGroup.GetNewGroup(drawObjCtrl, ObjectGroup.GetObjectType(gatherGroup), roomGroup);
+                for (int i = 0; i < n; i++)
                 {
-                    LengObject src = new LengObject(drawObjCtrl);
-                    if (!src.LoadData(ObjectGroup.GetGroupElmNo(drawObjCtrl, gatherGroupAry[j])))
-                    {
-                        continue;
-                    }
-                    string newGroup = ObjectGroup.GetNewGroup(drawObjCtrl, (int)ObjectGroup.ObjectType.Leng, dest.GroupName);
-                    drawObjCtrl.SetCurrentGroup(newGroup);
-                    int textElm = drawObjCtrl.AddString(1, new double[] { 0 }, new double[] { 0 }, portionCodeAry[j] + " " + gatherCodeAry[j]);
-                    drawObjCtrl.SetCurrentGroup("");
-                    LengObject copy = new LengObject(drawObjCtrl);
-                    if (textElm > 0 && copy.LoadData(textElm))
-                    {
-                        copy.PartCode = portionCodeAry[j];
-                        copy.CoverCode = gatherCodeAry[j];
-                        copy.FormulaLength = src.FormulaLength;
-                        copy.Length = src.Length;
-                        copy.SaveData();
-                        copied = true;
-                    }
+                    drawObjCtrl.SetGroup(copyElms[i], newGroup);
                 }
+                DrawElement src = drawObjCtrl.GroupElement(gatherGroup), dest = drawObjCtrl.GroupElement(newGroup);
+                for (int pos = 0; pos < src.GetUserAreaSize(); pos += 2)
+                {
+                    dest.SetUserAreaInt(pos, src.GetUserAreaInt(pos));
+                }
+                ObjectGroup.SetGroupColor(drawObjCtrl, newGroup, ObjectGroup.GetGroupColor(drawObjCtrl, gatherGroup));
+                copied = true;
             }
             drawObjCtrl.ReDraw();
             return copied;
         }
 
         /// <summary>
-        /// 拾いグループの要素の色・線種・線幅を変える (-1 は変えない)
+        /// 拾いグループの色を変える (要素・グループ・オブジェクトの色番号、CommonFunc.ChangeColorNo)。線種・線幅は -1 (変えない) で呼ばれる
         /// </summary>
         public static void ChangeGatherAttr(DrawObjController drawObjCtrl, string gatherGroup, int colorNo, int lineType, int lineWidth)
         {
-            int count = 0;
-            int[] elms = null;
-            ObjectGroup.GetGroupElm(drawObjCtrl, gatherGroup, ref count, ref elms);
-            for (int i = 0; i < count; i++)
-            {
-                DrawElement elm = drawObjCtrl.DrawElement(elms[i]);
-                if (elm == null) continue;
-                int color = 0, type = 0, width = 0, layer = 0;
-                double factor = 0;
-                elm.GetAttr(ref color, ref type, ref width, ref factor, ref layer);
-                elm.SetAttr(colorNo >= 0 ? colorNo : color, lineType >= 0 ? lineType : type, lineWidth >= 0 ? lineWidth : width, layer);
-                elm.SetElmAttr();
-            }
-            drawObjCtrl.ReDraw();
+            CommonFunc.ChangeColorNo(drawObjCtrl, gatherGroup, colorNo);
         }
     }
 }

@@ -64,23 +64,13 @@ namespace K_FN_CAD_CLIENT
         }
 
         /// <summary>
-        /// 部屋グループ配下の拾いグループ名
+        /// 部屋の拾いグループ名 (部屋グループ名 + "_" + 種類-番号、ObjectGroup.GetGatherGroup)
         /// </summary>
         internal static List<string> GatherGroupsOf(DrawObjController drawObjCtrl, string roomGroup)
         {
-            List<string> list = new List<string>();
-            DrawElements groups = drawObjCtrl.GroupElements(roomGroup);
-            if (groups == null) return list;
-            for (int i = 0; i < groups.Count; i++)
-            {
-                string grp = "";
-                DrawElement elm = groups[i];
-                if (elm != null && elm.Type == ELEMENT.TYPE_GROUP && elm.GetGroupData(ref grp) && grp != roomGroup && !list.Contains(grp))
-                {
-                    list.Add(grp);
-                }
-            }
-            return list;
+            string[] groups = null;
+            ObjectGroup.GetGatherGroup(drawObjCtrl, roomGroup, ref groups);
+            return new List<string>(groups);
         }
     }
 }

@@ -42,7 +42,7 @@ namespace K_FN_CAD_CLIENT
                         LengObject leng = new LengObject(_drawObjCtrl);
                         if (leng.LoadData(ObjectGroup.GetGroupElmNo(_drawObjCtrl, grp)) && keys.Add(leng.PartCode + "\t" + leng.CoverCode))
                         {
-                            _grid.Rows.Add(leng.PartCode, leng.CoverCode, leng.ColorNo);
+                            _grid.Rows.Add(leng.PartCode, leng.CoverCode, ObjectGroup.GetGroupColor(_drawObjCtrl, grp));
                         }
                     }
                 }
