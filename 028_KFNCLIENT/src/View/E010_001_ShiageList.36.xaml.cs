@@ -149,16 +149,17 @@ namespace K_FN_CLIENT.View
         }
 
         /// <summary>
-        /// 仕上コードが登録されていない先頭行のインデックスを返します（なければ-1）。
+        /// アクティブ行の仕上の先頭行（アクティブ行から上に見て仕上コードのある行）のインデックスを返します（なければ-1）。
         /// </summary>
         private int getShiageCodeFirstLine()
         {
-            foreach (DataRecord record in this.shiageListGrid.Records.OfType<DataRecord>())
+            Record nowRecord = this.getActiveRecord(this.shiageListGrid);
+            for (int index = nowRecord == null ? -1 : nowRecord.Index; 0 <= index; index--)
             {
-                var inf = record.DataItem as SOLREMEX.DataObject.ViewModel.VmShiageListInf;
-                if (inf != null && string.IsNullOrWhiteSpace(inf.ShiageCode))
+                var inf = (this.shiageListGrid.Records[index] as DataRecord)?.DataItem as SOLREMEX.DataObject.ViewModel.VmShiageListInf;
+                if (inf != null && !string.IsNullOrEmpty(inf.ShiageCode))
                 {
-                    return record.Index;
+                    return index;
                 }
             }
             return -1;

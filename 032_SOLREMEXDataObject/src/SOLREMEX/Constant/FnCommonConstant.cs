@@ -146,7 +146,7 @@ namespace SOLREMEX.Constant
             CALL_DISP_D120 = 10,
             CALL_MENU_IN = 11,
             COMMON = 12,
-            COMMON_REF = 13,
+            COMMON_REF = ShiageLandania, // 参照呼出：G100 の参照（参照モード）でダブルクリックした仕上を G100 に渡す
             CONFIGURATOR_IMPORT = 14,
             E020 = 15,
             E030_BROWSER = 16,
@@ -181,15 +181,15 @@ namespace SOLREMEX.Constant
             MODAL = OUTSIDE, // E010 の編集モード切替つき呼び出し（プロセスメニューの出来形一覧）
             MOKUROKU_FILTER = 46,
             MOKURO_TEMP = 47,
-            NEW = 48,
-            OTHERBUKEN = 49,
+            NEW = SHIAGE_COPY, // 仕上表を別に開く（E010）：ダブルクリックした仕上を開いた一覧に渡す
+            OTHERBUKEN = SHIAGE_LIST_REF, // 他物件参照（E010）：ダブルクリックした仕上を開いた一覧（G100 から開いた一覧なら G100）に渡す
             OUTSIDE = 50,
             RENDO_KAIJO = 51,
             SANSHO = 52,
             SANSHO_ICHIRAN = 53,
             SANSHO_SEIKYU = 54,
             SANSYO = SANSHO,
-            SHIAGE_COPY = 56,
+            SHIAGE_COPY = SHIAGE_FILE, // ファイル呼出：G100 の仕上リストと一覧から別に開いた一覧
             SHIAGE_FILE = 57,
             SHIAGE_FILE_CLOSED = 58,
             SHIAGE_HYO_SHUTURYOKU = 59,
