@@ -33,13 +33,19 @@ namespace System.Windows
 {
     public enum Visibility { Visible, Hidden, Collapsed }
     public enum HorizontalAlignment { Left, Center, Right, Stretch }
-    public interface IInputElement { }
+    public enum TextAlignment { Left, Right, Center, Justify }
+    public interface IInputElement
+    {
+        bool IsMouseCaptured { get; }
+    }
     public class RoutedEventArgs : EventArgs { }
+    public delegate void RoutedEventHandler(object sender, RoutedEventArgs e);
     public class SizeChangedEventArgs : RoutedEventArgs { }
     public class RoutedPropertyChangedEventArgs<T> : RoutedEventArgs
     {
-        public T OldValue { get; set; }
-        public T NewValue { get; set; }
+        public RoutedPropertyChangedEventArgs(T oldValue, T newValue) { this.OldValue = oldValue; this.NewValue = newValue; }
+        public T OldValue { get; }
+        public T NewValue { get; }
     }
     public delegate void RoutedPropertyChangedEventHandler<T>(object sender, RoutedPropertyChangedEventArgs<T> e);
     public sealed class PropertyPath
@@ -53,10 +59,13 @@ namespace System.Windows
         public Visibility Visibility { get; set; }
         public Size RenderSize { get; set; }
         public bool Focus() { return this.IsEnabled; }
+        public bool IsMouseCaptured { get { return Input.Mouse.PrimaryDevice.Captured == this; } }
     }
     public class FrameworkElement : UIElement
     {
         public object DataContext { get; set; }
+        /// <summary>Nothing is laid out or shown here, so no element is ever loaded.</summary>
+        public event RoutedEventHandler Loaded;
         public double ActualWidth { get; set; }
         public double ActualHeight { get; set; }
     }
@@ -69,6 +78,12 @@ namespace System.Windows
         public void Show() { this.Visibility = Visibility.Visible; }
         public bool Activate() { return this.Visibility == Visibility.Visible; }
         public void Close() { this.Visibility = Visibility.Collapsed; }
+    }
+    /// <summary>The system clipboard's text, through Windows Forms' clipboard.</summary>
+    public static class Clipboard
+    {
+        public static string GetText() { return Forms.Clipboard.GetText(); }
+        public static void SetText(string text) { Forms.Clipboard.SetText(text); }
     }
     public enum WindowState { Normal, Minimized, Maximized }
     public enum WindowStyle { None, SingleBorderWindow, ThreeDBorderWindow, ToolWindow }
@@ -87,6 +102,17 @@ namespace System.Windows
         {
             return button == MessageBoxButton.YesNo || button == MessageBoxButton.YesNoCancel ? MessageBoxResult.Yes : MessageBoxResult.OK;
         }
+    }
+}
+
+namespace System.ComponentModel
+{
+    /// <summary>Set by a designer hosting the elements; none does here.</summary>
+    public static class DesignerProperties
+    {
+        public static readonly Windows.DependencyProperty IsInDesignModeProperty = Windows.DependencyProperty.RegisterAttached(
+            "IsInDesignMode", typeof(bool), typeof(DesignerProperties), new Windows.PropertyMetadata(false));
+        public static bool GetIsInDesignMode(Windows.DependencyObject element) { return (bool)element.GetValue(IsInDesignModeProperty); }
     }
 }
 
@@ -111,9 +137,37 @@ namespace System.Windows.Input
 {
     public class InputEventArgs : RoutedEventArgs { }
     public class KeyEventArgs : InputEventArgs { }
-    public class MouseEventArgs : InputEventArgs { }
-    public class MouseButtonEventArgs : MouseEventArgs { }
-    public class MouseWheelEventArgs : MouseEventArgs { }
+    public class MouseEventArgs : InputEventArgs
+    {
+        public MouseEventArgs(MouseDevice mouse, int timestamp) { this.MouseDevice = mouse; }
+        public MouseDevice MouseDevice { get; }
+    }
+    public class MouseButtonEventArgs : MouseEventArgs
+    {
+        public MouseButtonEventArgs(MouseDevice mouse, int timestamp, MouseButton button) : base(mouse, timestamp) { }
+    }
+    public class MouseWheelEventArgs : MouseEventArgs
+    {
+        public MouseWheelEventArgs(MouseDevice mouse, int timestamp, int delta) : base(mouse, timestamp) { }
+    }
+    public enum MouseButton { Left, Middle, Right, XButton1, XButton2 }
+    public abstract class InputDevice : Threading.DispatcherObject
+    {
+        public abstract IInputElement Target { get; }
+    }
+    /// <summary>The mouse. No pointer moves here: the element under it is the one last put there (DirectlyOver), and
+    /// nothing captures it; its events go to the capturing element, else to that one.</summary>
+    public sealed class MouseDevice : InputDevice
+    {
+        internal MouseDevice() { }
+        public IInputElement Captured { get; private set; }
+        public IInputElement DirectlyOver { get; private set; }
+        public override IInputElement Target { get { return this.Captured ?? this.DirectlyOver; } }
+    }
+    public static class Mouse
+    {
+        public static MouseDevice PrimaryDevice { get; } = new MouseDevice();
+    }
     public class KeyboardFocusChangedEventArgs : InputEventArgs { }
     public sealed class CanExecuteRoutedEventArgs : RoutedEventArgs { }
     public sealed class ExecutedRoutedEventArgs : RoutedEventArgs { }
@@ -192,13 +246,17 @@ namespace System.Windows.Controls
     public class TextBox : Primitives.TextBoxBase { }
     public class SelectionChangedEventArgs : RoutedEventArgs { }
     public class TreeView : ItemsControl { }
+    public enum Orientation { Horizontal, Vertical }
 }
 
 namespace System.Windows.Controls.Primitives
 {
     public interface IScrollInfo { }
     public class ButtonBase : ContentControl { }
-    public class ToggleButton : ButtonBase { }
+    public class ToggleButton : ButtonBase
+    {
+        public bool? IsChecked { get; set; } = false;
+    }
     public class Selector : ItemsControl
     {
         public int SelectedIndex { get; set; } = -1;
