@@ -73,6 +73,21 @@ namespace K_FN_CAD_CLIENT.Tests
             }
         }
 
+        [Fact]
+        public void TheElevationModeTheCommandSetsHoldsForItsNextPress()
+        {
+            // CmdChangeElevationView reads the drawing's mode from the edit folder's manager (:47/:62) and sets it there (:82/:149);
+            // under Mono its Execute does not load (frmMainFrame), so its two GetFolderManager calls stand for two presses
+            DrawFolderManager saved = new DrawFolderManager();
+            saved.DrawFileInfoAry.Add(new DrawFileInfo() { FileName = "A.FDR" });
+            Assert.True(saved.SaveFile("P001"));
+            DrawFolderManager first = null, next = null;
+            ProjectFolderManager.GetFolderManager(ProjectFolderManager.EditFolderName, ref first);
+            first.DrawFileInfoAry[0].ElevViewMode = true;
+            ProjectFolderManager.GetFolderManager(ProjectFolderManager.EditFolderName, ref next);
+            Assert.True(next.DrawFileInfoAry[0].ElevViewMode);
+        }
+
         /// <summary>Does one step a timer tick on the open dialog T (shown modally by the code under test).</summary>
         private static Timer OnDialog<T>(params Action<T>[] steps) where T : Form
         {

@@ -61,11 +61,23 @@ namespace K_FN_CAD_CLIENT
         }
 
         /// <summary>
-        /// 図面フォルダの図面管理情報を読み込む (ファイルがなければ空の管理情報)
+        /// 読み込んだ図面フォルダの図面管理情報 (フォルダのパスごと)
+        /// </summary>
+        private static readonly Dictionary<string, DrawFolderManager> _folderManagers = new Dictionary<string, DrawFolderManager>();
+
+        /// <summary>
+        /// 図面フォルダの図面管理情報 (ファイルがなければ空の管理情報)。
+        /// 初回に読み込んだものを実行中は共有し、変更 (ElevViewMode 等) は次に取得した側にも残る。
+        /// FolderInfo.XML へは図面リストがこれを保存し、読み直しは LoadFolderInfo で行う
         /// </summary>
         public static bool GetFolderManager(string folderName, ref DrawFolderManager folderManager)
         {
-            folderManager = LoadFolderInfo(GlobalVar.ProjectFolder + @"\" + folderName);
+            string folderPath = GlobalVar.ProjectFolder + @"\" + folderName;
+            if (!_folderManagers.TryGetValue(folderPath, out folderManager))
+            {
+                folderManager = LoadFolderInfo(folderPath);
+                _folderManagers[folderPath] = folderManager;
+            }
             return folderManager.DrawFileInfoAry.Count > 0;
         }
 
