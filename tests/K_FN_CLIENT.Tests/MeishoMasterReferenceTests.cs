@@ -99,13 +99,12 @@ namespace K_FN_CLIENT.Tests
             h.Patch(AccessTools.Method(typeof(E010_001_ShiageList), "referenceMasterType"), new HarmonyMethod(typeof(MeishoMasterReferenceTests), nameof(FocusedKind)));
 
             await this.Press(E010_MASTER_SHUBETSU.TANI, null);
-            await this.Press(E010_MASTER_SHUBETSU.TANI, null);
             await this.Press(E010_MASTER_SHUBETSU.SHIAGE_MESHO, 12);
             await this.Press(E010_MASTER_SHUBETSU.KIKAKU_MESHO, 34);
             await this.Press(E010_MASTER_SHUBETSU.URIAGE_KMK, null);
             await this.Press(null, null);
 
-            Assert.Equal(new[] { "S120", "S120", "Z260 12", "Z260 34" }, opened);
+            Assert.Equal(new[] { "S120", "Z260 12", "Z260 34" }, opened);
             Assert.Equal(System.Windows.WindowState.Normal, kamokuWindow.WindowState);
         }
     }

@@ -135,9 +135,12 @@ namespace K_FN_CLIENT.View
         {
             if (this.canClosing || this.taniGrid.FieldSettings.AllowEdit != true)
             {
-                // 開いたメニューの画面管理（単位マスタの欄）から外す
-                (this.Owner as C010_001_ProcessMenu)?.ClosedNotification(Display.WIN_Z300_001, this);
-                (this.Owner as B010_001_BukenMenu)?.ClosedNotification(Display.WIN_Z300_001, this);
+                // 開いたメニューの画面管理（単位マスタの欄）から外す：欄に置かれるのは C010 が参照（GET_DATA_READ_ONLY）、
+                // B010 が ReadWrite で開いた画面だけ（編集・表示のために開いた画面を閉じても、欄の画面はそのまま）
+                if (this.processMode == FnCommonConstant.TANI_SHORI_MODE.GET_DATA_READ_ONLY)
+                    (this.Owner as C010_001_ProcessMenu)?.ClosedNotification(Display.WIN_Z300_001, this);
+                if (this.processMode == FnCommonConstant.TANI_SHORI_MODE.ReadWrite)
+                    (this.Owner as B010_001_BukenMenu)?.ClosedNotification(Display.WIN_Z300_001, this);
                 return;
             }
             e.Cancel = true;
