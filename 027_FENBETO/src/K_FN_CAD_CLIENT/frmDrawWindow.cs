@@ -160,6 +160,11 @@ namespace K_FN_CAD_CLIENT
             }
             _drawFilePathName = drawFilePath;
             _drawFileInfo = drawFileInfo;
+            // 開いた図面は平面図モードで始まる: 立面図モードのまま閉じた図面の図面情報 (共有され FolderInfo.XML に保存される) も合わせる
+            if (drawFileInfo != null)
+            {
+                drawFileInfo.ElevViewMode = false;
+            }
             // 画面タイトルは「図面名 (拡張子なし) - 平面図モード」(立面図表示中は「 - 立面図モード」、DrawElevViewMode): frmMainFrame が「 - 」の前を図面一覧の行と突き合わせる
             this.Text = System.IO.Path.GetFileNameWithoutExtension(drawFileInfo != null && !string.IsNullOrEmpty(drawFileInfo.FileName) ? drawFileInfo.FileName : drawFilePath) + " - 平面図モード";
 
