@@ -1,7 +1,8 @@
 // Stand-in for WPF (PresentationFramework, PresentationCore, WindowsFormsIntegration), which Mono has not: the element
 // classes, event arguments and enums that the FN client's window classes and their controls are built on, with the
-// members the window methods run by the tests call. One assembly answers for the three (the tests hand it to Mono when
-// it asks for them); DependencyObject and the dispatcher are Mono's WindowsBase. Nothing is drawn.
+// members the window methods run by the tests call, and the CAD client's ribbon host. One assembly answers for the
+// three (the tests hand it to Mono when it asks for them); DependencyObject and the dispatcher are Mono's WindowsBase.
+// Nothing is drawn.
 using System.Collections.Generic;
 using System.Windows.Forms;
 
@@ -272,4 +273,6 @@ namespace System.Windows.Forms.Integration
     {
         public Control Child { get; set; }
     }
+    /// <summary>The CAD client's frame hosts its ribbon in one (its field's type).</summary>
+    public class ElementHost : Control { }
 }

@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Reflection.Metadata;
 using System.Reflection.Metadata.Ecma335;
 using System.Reflection.PortableExecutable;
+using System.Runtime.Serialization;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using Xunit;
@@ -16,13 +17,25 @@ namespace K_FN_CAD_CLIENT.Tests
 {
     /// <summary>
     /// The CAD client's jobs as its start sets them up: a cad folder, a shot folder and a local shot
-    /// folder given as this machine's '/'-rooted paths.
+    /// folder given as this machine's '/'-rooted paths. Commands run through their own Execute/EventAction on a draw window
+    /// of the frame, whose guidance and environment they use: the frame is made without its constructor, and as Mono has
+    /// no WPF, stubs/WpfForMono answers for its ribbon and the ribbon's host.
     /// </summary>
     public partial class JobTests : IDisposable
     {
         private readonly string _work = Path.Combine(Path.GetTempPath(), "cadjob-" + Guid.NewGuid().ToString("N"));
         private readonly string _cad;
         private readonly string _localShot;
+        private readonly frmDrawWindow _window;
+        private readonly DrawObjController _ctrl;
+
+        static JobTests()
+        {
+            // before any test reaches the frame: Mono keeps a type it once failed to load failed
+            string[] wpf = { "PresentationFramework", "PresentationCore", "WindowsFormsIntegration" };
+            AppDomain.CurrentDomain.AssemblyResolve += (sender, e) => wpf.Contains(new AssemblyName(e.Name).Name)
+                ? Assembly.LoadFrom(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "WpfForMono.dll")) : null;
+        }
 
         public JobTests()
         {
@@ -38,11 +51,32 @@ namespace K_FN_CAD_CLIENT.Tests
             GlobalVar.OutputXMLPath2 = _localShot;
             GlobalVar.RefModeFlg = false;
             GlobalVar.cloudFlg = false;
+            _window = OpenWindow();
+            _ctrl = _window.GetDrawObjControl();
         }
 
         public void Dispose()
         {
+            _window.Dispose();
             Directory.Delete(_work, true);
+        }
+
+        /// <summary>a draw window of the frame (made once, with the parts the commands use: guidance, input-mode box, environment)</summary>
+        private static frmDrawWindow OpenWindow()
+        {
+            if (CmdManager.MainFrame == null)
+            {
+                frmMainFrame frame = (frmMainFrame)FormatterServices.GetUninitializedObject(typeof(frmMainFrame));
+                GC.SuppressFinalize(frame);
+                foreach (string name in new[] { "GuidMsg", "GuidPanel", "inputModeBox", "areaMode", "polyMode", "offsetMode", "arcFlg" })
+                {
+                    FieldInfo f = typeof(frmMainFrame).GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+                    f.SetValue(frame, Activator.CreateInstance(f.FieldType));
+                }
+                frmMainFrame.SetEnvironmentSetting(new EnvironmentManager() { LengDimSize = 200, LengNumberSize = 200 });
+                CmdManager.MainFrame = frame;
+            }
+            return new frmDrawWindow(CmdManager.MainFrame);
         }
 
         [Fact]
@@ -90,25 +124,14 @@ namespace K_FN_CAD_CLIENT.Tests
             Assert.True(room.SaveData());
 
             Assert.False(GatherFunc.InitGatherEvent(ctrl, 0, 1, "R-1", false, false, null));
-            bool shapesWritten = true;
-            try
-            {
-                Assert.True(GatherFunc.EventAction(null, ctrl, EVENT.EVT_ENTER, 0, 0, 0, 0, "", MOUSE_BTN.MOUSE_LEFT_BTN));
-            }
-            catch (Exception e) when (e is TypeLoadException || e is BadImageFormatException)
-            {
-                // Mono: OutputShotInf reads the environment through frmMainFrame, whose WPF ribbon host
-                // (WindowsFormsIntegration) Mono lacks; the room's own file is written before that (Mono stops
-                // OutputShotInf at its start, or at the frame once another test has reached the frame first).
-                shapesWritten = false;
-            }
+            Assert.True(GatherFunc.EventAction(null, ctrl, EVENT.EVT_ENTER, 0, 0, 0, 0, "", MOUSE_BTN.MOUSE_LEFT_BTN));
 
             XElement heya = XElement.Load(Path.Combine(_localShot, "_HeyaInf.xml"));
             Assert.Equal("居間", heya.Descendants("HEYA_NM").Single().Value);
             Assert.Equal("12", heya.Descendants("YUKA_MENSEKI").Single().Value);
             foreach (string name in new[] { "_ShotZahyoInf", "_ShotInf", "_ShotKonkyoInf" })
             {
-                Assert.True(!shapesWritten || File.Exists(Path.Combine(_localShot, name + ".xml")));
+                Assert.True(File.Exists(Path.Combine(_localShot, name + ".xml")), name);
             }
         }
 
