@@ -1129,7 +1129,7 @@ namespace SOLREMEX.Constant
             SHIAGE_KUBUN = 118,
             SHIAGE_MEISHO = 119,
             SHIAGE_NAME = 120,
-            SHIAGE_NM = 121,
+            SHIAGE_NM = SHIAGE_KIKAKU_MST, // N010 が仕上規格画面（Z130/Z260）の選択を受け取る種別（MK_Z で開く）
             SHIAGE_SHURUI = 122,
             SHIHARAI_MEISHO_MST = SHUKEI,
             SHIYOU_KIKAKU = 124,
