@@ -202,6 +202,12 @@ namespace K_FN_CAD_CLIENT
             _drawFolderManager = null;
             ProjectFolderManager.GetFolderManager(ProjectFolderManager.EditFolderName, ref _drawFolderManager);
             _envManager = new EnvironmentManager();
+            // 図面フォルダに環境設定ファイルが無い時はマスター環境設定ファイル (exe の横) を写す
+            string envPath = GlobalVar.ProjectFolder + "\\" + ProjectFolderManager.EditFolderName + "\\EnvManage.XML";
+            if (!System.IO.File.Exists(envPath))
+            {
+                CommonFunc.CopyFile(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location), "EnvManage.XML"), envPath);
+            }
             EnvironmentManager.LoadEnvSetting(false, ProjectFolderManager.EditFolderName, ref _envManager);
 
             // 93_文字サイズの初期値が設定されていない時の対応
