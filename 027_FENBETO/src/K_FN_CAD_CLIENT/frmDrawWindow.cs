@@ -343,6 +343,8 @@ namespace K_FN_CAD_CLIENT
 
         private void frmDrawWindow_FormClosed(object sender, FormClosedEventArgs e)
         {
+            // 図面一覧の「開く」(と保存) で掛けた図面の排他ロックを解除する
+            _drawFileInfo?.ExclusionUnlock();
             if (_mainFrame != null)
             {
                 _mainFrame.OnChildWindowClosed(this);
