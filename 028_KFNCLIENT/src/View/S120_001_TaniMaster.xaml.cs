@@ -4,8 +4,10 @@ using System.ComponentModel;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows;
+using System.Windows.Input;
 using BRATEFEN.Utility;
 using IG_CLIENT_CUSTOM;
+using Infragistics.Windows.DataPresenter;
 using K_FN_CLIENT.Resource;
 using PRINELIX.Constant;
 using SOLREMEX.Constant;
@@ -124,6 +126,63 @@ namespace K_FN_CLIENT.View
         private void KXamRibbonWindow_Loaded(object sender, RoutedEventArgs e)
         {
             this.taniGrid.Focus();
+        }
+
+        /// <summary>
+        /// 画面の表示文字列を設定します。
+        /// </summary>
+        public override void setWindowText()
+        {
+            this.doClose.Content = Display.BTN_CLOSE;
+        }
+
+        /// <summary>
+        /// 単位を求める画面のために開いた参照のモード（C010 の名称マスタ参照、S180 の単位）かどうか
+        /// </summary>
+        private bool isSansho
+        {
+            get
+            {
+                return this.processMode == FnCommonConstant.TANI_SHORI_MODE.GET_DATA_READ_ONLY
+                    || this.processMode == FnCommonConstant.TANI_SHORI_MODE.HYOJI;
+            }
+        }
+
+        /// <summary>
+        /// グリッドのダブルクリック時イベント定義
+        /// </summary>
+        private void taniGrid_MouseDoubleClick(object sender, MouseButtonEventArgs e)
+        {
+            // 参照モードの場合、セルをダブルクリックしたら単位を受け渡す
+            if (this.isSansho && Infragistics.Windows.Utilities.GetAncestorFromType((DependencyObject)e.OriginalSource, typeof(CellValuePresenter), false) != null)
+            {
+                this.selectDataNotification();
+            }
+        }
+
+        /// <summary>
+        /// グリッドのプレビューキーダウン時イベント定義
+        /// </summary>
+        private void taniGrid_PreviewKeyDown(object sender, KeyEventArgs e)
+        {
+            // 参照モードの場合、Enterキーで単位を受け渡す
+            if (this.isSansho && e.Key == Key.Return)
+            {
+                this.selectDataNotification();
+            }
+        }
+
+        /// <summary>
+        /// 選択した単位を、開いた処理メニュー経由で最前面の画面に通知します。
+        /// </summary>
+        private void selectDataNotification()
+        {
+            var tani = this.taniGrid.ActiveDataItem as UdtMstTaniInf;
+            if (tani == null)
+            {
+                return;
+            }
+            (this.Owner as C010_001_ProcessMenu)?.SelectDataNotification(FnCommonConstant.MASTER_SHUBETSU.KOTEI_RYAKUSHO_MST, tani, FnCommonConstant.YOBIDASHI_MODE.SANSHO);
         }
 
         private bool canClosing = false;
