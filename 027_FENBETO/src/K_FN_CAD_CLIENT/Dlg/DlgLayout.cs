@@ -88,6 +88,8 @@ namespace K_FN_CAD_CLIENT
             {
                 grid.Columns.Add(col, col);
             }
+            // 2 列にまたがる部品は Mono では列の幅にならないため、一覧の幅を表の最小幅とする (追加で一覧の幅が変わる前に)
+            _table.MinimumSize = new Size(grid.Width + grid.Margin.Horizontal + _table.Padding.Horizontal, 0);
             _table.Controls.Add(grid);
             _table.SetColumnSpan(grid, 2);
             return grid;
