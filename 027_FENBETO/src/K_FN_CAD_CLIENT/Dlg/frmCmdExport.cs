@@ -33,6 +33,7 @@ namespace K_FN_CAD_CLIENT
                 }
             };
             this.Controls[0].Controls.Add(browse);
+            ((TableLayoutPanel)this.Controls[0]).SetColumnSpan(browse, 2); // OK・キャンセルを次の行に (Mono は 2 列目から 2 列にまたがる部品を置けない)
             layout.AddOkCancel();
         }
 

@@ -24,6 +24,7 @@ namespace K_FN_CAD_CLIENT
             _skirtHeight = layout.AddNumber("巾木高(mm)", 0, 99999, 0);
             _roomType = new Label() { AutoSize = true };
             this.Controls[0].Controls.Add(_roomType);
+            ((TableLayoutPanel)this.Controls[0]).SetColumnSpan(_roomType, 2); // OK・キャンセルを次の行に (Mono は 2 列目から 2 列にまたがる部品を置けない)
             layout.AddOkCancel();
         }
 
