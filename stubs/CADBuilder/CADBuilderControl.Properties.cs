@@ -16,9 +16,12 @@ namespace CADBuilderStandIn
         public string TextFont { get; set; } = "ＭＳ ゴシック";
         public short TextColor { get; set; } = 1;
         public short TextPosition { get; set; }
-        /// <summary>文字の高さ・幅。TextHeight2・TextWidth2 と同じ値 (整数で読み書き)</summary>
-        public int TextHeight { get { return (int)Math.Round(TextHeight2); } set { TextHeight2 = value; } }
-        public int TextWidth { get { return (int)Math.Round(TextWidth2); } set { TextWidth2 = value; } }
+        /// <summary>
+        /// 文字の高さ・幅。用紙上の 0.1mm 単位の整数で、図面の単位の TextHeight2・TextWidth2 を図面の縮尺
+        /// (SetDrawArea の dScale: 用紙/図面) で換算して読み書きします (縮尺 1 で 30 は 3)。
+        /// </summary>
+        public int TextHeight { get { return (int)Math.Round(TextHeight2 * 10 * drawScale); } set { TextHeight2 = value / 10.0 / drawScale; } }
+        public int TextWidth { get { return (int)Math.Round(TextWidth2 * 10 * drawScale); } set { TextWidth2 = value / 10.0 / drawScale; } }
         public bool PrintLineWidthMode { get; set; }
         public double TextAngle { get; set; }
         public int TextPitch { get; set; }

@@ -299,6 +299,19 @@ namespace KPdf.Tests
         }
 
         [Fact]
+        public void ShiftClickOnATableRowLineAndDeleteRemovesThatRowOnly()
+        {
+            Serialize(Path.Combine(app, "DefineInfo.xml"), new List<DefineInfo> { Table(730, 640, 700, 670) });
+            Start();
+            // the 700 row line, left of the 場所 column line, whose name stands at its top
+            EditDefinition(() => main.EventAction(EVENT.EVT_BUTTON_DOWN, 1, (int)MOUSE.MOUSE_SHIFT_ON, 100 * K, 700 * K), Key(EVENT.EVT_DELETE));
+
+            DefineInfo d = Deserialize<List<DefineInfo>>(Path.Combine(app, "DefineInfo.xml")).Single();
+            Assert.Equal(new[] { "場所", "名称", "規格", "備考" }, d.cElementName.Where(n => n != ""));
+            Assert.Equal(new[] { 670 * K }, d.dSY.Where((y, i) => d.dSY[i] == d.dEY[i]), new RoundedComparer());
+        }
+
+        [Fact]
         public void ATableDefinitionEditedWithTheFrameGripImportsWhole()
         {
             Serialize(Path.Combine(app, "DefineInfo.xml"), new List<DefineInfo> { Table(730, 670, 700) });
