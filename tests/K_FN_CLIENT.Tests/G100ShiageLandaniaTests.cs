@@ -16,6 +16,7 @@ using HarmonyLib;
 using K_FN_CLIENT.View;
 using Newtonsoft.Json;
 using SOLREMEX.Constant;
+using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
@@ -29,7 +30,8 @@ namespace K_FN_CLIENT.Tests
     /// <summary>
     /// 仕上拾い（G100）：画面を開いたときの部屋ツリー・部屋一覧の読込（.35 GetShiageHeyaList）と、作図ツール（027）が
     /// ローカルショットフォルダに置いた連携ファイルの取込（.48 landaniaRenkei → 表示中の部屋へのショット登録）と、仕上リスト（E010）を
-    /// 閉じたあとの仕上リストボタン（.55）を、
+    /// 閉じたあとの仕上リストボタン（.55）と、
+    /// 部屋の名称追加画面（Z170）で選んだ部屋名の、メニュー（C010）を通した部屋一覧のセルへの反映（.69 SelectDataReceived）を、
     /// 画面クラス自身のメソッドで走らせる（Mono に WPF はないので画面は未初期化のオブジェクト、WPF は stubs/WpfForMono）
     /// </summary>
     [Collection("KHttpClient")]
@@ -199,6 +201,62 @@ namespace K_FN_CLIENT.Tests
 
             Assert.NotNull(WindowUnderMono.Get(this.g100, "ShiageListFile"));
             Assert.NotSame(first, WindowUnderMono.Get(this.g100, "ShiageListFile"));
+        }
+
+        // データソースを持つグリッド（WpfForMono は依存プロパティの変更通知を呼ばないので、DataSource の通知を直接呼ぶ。
+        // WPF の型は xUnit が型を調べるときにはまだ読めないので、引数・戻り値は object）
+        private static object Grid(System.Collections.IEnumerable source, params object[] fields)
+        {
+            var grid = new SOLRADOR.KFnXamDataGrid();
+            var layout = new Infragistics.Windows.DataPresenter.FieldLayout();
+            foreach (var f in fields) layout.Fields.Add((Infragistics.Windows.DataPresenter.Field)f);
+            grid.FieldLayouts.Add(layout);
+            grid.DataSource = source;
+            var dp = Infragistics.Windows.DataPresenter.DataPresenterBase.DataSourceProperty;
+            dp.GetMetadata(typeof(Infragistics.Windows.DataPresenter.DataPresenterBase)).PropertyChangedCallback(grid, new System.Windows.DependencyPropertyChangedEventArgs(dp, null, source));
+            grid.ActiveRecord = grid.Records[0];
+            return grid;
+        }
+
+        // Mono の WindowsBase の DependencyObject は Equals・GetHashCode を持たない（NotImplementedException）：グリッドの列・行を比べるのは参照で
+        private static bool SameObject(object __instance, object obj, ref bool __result) { __result = ReferenceEquals(__instance, obj); return false; }
+        private static bool ObjectHash(object __instance, ref int __result) { __result = System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(__instance); return false; }
+
+        [Fact]
+        public void RoomNameChosenInTheAppendWindowLandsInTheRoomListCell()
+        {
+            var h = new Harmony("K_FN_CLIENT.Tests.G100SelectData");
+            h.Patch(AccessTools.Method(typeof(System.Windows.DependencyObject), "Equals"), new HarmonyMethod(typeof(G100ShiageLandaniaTests), nameof(SameObject)));
+            h.Patch(AccessTools.Method(typeof(System.Windows.DependencyObject), "GetHashCode"), new HarmonyMethod(typeof(G100ShiageLandaniaTests), nameof(ObjectHash)));
+            // 部屋一覧（.69 ROOMLIST_EDIT）の部屋名セルを編集中
+            var room = new VmShiageRoomInf { Room = new UdtShiageHeyaInf { HEYA_NM = "車庫" } };
+            this.vm.RoomData = new BindingList<VmShiageRoomInf> { room };
+            this.vm.LogicalFocus = G100_FOCUS_POSITION.ROOMLIST_EDIT;
+            this.vm.AllowEditLandania = true;
+            var heyaNm = (Infragistics.Windows.DataPresenter.Field)Activator.CreateInstance(WindowUnderMono.TypeOf(this.g100, "heyaListGridField_HeyaNm"));
+            heyaNm.Name = "HEYA_NM";
+            WindowUnderMono.Set(this.g100, "heyaListGridField_HeyaNm", heyaNm);
+            var list = (SOLRADOR.KFnXamDataGrid)Grid(this.vm.RoomData, heyaNm);
+            list.ActiveCell = ((Infragistics.Windows.DataPresenter.DataRecord)list.Records[0]).Cells[heyaNm];
+            list.ExecuteCommand(Infragistics.Windows.DataPresenter.DataPresenterCommands.StartEditMode);
+            WindowUnderMono.Set(this.g100, "heyaListGrid", list);
+            WindowUnderMono.Set(this.g100, "heyaSizeInf", Grid(this.vm.RoomData));
+            WindowUnderMono.Set(this.g100, "roomTree", null);
+            WindowUnderMono.Set(WindowUnderMono.Get(this.g100, "roomTree"), "IsEnabled", true);
+            WindowUnderMono.Set(this.g100, "heyaEditStartValues", new List<object> { 0 });
+            WindowUnderMono.Set(this.g100, "shiageRedoUndoBuffer", new RedoUndoStack<DObjShiageLandaniaRedoUndoItem[]>(10));
+
+            // 前面の画面が G100 のプロセスメニュー、部屋の名称追加画面（Z170）で行を選ぶ
+            object processMenu = WindowUnderMono.New("K_FN_CLIENT.View.C010_001_ProcessMenu");
+            WindowUnderMono.Set(processMenu, "activeGamenHistory", new List<string> { "G100" });
+            WindowUnderMono.Set(processMenu, "kanriGamenDic", new Dictionary<string, System.Windows.Window> { { "G100", (System.Windows.Window)this.g100 } });
+            object z170 = WindowUnderMono.New("K_FN_CLIENT.View.Z170_001_AppendMeisho");
+            WindowUnderMono.Set(z170, "masterShubetu", FnCommonConstant.MASTER_SHUBETSU.HEYA);
+            WindowUnderMono.Set(z170, "c010", processMenu);
+            WindowUnderMono.Set(z170, "grid", Grid(new List<UdtMstHeyaNmInf> { new UdtMstHeyaNmInf { HEYA_NM_CD_KBN = 12, HEYA_NM = "会議室" } }));
+            WindowUnderMono.Call<object>(z170, "selectDataNotification", null);
+
+            Assert.Equal(new object[] { 12, "会議室" }, new object[] { room.Room.HEYA_NM_CD_KBN, room.Room.HEYA_NM });
         }
     }
 
