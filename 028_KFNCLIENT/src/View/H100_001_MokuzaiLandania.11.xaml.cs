@@ -235,8 +235,6 @@ namespace K_FN_CLIENT.View
                     return MASTER_SHUBETSU.KOMON;
                 case H100_MASTER_SHUBETSU.ASSY:
                     return MASTER_SHUBETSU.ASSY_MASTER;
-                case H100_MASTER_SHUBETSU.KIKAKU:
-                    return MASTER_SHUBETSU.KIKAKU_MASTER;
                 case H100_MASTER_SHUBETSU.MOKUGAI:
                     return MASTER_SHUBETSU.MOKUKI_MASTER;
                 case H100_MASTER_SHUBETSU.TOSO_KEIRO:
@@ -246,24 +244,20 @@ namespace K_FN_CLIENT.View
                     return MASTER_SHUBETSU.UNCHIN_SUTESUTOKEI;
                 case H100_MASTER_SHUBETSU.SHIAGE_KUBUN:
                     return MASTER_SHUBETSU.TENJO_SHIAGE;
-                // 明細・部屋・塗装グリッドのセルが返す種別
+                // 明細・部屋・塗装グリッドのセルが返す種別（同じ種類のセルの名は一つの値：HEYA_MEISHO = HEYA、BashoMei = BASHO_MEISHO、
+                // SHIAGE = ShiageMei、KIKAKU = KikakuMei、TOSO_OUTPUT_KAMOKU = Kamoku、TOSO_OUTPUT_SHUKEI = Shukei）
                 case H100_MASTER_SHUBETSU.HEYA:
                 case H100_MASTER_SHUBETSU.HEYA_J:
-                case H100_MASTER_SHUBETSU.HEYA_MEISHO:
                     return MASTER_SHUBETSU.HEYA;
                 case H100_MASTER_SHUBETSU.BASHO_MEISHO:
-                case H100_MASTER_SHUBETSU.BashoMei:
                     return MASTER_SHUBETSU.BASHO;
-                case H100_MASTER_SHUBETSU.SHIAGE:
+                // 仕上・規格：仕上規格の名称追加画面（Z260）が仕上名称・規格名称を返す
                 case H100_MASTER_SHUBETSU.ShiageMei:
-                    return MASTER_SHUBETSU.SHIAGE;
                 case H100_MASTER_SHUBETSU.KikakuMei:
                     return MASTER_SHUBETSU.SHIAGE_KIKAKU_MST;
                 case H100_MASTER_SHUBETSU.Kamoku:
-                case H100_MASTER_SHUBETSU.TOSO_OUTPUT_KAMOKU:
                     return MASTER_SHUBETSU.KAMOKU;
                 case H100_MASTER_SHUBETSU.Shukei:
-                case H100_MASTER_SHUBETSU.TOSO_OUTPUT_SHUKEI:
                     return MASTER_SHUBETSU.SHUKEI;
                 case H100_MASTER_SHUBETSU.TANI:
                     return MASTER_SHUBETSU.KOTEI_RYAKUSHO_MST;

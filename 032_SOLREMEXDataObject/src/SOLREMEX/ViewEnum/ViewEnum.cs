@@ -135,16 +135,16 @@ namespace SOLREMEX.ViewEnum
         BUI = 1,
         KAMOKU = 2,
         KIKAKU = 3,
-        KIKAKU_MESHO = 4,
+        KIKAKU_MESHO = KIKAKU, // 規格明細書のセル（SelectDataReceived は KIKAKU で受け取る）
         KOJI_KBN = 5,
         SHIAGE = 6,
-        SHIAGE_MESHO = 7,
+        SHIAGE_MESHO = SHIAGE, // 施工明細書のセル（SelectDataReceived は SHIAGE で受け取る）
         SHUKEI = 8,
-        SHUKEI_BUI = 9,
+        SHUKEI_BUI = SHUKEI, // 集計のセル（SelectDataReceived は SHUKEI で受け取る）
         SHUKEI_SAKI_BUI = 10,
-        SHUKEI_TAISHO_BUI = 11,
+        SHUKEI_TAISHO_BUI = SHUKEI_SAKI_BUI, // 集計対象部位のセル（SelectDataReceived は SHUKEI_SAKI_BUI で受け取る）
         TANI = 12,
-        URIAGE_KMK = 13,
+        URIAGE_KMK = KAMOKU, // 工事項目のセル（SelectDataReceived は KAMOKU で受け取る）
     }
 
     /// <summary>E010_OPERATION</summary>
@@ -1221,32 +1221,32 @@ namespace SOLREMEX.ViewEnum
     {
         ASSY = 0,
         BASHO_CD = 1,
-        BASHO_MEISHO = 2,
-        BashoMei = 3,
+        BASHO_MEISHO = BASHO_CD, // 部屋グリッドの場所名称
+        BashoMei = BASHO_CD, // 明細の場所
         HANNYU_KEIRO = 4,
-        HEYA = 5,
+        HEYA = HEYA_CD, // 部屋一覧の部屋名称
         HEYA_CD = 6,
         HEYA_J = 7,
-        HEYA_MEISHO = 8,
+        HEYA_MEISHO = HEYA_CD, // 部屋グリッドの部屋名称
         KAMOKU_CD = 9,
-        KIKAKU = 10,
+        KIKAKU = KIKAKU_CD, // 塗装の規格
         KIKAKU_CD = 11,
         KOMON_SHUBETSU = 12,
-        Kamoku = 13,
-        KikakuMei = 14,
+        Kamoku = KAMOKU_CD, // 明細の科目
+        KikakuMei = KIKAKU_CD, // 明細の規格
         MOKUGAI = 15,
-        SHIAGE = 16,
+        SHIAGE = SHIAGE_CD, // 塗装の仕上
         SHIAGE_CD = 17,
         SHIAGE_KUBUN = 18,
         SHUKEI_CD = 19,
-        ShiageMei = 20,
-        Shukei = 21,
-        TANI = 22,
+        ShiageMei = SHIAGE_CD, // 明細の仕上
+        Shukei = SHUKEI_CD, // 明細の集計
+        TANI = TANI_CD, // 明細・塗装の単位
         TANI_CD = 23,
         TENJI_CD = 24,
         TOSO_KEIRO = 25,
-        TOSO_OUTPUT_KAMOKU = 26,
-        TOSO_OUTPUT_SHUKEI = 27,
+        TOSO_OUTPUT_KAMOKU = KAMOKU_CD, // 塗装の科目
+        TOSO_OUTPUT_SHUKEI = SHUKEI_CD, // 塗装の集計
         Tani = TANI,
         UNCHIN = 29,
     }
