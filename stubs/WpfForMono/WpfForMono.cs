@@ -1,7 +1,8 @@
-// Stand-in for WPF (PresentationFramework, PresentationCore, WindowsFormsIntegration), which Mono has not: the element
-// classes, event arguments and enums that the FN client's window classes and their controls are built on, with the
-// members the window methods run by the tests call, and the CAD client's ribbon host. One assembly answers for the
-// three (the tests hand it to Mono when it asks for them); DependencyObject and the dispatcher are Mono's WindowsBase.
+// Stand-in for WPF (PresentationFramework, PresentationCore, WindowsFormsIntegration, System.Windows.Controls.Ribbon),
+// which Mono has not: the element classes, event arguments and enums that the FN client's window classes and their
+// controls are built on, with the members the window methods run by the tests call, and the CAD client's ribbon and its
+// host. One assembly answers for the four (the tests hand it to Mono when it asks for them); DependencyObject and the
+// dispatcher are Mono's WindowsBase.
 // Nothing is drawn.
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -69,6 +70,7 @@ namespace System.Windows
         public event RoutedEventHandler Loaded;
         public double ActualWidth { get; set; }
         public double ActualHeight { get; set; }
+        public object Tag { get; set; }
     }
     public class Window : Controls.ContentControl
     {
@@ -201,7 +203,10 @@ namespace System.Windows.Shapes
 namespace System.Windows.Controls
 {
     public class Control : FrameworkElement { }
-    public class ContentControl : Control { }
+    public class ContentControl : Control
+    {
+        public object Content { get; set; }
+    }
     public class UserControl : ContentControl { }
     public class ProgressBar : Control { }
     public class GridSplitter : Control { }
@@ -231,9 +236,13 @@ namespace System.Windows.Controls
     }
     public sealed class ItemCollection : List<object>
     {
+        public new int Add(object item) { base.Add(item); return this.Count - 1; }
         public new void Remove(object item) { base.Remove(item); }
     }
-    public class HeaderedItemsControl : ItemsControl { }
+    public class HeaderedItemsControl : ItemsControl
+    {
+        public object Header { get; set; }
+    }
     public class MenuItem : HeaderedItemsControl { }
     public class TreeViewItem : HeaderedItemsControl { }
     public class Menu : Primitives.MenuBase { }
@@ -253,7 +262,10 @@ namespace System.Windows.Controls
 namespace System.Windows.Controls.Primitives
 {
     public interface IScrollInfo { }
-    public class ButtonBase : ContentControl { }
+    public class ButtonBase : ContentControl
+    {
+        public event RoutedEventHandler Click;
+    }
     public class ToggleButton : ButtonBase
     {
         public bool? IsChecked { get; set; } = false;
@@ -265,6 +277,18 @@ namespace System.Windows.Controls.Primitives
     public class MenuBase : ItemsControl { }
     public class TextBoxBase : Control { }
     public class StatusBarItem : ContentControl { }
+}
+
+// The CAD client's ribbon (RibbonCtrl): its tabs, groups and buttons, whose labels the frame sets and reads
+namespace System.Windows.Controls.Ribbon
+{
+    public class Ribbon : Primitives.Selector { }
+    public class RibbonTab : HeaderedItemsControl { }
+    public class RibbonGroup : HeaderedItemsControl { }
+    public class RibbonButton : Primitives.ButtonBase
+    {
+        public string Label { get; set; }
+    }
 }
 
 namespace System.Windows.Forms.Integration

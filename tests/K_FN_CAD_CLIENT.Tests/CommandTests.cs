@@ -107,9 +107,9 @@ namespace K_FN_CAD_CLIENT.Tests
         }
 
         [Fact]
-        public void RoomCreateAfterACancelledRoomAndEscapeDefinesTheNextRoom()
+        public void RoomCreateAfterACancelledRoomAndEscapeDefinesTheNextRoomWithItsAreaText()
         {
-            // 部屋定義: four clicks, Enter, キャンセル; Esc; 部屋定義 again: four clicks, Enter
+            // 部屋定義: four clicks, Enter, キャンセル; Esc; 部屋定義 again: a room of 15 ㎡, Enter, OK
             CmdRoomCreate room = new CmdRoomCreate(_ctrl, COMMAND_ID.CMD_ROOMCREATE);
             Assert.False(room.Execute(_window));
             Clicks(room, 0, 0, 4000, 0, 4000, 3000, 0, 3000);
@@ -126,10 +126,20 @@ namespace K_FN_CAD_CLIENT.Tests
                 hasGroup = _ctrl.GroupElement("R-1").ElementCtrl != null;
                 DrawElements elms = _ctrl.GroupElements("R-1");
                 edges = Enumerable.Range(0, elms.Count).Count(i => elms[i].Type == ELEMENT.TYPE_LINE);
-                dlg.CancelButton.PerformClick();
+                dlg.AcceptButton.PerformClick();
             });
             Assert.True(hasGroup);
             Assert.Equal(4, edges);
+            // the area text is kept as written, with two decimals
+            DrawElements saved = Saved().GroupElements("R-1");
+            string[] texts = Enumerable.Range(0, saved.Count).Select(i =>
+            {
+                int n = 0;
+                string text = "";
+                saved[i].GetTextStringData(ref n, 1, new double[1], new double[1], ref text);
+                return text;
+            }).ToArray();
+            Assert.Contains("(15.00㎡)", texts);
         }
 
         // 拾い一括複写 / 拾い色一括設定: rooms R-1..R-3 of the same shape 10000 apart, each room's gathers read back from the saved drawing

@@ -32,7 +32,7 @@ namespace K_FN_CAD_CLIENT.Tests
         static JobTests()
         {
             // before any test reaches the frame: Mono keeps a type it once failed to load failed
-            string[] wpf = { "PresentationFramework", "PresentationCore", "WindowsFormsIntegration" };
+            string[] wpf = { "PresentationFramework", "PresentationCore", "WindowsFormsIntegration", "System.Windows.Controls.Ribbon" };
             AppDomain.CurrentDomain.AssemblyResolve += (sender, e) => wpf.Contains(new AssemblyName(e.Name).Name)
                 ? Assembly.LoadFrom(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "WpfForMono.dll")) : null;
         }
@@ -68,7 +68,7 @@ namespace K_FN_CAD_CLIENT.Tests
             {
                 frmMainFrame frame = (frmMainFrame)FormatterServices.GetUninitializedObject(typeof(frmMainFrame));
                 GC.SuppressFinalize(frame);
-                foreach (string name in new[] { "GuidMsg", "GuidPanel", "inputModeBox", "areaMode", "polyMode", "offsetMode", "arcFlg" })
+                foreach (string name in new[] { "GuidMsg", "GuidPanel", "inputModeBox", "areaMode", "polyMode", "offsetMode", "arcFlg", "RibbonCtrl", "statusDispRoomHatch" })
                 {
                     FieldInfo f = typeof(frmMainFrame).GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
                     f.SetValue(frame, Activator.CreateInstance(f.FieldType));

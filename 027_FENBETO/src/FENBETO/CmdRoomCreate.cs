@@ -2666,7 +2666,7 @@ namespace K_FN_CAD_CLIENT
 			// 部屋面積名称取得
 			RoomObject dObj = new RoomObject(this._drawObjCtrl);
 			dObj.LoadData(idx);
-			string dispStr = "(" + dObj.AreaSize + "㎡)";
+			string dispStr = "(" + dObj.AreaSize.ToString("F2") + "㎡)";
 
 			// 配列確保
 			Index = 10;

@@ -936,7 +936,7 @@ namespace K_FN_CAD_CLIENT
 			int nuRnum = ObjectGroup.GetGroupElmNo(_drawObjCtrl, RoomGroup);
 			RoomObject ouRobj = new RoomObject(_drawObjCtrl);
 			ouRobj.LoadData(nuRnum);
-			string cAre = "(" + ouRobj.AreaSize + "㎡)";
+			string cAre = "(" + ouRobj.AreaSize.ToString("F2") + "㎡)";
 
 			wkMax = 10;
 			DrawObjRx = new double[wkMax];
