@@ -1157,6 +1157,7 @@ namespace CADBuilderStandIn
         bool SaveOwn(string cFileName)
         {
             if (string.IsNullOrEmpty(cFileName)) return false;
+            Doc.DrawArea = new[] { drawX1, drawY1, drawX2, drawY2, drawScale };
             Doc.Save(cFileName);
             edited = false;
             return true;
@@ -1169,6 +1170,7 @@ namespace CADBuilderStandIn
             if (d == null) return false;
             Clear();
             Doc = d;
+            SetDrawArea(d.DrawArea[0], d.DrawArea[1], d.DrawArea[2], d.DrawArea[3], d.DrawArea[4]);
             return true;
         }
 

@@ -114,6 +114,8 @@ namespace CADBuilderStandIn
         public List<string> Groups = new List<string>();
         /// <summary>図面全体のユーザーエリア (コントロールの SetUserArea* が書く)</summary>
         public byte[] User = new byte[0];
+        /// <summary>用紙範囲と縮尺 (SetDrawArea の X1,Y1,X2,Y2,dScale)。ファイルに保存し、読込でコントロールに戻します。</summary>
+        public double[] DrawArea = { 0, 0, 420, 297, 1 };
 
         static Layer[] NewLayers()
         {
@@ -176,6 +178,7 @@ namespace CADBuilderStandIn
                     w.Write(e.Gradient1); w.Write(e.Gradient2); w.Write(e.Gradient3); w.Write(e.Alpha);
                     w.Write(e.User.Length); w.Write(e.User);
                 }
+                foreach (double a in DrawArea) w.Write(a);
             }
         }
 
@@ -216,6 +219,8 @@ namespace CADBuilderStandIn
                     e.User = r.ReadBytes(r.ReadInt32());
                     d.Elements.Add(e);
                 }
+                // 用紙範囲を持たない以前のファイルは既定の範囲 (縮尺 1)
+                if (r.BaseStream.Position < r.BaseStream.Length) for (int i = 0; i < d.DrawArea.Length; i++) d.DrawArea[i] = r.ReadDouble();
                 return d;
             }
         }
