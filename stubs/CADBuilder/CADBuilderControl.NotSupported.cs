@@ -1,7 +1,8 @@
 /*
  * スタンドイン (代替実装): CADBuilder コントロールのうち、このスタンドインが行わない機能。
  * CAD システムの描画・対話操作 (ラバーバンド・ドラッグ・カーソル)、印刷、
- * 外部形式 (DXF/JWC/JWW/SXF/HPGL/PDF/メタファイル/画像) の入出力、クリップボード、図形の分解や
+ * 外部形式 (DXF/JWC/JWW/SXF/HPGL/PDF/メタファイル/画像) の入出力、ファイル経由・拡張版のクリップボード
+ * (ClipboardFileCopy/ClipboardFilePast/ClipboardPastEx)、図形の分解や
  * 接線・多角形のブール演算などの高度な作図計算は作り直していないので、どれも「行えなかった」(false / 0 / null)
  * を返し、図面の状態は変えません。
  */
@@ -89,10 +90,6 @@ namespace CADBuilderStandIn
         public bool GetGridAngle(ref double dAngleX, ref double dAngleY) { return false; }
         public bool SetDragRotateMode(bool bRotate, double dBaseX, double dBaseY) { return false; }
         public bool PrintOutEx(int hDC, double dBaseX, double dBaseY, double dScale, string cDocName) { return false; }
-        public bool ClipboardCopy(int Count, object nElmNo, double dBaseX, double dBaseY) { return false; }
-        public bool ClipboardPast(double dBaseX, double dBaseY, double dAngle, double dScale, bool bRev, bool bCurLayer, bool bGroup) { return false; }
-        public bool IsClipboardAvailable() { return false; }
-        public bool ClipboardEmpty() { return false; }
         public bool CopyBitmap(double dX1, double dY1, double dX2, double dY2, short nWidth, short nHeight) { return false; }
         public int AddHatchPartPoly(double dBaseX, double dBaseY, short nCount, object dPosX, object dPosY, string cPartName, double dScale, double dPitchX, double dPitchY) { return 0; }
         public int AddHatchPartElm(double dBaseX, double dBaseY, short nCount, object nElmNo, string cPartName, double dScale, double dPitchX, double dPitchY) { return 0; }

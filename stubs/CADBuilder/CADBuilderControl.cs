@@ -5,8 +5,8 @@
  * 件数・エレメント情報・選択・Undo 回数の問い合わせに答え、独自形式のファイルに保存・読込します。
  * このファイルは図形の追加・検索・編集・選択・Undo・ファイルを受け持ち、設定値のプロパティは
  * CADBuilderControl.Properties.cs、交点とスナップは CADBuilderControl.Intersect.cs、画面操作のイベント化は
- * CADBuilderControl.Host.cs、このスタンドインが行わない機能 (印刷・DXF/JWC/SXF 入出力・
- * クリップボード・ラバーバンド・ドラッグ等の対話描画) は CADBuilderControl.NotSupported.cs にあります。
+ * CADBuilderControl.Host.cs、エレメントのクリップボードは CADBuilderControl.Clipboard.cs、このスタンドインが
+ * 行わない機能 (印刷・DXF/JWC/SXF 入出力・ラバーバンド・ドラッグ等の対話描画) は CADBuilderControl.NotSupported.cs にあります。
  */
 namespace CADBuilderStandIn
 {
