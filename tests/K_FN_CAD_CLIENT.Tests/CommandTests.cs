@@ -107,9 +107,9 @@ namespace K_FN_CAD_CLIENT.Tests
         }
 
         [Fact]
-        public void RoomCreateAfterACancelledRoomAndEscapeDefinesTheNextRoomWithItsAreaText()
+        public void RoomCreateAfterACancelledRoomAndEscapeDefinesTheNextRoomWithItsAreaTextThatRoomEditKeeps()
         {
-            // 部屋定義: four clicks, Enter, キャンセル; Esc; 部屋定義 again: a room of 15 ㎡, Enter, OK
+            // 部屋定義: four clicks, Enter, キャンセル; Esc; 部屋定義 again: a room of 15 ㎡, Enter, OK; then 部屋編集 of it
             CmdRoomCreate room = new CmdRoomCreate(_ctrl, COMMAND_ID.CMD_ROOMCREATE);
             Assert.False(room.Execute(_window));
             Clicks(room, 0, 0, 4000, 0, 4000, 3000, 0, 3000);
@@ -130,6 +130,10 @@ namespace K_FN_CAD_CLIENT.Tests
             });
             Assert.True(hasGroup);
             Assert.Equal(4, edges);
+            // 部屋編集: the room's edge, OK
+            CmdRoomEdit edit = new CmdRoomEdit(_ctrl, COMMAND_ID.CMD_ROOMEDIT);
+            Assert.False(edit.Execute(_window));
+            OnDialog<frmCmdRoomDefine>(() => Assert.True(Event(edit, EVENT.EVT_BUTTON_DOWN, 2500, 0)), dlg => dlg.AcceptButton.PerformClick());
             // the area text is kept as written, with two decimals
             DrawElements saved = Saved().GroupElements("R-1");
             string[] texts = Enumerable.Range(0, saved.Count).Select(i =>

@@ -193,9 +193,9 @@ namespace K_FN_CAD_CLIENT.Common
         /// </summary>
         public enum COMN_LAYER
         {
-            LV_LENG_ZONE = 140,         //!< 長さ範囲レイヤ
-            LV_LENG_DIMENSION = 141,    //!< 長さ寸法レイヤ
-            LV_LENG_NUMBER = 142,       //!< 長さ番号レイヤ
+            LV_LENG_ZONE = 130,         //!< 長さ範囲レイヤ
+            LV_LENG_DIMENSION = 162,    //!< 長さ寸法レイヤ
+            LV_LENG_NUMBER = 161,       //!< 長さ番号レイヤ
         }
 
         /// <summary>
