@@ -16,7 +16,6 @@ using HarmonyLib;
 using K_FN_CLIENT.View;
 using Newtonsoft.Json;
 using SOLREMEX.Constant;
-using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
@@ -205,46 +204,40 @@ namespace K_FN_CLIENT.Tests
 
         // データソースを持つグリッド（WpfForMono は依存プロパティの変更通知を呼ばないので、DataSource の通知を直接呼ぶ。
         // WPF の型は xUnit が型を調べるときにはまだ読めないので、引数・戻り値は object）
-        private static object Grid(System.Collections.IEnumerable source, params object[] fields)
+        private static object Grid(System.Collections.IEnumerable source)
         {
-            var grid = new SOLRADOR.KFnXamDataGrid();
-            var layout = new Infragistics.Windows.DataPresenter.FieldLayout();
-            foreach (var f in fields) layout.Fields.Add((Infragistics.Windows.DataPresenter.Field)f);
-            grid.FieldLayouts.Add(layout);
-            grid.DataSource = source;
+            var grid = new SOLRADOR.KFnXamDataGrid { DataSource = source };
             var dp = Infragistics.Windows.DataPresenter.DataPresenterBase.DataSourceProperty;
             dp.GetMetadata(typeof(Infragistics.Windows.DataPresenter.DataPresenterBase)).PropertyChangedCallback(grid, new System.Windows.DependencyPropertyChangedEventArgs(dp, null, source));
             grid.ActiveRecord = grid.Records[0];
             return grid;
         }
 
-        // Mono の WindowsBase の DependencyObject は Equals・GetHashCode を持たない（NotImplementedException）：グリッドの列・行を比べるのは参照で
-        private static bool SameObject(object __instance, object obj, ref bool __result) { __result = ReferenceEquals(__instance, obj); return false; }
-        private static bool ObjectHash(object __instance, ref int __result) { __result = System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(__instance); return false; }
-
         [Fact]
         public void RoomNameChosenInTheAppendWindowLandsInTheRoomListCell()
         {
-            var h = new Harmony("K_FN_CLIENT.Tests.G100SelectData");
-            h.Patch(AccessTools.Method(typeof(System.Windows.DependencyObject), "Equals"), new HarmonyMethod(typeof(G100ShiageLandaniaTests), nameof(SameObject)));
-            h.Patch(AccessTools.Method(typeof(System.Windows.DependencyObject), "GetHashCode"), new HarmonyMethod(typeof(G100ShiageLandaniaTests), nameof(ObjectHash)));
-            // 部屋一覧（.69 ROOMLIST_EDIT）の部屋名セルを編集中
+            // 部屋一覧（heyaListData）の部屋名セルをカレントにし、フォーカスはプログラムと同じ setFocusHeyaList で
             var room = new VmShiageRoomInf { Room = new UdtShiageHeyaInf { HEYA_NM = "車庫" } };
-            this.vm.RoomData = new BindingList<VmShiageRoomInf> { room };
-            this.vm.LogicalFocus = G100_FOCUS_POSITION.ROOMLIST_EDIT;
-            this.vm.AllowEditLandania = true;
-            var heyaNm = (Infragistics.Windows.DataPresenter.Field)Activator.CreateInstance(WindowUnderMono.TypeOf(this.g100, "heyaListGridField_HeyaNm"));
-            heyaNm.Name = "HEYA_NM";
-            WindowUnderMono.Set(this.g100, "heyaListGridField_HeyaNm", heyaNm);
-            var list = (SOLRADOR.KFnXamDataGrid)Grid(this.vm.RoomData, heyaNm);
-            list.ActiveCell = ((Infragistics.Windows.DataPresenter.DataRecord)list.Records[0]).Cells[heyaNm];
-            list.ExecuteCommand(Infragistics.Windows.DataPresenter.DataPresenterCommands.StartEditMode);
-            WindowUnderMono.Set(this.g100, "heyaListGrid", list);
-            WindowUnderMono.Set(this.g100, "heyaSizeInf", Grid(this.vm.RoomData));
+            this.vm.AllowEditHeya = this.vm.AllowEditLandania = true;
+            object list = WindowUnderMono.New("K_FN_CLIENT.WindowsForm.G100_001_HeyaListDataGrid");
+            WindowUnderMono.Set(list, "template", null);
+            object template = WindowUnderMono.Get(list, "template");
+            var rows = new K_FN_CLIENT.WindowsForm.KFnGcMultiRow { Template = new GrapeCity.Win.MultiRow.Template() };
+            foreach (string name in new[] { "heyaNmKbnField", "heyaNmField" })
+            {
+                var cell = (GrapeCity.Win.MultiRow.Cell)Activator.CreateInstance(WindowUnderMono.TypeOf(template, name));
+                cell.Name = name;
+                rows.Template.Row.Cells.Add(cell);
+                WindowUnderMono.Set(template, name, cell);
+            }
+            rows.DataSource = new[] { room };
+            rows.CurrentCell = rows.Rows[0].Cells[1];
+            WindowUnderMono.Set(list, "gcMultiRow1", rows);
+            WindowUnderMono.Set(this.g100, "heyaListData", list);
+            WindowUnderMono.Set(this.g100, "winFormsHostHeyaList", null);
             WindowUnderMono.Set(this.g100, "roomTree", null);
             WindowUnderMono.Set(WindowUnderMono.Get(this.g100, "roomTree"), "IsEnabled", true);
-            WindowUnderMono.Set(this.g100, "heyaEditStartValues", new List<object> { 0 });
-            WindowUnderMono.Set(this.g100, "shiageRedoUndoBuffer", new RedoUndoStack<DObjShiageLandaniaRedoUndoItem[]>(10));
+            WindowUnderMono.Call<object>(this.g100, "setFocusHeyaList", null);
 
             // 前面の画面が G100 のプロセスメニュー、部屋の名称追加画面（Z170）で行を選ぶ
             object processMenu = WindowUnderMono.New("K_FN_CLIENT.View.C010_001_ProcessMenu");

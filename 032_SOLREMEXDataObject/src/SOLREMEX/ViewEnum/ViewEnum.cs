@@ -655,7 +655,7 @@ namespace SOLREMEX.ViewEnum
     {
         NONE = 0,
         Area = 1,
-        COLORLIST_MAIN = 2,
+        COLORLIST_MAIN = LANDANIA_MEISAI_DATA, // 拾い明細（landaniaMeisaiData）：名称参照（.69）の名
         Common = 3,
         DETAIL = 4,
         EXTERNAL = 5,
@@ -697,7 +697,7 @@ namespace SOLREMEX.ViewEnum
         RIGHT = 41,
         ROOMLIST_EDIT = 42,
         ROOMLIST_TRANCITION = 43,
-        ROOMSET_ROW = 44,
+        ROOMSET_ROW = HEYALIST, // 部屋一覧（heyaListData）：名称参照（.69）の名
         RightFoundation = 45,
         Room = 46,
         SHIAGE_HEYA = 47,
