@@ -24,6 +24,9 @@ using SOLREMEX.ViewEnum;
 using ZENRARIA.Utility;
 using Xunit;
 
+// 画面のテストクラスを並行に走らせない（WPF スタンドインの依存関係プロパティの登録は型の初期化を並行に行えない）
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace K_FN_CLIENT.Tests
 {
     /// <summary>
@@ -383,11 +386,14 @@ namespace K_FN_CLIENT.Tests
 
             public override void Post(SendOrPostCallback d, object state)
             {
+                // 送られた処理（async void の例外の再スローも）が終わるまで完了にしない
+                this.OperationStarted();
                 ThreadPool.QueueUserWorkItem(_ =>
                 {
                     SetSynchronizationContext(this);
                     try { d(state); }
                     catch (Exception e) { this.Done.TrySetResult(e); }
+                    finally { this.OperationCompleted(); }
                 });
             }
         }

@@ -72,7 +72,8 @@ namespace K_FN_CLIENT.Tests
                 var record = (DataRecord)Activator.CreateInstance(typeof(DataRecord), BindingFlags.Instance | BindingFlags.NonPublic, null, new object[] { null, null, line }, null);
                 cell = (Cell)Activator.CreateInstance(typeof(Cell), BindingFlags.Instance | BindingFlags.NonPublic, null, new object[] { record, null }, null);
             }
-            WindowUnderMono.Set(WindowUnderMono.Get(this.e010, "shiageListGrid"), "activeCell", cell);
+            // WindowUnderMono.Set は null を未初期化のオブジェクトにするので、セルなしはフィールドに直接 null を入れる
+            typeof(DataPresenterBase).GetField("activeCell", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(WindowUnderMono.Get(this.e010, "shiageListGrid"), cell);
             await WindowUnderMono.RunAsyncVoid(() => WindowUnderMono.Call<object>(this.e010, "MasterReference_Click", null, null, null));
         }
 
