@@ -64,10 +64,8 @@ namespace K_FN_CLIENT.View
                     return FnCommonConstant.MASTER_SHUBETSU.SHIAGE_KUBUN;
                 // 部屋一覧・部屋設定・塗装詳細のセルの種別（参照要求 RefMstSyubetuJudg が同じセルで開く画面の種別）
                 case G100_REF_MST_SYUBETU.HEYA_NM:
-                case G100_REF_MST_SYUBETU.HEYA_MESHO:
                     return FnCommonConstant.MASTER_SHUBETSU.HEYA_NM;
                 case G100_REF_MST_SYUBETU.BASHO_NM:
-                case G100_REF_MST_SYUBETU.BASHO_MESHO:
                     return FnCommonConstant.MASTER_SHUBETSU.BASHO_NM;
                 case G100_REF_MST_SYUBETU.BUI:
                     return FnCommonConstant.MASTER_SHUBETSU.BUI;

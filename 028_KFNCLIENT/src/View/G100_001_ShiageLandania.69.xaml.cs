@@ -351,7 +351,6 @@ namespace K_FN_CLIENT.View
             switch (shubetsu)
             {
                 case G100_REF_MST_SYUBETU.HEYA_NM:
-                case G100_REF_MST_SYUBETU.HEYA_MESHO:
                     // 部屋名称取得
                     var heyaNm = selectData as UdtMstHeyaNmInf;
                     if (heyaNm != null)
@@ -375,7 +374,6 @@ namespace K_FN_CLIENT.View
                     }
                     break;
                 case G100_REF_MST_SYUBETU.BASHO_NM:
-                case G100_REF_MST_SYUBETU.BASHO_MESHO:
                     // 場所区分取得
                     var bashoNm = selectData as UdtMstBashoNmInf;
 

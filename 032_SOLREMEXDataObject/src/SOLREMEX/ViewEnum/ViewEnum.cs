@@ -981,13 +981,13 @@ namespace SOLREMEX.ViewEnum
     {
         NONE = 0,
         BASHO = 1,
-        BASHO_MESHO = 2,
+        BASHO_MESHO = BASHO_NM, // 部屋一覧（heyaListData）の場所のセル（部屋設定の BASHO_NM と同じセルの種別）
         BASHO_NM = 3,
         BASYO_SCHEDULE_MOYORIHENKOJIYU_MST = 4,
         BUI = 5,
         CDKBN = 6,
         GAIBU_NYUURYOKU_TORIKOMI_MST = 7,
-        HEYA_MESHO = 8,
+        HEYA_MESHO = HEYA_NM, // 部屋一覧（heyaListData）の部屋名のセル（部屋設定の HEYA_NM と同じセルの種別）
         HEYA_NM = 9,
         HEYA_TYPE_NM = 10,
         IKO_NYUURYOKU_TORIKOMI_MST = 11,
