@@ -135,15 +135,7 @@ namespace K_FN_CAD_CLIENT.Tests
             Assert.False(edit.Execute(_window));
             OnDialog<frmCmdRoomDefine>(() => Assert.True(Event(edit, EVENT.EVT_BUTTON_DOWN, 2500, 0)), dlg => dlg.AcceptButton.PerformClick());
             // the area text is kept as written, with two decimals
-            DrawElements saved = Saved().GroupElements("R-1");
-            string[] texts = Enumerable.Range(0, saved.Count).Select(i =>
-            {
-                int n = 0;
-                string text = "";
-                saved[i].GetTextStringData(ref n, 1, new double[1], new double[1], ref text);
-                return text;
-            }).ToArray();
-            Assert.Contains("(15.00㎡)", texts);
+            Assert.Contains("(15.00㎡)", SavedTexts("R-1"));
         }
 
         // 拾い一括複写 / 拾い色一括設定: rooms R-1..R-3 of the same shape 10000 apart, each room's gathers read back from the saved drawing
@@ -213,6 +205,19 @@ namespace K_FN_CAD_CLIENT.Tests
             DrawObjController saved = DrawingObjectTests.NewDrawing();
             Assert.True(saved.LoadFile(fdr));
             return saved;
+        }
+
+        /// <summary>the texts of a group of the drawing saved and read back</summary>
+        private string[] SavedTexts(string group)
+        {
+            DrawElements elms = Saved().GroupElements(group);
+            return Enumerable.Range(0, elms.Count).Select(i =>
+            {
+                int n = 0;
+                string text = "";
+                elms[i].GetTextStringData(ref n, 1, new double[1], new double[1], ref text);
+                return text;
+            }).ToArray();
         }
 
         /// <summary>部屋 R-n: 4000x3000 の矩形の線 (部屋レイヤ 100)、左下 (n*10000, 0)</summary>

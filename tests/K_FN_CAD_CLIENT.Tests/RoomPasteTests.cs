@@ -1,4 +1,3 @@
-using System.Linq;
 using Xunit;
 using static K_FN_CAD_CLIENT.Common.CommonConstant;
 
@@ -29,13 +28,7 @@ namespace K_FN_CAD_CLIENT.Tests
             }, dlg => dlg.AcceptButton.PerformClick(), dlg => dlg.AcceptButton.PerformClick());
 
             // the pasted room R-2 keeps the area text as written, with two decimals
-            DrawElements pasted = Saved().GroupElements("R-2");
-            Assert.Contains(Enumerable.Range(0, pasted.Count), i =>
-            {
-                int n = 0;
-                string text = "";
-                return pasted[i].GetTextStringData(ref n, 1, new double[1], new double[1], ref text) && text == "(15.00㎡)";
-            });
+            Assert.Contains("(15.00㎡)", SavedTexts("R-2"));
         }
     }
 }

@@ -205,17 +205,6 @@ namespace K_FN_CLIENT.Tests
             Assert.NotSame(first, WindowUnderMono.Get(this.g100, "ShiageListFile"));
         }
 
-        // データソースを持つグリッド（WpfForMono は依存プロパティの変更通知を呼ばないので、DataSource の通知を直接呼ぶ。
-        // WPF の型は xUnit が型を調べるときにはまだ読めないので、引数・戻り値は object）
-        private static object Grid(System.Collections.IEnumerable source)
-        {
-            var grid = new SOLRADOR.KFnXamDataGrid { DataSource = source };
-            var dp = Infragistics.Windows.DataPresenter.DataPresenterBase.DataSourceProperty;
-            dp.GetMetadata(typeof(Infragistics.Windows.DataPresenter.DataPresenterBase)).PropertyChangedCallback(grid, new System.Windows.DependencyPropertyChangedEventArgs(dp, null, source));
-            grid.ActiveRecord = grid.Records[0];
-            return grid;
-        }
-
         [Fact]
         public void RoomNameChosenInTheAppendWindowLandsInTheRoomListCell()
         {
@@ -225,14 +214,7 @@ namespace K_FN_CLIENT.Tests
             object list = WindowUnderMono.New("K_FN_CLIENT.WindowsForm.G100_001_HeyaListDataGrid");
             WindowUnderMono.Set(list, "template", null);
             object template = WindowUnderMono.Get(list, "template");
-            var rows = new K_FN_CLIENT.WindowsForm.KFnGcMultiRow { Template = new GrapeCity.Win.MultiRow.Template() };
-            foreach (string name in new[] { "heyaNmKbnField", "heyaNmField" })
-            {
-                var cell = (GrapeCity.Win.MultiRow.Cell)Activator.CreateInstance(WindowUnderMono.TypeOf(template, name));
-                cell.Name = name;
-                rows.Template.Row.Cells.Add(cell);
-                WindowUnderMono.Set(template, name, cell);
-            }
+            var rows = (K_FN_CLIENT.WindowsForm.KFnGcMultiRow)WindowUnderMono.MultiRow(template, "heyaNmKbnField", "heyaNmField");
             rows.DataSource = new[] { room };
             rows.CurrentCell = rows.Rows[0].Cells[1];
             WindowUnderMono.Set(list, "gcMultiRow1", rows);
@@ -249,7 +231,7 @@ namespace K_FN_CLIENT.Tests
             object z170 = WindowUnderMono.New("K_FN_CLIENT.View.Z170_001_AppendMeisho");
             WindowUnderMono.Set(z170, "masterShubetu", FnCommonConstant.MASTER_SHUBETSU.HEYA);
             WindowUnderMono.Set(z170, "c010", processMenu);
-            WindowUnderMono.Set(z170, "grid", Grid(new List<UdtMstHeyaNmInf> { new UdtMstHeyaNmInf { HEYA_NM_CD_KBN = 12, HEYA_NM = "会議室" } }));
+            WindowUnderMono.Set(z170, "grid", WindowUnderMono.Grid(new List<UdtMstHeyaNmInf> { new UdtMstHeyaNmInf { HEYA_NM_CD_KBN = 12, HEYA_NM = "会議室" } }));
             WindowUnderMono.Call<object>(z170, "selectDataNotification", null);
 
             Assert.Equal(new object[] { 12, "会議室" }, new object[] { room.Room.HEYA_NM_CD_KBN, room.Room.HEYA_NM });
@@ -296,6 +278,31 @@ namespace K_FN_CLIENT.Tests
         }
 
         private static bool Skip() { return false; }
+
+        // データソースの一行目がアクティブなグリッド（WpfForMono は依存プロパティの変更通知を呼ばないので、DataSource の通知を直接呼ぶ。
+        // WPF の型は xUnit が型を調べるときにはまだ読めないので、引数・戻り値は object）
+        internal static object Grid(System.Collections.IEnumerable source)
+        {
+            var grid = new SOLRADOR.KFnXamDataGrid { DataSource = source };
+            var dp = Infragistics.Windows.DataPresenter.DataPresenterBase.DataSourceProperty;
+            dp.GetMetadata(typeof(Infragistics.Windows.DataPresenter.DataPresenterBase)).PropertyChangedCallback(grid, new System.Windows.DependencyPropertyChangedEventArgs(dp, null, source));
+            grid.ActiveRecord = grid.Records[0];
+            return grid;
+        }
+
+        // テンプレートの名の列だけを持つ MultiRow（各列のセルはテンプレートのそのフィールドの型で作り、フィールドにも入れる）
+        internal static object MultiRow(object template, params string[] names)
+        {
+            var rows = new K_FN_CLIENT.WindowsForm.KFnGcMultiRow { Template = new GrapeCity.Win.MultiRow.Template() };
+            foreach (string name in names)
+            {
+                var cell = (GrapeCity.Win.MultiRow.Cell)Activator.CreateInstance(TypeOf(template, name));
+                cell.Name = name;
+                rows.Template.Row.Cells.Add(cell);
+                Set(template, name, cell);
+            }
+            return rows;
+        }
 
         private static bool SkipTree(ref Task<bool> __result)
         {

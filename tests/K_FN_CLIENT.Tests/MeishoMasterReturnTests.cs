@@ -1,10 +1,8 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Reflection;
 using System.Windows;
-using GrapeCity.Win.MultiRow;
 using Infragistics.Windows.DataPresenter;
 using K_FN_CLIENT.WindowsForm;
 using SOLREMEX.Constant;
@@ -25,16 +23,6 @@ namespace K_FN_CLIENT.Tests
         // WPF の型を使う処理は WindowUnderMono の用意のあとで走らせる
         private readonly object e010 = WindowUnderMono.New("K_FN_CLIENT.View.E010_001_ShiageList");
 
-        /// <summary>データソースの一行目がアクティブなグリッド（Mono の WindowsBase は変更コールバックを呼ばないので、WPF のとおりに呼ぶ）</summary>
-        private static object Grid(IEnumerable items)
-        {
-            var grid = new SOLRADOR.KFnXamDataGrid { DataSource = items };
-            DependencyProperty source = DataPresenterBase.DataSourceProperty;
-            source.GetMetadata(typeof(DataPresenterBase)).PropertyChangedCallback(grid, new DependencyPropertyChangedEventArgs(source, null, items));
-            grid.ActiveRecord = grid.Records[0];
-            return grid;
-        }
-
         /// <summary>最前面を front にした C010 で、Z260（処理メニューから仕上規格の種別で開いた）の仕上名称の行を選ぶ</summary>
         private static void ChooseInZ260(object front, UdtMstShiageNmInf choice)
         {
@@ -45,7 +33,7 @@ namespace K_FN_CLIENT.Tests
             WindowUnderMono.Set(z260, "c010", c010);
             WindowUnderMono.Set(z260, "masterShubetu", FnCommonConstant.MASTER_SHUBETSU.SHIAGE_KIKAKU_MST);
             WindowUnderMono.Set(z260, "callerMemberNum", Enum.ToObject(WindowUnderMono.TypeOf(z260, "callerMemberNum"), 1));
-            object shiage = Grid(new[] { choice });
+            object shiage = WindowUnderMono.Grid(new[] { choice });
             WindowUnderMono.Set(z260, "gridShiage", shiage);
             WindowUnderMono.Call<object>(z260, "selectDataNotification", null, shiage);
         }
@@ -61,7 +49,7 @@ namespace K_FN_CLIENT.Tests
             var vm = (VmShiageList)WindowUnderMono.Get(this.e010, "vmShiageList");
             vm.AllowEdit = true;
             vm.ShiageJodanLength = 20;
-            var grid = (SOLRADOR.KFnXamDataGrid)Grid(new ObservableCollection<VmShiageListInf> { line });
+            var grid = (SOLRADOR.KFnXamDataGrid)WindowUnderMono.Grid(new ObservableCollection<VmShiageListInf> { line });
             WindowUnderMono.Set(this.e010, "shiageListGrid", grid);
             WindowUnderMono.Set(this.e010, "shiageMeshoCdKmMeisai", null);
             grid.ActiveCell = (Infragistics.Windows.DataPresenter.Cell)Activator.CreateInstance(typeof(Infragistics.Windows.DataPresenter.Cell), BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { grid.ActiveRecord, WindowUnderMono.Get(this.e010, "shiageMeshoCdKmMeisai") }, null);
@@ -73,14 +61,7 @@ namespace K_FN_CLIENT.Tests
             object meisai = WindowUnderMono.New("K_FN_CLIENT.WindowsForm.H100_001_MeisaiGrid");
             WindowUnderMono.Set(meisai, "template", null);
             object template = WindowUnderMono.Get(meisai, "template");
-            var rows = new KFnGcMultiRow { Template = new Template() };
-            foreach (string name in new[] { "bashoNmField", "bashoCdField", "shiageNmCdKamokuField" })
-            {
-                var cell = (GrapeCity.Win.MultiRow.Cell)Activator.CreateInstance(WindowUnderMono.TypeOf(template, name));
-                cell.Name = name;
-                rows.Template.Row.Cells.Add(cell);
-                WindowUnderMono.Set(template, name, cell);
-            }
+            var rows = (KFnGcMultiRow)WindowUnderMono.MultiRow(template, "bashoNmField", "bashoCdField", "shiageNmCdKamokuField");
             var hontai = new UdtMokuzaiHontaiInf();
             rows.DataSource = new[] { new VmMokuzaiLandaniaMergeInf { HontaiInfo = hontai } };
             rows.CurrentCell = rows.Rows[0].Cells[2];

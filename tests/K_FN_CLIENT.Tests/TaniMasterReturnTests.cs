@@ -18,11 +18,6 @@ namespace K_FN_CLIENT.Tests
     {
         private readonly object e010 = WindowUnderMono.New("K_FN_CLIENT.View.E010_001_ShiageList");
 
-        private static object NewRecord(object grid, object item)
-        {
-            return Activator.CreateInstance(typeof(DataRecord), BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { grid, null, item }, null);
-        }
-
         [Fact]
         public void ChosenUnitLandsInTheUnitCellOfTheListAtTheFront()
         {
@@ -31,8 +26,8 @@ namespace K_FN_CLIENT.Tests
             var taniField = new KTextField();
             WindowUnderMono.Set(this.e010, "taniCdMeisai", taniField);
             var line = new VmShiageListInf { ShiageInf = new UdtShiageListInf() };
-            var listGrid = new SOLRADOR.KFnXamDataGrid();
-            listGrid.ActiveCell = (Cell)Activator.CreateInstance(typeof(Cell), BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { NewRecord(listGrid, line), taniField }, null);
+            var listGrid = (SOLRADOR.KFnXamDataGrid)WindowUnderMono.Grid(new[] { line });
+            listGrid.ActiveCell = (Cell)Activator.CreateInstance(typeof(Cell), BindingFlags.Instance | BindingFlags.NonPublic, null, new object[] { listGrid.ActiveRecord, taniField }, null);
             WindowUnderMono.Set(this.e010, "shiageListGrid", listGrid);
 
             object processMenu = WindowUnderMono.New("K_FN_CLIENT.View.C010_001_ProcessMenu");
@@ -41,9 +36,7 @@ namespace K_FN_CLIENT.Tests
 
             object s120 = WindowUnderMono.New("K_FN_CLIENT.View.S120_001_TaniMaster");
             WindowUnderMono.Set(s120, "Owner", processMenu);
-            var taniGrid = new SOLRADOR.KFnXamDataGrid();
-            taniGrid.ActiveRecord = (DataRecord)NewRecord(taniGrid, new UdtMstTaniInf { TANI_CD = "m2" });
-            WindowUnderMono.Set(s120, "taniGrid", taniGrid);
+            WindowUnderMono.Set(s120, "taniGrid", WindowUnderMono.Grid(new[] { new UdtMstTaniInf { TANI_CD = "m2" } }));
 
             WindowUnderMono.Call<object>(s120, "selectDataNotification", null);
 
