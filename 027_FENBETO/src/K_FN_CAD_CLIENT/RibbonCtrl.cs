@@ -5,7 +5,8 @@ using System.Windows.Controls.Ribbon;
 /* 説　明：メインフレームが ElementHost に載せる WPF リボン
  *         各ボタンの押下を COMMAND_ID を持つ OnCommandSelected で通知する
  *         (ボタン・グループの表示文字は frmMainFrame が Resource.Display から設定する。
- *          Resource.Display に文字のないボタンはここで設定する)
+ *          Resource.Display に文字のないボタンと、frmMainFrame が設定しない雑計算・IFC基準線の
+ *          表示切替 (表示中の文字。押下後は SetCmdDispCheck が切り替える) はここで設定する)
  */
 
 namespace K_FN_CAD_CLIENT
@@ -120,7 +121,9 @@ namespace K_FN_CAD_CLIENT
             BtnRoomNameDisp = AddButton(Disp, COMMAND_ID.CMD_DISPROOMNAME);
             BtnRoomAreaDisp = AddButton(Disp, COMMAND_ID.CMD_DISPROOMAREA);
             BtnCalcDisp = AddButton(Disp, COMMAND_ID.CMD_DISPCALC);
+            BtnCalcDisp.Label = Resource.Display.ID_MAINFRAME_TAB1_MENU_CAP27;
             BtnIFCBaseDisp = AddButton(Disp, COMMAND_ID.CMD_IFCBASEDISP);
+            BtnIFCBaseDisp.Label = Resource.Display.ID_MAINFRAME_TAB1_MENU_CAP29;
             BtnElevationView = AddButton(Disp, COMMAND_ID.CMD_ELEVATIONVIEW);
             Btn3DView = AddButton(Disp, COMMAND_ID.CMD_3DVIEW);
             BtnGlayScale = AddButton(Disp, COMMAND_ID.CMD_DRAWGRAYSCALE);

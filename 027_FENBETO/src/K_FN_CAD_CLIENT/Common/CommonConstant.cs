@@ -18,6 +18,10 @@ namespace K_FN_CAD_CLIENT.Common
             CMD_FILEOPENFDR = 1,
             CMD_SAVEAS,
             CMD_PRINT,
+            CMD_TGLLINESERIAL,      //!< 4 線番号表示 (表示切替の状態: CmdPrint・CmdRoomEdit は 4-7 を数値で読む)
+            CMD_TGLLINENMSZ,        //!< 5 線長さ表示
+            CMD_TGLRMNAMETXT,       //!< 6 部屋名表示
+            CMD_TGLRMAREATXT,       //!< 7 部屋面積表示
             CMD_EXPORT,
             CMD_ENVIRONMENT,
             CMD_ZOOMAREA,
@@ -37,6 +41,7 @@ namespace K_FN_CAD_CLIENT.Common
             CMD_BASEROTATE,
             CMD_MASTERENVIRONMENT,
             CMD_DRAWGRAYSCALE,
+            CMD_TGLIFCBASE,         //!< 27 IFC基準線表示 (CmdIFCBaseDisp は 27 を数値で渡す)
             CMD_CHANGELINEINF,
             CMD_IFCBASESET,
             CMD_IFCBASEEDIT,
@@ -80,11 +85,6 @@ namespace K_FN_CAD_CLIENT.Common
             CMD_DEBUG,
             CMD_ERRELMSEARCH,
             CMD_AIROOMANALYSIS,
-            CMD_TGLIFCBASE,
-            CMD_TGLLINENMSZ,
-            CMD_TGLLINESERIAL,
-            CMD_TGLRMAREATXT,
-            CMD_TGLRMNAMETXT,
             CMD_TGLZATU
         }
 
