@@ -65,11 +65,7 @@ namespace K_FN_CAD_CLIENT.Tests
         public void ChangeLineInfPutsALengthsTextsBackAtTheirLinesKeepingLayerGroupAndTag()
         {
             // 長さ定義: two lines, Enter, OK; then the texts are dragged off their lines
-            CmdLengthCreate length = new CmdLengthCreate(_ctrl, COMMAND_ID.CMD_LENGTHCREATE);
-            Assert.False(length.Execute(_window));
-            Clicks(length, 0, 0, 4000, 0, 4000, 3000);
-            OnDialog<frmCmdLengthDefine>(() => Assert.False(Event(length, EVENT.EVT_ENTER)), dlg => dlg.AcceptButton.PerformClick());
-            Assert.True(Event(length, EVENT.EVT_ESCAPE));
+            LengthCreate(0, 0, 4000, 0, 4000, 3000);
             string group = "R-0_L-1";
             DrawElements elms = _ctrl.GroupElements(group);
             DrawElement[] lines = Enumerable.Range(0, elms.Count).Select(i => elms[i]).Where(e => e.Type == ELEMENT.TYPE_LINE).ToArray();
@@ -195,6 +191,16 @@ namespace K_FN_CAD_CLIENT.Tests
             {
                 Assert.False(Event(cmd, EVENT.EVT_BUTTON_DOWN, xy[i], xy[i + 1]));
             }
+        }
+
+        /// <summary>長さ定義: the points clicked, Enter, OK, Esc</summary>
+        private void LengthCreate(params double[] xy)
+        {
+            CmdLengthCreate length = new CmdLengthCreate(_ctrl, COMMAND_ID.CMD_LENGTHCREATE);
+            Assert.False(length.Execute(_window));
+            Clicks(length, xy);
+            OnDialog<frmCmdLengthDefine>(() => Assert.False(Event(length, EVENT.EVT_ENTER)), dlg => dlg.AcceptButton.PerformClick());
+            Assert.True(Event(length, EVENT.EVT_ESCAPE));
         }
 
         /// <summary>the drawing saved and read back</summary>

@@ -737,7 +737,7 @@ namespace K_FN_CAD_CLIENT
             for (int i = 0; i < groupElmCnt; i++)
             {
                 drawElm = _drawObjCtrl.DrawElement(groupElmAry[i]);
-                if (drawElm.Type == ELEMENT.TYPE_TEXTSTRING && drawElm.GetTag() > _tmpLineElmCnt)
+                if (drawElm.Type == ELEMENT.TYPE_TEXTSTRING && (MakeElmCnt == 0 || drawElm.GetTag() > _tmpLineElmCnt))     //全ﾗｲﾝに書き直す時は全ての文字列、連続入力時は新しいﾗｲﾝの文字列
                 {
                     deleteElmList.Add(groupElmAry[i]);
                 }
