@@ -23,8 +23,8 @@ namespace K_FN_CAD_CLIENT
             DlgLayout layout = new DlgLayout(this, "印刷");
             _drawVisible = layout.AddCheck("下図を印刷");
             _drawVisible.Checked = true;
-            _printArea = layout.AddCombo("印刷範囲", "表示範囲", "図面全体");
-            _printMode = layout.AddCombo("印刷方法", "用紙に合わせる", "縮尺指定");
+            _printArea = layout.AddCombo("印刷範囲", "表示範囲", "範囲指定");
+            _printMode = layout.AddCombo("印刷方法", "白黒", "カラー");
             _printScale = layout.AddNumber("縮尺 1/", 1, 10000, 0);
             _printScale.Value = 100;
             _stringPaint = layout.AddCheck("文字を塗りつぶす");
@@ -35,8 +35,9 @@ namespace K_FN_CAD_CLIENT
         }
 
         public bool DrawVisible { get { return _drawVisible.Checked; } }
-        /// <summary>true: 表示範囲、false: 図面全体</summary>
-        public bool PrintArea { get { return _printArea.SelectedIndex == 0; } }
+        /// <summary>false: 表示範囲 (用紙に合わせる)、true: 範囲指定 (縮尺の用紙枠を配置)</summary>
+        public bool PrintArea { get { return _printArea.SelectedIndex == 1; } }
+        /// <summary>0:白黒 1:カラー</summary>
         public int PrintMode { get { return _printMode.SelectedIndex; } }
         public double PrintScale { get { return (double)_printScale.Value; } }
         public bool StringPaint { get { return _stringPaint.Checked; } }
