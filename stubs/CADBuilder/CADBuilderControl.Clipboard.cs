@@ -30,7 +30,7 @@ namespace CADBuilderStandIn
 
         /// <summary>
         /// クリップボードのエレメントを新しい番号で追加し、基点を (dBaseX, dBaseY) へ移して回転・拡大・反転します
-        /// (GetUpdatedElmNo はそれらを返します)。ペイント・ハッチの元図形は貼り付けたエレメントへ付け替えます。
+        /// (GetUpdatedElmNo はそれらを返します)。ペイント・ハッチの輪郭 (構成図形) も共に移ります。
         /// bCurLayer でアクティブレイヤへ置き、bGroup で元のグループ名のグループへ (図面にあればそれに加え、無ければ
         /// 複写したグループのユーザーエリアを持たせて作ります)、でなければ現在のグループへ入れます。
         /// </summary>
@@ -44,18 +44,16 @@ namespace CADBuilderStandIn
                 Live.Last(e => e.Type == ElementType.Group && e.Name == g.Name).User = (byte[])g.User.Clone();
             }
             updated.Clear();
-            Dictionary<int, int> nos = new Dictionary<int, int>();
             foreach (Element c in clipboard.Where(c => c.Type != ElementType.Group))
             {
                 Element e = c.Clone();
-                e.No = nos[c.No] = Doc.NextNo;
+                e.No = Doc.NextNo;
                 Geometry.Transform(e, clipBaseX, clipBaseY, dAngle, dScale, dScale, bRev, dBaseX, dBaseY);
                 if (bCurLayer) e.Layer = Doc.ActiveLayer;
                 if (!bGroup) e.Group = currentGroup;
                 Doc.Elements.Add(e);
                 updated.Add(e.No);
             }
-            foreach (Element e in updated.Select(Get)) e.Refs = e.Refs.Where(nos.ContainsKey).Select(r => nos[r]).ToList();
             return true;
         }
 

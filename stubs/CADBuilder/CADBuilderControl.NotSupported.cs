@@ -24,7 +24,6 @@ namespace CADBuilderStandIn
         public bool GetAngleMode(ref bool bSnap) { return false; }
         public bool GetAngleInfo(ref double dBaseX, ref double dBaseY, ref double dBaseAngle, ref double dStepAngle) { return false; }
         public bool ResetDrag() { return false; }
-        public bool LoadPartFile(string cPartFileName) { return false; }
         public bool SavePartFile(string cPartName, string cFileName) { return false; }
         public bool SetDrag(int nCount, object vnElmNo, double dBaseX, double dBaseY, double dAngle, double dScale, bool bRevs) { return false; }
         public bool SetPartDrag(string cPartName, short nBaseNo, double dAngle, double dScale, bool bRevs) { return false; }

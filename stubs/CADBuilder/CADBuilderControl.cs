@@ -28,6 +28,8 @@ namespace CADBuilderStandIn
         readonly List<int> updated = new List<int>();
         readonly Stack<Attr> attrStack = new Stack<Attr>();
         readonly Dictionary<int, Element> marks = new Dictionary<int, Element>();
+        /// <summary>部品 (図形記号) の定義 (DefPart・LoadPartFile)。図面の外に持ち、図面を替えても残ります。</summary>
+        readonly Dictionary<string, Element> partDefs = new Dictionary<string, Element>();
         int nextMark = 1;
         string currentGroup = "";
         int currentTag;
@@ -131,7 +133,7 @@ namespace CADBuilderStandIn
             if (refs != null && refs.Any(n => Get(n) == null)) return 0;
             return Add(ElementType.Paint, x, y, e =>
             {
-                if (refs != null) e.Refs.AddRange(refs);
+                e.Comps = OutlineComps(refs, x, y);
                 e.PaintColor = color; e.Alpha = alpha;
                 e.PaintType = paintType; e.ColorCount = colorCount;
                 e.Gradient1 = (int)g1; e.Gradient2 = (int)g2; e.Gradient3 = (int)g3;
@@ -144,6 +146,18 @@ namespace CADBuilderStandIn
             List<Element> elms = refs.Select(Get).Where(e => e != null).ToList();
             x = elms.SelectMany(e => e.X).ToArray();
             y = elms.SelectMany(e => e.Y).ToArray();
+        }
+
+        /// <summary>
+        /// ハッチ・ペイントの輪郭の構成図形: 元図形 refs の写し (refs が無ければ点列 x, y を順に結ぶ線)。コントロール自身が
+        /// 持つ見えない写しでレイヤ 0 に置き、元図形が後で消されても残ります (呼出し側 027 CmdHatchEdit・CommonFunc の
+        /// GetHatchOutLineElm/GetPaintOutLineElm はレイヤ 0/1 の見えない線・円弧を、CmdFitsAdd はレイヤ 0 の線を輪郭として読みます)。
+        /// </summary>
+        List<Element> OutlineComps(int[] refs, double[] x, double[] y)
+        {
+            if (refs != null) return refs.Select(Get).Where(e => e != null).Select(e => e.Comp(true)).ToList();
+            return x.Select((v, i) => new Element { Type = ElementType.Line, Visible = false, X = { v, x[(i + 1) % x.Length] }, Y = { y[i], y[(i + 1) % x.Length] } })
+                .Where(l => l.X[0] != l.X[1] || l.Y[0] != l.Y[1]).ToList();
         }
 
         static int[] ElmNos(int count, object v)
@@ -263,14 +277,15 @@ namespace CADBuilderStandIn
 
         public int AddHatchPoly(double dBaseX, double dBaseY, short nCount, object vdPosX, object vdPosY)
         {
-            return Add(ElementType.Hatch, Take(vdPosX, nCount), Take(vdPosY, nCount), e => { e.V.Add(dBaseX); e.V.Add(dBaseY); });
+            double[] x = Take(vdPosX, nCount), y = Take(vdPosY, nCount);
+            return Add(ElementType.Hatch, x, y, e => { e.Comps = OutlineComps(null, x, y); e.V.Add(dBaseX); e.V.Add(dBaseY); });
         }
 
         public int AddHatchElm(double dBaseX, double dBaseY, short nCount, object vnElmNo)
         {
             int[] refs = ElmNos(nCount, vnElmNo); double[] x, y;
             Outline(refs, out x, out y);
-            return Add(ElementType.Hatch, x, y, e => { e.Refs.AddRange(refs); e.V.Add(dBaseX); e.V.Add(dBaseY); });
+            return Add(ElementType.Hatch, x, y, e => { e.Comps = OutlineComps(refs, x, y); e.V.Add(dBaseX); e.V.Add(dBaseY); });
         }
 
         /// <summary>画像エレメント: ファイルとそのフレーム (頁、0 始まり) を持ちます。</summary>
@@ -306,18 +321,47 @@ namespace CADBuilderStandIn
             return AddPartEx(cPartName, dX, dY, nPos, dAngle, dScale, dScale, bRevs);
         }
 
+        /// <summary>
+        /// 部品 (図形記号) の配置: 定義 (DefPart・LoadPartFile) の図形を、定義の基点を (dX, dY) に合わせて倍率・角度・反転を付けた
+        /// 構成図形として持ちます。PartColorMode が false なら図形は配置時の線色 (エレメントの色) で描きます。
+        /// </summary>
         public int AddPartEx(string cPartName, double dX, double dY, short nPos, double dAngle, double dXScale, double dYScale, bool bRevs)
         {
-            if (!Live.Any(e => e.Type == ElementType.PartDef && e.Name == cPartName)) return 0;
-            return Add(ElementType.Part, new[] { dX }, new[] { dY }, e => { e.Name = cPartName; e.N.Add(nPos); e.N.Add((short)(bRevs ? 1 : 0)); e.V.Add(dAngle); e.V.Add(dXScale); e.V.Add(dYScale); });
+            Element def;
+            if (cPartName == null || !partDefs.TryGetValue(cPartName, out def)) return 0;
+            return Add(ElementType.Part, new[] { dX }, new[] { dY }, e =>
+            {
+                e.Name = cPartName; e.N.Add(nPos); e.N.Add((short)(bRevs ? 1 : 0)); e.V.Add(dAngle); e.V.Add(dXScale); e.V.Add(dYScale);
+                foreach (Element c in def.Comps.Select(c => c.Clone()))
+                {
+                    Geometry.Transform(c, def.X.FirstOrDefault(), def.Y.FirstOrDefault(), dAngle, dXScale, dYScale, bRevs, dX, dY);
+                    c.Layer = e.Layer;
+                    if (!PartColorMode) c.Color = e.Color;
+                    e.Comps.Add(c);
+                }
+            });
         }
 
-        /// <summary>図形記号の定義: 指定エレメントを構成図形とし、基点列を持つ定義エレメントを作ります。</summary>
+        /// <summary>図形記号の定義: 指定エレメントの写しを図形とし、基点列を持つ定義を (図面の外に) 作ります。同じ名前の定義は置き換えます。</summary>
         public bool DefPart(int nElmCount, object vnElmNo, int nBaseCount, object vdBaseX, object vdBaseY, string cPartName)
         {
             int[] refs = ElmNos(nElmCount, vnElmNo);
             if (string.IsNullOrEmpty(cPartName) || refs.Any(n => Get(n) == null)) return false;
-            Add(ElementType.PartDef, Take(vdBaseX, nBaseCount), Take(vdBaseY, nBaseCount), e => { e.Name = cPartName; e.Refs.AddRange(refs); });
+            partDefs[cPartName] = new Element { Type = ElementType.PartDef, Name = cPartName, X = Take(vdBaseX, nBaseCount).ToList(), Y = Take(vdBaseY, nBaseCount).ToList(), Comps = refs.Select(n => Get(n).Comp(false)).ToList() };
+            return true;
+        }
+
+        /// <summary>
+        /// 部品ファイルの読込: このスタンドインの図面ファイルを、その図形 (グループの代表エレメントを除く) を図形とし原点を基点とする、
+        /// ファイル名 (拡張子なし) の部品として定義します (027 CommonFunc.LoadPart が読む「exe\Part\部品名.PRT」)。
+        /// </summary>
+        public bool LoadPartFile(string cPartFileName)
+        {
+            if (string.IsNullOrEmpty(cPartFileName) || !File.Exists(cPartFileName)) return false;
+            Document d = Document.Load(cPartFileName);
+            if (d == null) return false;
+            string name = Path.GetFileNameWithoutExtension(cPartFileName.Replace('\\', '/'));
+            partDefs[name] = new Element { Type = ElementType.PartDef, Name = name, X = { 0 }, Y = { 0 }, Comps = d.Elements.Where(e => !e.Deleted && e.Type != ElementType.Group).Select(e => e.Comp(false)).ToList() };
             return true;
         }
 
@@ -538,7 +582,7 @@ namespace CADBuilderStandIn
             Element e = Get(nElmNo);
             if (e == null || e.Type != ElementType.Paint) return 0;
             Modify();
-            e.X = Take(dPosX, nCount).ToList(); e.Y = Take(dPosY, nCount).ToList(); e.Refs.Clear();
+            e.X = Take(dPosX, nCount).ToList(); e.Y = Take(dPosY, nCount).ToList(); e.Comps = OutlineComps(null, e.X.ToArray(), e.Y.ToArray());
             return nElmNo;
         }
 
@@ -549,7 +593,7 @@ namespace CADBuilderStandIn
             int[] refs = ElmNos(nCount, nElmNo); double[] x, y;
             Outline(refs, out x, out y);
             Modify();
-            e.X = x.ToList(); e.Y = y.ToList(); e.Refs = refs.ToList();
+            e.X = x.ToList(); e.Y = y.ToList(); e.Comps = OutlineComps(refs, x, y);
             return nEdtElmNo;
         }
 
@@ -558,7 +602,7 @@ namespace CADBuilderStandIn
             Element e = Get(nElmNo);
             if (e == null || e.Type != ElementType.Hatch) return 0;
             Modify();
-            e.X = Take(vdPosX, nCount).ToList(); e.Y = Take(vdPosY, nCount).ToList(); e.Refs.Clear();
+            e.X = Take(vdPosX, nCount).ToList(); e.Y = Take(vdPosY, nCount).ToList(); e.Comps = OutlineComps(null, e.X.ToArray(), e.Y.ToArray());
             return nElmNo;
         }
 
@@ -569,7 +613,7 @@ namespace CADBuilderStandIn
             int[] refs = ElmNos(nCount, nElmNo); double[] x, y;
             Outline(refs, out x, out y);
             Modify();
-            e.X = x.ToList(); e.Y = y.ToList(); e.Refs = refs.ToList();
+            e.X = x.ToList(); e.Y = y.ToList(); e.Comps = OutlineComps(refs, x, y);
             return nEdtElmNo;
         }
 

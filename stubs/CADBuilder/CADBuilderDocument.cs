@@ -38,7 +38,11 @@ namespace CADBuilderStandIn
         public List<double> V = new List<double>();
         public string Str = "";
         public string Name = "";
-        public List<int> Refs = new List<int>();
+        /// <summary>
+        /// 構成図形: ハッチ・ペイントの輪郭 (コントロールが作る見えない写しで、レイヤ 0)、配置した部品の図形。
+        /// 図面のエレメントではなく (番号を持たず)、このエレメントと共に移り、複写され、保存されます。
+        /// </summary>
+        public List<Element> Comps = new List<Element>();
         public uint PaintColor;
         public short PaintType;
         public short ColorCount;
@@ -53,9 +57,18 @@ namespace CADBuilderStandIn
             e.Y = new List<double>(Y);
             e.N = new List<short>(N);
             e.V = new List<double>(V);
-            e.Refs = new List<int>(Refs);
+            e.Comps = Comps.Select(c => c.Clone()).ToList();
             e.User = (byte[])User.Clone();
             return e;
+        }
+
+        /// <summary>構成図形にする写し (図面の番号・グループ・タグ・ユーザーエリアを持たない)。outline ならハッチ・ペイントの輪郭 (見えない、レイヤ 0)。</summary>
+        public Element Comp(bool outline)
+        {
+            Element c = Clone();
+            c.No = 0; c.Group = ""; c.Tag = 0; c.User = new byte[0];
+            if (outline) { c.Visible = false; c.Layer = 0; }
+            return c;
         }
 
         /// <summary>
@@ -80,6 +93,12 @@ namespace CADBuilderStandIn
             {
                 double r = Type == ElementType.Ellips || Type == ElementType.EllipsArc ? Math.Max(V[0], V.Count > 1 ? V[1] : 0) : V[0];
                 x1 = X[0] - r; y1 = Y[0] - r; x2 = X[0] + r; y2 = Y[0] + r;
+            }
+            // 部品は配置点と図形 (構成図形) の外接矩形
+            double cx1, cy1, cx2, cy2;
+            if (Type == ElementType.Part && Geometry.Bounds(Comps, out cx1, out cy1, out cx2, out cy2))
+            {
+                x1 = Math.Min(x1, cx1); y1 = Math.Min(y1, cy1); x2 = Math.Max(x2, cx2); y2 = Math.Max(y2, cy2);
             }
             return true;
         }
@@ -164,22 +183,33 @@ namespace CADBuilderStandIn
                 foreach (string g in Groups) w.Write(g);
                 w.Write(User.Length); w.Write(User);
                 w.Write(Elements.Count);
-                foreach (Element e in Elements)
-                {
-                    w.Write(e.No); w.Write(e.Type); w.Write(e.Deleted); w.Write(e.Visible);
-                    w.Write(e.Color); w.Write(e.LType); w.Write(e.LWidth); w.Write(e.Layer); w.Write(e.LFactor);
-                    w.Write(e.Tag); w.Write(e.Group ?? ""); w.Write(e.ZOrder);
-                    w.Write(e.X.Count); for (int i = 0; i < e.X.Count; i++) { w.Write(e.X[i]); w.Write(e.Y[i]); }
-                    w.Write(e.N.Count); foreach (short s in e.N) w.Write(s);
-                    w.Write(e.V.Count); foreach (double v in e.V) w.Write(v);
-                    w.Write(e.Str ?? ""); w.Write(e.Name ?? "");
-                    w.Write(e.Refs.Count); foreach (int r in e.Refs) w.Write(r);
-                    w.Write(e.PaintColor); w.Write(e.PaintType); w.Write(e.ColorCount);
-                    w.Write(e.Gradient1); w.Write(e.Gradient2); w.Write(e.Gradient3); w.Write(e.Alpha);
-                    w.Write(e.User.Length); w.Write(e.User);
-                }
+                foreach (Element e in Elements) Write(w, e);
                 foreach (double a in DrawArea) w.Write(a);
+                // 構成図形は用紙範囲の後に、エレメントの順に (以前の形式のファイルには無い)
+                foreach (Element e in Elements) WriteComps(w, e);
             }
+        }
+
+        static void Write(BinaryWriter w, Element e)
+        {
+            w.Write(e.No); w.Write(e.Type); w.Write(e.Deleted); w.Write(e.Visible);
+            w.Write(e.Color); w.Write(e.LType); w.Write(e.LWidth); w.Write(e.Layer); w.Write(e.LFactor);
+            w.Write(e.Tag); w.Write(e.Group ?? ""); w.Write(e.ZOrder);
+            w.Write(e.X.Count); for (int i = 0; i < e.X.Count; i++) { w.Write(e.X[i]); w.Write(e.Y[i]); }
+            w.Write(e.N.Count); foreach (short s in e.N) w.Write(s);
+            w.Write(e.V.Count); foreach (double v in e.V) w.Write(v);
+            w.Write(e.Str ?? ""); w.Write(e.Name ?? "");
+            // 以前の形式で元図形の番号の並びがあった所 (今は常に 0 個)
+            w.Write(0);
+            w.Write(e.PaintColor); w.Write(e.PaintType); w.Write(e.ColorCount);
+            w.Write(e.Gradient1); w.Write(e.Gradient2); w.Write(e.Gradient3); w.Write(e.Alpha);
+            w.Write(e.User.Length); w.Write(e.User);
+        }
+
+        static void WriteComps(BinaryWriter w, Element e)
+        {
+            w.Write(e.Comps.Count);
+            foreach (Element c in e.Comps) { Write(w, c); WriteComps(w, c); }
         }
 
         /// <summary>独自形式のファイルを読みます。形式が違えば null を返します。</summary>
@@ -203,26 +233,40 @@ namespace CADBuilderStandIn
                 for (int i = 0; i < ng; i++) d.Groups.Add(r.ReadString());
                 d.User = r.ReadBytes(r.ReadInt32());
                 int ne = r.ReadInt32();
-                for (int k = 0; k < ne; k++)
-                {
-                    Element e = new Element();
-                    e.No = r.ReadInt32(); e.Type = r.ReadInt16(); e.Deleted = r.ReadBoolean(); e.Visible = r.ReadBoolean();
-                    e.Color = r.ReadInt16(); e.LType = r.ReadInt16(); e.LWidth = r.ReadInt16(); e.Layer = r.ReadInt16(); e.LFactor = r.ReadDouble();
-                    e.Tag = r.ReadInt32(); e.Group = r.ReadString(); e.ZOrder = r.ReadInt16();
-                    int np = r.ReadInt32(); for (int i = 0; i < np; i++) { e.X.Add(r.ReadDouble()); e.Y.Add(r.ReadDouble()); }
-                    int nn = r.ReadInt32(); for (int i = 0; i < nn; i++) e.N.Add(r.ReadInt16());
-                    int nv = r.ReadInt32(); for (int i = 0; i < nv; i++) e.V.Add(r.ReadDouble());
-                    e.Str = r.ReadString(); e.Name = r.ReadString();
-                    int nr = r.ReadInt32(); for (int i = 0; i < nr; i++) e.Refs.Add(r.ReadInt32());
-                    e.PaintColor = r.ReadUInt32(); e.PaintType = r.ReadInt16(); e.ColorCount = r.ReadInt16();
-                    e.Gradient1 = r.ReadInt32(); e.Gradient2 = r.ReadInt32(); e.Gradient3 = r.ReadInt32(); e.Alpha = r.ReadInt32();
-                    e.User = r.ReadBytes(r.ReadInt32());
-                    d.Elements.Add(e);
-                }
+                Dictionary<Element, List<int>> refs = new Dictionary<Element, List<int>>();
+                for (int k = 0; k < ne; k++) d.Elements.Add(Read(r, refs));
                 // 用紙範囲を持たない以前のファイルは既定の範囲 (縮尺 1)
                 if (r.BaseStream.Position < r.BaseStream.Length) for (int i = 0; i < d.DrawArea.Length; i++) d.DrawArea[i] = r.ReadDouble();
+                if (r.BaseStream.Position < r.BaseStream.Length) foreach (Element e in d.Elements) ReadComps(r, e);
+                // 構成図形を持たない以前のファイルは、ハッチ・ペイントの元図形 (番号の並び) の写しを輪郭にします
+                else foreach (KeyValuePair<Element, List<int>> p in refs) p.Key.Comps = p.Value.Select(d.Find).Where(e => e != null).Select(e => e.Comp(true)).ToList();
                 return d;
             }
+        }
+
+        /// <summary>エレメント 1 件。以前の形式の元図形の番号の並びがあれば refs に入れます。</summary>
+        static Element Read(BinaryReader r, Dictionary<Element, List<int>> refs)
+        {
+            Element e = new Element();
+            e.No = r.ReadInt32(); e.Type = r.ReadInt16(); e.Deleted = r.ReadBoolean(); e.Visible = r.ReadBoolean();
+            e.Color = r.ReadInt16(); e.LType = r.ReadInt16(); e.LWidth = r.ReadInt16(); e.Layer = r.ReadInt16(); e.LFactor = r.ReadDouble();
+            e.Tag = r.ReadInt32(); e.Group = r.ReadString(); e.ZOrder = r.ReadInt16();
+            int np = r.ReadInt32(); for (int i = 0; i < np; i++) { e.X.Add(r.ReadDouble()); e.Y.Add(r.ReadDouble()); }
+            int nn = r.ReadInt32(); for (int i = 0; i < nn; i++) e.N.Add(r.ReadInt16());
+            int nv = r.ReadInt32(); for (int i = 0; i < nv; i++) e.V.Add(r.ReadDouble());
+            e.Str = r.ReadString(); e.Name = r.ReadString();
+            int nr = r.ReadInt32();
+            if (nr > 0) refs[e] = Enumerable.Range(0, nr).Select(i => r.ReadInt32()).ToList();
+            e.PaintColor = r.ReadUInt32(); e.PaintType = r.ReadInt16(); e.ColorCount = r.ReadInt16();
+            e.Gradient1 = r.ReadInt32(); e.Gradient2 = r.ReadInt32(); e.Gradient3 = r.ReadInt32(); e.Alpha = r.ReadInt32();
+            e.User = r.ReadBytes(r.ReadInt32());
+            return e;
+        }
+
+        static void ReadComps(BinaryReader r, Element e)
+        {
+            int n = r.ReadInt32();
+            for (int i = 0; i < n; i++) { Element c = Read(r, null); ReadComps(r, c); e.Comps.Add(c); }
         }
     }
 

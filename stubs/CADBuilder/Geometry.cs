@@ -112,7 +112,7 @@ namespace CADBuilderStandIn
         }
 
         /// <summary>
-        /// 基点 (dBaseX, dBaseY) を原点として反転・拡大縮小・回転し、貼付点 (dPastX, dPastY) へ移します。
+        /// 基点 (dBaseX, dBaseY) を原点として反転・拡大縮小・回転し、貼付点 (dPastX, dPastY) へ移します (構成図形も)。
         /// </summary>
         public static void Transform(Element e, double dBaseX, double dBaseY, double dAngle, double dXScale, double dYScale, bool bRev, double dPastX, double dPastY)
         {
@@ -139,6 +139,7 @@ namespace CADBuilderStandIn
             {
                 e.V[0] *= s; e.V[1] *= Math.Abs(dYScale); e.V[2] = Norm(e.V[2] + dAngle);
             }
+            foreach (Element c in e.Comps) Transform(c, dBaseX, dBaseY, dAngle, dXScale, dYScale, bRev, dPastX, dPastY);
         }
 
         public static bool CanOffset(Element e)

@@ -1,7 +1,7 @@
 /*
  * スタンドイン (代替実装): CADBuilder コントロールが返す図形エレメント装置 (CADBuilderLib.DrawElement)
- * とエレメント コレクション (CADBuilderLib.DrawElements)。CADBuilderControl の図面データを番号で参照し、
- * 読み書きはその場でデータに対して行います。
+ * とエレメント コレクション (CADBuilderLib.DrawElements)。CADBuilderControl の図面データを番号で
+ * (構成図形はそのエレメントの番号と構成図形の中の位置で) 参照し、読み書きはその場でデータに対して行います。
  */
 namespace CADBuilderStandIn
 {
@@ -14,14 +14,25 @@ namespace CADBuilderStandIn
     {
         readonly CADBuilderControl owner;
         readonly int no;
+        /// <summary>構成図形のときの位置 (エレメント no の構成図形の何番目、その構成図形の何番目…)。図面のエレメントなら空。</summary>
+        readonly int[] comp;
 
-        public StandInElement(CADBuilderControl owner, int no)
+        public StandInElement(CADBuilderControl owner, int no, params int[] comp)
         {
             this.owner = owner;
             this.no = no;
+            this.comp = comp;
         }
 
-        Element E { get { return owner.Doc.Find(no) ?? new Element { No = no, Deleted = true }; } }
+        internal Element E
+        {
+            get
+            {
+                Element e = owner.Doc.Find(no);
+                foreach (int i in comp) e = e != null && i < e.Comps.Count ? e.Comps[i] : null;
+                return e ?? new Element { No = no, Deleted = true };
+            }
+        }
 
         static object Fill(object target, IList<double> src, int start, int count)
         {
@@ -31,7 +42,8 @@ namespace CADBuilderStandIn
             return a;
         }
 
-        public int ElmNo { get { return no; } }
+        /// <summary>エレメント番号。構成図形は図面のエレメントでないので 0。</summary>
+        public int ElmNo { get { return comp.Length == 0 ? no : 0; } }
         public bool Selected { get { return owner.IsSelected(no); } }
         public bool Visible { get { return E.Visible; } set { owner.Modify(); E.Visible = value; } }
         public short Type { get { return E.Type; } }
@@ -40,7 +52,7 @@ namespace CADBuilderStandIn
 
         public DrawElements CompElements()
         {
-            return new StandInElements(owner, E.Refs);
+            return new StandInElements(owner, E.Comps.Select((c, i) => new StandInElement(owner, no, comp.Concat(new[] { i }).ToArray())));
         }
 
         bool Dim(string kind, ref short nDimType, ref short nDefCount, short nDefSize, ref object dDefX, ref object dDefY, ref short nDspCount, short nDspSize, ref object dDspX, ref object dDspY, ref string cStr)
@@ -357,12 +369,13 @@ namespace CADBuilderStandIn
 
         public bool SetAttr(short nColor, short nLType, short nLWidth, short nLayerNo)
         {
-            return owner.AttrChange(no, nColor, nLType, nLWidth, nLayerNo) != 0;
+            if (comp.Length == 0) return owner.AttrChange(no, nColor, nLType, nLWidth, nLayerNo) != 0;
+            return SetUser(e => { e.Color = nColor; e.LType = nLType; e.LWidth = nLWidth; e.Layer = nLayerNo; return true; });
         }
 
         public bool SetAttr2(short nColor, short nLType, short nLWidth, double dLFactor, short nLayerNo)
         {
-            if (owner.AttrChange(no, nColor, nLType, nLWidth, nLayerNo) == 0) return false;
+            if (!SetAttr(nColor, nLType, nLWidth, nLayerNo)) return false;
             E.LFactor = dLFactor;
             return true;
         }
@@ -417,37 +430,39 @@ namespace CADBuilderStandIn
     internal sealed class StandInElements : DrawElements
     {
         readonly CADBuilderControl owner;
-        readonly List<int> nos;
+        readonly List<StandInElement> items;
 
-        public StandInElements(CADBuilderControl owner, IEnumerable<int> nos)
+        public StandInElements(CADBuilderControl owner, IEnumerable<int> nos) : this(owner, nos.Select(n => new StandInElement(owner, n))) { }
+
+        public StandInElements(CADBuilderControl owner, IEnumerable<StandInElement> items)
         {
             this.owner = owner;
-            this.nos = nos.ToList();
+            this.items = items.ToList();
         }
 
-        IEnumerable<Element> Live { get { return nos.Select(n => owner.Doc.Find(n)).Where(e => e != null && !e.Deleted); } }
+        StandInElements Live(Func<Element, bool> ok) { return new StandInElements(owner, items.Where(i => !i.E.Deleted && ok(i.E))); }
 
-        public int Count { get { return nos.Count; } }
-        public DrawElement this[int nIndex] { get { return nIndex >= 0 && nIndex < nos.Count ? new StandInElement(owner, nos[nIndex]) : null; } }
+        public int Count { get { return items.Count; } }
+        public DrawElement this[int nIndex] { get { return nIndex >= 0 && nIndex < items.Count ? items[nIndex] : null; } }
         public DrawElement get__Item(int nIndex) { return this[nIndex]; }
 
-        public DrawElements LayerElements(short nLayerNo) { return new StandInElements(owner, Live.Where(e => e.Layer == nLayerNo).Select(e => e.No)); }
-        public DrawElements TagsElements(int nTag) { return new StandInElements(owner, Live.Where(e => e.Tag == nTag).Select(e => e.No)); }
-        public DrawElements GroupElements(string cGroupName) { return new StandInElements(owner, Live.Where(e => e.Type != ElementType.Group && e.Group == cGroupName).Select(e => e.No)); }
-        public DrawElements MaskedElements() { return new StandInElements(owner, Live.Where(owner.PassesMask).Select(e => e.No)); }
-        public DrawElements QueryElements(string cQuery) { return new StandInElements(owner, Live.Where(e => Query.Match(e, cQuery)).Select(e => e.No)); }
+        public DrawElements LayerElements(short nLayerNo) { return Live(e => e.Layer == nLayerNo); }
+        public DrawElements TagsElements(int nTag) { return Live(e => e.Tag == nTag); }
+        public DrawElements GroupElements(string cGroupName) { return Live(e => e.Type != ElementType.Group && e.Group == cGroupName); }
+        public DrawElements MaskedElements() { return Live(owner.PassesMask); }
+        public DrawElements QueryElements(string cQuery) { return Live(e => Query.Match(e, cQuery)); }
 
         public bool GetArea(ref double dX1, ref double dY1, ref double dX2, ref double dY2)
         {
-            return Geometry.Bounds(Live, out dX1, out dY1, out dX2, out dY2);
+            return Geometry.Bounds(Live(e => true).items.Select(i => i.E), out dX1, out dY1, out dX2, out dY2);
         }
 
         public bool GetElmNo(int nSize, ref object nElmNo)
         {
-            if (nSize < nos.Count) return false;
+            if (nSize < items.Count) return false;
             int[] a = nElmNo as int[];
-            if (a == null || a.Length < nos.Count) a = new int[nos.Count];
-            nos.CopyTo(a);
+            if (a == null || a.Length < items.Count) a = new int[items.Count];
+            for (int i = 0; i < items.Count; i++) a[i] = items[i].ElmNo;
             nElmNo = a;
             return true;
         }
