@@ -33,7 +33,8 @@ namespace K_FN_CLIENT.Tests
     /// 仕上拾い（G100）：画面を開いたときの部屋ツリー・部屋一覧の読込（.35 GetShiageHeyaList）と、作図ツール（027）が
     /// ローカルショットフォルダに置いた連携ファイルの取込（.48 landaniaRenkei → 表示中の部屋へのショット登録）と、仕上リスト（E010）を
     /// 閉じたあとの仕上リストボタン（.55）と、
-    /// 部屋の名称追加画面（Z170）で選んだ部屋名の、メニュー（C010）を通した部屋一覧のセルへの反映（.69 SelectDataReceived）を、
+    /// 名称追加画面（Z170）で選んだ部屋名・場所の、メニュー（C010）を通した部屋一覧のセル（G100 の部屋名 .69 SelectDataReceived、H100 の場所）への反映と、
+    /// 拾い明細の参照（.54）が開く仕上規格の名称追加画面（Z260）で選んだ仕上名称のそのセルへの反映（.64 SetReferenceSelectData）を、
     /// 画面クラス自身のメソッドで走らせる（Mono に WPF はないので画面は未初期化のオブジェクト、WPF は stubs/WpfForMono）
     /// </summary>
     [Collection("KHttpClient")]
@@ -206,7 +207,7 @@ namespace K_FN_CLIENT.Tests
         }
 
         [Fact]
-        public void RoomNameChosenInTheAppendWindowLandsInTheRoomListCell()
+        public void NameChosenInTheAppendWindowLandsInTheRoomListCell()
         {
             // 部屋一覧（heyaListData）の部屋名セルをカレントにし、フォーカスはプログラムと同じ setFocusHeyaList で
             var room = new VmShiageRoomInf { Room = new UdtShiageHeyaInf { HEYA_NM = "車庫" } };
@@ -235,6 +236,83 @@ namespace K_FN_CLIENT.Tests
             WindowUnderMono.Call<object>(z170, "selectDataNotification", null);
 
             Assert.Equal(new object[] { 12, "会議室" }, new object[] { room.Room.HEYA_NM_CD_KBN, room.Room.HEYA_NM });
+
+            // 前面が H100 木材拾い、部屋一覧（heyaListGrid）の二行目の場所のセルがカレント：場所の名称追加画面で選んだ場所がその行に入る
+            var places = new[] { new UdtMokuzaiHeyaInf(), new UdtMokuzaiHeyaInf() };
+            object h100 = WindowUnderMono.New("K_FN_CLIENT.View.H100_001_MokuzaiLandania");
+            WindowUnderMono.Set(h100, "vmMokuzaiLandania", new VmMokuzaiLandania { LogicalFocus = H100_LOGICAL_FOCUS.HEYA_LIST, AllowEditHeya = true });
+            object heyaList = WindowUnderMono.New("K_FN_CLIENT.WindowsForm.H100_001_HeyaListGrid");
+            WindowUnderMono.Set(heyaList, "template", null);
+            var placeRows = (K_FN_CLIENT.WindowsForm.KFnGcMultiRow)WindowUnderMono.MultiRow(WindowUnderMono.Get(heyaList, "template"), "heyaNmKbnField", "heyaNmField", "bashoNmField");
+            placeRows.DataSource = places;
+            placeRows.CurrentCell = placeRows.Rows[1].Cells[2];
+            WindowUnderMono.Set(heyaList, "kFnGcMultiRow1", placeRows);
+            WindowUnderMono.Set(h100, "heyaListGrid", heyaList);
+            WindowUnderMono.Set(processMenu, "activeGamenHistory", new List<string> { "H100" });
+            WindowUnderMono.Set(processMenu, "kanriGamenDic", new Dictionary<string, System.Windows.Window> { { "H100", (System.Windows.Window)h100 } });
+            WindowUnderMono.Set(z170, "masterShubetu", FnCommonConstant.MASTER_SHUBETSU.BASHO);
+            WindowUnderMono.Set(z170, "grid", WindowUnderMono.Grid(new List<UdtMstBashoNmInf> { new UdtMstBashoNmInf { BASHO_NM_CD_KBN = 7, BASHO_NM = "北側" } }));
+            WindowUnderMono.Call<object>(z170, "selectDataNotification", null);
+
+            Assert.Equal(new object[] { 7, "北側" }, new object[] { places[1].BASHO_NM_CD_KBN, places[1].BASHO_NM });
+            Assert.Null(places[0].BASHO_NM);
+        }
+
+        // C010 から開く仕上規格の名称追加画面（Z260_001_AppendMeisho.Execute の呼出元の設定。画面の作成・表示とサーバーの確認は Mono ではできない）
+        private static bool OpenAppendShiageKikaku(object c010, FnCommonConstant.MASTER_SHUBETSU shubetsu, int? kamokuCd, ref object __result)
+        {
+            object win = WindowUnderMono.New("K_FN_CLIENT.View.Z260_001_AppendMeisho");
+            WindowUnderMono.Set(win, "masterShubetu", shubetsu);
+            WindowUnderMono.Set(win, "kamokuCdKbn", kamokuCd);
+            WindowUnderMono.Set(win, "c010", c010);
+            WindowUnderMono.Set(win, "callerMemberNum", Enum.ToObject(WindowUnderMono.TypeOf(win, "callerMemberNum"), 1));
+            __result = Task.FromResult((Z260_001_AppendMeisho)win);
+            return false;
+        }
+
+        [Fact]
+        public async Task FinishChosenInTheWindowTheReferenceOpensLandsInTheTakeOffDetailCell()
+        {
+            // 拾い明細（landaniaMeisaiData）の二行目（科目 34）の仕上（科目CD）のセルをカレントにし、フォーカスはプログラムと同じ setFocusMeisai で
+            // （テンプレートは参照の種別の判定が読む列の名だけ）
+            var lines = new[] { 12, 34 }.Select(x => new VmShiageLandaniaInf { ShiageInfo = new UdtShiageListInf { KAMOKU_CD_KBN = x }, KikakuInfo = new UdtShiageListKikakuInf() }).ToArray();
+            this.vm.AllowEditLandania = true;
+            object meisai = WindowUnderMono.New("K_FN_CLIENT.WindowsForm.G100_001_LandaniaMeisaiDataGrid");
+            WindowUnderMono.Set(meisai, "template", null);
+            var rows = (K_FN_CLIENT.WindowsForm.KFnGcMultiRow)WindowUnderMono.MultiRow(WindowUnderMono.Get(meisai, "template"), "bashoCdField", "bashoNmField", "buiCdField", "buiNmField", "shukeisakiBuiCdField", "shukeisakiBuiNmField", "minusBuiCdField", "minusBuiNmField", "shiageNmCdKamokuField", "zogenShikiField");
+            rows.DataSource = lines;
+            rows.CurrentCell = rows.Rows[1].Cells["shiageNmCdKamokuField"];
+            WindowUnderMono.Set(meisai, "kFnGcMultiRow1", rows);
+            WindowUnderMono.Set(this.g100, "landaniaMeisaiData", meisai);
+            WindowUnderMono.Set(this.g100, "meisaiEditStartValues", new object[rows.Rows[1].Cells.Count]);
+            WindowUnderMono.Set(this.g100, "winFormsHostLandaniaMeisai", null);
+            WindowUnderMono.Set(this.g100, "roomTree", null);
+            WindowUnderMono.Set(WindowUnderMono.Get(this.g100, "roomTree"), "IsEnabled", true);
+            WindowUnderMono.Call<object>(this.g100, "setFocusMeisai", null);
+
+            // 前面の画面が G100 のプロセスメニュー（仕上規格の名称追加画面の欄は空き、学習マスタの設定は無し）で参照を押す
+            object processMenu = WindowUnderMono.New("K_FN_CLIENT.View.C010_001_ProcessMenu");
+            WindowUnderMono.Set(processMenu, "VmMenu", null);
+            WindowUnderMono.Set(processMenu, "activeGamenHistory", new List<string> { "G100" });
+            string z260Key = (string)typeof(C010_001_ProcessMenu).Assembly.GetType("K_FN_CLIENT.Resource.Display").GetProperty("WIN_Z260_001", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            var windows = new Dictionary<string, System.Windows.Window> { { "G100", (System.Windows.Window)this.g100 }, { z260Key, null } };
+            WindowUnderMono.Set(processMenu, "kanriGamenDic", windows);
+            WindowUnderMono.Set(this.g100, "processMenu", processMenu);
+            var h = new Harmony("K_FN_CLIENT.Tests.G100AppendShiageKikaku");
+            h.Patch(typeof(Z260_001_AppendMeisho).GetMethods().Single(x => x.Name == "Execute" && x.GetParameters()[0].Name == "c010"), new HarmonyMethod(typeof(G100ShiageLandaniaTests), nameof(OpenAppendShiageKikaku)));
+            await WindowUnderMono.Call<Task>(this.g100, "KickCommandMasterReference_ExecuteAsync", null, new object[] { null });
+            // 画面を開く処理の差し替えは戻す（ほかのテストも同じ Execute を差し替える。後の前置きは前の前置きが false を返すと走らない）
+            h.UnpatchAll(h.Id);
+
+            // 開いた Z260 はその行の科目で開き、その画面の送り（selectDataNotification）で選んだ仕上名称がその行のセルに入る
+            object z260 = windows[z260Key];
+            Assert.Equal(34, WindowUnderMono.Get(z260, "kamokuCdKbn"));
+            object shiage = WindowUnderMono.Grid(new[] { new UdtMstShiageNmInf { KAMOKU_CD_KBN = 34, SHIAGE_NM_CD_KBN = 567, SHIAGE_NM_JODAN = "吹付タイル" } });
+            WindowUnderMono.Set(z260, "gridShiage", shiage);
+            WindowUnderMono.Call<object>(z260, "selectDataNotification", null, shiage);
+
+            Assert.Equal(((int?)34, (int?)567, "吹付タイル"), (lines[1].ShiageInfo.SHIAGE_NM_CD_KBN_KAMOKU, lines[1].ShiageInfo.SHIAGE_NM_CD_KBN_SHIAGE, lines[1].ShiageInfo.SHIAGE_NM_JODAN));
+            Assert.Null(lines[0].ShiageInfo.SHIAGE_NM_JODAN);
         }
     }
 

@@ -86,6 +86,8 @@ namespace K_FN_CLIENT.Tests
             {
                 await WindowUnderMono.RunAsyncVoid(() => WindowUnderMono.Call<object>(this.h100, "KickCommandAppendMeishoReference_Execute", null, kind));
             }
+            // 画面を開く処理の差し替えは戻す（G100 の拾い明細のテストも Z260 の Execute を差し替える）
+            h.UnpatchAll(h.Id);
             Assert.Equal(new[] { ("Z170", FnCommonConstant.MASTER_SHUBETSU.HEYA), ("Z260", FnCommonConstant.MASTER_SHUBETSU.SHIAGE_KIKAKU_MST) }, opened);
         }
     }

@@ -69,6 +69,17 @@ namespace K_FN_CLIENT.View
                     return FnCommonConstant.MASTER_SHUBETSU.BASHO_NM;
                 case G100_REF_MST_SYUBETU.BUI:
                     return FnCommonConstant.MASTER_SHUBETSU.BUI;
+                case G100_REF_MST_SYUBETU.BASHO:
+                    return FnCommonConstant.MASTER_SHUBETSU.BUI_SHIAGEKIKAKU;
+                case G100_REF_MST_SYUBETU.SHIAGE:
+                case G100_REF_MST_SYUBETU.KIKAKU:
+                    return FnCommonConstant.MASTER_SHUBETSU.BUKKEN_MEISHO;
+                case G100_REF_MST_SYUBETU.KAMOKU:
+                    return FnCommonConstant.MASTER_SHUBETSU.BUKKEN_KAMOKU;
+                case G100_REF_MST_SYUBETU.SHUUKEI:
+                    return FnCommonConstant.MASTER_SHUBETSU.BUKKEN_SHUUKEI;
+                case G100_REF_MST_SYUBETU.TANI:
+                    return FnCommonConstant.MASTER_SHUBETSU.BUKKEN_TANI;
             }
 
             // 該当が無いときはnull

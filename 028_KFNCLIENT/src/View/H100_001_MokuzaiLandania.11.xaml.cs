@@ -244,10 +244,9 @@ namespace K_FN_CLIENT.View
                     return MASTER_SHUBETSU.UNCHIN_SUTESUTOKEI;
                 case H100_MASTER_SHUBETSU.SHIAGE_KUBUN:
                     return MASTER_SHUBETSU.TENJO_SHIAGE;
-                // 明細・部屋・塗装グリッドのセルが返す種別（同じ種類のセルの名は一つの値：HEYA_MEISHO = HEYA、BashoMei = BASHO_MEISHO、
+                // 明細・部屋・塗装グリッドのセルが返す種別（同じ種類のセルの名は一つの値：HEYA_MEISHO = HEYA、BashoMei = BASHO_MEISHO = HEYA_J、
                 // SHIAGE = ShiageMei、KIKAKU = KikakuMei、TOSO_OUTPUT_KAMOKU = Kamoku、TOSO_OUTPUT_SHUKEI = Shukei）
                 case H100_MASTER_SHUBETSU.HEYA:
-                case H100_MASTER_SHUBETSU.HEYA_J:
                     return MASTER_SHUBETSU.HEYA;
                 case H100_MASTER_SHUBETSU.BASHO_MEISHO:
                     return MASTER_SHUBETSU.BASHO;

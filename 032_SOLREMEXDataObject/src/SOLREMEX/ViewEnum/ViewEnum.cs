@@ -1226,7 +1226,7 @@ namespace SOLREMEX.ViewEnum
         HANNYU_KEIRO = 4,
         HEYA = HEYA_CD, // 部屋一覧の部屋名称
         HEYA_CD = 6,
-        HEYA_J = 7,
+        HEYA_J = BASHO_CD, // 部屋一覧の場所（テンプレートの GetMasterMeshoKbn が部屋名以外のセルに返す名）
         HEYA_MEISHO = HEYA_CD, // 部屋グリッドの部屋名称
         KAMOKU_CD = 9,
         KIKAKU = KIKAKU_CD, // 塗装の規格
