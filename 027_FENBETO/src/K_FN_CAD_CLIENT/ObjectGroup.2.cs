@@ -24,8 +24,8 @@ namespace K_FN_CAD_CLIENT
         /// </summary>
         public enum OBJECT_TYPE
         {
-            PLAN_LINE = ObjectType.None,    //図面ライン (グループに属さない線)
-            BEAM = ObjectType.Other,        //梁 (その他グループ)
+            PLAN_LINE = ObjectType.Leng,    //図面ライン (壁などの長さの拾い L-)
+            BEAM = ObjectType.Area,         //梁 (面積の拾い A-、AreaObject)
         }
 
         /// <summary>
