@@ -281,7 +281,7 @@ namespace K_FN_CAD_CLIENT.Tests
         }
 
         /// <summary>
-        /// Runs act, doing one step a timer tick on the dialog T it shows modally; every step must run. A dialog a step fails
+        /// Runs act, doing one step a timer tick on the dialog T it shows modally (the last one opened, as a message over a dialog); every step must run. A dialog a step fails
         /// on, or still open after the steps, is closed and fails the test (rather than leaving it waiting).
         /// </summary>
         private static void OnDialog<T>(Action act, params Action<T>[] steps) where T : Form
@@ -292,7 +292,7 @@ namespace K_FN_CAD_CLIENT.Tests
             {
                 timer.Tick += (s, e) =>
                 {
-                    T dlg = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                    T dlg = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible);
                     if (dlg == null) return;
                     try
                     {

@@ -123,7 +123,12 @@ namespace K_FN_CAD_CLIENT.Tests
             room.CeilingHeight = 2.4;
             Assert.True(room.SaveData());
 
+            // Enter past each step (床・巾木・壁・天井・見切): the last one finishes
             Assert.False(GatherFunc.InitGatherEvent(ctrl, 0, 1, "R-1", false, false, null));
+            for (int step = 0; step < 4; step++)
+            {
+                Assert.False(GatherFunc.EventAction(null, ctrl, EVENT.EVT_ENTER, 0, 0, 0, 0, "", MOUSE_BTN.MOUSE_LEFT_BTN));
+            }
             Assert.True(GatherFunc.EventAction(null, ctrl, EVENT.EVT_ENTER, 0, 0, 0, 0, "", MOUSE_BTN.MOUSE_LEFT_BTN));
 
             XElement heya = XElement.Load(Path.Combine(_localShot, "_HeyaInf.xml"));

@@ -755,7 +755,7 @@ namespace K_FN_CAD_CLIENT
 
                                     strRecord += '\t';
 
-                                    strRecord += UdtShiageHeyaTeikeiInfRec[Index2].HEYA_NO + '\t';
+                                    strRecord += UdtShiageHeyaTeikeiInfRec[Index2].HEYA_NO + "\t";
                                     strRecord += UdtShiageHeyaTeikeiInfRec[Index2].HEYA_NM;
 
                                     blnLumpExists = false;
