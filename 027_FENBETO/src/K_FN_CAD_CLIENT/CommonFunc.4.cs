@@ -323,7 +323,7 @@ namespace K_FN_CAD_CLIENT
                 for (int Index = 0; Index < udtShiageKbnSeteiInfRec.Count; Index++)
                 {
                     strRecord = "D" + '\t';
-                    strRecord += udtShiageKbnSeteiInfRec[Index].SHIAGE_KBN + '\t';
+                    strRecord += udtShiageKbnSeteiInfRec[Index].SHIAGE_KBN + "\t";
                     strRecord += udtShiageKbnSeteiInfRec[Index].SHIAGE_KBN_NM;
                     strRecord += "\r\n";
                     Shiage_Kbn.Add(udtShiageKbnSeteiInfRec[Index].SHIAGE_KBN);
@@ -395,7 +395,7 @@ namespace K_FN_CAD_CLIENT
                     }
 
                     strRecord += '\t';
-                    strRecord += udtTateguHontaiInfRec[Index].NAIGAI_KBN + '\t';
+                    strRecord += udtTateguHontaiInfRec[Index].NAIGAI_KBN + "\t";
 
                     if (udtTateguHontaiInfRec[Index].HABAKI_KETSUJO_FLG == false)
                     {
@@ -554,7 +554,7 @@ namespace K_FN_CAD_CLIENT
                 for (int Index = 0; Index < UdtGaiyo3TypeInfRec.Count; Index++)
                 {
                     strRecord = "L" + '\t';
-                    strRecord += UdtGaiyo3TypeInfRec[Index].TATEMONO_TYPE_NO + '\t';
+                    strRecord += UdtGaiyo3TypeInfRec[Index].TATEMONO_TYPE_NO + "\t";
                     strRecord += UdtGaiyo3TypeInfRec[Index].TYPE_CD + '\t';
                     strRecord += UdtGaiyo3TypeInfRec[Index].HEYA_TYPE_NM;
                     strRecord += "\r\n";
