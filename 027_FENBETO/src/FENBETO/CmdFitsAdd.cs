@@ -158,13 +158,13 @@ namespace K_FN_CAD_CLIENT
                                     _drawObjCtrl.ClearElementMask();
                                     int[] dtype = new int[1];
                                     dtype[0] = (int)ELEMENT.TYPE_HATCH;
-                                    _drawObjCtrl.SetElementMask(2, 1, dtype);
+                                    _drawObjCtrl.SetElementMask(1, 1, dtype);
                                 }
                                 else
                                 {
                                     _drawObjCtrl.ClearElementMask();
                                     int[] dtype = new int[1];
-                                    dtype[0] = (int)ELEMENT.TYPE_HATCH;
+                                    dtype[0] = 130;  // 壁
                                     _drawObjCtrl.SetElementMask(2, 1, dtype);
                                 }
                                 if (_drawObjCtrl.MaskedSelect(false, xCoord, yCoord, xCoord, yCoord) == 0)

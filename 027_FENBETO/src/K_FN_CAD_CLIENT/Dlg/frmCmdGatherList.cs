@@ -27,7 +27,19 @@ namespace K_FN_CAD_CLIENT
                 Resource.Display.ID_MAINFRAME_GATHERLIST_COL7_CAP, Resource.Display.ID_MAINFRAME_GATHERLIST_COL8_CAP,
                 Resource.Display.ID_MAINFRAME_GATHERLIST_COL9_CAP, Resource.Display.ID_MAINFRAME_GATHERLIST_COL10_CAP,
                 Resource.Display.ID_MAINFRAME_GATHERLIST_COL11_CAP, Resource.Display.ID_MAINFRAME_GATHERLIST_COL12_CAP);
-            _grid.ReadOnly = true;
+            // 拾い一覧 (frmMainFrame.gatherList) と同じく メモ・計算式 だけを入力でき、計算式を変えると行計を計算し直す
+            // (CmdGatherList は選んだ行の値 RowInf を書く)
+            foreach (DataGridViewColumn column in _grid.Columns)
+            {
+                column.ReadOnly = column.Index != (int)Enum.GATHERLIST_COLUMN.COLUMN_MEMO && column.Index != (int)Enum.GATHERLIST_COLUMN.COLUMN_CALC;
+            }
+            _grid.CellEndEdit += (s, e) =>
+            {
+                if (e.ColumnIndex == (int)Enum.GATHERLIST_COLUMN.COLUMN_CALC)
+                {
+                    _grid[(int)Enum.GATHERLIST_COLUMN.COLUMN_AREA, e.RowIndex].Value = GetTotal(Convert.ToString(_grid[e.ColumnIndex, e.RowIndex].Value), _groups[e.RowIndex]);
+                }
+            };
             FlowLayoutPanel buttons = new FlowLayoutPanel() { AutoSize = true };
             AddModeButton(buttons, "名称表示", 0);
             AddModeButton(buttons, "計算式表示", 1);
@@ -64,35 +76,62 @@ namespace K_FN_CAD_CLIENT
         public string SelGatherGroup { get { return _selGatherGroup; } }
 
         /// <summary>
-        /// 部屋に属する拾い (面積・長さ・箇所) を一覧へ並べる
+        /// 部屋の拾い (ObjectGroup.GetGatherGroup の面積・長さ・箇所) を拾い一覧 (frmMainFrame.SetGatherList) と同じ列に並べる。
+        /// 仕上コードのない拾いは並べず、仕上リストにない拾いは拾い一覧と同じメッセージを出す
         /// </summary>
         public void SetRoomInf(RoomObject room)
         {
             _grid.Rows.Clear();
             _groups.Clear();
-            DrawElements groups = _drawObjCtrl.GroupElements(room.GroupName);
-            if (groups == null) return;
-            for (int i = 0; i < groups.Count; i++)
+            string[] gathers = null;
+            ObjectGroup.GetGatherGroup(_drawObjCtrl, room.GroupName, ref gathers);
+            foreach (string grp in gathers)
             {
-                string grp = "";
-                DrawElement elm = groups[i];
-                if (elm == null || elm.Type != ELEMENT.TYPE_GROUP || !elm.GetGroupData(ref grp) || grp == room.GroupName || _groups.Contains(grp)) continue;
-                SpotObject spot = new SpotObject(_drawObjCtrl);
-                LengObject leng = new LengObject(_drawObjCtrl);
-                if (ObjectGroup.GetObjectType(grp) == (int)ObjectGroup.ObjectType.Leng && leng.LoadData(elm.ElmNo))
+                int elmNo = ObjectGroup.GetGroupElmNo(_drawObjCtrl, grp);
+                int type = ObjectGroup.GetObjectType(grp);
+                string part = "", cover = "", memo = "", formula = "";
+                if (type == (int)ObjectGroup.ObjectType.Leng)
                 {
-                    _grid.Rows.Add(false, leng.PartCode, leng.CoverCode, leng.PlaceName, "", "", "", "", "m", leng.Memo, leng.FormulaLength, leng.Length.ToString("F2"));
+                    LengObject leng = new LengObject(_drawObjCtrl);
+                    leng.LoadData(elmNo);
+                    part = leng.PartCode; cover = leng.CoverCode; memo = leng.Memo;
+                    formula = ObjectGroup.IsWallObject(part) ? leng.FormulaArea : leng.FormulaLength;
                 }
-                else if (ObjectGroup.GetObjectType(grp) == (int)ObjectGroup.ObjectType.Spot && spot.LoadData(elm.ElmNo))
+                else if (type == (int)ObjectGroup.ObjectType.Area)
                 {
-                    _grid.Rows.Add(false, spot.PartCode, spot.CoverCode, spot.SpotName, "", "", "", "", "箇所", spot.Memo, spot.FormulaArea, spot.AreaSize.ToString("F2"));
+                    AreaObject area = new AreaObject(_drawObjCtrl);
+                    area.LoadData(elmNo);
+                    part = area.PartCode; cover = area.CoverCode; memo = area.Memo; formula = area.FormulaArea;
                 }
-                else
+                else if (type == (int)ObjectGroup.ObjectType.Spot)
                 {
+                    SpotObject spot = new SpotObject(_drawObjCtrl);
+                    spot.LoadData(elmNo);
+                    part = spot.PartCode; cover = spot.CoverCode; memo = spot.Memo; formula = spot.PartCount.ToString();
+                }
+                if (cover.Length == 0) continue;
+                string[] info = CommonFunc.GetGatherInfo(part, cover);
+                if (info.Length == 0)
+                {
+                    MessageBox.Show(String.Format(Resource.Message.ID_CMD_GATHER_LIST_ERROR_MSG1, part, cover), this.GetType().Assembly.GetName().Name,
+                                    MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     continue;
                 }
+                // 部位名、仕上リストの仕上・場所・仕上名称 (1・2 段目)・単位、メモ、計算式、行計
+                string[] f = info[0].Split('\t');
+                _grid.Rows.Add(false, CommonFunc.GetFNPartName(f[1]), f[2], f[3], f[4], "", f[5], "", f[8], memo, formula, GetTotal(formula, grp));
                 _groups.Add(grp);
             }
+        }
+
+        /// <summary>
+        /// 計算式の値 (拾い一覧と同じく、空なら 0.00、計算できなければ Err)
+        /// </summary>
+        private string GetTotal(string formula, string grp)
+        {
+            double value = 0.0;
+            if (formula.Length == 0) return "0.00";
+            return CommonCalc.GetCalcValue(_drawObjCtrl, formula, 0, 0, grp.Split('_')[0], ref value) ? CommonFunc.FormatNumberString(value, 2) : "Err";
         }
     }
 }

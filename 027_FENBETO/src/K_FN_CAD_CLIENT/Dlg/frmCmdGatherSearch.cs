@@ -26,36 +26,48 @@ namespace K_FN_CAD_CLIENT
             search.Click += (s, e) => Search();
             _result = new ListBox() { Size = new Size(320, 200) };
             _result.SelectedIndexChanged += (s, e) => SelectResult();
+            Button close = new Button() { Text = "閉じる", DialogResult = DialogResult.Cancel };
             this.Controls[0].Controls.Add(search);
             this.Controls[0].Controls.Add(_result);
+            this.Controls[0].Controls.Add(close);
+            this.CancelButton = close;
         }
 
         /// <summary>
-        /// 長さ・箇所の拾いのうち、入力したコードを含むものを一覧する
+        /// 面積・長さ・箇所の拾い (グループ要素、ObjectGroup.GetGatherGroup と同じくグループのマスクで求める) のうち、
+        /// 入力したコードを含むものを一覧する
         /// </summary>
         private void Search()
         {
             _result.Items.Clear();
             _groups.Clear();
-            DrawElements elms = _drawObjCtrl.DrawElements();
+            _drawObjCtrl.ClearElementMask();
+            _drawObjCtrl.SetElementMask(1, 1, new int[] { (int)ELEMENT.TYPE_GROUP });
+            DrawElements elms = _drawObjCtrl.MaskedElements();
             for (int i = 0; elms != null && i < elms.Count; i++)
             {
                 string grp = "";
                 DrawElement elm = elms[i];
                 if (elm == null || elm.Type != ELEMENT.TYPE_GROUP || !elm.GetGroupData(ref grp) || _groups.Contains(grp)) continue;
-                string partCode = "", coverCode = "", name = "";
+                string partCode = "", coverCode = "";
                 int type = ObjectGroup.GetObjectType(grp);
                 if (type == (int)ObjectGroup.ObjectType.Leng)
                 {
                     LengObject leng = new LengObject(_drawObjCtrl);
                     if (!leng.LoadData(elm.ElmNo)) continue;
-                    partCode = leng.PartCode; coverCode = leng.CoverCode; name = leng.RoomName;
+                    partCode = leng.PartCode; coverCode = leng.CoverCode;
+                }
+                else if (type == (int)ObjectGroup.ObjectType.Area)
+                {
+                    AreaObject area = new AreaObject(_drawObjCtrl);
+                    if (!area.LoadData(elm.ElmNo)) continue;
+                    partCode = area.PartCode; coverCode = area.CoverCode;
                 }
                 else if (type == (int)ObjectGroup.ObjectType.Spot)
                 {
                     SpotObject spot = new SpotObject(_drawObjCtrl);
                     if (!spot.LoadData(elm.ElmNo)) continue;
-                    partCode = spot.PartCode; coverCode = spot.CoverCode; name = spot.SpotName;
+                    partCode = spot.PartCode; coverCode = spot.CoverCode;
                 }
                 else
                 {
@@ -64,7 +76,7 @@ namespace K_FN_CAD_CLIENT
                 if (partCode.Contains(_partCode.Text) && coverCode.Contains(_coverCode.Text))
                 {
                     _groups.Add(grp);
-                    _result.Items.Add(partCode + " " + coverCode + " " + name);
+                    _result.Items.Add(partCode + " " + coverCode + " " + grp);
                 }
             }
             if (_groups.Count == 0)

@@ -1,0 +1,105 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using Xunit;
+using static K_FN_CAD_CLIENT.Common.CommonConstant;
+
+namespace K_FN_CAD_CLIENT.Tests
+{
+    /// <summary>
+    /// The commands that read a room's gathers (拾い): the wall gather R-1_L-1 of room R-1 (Rooms, Gather), its part W01
+    /// a 壁 in FNMst.dat with a 仕上 C01; results read back from the saved drawing or the local shot folder.
+    /// </summary>
+    public partial class JobTests
+    {
+        [Fact]
+        public void FitsAddOnAWallGatherPutsTheFitsIntoTheWallsGroup()
+        {
+            // 建具追加 in plan: the wall picked by its line, 900 x 2000, then placed on it
+            WallGather();
+            CmdFitsAdd cmd = new CmdFitsAdd(_ctrl, COMMAND_ID.CMD_FITSADD);
+            Assert.False(cmd.Execute(_window));
+            OnDialog<frmCmdFitsAdd>(() => Assert.False(Event(cmd, EVENT.EVT_BUTTON_DOWN, 12000, 1000)), dlg =>
+            {
+                Field<NumericUpDown>(dlg, "_width").Value = 900;
+                Field<NumericUpDown>(dlg, "_height").Value = 2000;
+                dlg.AcceptButton.PerformClick();
+            });
+            Assert.False(Event(cmd, EVENT.EVT_BUTTON_DOWN, 12000, 1000));
+
+            DrawObjController saved = Saved();
+            string[] fits = null;
+            ObjectGroup.GetGatherGroup(saved, "R-1_L-1", ref fits);
+            Assert.Equal(new[] { "R-1_L-1_F-1" }, fits);
+            FitsObject fit = new FitsObject(saved);
+            Assert.True(fit.LoadData(ObjectGroup.GetGroupElmNo(saved, fits[0])));
+            Assert.Equal("900.00*2000.00", fit.FormulaSub);
+        }
+
+        [Fact]
+        public void GatherListShowsTheRoomsGathersAndWritesTheChosenRowsFormula()
+        {
+            // 拾い表示: the room by its edge; 計算式表示 on the wall's row, one click and Enter; then the list is closed
+            WallGather();
+            CmdGatherList cmd = new CmdGatherList(_ctrl, COMMAND_ID.CMD_GATHERLIST);
+            Assert.False(cmd.Execute(_window));
+            WriteFormula<frmCmdGatherList>(cmd, () => Assert.False(Event(cmd, EVENT.EVT_BUTTON_DOWN, 12000, 0)));
+
+            // the part's name, the wall's area formula and its value
+            Assert.Contains("壁\r\n2.00*2.40=4.80", SavedTexts("R-1_L-1"));
+        }
+
+        [Fact]
+        public void GatherSearchFindsTheGathersOfThePartAndCover()
+        {
+            // 拾い検索: W01 / C01, 検索, then 閉じる
+            WallGather();
+            string[] found = null;
+            OnDialog<frmCmdGatherSearch>(() => Assert.True(new CmdGatherSearch(_ctrl, COMMAND_ID.CMD_GATHERSEARCH).Execute(_window)), dlg =>
+            {
+                Assert.NotNull(dlg.CancelButton);
+                Field<TextBox>(dlg, "_partCode").Text = "W01";
+                Field<TextBox>(dlg, "_coverCode").Text = "C01";
+                Press(dlg, "検索");
+                found = Field<ListBox>(dlg, "_result").Items.Cast<string>().ToArray();
+                dlg.CancelButton.PerformClick();
+            });
+            Assert.Equal(new[] { "W01 C01 R-1_L-1" }, found);
+        }
+
+        /// <summary>部屋 R-1 (Rooms) とその壁の拾い R-1_L-1 (Gather): 面積式 2.00*2.40。FNMst.dat に部位名・仕上リスト・壁の部位</summary>
+        private void WallGather()
+        {
+            File.WriteAllLines(Path.Combine(_cad, "FNMst.dat"), new[] { "A\tW01\t壁", "B\tW01\tC01\t室内\tクロス\t\t\t\tm2\t1", "E\tW01\t壁" },
+                Encoding.GetEncoding("Shift-JIS"));
+            Rooms();
+            Gather("R-1_L-1", "W01", "C01", 3);
+            LengObject wall = new LengObject(_ctrl);
+            wall.LoadData(ObjectGroup.GetGroupElmNo(_ctrl, "R-1_L-1"));
+            wall.FormulaArea = "2.00*2.40";
+            wall.SaveData();
+        }
+
+        /// <summary>計算式表示: open が一覧を開き、その行の計算式表示、1 点と Enter で書き、また開いた一覧を閉じる</summary>
+        private void WriteFormula<T>(CmdBase cmd, Action open) where T : Form
+        {
+            OnDialog<T>(open, dlg => Press(dlg, "計算式表示"));
+            Assert.False(Event(cmd, EVENT.EVT_BUTTON_DOWN, 12000, 1500));
+            OnDialog<T>(() => Event(cmd, EVENT.EVT_ENTER), dlg => dlg.CancelButton.PerformClick());
+        }
+
+        /// <summary>ダイアログのボタンを押す (文字で探す)</summary>
+        private static void Press(Control dlg, string text)
+        {
+            Button button = Controls(dlg).OfType<Button>().First(b => b.Text == text);
+            button.PerformClick();
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> Controls(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Controls(c)));
+        }
+    }
+}
