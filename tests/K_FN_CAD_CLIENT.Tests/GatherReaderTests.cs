@@ -3,13 +3,14 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using Xunit;
 using static K_FN_CAD_CLIENT.Common.CommonConstant;
 
 namespace K_FN_CAD_CLIENT.Tests
 {
     /// <summary>
-    /// The commands that read a room's gathers (拾い): the wall gather R-1_L-1 of room R-1 (Rooms, Gather), its part W01
+    /// The commands that read a room's gathers (拾い) and 測定一覧: the wall gather R-1_L-1 of room R-1 (Rooms, Gather), its part W01
     /// a 壁 in FNMst.dat with a 仕上 C01; results read back from the saved drawing or the local shot folder.
     /// </summary>
     public partial class JobTests
@@ -69,6 +70,32 @@ namespace K_FN_CAD_CLIENT.Tests
             Assert.Equal(new[] { "W01 C01 R-1_L-1" }, found);
         }
 
+        [Fact]
+        public void MeasureListFormulaWritesTheRowsNameFormulaAndQuantity()
+        {
+            // 測定一覧: 計算式表示 on the room's row, one click and Enter; then the list is closed
+            MeasuredRoom();
+            CmdMeasureList cmd = new CmdMeasureList(_ctrl, COMMAND_ID.CMD_MEASURELIST);
+            WriteFormula<frmCmdMeasureList>(cmd, () => Assert.False(cmd.Execute(_window)));
+
+            Assert.Contains("和室\r\n4.00*3.00=12.00", SavedTexts("R-1"));
+        }
+
+        [Fact]
+        public void MeasureListGatherTakesTheRowsRoomThroughTheGatherStep()
+        {
+            // 測定一覧: 拾い表示 on the room's row, Enter (the gather step's own end); then the list is closed
+            MeasuredRoom();
+            _window.DrawFileInfo = new DrawFileInfo() { FileName = "A.FDR", Scale = 100 };
+            CmdMeasureList cmd = new CmdMeasureList(_ctrl, COMMAND_ID.CMD_MEASURELIST);
+            OnDialog<frmCmdMeasureList>(() => Assert.False(cmd.Execute(_window)), dlg => Press(dlg, "拾い表示"));
+            OnDialog<frmCmdMeasureList>(() => Event(cmd, EVENT.EVT_ENTER), dlg => dlg.CancelButton.PerformClick());
+
+            // the room handed on to the FN client
+            XElement heya = XElement.Load(Path.Combine(_localShot, "_HeyaInf.xml"));
+            Assert.Equal("和室", heya.Descendants("HEYA_NM").Single().Value);
+        }
+
         /// <summary>部屋 R-1 (Rooms) とその壁の拾い R-1_L-1 (Gather): 面積式 2.00*2.40。FNMst.dat に部位名・仕上リスト・壁の部位</summary>
         private void WallGather()
         {
@@ -80,6 +107,18 @@ namespace K_FN_CAD_CLIENT.Tests
             wall.LoadData(ObjectGroup.GetGroupElmNo(_ctrl, "R-1_L-1"));
             wall.FormulaArea = "2.00*2.40";
             wall.SaveData();
+        }
+
+        /// <summary>部屋 R-1 (Rooms) の部屋情報: 和室、面積式 4.00*3.00 = 12 ㎡</summary>
+        private void MeasuredRoom()
+        {
+            Rooms();
+            RoomObject room = new RoomObject(_ctrl);
+            room.LoadData(ObjectGroup.GetGroupElmNo(_ctrl, "R-1"));
+            room.RoomName = "和室";
+            room.FormulaArea = "4.00*3.00";
+            room.AreaSize = 12;
+            room.SaveData();
         }
 
         /// <summary>計算式表示: open が一覧を開き、その行の計算式表示、1 点と Enter で書き、また開いた一覧を閉じる</summary>

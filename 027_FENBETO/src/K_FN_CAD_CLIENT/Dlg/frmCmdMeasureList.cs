@@ -33,7 +33,8 @@ namespace K_FN_CAD_CLIENT
             _drawObjCtrl = drawObjCtrl;
             _drawFileInfo = drawFileInfo;
             DlgLayout layout = new DlgLayout(this, Resource.Display.ID_MAINFRAME_TAB2_MENU_CAP1);
-            _grid = layout.AddGrid("名称", "番号", "部位", "仕上", "場所", "", "", "", "単位", "メモ", "計算式", "数量");
+            // 計算式表示 (CmdMeasureList) は 名称 = RowInf[0]、計算式 = RowInf[9]、数量 = RowInf[10] を書く
+            _grid = layout.AddGrid("名称", "番号", "種別", "部位", "場所", "", "", "", "単位", "計算式", "数量", "メモ");
             _grid.ReadOnly = true;
             FlowLayoutPanel buttons = new FlowLayoutPanel() { AutoSize = true };
             AddResultButton(buttons, "拾い表示", DLG_RET_VAL.DLG_RET_GATHER);
@@ -58,6 +59,14 @@ namespace K_FN_CAD_CLIENT
                 }
                 _selGatherGroup = _groups[row];
                 _dlgResult = (int)result;
+                if (result == DLG_RET_VAL.DLG_RET_GATHER)
+                {
+                    // 拾い表示: 選んだ行の部屋の拾いを始める (CmdMeasureList はこの後のイベントを GatherFunc.EventAction へ送る。
+                    // 部屋のない長さ・箇所 はすぐに終わる)
+                    DrawFileAttr fileAttr = new DrawFileAttr(_drawObjCtrl);
+                    fileAttr.LoadData();
+                    GatherFunc.InitGatherEvent(_drawObjCtrl, fileAttr.DrawMode, _drawFileInfo.Scale, _selGatherGroup.Split('_')[0], false, false, null);
+                }
                 this.DialogResult = DialogResult.OK;
             };
             panel.Controls.Add(button);
@@ -73,7 +82,7 @@ namespace K_FN_CAD_CLIENT
         public string SelGatherGroup { get { return _selGatherGroup; } }
 
         /// <summary>
-        /// 部屋・壁・線のグループを一覧へ並べる
+        /// 部屋・壁・箇所のグループ (ObjectGroup.GetDefineGroup の部屋・長さ・箇所) を一覧へ並べる
         /// </summary>
         public void SetGroupData(string[] roomGrpAry, string[] wallGrpAry, string[] lineGrpAry)
         {
@@ -83,7 +92,7 @@ namespace K_FN_CAD_CLIENT
             {
                 RoomObject room = new RoomObject(_drawObjCtrl);
                 if (!room.LoadData(ObjectGroup.GetGroupElmNo(_drawObjCtrl, grp))) continue;
-                _grid.Rows.Add(room.RoomName, room.RoomNo, "部屋", "", room.PlaceName, "", "", "", "㎡", room.Memo, room.FormulaArea, room.AreaSize.ToString("F2"));
+                _grid.Rows.Add(room.RoomName, room.RoomNo, "部屋", "", room.PlaceName, "", "", "", "㎡", room.FormulaArea, room.AreaSize.ToString("F2"), room.Memo);
                 _groups.Add(grp);
             }
             foreach (string grp in (wallGrpAry ?? new string[0]))
@@ -92,7 +101,11 @@ namespace K_FN_CAD_CLIENT
             }
             foreach (string grp in (lineGrpAry ?? new string[0]))
             {
-                AddLength(grp, "線");
+                // 箇所は部位数量を計算式・数量とする (frmMainFrame.SetGatherList と同じ)
+                SpotObject spot = new SpotObject(_drawObjCtrl);
+                if (!spot.LoadData(ObjectGroup.GetGroupElmNo(_drawObjCtrl, grp))) continue;
+                _grid.Rows.Add(spot.SpotName, spot.SpotNo, "箇所", spot.PartCode, "", "", "", "", "箇所", spot.PartCount.ToString(), spot.PartCount.ToString("F2"), spot.Memo);
+                _groups.Add(grp);
             }
         }
 
@@ -100,7 +113,7 @@ namespace K_FN_CAD_CLIENT
         {
             LengObject leng = new LengObject(_drawObjCtrl);
             if (!leng.LoadData(ObjectGroup.GetGroupElmNo(_drawObjCtrl, grp))) return;
-            _grid.Rows.Add(leng.RoomName, leng.RoomNo, kind, leng.PartCode, leng.PlaceName, "", "", "", "m", leng.Memo, leng.FormulaLength, leng.Length.ToString("F2"));
+            _grid.Rows.Add(leng.RoomName, leng.RoomNo, kind, leng.PartCode, leng.PlaceName, "", "", "", "m", leng.FormulaLength, leng.Length.ToString("F2"), leng.Memo);
             _groups.Add(grp);
         }
     }
