@@ -84,11 +84,15 @@ namespace K_FN_CAD_CLIENT.Tests
         [Fact]
         public void MeasureListGatherTakesTheRowsRoomThroughTheGatherStep()
         {
-            // 測定一覧: 拾い表示 on the room's row, Enter (the gather step's own end); then the list is closed
+            // 測定一覧: 拾い表示 on the room's row, Enter past each step (床・巾木・壁・天井・見切: the last one ends the gather step); then the list is closed
             MeasuredRoom();
             _window.DrawFileInfo = new DrawFileInfo() { FileName = "A.FDR", Scale = 100 };
             CmdMeasureList cmd = new CmdMeasureList(_ctrl, COMMAND_ID.CMD_MEASURELIST);
             OnDialog<frmCmdMeasureList>(() => Assert.False(cmd.Execute(_window)), dlg => Press(dlg, "拾い表示"));
+            for (int step = 0; step < 4; step++)
+            {
+                Event(cmd, EVENT.EVT_ENTER);
+            }
             OnDialog<frmCmdMeasureList>(() => Event(cmd, EVENT.EVT_ENTER), dlg => dlg.CancelButton.PerformClick());
 
             // the room handed on to the FN client
