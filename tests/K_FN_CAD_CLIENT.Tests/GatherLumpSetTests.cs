@@ -15,27 +15,7 @@ namespace K_FN_CAD_CLIENT.Tests
         [Fact]
         public void GatherLumpSetMakesTheRoomsFloorWallAndCeilingGathersFromTheChosenRow()
         {
-            // FNMst.dat: the floor (I), wall (E) and ceiling (J) 部位 with a 仕上 each (B); two 屋内 (内壁) rows, 部位/仕上 ×5 and 天井幅・腰幅
-            Encoding sjis = Encoding.GetEncoding("Shift-JIS");
-            File.WriteAllLines(Path.Combine(_cad, "FNMst.dat"), new[] { "I\t10\t床", "E\t30\t壁", "J\t40\t天井",
-                "B\t10\tF02\t\t長尺シート\t\t\t\t㎡\t1", "B\t30\tW02\t\tビニルクロス\t\t\t\t㎡\t1", "B\t40\tC02\t\t岩綿吸音板\t\t\t\t㎡\t1" }, sjis);
-            File.WriteAllLines(Path.Combine(_cad, "GatherLumpList.DAT"), new[] {
-                "1\t内部\t1\t3\t101\t事務室\t10\tF01\t\t\t30\tW01\t40\tC01\t\t\t2.7\t0",
-                "1\t内部\t1\t3\t102\t廊下\t10\tF02\t\t\t30\tW02\t40\tC02\t\t\t2.5\t60" }, sjis);
-
-            // 部屋定義 of a 5000x3000 room (屋内); 拾い一括設定: the room's edge, the second row, OK, the completion message
-            CmdRoomCreate room = new CmdRoomCreate(_ctrl, COMMAND_ID.CMD_ROOMCREATE);
-            Assert.False(room.Execute(_window));
-            Clicks(room, 0, 0, 5000, 0, 5000, 3000, 0, 3000);
-            OnDialog<frmCmdRoomDefine>(() => Assert.False(Event(room, EVENT.EVT_ENTER)), dlg => dlg.AcceptButton.PerformClick());
-            CmdGatherLumpSet lump = new CmdGatherLumpSet(_ctrl, COMMAND_ID.CMD_GATHERLUMPSET);
-            Assert.False(lump.Execute(_window));
-            OnDialog<Form>(() => Assert.False(Event(lump, EVENT.EVT_BUTTON_DOWN, 2500, 0)), dlg =>
-            {
-                Field<DataGridView>(dlg, "_grid").Rows[1].Selected = true;
-                // after this step: the timer does not tick again while a step runs, and the message shows over the dialog
-                dlg.BeginInvoke((MethodInvoker)(() => dlg.AcceptButton.PerformClick()));
-            }, dlg => dlg.AcceptButton.PerformClick());
+            LumpSetRoom();
 
             // each gather: its group element's layer, its elements' layers, 部位/仕上, formula = quantity (walls: area, 天井幅 2.5 m)
             DrawObjController saved = Saved();
@@ -65,6 +45,35 @@ namespace K_FN_CAD_CLIENT.Tests
                 "R-1_A-1 121 TYPE_LINE:121,TYPE_HATCH:121 10/F02 15.00=15",
                 "R-1_L-1 130 TYPE_LINE:130 30/W02 (5.00+3.00+5.00+3.00)*2.50=40",
                 "R-1_A-2 122 TYPE_LINE:122,TYPE_HATCH:122 40/C02 15.00=15" }, made);
+        }
+
+        /// <summary>
+        /// 部屋定義 of a 5000x3000 room R-1 (屋内, 15 ㎡) and 拾い一括設定 of it from the second 屋内 row: the floor R-1_A-1 (10/F02), the wall
+        /// R-1_L-1 (30/W02, 天井幅 2.5 m) and the ceiling R-1_A-2 (40/C02)
+        /// </summary>
+        private void LumpSetRoom()
+        {
+            // FNMst.dat: the floor (I), wall (E) and ceiling (J) 部位 with a 仕上 each (B); two 屋内 (内壁) rows, 部位/仕上 ×5 and 天井幅・腰幅
+            Encoding sjis = Encoding.GetEncoding("Shift-JIS");
+            File.WriteAllLines(Path.Combine(_cad, "FNMst.dat"), new[] { "I\t10\t床", "E\t30\t壁", "J\t40\t天井",
+                "B\t10\tF02\t\t長尺シート\t\t\t\t㎡\t1", "B\t30\tW02\t\tビニルクロス\t\t\t\t㎡\t1", "B\t40\tC02\t\t岩綿吸音板\t\t\t\t㎡\t1" }, sjis);
+            File.WriteAllLines(Path.Combine(_cad, "GatherLumpList.DAT"), new[] {
+                "1\t内部\t1\t3\t101\t事務室\t10\tF01\t\t\t30\tW01\t40\tC01\t\t\t2.7\t0",
+                "1\t内部\t1\t3\t102\t廊下\t10\tF02\t\t\t30\tW02\t40\tC02\t\t\t2.5\t60" }, sjis);
+
+            // 部屋定義 of a 5000x3000 room (屋内); 拾い一括設定: the room's edge, the second row, OK, the completion message
+            CmdRoomCreate room = new CmdRoomCreate(_ctrl, COMMAND_ID.CMD_ROOMCREATE);
+            Assert.False(room.Execute(_window));
+            Clicks(room, 0, 0, 5000, 0, 5000, 3000, 0, 3000);
+            OnDialog<frmCmdRoomDefine>(() => Assert.False(Event(room, EVENT.EVT_ENTER)), dlg => dlg.AcceptButton.PerformClick());
+            CmdGatherLumpSet lump = new CmdGatherLumpSet(_ctrl, COMMAND_ID.CMD_GATHERLUMPSET);
+            Assert.False(lump.Execute(_window));
+            OnDialog<Form>(() => Assert.False(Event(lump, EVENT.EVT_BUTTON_DOWN, 2500, 0)), dlg =>
+            {
+                Field<DataGridView>(dlg, "_grid").Rows[1].Selected = true;
+                // after this step: the timer does not tick again while a step runs, and the message shows over the dialog
+                dlg.BeginInvoke((MethodInvoker)(() => dlg.AcceptButton.PerformClick()));
+            }, dlg => dlg.AcceptButton.PerformClick());
         }
 
         private static int Layer(DrawElement elm)

@@ -11,7 +11,8 @@ namespace K_FN_CAD_CLIENT.Tests
 {
     /// <summary>
     /// The commands that read a room's gathers (拾い) and 測定一覧: the wall gather R-1_L-1 of room R-1 (Rooms, Gather), its part W01
-    /// a 壁 in FNMst.dat with a 仕上 C01; results read back from the saved drawing or the local shot folder.
+    /// a 壁 in FNMst.dat with a 仕上 C01, or the gathers 拾い一括設定 makes (LumpSetRoom); results read back from the saved drawing or the
+    /// local shot folder.
     /// </summary>
     public partial class JobTests
     {
@@ -37,6 +38,36 @@ namespace K_FN_CAD_CLIENT.Tests
             FitsObject fit = new FitsObject(saved);
             Assert.True(fit.LoadData(ObjectGroup.GetGroupElmNo(saved, fits[0])));
             Assert.Equal("900.00*2000.00", fit.FormulaSub);
+        }
+
+        [Fact]
+        public void OpeningAddOnTheFloorGatherPutsTheOpeningUnderItAndTakesItOffTheFloor()
+        {
+            // 床ON (layer 121 on, 122 off, as the frame's status label sets them); 開口追加 on the floor 拾い一括設定 made:
+            // 寸法指定 1000 x 500 mm, placed by a click, Enter
+            LumpSetRoom();
+            _ctrl.SetLayerNoInfo(121, "121", false, true, true);
+            _ctrl.SetLayerNoInfo(122, "122", false, false, false);
+            CmdOpeningAdd cmd = new CmdOpeningAdd(_ctrl, COMMAND_ID.CMD_OPENINGADD);
+            Assert.False(cmd.Execute(_window));
+            OnDialog<frmCmdOpeningAdd>(() => Assert.False(Event(cmd, EVENT.EVT_BUTTON_DOWN, 2500, 1500)), dlg =>
+            {
+                Field<ComboBox>(dlg, "_putMode").SelectedItem = "寸法指定";
+                Field<NumericUpDown>(dlg, "_width").Value = 1000;
+                Field<NumericUpDown>(dlg, "_height").Value = 500;
+                dlg.AcceptButton.PerformClick();
+            });
+            Assert.False(Event(cmd, EVENT.EVT_BUTTON_DOWN, 2500, 1500));
+            Assert.False(Event(cmd, EVENT.EVT_ENTER));
+
+            // the opening R-1_A-1_O-1 under the floor, whose formula and area lose it
+            DrawObjController saved = Saved();
+            string[] openings = null;
+            ObjectGroup.GetGatherGroup(saved, "R-1_A-1", ref openings);
+            Assert.Equal(new[] { "R-1_A-1_O-1" }, openings);
+            AreaObject floor = new AreaObject(saved);
+            floor.LoadData(ObjectGroup.GetGroupElmNo(saved, "R-1_A-1"));
+            Assert.Equal("15.00-1.00*0.50=14.5", floor.FormulaArea + "=" + floor.AreaSize);
         }
 
         [Fact]

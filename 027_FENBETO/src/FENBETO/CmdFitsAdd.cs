@@ -454,7 +454,7 @@ namespace K_FN_CAD_CLIENT
                                 int[] MaskAry = new int[1];
                                 //掃き出ししかないので、選択できるものをその部分だけに変更。
                                 _drawObjCtrl.ClearElementMask();
-                                MaskAry[0] = (int)ELEMENT.TYPE_HATCH;
+                                MaskAry[0] = 130;  // 巾木
                                 _drawObjCtrl.SetElementMask(2, 1, MaskAry);
                                 if (_drawObjCtrl.MaskedSelect(false, AreaSelect[0], AreaSelect[1], AreaSelect[2], AreaSelect[3]) > 0)
                                 {
@@ -1978,7 +1978,7 @@ namespace K_FN_CAD_CLIENT
             getAttrAry[0] = (int)ELEMENT.TYPE_ARC;
             getAttrAry[1] = (int)ELEMENT.TYPE_LINE;
             DrawObjCtrl.SetElementMask(1, 2, getAttrAry);
-            getAttrAry[0] = (int)ELEMENT.TYPE_HATCH;
+            getAttrAry[0] = 130;  // 壁
             DrawObjCtrl.SetElementMask(2, 1, getAttrAry);
 
             DrawObjCtrl.DrawLock = true;
@@ -2455,7 +2455,7 @@ namespace K_FN_CAD_CLIENT
             getAttrAry[0] = (int)ELEMENT.TYPE_ARC;
             getAttrAry[1] = (int)ELEMENT.TYPE_LINE;
             DrawObjCtrl.SetElementMask(1, 2, getAttrAry);
-            getAttrAry[0] = (int)ELEMENT.TYPE_HATCH;
+            getAttrAry[0] = 130;  // 巾木
             DrawObjCtrl.SetElementMask(2, 1, getAttrAry);
 
             DrawObjCtrl.DrawLock = true;

@@ -6,12 +6,11 @@ using System.Windows.Forms;
 namespace K_FN_CAD_CLIENT
 {
     /// <summary>
-    /// 建具追加 (配置方法・建具記号・幅・高さ・取付高)
+    /// 建具追加 (記号・建具記号・幅・高さ・取付高・見込)
     /// </summary>
     public partial class frmCmdFitsAdd : Form
     {
         private ComboBox _mode;
-        private ComboBox _inputMode;
         private TextBox _fitsInf;
         private NumericUpDown _width;
         private NumericUpDown _height;
@@ -21,8 +20,8 @@ namespace K_FN_CAD_CLIENT
         public frmCmdFitsAdd()
         {
             DlgLayout layout = new DlgLayout(this, Resource.Display.ID_MAINFRAME_TAB5_MENU_CAP1);
-            _mode = layout.AddCombo("建具種別", "窓", "扉");
-            _inputMode = layout.AddCombo("配置方法", "寸法指定", "範囲指示");
+            // 記号 (CmdFitsAdd の mode): 0 入力した建具記号、1 寸法 ("W幅*H高さ")
+            _mode = layout.AddCombo("記号", "建具記号", "寸法");
             _fitsInf = layout.AddText("建具記号");
             _width = layout.AddNumber("幅(mm)", 0, 99999, 0);
             _height = layout.AddNumber("高さ(mm)", 0, 99999, 0);
@@ -38,7 +37,6 @@ namespace K_FN_CAD_CLIENT
             ref double roomArea, ref double fitsSizeTotal, ref double overloadSize, ref double putHeight)
         {
             mode = _mode.SelectedIndex;
-            inputMode = _inputMode.SelectedIndex;
             fitsInf = _fitsInf.Text;
             width = (double)_width.Value;
             height = (double)_height.Value;

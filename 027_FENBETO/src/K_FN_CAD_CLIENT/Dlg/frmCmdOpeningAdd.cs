@@ -17,9 +17,10 @@ namespace K_FN_CAD_CLIENT
         public frmCmdOpeningAdd()
         {
             DlgLayout layout = new DlgLayout(this, "開口追加");
-            _putMode = layout.AddCombo("配置方法", "寸法指定", "範囲指示", "面積指定");
-            _width = layout.AddNumber("幅(m)", 0, 9999, 2);
-            _height = layout.AddNumber("高さ(m)", 0, 9999, 2);
+            // CmdOpeningAdd: 0 矩形 (範囲指示)、1 多角形、2 幅×高さ (mm) のドラッグ配置
+            _putMode = layout.AddCombo("配置方法", "範囲指示", "多角形指示", "寸法指定");
+            _width = layout.AddNumber("幅(mm)", 0, 99999, 0);
+            _height = layout.AddNumber("高さ(mm)", 0, 99999, 0);
             layout.AddOkCancel();
         }
 
