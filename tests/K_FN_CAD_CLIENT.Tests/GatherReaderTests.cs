@@ -81,6 +81,18 @@ namespace K_FN_CAD_CLIENT.Tests
 
             // the part's name, the wall's area formula and its value
             Assert.Contains("壁\r\n2.00*2.40=4.80", SavedTexts("R-1_L-1"));
+
+            // once more, 計算式表示 from the list Esc shows again and then from the one Enter shows, each with a click and Enter;
+            // closed, the next click picks a room again
+            OnDialog<frmCmdGatherList>(() => Assert.False(Event(cmd, EVENT.EVT_BUTTON_DOWN, 12000, 0)), dlg => Press(dlg, "計算式表示"));
+            OnDialog<frmCmdGatherList>(() => Event(cmd, EVENT.EVT_ESCAPE), dlg => Press(dlg, "計算式表示"));
+            WriteFormula<frmCmdGatherList>(cmd, () =>
+            {
+                Assert.False(Event(cmd, EVENT.EVT_BUTTON_DOWN, 12000, 1500));
+                Event(cmd, EVENT.EVT_ENTER);
+            });
+            OnDialog<frmCmdGatherList>(() => Event(cmd, EVENT.EVT_BUTTON_DOWN, 12000, 0), dlg => dlg.CancelButton.PerformClick());
+            Assert.Equal(3, SavedTexts("R-1_L-1").Count(t => t == "壁\r\n2.00*2.40=4.80"));
         }
 
         [Fact]

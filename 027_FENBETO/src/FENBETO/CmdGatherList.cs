@@ -289,7 +289,7 @@ namespace K_FN_CAD_CLIENT
                         {
                             _selGatherGrp = _frmList.SelGatherGroup;
                             CmdManager.GuidMessage(Resource.Guidance.ID_CMD_GATHER_LIST_MODE2_GUID_MSG1);
-                            _RowName = _frmList.RowInf[0];
+                            _RowName = _frmList.RowInf[1];
                             _RowClc1 = _frmList.RowInf[10];
                             _RowClc2 = _frmList.RowInf[11];
                         }
@@ -332,9 +332,9 @@ namespace K_FN_CAD_CLIENT
                                             _parmX = new double[2];
                                             _parmY = new double[2];
                                             CmdManager.GuidMessage(Resource.Guidance.ID_CMD_GATHER_LIST_MODE2_GUID_MSG1);
-                                            _RowName = _frmList.RowInf[0];
-                                            _RowClc1 = _frmList.RowInf[9];
-                                            _RowClc2 = _frmList.RowInf[10];
+                                            _RowName = _frmList.RowInf[1];
+                                            _RowClc1 = _frmList.RowInf[10];
+                                            _RowClc2 = _frmList.RowInf[11];
                                         }
                                         else
                                         {
@@ -360,9 +360,9 @@ namespace K_FN_CAD_CLIENT
                         {
                             _selGatherGrp = _frmList.SelGatherGroup;
                             CmdManager.GuidMessage(Resource.Guidance.ID_CMD_GATHER_LIST_MODE2_GUID_MSG1);
-                            _RowName = _frmList.RowInf[0];
-                            _RowClc1 = _frmList.RowInf[9];
-                            _RowClc2 = _frmList.RowInf[10];
+                            _RowName = _frmList.RowInf[1];
+                            _RowClc1 = _frmList.RowInf[10];
+                            _RowClc2 = _frmList.RowInf[11];
                         }
                     }
                     break;

@@ -27,11 +27,12 @@ namespace K_FN_CAD_CLIENT
                 Resource.Display.ID_MAINFRAME_GATHERLIST_COL7_CAP, Resource.Display.ID_MAINFRAME_GATHERLIST_COL8_CAP,
                 Resource.Display.ID_MAINFRAME_GATHERLIST_COL9_CAP, Resource.Display.ID_MAINFRAME_GATHERLIST_COL10_CAP,
                 Resource.Display.ID_MAINFRAME_GATHERLIST_COL11_CAP, Resource.Display.ID_MAINFRAME_GATHERLIST_COL12_CAP);
-            // 拾い一覧 (frmMainFrame.gatherList) と同じく メモ・計算式 だけを入力でき、計算式を変えると行計を計算し直す
+            // 拾い一覧 (frmMainFrame.gatherList) と同じく メモ・計算式 だけを入力でき、計算式を変えると行計を計算し直す。選択列は出さない
             // (CmdGatherList は選んだ行の値 RowInf を書く)
             foreach (DataGridViewColumn column in _grid.Columns)
             {
                 column.ReadOnly = column.Index != (int)Enum.GATHERLIST_COLUMN.COLUMN_MEMO && column.Index != (int)Enum.GATHERLIST_COLUMN.COLUMN_CALC;
+                column.Visible = column.Index != (int)Enum.GATHERLIST_COLUMN.COLUMN_SELECT;
             }
             _grid.CellEndEdit += (s, e) =>
             {
@@ -47,6 +48,8 @@ namespace K_FN_CAD_CLIENT
             buttons.Controls.Add(close);
             this.Controls[0].Controls.Add(buttons);
             this.CancelButton = close;
+            // 選ばずに閉じたときは 0 (CmdGatherList は部屋の選択に戻る)
+            this.FormClosed += (s, e) => { if (this.DialogResult != DialogResult.OK) _drawMode = 0; };
         }
 
         private void AddModeButton(FlowLayoutPanel panel, string text, int mode)
