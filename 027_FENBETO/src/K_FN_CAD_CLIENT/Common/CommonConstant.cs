@@ -234,8 +234,7 @@ namespace K_FN_CAD_CLIENT.Common
         public enum ElmMask
         {
             ELMTYPE = 1,                        //!< 図形Type
-            LAYNO = 2,                          //!< 画層番号
-            COLOR = 3,                          //!< 要素色
+            COLOR = 2,                          //!< 画層番号 (呼び出し側はこの名で画層番号を渡す)
         }
 
         /// <summary>
