@@ -2,7 +2,7 @@
  * スタンドイン (代替実装): CADBuilder コントロールの交点計算 (GetIntersectPoint / 2 / 3) と点スナップ
  * (SnapPoint: 図形の端点・中心・交点、EdgePoint: 端点、CrossPoint: 交点。指定点から選択範囲 SelectAreaSize
  * 画素 (ホストの表示倍率で図面の長さに直す) 以内で最も近いものへ合わせます)。
- * 図形は線分 (種類 2: X1,Y1,X2,Y2)、円 (3: CX,CY,R)、円弧 (4: CX,CY,R,始角,終角)、折線 (5: X,Y の組の並び)
+ * 図形は線分 (種類 2: X1,Y1,X2,Y2)、円 (3: CX,CY,R)、円弧 (4: CX,CY,R,始角,終角)、折線 (5: 点数、X,Y の組の並び)
  * として扱います。両方の図形の上にある交点を実交点、線分を延長した直線上にだけある交点を仮想交点として返します。
  */
 namespace CADBuilderStandIn
@@ -36,7 +36,7 @@ namespace CADBuilderStandIn
                     if (d.Length >= 5) s.Add(new Shape { X1 = d[0], Y1 = d[1], R = d[2], Sa = d[3], Ea = d[4], IsArc = true });
                     break;
                 case ElementType.Poly:
-                    for (int i = 0; i + 3 < d.Length; i += 2) s.Add(new Shape { X1 = d[i], Y1 = d[i + 1], X2 = d[i + 2], Y2 = d[i + 3], R = -1 });
+                    for (int i = 1; i + 3 < d.Length; i += 2) s.Add(new Shape { X1 = d[i], Y1 = d[i + 1], X2 = d[i + 2], Y2 = d[i + 3], R = -1 });
                     break;
             }
             return s;
@@ -53,7 +53,7 @@ namespace CADBuilderStandIn
                 case ElementType.Poly:
                 case ElementType.Paint:
                 case ElementType.Hatch:
-                    return Shapes(ElementType.Poly, e.X.SelectMany((x, i) => new[] { x, e.Y[i] }).ToArray());
+                    return Shapes(ElementType.Poly, new double[] { e.X.Count }.Concat(e.X.SelectMany((x, i) => new[] { x, e.Y[i] })).ToArray());
             }
             return new List<Shape>();
         }

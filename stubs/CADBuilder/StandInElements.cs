@@ -278,8 +278,9 @@ namespace CADBuilderStandIn
             Element e = E;
             if (e.Type != ElementType.Poly && e.Type != ElementType.Paint && e.Type != ElementType.Hatch) return false;
             nPnum = (short)e.X.Count;
-            if (nPnum > nSize) return false;
-            dX = Fill(dX, e.X, 0, nPnum); dY = Fill(dY, e.Y, 0, nPnum);
+            // 頂点数より小さい nSize (0 で頂点数を問う呼び出し) には頂点数を返し、nSize 個までを入れる
+            int n = Math.Max(0, Math.Min(nPnum, (int)nSize));
+            dX = Fill(dX, e.X, 0, n); dY = Fill(dY, e.Y, 0, n);
             return true;
         }
 

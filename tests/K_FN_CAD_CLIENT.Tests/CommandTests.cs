@@ -30,10 +30,11 @@ namespace K_FN_CAD_CLIENT.Tests
             CommonFunc.Folder_Create(CommonFunc.GetIFCPath());
             Assert.Equal(0, FNfunc.IfcSave2(CommonFunc.DrawFilePath + "\\A.FDR", "", CommonFunc.GetIFCPath() + "\\A.ifc"));
 
-            // the axes' polylines: X1-X3 run from y = -500 at x = each position, Y1/Y2 from x = -500
+            // the axes' polylines, each line drawn 500 past the grid and cut at its end labels' frames (text 3 high, 6 wide, left end at the line's end):
+            // X1-X3 from y = -498.5 at x = each position, Y1/Y2 from x = -494
             string[] points = File.ReadAllLines(Path.Combine(_work, "cad", "IFC", "A.ifc")).Where(l => l.Contains("IFCCARTESIANPOINT((")).Select(l => l.Split('(')[2]).ToArray();
-            Assert.Equal(new[] { "0.0", "6000.0", "9000.0" }, points.Where(p => p.EndsWith(",-500.0));")).Select(p => p.Split(',')[0]));
-            Assert.Equal(new[] { "0.0));", "4000.0));" }, points.Where(p => p.StartsWith("-500.0,") && p.Split(',').Length == 2).Select(p => p.Split(',')[1]));
+            Assert.Equal(new[] { "0.0", "6000.0", "9000.0" }, points.Where(p => p.EndsWith(",-498.5));")).Select(p => p.Split(',')[0]));
+            Assert.Equal(new[] { "0.0));", "4000.0));" }, points.Where(p => p.StartsWith("-494.0,") && p.Split(',').Length == 2).Select(p => p.Split(',')[1]));
         }
 
         [Fact]

@@ -8,34 +8,15 @@ using static K_FN_CAD_CLIENT.Common.CommonConstant;
 namespace K_FN_CAD_CLIENT.Tests
 {
     /// <summary>
-    /// 拾い一括設定: a room's gathers made from a row of the まとめて設定一覧 (GatherLumpList.DAT) that マスタ再読込 writes beside FNMst.dat.
+    /// 拾い一括設定: a room's gathers made from a row of the まとめて設定一覧 (GatherLumpList.DAT) that マスタ再読込 writes beside FNMst.dat;
+    /// 梁拾い on these gathers (the ceiling R-1_A-2 on layer 122, the walls R-1_L-1 on 130).
     /// </summary>
     partial class JobTests
     {
         [Fact]
         public void GatherLumpSetMakesTheRoomsFloorWallAndCeilingGathersFromTheChosenRow()
         {
-            // FNMst.dat: the floor (I), wall (E) and ceiling (J) 部位 with a 仕上 each (B); two 屋内 (内壁) rows, 部位/仕上 ×5 and 天井幅・腰幅
-            Encoding sjis = Encoding.GetEncoding("Shift-JIS");
-            File.WriteAllLines(Path.Combine(_cad, "FNMst.dat"), new[] { "I\t10\t床", "E\t30\t壁", "J\t40\t天井",
-                "B\t10\tF02\t\t長尺シート\t\t\t\t㎡\t1", "B\t30\tW02\t\tビニルクロス\t\t\t\t㎡\t1", "B\t40\tC02\t\t岩綿吸音板\t\t\t\t㎡\t1" }, sjis);
-            File.WriteAllLines(Path.Combine(_cad, "GatherLumpList.DAT"), new[] {
-                "1\t内部\t1\t3\t101\t事務室\t10\tF01\t\t\t30\tW01\t40\tC01\t\t\t2.7\t0",
-                "1\t内部\t1\t3\t102\t廊下\t10\tF02\t\t\t30\tW02\t40\tC02\t\t\t2.5\t60" }, sjis);
-
-            // 部屋定義 of a 5000x3000 room (屋内); 拾い一括設定: the room's edge, the second row, OK, the completion message
-            CmdRoomCreate room = new CmdRoomCreate(_ctrl, COMMAND_ID.CMD_ROOMCREATE);
-            Assert.False(room.Execute(_window));
-            Clicks(room, 0, 0, 5000, 0, 5000, 3000, 0, 3000);
-            OnDialog<frmCmdRoomDefine>(() => Assert.False(Event(room, EVENT.EVT_ENTER)), dlg => dlg.AcceptButton.PerformClick());
-            CmdGatherLumpSet lump = new CmdGatherLumpSet(_ctrl, COMMAND_ID.CMD_GATHERLUMPSET);
-            Assert.False(lump.Execute(_window));
-            OnDialog<Form>(() => Assert.False(Event(lump, EVENT.EVT_BUTTON_DOWN, 2500, 0)), dlg =>
-            {
-                Field<DataGridView>(dlg, "_grid").Rows[1].Selected = true;
-                // after this step: the timer does not tick again while a step runs, and the message shows over the dialog
-                dlg.BeginInvoke((MethodInvoker)(() => dlg.AcceptButton.PerformClick()));
-            }, dlg => dlg.AcceptButton.PerformClick());
+            RoomWithLumpSetGathers();
 
             // each gather: its group element's layer, its elements' layers, 部位/仕上, formula = quantity (walls: area, 天井幅 2.5 m)
             DrawObjController saved = Saved();
@@ -65,6 +46,66 @@ namespace K_FN_CAD_CLIENT.Tests
                 "R-1_A-1 121 TYPE_LINE:121,TYPE_HATCH:121 10/F02 15.00=15",
                 "R-1_L-1 130 TYPE_LINE:130 30/W02 (5.00+3.00+5.00+3.00)*2.50=40",
                 "R-1_A-2 122 TYPE_LINE:122,TYPE_HATCH:122 40/C02 15.00=15" }, made);
+        }
+
+        [Fact]
+        public void BeamAlongAWallOfLumpSetGathersIsDeductedFromTheCeilingAndTheWalls()
+        {
+            RoomWithLumpSetGathers();
+            CmdBeam beam = new CmdBeam(_ctrl, COMMAND_ID.CMD_BEAM);
+            Assert.False(beam.Execute(_window));
+            // the room's edge: the dialog, a beam 300 wide and 600 high along a wall; then the wall it runs along
+            OnDialog<frmCmdBeam>(() => Assert.False(Event(beam, EVENT.EVT_BUTTON_DOWN, 2500, 0)), dlg =>
+            {
+                dlg.BeamWidth = 300;
+                dlg.BeamHeight = 600;
+                dlg.Count = 1;
+                dlg.WallFlag = true;
+                dlg.AcceptButton.PerformClick();
+            });
+            Assert.False(Event(beam, EVENT.EVT_BUTTON_DOWN, 2500, 0));
+
+            // the ceiling loses the beam's plan (5.00 long), the walls its face along the wall and its ends at the two end walls
+            DrawObjController saved = Saved();
+            AreaObject ceiling = new AreaObject(saved);
+            ceiling.LoadData(ObjectGroup.GetGroupElmNo(saved, "R-1_A-2"));
+            Assert.Equal("15.00-5.00*0.30", ceiling.FormulaArea);
+            Assert.Equal(13.5, ceiling.AreaSize, 6);
+            LengObject walls = new LengObject(saved);
+            walls.LoadData(ObjectGroup.GetGroupElmNo(saved, "R-1_L-1"));
+            Assert.Equal("(5.00+3.00+5.00+3.00)*2.50-5.00*0.60-0.30*0.60-0.30*0.60", walls.FormulaArea);
+        }
+
+        /// <summary>a room R-1 (5000x3000 at the origin) given its gathers by 拾い一括設定 from a template row (床 F02, 壁 W02, 天井 C02, 天井幅 2.5 m)</summary>
+        private void RoomWithLumpSetGathers()
+        {
+            // FNMst.dat: the floor (I), wall (E) and ceiling (J) 部位 with a 仕上 each (B); two 屋内 (内壁) rows, 部位/仕上 ×5 and 天井幅・腰幅
+            Encoding sjis = Encoding.GetEncoding("Shift-JIS");
+            File.WriteAllLines(Path.Combine(_cad, "FNMst.dat"), new[] { "I\t10\t床", "E\t30\t壁", "J\t40\t天井",
+                "B\t10\tF02\t\t長尺シート\t\t\t\t㎡\t1", "B\t30\tW02\t\tビニルクロス\t\t\t\t㎡\t1", "B\t40\tC02\t\t岩綿吸音板\t\t\t\t㎡\t1" }, sjis);
+            File.WriteAllLines(Path.Combine(_cad, "GatherLumpList.DAT"), new[] {
+                "1\t内部\t1\t3\t101\t事務室\t10\tF01\t\t\t30\tW01\t40\tC01\t\t\t2.7\t0",
+                "1\t内部\t1\t3\t102\t廊下\t10\tF02\t\t\t30\tW02\t40\tC02\t\t\t2.5\t60" }, sjis);
+
+            // 部屋定義 of a 5000x3000 room (屋内); 拾い一括設定: the room's edge, the second row, OK, the completion message
+            DefineRoom(0);
+            CmdGatherLumpSet lump = new CmdGatherLumpSet(_ctrl, COMMAND_ID.CMD_GATHERLUMPSET);
+            Assert.False(lump.Execute(_window));
+            OnDialog<Form>(() => Assert.False(Event(lump, EVENT.EVT_BUTTON_DOWN, 2500, 0)), dlg =>
+            {
+                Field<DataGridView>(dlg, "_grid").Rows[1].Selected = true;
+                // after this step: the timer does not tick again while a step runs, and the message shows over the dialog
+                dlg.BeginInvoke((MethodInvoker)(() => dlg.AcceptButton.PerformClick()));
+            }, dlg => dlg.AcceptButton.PerformClick());
+        }
+
+        /// <summary>部屋定義: a 5000x3000 room (屋内) with its lower left corner at (x, 0)</summary>
+        private void DefineRoom(double x)
+        {
+            CmdRoomCreate room = new CmdRoomCreate(_ctrl, COMMAND_ID.CMD_ROOMCREATE);
+            Assert.False(room.Execute(_window));
+            Clicks(room, x, 0, x + 5000, 0, x + 5000, 3000, x, 3000);
+            OnDialog<frmCmdRoomDefine>(() => Assert.False(Event(room, EVENT.EVT_ENTER)), dlg => dlg.AcceptButton.PerformClick());
         }
 
         private static int Layer(DrawElement elm)

@@ -217,9 +217,9 @@ namespace K_FN_CAD_CLIENT.Tests
             string[] lines = File.ReadAllLines(Path.Combine(_work, "cad", "IFC", "A.ifc"));
             // 2F stands on 1F's 階高 (frmIFCFloorInfo's value)
             Assert.Equal(new[] { "0.", "3000.0" }, lines.Where(l => l.Contains("IFCBUILDINGSTOREY")).Select(l => l.Split(',').Last().TrimEnd(')', ';')));
-            // each floor's grid holds its four base lines, X2 at x = 6000
+            // each floor's grid holds its four base lines, X2 at x = 6000 (up to its end label's frame, 4500 - 1.5)
             Assert.Equal(8, lines.Count(l => l.Contains("IFCGRIDAXIS")));
-            Assert.Contains(lines, l => l.EndsWith("IFCCARTESIANPOINT((6000.0,4500.0));"));
+            Assert.Contains(lines, l => l.EndsWith("IFCCARTESIANPOINT((6000.0,4498.5));"));
         }
 
         [Fact]

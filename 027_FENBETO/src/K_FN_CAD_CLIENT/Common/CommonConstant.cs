@@ -242,8 +242,8 @@ namespace K_FN_CAD_CLIENT.Common
         /// </summary>
         public enum ELEMMASKMODE
         {
-            ELEMMASK_EXCLUDE = 4,               //!< 指定種別を除外
-            ELEMMASK_UDAMOUNT = 5,              //!< ユーザーエリアを持つ要素
+            ELEMMASK_EXCLUDE = 1,               //!< 要素種別 (ElmMask.ELMTYPE、指定した種別のみ)
+            ELEMMASK_UDAMOUNT = 2,              //!< 画層番号 (ElmMask.COLOR、指定した画層のみ)
         }
 
         /// <summary>
@@ -474,8 +474,8 @@ namespace K_FN_CAD_CLIENT.Common
         /// </summary>
         public static class ElementMask
         {
-            public const int SELECT_MASK = (int)ELEMMASKMODE.ELEMMASK_EXCLUDE;          //!< 選択対象から除外
-            public const int DRAG_EXCLUDE_MASK = (int)ELEMMASKMODE.ELEMMASK_EXCLUDE;    //!< ドラッグ対象から除外
+            public const int SELECT_MASK = 4;           //!< 選択対象から除外 (除外のマスク。種別 1・画層 2 とは別の種類)
+            public const int DRAG_EXCLUDE_MASK = 4;     //!< ドラッグ対象から除外 (同上)
         }
 
         /// <summary>
