@@ -9,7 +9,7 @@ namespace K_FN_CAD_CLIENT.Tests
 {
     /// <summary>
     /// 拾い一括設定: a room's gathers made from a row of the まとめて設定一覧 (GatherLumpList.DAT) that マスタ再読込 writes beside FNMst.dat;
-    /// 梁拾い on these gathers (the ceiling R-1_A-2 on layer 122, the walls R-1_L-1 on 130).
+    /// 梁拾い and 拾い一括複写 on these gathers (the ceiling R-1_A-2 on layer 122, the walls R-1_L-1 on 130).
     /// </summary>
     partial class JobTests
     {
@@ -74,6 +74,22 @@ namespace K_FN_CAD_CLIENT.Tests
             LengObject walls = new LengObject(saved);
             walls.LoadData(ObjectGroup.GetGroupElmNo(saved, "R-1_L-1"));
             Assert.Equal("(5.00+3.00+5.00+3.00)*2.50-5.00*0.60-0.30*0.60-0.30*0.60", walls.FormulaArea);
+        }
+
+        [Fact]
+        public void BatchCopyOfLumpSetGathersKeepsEachCopyOnItsLayer()
+        {
+            RoomWithLumpSetGathers();
+            DefineRoom(10000);
+            // 拾い一括複写: R-1, all its gathers (OK); R-2, the copy's message
+            CmdGatherBatchCopy cmd = new CmdGatherBatchCopy(_ctrl, COMMAND_ID.CMD_GATHERBATCHCOPY);
+            cmd.Execute(_window);
+            OnDialog<Form>(() => Event(cmd, EVENT.EVT_BUTTON_DOWN, 2500, 0), dlg => dlg.AcceptButton.PerformClick());
+            OnDialog<Form>(() => Event(cmd, EVENT.EVT_BUTTON_DOWN, 12500, 0), dlg => dlg.AcceptButton.PerformClick());
+
+            // the group elements stand on the floor, wall and ceiling layers, where 開口追加 and 梁拾い look for them
+            DrawObjController saved = Saved();
+            Assert.Equal(new[] { 121, 130, 122 }, new[] { "R-2_A-1", "R-2_L-1", "R-2_A-2" }.Select(g => Layer(saved.GroupElement(g))));
         }
 
         /// <summary>a room R-1 (5000x3000 at the origin) given its gathers by 拾い一括設定 from a template row (床 F02, 壁 W02, 天井 C02, 天井幅 2.5 m)</summary>

@@ -157,13 +157,25 @@ namespace K_FN_CAD_CLIENT
         {
             string[] gathers = null;
             ObjectGroup.GetGatherGroup(_drawObjCtrl, _roomObj.GroupName, ref gathers);
-            return Array.Exists(gathers, g =>
-            {
-                int color = 0, type = 0, width = 0, groupLayer = 0;
-                double factor = 0;
-                _drawObjCtrl.GroupElement(g).GetAttr(ref color, ref type, ref width, ref factor, ref groupLayer);
-                return groupLayer == layer;
-            });
+            return Array.Exists(gathers, g => GroupLayer(_drawObjCtrl, g) == layer);
+        }
+
+        /// <summary>グループ要素のレイヤ</summary>
+        private static int GroupLayer(DrawObjController drawObjCtrl, string group)
+        {
+            int color = 0, type = 0, width = 0, layer = 0;
+            double factor = 0;
+            drawObjCtrl.GroupElement(group).GetAttr(ref color, ref type, ref width, ref factor, ref layer);
+            return layer;
+        }
+
+        /// <summary>レイヤをアクティブに (表示・選択はそのまま)。グループ要素は最初の SetCurrentGroup・SetGroup のときのアクティブレイヤに作られる</summary>
+        private static void ActivateLayer(DrawObjController drawObjCtrl, int layer)
+        {
+            string layerName = "";
+            bool active = false, visible = false, select = false;
+            drawObjCtrl.GetLayerNoInfo(layer, ref layerName, ref active, ref visible, ref select);
+            drawObjCtrl.SetLayerNoInfo(layer, layerName, true, visible, select);
         }
 
         /// <summary>
@@ -278,11 +290,8 @@ namespace K_FN_CAD_CLIENT
             bool area = kind == GATHER_FLOOR || kind == GATHER_CEILING;
             int layer = GatherLayer(kind);
             string group = ObjectGroup.GetNewGroup(drawObjCtrl, area ? (int)ObjectGroup.ObjectType.Area : (int)ObjectGroup.ObjectType.Leng, room.GroupName);
-            string layerName = "";
-            bool active = false, visible = false, select = false;
             drawObjCtrl.PushAttr();
-            drawObjCtrl.GetLayerNoInfo(layer, ref layerName, ref active, ref visible, ref select);
-            drawObjCtrl.SetLayerNoInfo(layer, layerName, true, visible, select);
+            ActivateLayer(drawObjCtrl, layer);
             drawObjCtrl.LineColor = room.ColorNo;
             drawObjCtrl.SetCurrentGroup(group);
             int[] lines = Array.ConvertAll(sides, side => CopySide(drawObjCtrl, side));
@@ -414,10 +423,14 @@ namespace K_FN_CAD_CLIENT
                 int[] copyGrps = new int[n], copyElms = new int[n];
                 n = drawObjCtrl.GetUpdatedElmNo(n, copyGrps, copyElms);
                 string newGroup = ObjectGroup.GetNewGroup(drawObjCtrl, ObjectGroup.GetObjectType(gatherGroup), roomGroup);
+                // 新しいグループ要素は複写元のグループ要素のレイヤに (床 121・天井 122 で探す読み手のため)
+                drawObjCtrl.PushAttr();
+                ActivateLayer(drawObjCtrl, GroupLayer(drawObjCtrl, gatherGroup));
                 for (int i = 0; i < n; i++)
                 {
                     drawObjCtrl.SetGroup(copyElms[i], newGroup);
                 }
+                drawObjCtrl.PopAttr();
                 DrawElement src = drawObjCtrl.GroupElement(gatherGroup), dest = drawObjCtrl.GroupElement(newGroup);
                 for (int pos = 0; pos < src.GetUserAreaSize(); pos += 2)
                 {
