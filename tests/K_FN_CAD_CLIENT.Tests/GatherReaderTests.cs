@@ -11,7 +11,7 @@ namespace K_FN_CAD_CLIENT.Tests
 {
     /// <summary>
     /// The commands that read a room's gathers (拾い) and 測定一覧: the wall gather R-1_L-1 of room R-1 (Rooms, Gather), its part W01
-    /// a 壁 in FNMst.dat with a 仕上 C01, or the gathers 拾い一括設定 makes (LumpSetRoom); results read back from the saved drawing or the
+    /// a 壁 in FNMst.dat with a 仕上 C01, or the gathers 拾い一括設定 makes (RoomWithLumpSetGathers); results read back from the saved drawing or the
     /// local shot folder.
     /// </summary>
     public partial class JobTests
@@ -45,7 +45,7 @@ namespace K_FN_CAD_CLIENT.Tests
         {
             // 床ON (layer 121 on, 122 off, as the frame's status label sets them); 開口追加 on the floor 拾い一括設定 made:
             // 寸法指定 1000 x 500 mm, placed by a click, Enter
-            LumpSetRoom();
+            RoomWithLumpSetGathers();
             _ctrl.SetLayerNoInfo(121, "121", false, true, true);
             _ctrl.SetLayerNoInfo(122, "122", false, false, false);
             CmdOpeningAdd cmd = new CmdOpeningAdd(_ctrl, COMMAND_ID.CMD_OPENINGADD);
