@@ -24,6 +24,8 @@ namespace CADBuilderStandIn
         bool stepOpen;
         bool edited;
         readonly HashSet<int> selection = new HashSet<int>();
+        /// <summary>点での指示で選んだエレメント (近い順)。SelectElements はこれを先にこの順で返します。</summary>
+        readonly List<int> picked = new List<int>();
         readonly Dictionary<short, int[]> masks = new Dictionary<short, int[]>();
         readonly List<int> updated = new List<int>();
         readonly Stack<Attr> attrStack = new Stack<Attr>();
@@ -401,7 +403,7 @@ namespace CADBuilderStandIn
 
         public DrawElement DrawElement(int nElmNo) { return Doc.Find(nElmNo) == null ? null : new StandInElement(this, nElmNo); }
         public DrawElements DrawElements() { return List(Live.Where(e => e.Type != ElementType.Group)); }
-        public DrawElements SelectElements() { return List(Live.Where(e => selection.Contains(e.No))); }
+        public DrawElements SelectElements() { return List(Live.Where(e => selection.Contains(e.No)).OrderBy(e => picked.Contains(e.No) ? picked.IndexOf(e.No) : int.MaxValue)); }
         public DrawElements LayerElements(short nLayerNo) { return List(Live.Where(e => e.Layer == nLayerNo && e.Type != ElementType.Group)); }
         public DrawElements GroupElements(string cGroupName) { return List(Live.Where(e => e.Type != ElementType.Group && e.Group == cGroupName)); }
         public DrawElements TagsElements(int nTag) { return List(Live.Where(e => e.Tag == nTag && e.Type != ElementType.Group)); }
@@ -714,7 +716,7 @@ namespace CADBuilderStandIn
 
         int SelectWhere(bool append, Func<Element, bool> hit)
         {
-            if (!append) selection.Clear();
+            if (!append) { selection.Clear(); picked.Clear(); }
             int n = 0;
             foreach (Element e in Live.Where(Selectable).Where(hit))
             {
@@ -738,26 +740,34 @@ namespace CADBuilderStandIn
         }
 
         /// <summary>
-        /// 窓 (dX1,dY1)-(dX2,dY2) で選択します。窓が 1 点のときは、選択範囲 (SelectAreaSize ピクセル) 内で
-        /// その点に最も近いエレメントを 1 つ選びます (点での指示)。
+        /// 窓 (dX1,dY1)-(dX2,dY2) で選択します。窓が 1 点のときは、選択範囲 (SelectAreaSize ピクセル) 内にある
+        /// エレメントをすべて選び、SelectElements はその点に近い順に返します (点での指示。重なった線は両方、
+        /// 複数のグループにかかればプログラムがグループを選ばせます)。
         /// </summary>
         int SelectArea(bool append, double x1, double y1, double x2, double y2, Func<Element, bool> ok, Func<Element, double, double, double, double, bool> inWindow)
         {
             if (x1 != x2 || y1 != y2) return SelectWhere(append, e => ok(e) && inWindow(e, x1, y1, x2, y2));
             double r = SnapRadius();
-            Element hit = Live.Where(Selectable).Where(ok).Select(e => new { e, d = Distance(e, x1, y1) }).Where(p => p.d <= r).OrderBy(p => p.d).Select(p => p.e).FirstOrDefault();
-            return SelectWhere(append, e => e == hit);
+            List<int> hits = Live.Where(Selectable).Where(ok).Select(e => new { e, d = Distance(e, x1, y1) }).Where(p => p.d <= r).OrderBy(p => p.d).Select(p => p.e.No).ToList();
+            int n = SelectWhere(append, e => hits.Contains(e.No));
+            picked.AddRange(hits.Except(picked).ToList());
+            return n;
         }
 
-        /// <summary>点からエレメントまでの距離 (線・折線は線分まで: 垂線の足が線分の外なら近い端点まで。その他は外接矩形まで)</summary>
+        /// <summary>
+        /// 点からエレメントまでの距離 (線・折線は線分まで: 垂線の足が線分の外なら近い端点まで。ハッチ・ペイントは外形の中なら 0、
+        /// 外なら外形の辺まで。その他は外接矩形まで)
+        /// </summary>
         double Distance(Element e, double x, double y)
         {
             double best = double.MaxValue, a, b, c, d;
-            for (int i = 1; (e.Type == ElementType.Line || e.Type == ElementType.Poly) && i < e.X.Count; i++)
+            bool area = (e.Type == ElementType.Hatch || e.Type == ElementType.Paint) && e.X.Count > 2;
+            if (area && Geometry.Inside(x, y, e.X, e.Y)) return 0;
+            for (int i = 1, n = e.X.Count; (e.Type == ElementType.Line || e.Type == ElementType.Poly || area) && i < n + (area ? 1 : 0); i++)
             {
                 double px = 0, py = 0;
-                best = Math.Min(best, GetOnPoint(e.X[i - 1], e.Y[i - 1], e.X[i], e.Y[i], x, y, ref px, ref py) == 0 ? Get2PDist(x, y, px, py)
-                    : Math.Min(Get2PDist(x, y, e.X[i - 1], e.Y[i - 1]), Get2PDist(x, y, e.X[i], e.Y[i])));
+                best = Math.Min(best, GetOnPoint(e.X[i - 1], e.Y[i - 1], e.X[i % n], e.Y[i % n], x, y, ref px, ref py) == 0 ? Get2PDist(x, y, px, py)
+                    : Math.Min(Get2PDist(x, y, e.X[i - 1], e.Y[i - 1]), Get2PDist(x, y, e.X[i % n], e.Y[i % n])));
             }
             if (best == double.MaxValue && e.GetBounds(out a, out b, out c, out d))
                 best = Get2PDist(x, y, Math.Max(a, Math.Min(x, c)), Math.Max(b, Math.Min(y, d)));
@@ -770,8 +780,8 @@ namespace CADBuilderStandIn
         /// <summary>窓にかかるエレメントを選択します。</summary>
         public int AreaSelect(bool Append, double dX1, double dY1, double dX2, double dY2) { return SelectArea(Append, dX1, dY1, dX2, dY2, e => true, Touches); }
 
-        /// <summary>マスク条件に合い、窓の中に入るエレメントを選択します。</summary>
-        public int MaskedSelect(bool bAppend, double dX1, double dY1, double dX2, double dY2) { return SelectArea(bAppend, dX1, dY1, dX2, dY2, PassesMask, Within); }
+        /// <summary>マスク条件に合い、窓にかかるエレメントを選択します (建具の範囲にかかる壁、梁にかかる壁など、呼び出し側は交差で読みます)。</summary>
+        public int MaskedSelect(bool bAppend, double dX1, double dY1, double dX2, double dY2) { return SelectArea(bAppend, dX1, dY1, dX2, dY2, PassesMask, Touches); }
 
         public int PolySelect(bool Append, int nCount, object dX, object dY)
         {
@@ -800,6 +810,7 @@ namespace CADBuilderStandIn
         public bool ClearSelect()
         {
             selection.Clear();
+            picked.Clear();
             return true;
         }
 

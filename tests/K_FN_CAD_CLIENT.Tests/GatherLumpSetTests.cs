@@ -9,7 +9,7 @@ namespace K_FN_CAD_CLIENT.Tests
 {
     /// <summary>
     /// 拾い一括設定: a room's gathers made from a row of the まとめて設定一覧 (GatherLumpList.DAT) that マスタ再読込 writes beside FNMst.dat;
-    /// 梁拾い and 拾い一括複写 on these gathers (the ceiling R-1_A-2 on layer 122, the walls R-1_L-1 on 130).
+    /// 梁拾い, 建具追加 and 拾い一括複写 on these gathers (the ceiling R-1_A-2 on layer 122, the walls R-1_L-1 on 130).
     /// </summary>
     partial class JobTests
     {
@@ -77,6 +77,15 @@ namespace K_FN_CAD_CLIENT.Tests
         }
 
         [Fact]
+        public void FitsAddPicksTheWallUnderTheSkirtOfLumpSetGathers()
+        {
+            // the row with a 巾木, whose lines lie over the walls' on layer 130; 建具追加 at their common line: the fitting stands in the wall
+            // R-1_L-2 (the 巾木 is R-1_L-1), whose area loses it
+            RoomWithLumpSetGathers(2);
+            Assert.Equal("R-1_L-2_F-1 (5.00+3.00+5.00+3.00)*2.50-0.90*2.00=38.2", FitsAdd(2500, 0, "R-1_L-2"));
+        }
+
+        [Fact]
         public void BatchCopyOfLumpSetGathersKeepsEachCopyOnItsLayer()
         {
             RoomWithLumpSetGathers();
@@ -92,24 +101,29 @@ namespace K_FN_CAD_CLIENT.Tests
             Assert.Equal(new[] { 121, 130, 122 }, new[] { "R-2_A-1", "R-2_L-1", "R-2_A-2" }.Select(g => Layer(saved.GroupElement(g))));
         }
 
-        /// <summary>a room R-1 (5000x3000 at the origin) given its gathers by 拾い一括設定 from a template row (床 F02, 壁 W02, 天井 C02, 天井幅 2.5 m)</summary>
-        private void RoomWithLumpSetGathers()
+        /// <summary>
+        /// a room R-1 (5000x3000 at the origin) given its gathers by 拾い一括設定 from a template row: the second (床 F02, 壁 W02, 天井 C02, 天井幅 2.5 m)
+        /// or the third (the same and 巾木 S02)
+        /// </summary>
+        private void RoomWithLumpSetGathers(int row = 1)
         {
-            // FNMst.dat: the floor (I), wall (E) and ceiling (J) 部位 with a 仕上 each (B); two 屋内 (内壁) rows, 部位/仕上 ×5 and 天井幅・腰幅
+            // FNMst.dat: the floor (I), 巾木 (G), wall (E) and ceiling (J) 部位 with a 仕上 each (B); three 屋内 (内壁) rows, 部位/仕上 ×5 and 天井幅・腰幅
             Encoding sjis = Encoding.GetEncoding("Shift-JIS");
-            File.WriteAllLines(Path.Combine(_cad, "FNMst.dat"), new[] { "I\t10\t床", "E\t30\t壁", "J\t40\t天井",
-                "B\t10\tF02\t\t長尺シート\t\t\t\t㎡\t1", "B\t30\tW02\t\tビニルクロス\t\t\t\t㎡\t1", "B\t40\tC02\t\t岩綿吸音板\t\t\t\t㎡\t1" }, sjis);
+            File.WriteAllLines(Path.Combine(_cad, "FNMst.dat"), new[] { "I\t10\t床", "G\t20\t巾木", "E\t30\t壁", "J\t40\t天井",
+                "B\t10\tF02\t\t長尺シート\t\t\t\t㎡\t1", "B\t20\tS02\t\tソフト巾木\t\t\t\tm\t1", "B\t30\tW02\t\tビニルクロス\t\t\t\t㎡\t1",
+                "B\t40\tC02\t\t岩綿吸音板\t\t\t\t㎡\t1" }, sjis);
             File.WriteAllLines(Path.Combine(_cad, "GatherLumpList.DAT"), new[] {
                 "1\t内部\t1\t3\t101\t事務室\t10\tF01\t\t\t30\tW01\t40\tC01\t\t\t2.7\t0",
-                "1\t内部\t1\t3\t102\t廊下\t10\tF02\t\t\t30\tW02\t40\tC02\t\t\t2.5\t60" }, sjis);
+                "1\t内部\t1\t3\t102\t廊下\t10\tF02\t\t\t30\tW02\t40\tC02\t\t\t2.5\t60",
+                "1\t内部\t1\t3\t103\t会議室\t10\tF02\t20\tS02\t30\tW02\t40\tC02\t\t\t2.5\t60" }, sjis);
 
-            // 部屋定義 of a 5000x3000 room (屋内); 拾い一括設定: the room's edge, the second row, OK, the completion message
+            // 部屋定義 of a 5000x3000 room (屋内); 拾い一括設定: the room's edge, the row, OK, the completion message
             DefineRoom(0);
             CmdGatherLumpSet lump = new CmdGatherLumpSet(_ctrl, COMMAND_ID.CMD_GATHERLUMPSET);
             Assert.False(lump.Execute(_window));
             OnDialog<Form>(() => Assert.False(Event(lump, EVENT.EVT_BUTTON_DOWN, 2500, 0)), dlg =>
             {
-                Field<DataGridView>(dlg, "_grid").Rows[1].Selected = true;
+                Field<DataGridView>(dlg, "_grid").Rows[row].Selected = true;
                 // after this step: the timer does not tick again while a step runs, and the message shows over the dialog
                 dlg.BeginInvoke((MethodInvoker)(() => dlg.AcceptButton.PerformClick()));
             }, dlg => dlg.AcceptButton.PerformClick());

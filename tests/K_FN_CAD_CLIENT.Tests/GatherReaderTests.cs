@@ -19,24 +19,13 @@ namespace K_FN_CAD_CLIENT.Tests
         [Fact]
         public void FitsAddOnAWallGatherPutsTheFitsIntoTheWallsGroup()
         {
-            // 建具追加 in plan: the wall picked by its line, 900 x 2000, then placed on it
+            // 建具追加 in plan: the fitting in the wall's group, the wall it stands on (the lines over the fitting's extent) losing its face
             WallGather();
-            CmdFitsAdd cmd = new CmdFitsAdd(_ctrl, COMMAND_ID.CMD_FITSADD);
-            Assert.False(cmd.Execute(_window));
-            OnDialog<frmCmdFitsAdd>(() => Assert.False(Event(cmd, EVENT.EVT_BUTTON_DOWN, 12000, 1000)), dlg =>
-            {
-                Field<NumericUpDown>(dlg, "_width").Value = 900;
-                Field<NumericUpDown>(dlg, "_height").Value = 2000;
-                dlg.AcceptButton.PerformClick();
-            });
-            Assert.False(Event(cmd, EVENT.EVT_BUTTON_DOWN, 12000, 1000));
+            Assert.Equal("R-1_L-1_F-1 2.00*2.40-0.90*2.00=3", FitsAdd(12000, 1000, "R-1_L-1"));
 
             DrawObjController saved = Saved();
-            string[] fits = null;
-            ObjectGroup.GetGatherGroup(saved, "R-1_L-1", ref fits);
-            Assert.Equal(new[] { "R-1_L-1_F-1" }, fits);
             FitsObject fit = new FitsObject(saved);
-            Assert.True(fit.LoadData(ObjectGroup.GetGroupElmNo(saved, fits[0])));
+            Assert.True(fit.LoadData(ObjectGroup.GetGroupElmNo(saved, "R-1_L-1_F-1")));
             Assert.Equal("900.00*2000.00", fit.FormulaSub);
         }
 
@@ -154,6 +143,28 @@ namespace K_FN_CAD_CLIENT.Tests
             wall.LoadData(ObjectGroup.GetGroupElmNo(_ctrl, "R-1_L-1"));
             wall.FormulaArea = "2.00*2.40";
             wall.SaveData();
+        }
+
+        /// <summary>建具追加 (平面): (x, y) の線で壁を選び、900 x 2000 をそこに置いて Enter。保存した図面の壁の建具 (グループ) と面積式=面積</summary>
+        private string FitsAdd(double x, double y, string wall)
+        {
+            CmdFitsAdd cmd = new CmdFitsAdd(_ctrl, COMMAND_ID.CMD_FITSADD);
+            Assert.False(cmd.Execute(_window));
+            OnDialog<frmCmdFitsAdd>(() => Assert.False(Event(cmd, EVENT.EVT_BUTTON_DOWN, x, y)), dlg =>
+            {
+                Field<NumericUpDown>(dlg, "_width").Value = 900;
+                Field<NumericUpDown>(dlg, "_height").Value = 2000;
+                dlg.AcceptButton.PerformClick();
+            });
+            Assert.False(Event(cmd, EVENT.EVT_BUTTON_DOWN, x, y));
+            Assert.False(Event(cmd, EVENT.EVT_ENTER));
+
+            DrawObjController saved = Saved();
+            string[] fits = null;
+            ObjectGroup.GetGatherGroup(saved, wall, ref fits);
+            LengObject leng = new LengObject(saved);
+            leng.LoadData(ObjectGroup.GetGroupElmNo(saved, wall));
+            return string.Join(",", fits) + " " + leng.FormulaArea + "=" + leng.AreaSize;
         }
 
         /// <summary>部屋 R-1 (Rooms) の部屋情報: 和室、面積式 4.00*3.00 = 12 ㎡</summary>
