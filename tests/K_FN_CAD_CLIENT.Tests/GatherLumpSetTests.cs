@@ -9,7 +9,7 @@ namespace K_FN_CAD_CLIENT.Tests
 {
     /// <summary>
     /// 拾い一括設定: a room's gathers made from a row of the まとめて設定一覧 (GatherLumpList.DAT) that マスタ再読込 writes beside FNMst.dat;
-    /// 梁拾い, 建具追加 and 拾い一括複写 on these gathers (the ceiling R-1_A-2 on layer 122, the walls R-1_L-1 on 130).
+    /// 梁拾い (and the beam's IFC output), 建具追加 and 拾い一括複写 on these gathers (the ceiling R-1_A-2 on layer 122, the walls R-1_L-1 on 130).
     /// </summary>
     partial class JobTests
     {
@@ -52,18 +52,7 @@ namespace K_FN_CAD_CLIENT.Tests
         public void BeamAlongAWallOfLumpSetGathersIsDeductedFromTheCeilingAndTheWalls()
         {
             RoomWithLumpSetGathers();
-            CmdBeam beam = new CmdBeam(_ctrl, COMMAND_ID.CMD_BEAM);
-            Assert.False(beam.Execute(_window));
-            // the room's edge: the dialog, a beam 300 wide and 600 high along a wall; then the wall it runs along
-            OnDialog<frmCmdBeam>(() => Assert.False(Event(beam, EVENT.EVT_BUTTON_DOWN, 2500, 0)), dlg =>
-            {
-                dlg.BeamWidth = 300;
-                dlg.BeamHeight = 600;
-                dlg.Count = 1;
-                dlg.WallFlag = true;
-                dlg.AcceptButton.PerformClick();
-            });
-            Assert.False(Event(beam, EVENT.EVT_BUTTON_DOWN, 2500, 0));
+            BeamAlongTheFirstWall();
 
             // the ceiling loses the beam's plan (5.00 long), the walls its face along the wall and its ends at the two end walls
             DrawObjController saved = Saved();
@@ -74,6 +63,28 @@ namespace K_FN_CAD_CLIENT.Tests
             LengObject walls = new LengObject(saved);
             walls.LoadData(ObjectGroup.GetGroupElmNo(saved, "R-1_L-1"));
             Assert.Equal("(5.00+3.00+5.00+3.00)*2.50-5.00*0.60-0.30*0.60-0.30*0.60", walls.FormulaArea);
+        }
+
+        [Fact]
+        public void IfcOutputWritesTheRoomsBeamAsItsWrapping()
+        {
+            // the room 拾い一括設定 gave its gathers, its beam (梁拾い); IFC階設定 1F for the room (its edge, Enter, the name, the message); 1F's base lines
+            RoomWithLumpSetGathers();
+            BeamAlongTheFirstWall();
+            CmdIFCFloorSet floor = new CmdIFCFloorSet(_ctrl, COMMAND_ID.CMD_IFCFLOORSET);
+            Assert.False(floor.Execute(_window));
+            Assert.False(Event(floor, EVENT.EVT_BUTTON_DOWN, 2500, 0));
+            OnDialog<Form>(() => Event(floor, EVENT.EVT_ENTER), dlg =>
+            {
+                ((frmCmdIFCFloorSet)dlg).IFCFloorName = "1F";
+                dlg.BeginInvoke((MethodInvoker)(() => dlg.AcceptButton.PerformClick()));
+            }, dlg => dlg.AcceptButton.PerformClick());
+            string[] lines = IfcOutput(_ctrl, "1F");
+
+            // the beam's covering, named by its 仕上 (B02 EP塗装), beside the floor, the walls and the ceiling
+            Assert.Equal(new[] { ".FLOORING.", ".CLADDING.", ".CEILING.", ".WRAPPING." },
+                lines.Where(l => l.Contains("IFCCOVERING(")).Select(l => l.Split(',').Last().TrimEnd(')', ';')).Distinct());
+            Assert.Contains(lines, l => l.Contains("IFCCOVERING(") && l.Contains(@"'\X2\00450050585788C53000\X0\'") && l.EndsWith(".WRAPPING.);"));
         }
 
         [Fact]
@@ -101,17 +112,40 @@ namespace K_FN_CAD_CLIENT.Tests
             Assert.Equal(new[] { 121, 130, 122 }, new[] { "R-2_A-1", "R-2_L-1", "R-2_A-2" }.Select(g => Layer(saved.GroupElement(g))));
         }
 
+        /// <summary>梁拾い: the room's edge, the dialog (a beam 300 wide and 600 high along a wall; OK without 部位/仕上 is refused with a message, then 50/B02), the wall</summary>
+        private void BeamAlongTheFirstWall()
+        {
+            CmdBeam beam = new CmdBeam(_ctrl, COMMAND_ID.CMD_BEAM);
+            Assert.False(beam.Execute(_window));
+            OnDialog<Form>(() => Assert.False(Event(beam, EVENT.EVT_BUTTON_DOWN, 2500, 0)), dlg =>
+            {
+                frmCmdBeam beamDialog = (frmCmdBeam)dlg;
+                beamDialog.BeamWidth = 300;
+                beamDialog.BeamHeight = 600;
+                beamDialog.Count = 1;
+                beamDialog.WallFlag = true;
+                dlg.BeginInvoke((MethodInvoker)(() => dlg.AcceptButton.PerformClick()));
+            }, dlg => dlg.AcceptButton.PerformClick(), dlg =>
+            {
+                Field<TextBox>(dlg, "_partCode").Text = "50";
+                Field<TextBox>(dlg, "_coverCode").Text = "B02";
+                dlg.AcceptButton.PerformClick();
+            });
+            Assert.False(Event(beam, EVENT.EVT_BUTTON_DOWN, 2500, 0));
+        }
+
         /// <summary>
         /// a room R-1 (5000x3000 at the origin) given its gathers by 拾い一括設定 from a template row: the second (床 F02, 壁 W02, 天井 C02, 天井幅 2.5 m)
         /// or the third (the same and 巾木 S02)
         /// </summary>
         private void RoomWithLumpSetGathers(int row = 1)
         {
-            // FNMst.dat: the floor (I), 巾木 (G), wall (E) and ceiling (J) 部位 with a 仕上 each (B); three 屋内 (内壁) rows, 部位/仕上 ×5 and 天井幅・腰幅
+            // FNMst.dat: the floor (I), 巾木 (G), wall (E) and ceiling (J) 部位 with a 仕上 each (B), and a 仕上 for beams (B 50);
+            // three 屋内 (内壁) rows, 部位/仕上 ×5 and 天井幅・腰幅
             Encoding sjis = Encoding.GetEncoding("Shift-JIS");
             File.WriteAllLines(Path.Combine(_cad, "FNMst.dat"), new[] { "I\t10\t床", "G\t20\t巾木", "E\t30\t壁", "J\t40\t天井",
                 "B\t10\tF02\t\t長尺シート\t\t\t\t㎡\t1", "B\t20\tS02\t\tソフト巾木\t\t\t\tm\t1", "B\t30\tW02\t\tビニルクロス\t\t\t\t㎡\t1",
-                "B\t40\tC02\t\t岩綿吸音板\t\t\t\t㎡\t1" }, sjis);
+                "B\t40\tC02\t\t岩綿吸音板\t\t\t\t㎡\t1", "B\t50\tB02\t\tEP塗装\t\t\t\t㎡\t1" }, sjis);
             File.WriteAllLines(Path.Combine(_cad, "GatherLumpList.DAT"), new[] {
                 "1\t内部\t1\t3\t101\t事務室\t10\tF01\t\t\t30\tW01\t40\tC01\t\t\t2.7\t0",
                 "1\t内部\t1\t3\t102\t廊下\t10\tF02\t\t\t30\tW02\t40\tC02\t\t\t2.5\t60",

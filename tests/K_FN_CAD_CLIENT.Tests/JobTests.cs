@@ -195,8 +195,21 @@ namespace K_FN_CAD_CLIENT.Tests
         [Fact]
         public void IfcOutputWritesTheDrawingsBaseLinesAsItsFloorsGrid()
         {
-            // CmdIFCBaseSet: the base-line dialog, then the placing click's floor info; then 名前を付けて保存
-            DrawObjController ctrl = DrawingObjectTests.NewDrawing();
+            // CmdIFCBaseSet's base lines and floor info of 1F and 2F, 名前を付けて保存, IFC出力
+            string[] lines = IfcOutput(DrawingObjectTests.NewDrawing(), "1F", "2F");
+            // 2F stands on 1F's 階高 (frmIFCFloorInfo's value)
+            Assert.Equal(new[] { "0.", "3000.0" }, lines.Where(l => l.Contains("IFCBUILDINGSTOREY")).Select(l => l.Split(',').Last().TrimEnd(')', ';')));
+            // each floor's grid holds its four base lines, X2 at x = 6000 (up to its end label's frame, 4500 - 1.5)
+            Assert.Equal(8, lines.Count(l => l.Contains("IFCGRIDAXIS")));
+            Assert.Contains(lines, l => l.EndsWith("IFCCARTESIANPOINT((6000.0,4498.5));"));
+        }
+
+        /// <summary>
+        /// CmdIFCBaseSet: the base lines X1/X2 (0, 6000) and Y1/Y2 (0, 4000) placed for each floor (1F at the origin, 3000 high; 2F at x = 10000, 2800);
+        /// then 名前を付けて保存 and IFC出力 (ifcOutput_Click's call for the drawing): the .ifc's lines
+        /// </summary>
+        private string[] IfcOutput(DrawObjController ctrl, params string[] floors)
+        {
             IBsLine.CBaseLine cbs = new IBsLine.CBaseLine() { cXMark = "X", cYMark = "Y", nXnum = 2, nYnum = 2 };
             cbs.cXname.AddRange(new[] { "X1", "X2" });
             cbs.dSpanX.AddRange(new[] { 0.0, 6000 });
@@ -204,22 +217,15 @@ namespace K_FN_CAD_CLIENT.Tests
             cbs.dSpanY.AddRange(new[] { 0.0, 4000 });
             int[] drag = null;
             string group = "";
-            Assert.True(CommonFunc.MakeIFCBaseLine(ctrl, cbs, true, ref drag, ref group));
-            Assert.True(CommonFunc.SetIFCBaseUAData(ctrl, group, 1, 3000, cbs, 0, 0, "1F"));
-            Assert.True(CommonFunc.MakeIFCBaseLine(ctrl, cbs, true, ref drag, ref group));
-            Assert.True(CommonFunc.SetIFCBaseUAData(ctrl, group, 2, 2800, cbs, 10000, 0, "2F"));
+            for (int floor = 1; floor <= floors.Length; floor++)
+            {
+                Assert.True(CommonFunc.MakeIFCBaseLine(ctrl, cbs, true, ref drag, ref group));
+                Assert.True(CommonFunc.SetIFCBaseUAData(ctrl, group, floor, floor == 1 ? 3000 : 2800, cbs, (floor - 1) * 10000, 0, floors[floor - 1]));
+            }
             Assert.True(ctrl.SaveFile(CommonFunc.DrawFilePath + "\\A.FDR"));
-
-            // ifcOutput_Click's call for the selected drawing
             CommonFunc.Folder_Create(CommonFunc.GetIFCPath());
             Assert.Equal(0, FNfunc.IfcSave2(CommonFunc.DrawFilePath + "\\A.FDR", "", CommonFunc.GetIFCPath() + "\\A.ifc"));
-
-            string[] lines = File.ReadAllLines(Path.Combine(_work, "cad", "IFC", "A.ifc"));
-            // 2F stands on 1F's 階高 (frmIFCFloorInfo's value)
-            Assert.Equal(new[] { "0.", "3000.0" }, lines.Where(l => l.Contains("IFCBUILDINGSTOREY")).Select(l => l.Split(',').Last().TrimEnd(')', ';')));
-            // each floor's grid holds its four base lines, X2 at x = 6000 (up to its end label's frame, 4500 - 1.5)
-            Assert.Equal(8, lines.Count(l => l.Contains("IFCGRIDAXIS")));
-            Assert.Contains(lines, l => l.EndsWith("IFCCARTESIANPOINT((6000.0,4498.5));"));
+            return File.ReadAllLines(Path.Combine(_work, "cad", "IFC", "A.ifc"));
         }
 
         [Fact]

@@ -427,11 +427,11 @@ namespace K_FN_CAD_CLIENT.Common
         public const string ID_KEN_KENMEI = "KEN";
 
         /// <summary>
-        /// 図形の属性種別 (線種属性に格納)
+        /// 図形の属性種別 (ObjectGroup.IsBeamObject・IsOpeningObject が GetAttr の 5 番目、レイヤ番号と比べる)
         /// </summary>
         public enum AttrType
         {
-            Beam = 10,                          //!< 梁
+            Beam = 123,                         //!< 梁 (梁拾いの梁のポリ・ハッチのレイヤ)
             OPENING_SYMPOL = 11,                //!< 開口記号
             OPENING_SYMPOL_WITH_LINE = 12,      //!< 開口記号(線付)
         }

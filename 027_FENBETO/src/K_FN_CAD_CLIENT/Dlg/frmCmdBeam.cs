@@ -6,7 +6,8 @@ using System.Windows.Forms;
 namespace K_FN_CAD_CLIENT
 {
     /// <summary>
-    /// 梁拾い (梁の幅・高さ・壁に沿うか・本数・部位/仕上コード)
+    /// 梁拾い (梁の幅・高さ・壁に沿うか・本数・部位/仕上コード)。OK は部位・仕上が FN マスタの仕上リストにあり、床・天井の部位でないときだけ
+    /// (IFC 出力は梁の拾いを仕上リストの名称で書き、床・天井の部位の拾いは部屋の床・天井として辺の線から書く: ConverterIFC.3.cs)
     /// </summary>
     public partial class frmCmdBeam : Form
     {
@@ -26,7 +27,19 @@ namespace K_FN_CAD_CLIENT
             _count = layout.AddNumber("本数", 0, 999, 0);
             _partCode = layout.AddText("部位コード");
             _coverCode = layout.AddText("仕上コード");
-            layout.AddOkCancel();
+            Button ok = layout.AddOkCancel();
+            ok.DialogResult = DialogResult.None;
+            ok.Click += (s, e) => Accept();
+        }
+
+        private void Accept()
+        {
+            if (CommonFunc.GetGatherInfo(PartCode, CoverCode).Length == 0 || ObjectGroup.IsFloorObject(PartCode) || ObjectGroup.IsCeilingObject(PartCode))
+            {
+                MessageBox.Show(Resource.Message.ID_CMD_BEAM_ERROR_MSG3, this.GetType().Assembly.GetName().Name, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            this.DialogResult = DialogResult.OK;
         }
 
         public double BeamWidth
