@@ -1163,7 +1163,7 @@ namespace K_FN_CAD_CLIENT
             DrawObjCtrl.ClearElementMask();
             mask_Ary[0] = (int)ELEMENT.TYPE_LINE;
             DrawObjCtrl.SetElementMask(1, 1, mask_Ary);
-            mask_Ary[0] = (int)ELEMENT.DRW_ELM_PANEL;
+            mask_Ary[0] = 100;  // 立ち上がり図用レイヤ (立面の室の辺)
             DrawObjCtrl.SetElementMask(2, 1, mask_Ary);
 
             bool MatchElmTag = false;
