@@ -24,23 +24,9 @@ namespace K_FN_CAD_CLIENT.Tests
             ObjectGroup.GetGatherGroup(saved, "R-1", ref gathers);
             string[] made = gathers.Select(g =>
             {
-                int elmNo = ObjectGroup.GetGroupElmNo(saved, g);
-                string codes;
-                if (ObjectGroup.GetObjectType(g) == 2)
-                {
-                    AreaObject area = new AreaObject(saved);
-                    area.LoadData(elmNo);
-                    codes = area.PartCode + "/" + area.CoverCode + " " + area.FormulaArea + "=" + area.AreaSize;
-                }
-                else
-                {
-                    LengObject leng = new LengObject(saved);
-                    leng.LoadData(elmNo);
-                    codes = leng.PartCode + "/" + leng.CoverCode + " " + leng.FormulaArea + "=" + leng.AreaSize;
-                }
                 DrawElements elms = saved.GroupElements(g);
                 string layers = string.Join(",", Enumerable.Range(0, elms.Count).Select(i => elms[i].Type + ":" + Layer(elms[i])).Distinct());
-                return string.Join(" ", g, Layer(saved.DrawElement(elmNo)), layers, codes);
+                return string.Join(" ", g, Layer(saved.GroupElement(g)), layers, Quantity(saved, g));
             }).ToArray();
             Assert.Equal(new[] {
                 "R-1_A-1 121 TYPE_LINE:121,TYPE_HATCH:121 10/F02 15.00=15",
@@ -99,17 +85,26 @@ namespace K_FN_CAD_CLIENT.Tests
         [Fact]
         public void BatchCopyOfLumpSetGathersKeepsEachCopyOnItsLayer()
         {
+            // R-1 with its gathers and a beam along its first wall (deducted from the ceiling and the walls); R-2, a 2600x1500 room (3.9 ㎡, no 天井高)
             RoomWithLumpSetGathers();
-            DefineRoom(10000);
-            // 拾い一括複写: R-1, all its gathers (OK); R-2, the copy's message
+            BeamAlongTheFirstWall();
+            DefineRoom(10000, 2600, 1500);
+            // 拾い一括複写: R-1, all the gathers its dialog offers (OK); R-2, the copy's message
             CmdGatherBatchCopy cmd = new CmdGatherBatchCopy(_ctrl, COMMAND_ID.CMD_GATHERBATCHCOPY);
             cmd.Execute(_window);
             OnDialog<Form>(() => Event(cmd, EVENT.EVT_BUTTON_DOWN, 2500, 0), dlg => dlg.AcceptButton.PerformClick());
-            OnDialog<Form>(() => Event(cmd, EVENT.EVT_BUTTON_DOWN, 12500, 0), dlg => dlg.AcceptButton.PerformClick());
+            OnDialog<Form>(() => Event(cmd, EVENT.EVT_BUTTON_DOWN, 11300, 0), dlg => dlg.AcceptButton.PerformClick());
 
-            // the group elements stand on the floor, wall and ceiling layers, where 開口追加 and 梁拾い look for them
+            // R-2's own floor, walls (R-1's 天井高 2.5) and ceiling, without R-1's beam or its deductions; the group elements stand on the floor,
+            // wall and ceiling layers, where 開口追加 and 梁拾い look for them; the floor's outline is R-2's
             DrawObjController saved = Saved();
-            Assert.Equal(new[] { 121, 130, 122 }, new[] { "R-2_A-1", "R-2_L-1", "R-2_A-2" }.Select(g => Layer(saved.GroupElement(g))));
+            string[] gathers = null;
+            ObjectGroup.GetGatherGroup(saved, "R-2", ref gathers);
+            Assert.Equal(new[] { "R-2_A-1 121 10/F02 3.90=3.9", "R-2_L-1 130 30/W02 (2.60+1.50+2.60+1.50)*2.50=20.5", "R-2_A-2 122 40/C02 3.90=3.9" },
+                gathers.Select(g => string.Join(" ", g, Layer(saved.GroupElement(g)), Quantity(saved, g))));
+            AreaObject floor = new AreaObject(saved);
+            floor.LoadData(ObjectGroup.GetGroupElmNo(saved, "R-2_A-1"));
+            Assert.Equal("10000,0 12600,0 12600,1500 10000,1500 10000,0", string.Join(" ", floor.PointXAry.Zip(floor.PointYAry, (x, y) => x + "," + y)));
         }
 
         /// <summary>梁拾い: the room's edge, the dialog (a beam 300 wide and 600 high along a wall; OK without 部位/仕上 is refused with a message, then 50/B02), the wall</summary>
@@ -163,13 +158,28 @@ namespace K_FN_CAD_CLIENT.Tests
             }, dlg => dlg.AcceptButton.PerformClick());
         }
 
-        /// <summary>部屋定義: a 5000x3000 room (屋内) with its lower left corner at (x, 0)</summary>
-        private void DefineRoom(double x)
+        /// <summary>部屋定義: a room (屋内) of width x height, 5000x3000 unless given, with its lower left corner at (x, 0)</summary>
+        private void DefineRoom(double x, double width = 5000, double height = 3000)
         {
             CmdRoomCreate room = new CmdRoomCreate(_ctrl, COMMAND_ID.CMD_ROOMCREATE);
             Assert.False(room.Execute(_window));
-            Clicks(room, x, 0, x + 5000, 0, x + 5000, 3000, x, 3000);
+            Clicks(room, x, 0, x + width, 0, x + width, height, x, height);
             OnDialog<frmCmdRoomDefine>(() => Assert.False(Event(room, EVENT.EVT_ENTER)), dlg => dlg.AcceptButton.PerformClick());
+        }
+
+        /// <summary>a gather's 部位/仕上 and area formula = area (AreaObject for "_A-", LengObject for "_L-")</summary>
+        private static string Quantity(DrawObjController saved, string gather)
+        {
+            int elmNo = ObjectGroup.GetGroupElmNo(saved, gather);
+            if (ObjectGroup.GetObjectType(gather) == 2)
+            {
+                AreaObject area = new AreaObject(saved);
+                area.LoadData(elmNo);
+                return area.PartCode + "/" + area.CoverCode + " " + area.FormulaArea + "=" + area.AreaSize;
+            }
+            LengObject leng = new LengObject(saved);
+            leng.LoadData(elmNo);
+            return leng.PartCode + "/" + leng.CoverCode + " " + leng.FormulaArea + "=" + leng.AreaSize;
         }
 
         private static int Layer(DrawElement elm)

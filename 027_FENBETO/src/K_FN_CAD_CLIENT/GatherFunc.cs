@@ -389,33 +389,84 @@ namespace K_FN_CAD_CLIENT
         /// <summary>辺 (線・円弧) を今のグループ・レイヤに写す</summary>
         private static int CopySide(DrawObjController drawObjCtrl, int side)
         {
-            DrawElement elm = drawObjCtrl.DrawElement(side);
-            double x1 = 0, y1 = 0, x2 = 0, y2 = 0, r = 0;
+            double[] d = SideData(drawObjCtrl, side);
+            return drawObjCtrl.DrawElement(side).Type == ELEMENT.TYPE_ARC ? drawObjCtrl.AddArc2(d[0], d[1], d[2], d[3], d[4]) : drawObjCtrl.AddLine(d[0], d[1], d[2], d[3]);
+        }
+
+        /// <summary>線・円弧の形 (線: 始点・終点、円弧: GetArcData の 5 値)</summary>
+        private static double[] SideData(DrawObjController drawObjCtrl, int elmNo)
+        {
+            DrawElement elm = drawObjCtrl.DrawElement(elmNo);
+            double[] d = new double[5];
             if (elm.Type == ELEMENT.TYPE_ARC)
             {
-                elm.GetArcData(ref x1, ref y1, ref r, ref x2, ref y2);
-                return drawObjCtrl.AddArc2(x1, y1, r, x2, y2);
+                elm.GetArcData(ref d[0], ref d[1], ref d[2], ref d[3], ref d[4]);
             }
-            elm.GetLineData(ref x1, ref y1, ref x2, ref y2);
-            return drawObjCtrl.AddLine(x1, y1, x2, y2);
+            else
+            {
+                elm.GetLineData(ref d[0], ref d[1], ref d[2], ref d[3]);
+            }
+            return d;
+        }
+
+        /// <summary>要素 elmNo が部屋の辺 side に重なる (MakeGather が写した) 線・円弧か</summary>
+        private static bool SameSide(DrawObjController drawObjCtrl, int side, int elmNo)
+        {
+            return drawObjCtrl.DrawElement(elmNo).Type == drawObjCtrl.DrawElement(side).Type
+                && SideData(drawObjCtrl, side).Zip(SideData(drawObjCtrl, elmNo), (a, b) => Math.Abs(a - b)).Max() < 0.01;
         }
 
         /// <summary>
-        /// 複写元の部屋の選んだ拾い (gatherGroupAry) を部屋 roomGroup へ一度ずつ複写する。拾いの図形は複写元の部屋の線・円弧から
-        /// 複写先の部屋の線・円弧 (roomElmAry) への重心のずれだけずらして新しい拾いグループに入れ、グループの色とオブジェクト情報を写す
+        /// 部屋の拾いの種類: "_A-" はグループ要素のレイヤ (床 121・天井 122)、"_L-" は部位 (巾木・壁。ほかの長さは見切と同じく長さだけ)。
+        /// 梁・柱など部屋の形から作らない拾いは -1
+        /// </summary>
+        public static int GatherKind(DrawObjController drawObjCtrl, string group, string partCode)
+        {
+            int type = ObjectGroup.GetObjectType(group);
+            if (type == (int)ObjectGroup.ObjectType.Leng)
+            {
+                return ObjectGroup.IsWoodsObject(partCode) ? GATHER_SKIRT : ObjectGroup.IsWallObject(partCode) ? GATHER_WALL : GATHER_EDGE;
+            }
+            int layer = type == (int)ObjectGroup.ObjectType.Area ? GroupLayer(drawObjCtrl, group) : 0;
+            return layer == GatherLayer(GATHER_FLOOR) ? GATHER_FLOOR : layer == GatherLayer(GATHER_CEILING) ? GATHER_CEILING : -1;
+        }
+
+        /// <summary>
+        /// 複写元の部屋の選んだ拾い (gatherGroupAry、部位 portionCodeAry・仕上 gatherCodeAry) を部屋 roomGroup の拾いとして一度ずつ作る (MakeGather)。
+        /// 床・天井は複写先の部屋の線・円弧 (roomElmAry、辺の順) すべてに、巾木・壁・見切は複写元の拾いの線が重なる辺と同じ位置の辺に作り、
+        /// 面積・長さと算出式は複写先の部屋のもの (複写元の控除や建具・開口・梁は写さない。部屋に天井高・巾木高がなければ複写元の部屋の高さを保存)。
+        /// 部屋の辺に重ならない長さ (部屋の中に引いた線) は、複写元の部屋の線・円弧から複写先への重心のずれだけずらして新しい拾いグループに入れ、
+        /// グループの色とオブジェクト情報を写す
         /// </summary>
         public static bool CopyGatherBatch(DrawObjController drawObjCtrl, string roomGroup, int count, int[] roomElmAry, string[] portionCodeAry, string[] gatherCodeAry, string[] gatherGroupAry)
         {
             bool copied = false;
             double sx = 0, sy = 0, dx = 0, dy = 0;
             drawObjCtrl.GetGravPointElm(count, roomElmAry, ref dx, ref dy);
-            foreach (string gatherGroup in gatherGroupAry)
+            RoomObject room = new RoomObject(drawObjCtrl), srcRoom = new RoomObject(drawObjCtrl);
+            room.LoadData(ObjectGroup.GetGroupElmNo(drawObjCtrl, roomGroup));
+            for (int g = 0; g < gatherGroupAry.Length; g++)
             {
+                string gatherGroup = gatherGroupAry[g];
                 int n = 0;
                 int[] elms = null;
                 int[] srcLines = RoomSides(drawObjCtrl, gatherGroup.Substring(0, gatherGroup.LastIndexOf('_')));
-                drawObjCtrl.GetGravPointElm(srcLines.Length, srcLines, ref sx, ref sy);
                 ObjectGroup.GetGroupElm(drawObjCtrl, gatherGroup, ref n, ref elms);
+                int kind = GatherKind(drawObjCtrl, gatherGroup, portionCodeAry[g]);
+                // 複写元と複写先の部屋の辺の数は同じ (CmdGatherBatchCopy が確かめる)
+                int[] sides = kind == GATHER_FLOOR || kind == GATHER_CEILING ? roomElmAry.Take(count).ToArray()
+                    : Enumerable.Range(0, count).Where(i => elms.Take(n).Any(e => SameSide(drawObjCtrl, srcLines[i], e))).Select(i => roomElmAry[i]).ToArray();
+                if (kind >= 0 && sides.Length > 0)
+                {
+                    srcRoom.LoadData(srcLines[0]);
+                    room.CeilingHeight = room.CeilingHeight > 0 ? room.CeilingHeight : srcRoom.CeilingHeight;
+                    room.SkirtHeight = room.SkirtHeight > 0 ? room.SkirtHeight : srcRoom.SkirtHeight;
+                    room.SaveData();
+                    MakeGather(drawObjCtrl, room, kind, portionCodeAry[g], gatherCodeAry[g], sides);
+                    copied = true;
+                    continue;
+                }
+                drawObjCtrl.GetGravPointElm(srcLines.Length, srcLines, ref sx, ref sy);
                 if (n == 0 || !drawObjCtrl.EditCopy(n, elms, sx, sy, 0, 1, false, dx, dy))
                 {
                     continue;

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 namespace K_FN_CAD_CLIENT
 {
     /// <summary>
-    /// 拾いの一括複写 (部屋の拾いから複写するものを選ぶ)
+    /// 拾いの一括複写 (部屋の拾いから複写するものを選ぶ。複写先の部屋の形で作る床・巾木・壁・天井・見切・長さの拾いだけ、GatherFunc.GatherKind)
     /// </summary>
     public partial class frmCmdGatherBatchCopy : Form
     {
@@ -37,7 +37,7 @@ namespace K_FN_CAD_CLIENT
                 foreach (string grp in GatherGroupsOf(_drawObjCtrl, value))
                 {
                     LengObject leng = new LengObject(_drawObjCtrl);
-                    if (leng.LoadData(ObjectGroup.GetGroupElmNo(_drawObjCtrl, grp)))
+                    if (leng.LoadData(ObjectGroup.GetGroupElmNo(_drawObjCtrl, grp)) && GatherFunc.GatherKind(_drawObjCtrl, grp, leng.PartCode) >= 0)
                     {
                         _grid.Rows.Add(true, leng.PartCode, leng.CoverCode, grp);
                     }
