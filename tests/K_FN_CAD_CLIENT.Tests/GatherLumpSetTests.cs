@@ -152,6 +152,8 @@ namespace K_FN_CAD_CLIENT.Tests
             Assert.False(lump.Execute(_window));
             OnDialog<Form>(() => Assert.False(Event(lump, EVENT.EVT_BUTTON_DOWN, 2500, 0)), dlg =>
             {
+                // until a row is chosen, the room's own heights (none), not the first row's 2.7
+                Assert.Equal(0, ((frmCmdGatherLumpSet)dlg).CeilingHeight);
                 Field<DataGridView>(dlg, "_grid").Rows[row].Selected = true;
                 // after this step: the timer does not tick again while a step runs, and the message shows over the dialog
                 dlg.BeginInvoke((MethodInvoker)(() => dlg.AcceptButton.PerformClick()));

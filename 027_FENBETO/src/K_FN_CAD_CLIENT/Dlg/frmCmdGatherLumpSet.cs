@@ -27,7 +27,6 @@ namespace K_FN_CAD_CLIENT
             _grid = layout.AddGrid("内外", "仕上区分", "部屋番号", "部屋名", "床", "巾木", "壁", "天井", "見切", "天井幅(m)", "腰幅(mm)");
             _grid.ReadOnly = true;
             _grid.MultiSelect = false;
-            _grid.SelectionChanged += (s, e) => SetRowHeights();
             _ceilingHeight = layout.AddNumber("天井高(m)", 0, 999, 3);
             _skirtHeight = layout.AddNumber("巾木高(mm)", 0, 99999, 0);
             _roomType = new Label() { AutoSize = true };
@@ -84,11 +83,12 @@ namespace K_FN_CAD_CLIENT
             set { _skirtHeight.Value = DlgLayout.Clamp(_skirtHeight, value); }
         }
 
-        /// <summary>行は選んでから (一覧がなければそのメッセージで閉じる)</summary>
+        /// <summary>行は選んでから (一覧がなければそのメッセージで閉じる)。一覧を埋めたときの最初の行の選択は選んだことにしない (部屋の高さのまま)</summary>
         protected override void OnShown(EventArgs e)
         {
             base.OnShown(e);
             _grid.ClearSelection();
+            _grid.SelectionChanged += (s, ev) => SetRowHeights();
             if (_rows.Count == 0)
             {
                 Message(_lumpList == null ? Resource.Message.ID_MAKE_GATHER_LUMP_DATA_ERROR_MSG1 : Resource.Message.ID_MAKE_GATHER_LUMP_DATA_ERROR_MSG2, MessageBoxIcon.Warning);

@@ -34,7 +34,7 @@ namespace K_FN_CAD_CLIENT
             _roomName = layout.AddText("部屋名");
             _placeName = layout.AddText("場所");
             _areaType = layout.AddCombo("室区分", "標準", "標準②", "地盤面");
-            _inRoomType = layout.AddCombo("室内外", "階別", "タイプ別");
+            _inRoomType = layout.AddCombo("室内外", "屋内", "屋内外");      // 0:屋内 (階別に計上、拾い一括設定は屋内の行) 1:屋内外 (タイプ別に計上、外部の行)
             _startFloor = layout.AddText("開始階");
             _endFloor = layout.AddText("終了階");
             _ceilingHeight = layout.AddNumber("天井高(mm)", 0, 99999, 0);
