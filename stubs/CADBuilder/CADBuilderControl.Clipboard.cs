@@ -32,17 +32,13 @@ namespace CADBuilderStandIn
         /// クリップボードのエレメントを新しい番号で追加し、基点を (dBaseX, dBaseY) へ移して回転・拡大・反転します
         /// (GetUpdatedElmNo はそれらを返します)。ペイント・ハッチの輪郭 (構成図形) も共に移ります。
         /// bCurLayer でアクティブレイヤへ置き、bGroup で元のグループ名のグループへ (図面にあればそれに加え、無ければ
-        /// 複写したグループのユーザーエリアを持たせて作ります)、でなければ現在のグループへ入れます。
+        /// 複写したグループの代表エレメントの写し (レイヤ・ユーザーエリア) として作ります)、でなければ現在のグループへ入れます。
         /// </summary>
         public bool ClipboardPast(double dBaseX, double dBaseY, double dAngle, double dScale, bool bRev, bool bCurLayer, bool bGroup)
         {
             if (clipboard == null) return false;
             Modify();
-            foreach (Element g in clipboard.Where(g => bGroup && g.Type == ElementType.Group && !Doc.Groups.Contains(g.Name)))
-            {
-                EnsureGroup(g.Name);
-                Live.Last(e => e.Type == ElementType.Group && e.Name == g.Name).User = (byte[])g.User.Clone();
-            }
+            foreach (Element g in clipboard.Where(g => bGroup && g.Type == ElementType.Group)) EnsureGroup(g.Name, g);
             updated.Clear();
             foreach (Element c in clipboard.Where(c => c.Type != ElementType.Group))
             {

@@ -887,11 +887,16 @@ namespace CADBuilderStandIn
             return true;
         }
 
-        void EnsureGroup(string name)
+        /// <summary>グループが無ければ作ります。代表エレメントはアクティブレイヤに、from があればその写し (属性・レイヤ・ユーザーエリア) にします。</summary>
+        void EnsureGroup(string name, Element from = null)
         {
             if (string.IsNullOrEmpty(name) || Doc.Groups.Contains(name)) return;
             Doc.Groups.Add(name);
-            Add(ElementType.Group, new double[0], new double[0], e => { e.Name = name; e.Group = ""; });
+            Add(ElementType.Group, new double[0], new double[0], e =>
+            {
+                if (from != null) { e.Color = from.Color; e.LType = from.LType; e.LWidth = from.LWidth; e.Layer = from.Layer; e.User = (byte[])from.User.Clone(); }
+                e.Name = name; e.Group = "";
+            });
         }
 
         public int GetGroupCount() { return Doc.Groups.Count; }
@@ -917,12 +922,15 @@ namespace CADBuilderStandIn
             return currentGroup.Length > 0;
         }
 
-        /// <summary>エレメントをグループに入れます。戻り値はエレメント番号 (失敗は 0)。</summary>
+        /// <summary>
+        /// エレメントをグループに入れます。戻り値はエレメント番号 (失敗は 0)。無いグループは、エレメントが抜けるグループの
+        /// 代表エレメントの写しとして作ります (部屋貼付けが貼り付けた拾いを新しい部屋の拾いへ移し、その情報を読むため)。
+        /// </summary>
         public int SetGroup(int nElmNo, string cGroupName)
         {
             Element e = Get(nElmNo);
             if (e == null || e.Type == ElementType.Group) return 0;
-            EnsureGroup(cGroupName);
+            EnsureGroup(cGroupName, Live.FirstOrDefault(g => g.Type == ElementType.Group && g.Name == e.Group));
             Modify();
             e.Group = cGroupName ?? "";
             return nElmNo;

@@ -1,3 +1,5 @@
+using System;
+using System.Linq;
 using Xunit;
 using static K_FN_CAD_CLIENT.Common.CommonConstant;
 
@@ -9,26 +11,31 @@ namespace K_FN_CAD_CLIENT.Tests
     partial class JobTests
     {
         [Fact]
-        public void RoomCopiedAndPastedKeepsItsAreaTextOnThePastedRoom()
+        public void RoomCopiedAndPastedKeepsItsAreaTextAndItsGathersOnThePastedRoom()
         {
-            // 部屋定義 of a room of 15 ㎡, Enter, OK; 部屋コピー: the room by an edge, then the base point; 部屋貼付け at another point, OK
-            CmdRoomCreate room = new CmdRoomCreate(_ctrl, COMMAND_ID.CMD_ROOMCREATE);
+            // a room of 15 ㎡ given its gathers by 拾い一括設定; 部屋コピー: the room by an edge, then the base point; 部屋貼付け at another point, OK
+            RoomWithLumpSetGathers();
             CmdRoomCopy copy = new CmdRoomCopy(_ctrl, COMMAND_ID.CMD_ROOMCOPY);
             CmdRoomPaste paste = new CmdRoomPaste(_ctrl, COMMAND_ID.CMD_ROOMPASTE);
-            OnDialog<System.Windows.Forms.Form>(() =>
-            {
-                Assert.False(room.Execute(_window));
-                Clicks(room, 0, 0, 5000, 0, 5000, 3000, 0, 3000);
-                Assert.False(Event(room, EVENT.EVT_ENTER));
-                Assert.False(copy.Execute(_window));
-                Clicks(copy, 2500, 0);
-                Assert.True(Event(copy, EVENT.EVT_BUTTON_DOWN, 0, 0));
-                Assert.False(paste.Execute(_window));
-                Assert.True(Event(paste, EVENT.EVT_BUTTON_DOWN, 0, 10000));
-            }, dlg => dlg.AcceptButton.PerformClick(), dlg => dlg.AcceptButton.PerformClick());
+            Assert.False(copy.Execute(_window));
+            Clicks(copy, 2500, 0);
+            Assert.True(Event(copy, EVENT.EVT_BUTTON_DOWN, 0, 0));
+            Assert.False(paste.Execute(_window));
+            OnDialog<System.Windows.Forms.Form>(() => Assert.True(Event(paste, EVENT.EVT_BUTTON_DOWN, 0, 10000)), dlg => dlg.AcceptButton.PerformClick());
 
             // the pasted room R-2 keeps the area text as written, with two decimals
             Assert.Contains("(15.00㎡)", SavedTexts("R-2"));
+            // its gathers' group elements stand on the floor, wall and ceiling layers (where 開口追加 and 梁拾い look for them), and its floor
+            // and ceiling keep the copied room's hatch
+            DrawObjController saved = Saved();
+            Assert.Equal(new[] { 121, 130, 122 }, new[] { "R-2_A-1", "R-2_L-1", "R-2_A-2" }.Select(g => Layer(saved.GroupElement(g))));
+            Func<string, string> hatch = g =>
+            {
+                AreaObject area = new AreaObject(saved);
+                area.LoadData(ObjectGroup.GetGroupElmNo(saved, g));
+                return area.HatchName + "/" + area.HatchScale;
+            };
+            Assert.Equal(new[] { hatch("R-1_A-1"), hatch("R-1_A-2") }, new[] { hatch("R-2_A-1"), hatch("R-2_A-2") });
         }
     }
 }
