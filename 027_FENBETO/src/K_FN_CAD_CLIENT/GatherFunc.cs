@@ -169,7 +169,7 @@ namespace K_FN_CAD_CLIENT
             return layer;
         }
 
-        /// <summary>レイヤをアクティブに (表示・選択はそのまま)。グループ要素は最初の SetCurrentGroup・SetGroup のときのアクティブレイヤに作られる</summary>
+        /// <summary>レイヤをアクティブに (表示・選択はそのまま)。グループ要素は最初の SetCurrentGroup のときのアクティブレイヤに作られる (SetGroup で作られるときは要素が抜けるグループの代表エレメントの写し)</summary>
         private static void ActivateLayer(DrawObjController drawObjCtrl, int layer)
         {
             string layerName = "";
@@ -474,14 +474,10 @@ namespace K_FN_CAD_CLIENT
                 int[] copyGrps = new int[n], copyElms = new int[n];
                 n = drawObjCtrl.GetUpdatedElmNo(n, copyGrps, copyElms);
                 string newGroup = ObjectGroup.GetNewGroup(drawObjCtrl, ObjectGroup.GetObjectType(gatherGroup), roomGroup);
-                // 新しいグループ要素は複写元のグループ要素のレイヤに (床 121・天井 122 で探す読み手のため)
-                drawObjCtrl.PushAttr();
-                ActivateLayer(drawObjCtrl, GroupLayer(drawObjCtrl, gatherGroup));
                 for (int i = 0; i < n; i++)
                 {
                     drawObjCtrl.SetGroup(copyElms[i], newGroup);
                 }
-                drawObjCtrl.PopAttr();
                 DrawElement src = drawObjCtrl.GroupElement(gatherGroup), dest = drawObjCtrl.GroupElement(newGroup);
                 for (int pos = 0; pos < src.GetUserAreaSize(); pos += 2)
                 {
