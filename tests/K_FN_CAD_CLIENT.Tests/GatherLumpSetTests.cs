@@ -85,9 +85,27 @@ namespace K_FN_CAD_CLIENT.Tests
         [Fact]
         public void BatchCopyOfLumpSetGathersKeepsEachCopyOnItsLayer()
         {
-            // R-1 with its gathers and a beam along its first wall (deducted from the ceiling and the walls); R-2, a 2600x1500 room (3.9 ㎡, no 天井高)
+            // R-1 with its gathers, a beam along its first wall (deducted from the ceiling and the walls) and one across it between its long walls
+            // (its group element on the ceiling's layer); R-2, a 2600x1500 room (3.9 ㎡, no 天井高)
             RoomWithLumpSetGathers();
             BeamAlongTheFirstWall();
+            CmdBeam beam = new CmdBeam(_ctrl, COMMAND_ID.CMD_BEAM);
+            beam.Execute(_window);
+            OnDialog<Form>(() => Event(beam, EVENT.EVT_BUTTON_DOWN, 1000, 0), dlg =>
+            {
+                frmCmdBeam beamDialog = (frmCmdBeam)dlg;
+                beamDialog.BeamWidth = 300;
+                beamDialog.BeamHeight = 600;
+                beamDialog.Count = 1;
+                beamDialog.WallFlag = false;
+                Field<TextBox>(dlg, "_partCode").Text = "50";
+                Field<TextBox>(dlg, "_coverCode").Text = "B02";
+                dlg.AcceptButton.PerformClick();
+            });
+            foreach (double y in new double[] { 0, 3000, 1500 })
+            {
+                Event(beam, EVENT.EVT_BUTTON_DOWN, 1000, y);
+            }
             DefineRoom(10000, 2600, 1500);
             // 拾い一括複写: R-1, all the gathers its dialog offers (OK); R-2, the copy's message
             CmdGatherBatchCopy cmd = new CmdGatherBatchCopy(_ctrl, COMMAND_ID.CMD_GATHERBATCHCOPY);

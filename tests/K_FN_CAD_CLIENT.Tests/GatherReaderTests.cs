@@ -105,10 +105,11 @@ namespace K_FN_CAD_CLIENT.Tests
         [Fact]
         public void MeasureListFormulaWritesTheRowsNameFormulaAndQuantity()
         {
-            // 測定一覧: 計算式表示 on the room's row, one click and Enter; then the list is closed
+            // 測定一覧: 計算式表示 on the room's row, one click and Enter; then the list is closed, and Esc ends the command
             MeasuredRoom();
             CmdMeasureList cmd = new CmdMeasureList(_ctrl, COMMAND_ID.CMD_MEASURELIST);
             WriteFormula<frmCmdMeasureList>(cmd, () => Assert.False(cmd.Execute(_window)));
+            OnDialog<frmCmdMeasureList>(() => Assert.True(Event(cmd, EVENT.EVT_ESCAPE)));
 
             Assert.Contains("和室\r\n4.00*3.00=12.00", SavedTexts("R-1"));
         }

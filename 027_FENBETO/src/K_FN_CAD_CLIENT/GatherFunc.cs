@@ -106,9 +106,9 @@ namespace K_FN_CAD_CLIENT
             bool area = _step == GATHER_FLOOR || _step == GATHER_CEILING;
             int[] sides = area ? _sides : new[] { PickSide(x, y) };
             string error = null;
-            if (_codes[_step][0].Length == 0)
+            if (CommonFunc.GetGatherInfo(_codes[_step][0], _codes[_step][1]).Length == 0)
             {
-                error = Resource.Message.ID_CMD_GATHER_SET_ERROR_MSG1;     // この種類の部位がない
+                error = Resource.Message.ID_CMD_GATHER_SET_ERROR_MSG1;     // この種類の部位 (FN マスタの仕上リストにある仕上) がない
             }
             else if (area && !_drawObjCtrl.PointInElm(x, y, _sides.Length, _sides))
             {
@@ -227,7 +227,7 @@ namespace K_FN_CAD_CLIENT
 
         /// <summary>
         /// 部屋の拾いの種類ごとの {部位, 仕上}: まとめて設定一覧の部屋名の行 (部屋に天井高・巾木高がなければ行の天井幅・腰幅を部屋に保存)、
-        /// 行がなければ FN マスタの種類の部位の最初のコードとその最初の仕上
+        /// 行がなければ FN マスタの種類の部位のうち仕上リストに仕上のある最初のコードとその最初の仕上
         /// </summary>
         private static string[][] GetRoomCodes(RoomObject room)
         {
@@ -251,10 +251,10 @@ namespace K_FN_CAD_CLIENT
                 int count = 0;
                 string[] parts = null, covers = null;
                 CommonFunc.GetFNMasterData(PART_TAGS[kind], ref count, ref parts);
-                string part = count > 0 ? parts[0].Split('\t')[1] : "";
                 CommonFunc.GetFNMasterData('B', ref count, ref covers);
-                string cover = (covers ?? new string[0]).Select(b => b.Split('\t')).Where(b => b.Length > 2 && b[1] == part).Select(b => b[2]).FirstOrDefault();
-                codes[kind] = new[] { part, cover ?? "" };
+                codes[kind] = (parts ?? new string[0]).Select(p => p.Split('\t')[1])
+                    .SelectMany(part => (covers ?? new string[0]).Select(b => b.Split('\t')).Where(b => b.Length > 2 && b[1] == part).Select(b => new[] { part, b[2] }))
+                    .FirstOrDefault() ?? new[] { "", "" };
             }
             return codes;
         }
@@ -417,8 +417,8 @@ namespace K_FN_CAD_CLIENT
         }
 
         /// <summary>
-        /// 部屋の拾いの種類: "_A-" はグループ要素のレイヤ (床 121・天井 122)、"_L-" は部位 (巾木・壁。ほかの長さは見切と同じく長さだけ)。
-        /// 梁・柱など部屋の形から作らない拾いは -1
+        /// 部屋の拾いの種類: "_A-" はグループ要素のレイヤ (床 121・天井 122) と部位 (FN マスタ I・J)、"_L-" は部位 (巾木・壁。ほかの長さは見切と同じく長さだけ)。
+        /// 梁 (壁の間の梁のグループ要素は天井のレイヤにできる)・柱など部屋の形から作らない拾いは -1
         /// </summary>
         public static int GatherKind(DrawObjController drawObjCtrl, string group, string partCode)
         {
@@ -428,7 +428,8 @@ namespace K_FN_CAD_CLIENT
                 return ObjectGroup.IsWoodsObject(partCode) ? GATHER_SKIRT : ObjectGroup.IsWallObject(partCode) ? GATHER_WALL : GATHER_EDGE;
             }
             int layer = type == (int)ObjectGroup.ObjectType.Area ? GroupLayer(drawObjCtrl, group) : 0;
-            return layer == GatherLayer(GATHER_FLOOR) ? GATHER_FLOOR : layer == GatherLayer(GATHER_CEILING) ? GATHER_CEILING : -1;
+            return layer == GatherLayer(GATHER_FLOOR) && ObjectGroup.IsFloorObject(partCode) ? GATHER_FLOOR
+                : layer == GatherLayer(GATHER_CEILING) && ObjectGroup.IsCeilingObject(partCode) ? GATHER_CEILING : -1;
         }
 
         /// <summary>

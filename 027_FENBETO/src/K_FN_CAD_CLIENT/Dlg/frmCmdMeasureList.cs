@@ -43,6 +43,8 @@ namespace K_FN_CAD_CLIENT
             buttons.Controls.Add(close);
             this.Controls[0].Controls.Add(buttons);
             this.CancelButton = close;
+            // 閉じる・Esc・× はキャンセル (CmdMeasureList は同じ画面をまた開き、前のボタンを読まない)
+            this.FormClosed += (s, e) => { if (this.DialogResult != DialogResult.OK) _dlgResult = (int)DLG_RET_VAL.DLG_RET_CANCEL; };
         }
 
         private void AddResultButton(FlowLayoutPanel panel, string text, DLG_RET_VAL result)
