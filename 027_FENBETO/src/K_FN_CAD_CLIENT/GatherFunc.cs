@@ -10,7 +10,7 @@ using System.Windows.Forms;
  *         ハッチ・ペイント、レイヤ 121/122、AreaObject)、巾木・壁・見切は "<部屋>_L-n" (辺に重ねた線、レイヤ 130、LengObject)。
  *         部位・仕上はマスタ再読込が仕上部屋定型から書くまとめて設定一覧 (GatherLumpList.DAT) の行から (拾い一括設定では選んだ行、
  *         拾い設定・AI解析では部屋名の行 (部屋に天井高・巾木高がなければ行の天井幅・腰幅も)、その行がなければ FN マスタ
- *         (FNMst.dat) の部位の最初のコードとその最初の仕上)。
+ *         (FNMst.dat) の部位のうち仕上リストに仕上のある最初のコードとその最初の仕上)。
  *         拾い設定: InitGatherEvent で対象の部屋を決め、EventAction で 床・巾木・壁・天井・見切 の順に一つずつ作る。
  *         左クリック: 床・天井は部屋の中で部屋全体に作って次へ、巾木・壁・見切は指示した辺に作る、Enter: 次へ (見切の次で終了)、
  *         PB: 一つ前へ、Esc: 中止。終了した部屋は FN クライアントの仕上拾い画面へ渡す (ローカルのショットフォルダ = 起動引数3 へ
@@ -241,6 +241,12 @@ namespace K_FN_CAD_CLIENT
                 room.SaveData();
             }
             string[][] codes = new string[PART_TAGS.Length][];
+            int count = 0;
+            string[] covers = null;
+            if (row == null)
+            {
+                CommonFunc.GetFNMasterData('B', ref count, ref covers);
+            }
             for (int kind = 0; kind < codes.Length; kind++)
             {
                 if (row != null)
@@ -248,10 +254,8 @@ namespace K_FN_CAD_CLIENT
                     codes[kind] = new[] { RowPart(row, kind), RowCover(row, kind) };
                     continue;
                 }
-                int count = 0;
-                string[] parts = null, covers = null;
+                string[] parts = null;
                 CommonFunc.GetFNMasterData(PART_TAGS[kind], ref count, ref parts);
-                CommonFunc.GetFNMasterData('B', ref count, ref covers);
                 codes[kind] = (parts ?? new string[0]).Select(p => p.Split('\t')[1])
                     .SelectMany(part => (covers ?? new string[0]).Select(b => b.Split('\t')).Where(b => b.Length > 2 && b[1] == part).Select(b => new[] { part, b[2] }))
                     .FirstOrDefault() ?? new[] { "", "" };
