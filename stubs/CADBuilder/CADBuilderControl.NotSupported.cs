@@ -3,7 +3,7 @@
  * CAD システムの描画・対話操作 (ラバーバンド・ドラッグ・カーソル)、印刷、
  * 外部形式 (DXF/JWC/JWW/SXF/HPGL/PDF/メタファイル/画像) の入出力、ファイル経由・拡張版のクリップボード
  * (ClipboardFileCopy/ClipboardFilePast/ClipboardPastEx)、図形の分解や
- * 接線・多角形のブール演算などの高度な作図計算は作り直していないので、どれも「行えなかった」(false / 0 / null)
+ * 接線などの高度な作図計算は作り直していないので、どれも「行えなかった」(false / 0 / null)
  * を返し、図面の状態は変えません。
  */
 namespace CADBuilderStandIn
@@ -99,7 +99,6 @@ namespace CADBuilderStandIn
         public bool DispElementEx(int nElmNo, bool bColorNumber, short nColor, int RGBColor, short nType, short nWidth) { return false; }
         public bool SetDXFExportLineWidth(object nWidths) { return false; }
         public int GetJWCLayerName(bool bAll, string cFileName, ref object JWCLayerNames) { return 0; }
-        public bool GetBoolPolyLine(short nFlag, short nPnum1, object nPType1, object dPolyX1, object dPolyY1, short nPnum2, object nPType2, object dPolyX2, object dPolyY2, ref short nNPnum, short nSize, ref object nPoly, ref object nPType, ref object dNPolyX, ref object dNPolyY) { return false; }
         public bool SetJWCImportColor(short nSize, object vnColorNumbers) { return false; }
         public bool SetJWCImportLineType(short nSize, object vnLTypeNumbers) { return false; }
         public bool SetJWCExportColor(object vnColorNumbers) { return false; }
