@@ -247,8 +247,8 @@ namespace ZENSARA
                                             subPoly.PointAry = new Point[r - p + 1];
                                             for (int q = 0; q < r - p + 1; q++) {
                                                 subPoly.PointAry[q] = new Point();
-                                                subPoly.PointAry[q].X = resultXAry[q];
-                                                subPoly.PointAry[q].Y = resultYAry[q];
+                                                subPoly.PointAry[q].X = resultXAry[p + q];
+                                                subPoly.PointAry[q].Y = resultYAry[p + q];
                                                 subPoly.PointAry[q].Z = minZ;
                                                 subPoly.PointAry[q].Arc = 0;
                                             }
