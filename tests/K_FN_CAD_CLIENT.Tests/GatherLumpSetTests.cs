@@ -83,6 +83,28 @@ namespace K_FN_CAD_CLIENT.Tests
         }
 
         [Fact]
+        public void FitsDeleteOfAMarkedFittingPickedAloneGivesTheWallItsFormulaAndAreaBack()
+        {
+            // 建具追加 of the 建具記号 SD1 (no 建具 of the FN master) at the wall's end: the wall loses the part of the fitting it holds
+            RoomWithLumpSetGathers();
+            Assert.Equal("R-1_L-1_F-1 (5.00+3.00+5.00+3.00)*2.50-0.65*2.00=38.7", FitsAdd(200, 0, "R-1_L-1", "SD1"));
+
+            // 床/天井 snapping off, so the click picks the fitting alone (no group choice); 建具削除, OK: the size to give back is the
+            // overlap of the wall's and the fitting's elevation outlines (GetBoolPolyLine), the area is the formula's again
+            _ctrl.SetLayerNoInfo(121, "121", false, false, false);
+            _ctrl.SetLayerNoInfo(122, "122", false, false, false);
+            CmdFitsDelete cmd = new CmdFitsDelete(_ctrl, COMMAND_ID.CMD_FITSDELETE);
+            Assert.False(cmd.Execute(_window));
+            OnDialog<Form>(() => Assert.False(Event(cmd, EVENT.EVT_BUTTON_DOWN, 200, 0)), dlg => dlg.AcceptButton.PerformClick());
+
+            DrawObjController saved = Saved();
+            string[] fits = null;
+            ObjectGroup.GetGatherGroup(saved, "R-1_L-1", ref fits);
+            Assert.Empty(fits);
+            Assert.Equal("30/W02 (5.00+3.00+5.00+3.00)*2.50=40", Quantity(saved, "R-1_L-1"));
+        }
+
+        [Fact]
         public void BatchCopyOfLumpSetGathersKeepsEachCopyOnItsLayer()
         {
             // R-1 with its gathers, a beam along its first wall (deducted from the ceiling and the walls) and one across it between its long walls

@@ -146,13 +146,14 @@ namespace K_FN_CAD_CLIENT.Tests
             wall.SaveData();
         }
 
-        /// <summary>建具追加 (平面): (x, y) の線で壁を選び、900 x 2000 をそこに置いて Enter。保存した図面の壁の建具 (グループ) と面積式=面積</summary>
-        private string FitsAdd(double x, double y, string wall)
+        /// <summary>建具追加 (平面): (x, y) の線で壁を選び、900 x 2000 (建具記号 mark) をそこに置いて Enter。保存した図面の壁の建具 (グループ) と面積式=面積</summary>
+        private string FitsAdd(double x, double y, string wall, string mark = "")
         {
             CmdFitsAdd cmd = new CmdFitsAdd(_ctrl, COMMAND_ID.CMD_FITSADD);
             Assert.False(cmd.Execute(_window));
             OnDialog<frmCmdFitsAdd>(() => Assert.False(Event(cmd, EVENT.EVT_BUTTON_DOWN, x, y)), dlg =>
             {
+                Field<TextBox>(dlg, "_fitsInf").Text = mark;
                 Field<NumericUpDown>(dlg, "_width").Value = 900;
                 Field<NumericUpDown>(dlg, "_height").Value = 2000;
                 dlg.AcceptButton.PerformClick();

@@ -363,6 +363,12 @@ namespace K_FN_CAD_CLIENT
                                                                         if (fitsMark.Length > 0)
                                                                         {
                                                                             wallObj.FormulaArea = EditWallFormula(wallObj.FormulaArea, "-" + fitsMark);
+                                                                            // 面積も戻した算出式から (建具追加が控除したときと同じ計算)
+                                                                            double wallArea = 0;
+                                                                            if (CommonCalc.GetCalcValue(drawObjCtrl, wallObj.FormulaArea, 0, 0, _roomGroup, ref wallArea))
+                                                                            {
+                                                                                wallObj.AreaSize = double.Parse(CommonFunc.FormatNumberString(wallArea, 2));
+                                                                            }
 
                                                                             wallObj.FitsGroupAry.RemoveAt(groupNo);
                                                                             wallObj.SaveData();
