@@ -228,6 +228,39 @@ namespace ZENSARA.Tests
             }
         }
 
+        // 壁に芯(Axis の Curve2D)がある IFC: 部屋に接する壁は形状の重なり(CAD の GetBoolPolyLine)で見つかり、壁ごとに長さ・面積の
+        // 部位になり、その壁の窓・戸は建具・開口接続情報で壁の部位に紐付く。north.ifc の1FL の4壁に芯を足す(部屋は壁の内面 100 に接する)
+        [Fact]
+        public void WallsBesideARoomAndTheirDoorAreWrittenAsTheirOwnRows()
+        {
+            string dir = NewDir();
+            try
+            {
+                string ifc = Path.Combine(dir, "axis.ifc");
+                File.WriteAllText(ifc, File.ReadAllText(Path.Combine(Path.GetDirectoryName(typeof(ElementsTests).Assembly.Location), "north.ifc"))
+                    .Replace("(#223));", "(#503,#223));").Replace("(#235));", "(#506,#235));").Replace("(#247));", "(#503,#247));").Replace("(#259));", "(#506,#259));")
+                    .Replace("ENDSEC;\r\nEND-ISO", "ENDSEC;\nEND-ISO").Replace("ENDSEC;\nEND-ISO",
+                    "#500=IFCCARTESIANPOINT((0.,0.));\n#501=IFCCARTESIANPOINT((8000.,0.));\n#502=IFCPOLYLINE((#500,#501));\n#503=IFCSHAPEREPRESENTATION(#9,'Axis','Curve2D',(#502));\n" +
+                    "#504=IFCCARTESIANPOINT((6000.,0.));\n#505=IFCPOLYLINE((#500,#504));\n#506=IFCSHAPEREPRESENTATION(#9,'Axis','Curve2D',(#505));\nENDSEC;\nEND-ISO"));
+                string csv = Path.Combine(dir, "BIMCONVERTFILE.tsv");
+                string err = "";
+                new Elements(ifc, dir, Setting()).OutputIfcDataCsvFile(csv, new OutputIfcDataSetting { FnDataMode = 1 }, new List<string>(), ref err);
+                string[] lines = File.ReadAllLines(csv, Encoding.GetEncoding("shift_jis"));
+
+                Assert.Equal("", err);
+                // 1FL の部屋: 床は床版 S15、壁は4枚それぞれ(内面の長さ × 天井高 2.8)、天井は部屋の形状
+                string[][] bui = Section(lines, "[部位情報]").Where(b => b[1] == "1").ToArray();
+                Assert.Equal(new[] { "床\t\t45.24\t#326", "壁\t7800\t21.84\t#225", "壁\t5800\t16.24\t#237", "壁\t7800\t21.84\t#249", "壁\t5800\t16.24\t#261", "天井\t27200\t45.24\t#337" },
+                    bui.Select(b => string.Join("\t", b[5], b[9] != "" ? b[9] : b[8], b[10], b.Last())));
+                // 窓 AW-1 (1650×1800) は南壁(部位2)、戸 WD-1 (800×2000) は西壁(部位5)に紐付く
+                Assert.Equal(new[] { "1\t2\t1\t2.97", "1\t5\t2\t1.6" }, Section(lines, "[建具・開口接続情報]").Select(c => string.Join("\t", c[2], c[3], c[5], c[10])));
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
+        }
+
         // 部屋ごとに IfcRelAggregates で階に集約した IFC: 同じ階の関連が足されて、どの部屋もレイアウトファイルに書かれる
         [Fact]
         public void RoomsOfSeveralAggregatesOfOneStoreyAreAllWritten()
