@@ -375,7 +375,7 @@ namespace ZENSARA
                 buiNo++;
                 buiLines.Add(getCsvLineSpaceBuiPropertyBoard(buildingCode, spaceSeqNo, buiNo, shiageNo[1], space));
             }
-            //壁 SpaceBoundaryの壁・カーテンウォールがあれば接する範囲、無ければ部屋の形状。開口は接する壁の部位に紐付ける
+            //壁 SpaceBoundaryの壁・カーテンウォールがあれば接する範囲、無ければ部屋の形状。開口は部屋に接する範囲にある分を接する壁の部位に紐付ける
             for (int k = 0; k < boundary.CurtainWallAry.Count; k++)
             {
                 buiNo++;
@@ -387,25 +387,27 @@ namespace ZENSARA
                 buiNo++;
                 buiLines.Add(getCsvLineSpaceBuiPropertyCladding(buildingCode, spaceSeqNo, buiNo, shiageNo[2], space));
             }
-            Dictionary<Wall, int> wallBuiNo = new Dictionary<Wall, int>();
+            int openingConnectNo = 0;
             for (int k = 0; k < boundary.WallAry.Count; k++)
             {
                 buiNo++;
-                wallBuiNo[boundary.WallAry[k]] = buiNo;
-                buiLines.Add(getCsvLineSpaceBuiSpaceBoundaryCladding(buildingCode, spaceSeqNo, buiNo, 0, shiageNo[2], space, boundary.WallAry[k],
-                    boundary.WallAry[k].SpaceConnectionCordinatesAry[boundary.WallSpaceConnectionCordinatesIndexAry[k]], new List<Beam>(), new List<PolyPoints>(), new List<double>()));
-            }
-            int openingConnectNo = 0;
-            foreach (Wall wall in boundary.WallAry.Distinct())
-            {
+                Wall wall = boundary.WallAry[k];
+                SweptSolid connection = wall.SpaceConnectionCordinatesAry[boundary.WallSpaceConnectionCordinatesIndexAry[k]];
+                //建物仕上座標番号 壁が接する部屋の辺の番号(部屋の中に立つ壁は0)
+                int cordinatesNo = getCordinatesNo(space.CordinatesPoly, connection.CordinatesPoly, wall.Thick);
+                buiLines.Add(getCsvLineSpaceBuiSpaceBoundaryCladding(buildingCode, spaceSeqNo, buiNo, cordinatesNo, shiageNo[2], space, wall,
+                    connection, new List<Beam>(), new List<PolyPoints>(), new List<double>()));
                 List<KeyValuePair<int, Opening>> wallOpenings;
-                if (wall == null || !wallOpeningDic.TryGetValue(wall.ID ?? "", out wallOpenings)) continue;
+                if (!wallOpeningDic.TryGetValue(wall.ID ?? "", out wallOpenings)) continue;
                 foreach (KeyValuePair<int, Opening> opening in wallOpenings)
                 {
+                    //分割面積 開口のうち部屋の辺(壁が部屋の中に立つときはその壁)の範囲にある分。無い開口は紐付けない
+                    retGetAreaSizeSpaceWallOverlapPoly overlap = getAreaSizeSpaceWallOverlapPoly(space, cordinatesNo, opening.Value.CordinatesPoly, opening.Value.Height);
+                    double splitAreaSize = Math.Round(overlap.OverlapPolyAreaSize * 0.000001, 2, MidpointRounding.AwayFromZero);
+                    if (splitAreaSize <= 0) continue;
                     openingConnectNo++;
-                    double splitAreaSize = opening.Value.Width * opening.Value.Height * 0.000001;
-                    openingConnect.Add(getCsvLineOpeningConnectInfo(buildingCode, opening.Key, openingConnectNo, 1, spaceSeqNo, wallBuiNo[wall].ToString(),
-                        Math.Round(splitAreaSize, 2, MidpointRounding.AwayFromZero).ToString(), opening.Value.ID));
+                    openingConnect.Add(getCsvLineOpeningConnectInfo(buildingCode, opening.Key, openingConnectNo, 1, spaceSeqNo, buiNo.ToString(),
+                        splitAreaSize.ToString(), opening.Value.ID));
                 }
             }
             //天井 SpaceBoundaryの天井があれば接する範囲、無ければ部屋の形状

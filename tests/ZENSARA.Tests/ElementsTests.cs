@@ -248,10 +248,10 @@ namespace ZENSARA.Tests
                 string[] lines = File.ReadAllLines(csv, Encoding.GetEncoding("shift_jis"));
 
                 Assert.Equal("", err);
-                // 1FL の部屋: 床は床版 S15、壁は4枚それぞれ(内面の長さ × 天井高 2.8)、天井は部屋の形状
+                // 1FL の部屋: 床は床版 S15、壁は4枚それぞれ(接する部屋の辺の番号 南1・東2・北3・西4、内面の長さ × 天井高 2.8)、天井は部屋の形状
                 string[][] bui = Section(lines, "[部位情報]").Where(b => b[1] == "1").ToArray();
-                Assert.Equal(new[] { "床\t\t45.24\t#326", "壁\t7800\t21.84\t#225", "壁\t5800\t16.24\t#237", "壁\t7800\t21.84\t#249", "壁\t5800\t16.24\t#261", "天井\t27200\t45.24\t#337" },
-                    bui.Select(b => string.Join("\t", b[5], b[9] != "" ? b[9] : b[8], b[10], b.Last())));
+                Assert.Equal(new[] { "\t床\t\t45.24\t#326", "1\t壁\t7800\t21.84\t#225", "2\t壁\t5800\t16.24\t#237", "3\t壁\t7800\t21.84\t#249", "4\t壁\t5800\t16.24\t#261", "\t天井\t27200\t45.24\t#337" },
+                    bui.Select(b => string.Join("\t", b[3], b[5], b[9] != "" ? b[9] : b[8], b[10], b.Last())));
                 // 窓 AW-1 (1650×1800) は南壁(部位2)、戸 WD-1 (800×2000) は西壁(部位5)に紐付く
                 Assert.Equal(new[] { "1\t2\t1\t2.97", "1\t5\t2\t1.6" }, Section(lines, "[建具・開口接続情報]").Select(c => string.Join("\t", c[2], c[3], c[5], c[10])));
             }
