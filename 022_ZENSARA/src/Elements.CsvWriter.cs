@@ -354,20 +354,16 @@ namespace ZENSARA
             RelSpaceBoundary boundary = space.SpaceBoundary ?? new RelSpaceBoundary();
             int buiNo = 0;
 
-            //床 SpaceBoundaryの床があれば接する範囲、無ければ部屋の形状
-            if (boundary.SlabAry.Count > 0)
-            {
-                for (int k = 0; k < boundary.SlabAry.Count; k++)
-                {
-                    buiNo++;
-                    buiLines.Add(getCsvLineSpaceBuiSpaceBoundaryFlooring(buildingCode, spaceSeqNo, buiNo, shiageNo[0], space, boundary.SlabAry[k],
-                        boundary.SlabAry[k].SpaceConnectionCordinatesAry[boundary.SlabSpaceConnectionCordinatesIndexAry[k]]));
-                }
-            }
-            else
+            //床・壁・天井は部屋の形状の部位(入力区分2)を必ず書き、SpaceBoundaryがあれば接する範囲の部位(入力区分1)を足す
+            //(取込は入力区分2の部位を読み、入力区分1の部位はあればそれに代え、仕上は同じ施工仕様番号の入力区分2から取る)
+            //床
+            buiNo++;
+            buiLines.Add(getCsvLineSpaceBuiPropertyFlooring(buildingCode, spaceSeqNo, buiNo, shiageNo[0], space));
+            for (int k = 0; k < boundary.SlabAry.Count; k++)
             {
                 buiNo++;
-                buiLines.Add(getCsvLineSpaceBuiPropertyFlooring(buildingCode, spaceSeqNo, buiNo, shiageNo[0], space));
+                buiLines.Add(getCsvLineSpaceBuiSpaceBoundaryFlooring(buildingCode, spaceSeqNo, buiNo, shiageNo[0], space, boundary.SlabAry[k],
+                    boundary.SlabAry[k].SpaceConnectionCordinatesAry[boundary.SlabSpaceConnectionCordinatesIndexAry[k]]));
             }
             //巾木
             if (shiageNo[1] != "")
@@ -375,17 +371,14 @@ namespace ZENSARA
                 buiNo++;
                 buiLines.Add(getCsvLineSpaceBuiPropertyBoard(buildingCode, spaceSeqNo, buiNo, shiageNo[1], space));
             }
-            //壁 SpaceBoundaryの壁・カーテンウォールがあれば接する範囲、無ければ部屋の形状。開口は部屋に接する範囲にある分を接する壁の部位に紐付ける
+            //壁 開口は部屋に接する範囲にある分を接する壁の部位に紐付ける
+            buiNo++;
+            buiLines.Add(getCsvLineSpaceBuiPropertyCladding(buildingCode, spaceSeqNo, buiNo, shiageNo[2], space));
             for (int k = 0; k < boundary.CurtainWallAry.Count; k++)
             {
                 buiNo++;
                 buiLines.Add(getCsvLineSpaceBuiSpaceBoundaryCurtainWall(buildingCode, spaceSeqNo, buiNo, 0, shiageNo[2], space, boundary.CurtainWallAry[k],
                     boundary.CurtainWallAry[k].SpaceConnectionCordinatesAry[boundary.CurtainWallSpaceConnectionCordinatesIndexAry[k]]));
-            }
-            if (boundary.WallAry.Count == 0 && boundary.CurtainWallAry.Count == 0)
-            {
-                buiNo++;
-                buiLines.Add(getCsvLineSpaceBuiPropertyCladding(buildingCode, spaceSeqNo, buiNo, shiageNo[2], space));
             }
             int openingConnectNo = 0;
             for (int k = 0; k < boundary.WallAry.Count; k++)
@@ -410,22 +403,15 @@ namespace ZENSARA
                         splitAreaSize.ToString(), opening.Value.ID));
                 }
             }
-            //天井 SpaceBoundaryの天井があれば接する範囲、無ければ部屋の形状
-            List<int> ceilingIndex = Enumerable.Range(0, boundary.CoveringAry.Count)
-                .Where(k => boundary.CoveringAry[k].ObjectType == "Ceiling" || boundary.CoveringAry[k].PredefinedType == ".CEILING.").ToList();
-            if (ceilingIndex.Count > 0)
-            {
-                foreach (int k in ceilingIndex)
-                {
-                    buiNo++;
-                    buiLines.Add(getCsvLineSpaceBuiSpaceBoundaryCeiling(buildingCode, spaceSeqNo, buiNo, shiageNo[3], space, boundary.CoveringAry[k],
-                        boundary.CoveringAry[k].SpaceConnectionCordinatesAry[boundary.CoveringSpaceConnectionCordinatesIndexAry[k]]));
-                }
-            }
-            else
+            //天井
+            buiNo++;
+            buiLines.Add(getCsvLineSpaceBuiPropertyCeiling(buildingCode, spaceSeqNo, buiNo, shiageNo[3], space));
+            foreach (int k in Enumerable.Range(0, boundary.CoveringAry.Count)
+                .Where(k => boundary.CoveringAry[k].ObjectType == "Ceiling" || boundary.CoveringAry[k].PredefinedType == ".CEILING."))
             {
                 buiNo++;
-                buiLines.Add(getCsvLineSpaceBuiPropertyCeiling(buildingCode, spaceSeqNo, buiNo, shiageNo[3], space));
+                buiLines.Add(getCsvLineSpaceBuiSpaceBoundaryCeiling(buildingCode, spaceSeqNo, buiNo, shiageNo[3], space, boundary.CoveringAry[k],
+                    boundary.CoveringAry[k].SpaceConnectionCordinatesAry[boundary.CoveringSpaceConnectionCordinatesIndexAry[k]]));
             }
             //廻り縁
             if (shiageNo[4] != "")

@@ -202,25 +202,25 @@ namespace ZENSARA.Tests
                 string[] lines = File.ReadAllLines(csv, sjis);
 
                 string[][] bui = Section(lines, "[部位情報]");
-                Assert.Equal(new[] { "床", "壁", "天井" }, bui.Select(b => b[5]).ToArray());
+                Assert.Equal(new[] { "床", "床", "壁", "天井" }, bui.Select(b => b[5]).ToArray());   // 床は部屋の形状と床版 #60
                 Assert.Equal(new[] { "1", "1", "1" }, bui[0].Take(3).ToArray());
                 Assert.Equal("1", bui[0][7]);
                 Assert.Equal("24", bui[0][10]);
-                Assert.Equal("", bui[1][7]);
+                Assert.Equal("", bui[2][7]);
                 Assert.Equal(new[] { "1", "1", "1", "1", "#40" }, Section(lines, "[仕上リスト]")[0]);
                 Assert.Equal(new[] { "1", "1", "1", "", "FL-1" }, Section(lines, "[部材仕様]")[0].Take(5).ToArray());
                 Assert.Empty(Section(lines, "[建具・開口接続情報]"));
 
-                // SpaceBoundaryで部屋に接する壁は、部屋の形状の代わりに接する範囲の壁の部位になる
+                // SpaceBoundaryで部屋に接する壁は、部屋の形状の壁に加えて接する範囲の壁の部位(入力区分1)になる
                 string boundaryIfc = Path.Combine(dir, "boundary.ifc");
                 File.WriteAllText(boundaryIfc, File.ReadAllText(ifc).Replace("ENDSEC;\r\nEND-ISO", "ENDSEC;\nEND-ISO").Replace("ENDSEC;\nEND-ISO",
                     "#120=IFCRELSPACEBOUNDARY('0120',$,$,$,#40,#50,#121,.PHYSICAL.,.INTERNAL.);\n#121=IFCCONNECTIONSURFACEGEOMETRY(#122,$);\n" +
                     "#122=IFCSURFACEOFLINEAREXTRUSION(#123,#13,#11,2700.);\n#123=IFCARBITRARYOPENPROFILEDEF(.CURVE.,$,#113);\nENDSEC;\nEND-ISO"));
                 new Elements(boundaryIfc, dir, Setting()).OutputIfcDataCsvFile(csv, new OutputIfcDataSetting { FnDataMode = 1 }, new List<string>(), ref err);
                 lines = File.ReadAllLines(csv, sjis);
-                string[] wall = Section(lines, "[部位情報]").Single(b => b[5] == "壁");
-                Assert.Equal("8000", wall[9]);
-                Assert.Equal("#50", wall.Last());
+                string[][] walls = Section(lines, "[部位情報]").Where(b => b[5] == "壁").ToArray();
+                Assert.Equal(new[] { "2\t#40", "1\t#50" }, walls.Select(w => w[17] + "\t" + w.Last()));
+                Assert.Equal("8000", walls[1][9]);
             }
             finally
             {
@@ -248,12 +248,14 @@ namespace ZENSARA.Tests
                 string[] lines = File.ReadAllLines(csv, Encoding.GetEncoding("shift_jis"));
 
                 Assert.Equal("", err);
-                // 1FL の部屋: 床は床版 S15、壁は4枚それぞれ(接する部屋の辺の番号 南1・東2・北3・西4、内面の長さ × 天井高 2.8)、天井は部屋の形状
+                // 1FL の部屋: 床・壁・天井は部屋の形状(入力区分2)に加えて、床は床版 S15、壁は4枚それぞれ(接する部屋の辺の番号 南1・東2・北3・西4、
+                // 内面の長さ × 天井高 2.8)の部位(入力区分1)
                 string[][] bui = Section(lines, "[部位情報]").Where(b => b[1] == "1").ToArray();
-                Assert.Equal(new[] { "\t床\t\t45.24\t#326", "1\t壁\t7800\t21.84\t#225", "2\t壁\t5800\t16.24\t#237", "3\t壁\t7800\t21.84\t#249", "4\t壁\t5800\t16.24\t#261", "\t天井\t27200\t45.24\t#337" },
-                    bui.Select(b => string.Join("\t", b[3], b[5], b[9] != "" ? b[9] : b[8], b[10], b.Last())));
-                // 窓 AW-1 (1650×1800) は南壁(部位2)、戸 WD-1 (800×2000) は西壁(部位5)に紐付く
-                Assert.Equal(new[] { "1\t2\t1\t2.97", "1\t5\t2\t1.6" }, Section(lines, "[建具・開口接続情報]").Select(c => string.Join("\t", c[2], c[3], c[5], c[10])));
+                Assert.Equal(new[] { "2\t\t床\t\t45.24\t#337", "1\t\t床\t\t45.24\t#326", "2\t\t壁\t27200\t76.16\t#337", "1\t1\t壁\t7800\t21.84\t#225", "1\t2\t壁\t5800\t16.24\t#237",
+                    "1\t3\t壁\t7800\t21.84\t#249", "1\t4\t壁\t5800\t16.24\t#261", "2\t\t天井\t27200\t45.24\t#337" },
+                    bui.Select(b => string.Join("\t", b[17], b[3], b[5], b[9] != "" ? b[9] : b[8], b[10], b.Last())));
+                // 窓 AW-1 (1650×1800) は南壁(部位4)、戸 WD-1 (800×2000) は西壁(部位7)に紐付く
+                Assert.Equal(new[] { "1\t4\t1\t2.97", "1\t7\t2\t1.6" }, Section(lines, "[建具・開口接続情報]").Select(c => string.Join("\t", c[2], c[3], c[5], c[10])));
             }
             finally
             {
