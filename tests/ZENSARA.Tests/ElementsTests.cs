@@ -286,6 +286,31 @@ namespace ZENSARA.Tests
             }
         }
 
+        // 面(IfcFacetedBrep)で与えた部屋: 底の面を CAD の和(GetBoolPolyLine)で1つの外形にまとめる。shaft.ifc の底は 1×2m の竪穴を
+        // 囲む4面で、和は竪穴の角 (9000,7000) を2度通るループになり、そこで切り出したループのうち大きい外側が部屋の形状になる
+        [Fact]
+        public void RoomGivenAsFacesIsOutlinedByMergingItsBottomFaces()
+        {
+            string dir = NewDir();
+            try
+            {
+                string csv = Path.Combine(dir, "BIMCONVERTFILE.tsv");
+                string err = "";
+                Read("shaft.ifc").OutputIfcDataCsvFile(csv, new OutputIfcDataSetting { FnDataMode = 1 }, new List<string>(), ref err);
+                string[] lines = File.ReadAllLines(csv, Encoding.GetEncoding("shift_jis"));
+
+                Assert.Equal("", err);
+                string[] room = Section(lines, "[部屋情報]").Single();
+                Assert.Equal(new[] { "事務室[101]", "14000", "11" }, new[] { room[8], room[10], room[11] });   // 周長・面積
+                Assert.Equal(new[] { "9000,7000", "10000,7000", "10000,10000", "7000,10000", "7000,6000", "9000,6000" },
+                    Section(lines, "[部屋頂点座標]").Select(v => v[3] + "," + v[4]));
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
+        }
+
         // 階ごとに IfcRelAggregates で建物に集約した IFC: 建物の関連の階が足されて、どの階にも部屋と壁が読まれる
         [Fact]
         public void StoreysOfSeveralAggregatesOfTheBuildingAreAllRead()
