@@ -355,7 +355,7 @@ namespace ZENSARA
             int buiNo = 0;
 
             //床・壁・天井は部屋の形状の部位(入力区分2)を必ず書き、SpaceBoundaryがあれば接する範囲の部位(入力区分1)を足す
-            //(取込は入力区分2の部位を読み、入力区分1の部位はあればそれに代え、仕上は同じ施工仕様番号の入力区分2から取る)
+            //(取込は入力区分2の部位を読み、取込オプションがあるときは入力区分1の部位をそれに代えて、その仕上は同じ部屋の入力区分2から取る)
             //床
             buiNo++;
             buiLines.Add(getCsvLineSpaceBuiPropertyFlooring(buildingCode, spaceSeqNo, buiNo, shiageNo[0], space));
