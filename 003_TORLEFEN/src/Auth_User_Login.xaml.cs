@@ -355,6 +355,13 @@ namespace TORLEFEN
                         ret = true;
                     }
                 }
+                else if (mode == CERTIFICATION_MODE.REGIST && noMessageFlg == false)
+                {
+                    MessageBox.Show(@"サーバーに接続できませんでした。"
+                                            + Environment.NewLine + "　" + web_ex.Message
+                                            , "認証結果", MessageBoxButton.OK, MessageBoxImage.Error);
+                    setInitialPosition();
+                }
             }
             catch
             {
@@ -389,16 +396,19 @@ namespace TORLEFEN
             List<string> l_Macadress = new List<string>();
 
             string l_WMIaQuery = "SELECT * FROM Win32_NetworkAdapterConfiguration";
-            ManagementObjectSearcher l_MOS = new ManagementObjectSearcher(l_WMIaQuery);
-
-            ManagementObjectCollection l_MOC = l_MOS.Get();
-
-            foreach (ManagementObject op in l_MOC)
+            using (ManagementObjectSearcher l_MOS = new ManagementObjectSearcher(l_WMIaQuery))
+            using (ManagementObjectCollection l_MOC = l_MOS.Get())
             {
-                // IPEnable true and MAC Address Not null
-                if ((bool)op["IPEnabled"] == true && op["MacAddress"] != null)
+                foreach (ManagementObject op in l_MOC)
                 {
-                    l_Macadress.Add(op["MacAddress"].ToString());
+                    using (op)
+                    {
+                        // IPEnable true and MAC Address Not null
+                        if ((bool)op["IPEnabled"] == true && op["MacAddress"] != null)
+                        {
+                            l_Macadress.Add(op["MacAddress"].ToString());
+                        }
+                    }
                 }
             }
             // 並べ替えて最後の値を出力する
