@@ -51,7 +51,7 @@ namespace GALBELOR.Utility
                     retInt = defVal;
                 }
             }
-            else if (decimal.TryParse(val, out ret2))
+            else if (decimal.TryParse(val, out ret2) && decimal.Truncate(ret2) >= int.MinValue && decimal.Truncate(ret2) <= int.MaxValue)
             {
                 retInt = (int)ret2;
                 if (retInt > maxVal || retInt == 0)
