@@ -27,8 +27,8 @@ namespace K_BIM_ACT
                     string paramLog = args[3];
                     string paramPatternNo = args[4];
 
-                    param = paramMode + BimActConstant.SPACE + paramFolder + BimActConstant.SPACE + paramLog +
-                            BimActConstant.SPACE + paramPatternNo;
+                    param = paramMode + BimActConstant.SPACE + QuoteArg(paramFolder) + BimActConstant.SPACE + QuoteArg(paramLog) +
+                            BimActConstant.SPACE + QuoteArg(paramPatternNo);
                 }
                 else if (args[1].Equals(BimActConstant.FKSFNV7) ||
                          args[1].Equals(BimActConstant.FKSFNV8))
@@ -37,7 +37,7 @@ namespace K_BIM_ACT
                     string paramFolder = args[2];
                     string paramLog = args[3];
 
-                    param = paramMode + BimActConstant.SPACE + paramFolder + BimActConstant.SPACE + paramLog;
+                    param = paramMode + BimActConstant.SPACE + QuoteArg(paramFolder) + BimActConstant.SPACE + QuoteArg(paramLog);
                 }
                 else if (args[1].Equals(BimActConstant.FKSST4))
                 {
@@ -46,8 +46,8 @@ namespace K_BIM_ACT
                     string paramLog = args[3];
                     string paramPatternNo = args[4];
 
-                    param = paramMode + BimActConstant.SPACE + paramFolder + BimActConstant.SPACE + paramLog +
-                            BimActConstant.SPACE + paramPatternNo;
+                    param = paramMode + BimActConstant.SPACE + QuoteArg(paramFolder) + BimActConstant.SPACE + QuoteArg(paramLog) +
+                            BimActConstant.SPACE + QuoteArg(paramPatternNo);
                 }
 
                 //現在フォルダ取得
@@ -85,6 +85,12 @@ namespace K_BIM_ACT
             }
 
             return returnCode;
+        }
+
+        private static string QuoteArg(string value)
+        {
+            int trailing = value.Length - value.TrimEnd('\\').Length;
+            return "\"" + value + new string('\\', trailing) + "\"";
         }
     }
 }
