@@ -926,6 +926,7 @@ namespace MELVALIA
             {
                 var errMsg = String.Format(Properties.Resources.EA002_020, e.Message);
                 LogUtility.WriteLog("E", errMsg, true);
+                throw;
             }
         }
     }
