@@ -743,9 +743,9 @@ namespace MELVALIA
         private string getTaniCd(string key)
         {
             string Code;
-            if (_buiMstDic.ContainsKey(key))
+            if (_taniMstDic.ContainsKey(key))
             {
-                Code = _buiMstDic[key];
+                Code = _taniMstDic[key];
             }
             else
             {
