@@ -26,6 +26,7 @@ namespace MELVALIA
 		private Dictionary<string, string> tenjoMinusZogenChk = new Dictionary<string, string>();
 		private List<kabeHen> kabeHenList = new List<kabeHen>();
 		private Dictionary<string, int> koguchiKashoDic = new Dictionary<string, int>();
+		private bool _kyotuGaiyoError = false;// 共通概要データ登録エラー
 
 		#endregion
 
@@ -65,6 +66,10 @@ namespace MELVALIA
 			if (_sectionList.lTatemonoGaiyo.Count.Equals(1))
 			{
 				createKyotuGaiyoData();//共通概要データ登録
+				if (_kyotuGaiyoError)
+				{
+					return 1;
+				}
 
 				deleteOverlapShiage();//同じ仕上リストを削除
 
@@ -104,6 +109,7 @@ namespace MELVALIA
 		private void createKyotuGaiyoData()
 		{
 			//共通概要A1テーブル
+			_kyotuGaiyoError = false;
 			try
 			{
 				using (DataBaseAccess db = new DataBaseAccess(createConnectionString(_bukkenName)))
@@ -196,6 +202,7 @@ namespace MELVALIA
 			}
 			catch (Exception e)
 			{
+				_kyotuGaiyoError = true;
 				string sMsg = string.Format(Resources.EA002_016, e.Message);
 				LogUtility.WriteLog("E", sMsg, true);
 			}
