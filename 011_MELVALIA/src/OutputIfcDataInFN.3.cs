@@ -40,7 +40,7 @@ namespace MELVALIA
                                     join kobj in _sectionList.lKabeObject
                                     on kkaiko.danmenNo equals kobj.danmenNo into temp2
                                     from kobj in temp2.DefaultIfEmpty(new KabeObject(ParentType.WALL))
-                                    orderby StringUtility.ConvertKigo(t.kigo, ""), t.naigaiKbn, NumericUtility.ParseInt(kobj.brimenixHyojiCd), t.lengthW ?? "0", t.lengthH ?? "0"
+                                    orderby StringUtility.ConvertKigo(t.kigo, ""), t.naigaiKbn, _tateguKaibetsuShukei ? NumericUtility.ParseInt(kobj.brimenixHyojiCd) : 0, t.lengthW ?? "0", t.lengthH ?? "0"
                                     where (t.tateguKaikoKbn == "1" ||
                                         (t.tateguKaikoKbn == "12" && StringUtility.ConvertKigo(t.kigo, "") != string.Empty))
                                         && t.tateguKaikoSubNo == "1"
@@ -100,7 +100,7 @@ namespace MELVALIA
                                                 on t.tateguKaikoNo equals kkaiko.tateguKaikoNo
                                                 join kobj in _sectionList.lKabeObject
                                                 on kkaiko.danmenNo equals kobj.danmenNo
-                                                where v.t.lengthH == t.lengthH && v.t.naigaiKbn == t.naigaiKbn && kobj.brimenixHyojiCd == v.kobj.brimenixHyojiCd
+                                                where v.t.lengthW == t.lengthW && v.t.lengthH == t.lengthH && v.t.naigaiKbn == t.naigaiKbn && kobj.brimenixHyojiCd == v.kobj.brimenixHyojiCd
                                                 && StringUtility.ConvertKigo(t.kigo, "") == tateguKigo
                                                 && t.tateguKaikoKbn == v.t.tateguKaikoKbn
                                                 &&
