@@ -920,9 +920,18 @@ namespace MELVALIA
                                         into g
                                         select g;
                                 prevShitazi = "";
+                                int iRoomBase = Math.Max(0, (from h in _sectionList.lHeyaInfo
+                                                             join b in _sectionList.lBuiInfo
+                                                             on h.heyaInfoNo equals b.heyaInfoNo
+                                                             select NumericUtility.ParseInt(h.heyaInfoNo)).DefaultIfEmpty(0).Max());
+                                List<string> partitionKeys = (from p in _sectionList.lPartition
+                                                              orderby NumericUtility.ParseInt(p.brimenixHyojiCd)
+                                                              group p by p.brimenixHyojiCd
+                                                                  into g
+                                                                  select g.Key).ToList();
                                 foreach (var dataGroup in partitionListShiage)
                                 {
-                                    iRoomCt++;
+                                    iRoomCt = iRoomBase + partitionKeys.IndexOf(dataGroup.Key) + 1;
                                     iCount = 0;
                                     #region データ作成
                                     foreach (var data in dataGroup)
