@@ -135,6 +135,7 @@ namespace MELVALIA
          foreach(var kb in kabeKozoList)
          {
            var tmpList=kb.Split(',');
+           var isFirstKozo=true;
            foreach(var s in tmpList)
            {
              var key=r.h.heyaInfoNo+":"+r.bui.buiNm+":"+s;
@@ -170,7 +171,7 @@ namespace MELVALIA
                  dic.Add("規格名称",string.Format("{0,-"+_shiageMaxByte.ToString()+"}",""));
                }
                ldic.Add(dic);
-               if(nameIndex==0)
+               if(nameIndex==0&&isFirstKozo)
                {
                  var bui="柱型";
                  key=r.h.heyaInfoNo+":"+bui+":";
@@ -209,9 +210,10 @@ namespace MELVALIA
                    ldic.Add(dic);
                  }
                }
-               if(nameIndex==0)
+               if(nameIndex==0&&isFirstKozo)
                {
                  var bui="梁型";
+                 isFirstKozo=false;
                  key=r.h.heyaInfoNo+":"+bui+":";
                  if(fnSekouHiInfo.ContainsKey(key))
                  {
