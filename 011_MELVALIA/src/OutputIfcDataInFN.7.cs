@@ -86,7 +86,7 @@ namespace MELVALIA
                         {
                             var kake = NumericUtility.ConvertMeter(getKabeAtsu(bInfoDo.ifcIdentifier));
                             var kakeStr = kake.ToString();
-                            menseki = menseki + "+" + kakeStr + "*" + habaki;
+                            menseki = menseki + "+" + kakeStr + (string.IsNullOrEmpty(habaki) ? string.Empty : "*" + habaki);
                             if (koguchiKasho > 1)
                             {
                                 menseki = menseki + "*" + koguchiKasho.ToString();
