@@ -188,7 +188,7 @@ namespace MELVALIA
 						foreach (var item in from t in _sectionList.lTateguKaiko
                                              join tcon in _sectionList.lTateguKaikoConnInfo on t.tateguKaikoNo equals tcon.tateguKaikoInfoNo
                                              select new { t, tcon } into b
-                                             where b.tcon.connKbn == "1" && b.tcon.ConnInfoNo == heyaInfoNo && ((b.t.tateguKaikoKbn == "1" && b.t.tateguKaikoSubNo == "1") || (b.t.tateguKaikoKbn == "9")) && b.tcon.bunkatsuKaikoMenseki != "0"
+                                             where b.tcon.connKbn == "1" && b.tcon.ConnInfoNo == heyaInfoNo && ((b.t.tateguKaikoKbn == "1" || (b.t.tateguKaikoKbn == "12" && StringUtility.ConvertKigo(b.t.kigo, "") != String.Empty)) && b.t.tateguKaikoSubNo == "1" || b.t.tateguKaikoKbn == "9") && b.tcon.bunkatsuKaikoMenseki != "0"
                                              orderby b.tcon.tateguKaikoConnSEQ
                                              select new { b.t, b.tcon })
 						{
@@ -209,7 +209,7 @@ namespace MELVALIA
 						foreach (var item in from t in _sectionList.lTateguKaiko
                                              join tcon in _sectionList.lTateguKaikoConnInfo on t.tateguKaikoNo equals tcon.tateguKaikoInfoNo
                                              select new { t, tcon } into b
-                                             where b.tcon.connKbn == "1" && b.tcon.ConnInfoNo == heyaInfoNo && b.tcon.buiInfoNo == buiInfoNo && ((b.t.tateguKaikoKbn == "1" && b.t.tateguKaikoSubNo == "1") || (b.t.tateguKaikoKbn == "9")) && b.tcon.bunkatsuKaikoMenseki != "0"
+                                             where b.tcon.connKbn == "1" && b.tcon.ConnInfoNo == heyaInfoNo && b.tcon.buiInfoNo == buiInfoNo && ((b.t.tateguKaikoKbn == "1" || (b.t.tateguKaikoKbn == "12" && StringUtility.ConvertKigo(b.t.kigo, "") != String.Empty)) && b.t.tateguKaikoSubNo == "1" || b.t.tateguKaikoKbn == "9") && b.tcon.bunkatsuKaikoMenseki != "0"
                                              orderby b.tcon.tateguKaikoConnSEQ
                                              select new { b.t, b.tcon })
 						{
