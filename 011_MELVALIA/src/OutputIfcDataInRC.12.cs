@@ -156,7 +156,7 @@ namespace MELVALIA
                     dr["縦筋外ピッチ"] = StringUtility.TryPaserIntRetString(string.Empty, 999, 3);
                 }
 
-                if (IsEmptyOrZero(dr["横筋１径"]) || IsEmptyOrZero(dr["横筋１本数"]))
+                if (IsEmptyOrZero(dr["横筋１径"]))
                 {
                     dr["横筋１径"] = StringUtility.ConvertKei(string.Empty);
                     dr["横筋１材種"] = this.getAndChkTekkinZaishuCode(string.Empty, dr["横筋１径"]);
@@ -170,7 +170,7 @@ namespace MELVALIA
                     dr["縦筋内ピッチ"] = StringUtility.TryPaserIntRetString(string.Empty, 999, 3);
                 }
 
-                if (IsEmptyOrZero(dr["横筋２径"]) || IsEmptyOrZero(dr["横筋２本数"]))
+                if (IsEmptyOrZero(dr["横筋２径"]))
                 {
                     dr["横筋２径"] = StringUtility.ConvertKei(string.Empty);
                     dr["横筋２材種"] = this.getAndChkTekkinZaishuCode(string.Empty, dr["横筋２径"]);
