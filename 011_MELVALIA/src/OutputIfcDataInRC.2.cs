@@ -440,6 +440,7 @@ namespace MELVALIA
             {
                 string message = string.Format(Resources.EA002_017, ex.Message);
                 LogUtility.WriteLog("E", message, true);
+                throw;
 
             }
 
