@@ -205,7 +205,7 @@ namespace MELVALIA
 
                                     // 中辺３径
                                     var wkKeiTyukoto3 = "";
-                                    if (hashiraDanmen.tyutoShukin1Kei == "")
+                                    if (hashiraDanmen.tyukyakuShukin1Kei == "")
                                     {
                                         wkKeiTyukoto3 = StringUtility.ConvertKei(hashiraDanmen.tyukyakuShukin3Kei);
                                     }
@@ -248,7 +248,7 @@ namespace MELVALIA
 
                                     // 材質中辺３
                                     var wkZaisyuTyuto3 = "";
-                                    if (hashiraDanmen.tyutoShukin1Zaishu == "")
+                                    if (hashiraDanmen.tyukyakuShukin1Zaishu == "")
                                     {
                                         wkZaisyuTyuto3 = getAndChkTekkinZaishuCode(hashiraDanmen.tyukyakuShukin3Zaishu, wkKeiTyukoto3);
                                     }
@@ -422,7 +422,7 @@ namespace MELVALIA
 
                                     // 中辺４径
                                     var wkKeiTyukoto4 = "";
-                                    if (hashiraDanmen.tyutoShukin2Kei == "")
+                                    if (hashiraDanmen.tyukyakuShukin2Kei == "")
                                     {
                                         wkKeiTyukoto4 = StringUtility.ConvertKei(hashiraDanmen.tyukyakuShukin4Kei);
                                     }
@@ -465,7 +465,7 @@ namespace MELVALIA
 
                                     // 材質中辺４
                                     var wkZaisyuTyuto4 = "";
-                                    if (hashiraDanmen.tyutoShukin2Zaishu == "")
+                                    if (hashiraDanmen.tyukyakuShukin2Zaishu == "")
                                     {
                                         wkZaisyuTyuto4 = getAndChkTekkinZaishuCode(hashiraDanmen.tyukyakuShukin4Zaishu, wkKeiTyukoto4);
                                     }
