@@ -50,6 +50,7 @@ namespace MELVALIA
         private int _tookuBrimenixCount;
         private string _maxSuityokuBrimenix;
         private string _maxSuiheiBrimenix;
+        private bool _bukkenGaiyo1Failed;
 
         /*****************************************************************************************
          * <<処 理 概 要>>
@@ -97,6 +98,10 @@ namespace MELVALIA
 
             // 物件概要１のデータを作成
             this.createBukkenGaiyo1Data();
+            if (this._bukkenGaiyo1Failed)
+            {
+                return 1;
+            }
 
             // 階構成がない場合はエラー
             if (_sectionList.lBrimenixKosei.Count > 0)
@@ -186,6 +191,7 @@ namespace MELVALIA
         *****************************************************************************************/
         private void createBukkenGaiyo1Data()
         {
+            this._bukkenGaiyo1Failed = false;
             try
             {
                 // 物件用のデータベースアクセス
@@ -247,6 +253,7 @@ namespace MELVALIA
             {
                 string msg = string.Format(Resources.EA002_016, ex.Message);
                 LogUtility.WriteLog("E", msg, true);
+                this._bukkenGaiyo1Failed = true;
             }
         }
     }
