@@ -165,12 +165,12 @@ namespace K_BH_CLIENT.Common.Utility
         }
 
         /// <summary>
-        /// 証明書の検証による安全性チェックを無効にするハンドラ
-        /// 証明書が云々のエラーの回避策がわからないので、とりあえずこの対処
+        /// 証明書の検証結果を判定するハンドラ
+        /// 証明書の検証エラーがない場合のみ接続を許可する
         /// </summary>
         private bool OnRemoteCertificateValidationCallback(object sender, X509Certificate certificate, X509Chain chain, SslPolicyErrors sslPolicyErrors)
         {
-            return true;
+            return sslPolicyErrors == SslPolicyErrors.None;
         }
     }
 }
