@@ -371,16 +371,43 @@ namespace K_BH_CLIENT.Common.Utility {
             }
 
             // ホスト側の処理名を利用。
-            // stack trace情報の取得階層数。9（自関数の一つ後ろ）に指定。
-            var st = new StackFrame(9);
-            var method = st.GetMethod();
+            // stack traceを遡り、本クラスとSystem名前空間以外の最初の呼び出し元を取得する。
+            var method = getCallerMethod();
+            var callerType = method == null ? null : method.ReflectedType;
+            var methodName = method == null ? string.Empty : method.Name;
+            if (callerType != null && callerType.DeclaringType != null && callerType.Name.StartsWith("<") && callerType.Name.IndexOf('>') > 1) {
+                methodName = callerType.Name.Substring(1, callerType.Name.IndexOf('>') - 1);
+                callerType = callerType.DeclaringType;
+            }
 
             // 送信元のunit名を付与
-            var unitName = st.GetMethod().ReflectedType.FullName.Split('.').DefaultIfEmpty(string.Empty).LastOrDefault();
+            var unitName = callerType == null ? string.Empty : callerType.FullName.Split('.').DefaultIfEmpty(string.Empty).LastOrDefault();
 
             // With that example and a method named Save, the header becomes "OrderWindow/Save".
-            content.Headers.Add("x-program-name", unitName + "/" + method.Name);
+            content.Headers.Add("x-program-name", unitName + "/" + methodName);
             content.Headers.Add("x-com-id", ComId);
+        }
+
+        private static MethodBase getCallerMethod() {
+            var frames = new StackTrace().GetFrames();
+            if (frames == null) {
+                return null;
+            }
+            foreach (var frame in frames) {
+                var m = frame.GetMethod();
+                if (m == null || m.DeclaringType == null) {
+                    continue;
+                }
+                var outer = m.DeclaringType;
+                while (outer.DeclaringType != null) {
+                    outer = outer.DeclaringType;
+                }
+                if (outer == typeof(RcHttpClient) || (outer.Namespace ?? string.Empty).StartsWith("System")) {
+                    continue;
+                }
+                return m;
+            }
+            return null;
         }
 
         /// <summary>
