@@ -187,6 +187,8 @@ namespace K_BH_CLIENT.Model
         {
             try
             {
+                this.DialogResult = null;
+
                 // ファイルダイアログを表示
                 var ofd = new OpenFileDialog();
                 ofd.Title = Display.DLG_OPEN_FILE;
@@ -217,6 +219,8 @@ namespace K_BH_CLIENT.Model
                 {
                     // 終了処理
                     this.DialogResult = false;
+                    MessageBox.Show(this.owner, Message.EI030_001, Display.DLG_IMPORT_ERROR, MessageBoxButton.OK, MessageBoxImage.Error);
+                    return false;
                 }
                 else
                 {
@@ -232,6 +236,7 @@ namespace K_BH_CLIENT.Model
             }
             catch (Exception)
             {
+                MessageBox.Show(this.owner, Message.EI030_001, Display.DLG_IMPORT_ERROR, MessageBoxButton.OK, MessageBoxImage.Error);
                 return false;
             }
             finally
@@ -259,9 +264,23 @@ namespace K_BH_CLIENT.Model
                     tokenSource.Dispose();
                     tokenSource = null;
                 }
+
+                // 一時展開用フォルダの削除
+                if (this.tempDirectory != null)
+                {
+                    try
+                    {
+                        this.tempDirectory.Delete(true);
+                    }
+                    catch
+                    {
+                    }
+
+                    this.tempDirectory = null;
+                }
             }
 
-            return false;
+            return this.DialogResult == true;
         }
 
         /// <summary>
@@ -291,6 +310,7 @@ namespace K_BH_CLIENT.Model
                 // DBへ反映、画面への反映を実施
                 if (await this.WriteData())
                 {
+                    this.DialogResult = true;
                     MessageBox.Show(this.owner, string.Format(Message.IA030_001, BukenInf.Count().ToString()), Display.DLG_IMPORT, MessageBoxButton.OK, MessageBoxImage.Asterisk);
                 }
                 else
