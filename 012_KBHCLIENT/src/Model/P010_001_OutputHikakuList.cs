@@ -667,15 +667,20 @@ namespace K_BH_CLIENT.Model {
                 var workDirectory = FileUtility.CreateTempDirectory();
                 if (workDirectory == null){ return "NG"; }
 
-                //一時ファイル作成処理（EXCEL）
-                string tempFilePath = createExcelMiddleFile(workDirectory, true);
-                if (string.IsNullOrEmpty(tempFilePath)){ return "NG"; }
+                try
+                {
+                    //一時ファイル作成処理（EXCEL）
+                    string tempFilePath = createExcelMiddleFile(workDirectory, true);
+                    if (string.IsNullOrEmpty(tempFilePath)){ return "NG"; }
 
-                //　保存ダイアログより指定されたファイルパスに一時ファイルをコピーする
-                File.Copy(tempFilePath, dialog.FileName, true);
-
-                //一時ファイル削除
-                workDirectory.Delete(true);
+                    //　保存ダイアログより指定されたファイルパスに一時ファイルをコピーする
+                    File.Copy(tempFilePath, dialog.FileName, true);
+                }
+                finally
+                {
+                    //一時ファイル削除
+                    workDirectory.Delete(true);
+                }
                 return "OK";
 
             }
