@@ -683,14 +683,17 @@ namespace K_BH_CLIENT.Model {
                     return RET_OUTPUT.XLSX_OUTPUT_NG;
                 }
 
-                var file = this.createExcelMiddleFile(dir, true);
+                try {
+                    var file = this.createExcelMiddleFile(dir, true);
 
-                if (string.IsNullOrEmpty(file)) {
-                    return RET_OUTPUT.XLSX_OUTPUT_NG;
+                    if (string.IsNullOrEmpty(file)) {
+                        return RET_OUTPUT.XLSX_OUTPUT_NG;
+                    }
+
+                    File.Copy(file, dialog.FileName, true);
+                } finally {
+                    dir.Delete(true);
                 }
-
-                File.Copy(file, dialog.FileName, true);
-                dir.Delete(true);
 
                 return RET_OUTPUT.XLSX_OUTPUT_OK;
             } catch (Exception) {
