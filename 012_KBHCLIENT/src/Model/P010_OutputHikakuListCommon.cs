@@ -1470,7 +1470,7 @@ namespace K_BH_CLIENT.Model
 			}
 			decVal = Math.Abs(decVal.Value);
 			string[] parts = decVal.ToString().Split(new string[] { "." }, StringSplitOptions.None);
-			int maxDigit = 0;
+			int maxDigit = SHOSU_KETA_MAX_VALUE;
 			if (parts.Length > 1)
 			{
 				return parts[1].Length > maxDigit;
@@ -1487,8 +1487,8 @@ namespace K_BH_CLIENT.Model
 			{
 				return false;
 			}
-			string[] parts = decVal.ToString().Split(new string[] { "." }, StringSplitOptions.None);
-			return parts[0].Length > 5;
+			string[] parts = Math.Abs(decVal.Value).ToString().Split(new string[] { "." }, StringSplitOptions.None);
+			return parts[0].Length > Math.Truncate(DEC_MAX_VALUE).ToString().Length;
 		}
 
 		/// <summary>
