@@ -246,6 +246,12 @@ namespace K_BH_CLIENT.View
             var response = await bkw.SendAbsoluteRequestAsync(null, DObjClientUserInfo.Instance.WebServiceProvider, "Z010_BukenUtility.svc/GetBukenKanriInf", ws.DBConnection);
             string status = ServiceUtility.GetStatus(response);
 
+            if ((SOLREMEX.Constant.ServiceStatusConstant.STATUS_OK_NG)Enum.Parse(typeof(SOLREMEX.Constant.ServiceStatusConstant.STATUS_OK_NG), status) == (SOLREMEX.Constant.ServiceStatusConstant.STATUS_OK_NG.NG))
+            {
+                MessageBox.Show(this, Resource.Message.EZ999_003, Resource.Display.DLG_ERROR, MessageBoxButton.OK, MessageBoxImage.Warning);
+                return null;
+            }
+
             UdtBukenInf_Extra = ServiceUtility.GetResponseObject<List<TELMETIA.DataObject.UserDataType.UdtExtraBukenInf>>(response);
 
             return UdtBukenInf_Extra;
