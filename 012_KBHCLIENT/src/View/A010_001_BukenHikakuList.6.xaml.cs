@@ -259,11 +259,13 @@ namespace K_BH_CLIENT.View
         {
             var bhHtpClient = BhHttpClient.Instance;
             //コンパスWSにデータ送信
-            HttpResponseMessage response = await bhHtpClient.SendRequestAsync(this, "A010_BukenHikakuList.svc/WriteCompassGaiyo", cpBuken);
-            string status = ServiceUtility.GetStatus(response);
-            if ((ServiceStatusConstant.STATUS_OK_NG)Enum.Parse(typeof(ServiceStatusConstant.STATUS_OK_NG), status) == ServiceStatusConstant.STATUS_OK_NG.NG)
+            using (HttpResponseMessage response = await bhHtpClient.SendRequestAsync(this, "A010_BukenHikakuList.svc/WriteCompassGaiyo", cpBuken))
             {
-                return false;
+                string status = ServiceUtility.GetStatus(response);
+                if ((ServiceStatusConstant.STATUS_OK_NG)Enum.Parse(typeof(ServiceStatusConstant.STATUS_OK_NG), status) == ServiceStatusConstant.STATUS_OK_NG.NG)
+                {
+                    return false;
+                }
             }
 
             return true;
