@@ -204,6 +204,14 @@ namespace K_BH_CLIENT.View
                 }
             }
 
+            if (rcCollection == null)
+            {
+                //RCコレクション取得失敗の場合、処理終了
+                MessageBox.Show(this, Message.EZ999_011, Display.DLG_ERROR, MessageBoxButton.OK, MessageBoxImage.Error);
+
+                return true;
+            }
+
             var result = MessageBox.Show(this, Message.QC000_003, Display.DLG_QUESTION, MessageBoxButton.YesNoCancel, MessageBoxImage.Information);
 
             if (result == MessageBoxResult.Yes)
