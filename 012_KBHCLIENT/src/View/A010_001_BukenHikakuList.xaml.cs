@@ -95,6 +95,10 @@ namespace K_BH_CLIENT.View
         {
             get
             {
+                if (this._selectedBukenInf != null)
+                {
+                    return this._selectedBukenInf;
+                }
                 if (this.bukenHikakuSpread != null)
                 {
                     return this.bukenHikakuSpread.SelectedItem as UdtBukenInfDisp;
