@@ -173,7 +173,7 @@ namespace K_BH_CLIENT.View
                     if (selectMitsumoriki.SelectedIndex == -1)
                     {
                         int iYear = DateTime.Now.Year;
-                        var iYearList = mitsumorikiList.Where(s => !string.IsNullOrEmpty(s.HANYO_NM) && s.HANYO_NM.Substring(0, 4).ToString() == iYear.ToString()).Select(s => s.DISP_NO);
+                        var iYearList = mitsumorikiList.Where(s => !string.IsNullOrEmpty(s.HANYO_NM) && s.HANYO_NM.Length >= 4 && s.HANYO_NM.Substring(0, 4).ToString() == iYear.ToString()).Select(s => s.DISP_NO);
                         int? listRow = iYearList.FirstOrDefault();
                         if (listRow != null)
                         {
