@@ -182,6 +182,10 @@ namespace K_BH_CLIENT.View
                     // 　BUKEN_NOを退避しておく
                     var brinetroBukenNo = bukenInf.BUKEN_NO;
 
+                    // 取込前の物件情報を退避しておく
+                    var brinetroOldBukenInf = this.bukenInf;
+                    var brinetroOldBukenDALRIVOInf = this.bukenDALRIVOInf;
+
                     // 前物件参照ボタンを押下
                     var compassSaiProjectBuken = await GetCompassSaiProjectBuken.Invoke();
 
@@ -214,6 +218,8 @@ namespace K_BH_CLIENT.View
 
                     if (!resultRCount.HasValue)
                     {
+                        this.bukenInf = brinetroOldBukenInf;
+                        this.bukenDALRIVOInf = brinetroOldBukenDALRIVOInf;
                         MessageBox.Show("取込が失敗しました。",Display.DLG_UPDATE_RESULT, MessageBoxButton.OK, MessageBoxImage.Exclamation);
                     }
                     else
