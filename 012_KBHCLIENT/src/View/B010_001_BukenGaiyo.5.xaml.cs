@@ -724,7 +724,7 @@ namespace K_BH_CLIENT.View
 
             // 圧接計当たり継手数
             if (e.PropertyName == CommonUtility.GetPropertyName(() => this.bukenDALRIVOInf.TEKIN_ZAIRAI_TSUGITE_SU) ||
-               e.PropertyName == CommonUtility.GetPropertyName(() => this.bukenDALRIVOInf.TEKIN_SO_SU))
+               e.PropertyName == CommonUtility.GetPropertyName(() => this.bukenDALRIVOInf.TEKIN_ZAIRAI_ASHUKUKEI_SU))
             {
                 if (this.bukenDALRIVOInf.TEKIN_ZAIRAI_ASHUKUKEI_SU == 0 ||
                     this.bukenDALRIVOInf.TEKIN_ZAIRAI_ASHUKUKEI_SU == null)
