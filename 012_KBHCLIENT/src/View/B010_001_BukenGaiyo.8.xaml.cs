@@ -254,7 +254,7 @@ namespace K_BH_CLIENT.View
             if (App.OptionCode == App.BHOptionCode.Root)
             {
                 //物件コードのチェック・・・11桁であるか
-                if (bukenInf.MITSUMORICODE_TXT.Length != 11)
+                if (bukenInf.MITSUMORICODE_TXT != null && bukenInf.MITSUMORICODE_TXT.Length != 11)
                 {
                     MessageBox.Show(
                         this, "物件コードは11桁で入力してください。",
@@ -276,7 +276,7 @@ namespace K_BH_CLIENT.View
                 }
 
                 ////物件ｺｰﾄﾞは数字と英字以外か
-                if (!Regex.IsMatch(bukenInf.MITSUMORICODE_TXT, @"[0-9a-zA-Z]"))
+                if (!Regex.IsMatch(bukenInf.MITSUMORICODE_TXT, @"\A[0-9a-zA-Z]+\z"))
                 {
                     MessageBox.Show(
                         this, "物件コードは数字または英字を入力してください。",
