@@ -37,7 +37,7 @@ namespace K_BH_CLIENT.View
         {
             MstBuiShukeiData = new List<UdtMstBuiShukeiInf>();
 
-            MstBuiShukeiData = (await getSyukeiBuiCdMst());
+            MstBuiShukeiData = (await getSyukeiBuiCdMst()) ?? MstBuiShukeiData;
         }
 
         private async Task<IEnumerable<UdtMstBuiShukeiInf>> getSyukeiBuiCdMst()
