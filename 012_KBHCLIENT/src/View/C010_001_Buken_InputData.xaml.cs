@@ -250,17 +250,20 @@ namespace K_BH_CLIENT.View
 
         private void inputStart()
         {
+            var allBukenInf = UdtBukenInf_Extra;
             //スプレッド（右側）で選択したデータ（複数可能）を取得
             GetSelectData();
 
             this.BukenKey = new List<TELMETIA.DataObject.UserDataType.UdtBukenInfListPrm>();
             if (UdtBukenInf_Extra.Count() == 0)
             {
+                UdtBukenInf_Extra = allBukenInf;
                 MessageBox.Show(this, K_BH_CLIENT.Resource.Message.EA010_006, K_BH_CLIENT.Resource.Display.DLG_ERROR, MessageBoxButton.OK, MessageBoxImage.Warning);
                 return;
             }
             else if (UdtBukenInf_Extra.Count() > 1)
             {
+                UdtBukenInf_Extra = allBukenInf;
                 MessageBox.Show(this, K_BH_CLIENT.Resource.Message.EA010_004, K_BH_CLIENT.Resource.Display.DLG_ERROR, MessageBoxButton.OK, MessageBoxImage.Warning);
                 return;
             }
