@@ -75,7 +75,7 @@ namespace K_BH_CLIENT.View
             //敷地外工事合計
             var tempKojiKomokuSikimichiGaiGoukei = SelectedBukenList.First().Item2.Where(x => (x.SHUMOKU_CD == "91") && (x.SAIMOKU_CD == "0000") && (!x.KAISO_NM1.Contains("※") && !x.KAISO_NM2.Contains("※"))).OrderBy(x => x.DISP_NO);
             //諸経費・一般管理費等
-            var tempKojiKomokuSyokeihiIppanKanri = SelectedBukenList.First().Item2.Where(x => ((x.SHUMOKU_CD == "92") || (x.SHUMOKU_CD == "93")) && (x.SAIMOKU_CD == "0000") && (!x.KAISO_NM1.Contains("※") || !x.KAISO_NM2.Contains("※"))).OrderBy(x => x.DISP_NO);
+            var tempKojiKomokuSyokeihiIppanKanri = SelectedBukenList.First().Item2.Where(x => ((x.SHUMOKU_CD == "92") || (x.SHUMOKU_CD == "93")) && (x.SAIMOKU_CD == "0000") && (!x.KAISO_NM1.Contains("※") && !x.KAISO_NM2.Contains("※"))).OrderBy(x => x.DISP_NO);
             //比較用の工事工種
             var tempKojiKomokuHikaku = SelectedBukenList.First().Item2.Where(x => x.KAISO_NM1.Contains("※") || x.KAISO_NM2.Contains("※")).OrderBy(x => x.DISP_NO);
             //合計（全体
