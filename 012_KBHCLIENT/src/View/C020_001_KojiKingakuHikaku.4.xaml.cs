@@ -294,7 +294,7 @@ namespace K_BH_CLIENT.View
                 var avr_avr_tsubo = ChangeValueUtility.ChangeArea(wagaisha.NOBEYUKA_MENSEKI ?? 0);
                 bukenList.Cells[rowAvr + i, (int)COLUMN_HEADER_COL_INF.TSUBO_TANKA].Value = String.Format(FORMAT_F0, avr_avr_tsubo == 0 ? 0 : per_avr_avr / avr_avr_tsubo);
 
-                bukenList.Cells[rowAvr + i, (int)COLUMN_HEADER_COL_INF.PERCENT].Value = String.Format(FORMAT_F2, 100.00m);
+                bukenList.Cells[rowAvr + i, (int)COLUMN_HEADER_COL_INF.PERCENT].Value = String.Format(FORMAT_F2, (avr_dim.Any() && avr_dim.Average() != 0 ? per_avr_avr / avr_dim.Average() : (decimal?)null) * 100);
             }        
 
             //全体の平均寸法計算
