@@ -248,6 +248,9 @@ namespace K_BH_CLIENT.View
             tplFile.CopyTo(temp.FullName);
 
             excelUtil.OpenBook(temp.FullName, string.Empty);
+            var isBookOpen = true;
+            try
+            {
 
             // 工事項目数
             var bukenMax = SelectedBukenList[0].Item2.Count;
@@ -368,6 +371,7 @@ namespace K_BH_CLIENT.View
             }
 
             excelUtil.CloseBook(true);
+            isBookOpen = false;
 
             // 計算式を再計算する
             ExcelUtility.RecalcExcelFile(temp);
@@ -386,8 +390,17 @@ namespace K_BH_CLIENT.View
                 MessageBox.Show(Message.IZ999_004, Display.DLG_SAVE_EXCEL_FILE);
             }
 
-            // 作った一時フォルダの削除
-            deleteDirectory(temp.Directory);
+            }
+            finally
+            {
+                if (isBookOpen)
+                {
+                    excelUtil.CloseBook(false);
+                }
+
+                // 作った一時フォルダの削除
+                deleteDirectory(temp.Directory);
+            }
         }
 
         private decimal? decimalTryParse(object value)
