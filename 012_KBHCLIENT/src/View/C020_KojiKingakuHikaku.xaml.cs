@@ -243,9 +243,9 @@ namespace K_BH_CLIENT.View
                 var r01 = SelectedBukenList[x].Item2.Where(c => (c.SHUMOKU_CD == "02" || (c.SHUMOKU_CD == "01" && c.KAMOKU_CD == "0000")) && c.SAIMOKU_CD == "0000" || c.SHUMOKU_CD == "88" || c.SHUMOKU_CD == "89").OrderBy(c => c.DISP_NO);
                 var r01_1 = SelectedBukenList[x].Item2.Where(c => c.SHUMOKU_CD == "90" && c.SAIMOKU_CD == "0000" && c.KAISO_NM1.Contains("※") == false && c.KAISO_NM2.Contains("※") == false).OrderBy(c => c.DISP_NO); // 諸経費
                 var r01_2 = SelectedBukenList[x].Item2.Where(c => c.SHUMOKU_CD == "91" && c.SAIMOKU_CD == "0000" && c.KAISO_NM1.Contains("※") == false && c.KAISO_NM2.Contains("※") == false).OrderBy(c => c.DISP_NO); // 消費税
-                var r01_3 = SelectedBukenList[x].Item2.Where(c => (c.SHUMOKU_CD == "92" || c.SHUMOKU_CD == "93") && c.SAIMOKU_CD == "0000" && (c.KAISO_NM1.Contains("※") == false || c.KAISO_NM2.Contains("※") == false)).OrderBy(c => c.DISP_NO); // 税合計
+                var r01_3 = SelectedBukenList[x].Item2.Where(c => (c.SHUMOKU_CD == "92" || c.SHUMOKU_CD == "93") && c.SAIMOKU_CD == "0000" && (c.KAISO_NM1.Contains("※") == false && c.KAISO_NM2.Contains("※") == false)).OrderBy(c => c.DISP_NO); // 税合計
                 var r01_4 = SelectedBukenList[x].Item2.Where(c => (c.KAISO_NM1.Contains("※") || c.KAISO_NM2.Contains("※"))).OrderBy(c => c.DISP_NO);
-                var r01_5 = SelectedBukenList[x].Item2.Where(c => c.KAISO_NM1.Contains("○") || c.KAISO_NM2.Contains("○")
+                var r01_5 = SelectedBukenList[x].Item2.Where(c => (c.KAISO_NM1.Contains("○") || c.KAISO_NM2.Contains("○"))
                                                                     && (c.SAIMOKU_CD == "8001" || c.SAIMOKU_CD == "8002" || c.SAIMOKU_CD == "8005")).OrderBy(c => c.KAISO_NO).ThenBy(c => c.DISP_NO);
 
                 foreach (var r01_kojiKomoku in r01)
@@ -506,10 +506,10 @@ namespace K_BH_CLIENT.View
                             cellSetBugakariDalrivo(122, i + 3, null);
                             break;
                         case "KATAWAKU_ZAIRAI_KISO_SU":
-                            cellSetBugakariDalrivo(124, i, string.Format(FORMAT_N0, refAddedItemDALRIVO.CONCRETE_ZAIRAI_KEI), CellHorizontalAlignment.Right);
-                            cellSetBugakariDalrivo(118, i + 1, null);
-                            cellSetBugakariDalrivo(118, i + 2, null);
-                            cellSetBugakariDalrivo(118, i + 3, string.Format(FORMAT_N2, (buken.Item1.SEKO_MENSEKI ?? 0) != 0 ? refAddedItemDALRIVO.CONCRETE_ZAIRAI_KEI / buken.Item1.SEKO_MENSEKI : 0));
+                            cellSetBugakariDalrivo(124, i, string.Format(FORMAT_N0, refAddedItemDALRIVO.KATAWAKU_ZAIRAI_KISO_SU), CellHorizontalAlignment.Right);
+                            cellSetBugakariDalrivo(124, i + 1, null);
+                            cellSetBugakariDalrivo(124, i + 2, null);
+                            cellSetBugakariDalrivo(124, i + 3, string.Format(FORMAT_N2, (buken.Item1.SEKO_MENSEKI ?? 0) != 0 ? refAddedItemDALRIVO.KATAWAKU_ZAIRAI_KISO_SU / buken.Item1.SEKO_MENSEKI : 0));
                             break;
                         case "KATAWAKU_SO_SU_PAESEKOYUKAMENSEKI":
                             cellSetBugakariDalrivo(128, i, string.Format(FORMAT_N0, refAddedItemDALRIVO.KATAWAKU_SO_SU), CellHorizontalAlignment.Right);
@@ -518,10 +518,10 @@ namespace K_BH_CLIENT.View
                             cellSetBugakariDalrivo(128, i + 3, string.Format(FORMAT_N2, refAddedItemDALRIVO.KATAWAKU_SO_SU_PAESEKOYUKAMENSEKI), CellHorizontalAlignment.Right);
                             break;
                         case "KATAWAKU_IPAN_ZAIJO_TN":
-                            cellSetBugakariDalrivo(122, i, null);
-                            cellSetBugakariDalrivo(122, i + 1, string.Format(FORMAT_N0, refAddedItemDALRIVO.KATAWAKU_IPAN_ZAIJO_TN), CellHorizontalAlignment.Right);
-                            cellSetBugakariDalrivo(122, i + 2, string.Format(FORMAT_N0, refAddedItemDALRIVO.KATAWAKU_IPAN_ZAIJO_TN), CellHorizontalAlignment.Right);
-                            cellSetBugakariDalrivo(122, i + 3, null);
+                            cellSetBugakariDalrivo(130, i, null);
+                            cellSetBugakariDalrivo(130, i + 1, string.Format(FORMAT_N0, refAddedItemDALRIVO.KATAWAKU_IPAN_ZAIJO_TN), CellHorizontalAlignment.Right);
+                            cellSetBugakariDalrivo(130, i + 2, string.Format(FORMAT_N0, refAddedItemDALRIVO.KATAWAKU_IPAN_ZAIJO_TN), CellHorizontalAlignment.Right);
+                            cellSetBugakariDalrivo(130, i + 3, null);
                             break;
                         case "TEKIN_ZAIRAI_KISO_SU":
                             cellSetBugakariDalrivo(133, i, string.Format(FORMAT_N0, refAddedItemDALRIVO.TEKIN_ZAIRAI_KISO_SU), CellHorizontalAlignment.Right);
@@ -554,10 +554,10 @@ namespace K_BH_CLIENT.View
                             cellSetBugakariDalrivo(140, i + 3, null);
                             break;
                         case "HOSONAGAHI_RT":
-                            cellSetBugakariDalrivo(140, i, null);
-                            cellSetBugakariDalrivo(140, i + 1, null);
-                            cellSetBugakariDalrivo(140, i + 2, null);
-                            cellSetBugakariDalrivo(140, i + 3, string.Format(FORMAT_N2, refAddedItemDALRIVO.HOSONAGAHI_RT), CellHorizontalAlignment.Right);
+                            cellSetBugakariDalrivo(141, i, null);
+                            cellSetBugakariDalrivo(141, i + 1, null);
+                            cellSetBugakariDalrivo(141, i + 2, null);
+                            cellSetBugakariDalrivo(141, i + 3, string.Format(FORMAT_N2, refAddedItemDALRIVO.HOSONAGAHI_RT), CellHorizontalAlignment.Right);
                             break;
                         case "TEKIN_TSUGITE_SO_SU_PERSOTEKINSU":
                             cellSetBugakariDalrivo(142, i, null);
@@ -567,15 +567,15 @@ namespace K_BH_CLIENT.View
                             break;
                         case "HONTAI_TEKOTSU_TN":
                             cellSetBugakariDalrivo(146, i, null);
-                            cellSetBugakariDalrivo(146, i + 1, string.Format(FORMAT_N0, refAddedItemDALRIVO.TEKOTSU_TN), CellHorizontalAlignment.Right);
-                            cellSetBugakariDalrivo(146, i + 2, string.Format(FORMAT_N0, refAddedItemDALRIVO.TEKOTSU_TN), CellHorizontalAlignment.Right);
+                            cellSetBugakariDalrivo(146, i + 1, string.Format(FORMAT_N0, refAddedItemDALRIVO.HONTAI_TEKOTSU_TN), CellHorizontalAlignment.Right);
+                            cellSetBugakariDalrivo(146, i + 2, string.Format(FORMAT_N0, refAddedItemDALRIVO.HONTAI_TEKOTSU_TN), CellHorizontalAlignment.Right);
                             cellSetBugakariDalrivo(146, i + 3, null);
                             break;
                         case "TEKOTSU_TN":
-                            cellSetBugakariDalrivo(140, i, null);
-                            cellSetBugakariDalrivo(140, i + 1, string.Format(FORMAT_N0, refAddedItemDALRIVO.TEKOTSU_TN), CellHorizontalAlignment.Right);
-                            cellSetBugakariDalrivo(140, i + 2, string.Format(FORMAT_N0, refAddedItemDALRIVO.TEKOTSU_TN), CellHorizontalAlignment.Right);
-                            cellSetBugakariDalrivo(140, i + 3, null);
+                            cellSetBugakariDalrivo(147, i, null);
+                            cellSetBugakariDalrivo(147, i + 1, string.Format(FORMAT_N0, refAddedItemDALRIVO.TEKOTSU_TN), CellHorizontalAlignment.Right);
+                            cellSetBugakariDalrivo(147, i + 2, string.Format(FORMAT_N0, refAddedItemDALRIVO.TEKOTSU_TN), CellHorizontalAlignment.Right);
+                            cellSetBugakariDalrivo(147, i + 3, null);
                             break;
                     }
                 }
