@@ -213,7 +213,10 @@ namespace K_BH_CLIENT.View
             if (propertyName == CommonUtility.GetPropertyName(() => vm.KAISO_NO))
             {
                 this.kaisoNoPropertyChanging = true;
-                vm.UPDATE_CD = updateCd;
+                if (vm.UPDATE_CD != "I")
+                {
+                    vm.UPDATE_CD = updateCd;
+                }
                 this.setKaisoNoEdit(vm);
 
                 //一大開創の場合は、科目、細目に空文字を登録するのでtextBoxの値も変更
