@@ -63,10 +63,12 @@ namespace K_BH_CLIENT.View
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void ok_Click(object sender, RoutedEventArgs e)
+        private async void ok_Click(object sender, RoutedEventArgs e)
         {
-            chohyo_excel_export();
-            this.DialogResult = true;
+            if (await chohyo_excel_export())
+            {
+                this.DialogResult = true;
+            }
         }
 
         /// <summary>
@@ -112,6 +114,7 @@ namespace K_BH_CLIENT.View
                     if (!originalSheet.Exists)
                     {
                         MessageBox.Show(K_BH_CLIENT.Resource.Message.EZ999_009, string.Empty, MessageBoxButton.OK, MessageBoxImage.Error);
+                        deleteDirectory(exportSheet.Directory);
                         return false;
                     }
                     // オリジナルEXCELを出力対象フォルダに出力
@@ -119,27 +122,44 @@ namespace K_BH_CLIENT.View
 
                     datasheetexcel.OpenBook(exportSheet.FullName, string.Empty);
 
-                    //****************************************
-                    //Sheet 1  物件比較帳票
-                    //****************************************
-
-                    int datasheetcol = 1;
-
-                    foreach (int? bukenno in buken_nolist)
+                    try
                     {
-                        WsBukenGaiyo ret_getvalue = await getBukenInfAsync_Brinetro(bukenno);
+                        //****************************************
+                        //Sheet 1  物件比較帳票
+                        //****************************************
 
-                        UdtBukenDALRIVOInfBH bukeninf_dalrivo = ret_getvalue.BukenDALRIVOInf;
-                        UdtBukenInf bukeninf = ret_getvalue.BukenInf;
-                        WsKojiKingakuSet ret_getkojikingaku = await Getkojikamokufujita(bukeninf);
-                        IEnumerable<UdtKojiKomoku_DALRIVO> koujikoumokuList = ret_getkojikingaku.KojiKomokuBrinetro.Where(x => x.BUKEN_NO == bukenno);
+                        int datasheetcol = 1;
 
-                        await readUchiwakedetail_brinetro(bukenno);
+                        foreach (int? bukenno in buken_nolist)
+                        {
+                            WsBukenGaiyo ret_getvalue = await getBukenInfAsync_Brinetro(bukenno);
+                            if (ret_getvalue == null)
+                            {
+                                throw new InvalidOperationException();
+                            }
 
-                        //物件概要
-                        datasheetexprot(bukeninf_dalrivo, bukeninf, koujikoumokuList, datasheetexcel, datasheetcol);
+                            UdtBukenDALRIVOInfBH bukeninf_dalrivo = ret_getvalue.BukenDALRIVOInf;
+                            UdtBukenInf bukeninf = ret_getvalue.BukenInf;
+                            WsKojiKingakuSet ret_getkojikingaku = await Getkojikamokufujita(bukeninf);
+                            if (ret_getkojikingaku == null)
+                            {
+                                throw new InvalidOperationException();
+                            }
+                            IEnumerable<UdtKojiKomoku_DALRIVO> koujikoumokuList = ret_getkojikingaku.KojiKomokuBrinetro.Where(x => x.BUKEN_NO == bukenno);
 
-                        datasheetcol++;
+                            await readUchiwakedetail_brinetro(bukenno);
+
+                            //物件概要
+                            datasheetexprot(bukeninf_dalrivo, bukeninf, koujikoumokuList, datasheetexcel, datasheetcol);
+
+                            datasheetcol++;
+                        }
+                    }
+                    catch
+                    {
+                        datasheetexcel.CloseBook(false);
+                        deleteDirectory(exportSheet.Directory);
+                        throw;
                     }
 
                     datasheetexcel.CloseBook(true);
@@ -154,6 +174,10 @@ namespace K_BH_CLIENT.View
 
                     // エクスプローラを開く
                     OpenExplorer(Path.GetDirectoryName(saveFileDialog.FileName));
+                }
+                else
+                {
+                    return false;
                 }
 
             }
