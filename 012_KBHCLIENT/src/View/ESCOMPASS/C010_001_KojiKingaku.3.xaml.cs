@@ -80,7 +80,7 @@ namespace K_BH_CLIENT.View.ESCOMPASS
                     baseItem.TANKA = 0;
                 }
 
-                var uchiwaBrinetro = lstUchiwakeBrinetro.FirstOrDefault(x => x.UCHIWAKE_NO == uchiwaHead.UCHIWAKE_NO);
+                var uchiwaBrinetro = lstUchiwakeBrinetro.FirstOrDefault(x => x.UCHIWAKE_NO == uchiwaHead.UCHIWAKE_NO && x.MOTO_TEI_KBN == uchiwaHead.MOTO_TEI_KBN);
 
                 if (uchiwaBrinetro == null)
                 {
