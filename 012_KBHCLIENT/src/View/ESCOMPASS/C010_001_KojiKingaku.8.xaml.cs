@@ -188,12 +188,17 @@ namespace K_BH_CLIENT.View.ESCOMPASS
         {
             if (this.updateMasterFlg)
             {
+                e.Cancel = true;
                 var result = await this.writeKojiKomoku();
                 if (result)
                 {
                     MessageBox.Show(Message.IK000_005, Display.DLG_UPDATE_RESULT, MessageBoxButton.OK, MessageBoxImage.Information);
                     this.updateMasterFlg = false;
                     this.Close();
+                }
+                else
+                {
+                    MessageBox.Show(Message.EK000_002, Display.DLG_UPDATE_ERROR, MessageBoxButton.OK, MessageBoxImage.Error);
                 }
             }
         }
@@ -211,17 +216,19 @@ namespace K_BH_CLIENT.View.ESCOMPASS
                 {
                     case MessageBoxResult.Yes:
                         // マスタ更新
+                        e.Cancel = true;
                         bool serviceResult = await this.writeKojiKomoku();
 
                         if (!serviceResult)
                         {
                             MessageBox.Show(Message.EK000_002, Display.DLG_UPDATE_ERROR, MessageBoxButton.OK, MessageBoxImage.Error);
-                            e.Cancel = true;
                             return;
                         }
                         else
                         {
                             MessageBox.Show(Message.IK000_005, Display.DLG_UPDATE_RESULT, MessageBoxButton.OK, MessageBoxImage.Information);
+                            this.updateMasterFlg = false;
+                            this.Close();
                         }
                         break;
                     case MessageBoxResult.Cancel:
