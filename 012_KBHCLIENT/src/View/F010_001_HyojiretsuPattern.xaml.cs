@@ -242,6 +242,7 @@ namespace K_BH_CLIENT.View
                     if (result2 != CommonConstant.RESULT.NORMAL)
                     {
                         MessageBox.Show(this, Resource.Message.EZ999_006, Resource.Display.DLG_UPDATE_ERROR, MessageBoxButton.OK, MessageBoxImage.Hand);
+                        return false;
                     }
                 }
 
@@ -274,7 +275,8 @@ namespace K_BH_CLIENT.View
                     item.PropertyChanged += propertyChanged;
                 }
 
-                dispList.ItemsSource = hyojiHenshu.MstHyojiHenshuInfList;
+                selectedDetail = new ObservableCollection<UdtMstHyojiHenshuInf>(hyojiHenshu.MstHyojiHenshuInfList);
+                dispList.ItemsSource = selectedDetail;
 
                 return true;
             }
@@ -411,6 +413,7 @@ namespace K_BH_CLIENT.View
                 == ServiceStatusConstant.F010_001_HyojiretsuPattern.STATUS_NG)
             {
                 Return = CommonConstant.RESULT.ERROR;
+                SetUpdateFlg(true);
             }
 
             return Return;
