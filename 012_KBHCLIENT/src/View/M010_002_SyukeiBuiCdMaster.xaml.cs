@@ -274,6 +274,13 @@ namespace K_BH_CLIENT.View
         /// <param name="e"></param>
         private void intTextBox_KeyDown(object sender, KeyEventArgs e)
         {
+            //Shift押下中の数字キー（記号入力）は受け入れない
+            if ((Keyboard.Modifiers & ModifierKeys.Shift) == ModifierKeys.Shift && e.Key >= Key.D0 && e.Key <= Key.D9)
+            {
+                e.Handled = true;
+                return;
+            }
+
             //int変換可能なものは受け入れる
             switch (e.Key)
             {
