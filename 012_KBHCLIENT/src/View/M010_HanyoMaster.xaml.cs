@@ -208,6 +208,10 @@ namespace K_BH_CLIENT.View
                         break;
                 }
             }
+            else
+            {
+                this.Close();
+            }
         }
 
         /// <summary>
@@ -299,6 +303,7 @@ namespace K_BH_CLIENT.View
                         e.Cancel = true;
                         return;
                     case MessageBoxResult.Yes:
+                        e.Cancel = true;
                         if (!await this.UpdateMasterData())
                         {
                             e.Cancel = true;
@@ -306,6 +311,8 @@ namespace K_BH_CLIENT.View
                         }
 
                         MessageBox.Show(this, Resource.Message.IK000_005, Resource.Display.DLG_UPDATE_RESULT, MessageBoxButton.OK, MessageBoxImage.Information);
+                        this.updateMasterFlg = false;
+                        this.Dispatcher.BeginInvoke(new Action(this.Close));
                         break;
                 }
             }
