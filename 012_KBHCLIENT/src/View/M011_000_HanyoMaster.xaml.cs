@@ -249,6 +249,11 @@ namespace K_BH_CLIENT.View
                 if (e.Key == System.Windows.Input.Key.V)
                 {
                     MakingUndoList();
+                    updateMasterFlg = true;
+                    if (activeSpread == ActiveSpread.DETAIL)
+                    {
+                        mstDetailUpdateFlg = true;
+                    }
                 }
                 else if (e.Key == System.Windows.Input.Key.X)
                 {
@@ -265,6 +270,7 @@ namespace K_BH_CLIENT.View
                                 {
                                     if (_range.RangeType == CellRangeType.Row)
                                     {
+                                        masterSpreadDetail.KeyUp -= new System.Windows.Input.KeyEventHandler(masterSpreadDetail_KeyUp);
                                         masterSpreadDetail.KeyUp += new System.Windows.Input.KeyEventHandler(masterSpreadDetail_KeyUp);
                                     }
                                     else if (_range.RangeType == CellRangeType.Cell)
@@ -295,6 +301,7 @@ namespace K_BH_CLIENT.View
                                 {
                                     if (_range.RangeType == CellRangeType.Row)
                                     {
+                                        masterSpread.KeyUp -= new System.Windows.Input.KeyEventHandler(masterSpread_KeyUp);
                                         masterSpread.KeyUp += new System.Windows.Input.KeyEventHandler(masterSpread_KeyUp);
                                     }
                                     else if (_range.RangeType == CellRangeType.Cell)
@@ -669,6 +676,7 @@ namespace K_BH_CLIENT.View
                             masterSpreadDetail.Rows.Remove(index, 1);
                         }
                     }
+                    mstDetailUpdateFlg = true;
                     break;
             }
             updateMasterFlg = true;
