@@ -1250,6 +1250,11 @@ namespace K_BH_CLIENT.View
 
                 //詳細表の行削除
                 case ActiveSpread.DETAIL:
+                    if (this.masterSpread.SelectedItem == null)
+                    {
+                        return;
+                    }
+
                     #region 一覧表に汎用名称が選択された場合
                     if (((UdtMstHanyoMeishoInf)this.masterSpread.SelectedItem).SYSTEM_FLG == true)
                     {
