@@ -471,18 +471,18 @@ namespace K_BH_CLIENT.View.RC
 
                 if (target.HANYO_MEISHO_KBN == 6)
                 {
-                    SUM_RC_ASSETSU_JURYO += target.TEKOTSU_JURYO;
-                    SUM_RC_ASSETSU_NOBEYUKA += target.TEKOTSU_NOBEYUKA_KOUZAI;
+                    SUM_RC_ASSETSU_JURYO += getValueIfEmpty(target.TEKOTSU_JURYO, 0);
+                    SUM_RC_ASSETSU_NOBEYUKA += getValueIfEmpty(target.TEKOTSU_NOBEYUKA_KOUZAI, 0);
                 }
                 else if (target.HANYO_MEISHO_KBN == 7)
                 {
-                    SUM_SRC_ASSETSU_JURYO += target.TEKOTSU_JURYO;
-                    SUM_SRC_ASSETSU_NOBEYUKA += target.TEKOTSU_NOBEYUKA_KOUZAI;
+                    SUM_SRC_ASSETSU_JURYO += getValueIfEmpty(target.TEKOTSU_JURYO, 0);
+                    SUM_SRC_ASSETSU_NOBEYUKA += getValueIfEmpty(target.TEKOTSU_NOBEYUKA_KOUZAI, 0);
                 }
                 else if (target.HANYO_MEISHO_KBN == 8)
                 {
-                    SUM_ALC_JURYO += target.TEKOTSU_JURYO;
-                    SUM_ALC_NOBEYUKA += target.TEKOTSU_NOBEYUKA_KOUZAI;
+                    SUM_ALC_JURYO += getValueIfEmpty(target.TEKOTSU_JURYO, 0);
+                    SUM_ALC_NOBEYUKA += getValueIfEmpty(target.TEKOTSU_NOBEYUKA_KOUZAI, 0);
                 }
             }
 
