@@ -247,8 +247,14 @@ namespace K_BH_CLIENT.View.RC
         private void InsertBlank_Click(object sender, RoutedEventArgs e)
         {
             this.MakingUndoList();
-            PasteInsertData();
-            this.TekotsuSpreadDetail.PerformPaste();
+            int activeIndex = this.VmBrimenixBuiBetsu_Detail.IndexOf((VmTekotsuBrimenixBuiBetsu)this.TekotsuSpreadDetail.SelectedItem);
+            VmTekotsuBrimenixBuiBetsu VmBrimenixBuiBetsu = new VmTekotsuBrimenixBuiBetsu();
+            VmBrimenixBuiBetsu.UPDATE_CD = "I";
+            VmBrimenixBuiBetsu.PropertyChanged += this.VmBrimenixBuiBetsu_Detail_PropertyChanged;
+            if (activeIndex < 0)
+                this.VmBrimenixBuiBetsu_Detail.Add(VmBrimenixBuiBetsu);
+            else
+                this.VmBrimenixBuiBetsu_Detail.Insert(activeIndex, VmBrimenixBuiBetsu);
         }
         #endregion
         /// <summary>
@@ -484,7 +490,7 @@ namespace K_BH_CLIENT.View.RC
                                     {
                                         BUKEN_NO       = Buken_No,
                                         BUZAI_CD       = 99,
-                                        BUZAI_SEQ      = BUZAI_SEQ,
+                                        BUZAI_SEQ      = ComandParameter == "U" ? item.BUZAI_SEQ : BUZAI_SEQ,
                                         BRIMENIX_CD         = item.BRIMENIX_CD,
                                         BUI_CD         = item.BUI_CD,
                                         NM             = item.NM,
@@ -803,7 +809,7 @@ namespace K_BH_CLIENT.View.RC
             #endregion Undo/Redo用
 
             if (this.VmBrimenixBuiBetsu_Detail.Count() == 0)
-                this.TekotsuSpreadDetail.ItemsSource = null;
+                this.TekotsuSpreadDetail.ItemsSource = this.VmBrimenixBuiBetsu_Detail;
             else
                 this.TekotsuSpreadDetail.ItemsSource = this.VmBrimenixBuiBetsu_Detail;
 
