@@ -48,7 +48,8 @@ namespace K_BH_CLIENT.View.RC
         public L010_001_RCKutaiSuryoHikaku(IEnumerable<UdtKutaiSuryoHikakuInf> KutaiSuryoHikaku)
             : this()
         {
-            this.HikakuSuryoSpread.ItemsSource = null;
+            this.KutaiSuryoHikaku = KutaiSuryoHikaku;
+            this.HikakuSuryoSpread.ItemsSource = this.KutaiSuryoHikaku;
         }
         /// <summary>
         /// 画面UI文言を設定します。
@@ -140,6 +141,11 @@ namespace K_BH_CLIENT.View.RC
         /// <param name="e">イベント発生時アプリケーションから提供される情報</param>
         private async void KXamRibbonWindow_Loaded(object sender, RoutedEventArgs e)
         {
+            if (bukenNoList == null)
+            {
+                SetBackColor();
+                return;
+            }
             IEnumerable<UdtKutaiSuryoHikakuInf> outputDataInf = new List<UdtKutaiSuryoHikakuInf>();
             outputDataInf = await this.getKutaiSuryoHikakuData(bukenNoList);
             if (outputDataInf == null)
