@@ -392,12 +392,10 @@ namespace K_BH_CLIENT.View
                     return false;
                 }
             }
-            // 竣工年月日(From≦To)
-            if (ioSyunkoNengapiFrom.Text != null && ioSyunkoNengapiFrom.Text != "" && ioSyunkoNengapiTo.Text != null && ioSyunkoNengapiTo.Text != "")
+            // 竣工年月日(Fromは日付形式かどうか)
+            if (ioSyunkoNengapiFrom.Text != null && ioSyunkoNengapiFrom.Text != "")
             {
-                DateTime? kansaiFrom = DateTime.Parse(ioSyunkoNengapiFrom.Text);
-                DateTime? kansaiTo = DateTime.Parse(ioSyunkoNengapiTo.Text);
-                if (kansaiFrom > kansaiTo)
+                if (!Check_Date(ioSyunkoNengapiFrom.Text))
                 {
                     return false;
                 }
@@ -406,6 +404,16 @@ namespace K_BH_CLIENT.View
             if (ioSyunkoNengapiTo.Text != null && ioSyunkoNengapiTo.Text != "")
             {
                 if (!Check_Date(ioSyunkoNengapiTo.Text))
+                {
+                    return false;
+                }
+            }
+            // 竣工年月日(From≦To)
+            if (ioSyunkoNengapiFrom.Text != null && ioSyunkoNengapiFrom.Text != "" && ioSyunkoNengapiTo.Text != null && ioSyunkoNengapiTo.Text != "")
+            {
+                DateTime? kansaiFrom = DateTime.Parse(ioSyunkoNengapiFrom.Text);
+                DateTime? kansaiTo = DateTime.Parse(ioSyunkoNengapiTo.Text);
+                if (kansaiFrom > kansaiTo)
                 {
                     return false;
                 }
