@@ -28,8 +28,8 @@ namespace RALVELOR.Action {
         }
         /// <summary>ウインドウプロシージャで取得できる位置データをPointに変換します。</summary>
         public static Point ToPoint(this IntPtr lParam) {
-            return new Point((short)( lParam.ToInt32()       & 0xFFFF),
-                             (short)((lParam.ToInt32() >> 16)& 0xFFFF));
+            return new Point((short)( lParam.ToInt64()       & 0xFFFF),
+                             (short)((lParam.ToInt64() >> 16)& 0xFFFF));
         }
         public static void Invoke(this CommonConstant.WindowAction action, FrameworkElement source) {
             var window = System.Windows.Window.GetWindow(source);
@@ -53,7 +53,7 @@ namespace RALVELOR.Action {
                 window.WindowState = WindowState.Normal;
                 break;
             case CommonConstant.WindowAction.OpenSystemMenu:
-                var point = source.PointToScreen(new Point(0d, source.ActualHeight));
+                var point = source.PointToScreen(new Point(0d, source.ActualHeight)).Division(source.GetDpiScaleFactor());
                 SystemCommands.ShowSystemMenu(window, point);
                 break;
             default:
