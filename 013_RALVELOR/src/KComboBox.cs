@@ -103,6 +103,7 @@ namespace RALVELOR
         {
             isSelectCancel = true;
             this.SelectedItem = item;
+            isSelectCancel = false;
             return true;
         }
     }
