@@ -65,7 +65,7 @@ namespace RALVELOR
                 Int32 val = 0;
                 if (Int32.TryParse(this.Text, out val))
                 {
-                    if (val < 0 || val > 31)
+                    if (val < 1 || val > 31)
                     {
                         result = false;
                     }
