@@ -103,7 +103,7 @@ namespace RALVELOR
             bool result = true;
             foreach (char c in p.ToCharArray())
             {
-                if (!this.LimitedChars.Contains(c))
+                if (this.LimitedChars != null && !this.LimitedChars.Contains(c))
                 {
                     result = false;
                     break;
