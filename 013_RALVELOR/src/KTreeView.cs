@@ -139,7 +139,7 @@ namespace RALVELOR
 
         protected override void OnPreviewMouseWheel(MouseWheelEventArgs e)
         {
-            base.OnMouseWheel(e);
+            base.OnPreviewMouseWheel(e);
             if (this.presenter == null)
             {
                 return;
