@@ -310,7 +310,7 @@ namespace Infragistics.Windows.DataPresenter.Calculations
                     if (thisBase is CellReference)
                     {
                         if(this is FieldReference)
-                            return ((CellReference)refBase).FieldContext == ((FieldReference)this).Field;
+                            return ((CellReference)thisBase).FieldContext == ((FieldReference)this).Field;
                         else if (thisBase == this)
                             return true;
                     }
@@ -354,7 +354,7 @@ namespace Infragistics.Windows.DataPresenter.Calculations
                     }
                 }
             }
-            return base.ContainsReference(inReference);
+            return isProperSubset ? base.IsSubsetReference(inReference) : base.ContainsReference(inReference);
         }
 
 		/// <summary>
@@ -517,10 +517,10 @@ namespace Infragistics.Windows.DataPresenter.Calculations
 				return toReference;
 
 			DataPresenterRefBase fromBase = RefUtils.GetUnderlyingReference(fromReference) as DataPresenterRefBase;
-			RefParser fromParser = fromReference is RefUnAnchored ? ((RefUnAnchored)fromReference).ParsedReference : fromBase.ParsedReference;
+			RefParser fromParser = fromReference is RefUnAnchored ? ((RefUnAnchored)fromReference).ParsedReference : (fromBase != null ? fromBase.ParsedReference : null);
 
 			DataPresenterRefBase toBase = RefUtils.GetUnderlyingReference(toReference) as DataPresenterRefBase;
-			RefParser toParser = toReference is RefUnAnchored ? ((RefUnAnchored)toReference).ParsedReference : toBase.ParsedReference;
+			RefParser toParser = toReference is RefUnAnchored ? ((RefUnAnchored)toReference).ParsedReference : (toBase != null ? toBase.ParsedReference : null);
 
 			if (fromBase == null || toBase == null ||
 				fromParser == null || toParser == null || 
