@@ -637,12 +637,16 @@ namespace Infragistics.Windows.DataPresenter.Calculations
 
 			public bool MoveNext( )
 			{
+				if (_recordIterator == null)
+					return false;
+
 				return _recordIterator.MoveNext();
 			}
 
 			public void Reset( )
 			{
-				_recordIterator.Reset();
+				if (_recordIterator != null)
+					_recordIterator.Reset();
 			}
 			#endregion
 		}
