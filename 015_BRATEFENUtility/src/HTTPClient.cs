@@ -16,6 +16,7 @@ namespace BRATEFEN.Utility
     public class KHttpClient : HttpClient
     {
         static KHttpClient _Instance;
+        static readonly object _InstanceLock = new object();
 
         public string BaseUri { get; set; }
 
@@ -58,12 +59,15 @@ namespace BRATEFEN.Utility
         {
             get
             {
-                if (_Instance == null)
+                lock (_InstanceLock)
                 {
-                    _Instance = new KHttpClient();
-                    _Instance.Timeout = new TimeSpan(1, 0, 0);
+                    if (_Instance == null)
+                    {
+                        _Instance = new KHttpClient();
+                        _Instance.Timeout = new TimeSpan(1, 0, 0);
+                    }
+                    return _Instance;
                 }
-                return _Instance;
             }
         }
 
@@ -343,8 +347,10 @@ namespace BRATEFEN.Utility
         public static string GetStatus(this HttpResponseMessage response)
         {
             string status = string.Empty;
-            foreach (string yippee in response.Headers.GetValues("x-status"))
-                status = yippee;
+            System.Collections.Generic.IEnumerable<string> values;
+            if (response.Headers.TryGetValues("x-status", out values))
+                foreach (string yippee in values)
+                    status = yippee;
             return status;
         }
     }
