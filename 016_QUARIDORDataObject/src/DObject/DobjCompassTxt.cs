@@ -983,7 +983,7 @@ namespace QUARIDOR.DataObject.DObject
             {
                 if (value != this._SURYO_1)
                 {
-                    if (value > 0)
+                    if (value >= 0)
                     {
                         this.str_SURYO_1 = String.Format("{0: 0000000.0000}", value);
                     }
@@ -1229,7 +1229,7 @@ namespace QUARIDOR.DataObject.DObject
             {
                 if (value != this._SURYO_2)
                 {
-                    if (value > 0)
+                    if (value >= 0)
                     {
                         this.str_SURYO_2 = String.Format("{0: 0000000.0000}", value);
                     }
@@ -1475,7 +1475,7 @@ namespace QUARIDOR.DataObject.DObject
             {
                 if (value != this._SURYO_3)
                 {
-                    if (value > 0)
+                    if (value >= 0)
                     {
                         this.str_SURYO_3 = String.Format("{0: 0000000.0000}", value);
                     }
@@ -1976,7 +1976,7 @@ namespace QUARIDOR.DataObject.DObject
             {
                 if (value != this._USER_CD_2)
                 {
-                    this.str_USER_CD_2 = String.Format("{0:D4}", 0);
+                    this.str_USER_CD_2 = String.Format("{0:D4}", value);
                     this._USER_CD_2 = value;
                 }
             }
@@ -1993,7 +1993,7 @@ namespace QUARIDOR.DataObject.DObject
             {
                 if (value != this._USER_CD_3)
                 {
-                    this.str_USER_CD_3 = String.Format("{0:D4}", 0);
+                    this.str_USER_CD_3 = String.Format("{0:D4}", value);
                     this._USER_CD_3 = value;
                 }
             }
@@ -2656,7 +2656,7 @@ namespace QUARIDOR.DataObject.DObject
             {
                 if (value != this._SURYO_4)
                 {
-                    if (value > 0)
+                    if (value >= 0)
                     {
                         this.str_SURYO_4 = String.Format("{0: 0000000.0000}", value);
                     }
@@ -3021,7 +3021,7 @@ namespace QUARIDOR.DataObject.DObject
             {
                 if (value != this._GYOSHU_CD)
                 {
-                    this.str_GYOSHU_CD = String.Format("{0:D2}", value);
+                    this.str_GYOSHU_CD = value.PadLeft(4, '0');
                     this._GYOSHU_CD = value;
                 }
             }
