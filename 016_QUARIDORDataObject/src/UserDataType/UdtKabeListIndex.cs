@@ -836,7 +836,7 @@ namespace QUARIDOR.DataObject.UserDataType
 		{
 			get
 			{
-				if (_SOTO_TATEKIN_KEI_1 >= _SOTO_TATEKIN_KEI_2)
+				if (_SOTO_TATEKIN_KEI_2 == null || _SOTO_TATEKIN_KEI_1 >= _SOTO_TATEKIN_KEI_2)
 				{
 					return this._SOTO_TATEKIN_ZAI_CD_1;
 				}
@@ -860,7 +860,7 @@ namespace QUARIDOR.DataObject.UserDataType
 		{
 			get
 			{
-				if (_SOTO_TATEKIN_KEI_1 >= _SOTO_TATEKIN_KEI_2)
+				if (_SOTO_TATEKIN_KEI_2 == null || _SOTO_TATEKIN_KEI_1 >= _SOTO_TATEKIN_KEI_2)
 				{
 					return this._SOTO_TATEKIN_KEI_1;
 				}
@@ -884,7 +884,7 @@ namespace QUARIDOR.DataObject.UserDataType
 		{
 			get
 			{
-				if (_SOTO_TATEKIN_KEI_1 >= _SOTO_TATEKIN_KEI_2)
+				if (_SOTO_TATEKIN_KEI_2 == null || _SOTO_TATEKIN_KEI_1 >= _SOTO_TATEKIN_KEI_2)
 				{
 					return this._SOTO_TATEKIN_ZAI_CD_2;
 				}
@@ -908,7 +908,7 @@ namespace QUARIDOR.DataObject.UserDataType
 		{
 			get
 			{
-				if (_SOTO_TATEKIN_KEI_1 >= _SOTO_TATEKIN_KEI_2)
+				if (_SOTO_TATEKIN_KEI_2 == null || _SOTO_TATEKIN_KEI_1 >= _SOTO_TATEKIN_KEI_2)
 				{
 					return this._SOTO_TATEKIN_KEI_2;
 				}
@@ -950,7 +950,7 @@ namespace QUARIDOR.DataObject.UserDataType
 		{
 			get
 			{
-				if (_UCHI_TATEKIN_KEI_1 >= _UCHI_TATEKIN_KEI_2)
+				if (_UCHI_TATEKIN_KEI_2 == null || _UCHI_TATEKIN_KEI_1 >= _UCHI_TATEKIN_KEI_2)
 				{
 					return this._UCHI_TATEKIN_ZAI_CD_1;
 				}
@@ -974,7 +974,7 @@ namespace QUARIDOR.DataObject.UserDataType
 		{
 			get
 			{
-				if (_UCHI_TATEKIN_KEI_1 >= _UCHI_TATEKIN_KEI_2)
+				if (_UCHI_TATEKIN_KEI_2 == null || _UCHI_TATEKIN_KEI_1 >= _UCHI_TATEKIN_KEI_2)
 				{
 					return this._UCHI_TATEKIN_KEI_1;
 				}
@@ -998,7 +998,7 @@ namespace QUARIDOR.DataObject.UserDataType
 		{
 			get
 			{
-				if (_UCHI_TATEKIN_KEI_1 >= _UCHI_TATEKIN_KEI_2)
+				if (_UCHI_TATEKIN_KEI_2 == null || _UCHI_TATEKIN_KEI_1 >= _UCHI_TATEKIN_KEI_2)
 				{
 					return this._UCHI_TATEKIN_ZAI_CD_2;
 				}
@@ -1022,7 +1022,7 @@ namespace QUARIDOR.DataObject.UserDataType
 		{
 			get
 			{
-				if (_UCHI_TATEKIN_KEI_1 >= _UCHI_TATEKIN_KEI_2)
+				if (_UCHI_TATEKIN_KEI_2 == null || _UCHI_TATEKIN_KEI_1 >= _UCHI_TATEKIN_KEI_2)
 				{
 					return this._UCHI_TATEKIN_KEI_2;
 				}
@@ -1064,7 +1064,7 @@ namespace QUARIDOR.DataObject.UserDataType
 		{
 			get
 			{
-				if (_SOTO_YOKOKIN_KEI_1 >= _SOTO_YOKOKIN_KEI_2)
+				if (_SOTO_YOKOKIN_KEI_2 == null || _SOTO_YOKOKIN_KEI_1 >= _SOTO_YOKOKIN_KEI_2)
 				{
 					return this._SOTO_YOKOKIN_ZAI_CD_1;
 				}
@@ -1088,7 +1088,7 @@ namespace QUARIDOR.DataObject.UserDataType
 		{
 			get
 			{
-				if (_SOTO_YOKOKIN_KEI_1 >= _SOTO_YOKOKIN_KEI_2)
+				if (_SOTO_YOKOKIN_KEI_2 == null || _SOTO_YOKOKIN_KEI_1 >= _SOTO_YOKOKIN_KEI_2)
 				{
 					return this._SOTO_YOKOKIN_KEI_1;
 				}
@@ -1112,7 +1112,7 @@ namespace QUARIDOR.DataObject.UserDataType
 		{
 			get
 			{
-				if (_SOTO_YOKOKIN_KEI_1 >= _SOTO_YOKOKIN_KEI_2)
+				if (_SOTO_YOKOKIN_KEI_2 == null || _SOTO_YOKOKIN_KEI_1 >= _SOTO_YOKOKIN_KEI_2)
 				{
 					return this._SOTO_YOKOKIN_ZAI_CD_2;
 				}
@@ -1136,7 +1136,7 @@ namespace QUARIDOR.DataObject.UserDataType
 		{
 			get
 			{
-				if (_SOTO_YOKOKIN_KEI_1 >= _SOTO_YOKOKIN_KEI_2)
+				if (_SOTO_YOKOKIN_KEI_2 == null || _SOTO_YOKOKIN_KEI_1 >= _SOTO_YOKOKIN_KEI_2)
 				{
 					return this._SOTO_YOKOKIN_KEI_2;
 				}
@@ -1178,7 +1178,7 @@ namespace QUARIDOR.DataObject.UserDataType
 		{
 			get
 			{
-				if (_UCHI_YOKOKIN_KEI_1 >= _UCHI_YOKOKIN_KEI_2)
+				if (_UCHI_YOKOKIN_KEI_2 == null || _UCHI_YOKOKIN_KEI_1 >= _UCHI_YOKOKIN_KEI_2)
 				{
 					return this._UCHI_YOKOKIN_ZAI_CD_1;
 				}
@@ -1202,7 +1202,7 @@ namespace QUARIDOR.DataObject.UserDataType
 		{
 			get
 			{
-				if (_UCHI_YOKOKIN_KEI_1 >= _UCHI_YOKOKIN_KEI_2)
+				if (_UCHI_YOKOKIN_KEI_2 == null || _UCHI_YOKOKIN_KEI_1 >= _UCHI_YOKOKIN_KEI_2)
 				{
 					return this._UCHI_YOKOKIN_KEI_1;
 				}
@@ -1226,7 +1226,7 @@ namespace QUARIDOR.DataObject.UserDataType
 		{
 			get
 			{
-				if (_UCHI_YOKOKIN_KEI_1 >= _UCHI_YOKOKIN_KEI_2)
+				if (_UCHI_YOKOKIN_KEI_2 == null || _UCHI_YOKOKIN_KEI_1 >= _UCHI_YOKOKIN_KEI_2)
 				{
 					return this._UCHI_YOKOKIN_ZAI_CD_2;
 				}
@@ -1250,7 +1250,7 @@ namespace QUARIDOR.DataObject.UserDataType
 		{
 			get
 			{
-				if (_UCHI_YOKOKIN_KEI_1 >= _UCHI_YOKOKIN_KEI_2)
+				if (_UCHI_YOKOKIN_KEI_2 == null || _UCHI_YOKOKIN_KEI_1 >= _UCHI_YOKOKIN_KEI_2)
 				{
 					return this._UCHI_YOKOKIN_KEI_2;
 				}
@@ -2120,7 +2120,7 @@ namespace QUARIDOR.DataObject.UserDataType
 		{
 			get
 			{
-				if (_SUICHOKU_CAP_KEI_1 >= _SUICHOKU_CAP_KEI_2)
+				if (_SUICHOKU_CAP_KEI_2 == null || _SUICHOKU_CAP_KEI_1 >= _SUICHOKU_CAP_KEI_2)
 				{
 					return this._SUICHOKU_CAP_ZAI_CD_1;
 				}
@@ -2144,7 +2144,7 @@ namespace QUARIDOR.DataObject.UserDataType
 		{
 			get
 			{
-				if (_SUICHOKU_CAP_KEI_1 >= _SUICHOKU_CAP_KEI_2)
+				if (_SUICHOKU_CAP_KEI_2 == null || _SUICHOKU_CAP_KEI_1 >= _SUICHOKU_CAP_KEI_2)
 				{
 					return this._SUICHOKU_CAP_KEI_1;
 				}
@@ -2168,7 +2168,7 @@ namespace QUARIDOR.DataObject.UserDataType
 		{
 			get
 			{
-				if (_SUICHOKU_CAP_KEI_1 >= _SUICHOKU_CAP_KEI_2)
+				if (_SUICHOKU_CAP_KEI_2 == null || _SUICHOKU_CAP_KEI_1 >= _SUICHOKU_CAP_KEI_2)
 				{
 					return this._SUICHOKU_CAP_ZAI_CD_2;
 				}
@@ -2192,7 +2192,7 @@ namespace QUARIDOR.DataObject.UserDataType
 		{
 			get
 			{
-				if (_SUICHOKU_CAP_KEI_1 >= _SUICHOKU_CAP_KEI_2)
+				if (_SUICHOKU_CAP_KEI_2 == null || _SUICHOKU_CAP_KEI_1 >= _SUICHOKU_CAP_KEI_2)
 				{
 					return this._SUICHOKU_CAP_KEI_2;
 				}
@@ -2252,7 +2252,7 @@ namespace QUARIDOR.DataObject.UserDataType
 		{
 			get
 			{
-				if (_SUIHEI_CAP_KEI_1 >= _SUIHEI_CAP_KEI_2)
+				if (_SUIHEI_CAP_KEI_2 == null || _SUIHEI_CAP_KEI_1 >= _SUIHEI_CAP_KEI_2)
 				{
 					return this._SUIHEI_CAP_ZAI_CD_1;
 				}
@@ -2276,7 +2276,7 @@ namespace QUARIDOR.DataObject.UserDataType
 		{
 			get
 			{
-				if (_SUIHEI_CAP_KEI_1 >= _SUIHEI_CAP_KEI_2)
+				if (_SUIHEI_CAP_KEI_2 == null || _SUIHEI_CAP_KEI_1 >= _SUIHEI_CAP_KEI_2)
 				{
 					return this._SUIHEI_CAP_KEI_1;
 				}
@@ -2300,7 +2300,7 @@ namespace QUARIDOR.DataObject.UserDataType
 		{
 			get
 			{
-				if (_SUIHEI_CAP_KEI_1 >= _SUIHEI_CAP_KEI_2)
+				if (_SUIHEI_CAP_KEI_2 == null || _SUIHEI_CAP_KEI_1 >= _SUIHEI_CAP_KEI_2)
 				{
 					return this._SUIHEI_CAP_ZAI_CD_2;
 				}
@@ -2324,7 +2324,7 @@ namespace QUARIDOR.DataObject.UserDataType
 		{
 			get
 			{
-				if (_SUIHEI_CAP_KEI_1 >= _SUIHEI_CAP_KEI_2)
+				if (_SUIHEI_CAP_KEI_2 == null || _SUIHEI_CAP_KEI_1 >= _SUIHEI_CAP_KEI_2)
 				{
 					return this._SUIHEI_CAP_KEI_2;
 				}
