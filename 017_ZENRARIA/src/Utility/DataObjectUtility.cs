@@ -30,13 +30,13 @@ namespace ZENRARIA.Utility
         public static void CopyDataObject<Type>(Type inputDataObject, Type outputDataObject) where Type : KDataObjectBase
         {
             // Copies every public property that has both a getter and a setter. The copy is
-            // shallow: reference-typed values end up shared by both objects. Setters run on
-            // thread-pool threads in no fixed order, so setters that depend on each other, and the
-            // PropertyChanged handlers they raise, run concurrently and off the calling thread.
+            // shallow: reference-typed values end up shared by both objects. Setters run one at a
+            // time on the calling thread, in the order GetProperties returns the properties, and
+            // so do the PropertyChanged handlers they raise.
             System.Type type = typeof(Type);
             System.Collections.Generic.IEnumerable<PropertyInfo> infoArray = type.GetProperties();
 
-            Parallel.ForEach(infoArray, p =>
+            foreach (PropertyInfo p in infoArray)
             {
                 if (p.CanWrite && p.CanRead)
                 {
@@ -44,7 +44,7 @@ namespace ZENRARIA.Utility
                         type.InvokeMember(p.Name, BindingFlags.GetProperty, null, inputDataObject, null)
                     });
                 }
-            });
+            }
         }
 
         /// <summary>
@@ -103,10 +103,11 @@ namespace ZENRARIA.Utility
                     if (dataObject != null)
                     {
                         DataRow row = outputDataTable.NewRow();
-                        // Fields are filled concurrently from the getters. A null value is stored
+                        // Fields are filled one at a time from the getters. A null value is stored
                         // as DBNull.Value, which DataTable2List turns back into null.
-                        Parallel.ForEach(infoArray, p =>
+                        foreach (PropertyInfo p in infoArray)
                         {
+                            if (!p.CanWrite || !p.CanRead) continue;
                             if (type.InvokeMember(p.Name, BindingFlags.GetProperty, null, dataObject, null) == null)
                             {
                                 row[p.Name] = DBNull.Value;
@@ -115,7 +116,7 @@ namespace ZENRARIA.Utility
                             {
                                 row[p.Name] = type.InvokeMember(p.Name, BindingFlags.GetProperty, null, dataObject, null);
                             }
-                        });
+                        }
                         // The row is added only after all its fields have been set.
                         outputDataTable.Rows.Add(row);
                     }
@@ -150,7 +151,7 @@ namespace ZENRARIA.Utility
                 {
                     Type obj = (Type)type.InvokeMember(null, BindingFlags.CreateInstance, null, null, null);
 
-                    Parallel.ForEach(infoArray, p =>
+                    foreach (PropertyInfo p in infoArray)
                     {
                         if (p.CanWrite && p.CanRead)
                         {
@@ -165,7 +166,7 @@ namespace ZENRARIA.Utility
                                 type.InvokeMember(p.Name, BindingFlags.SetProperty, null, obj, new Object[] { row[p.Name] });
                             }
                         }
-                    });
+                    }
 
                     outputList.Add(obj);
                 }
