@@ -55,7 +55,7 @@ namespace GC_CLIENT_CUSTOM
 
         protected override void OnPreviewMouseWheel(MouseWheelEventArgs e)
         {
-            base.OnMouseWheel(e);
+            base.OnPreviewMouseWheel(e);
             Matrix glideMat;
             if (CanUserChangeScale)
             {
