@@ -52,20 +52,17 @@ namespace ZENSARA
       public string getBeamMark()
       {
          string data = "";
-         if (this.Property != null)
+         if (this.Property != null && this.Property[0].Value != null && this.Property[0].Value != "")
          {
-            if (this.Property[0].Value != null && this.Property[0].Value != "")
-            {
-               data = this.Property[0].Value;
-            }
-            else if (this.SweptSolid.ProfileName != null && this.SweptSolid.ProfileName != "")
-            {
-               data = this.SweptSolid.ProfileName;
-            }
-            else
-            {
-               data = this.Name;
-            }
+            data = this.Property[0].Value;
+         }
+         else if (this.SweptSolid.ProfileName != null && this.SweptSolid.ProfileName != "")
+         {
+            data = this.SweptSolid.ProfileName;
+         }
+         else
+         {
+            data = this.Name;
          }
 
          return data;
