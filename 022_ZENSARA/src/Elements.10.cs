@@ -527,7 +527,7 @@ namespace ZENSARA
                                                 // 땭궦궠궼뭷귒귡궔궰뺉궦궠궸궢궲귒귡 #
                                                 if (Math.Abs(wallArea - wallZoneArea) < 0.1)
                                                 {
-                                                    setCurtainWallPolyPoints = setWallData.StructFaceAry[j];
+                                                    setCurtainWallPolyPoints = (PolyPoints)DeepCopyUtils.DeepCopy(setWallData.StructFaceAry[j]);
                                                     tmps = 2;
                                                 }
                                                 // 뺉궦궙궱궸귒귡
@@ -648,7 +648,7 @@ namespace ZENSARA
             catch (Exception e)
             {
                 Console.WriteLine(e.Message);
-                return null;
+                return buildingData;
             }
         }
 
