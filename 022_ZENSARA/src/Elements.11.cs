@@ -196,6 +196,7 @@ namespace ZENSARA
             catch(Exception ex)
             {
                 Console.WriteLine(ex.Message);
+                return null;
             }
             return space;
         }
