@@ -31,7 +31,7 @@ namespace ZENSARA
                     IfcUseData ifcUseData = new IfcUseData();
                     ifcUseData = this.getIfcUseData(0, ifcFooting.RepresentationID, ifcDataAry, ifcDataAryIndex, useDataPoint, ifcUseData);
                     double lowestZ = 0.0;
-                    for (int i = 0; i < ifcUseData.SweptSolid.CordinatesPoly.PointAry.Length; i++)
+                    for (int i = 0; (ifcUseData.SweptSolid != null) && (ifcUseData.SweptSolid.CordinatesPoly != null) && (i < ifcUseData.SweptSolid.CordinatesPoly.PointAry.Length); i++)
                     {
                         if (i == 0)
                         {
@@ -43,7 +43,10 @@ namespace ZENSARA
                         }
                     }
                     footing.DimUnderLevel = Math.Abs(lowestZ);
-                    ifcUseData.SweptSolid.CordinatesPoly = this.getLocal2WorldPoly(ifcUseData.SweptSolid.CordinatesPoly, useDataPoint.Axis, useDataPoint.RefDirection, false);
+                    if ((ifcUseData.SweptSolid != null) && (ifcUseData.SweptSolid.CordinatesPoly != null))
+                    {
+                        ifcUseData.SweptSolid.CordinatesPoly = this.getLocal2WorldPoly(ifcUseData.SweptSolid.CordinatesPoly, useDataPoint.Axis, useDataPoint.RefDirection, false);
+                    }
                     if (ifcUseData.BoundingBox != null)
                     {
                         PolyPoints boxLine = new PolyPoints();
@@ -90,7 +93,7 @@ namespace ZENSARA
                         baseLine.PointAry = new Point[2];
                         Point extrudeEnd = new Point();
                         bool converted = false;
-                        if ((Math.Abs(Math.Abs(ifcUseData.SweptSolid.ExtrudedDirection.DirZ) - 1.0) < double.Epsilon) && (ifcUseData.SweptSolid.CordinatesPoly != null))
+                        if ((ifcUseData.SweptSolid.CordinatesPoly != null) && (Math.Abs(Math.Abs(ifcUseData.SweptSolid.ExtrudedDirection.DirZ) - 1.0) < 0.0001))
                         {
                             Point[] optimizedPoints = this.PolyOptimize(ifcUseData.SweptSolid.CordinatesPoly.PointAry);
                             if (optimizedPoints != null)
@@ -253,6 +256,10 @@ namespace ZENSARA
                                     pDirY /= d;
                                     pDirZ /= d;
                                 }
+                                if (ifcUseData.SweptSolid.CordinatesPoly == null)
+                                {
+                                    ifcUseData.SweptSolid.CordinatesPoly = new PolyPoints();
+                                }
                                 ifcUseData.SweptSolid.CordinatesPoly.PointAry = new Point[5];
                                 ifcUseData.SweptSolid.CordinatesPoly.PointAry[0] = new Point();
                                 ifcUseData.SweptSolid.CordinatesPoly.PointAry[0].X = pt1.X - ((pDirY * pY) / 2.0);
@@ -295,7 +302,6 @@ namespace ZENSARA
                                     worldPoint.X = ifcUseData.SweptSolid.CordinatesPoly.PointAry[idx].X;
                                     worldPoint.Y = ifcUseData.SweptSolid.CordinatesPoly.PointAry[idx].Y;
                                     worldPoint.Z = ifcUseData.SweptSolid.CordinatesPoly.PointAry[idx].Z;
-                                    worldPoint = this.getLocal2WorldPoint(worldPoint, useDataPoint.Axis, useDataPoint.RefDirection, false);
                                     worldPoint.X = worldPoint.X + useDataPoint.X;
                                     worldPoint.Y = worldPoint.Y + useDataPoint.Y;
                                     worldPoint.Z = worldPoint.Z + useDataPoint.Z;
@@ -349,7 +355,7 @@ namespace ZENSARA
                     double span = 0.0;
                     double maxZ = 0.0;
                     minZ = 0.0;
-                    if (footing.SweptSolid.CordinatesFaces != null)
+                    if ((footing.SweptSolid != null) && (footing.SweptSolid.CordinatesFaces != null))
                     {
                         double faceDepth = 0.0;
                         double faceWidth = 0.0;
@@ -370,7 +376,7 @@ namespace ZENSARA
                         span = 0.0;
                         maxZ = 0.0;
                         minZ = 0.0;
-                        if (footing.SweptSolid.CordinatesPoly.PointAry.Length > 0)
+                        if ((footing.SweptSolid != null) && (footing.SweptSolid.CordinatesPoly != null) && (footing.SweptSolid.CordinatesPoly.PointAry.Length > 0))
                         {
                             maxZ = footing.SweptSolid.CordinatesPoly.PointAry[0].Z;
                             minZ = footing.SweptSolid.CordinatesPoly.PointAry[0].Z;
@@ -425,7 +431,10 @@ namespace ZENSARA
                     useDataPoint = this.getIfcUseDataPoint(ifcFooting.ObjectPlacementID, ifcDataAry, ifcDataAryIndex, useDataPoint);
                     IfcUseData ifcUseData = new IfcUseData();
                     ifcUseData = this.getIfcUseData(0, ifcFooting.RepresentationID, ifcDataAry, ifcDataAryIndex, useDataPoint, ifcUseData);
-                    ifcUseData.SweptSolid.CordinatesPoly = this.getLocal2WorldPoly(ifcUseData.SweptSolid.CordinatesPoly, useDataPoint.Axis, useDataPoint.RefDirection, false);
+                    if (ifcUseData.SweptSolid != null)
+                    {
+                        ifcUseData.SweptSolid.CordinatesPoly = this.getLocal2WorldPoly(ifcUseData.SweptSolid.CordinatesPoly, useDataPoint.Axis, useDataPoint.RefDirection, false);
+                    }
                     if (ifcUseData.CordinatesPoly != null)
                     {
                         footing.CordinatesPoly = ifcUseData.CordinatesPoly;
