@@ -282,7 +282,7 @@ namespace ZENSARA
                             Int32 tmpLen = tmpIfcColumnType.HasPropertySetAry.Length;
                             for (Int32 i = 0; i < tmpLen; i++)
                             {
-                                tmpIfcData = (IfcPropertySet)ifcDataAry[ifcDataAryIndex[tmpIfcColumnType.HasPropertySetAry[i]]];
+                                tmpIfcData = (IfcBaseData)ifcDataAry[ifcDataAryIndex[tmpIfcColumnType.HasPropertySetAry[i]]];
 
                                 if (tmpIfcData.GetType() == typeof(IfcPropertySet))
                                 {
