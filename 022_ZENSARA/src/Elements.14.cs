@@ -462,13 +462,6 @@ namespace ZENSARA
                                     ifcUseData.SweptSolid.CordinatesPoly.PointAry[4].Y = ifcUseData.SweptSolid.CordinatesPoly.PointAry[0].Y;
                                     ifcUseData.SweptSolid.CordinatesPoly.PointAry[4].Z = ifcUseData.SweptSolid.CordinatesPoly.PointAry[0].Z;
 
-                                    BaseP0 = this.getLocal2WorldPoint(BaseP0, ptDir.Axis, ptDir.RefDirection, false);
-                                    BaseP1 = this.getLocal2WorldPoint(BaseP1, ptDir.Axis, ptDir.RefDirection, false);
-                                    BaseP0.X += ptDir.X;
-                                    BaseP0.Y += ptDir.Y;
-                                    BaseP1.X += ptDir.X;
-                                    BaseP1.Y += ptDir.Y;
-
                                     beamPoints.PointAry[0] = BaseP0;
                                     beamPoints.PointAry[1] = BaseP1;
 
@@ -499,7 +492,7 @@ namespace ZENSARA
                     double dblMaxZ = 0;
                     double dblMinZ = 0;
 
-                    if (ifcUseBeam.Beam.SweptSolid.CordinatesFaces != null)
+                    if (ifcUseBeam.Beam.SweptSolid != null && ifcUseBeam.Beam.SweptSolid.CordinatesFaces != null)
                     {
                         double dWidth = 0;
                         double dLength = 0;
@@ -520,7 +513,7 @@ namespace ZENSARA
                             ifcUseBeam.Beam.CordinatesPoly.PointAry[add].Z += dblMaxZ;
                         }
                     }
-                    else
+                    else if (ifcUseBeam.Beam.SweptSolid != null)
                     {
                         dblHeight1 = 0;
                         dblHeight2 = 0;
