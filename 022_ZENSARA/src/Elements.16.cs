@@ -106,6 +106,8 @@ namespace ZENSARA
                     {
                         PolyPoints worldPoint = new PolyPoints();
                         worldPoint.PointAry = new Point[2];
+                        worldPoint.PointAry[0] = new Point();
+                        worldPoint.PointAry[1] = new Point();
 
                         Point sPoint = new Point();
 
@@ -525,7 +527,7 @@ namespace ZENSARA
 
 
                     double max = 0, min = 0;
-                    for (int h = 0; h < retVal.SweptSolid.CordinatesPoly.PointAry.Length; h++)
+                    for (int h = 0; retVal.SweptSolid != null && retVal.SweptSolid.CordinatesPoly != null && h < retVal.SweptSolid.CordinatesPoly.PointAry.Length; h++)
                     {
                         if (h == 0)
                         {
@@ -542,7 +544,8 @@ namespace ZENSARA
                     }
                     retVal.Thick = Math.Abs(max - min);
 
-                    retVal.Height = retVal.SweptSolid.Depth;
+                    if (retVal.SweptSolid != null)
+                        retVal.Height = retVal.SweptSolid.Depth;
                     retVal = propertyIniFile.GetPropertyAryParapet(retVal, ifcWall.PropertyIdAry, ifcDataAry, ifcDataAryIndex);
 
                     foreach (int j in ifcWall.MaterialLayerSetIdAry)
@@ -616,7 +619,7 @@ namespace ZENSARA
 
 
                     double max = 0, min = 0;
-                    for (int h = 0; h < retVal.Wall.SweptSolid.CordinatesPoly.PointAry.Length; h++)
+                    for (int h = 0; retVal.Wall.SweptSolid != null && retVal.Wall.SweptSolid.CordinatesPoly != null && h < retVal.Wall.SweptSolid.CordinatesPoly.PointAry.Length; h++)
                     {
                         if (h == 0)
                         {
@@ -633,7 +636,8 @@ namespace ZENSARA
                     }
                     retVal.Wall.Thick = Math.Abs(max - min);
 
-                    retVal.Wall.Height = retVal.Wall.SweptSolid.Depth;
+                    if (retVal.Wall.SweptSolid != null)
+                        retVal.Wall.Height = retVal.Wall.SweptSolid.Depth;
 
                     foreach (int j in ifcWall.MaterialLayerSetIdAry)
                     {
