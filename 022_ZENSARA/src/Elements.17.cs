@@ -77,15 +77,22 @@ namespace ZENSARA
 
                         //----- 中心座標を求める処理
                         Point cpPoint = new Point();
-                        for (int i = 0; i < retData.CordinatesPoly.PointAry.Length; i++)
+                        int pointCount = retData.CordinatesPoly.PointAry.Length;
+                        if (pointCount > 1 && retData.CordinatesPoly.PointAry[0].X == retData.CordinatesPoly.PointAry[pointCount - 1].X
+                            && retData.CordinatesPoly.PointAry[0].Y == retData.CordinatesPoly.PointAry[pointCount - 1].Y
+                            && retData.CordinatesPoly.PointAry[0].Z == retData.CordinatesPoly.PointAry[pointCount - 1].Z)
+                        {
+                            pointCount--;
+                        }
+                        for (int i = 0; i < pointCount; i++)
                         {
                             cpPoint.X += retData.CordinatesPoly.PointAry[i].X;
                             cpPoint.Y += retData.CordinatesPoly.PointAry[i].Y;
                             cpPoint.Z += retData.CordinatesPoly.PointAry[i].Z;
                         }
-                        cpPoint.X /= retData.CordinatesPoly.PointAry.Length;
-                        cpPoint.Y /= retData.CordinatesPoly.PointAry.Length;
-                        cpPoint.Z /= retData.CordinatesPoly.PointAry.Length;
+                        cpPoint.X /= pointCount;
+                        cpPoint.Y /= pointCount;
+                        cpPoint.Z /= pointCount;
                         retData.CenterPoint = cpPoint;
                         //----- END
 
