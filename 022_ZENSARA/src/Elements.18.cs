@@ -366,7 +366,10 @@ namespace ZENSARA
                         {
                             double newQ = 0.0;
                             newQ = DQ2 - DQ1 + DQ3;
-                            newQ = Math.Abs(newQ);
+                            if (newQ < 0.0)
+                            {
+                                newQ += 360.0;
+                            }
                             if (newQ > 360.0)
                             {
                                 newQ -= 360.0;
@@ -553,7 +556,7 @@ namespace ZENSARA
                         wOpeningPositionX = 2;
                     }
 
-                    if (wTop > 100.0 && Math.Abs(wallData.Height - (wTop + door.Height)) < 100.0)
+                    if (wTop > 100.0 && Math.Abs(wallData.Height - (wTop + door.Height)) >= 100.0)
                     {
                         wOpeningPositionY = 2;
                         //'中
@@ -689,6 +692,7 @@ namespace ZENSARA
             catch (Exception e)
             {
                 Console.WriteLine(e.Message);
+                door = null;
             }
             return door;
         }
