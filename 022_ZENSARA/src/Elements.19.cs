@@ -389,6 +389,7 @@ namespace ZENSARA
             catch (Exception ex)
             {
                 Console.WriteLine(ex.Message);
+                windowData = null;
             }
 
             return windowData;
