@@ -718,7 +718,7 @@ namespace ZENSARA
                                 dist = CADCalc.MtDist(lineCordinates.PointAry[0].X, lineCordinates.PointAry[0].Y, ret.X, ret.Y);
                                 if (dist < rng || thick < double.Epsilon)
                                 {
-                                    if (cordinatesNo == 0 || dist < minDist)
+                                    if (footPtNo < 0 || dist < footDistMin)
                                     {
                                         footPtNo = ptNo;
                                         footDistMin = dist;
@@ -745,7 +745,7 @@ namespace ZENSARA
                                 dist = CADCalc.MtDist(lineCordinates.PointAry[1].X, lineCordinates.PointAry[1].Y, ret.X, ret.Y);
                                 if (dist < rng || thick < double.Epsilon)
                                 {
-                                    if (cordinatesNo == 0 || dist < minDist)
+                                    if (footPtNo < 0 || dist < footDistMin)
                                     {
                                         footPtNo = ptNo;
                                         footDistMin = dist;
@@ -772,7 +772,7 @@ namespace ZENSARA
                                 dist = CADCalc.MtDist(polyCordinates.PointAry[i].X, polyCordinates.PointAry[i].Y, ret.X, ret.Y);
                                 if (dist < rng || thick < double.Epsilon)
                                 {
-                                    if (cordinatesNo == 0 || dist < minDist)
+                                    if (footPtNo < 0 || dist < footDistMin)
                                     {
                                         footPtNo = ptNo;
                                         footDistMin = dist;
@@ -799,7 +799,7 @@ namespace ZENSARA
                                 dist = CADCalc.MtDist(polyCordinates.PointAry[i + 1].X, polyCordinates.PointAry[i + 1].Y, ret.X, ret.Y);
                                 if (dist < rng || thick < double.Epsilon)
                                 {
-                                    if (cordinatesNo == 0 || dist < minDist)
+                                    if (footPtNo < 0 || dist < footDistMin)
                                     {
                                         footPtNo = ptNo;
                                         footDistMin = dist;
@@ -828,7 +828,7 @@ namespace ZENSARA
                                 dist = CADCalc.MtDist(cX, cY, ret.X, ret.Y);
                                 if (dist < rng || thick < double.Epsilon)
                                 {
-                                    if (cordinatesNo == 0 || dist < minDist)
+                                    if (footPtNo < 0 || dist < footDistMin)
                                     {
                                         footPtNo = ptNo;
                                         footDistMin = dist;
@@ -857,7 +857,7 @@ namespace ZENSARA
                                 dist = CADCalc.MtDist(cX, cY, ret.X, ret.Y);
                                 if (dist < rng || thick < double.Epsilon)
                                 {
-                                    if (cordinatesNo == 0 || dist < minDist)
+                                    if (footPtNo < 0 || dist < footDistMin)
                                     {
                                         footPtNo = ptNo;
                                         footDistMin = dist;
