@@ -542,12 +542,12 @@ namespace ZENSARA
                             IfcCurveBoundedPlane ifcCurveBoundedPlane = (IfcCurveBoundedPlane)ifcDataAry[ifcDataAryIndex[id]];
 
                             pointDir = new PointDir();
+                            pointDir = getIfcUseDataPoint(ifcCurveBoundedPlane.BasisSurfaceID, ifcDataAry, ifcDataAryIndex, pointDir);
+
                             useData.BasePoint = pointDir;
 
                             useData.Axis = pointDir.Axis;
                             useData.RefDirection = pointDir.RefDirection;
-
-                            pointDir = getIfcUseDataPoint(ifcCurveBoundedPlane.BasisSurfaceID, ifcDataAry, ifcDataAryIndex, pointDir);
 
                             profilePoly = new PolyPoints();
                             useData.CordinatesPoly = getIfcUseDataPoly(cordinatsType, ifcCurveBoundedPlane.OuterBoundaryID, ifcDataAry, ifcDataAryIndex, profilePoly);
@@ -567,6 +567,7 @@ namespace ZENSARA
             catch (Exception ex)
             {
                 Console.WriteLine(ex.Message);
+                throw;
             }
             return useData;
         }
@@ -655,6 +656,7 @@ namespace ZENSARA
             catch (Exception ex)
             {
                 Console.WriteLine(ex.Message);
+                throw;
             }
 
             return useFace;
@@ -774,6 +776,7 @@ namespace ZENSARA
             catch (Exception ex)
             {
                 Console.WriteLine(ex.Message);
+                throw;
             }
 
             return useCordinates;
