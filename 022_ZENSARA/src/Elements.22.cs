@@ -208,6 +208,7 @@ namespace ZENSARA
             catch (Exception ex)
             {
                 System.Console.WriteLine(ex.Message);
+                retStr = "";
             }
             return retStr;
         }
