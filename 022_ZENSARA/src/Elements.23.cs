@@ -72,6 +72,25 @@ namespace ZENSARA
 
                                     if (dCheckDist < 0.1 && tFootReturn.Return == 0) // 라인 밖으로 나가 있는지 Return = 0은 Inner,1 = backward,2 = inverse,3 = Outside; Return이 0이면 점이 라인위에 있음의미
                                     {
+                                        // 점이 라인 위에 있으면 두 면의 합집합(하나의 닫힌 라인일 때)을 솔리드1의 면으로 함
+                                        PolyPoints pPoly1 = new PolyPoints(); pPoly1.PointAry = new Point[iCount1];
+                                        PolyPoints pPoly2 = new PolyPoints(); pPoly2.PointAry = new Point[iCount2];
+                                        for (int k = 0; k < iCount1; k++) pPoly1.PointAry[k] = new Point() { X = dValue1[k], Y = dValue2[k] };
+                                        for (int k = 0; k < iCount2; k++) pPoly2.PointAry[k] = new Point() { X = dValueT1[k], Y = dValueT2[k] };
+                                        PolyPoints pAdd = this.getAddingPolyFrom2Poly(pPoly1, pPoly2);
+                                        if (pAdd != null && pAdd.PointAry.Length > 3 &&
+                                            Array.FindIndex(pAdd.PointAry, 1, p => p.X == pAdd.PointAry[0].X && p.Y == pAdd.PointAry[0].Y) == pAdd.PointAry.Length - 1)
+                                        {
+                                            // 스케치 평면에서 다시 Sweep 방향으로 변환
+                                            foreach (Point p in pAdd.PointAry)
+                                            {
+                                                double dA = p.X; double dB = p.Y;
+                                                if (iPlaneType == 1) { p.X = dConstant; p.Y = dA; p.Z = dB; }
+                                                if (iPlaneType == 2) { p.X = dA; p.Y = dConstant; p.Z = dB; }
+                                                if (iPlaneType == 3) { p.Z = dConstant; }
+                                            }
+                                            Solid1.CordinatesPoly.PointAry = pAdd.PointAry;
+                                        }
                                         ReturnVaule = true;
                                         return ReturnVaule;
                                     }
@@ -522,8 +541,8 @@ namespace ZENSARA
                         }
                     }
 
-                    if (nGetThickMode == (Int16)bemEnum.BEMEnum.TypeGetWallThickMode.Min) dInnerAndOuterMaxDist = distList.Min();
-                    else if (nGetThickMode == (Int16)bemEnum.BEMEnum.TypeGetWallThickMode.Mid) dInnerAndOuterMaxDist = (distList.Min() + distList.Max()) / 2.0;
+                    if (distList.Count > 0 && nGetThickMode == (Int16)bemEnum.BEMEnum.TypeGetWallThickMode.Min) dInnerAndOuterMaxDist = distList.Min();
+                    else if (distList.Count > 0 && nGetThickMode == (Int16)bemEnum.BEMEnum.TypeGetWallThickMode.Mid) dInnerAndOuterMaxDist = (distList.Min() + distList.Max()) / 2.0;
 
                     double dLength = CADCalc.MtDist(SumDistX[0], SumDistY[0], SumDistX[nFigCount - 1], SumDistY[nFigCount - 1]);
 
