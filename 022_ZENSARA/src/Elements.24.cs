@@ -352,6 +352,11 @@ namespace ZENSARA
                                     row1 = cCsvRowsList[nRec1].Split('\t');
                                     row2 = cCsvRowsList[nRec2].Split('\t');
 
+                                    if (row1.Length <= 44 || row2.Length <= 44)
+                                    {
+                                        continue;
+                                    }
+
                                     strName1 = row1[3];
                                     strName2 = row2[3];
 
@@ -405,6 +410,11 @@ namespace ZENSARA
                                     eQueryOK = new bool[3];
                                     row1 = cCsvRowsList[nRec1].Split('\t');
                                     row2 = cCsvRowsList[nRec2].Split('\t');
+
+                                    if (row1.Length <= 35 || row2.Length <= 35)
+                                    {
+                                        continue;
+                                    }
 
                                     strName1 = row1[3];
                                     strName2 = row2[3];
@@ -461,6 +471,11 @@ namespace ZENSARA
                                     row1 = cCsvRowsList[nRec1].Split('\t');
                                     row2 = cCsvRowsList[nRec2].Split('\t');
 
+                                    if (row1.Length <= 8 || row2.Length <= 8)
+                                    {
+                                        continue;
+                                    }
+
                                     strName1 = row1[4];
                                     strName2 = row2[4];
 
@@ -507,6 +522,11 @@ namespace ZENSARA
                                     eQueryOK = new bool[6];
                                     row1 = cCsvRowsList[nRec1].Split('\t');
                                     row2 = cCsvRowsList[nRec2].Split('\t');
+
+                                    if (row1.Length <= 12 || row2.Length <= 12)
+                                    {
+                                        continue;
+                                    }
 
                                     strName1 = row1[4];
                                     strName2 = row2[4];
@@ -585,6 +605,11 @@ namespace ZENSARA
                                     row1 = cCsvRowsList[nRec1].Split('\t');
                                     row2 = cCsvRowsList[nRec2].Split('\t');
 
+                                    if (row1.Length <= 73 || row2.Length <= 73)
+                                    {
+                                        continue;
+                                    }
+
                                     strName1 = row1[3];
                                     strName2 = row2[3];
 
@@ -625,6 +650,11 @@ namespace ZENSARA
                                     row1 = cCsvRowsList[nRec1].Split('\t');
                                     row2 = cCsvRowsList[nRec2].Split('\t');
 
+                                    if (row1.Length <= 34 || row2.Length <= 34)
+                                    {
+                                        continue;
+                                    }
+
                                     strName1 = row1[3];
                                     strName2 = row2[3];
 
@@ -664,6 +694,11 @@ namespace ZENSARA
                                     eQueryOK = new bool[2];
                                     row1 = cCsvRowsList[nRec1].Split('\t');
                                     row2 = cCsvRowsList[nRec2].Split('\t');
+
+                                    if (row1.Length <= 11 || row2.Length <= 11)
+                                    {
+                                        continue;
+                                    }
 
                                     strName1 = row1[3];
                                     strName2 = row2[3];
