@@ -82,7 +82,7 @@ namespace ZENSARA
                     }
                 }
 
-                List<BuildingStorey> buildingStoreyArl = null;
+                List<BuildingStorey> buildingStoreyArl = new List<BuildingStorey>();
                 List<Space> spaceArl = null;
                 IfcCurtainWall curtainWall;
                 IfcBuildingElementPart buildingElementPart;
