@@ -382,7 +382,7 @@ namespace ZENSARA
                                                     continue;
                                                 }
                                                 //Parapet
-                                                if (ifcWall.Name.ToUpper().IndexOf(_readIfcDataSetting.JudgeStringParapet.ToUpper()) > -1)
+                                                if (ifcWall.Name != null && ifcWall.Name.ToUpper().IndexOf(_readIfcDataSetting.JudgeStringParapet.ToUpper()) > -1)
                                                 {
                                                     Parapet parapetData = getIfcParapetData(ifcBaseData.GlobalId, ifcDataAry, ifcDataAryIndex, propertyIniFile);
                                                     if (parapetData.SweptSolid != null)
