@@ -64,7 +64,7 @@ namespace ZENSARA
         /// <returns>階数の数値取得</returns>
         public int GetBuildingStoreyCount()
         {
-            if (_building.BuildingStoreyAry != null)
+            if (_building != null && _building.BuildingStoreyAry != null)
             {
                 return _building.BuildingStoreyAry.Length;
             }
