@@ -264,7 +264,7 @@ namespace ZENSARA
                                 isFind = true;
                             }
                             // Porfile:타입이름
-                            else if (beam.ObjectType.IndexOf(":" + beamType.Name) == (beam.ObjectType.Length - (beamType.Name.Length) - 1) && beam.ObjectType.Length > beamType.Name.Length)
+                            else if (beamType.Name != null && beam.ObjectType.IndexOf(":" + beamType.Name) == (beam.ObjectType.Length - (beamType.Name.Length) - 1) && beam.ObjectType.Length > beamType.Name.Length)
                             {
                                 isFind = true;
                             }
@@ -335,7 +335,7 @@ namespace ZENSARA
                                 isFind = true;
                             }
                             // Porfile:타입이름
-                            else if (Slab.ObjectType.IndexOf(":" + SlabType.Name) == (Slab.ObjectType.Length - (SlabType.Name.Length) - 1) && Slab.ObjectType.Length > SlabType.Name.Length)
+                            else if (SlabType.Name != null && Slab.ObjectType.IndexOf(":" + SlabType.Name) == (Slab.ObjectType.Length - (SlabType.Name.Length) - 1) && Slab.ObjectType.Length > SlabType.Name.Length)
                             {
                                 isFind = true;
                             }
@@ -471,10 +471,10 @@ namespace ZENSARA
 
         private void setIfcPropertyInfoData(int id, int[] relatedObjectIDAry, ArrayList ifcDataAry, int[] ifcDataAryIndex)
         {
-            try
-            {
                 foreach (int itemID in relatedObjectIDAry)
                 {
+            try
+            {
                     if (ifcDataAry[ifcDataAryIndex[itemID]] != null)
                     {
                         IfcBaseData objectDefinition = (IfcBaseData)ifcDataAry[ifcDataAryIndex[itemID]];
@@ -566,13 +566,13 @@ namespace ZENSARA
                                 break;
                         }
                     }
-                }
             }
             catch (Exception ex)
             {
                 // DEBUG
                 Console.WriteLine(ex.Message);
             }
+                }
         }
 
         private void setIfcElementQuantityInfoData(int id, int[] relatedObjectIDAry, ArrayList ifcDataAry, int[] ifcDataAryIndex)
@@ -690,6 +690,8 @@ namespace ZENSARA
 
                 foreach (IfcRelAssociatesMaterial relatesMaterial in relatesMaterials)
                 {
+                    try
+                    {
                     if (ifcDataAry[ifcDataAryIndex[relatesMaterial.RelatingMaterialID]] != null)
                     {
 
@@ -758,11 +760,11 @@ namespace ZENSARA
                                                 break;
                                             case IfcType.IfcBeam:
                                                 IfcBeam ifcBeam = (IfcBeam)ifcDataAry[ifcDataAryIndex[itemID]];
-                                                ifcBeam.MaterialLayerSetIdAry.Add(relatesMaterial.RelatingMaterialID);
+                                                ifcBeam.MaterialLayerSetIdAry.Add(ifcMaterialLayerSetUsage.ForLayerSetID);
                                                 break;
                                             case IfcType.IfcColumn:
                                                 IfcColumn ifcColumn = (IfcColumn)ifcDataAry[ifcDataAryIndex[itemID]];
-                                                ifcColumn.MaterialLayerSetIdAry.Add(relatesMaterial.RelatingMaterialID);
+                                                ifcColumn.MaterialLayerSetIdAry.Add(ifcMaterialLayerSetUsage.ForLayerSetID);
                                                 break;
                                             case IfcType.IfcCovering:
                                                 IfcCovering ifcCovering = (IfcCovering)ifcDataAry[ifcDataAryIndex[itemID]];
@@ -777,6 +779,12 @@ namespace ZENSARA
                                 }
                                 break;
                         }
+                    }
+                    }
+                    catch (Exception ex)
+                    {
+                        // DEBUG
+                        Console.WriteLine(ex.Message);
                     }
                 }
             }
