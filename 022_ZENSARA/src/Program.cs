@@ -139,7 +139,7 @@ namespace ZENSARA
                 if (openingTypeDat == 2)
                 {
                     dLength = 2.0d * 3.14159265 * openingData.SweptSolid.Radius;
-                    heiMeterSu = openingData.SweptSolid.Radius * openingData.SweptSolid.Radius * 3.14159265;
+                    heiMeterSu = convertMMtoM(openingData.SweptSolid.Radius) * convertMMtoM(openingData.SweptSolid.Radius) * 3.14159265;
                 }
                 else
                 {
@@ -168,7 +168,7 @@ namespace ZENSARA
                     else
                     {
                         PolyPoints rectPolyPoints =  (PolyPoints)DeepCopyUtils.DeepCopy(openingData.SweptSolid.CordinatesPoly);
-                        for (int i = 0; i < rectPolyPoints.PointAry.Length-1; i ++)
+                        for (int i = 0; i < rectPolyPoints.PointAry.Length; i ++)
                         {
                             rectPolyPoints.PointAry[i].Y = rectPolyPoints.PointAry[i].Z;
                         }
@@ -313,7 +313,7 @@ namespace ZENSARA
                 if (openingTypeDat == 2)
                 {
                     dLength = 2.0d * 3.14159265 * doorData.SweptSolid.Radius;
-                    heiMeterSu = doorData.SweptSolid.Radius * doorData.SweptSolid.Radius * 3.14159265;
+                    heiMeterSu = convertMMtoM(doorData.SweptSolid.Radius) * convertMMtoM(doorData.SweptSolid.Radius) * 3.14159265;
                 }
                 else
                 {
@@ -341,7 +341,7 @@ namespace ZENSARA
                     else
                     {
                         PolyPoints rectPolyPoints = (PolyPoints)DeepCopyUtils.DeepCopy(doorData.SweptSolid.CordinatesPoly);
-                        for (int i = 0; i < rectPolyPoints.PointAry.Length - 1; i++)
+                        for (int i = 0; i < rectPolyPoints.PointAry.Length; i++)
                         {
                             rectPolyPoints.PointAry[i].Y = rectPolyPoints.PointAry[i].Z;
                         }
@@ -492,7 +492,7 @@ namespace ZENSARA
                 if (openingTypeDat == 2)
                 {
                     dLength = 2.0d * 3.14159265 * windowData.SweptSolid.Radius;
-                    heiMeterSu = windowData.SweptSolid.Radius * windowData.SweptSolid.Radius * 3.14159265;
+                    heiMeterSu = convertMMtoM(windowData.SweptSolid.Radius) * convertMMtoM(windowData.SweptSolid.Radius) * 3.14159265;
                 }
                 else
                 {
@@ -520,7 +520,7 @@ namespace ZENSARA
                     else
                     {
                         PolyPoints rectPolyPoints = (PolyPoints)DeepCopyUtils.DeepCopy(windowData.SweptSolid.CordinatesPoly);
-                        for (int i = 0; i < rectPolyPoints.PointAry.Length - 1; i++)
+                        for (int i = 0; i < rectPolyPoints.PointAry.Length; i++)
                         {
                             rectPolyPoints.PointAry[i].Y = rectPolyPoints.PointAry[i].Z;
                         }
