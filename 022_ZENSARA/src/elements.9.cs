@@ -54,16 +54,16 @@ namespace ZENSARA
 
                 // ï¿½ï¿½ï¿½ï¿½ï¿½ï¿½1ï¿½Kï¿½ÉˆÚ“ï¿½
                 {
-                    for (int i = 0; i < storeySort.Count - 1; i++)
+                    for (int i = 0; i < storeySort.Count; i++)
                     {
                         if (buildingData.BuildingStoreyAry[storeySort[i]].ColumnAry != null)
                         {
-                            var d = _building.BuildingStoreyAry[storeySort[i + 1]].Elevation - _building.BuildingStoreyAry[storeySort[i]].Elevation;
+                            var d = i < storeySort.Count - 1 ? _building.BuildingStoreyAry[storeySort[i + 1]].Elevation - _building.BuildingStoreyAry[storeySort[i]].Elevation : 0.0;
                             foreach (var column1 in tmpColumnAry[storeySort[i]])
                             {
                                 var h1 = column1.CordinatesPoly.PointAry[0].Z + column1.SweptSolid.Depth - d;
                                 var h2 = column1.CordinatesPoly.PointAry[0].Z;
-                                if (h1 > 1000)
+                                if (h1 > 1000 && i < storeySort.Count - 1)
                                 {
                                     // ï¿½Vï¿½ï¿½ï¿½ï¿½ï¿½ï¿½
                                     bool exist_column = false;
@@ -161,8 +161,11 @@ namespace ZENSARA
                 var downCcolumnModifyConstraPoint = 100.0;
                 if (File.Exists(iniPath))
                 {
-                    double.TryParse(PropertyIni.ReadIniFile(iniPath, "COLUMN_SPLIT", "UPSTAIR"), out uppercolumnModifyConstraPoint);
-                    double.TryParse(PropertyIni.ReadIniFile(iniPath, "COLUMN_SPLIT", "DOWNSTAIR"), out downCcolumnModifyConstraPoint);
+                    double iniValue;
+                    if (double.TryParse(PropertyIni.ReadIniFile(iniPath, "COLUMN_SPLIT", "UPSTAIR"), out iniValue))
+                        uppercolumnModifyConstraPoint = iniValue;
+                    if (double.TryParse(PropertyIni.ReadIniFile(iniPath, "COLUMN_SPLIT", "DOWNSTAIR"), out iniValue))
+                        downCcolumnModifyConstraPoint = iniValue;
                 }
                 List<Column>[] tmpColumnAry = new List<Column>[storeySort.Count];
                 for (int i = 0; i < storeySort.Count; i++)
@@ -410,7 +413,7 @@ namespace ZENSARA
                                 }
                                 if (column.BuiCode == 0)
                                 {
-                                    if (i - 1 > 0 && buildingData.BuildingStoreyAry[storeySort[i - 1]].ColumnAry != null)
+                                    if (i > 0 && buildingData.BuildingStoreyAry[storeySort[i - 1]].ColumnAry != null)
                                     {
                                         foreach (var column2 in buildingData.BuildingStoreyAry[storeySort[i - 1]].ColumnAry)
                                         {
@@ -486,6 +489,8 @@ namespace ZENSARA
                             {
                                 foreach (var tmpId in space.TmpRelSpaceBoundaryIdAry)
                                 {
+                                    try
+                                    {
                                     if (ifcDataAry[ifcDataAryIndex[tmpId]] != null)
                                     {
                                         ibaseTmp = (IfcBaseData)ifcDataAry[ifcDataAryIndex[tmpId]];
@@ -618,6 +623,11 @@ namespace ZENSARA
                                                 }
                                             }
                                         }
+                                    }
+                                    }
+                                    catch (Exception spaceBoundaryExp)
+                                    {
+                                        Console.WriteLine(spaceBoundaryExp.Message);
                                     }
                                 }
                             }
