@@ -242,6 +242,7 @@ namespace JALTATOR
                     if ((Math.Abs(mtFootLine.X) + Math.Abs(mtFootLine.Y)) < FLT_EPSILON)
                     {
                         flg1 = true;                    // 指定座標が直線の上
+                        polyFlag = true;
                     }
                 }
             }
