@@ -191,7 +191,7 @@ namespace JALTATOR
         /// <summary>StbSecCircle_Column_Sameノード名</summary>
         public const string NESTNAME_STBSECCIRCLE_COLUMN_SAME = "StbSecCircle_Column_Same";
         /// <summary>StbSecCircle_Column_NOT_Sameノード名</summary>
-        public const string NESTNAME_STBSECCIRCLE_COLUMN_NOT_SAME = "StbSecRect_Column_Not_Same";
+        public const string NESTNAME_STBSECCIRCLE_COLUMN_NOT_SAME = "StbSecCircle_Column_Not_Same";
         /// <summary>StbSecSteelColumnノード名</summary>
         public const string NESTNAME_STBSECSTEELCOLUMN = "StbSecSteelColumn";
         /// <summary>StbSecSteelBeamノード名</summary>
