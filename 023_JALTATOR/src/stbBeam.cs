@@ -1278,6 +1278,7 @@ namespace JALTATOR
                                         // number, so the coordinate is then the bare node value.
                                         // Parsing follows the current culture.
                                         mOffset = 0d;
+                                        mNodeValue = 0d;
                                         double.TryParse(stbCommonFunc.GetXMLAttribute(xGbeam, ATTRNAME_OFFSET_START_X), out mOffset);
                                         // Linear search of the node table by _nodeID. The first
                                         // node with that id supplies the value, and the loop
@@ -1364,6 +1365,7 @@ namespace JALTATOR
                                         // End X repeats the start logic with the end node id and
                                         // offset_end_X.
                                         mOffset = 0d;
+                                        mNodeValue = 0d;
                                         double.TryParse(stbCommonFunc.GetXMLAttribute(xGbeam, ATTRNAME_OFFSET_END_X), out mOffset);
                                         for (int zIndex = 0; zIndex < stbLoadData._stbNodesData.Count(); zIndex++)
                                         {
@@ -1684,7 +1686,7 @@ namespace JALTATOR
                                                             mFl = stbLoadData._stbStoryData[zIndex].storyDispCode.ToString();
                                                             isSetFloor = true;
                                                         }
-                                                        else if (Math.Abs(mZAverage - (mHeight + mCHeight)) < double.Epsilon)
+                                                        else if (Math.Abs(mZAverage - (mFL + mCHeight)) < double.Epsilon)
                                                         {
                                                             mFl = bBottomFloor ? stbLoadData._stbStoryData[zIndex].storyDispCode.ToString() : stbLoadData._stbStoryData[zIndex + 1].storyDispCode.ToString();
                                                             isSetFloor = true;
@@ -1799,6 +1801,7 @@ namespace JALTATOR
                                         // X and Y follow the girder rule: node value plus parsed
                                         // offset.
                                         mOffset = 0d;
+                                        mNodeValue = 0d;
                                         double.TryParse(stbCommonFunc.GetXMLAttribute(xGbeam, ATTRNAME_OFFSET_START_X), out mOffset);
                                         for (int zIndex = 0; zIndex < stbLoadData._stbNodesData.Count(); zIndex++)
                                         {
@@ -1856,6 +1859,7 @@ namespace JALTATOR
                                     {
                                         // End X of a beam uses the end node and offset_end_X.
                                         mOffset = 0d;
+                                        mNodeValue = 0d;
                                         double.TryParse(stbCommonFunc.GetXMLAttribute(xGbeam, ATTRNAME_OFFSET_END_X), out mOffset);
                                         for (int zIndex = 0; zIndex < stbLoadData._stbNodesData.Count(); zIndex++)
                                         {
@@ -2101,7 +2105,7 @@ namespace JALTATOR
                                                             mFl = stbLoadData._stbStoryData[zIndex].storyDispCode.ToString();
                                                             isSetFloor = true;
                                                         }
-                                                        else if (Math.Abs(mZAverage - (mHeight + mCHeight)) < double.Epsilon)
+                                                        else if (Math.Abs(mZAverage - (mFL + mCHeight)) < double.Epsilon)
                                                         {
                                                             mFl = bBottomFloor ? stbLoadData._stbStoryData[zIndex].storyDispCode.ToString() : stbLoadData._stbStoryData[zIndex + 1].storyDispCode.ToString();
                                                             isSetFloor = true;
@@ -3019,6 +3023,7 @@ namespace JALTATOR
                                     {
                                         // A missing offset counts as 0 through double.TryParse.
                                         mOffset = 0d;
+                                        mNodeValue = 0d;
                                         double.TryParse(stbCommonFunc.GetXMLAttribute(xGbeam, ATTRNAME_OFFSET_START_X), out mOffset);
                                         for (int zIndex = 0; zIndex < stbLoadData._stbNodesData.Count(); zIndex++)
                                         {
@@ -3082,6 +3087,7 @@ namespace JALTATOR
                                     {
                                         // End X from the end node.
                                         mOffset = 0d;
+                                        mNodeValue = 0d;
                                         double.TryParse(stbCommonFunc.GetXMLAttribute(xGbeam, ATTRNAME_OFFSET_END_X), out mOffset);
                                         for (int zIndex = 0; zIndex < stbLoadData._stbNodesData.Count(); zIndex++)
                                         {
@@ -3341,7 +3347,7 @@ namespace JALTATOR
                                                             mFl = stbLoadData._stbStoryData[zIndex].storyDispCode.ToString();
                                                             isSetFloor = true;
                                                         }
-                                                        else if (Math.Abs(mZAverage - (mHeight + mCHeight)) < double.Epsilon)
+                                                        else if (Math.Abs(mZAverage - (mFL + mCHeight)) < double.Epsilon)
                                                         {
                                                             mFl = bBottomFloor ? stbLoadData._stbStoryData[zIndex].storyDispCode.ToString() : stbLoadData._stbStoryData[zIndex + 1].storyDispCode.ToString();
                                                             isSetFloor = true;
@@ -3440,6 +3446,7 @@ namespace JALTATOR
                                     {
                                         // Start X from node X plus offset.
                                         mOffset = 0d;
+                                        mNodeValue = 0d;
                                         double.TryParse(stbCommonFunc.GetXMLAttribute(xGbeam, ATTRNAME_OFFSET_START_X), out mOffset);
                                         for (int zIndex = 0; zIndex < stbLoadData._stbNodesData.Count(); zIndex++)
                                         {
@@ -3491,6 +3498,7 @@ namespace JALTATOR
                                     if (int.TryParse(beamObject._Object[(int)LibK.GBEAM_DATA.K_IDNODE_END], out mNodeId))
                                     {
                                         mOffset = 0d;
+                                        mNodeValue = 0d;
                                         double.TryParse(stbCommonFunc.GetXMLAttribute(xGbeam, ATTRNAME_OFFSET_END_X), out mOffset);
                                         for (int zIndex = 0; zIndex < stbLoadData._stbNodesData.Count(); zIndex++)
                                         {
@@ -3725,7 +3733,7 @@ namespace JALTATOR
                                                             mFl = stbLoadData._stbStoryData[zIndex].storyDispCode.ToString();
                                                             isSetFloor = true;
                                                         }
-                                                        else if (Math.Abs(mZAverage - (mHeight + mCHeight)) < double.Epsilon)
+                                                        else if (Math.Abs(mZAverage - (mFL + mCHeight)) < double.Epsilon)
                                                         {
                                                             mFl = bBottomFloor ? stbLoadData._stbStoryData[zIndex].storyDispCode.ToString() : stbLoadData._stbStoryData[zIndex + 1].storyDispCode.ToString();
                                                             isSetFloor = true;
