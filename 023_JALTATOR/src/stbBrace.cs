@@ -156,7 +156,7 @@ namespace JALTATOR
                         double NodeCoord = 0;
                         if (elemMember != null)
                         {
-                            IEnumerable<XElement> elemGird = elemMember.Elements("StbGirders");
+                            IEnumerable<XElement> elemGird = elemMember.Elements("StbBraces");
                             foreach (XElement elemData in elemGird.Elements("StbBrace"))
                             {
                                 stbLoadData.stbBraceObject objGirderItem = new stbLoadData.stbBraceObject();
