@@ -403,7 +403,7 @@ namespace JALTATOR
                                         columndata._data[InitConst.column_main_reinf_dia_3rd] = columndata._data[InitConst.column_main_reinf_dia];
                                         columndata._data[InitConst.column_main_reinf_dia_4th] = columndata._data[InitConst.column_main_reinf_quality_2nd];
                                         columndata._data[InitConst.column_main_reinf_dia_5th] = columndata._data[InitConst.column_main_reinf_dia_2nd];
-                                        columndata._data[InitConst.column_main_reinf_dia_6th] = columndata._data[InitConst.column_main_reinf_dia_2nd];
+                                        columndata._data[InitConst.column_main_reinf_dia_6th] = columndata._data[InitConst.column_other_1_reinf_quality];
                                         columndata._data[24] = columndata._data[InitConst.column_other_1_reinf_dia];
                                         // Band strength and diameter come first. Band pitch and
                                         // the per-direction band counts go into fixed slots 31 to
@@ -464,7 +464,7 @@ namespace JALTATOR
                                         columndata._data[InitConst.column_main_reinf_dia_3rd] = columndata._data[InitConst.column_main_reinf_dia];
                                         columndata._data[InitConst.column_main_reinf_dia_4th] = columndata._data[InitConst.column_main_reinf_quality_2nd];
                                         columndata._data[InitConst.column_main_reinf_dia_5th] = columndata._data[InitConst.column_main_reinf_dia_2nd];
-                                        columndata._data[InitConst.column_main_reinf_dia_6th] = columndata._data[InitConst.column_main_reinf_dia_2nd];
+                                        columndata._data[InitConst.column_main_reinf_dia_6th] = columndata._data[InitConst.column_other_1_reinf_quality];
                                         columndata._data[24] = columndata._data[InitConst.column_other_1_reinf_dia];
                                         columndata._data[InitConst.column_other_1_reinf_quality_2nd] = stbCommonFunc.GetXMLAttribute(barArrange, ATTRNAME_STRENGTH_BAND_20);
                                         columndata._data[InitConst.column_other_1_reinf_dia_2nd] = stbCommonFunc.GetXMLAttribute(barArrange, ATTRNAME_D_BAND_20);
@@ -499,7 +499,7 @@ namespace JALTATOR
                                         columndata._data[InitConst.column_main_reinf_dia_3rd] = columndata._data[InitConst.column_main_reinf_dia];
                                         columndata._data[InitConst.column_main_reinf_dia_4th] = columndata._data[InitConst.column_main_reinf_quality_2nd];
                                         columndata._data[InitConst.column_main_reinf_dia_5th] = columndata._data[InitConst.column_main_reinf_dia_2nd];
-                                        columndata._data[InitConst.column_main_reinf_dia_6th] = columndata._data[InitConst.column_main_reinf_dia_2nd];
+                                        columndata._data[InitConst.column_main_reinf_dia_6th] = columndata._data[InitConst.column_other_1_reinf_quality];
                                         columndata._data[24] = columndata._data[InitConst.column_other_1_reinf_dia];
                                         columndata._data[InitConst.column_other_1_reinf_quality_2nd] = stbCommonFunc.GetXMLAttribute(barArrange, ATTRNAME_STRENGTH_BAND_20);
                                         columndata._data[InitConst.column_other_1_reinf_dia_2nd] = stbCommonFunc.GetXMLAttribute(barArrange, ATTRNAME_D_BAND_20);
@@ -530,7 +530,7 @@ namespace JALTATOR
                                         columndata._data[InitConst.column_main_reinf_dia_3rd] = columndata._data[InitConst.column_main_reinf_dia];
                                         columndata._data[InitConst.column_main_reinf_dia_4th] = columndata._data[InitConst.column_main_reinf_quality_2nd];
                                         columndata._data[InitConst.column_main_reinf_dia_5th] = columndata._data[InitConst.column_main_reinf_dia_2nd];
-                                        columndata._data[InitConst.column_main_reinf_dia_6th] = columndata._data[InitConst.column_main_reinf_dia_2nd];
+                                        columndata._data[InitConst.column_main_reinf_dia_6th] = columndata._data[InitConst.column_other_1_reinf_quality];
                                         columndata._data[24] = columndata._data[InitConst.column_other_1_reinf_dia];
                                         columndata._data[InitConst.column_other_1_reinf_quality_2nd] = stbCommonFunc.GetXMLAttribute(barArrange, ATTRNAME_STRENGTH_BAND_20);
                                         columndata._data[InitConst.column_other_1_reinf_dia_2nd] = stbCommonFunc.GetXMLAttribute(barArrange, ATTRNAME_D_BAND_20);
