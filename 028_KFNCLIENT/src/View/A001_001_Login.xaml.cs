@@ -1007,13 +1007,18 @@ namespace K_FN_CLIENT.View
             List<String> tmpList = new List<String>();
 
             string sSql = "SELECT * FROM Win32_NetworkAdapterConfiguration";
-            var mode = new System.Management.ManagementObjectSearcher(sSql);
-            var moc = mode.Get();
-            foreach (ManagementObject mo in moc)
+            using (var mode = new System.Management.ManagementObjectSearcher(sSql))
+            using (var moc = mode.Get())
             {
-                if ((bool)mo["IPEnabled"] && mo["MacAddress"] != null)
+                foreach (ManagementObject mo in moc)
                 {
-                    tmpList.Add(mo["MacAddress"].ToString());
+                    using (mo)
+                    {
+                        if ((bool)mo["IPEnabled"] && mo["MacAddress"] != null)
+                        {
+                            tmpList.Add(mo["MacAddress"].ToString());
+                        }
+                    }
                 }
             }
 
