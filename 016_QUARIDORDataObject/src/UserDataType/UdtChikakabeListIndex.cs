@@ -334,7 +334,7 @@ namespace QUARIDOR.DataObject.UserDataType
             // stored ZAI_CD_1 "A", KEI_1 10, ZAI_CD_2 "B", KEI_2 13. Since 10 >= 13 is false, this
             // getter yields "B" and ZAI_CD_2 yields "A". On a tie such as 13 and 13, the stored
             // order is kept.
-            get { return this._SOTO_TAN_TATEKIN_KEI_1 >= this._SOTO_TAN_TATEKIN_KEI_2 ? this._SOTO_TAN_TATEKIN_ZAI_CD_1 : this._SOTO_TAN_TATEKIN_ZAI_CD_2; }
+            get { return this._SOTO_TAN_TATEKIN_KEI_2 == null || this._SOTO_TAN_TATEKIN_KEI_1 >= this._SOTO_TAN_TATEKIN_KEI_2 ? this._SOTO_TAN_TATEKIN_ZAI_CD_1 : this._SOTO_TAN_TATEKIN_ZAI_CD_2; }
             set
             {
                 // The test compares with the raw field, not with the ordered view the getter
@@ -360,10 +360,11 @@ namespace QUARIDOR.DataObject.UserDataType
         [DataMember]
         public int? SOTO_TAN_TATEKIN_KEI_1
         {
-            // Returns the larger of the two stored diameters when both are set. The nullable >= is
-            // false whenever either side is null: with KEI_1 null and KEI_2 13 this getter returns
-            // 13, and with KEI_1 10 and KEI_2 null it returns null while KEI_2 reads 10.
-            get { return this._SOTO_TAN_TATEKIN_KEI_1 >= this._SOTO_TAN_TATEKIN_KEI_2 ? this._SOTO_TAN_TATEKIN_KEI_1 : this._SOTO_TAN_TATEKIN_KEI_2; }
+            // Returns the larger of the two stored diameters when both are set. A null KEI_2 keeps
+            // the stored order, and the nullable >= is false when only KEI_1 is null: with KEI_1
+            // null and KEI_2 13 this getter returns 13, and with KEI_1 10 and KEI_2 null it returns
+            // 10 while KEI_2 reads null.
+            get { return this._SOTO_TAN_TATEKIN_KEI_2 == null || this._SOTO_TAN_TATEKIN_KEI_1 >= this._SOTO_TAN_TATEKIN_KEI_2 ? this._SOTO_TAN_TATEKIN_KEI_1 : this._SOTO_TAN_TATEKIN_KEI_2; }
             set
             {
                 // Writes the raw slot. With 10 and 13 stored, KEI_1 reads 13; assigning that 13
@@ -391,7 +392,7 @@ namespace QUARIDOR.DataObject.UserDataType
         {
             // Returns slot 2's code unless the swap applies. With KEI_1 12 and KEI_2 16 the
             // comparison is false, so this yields the code stored in slot 1.
-            get { return this._SOTO_TAN_TATEKIN_KEI_1 >= this._SOTO_TAN_TATEKIN_KEI_2 ? this._SOTO_TAN_TATEKIN_ZAI_CD_2 : this._SOTO_TAN_TATEKIN_ZAI_CD_1; }
+            get { return this._SOTO_TAN_TATEKIN_KEI_2 == null || this._SOTO_TAN_TATEKIN_KEI_1 >= this._SOTO_TAN_TATEKIN_KEI_2 ? this._SOTO_TAN_TATEKIN_ZAI_CD_2 : this._SOTO_TAN_TATEKIN_ZAI_CD_1; }
             set
             {
                 if (value != this._SOTO_TAN_TATEKIN_ZAI_CD_2)
@@ -406,8 +407,9 @@ namespace QUARIDOR.DataObject.UserDataType
         /// </summary>
         private int? _SOTO_TAN_TATEKIN_KEI_2;
         /// <summary>
-        /// Shows the smaller diameter once the pair is ordered. A null here or in KEI_1 makes the
-        /// comparison false and moves slot 1's values into this getter.
+        /// Shows the smaller diameter once the pair is ordered. A null in KEI_1 with this one set
+        /// makes the comparison false and moves slot 1's values into this getter; a null here
+        /// keeps the stored order.
         /// </summary>
         [DataMember]
         public int? SOTO_TAN_TATEKIN_KEI_2
@@ -415,7 +417,7 @@ namespace QUARIDOR.DataObject.UserDataType
             // Returns the stored KEI_2 when no swap applies and the stored KEI_1 otherwise. KEI_1
             // and KEI_2 therefore always show the same two numbers, only possibly in reversed
             // order.
-            get { return this._SOTO_TAN_TATEKIN_KEI_1 >= this._SOTO_TAN_TATEKIN_KEI_2 ? this._SOTO_TAN_TATEKIN_KEI_2 : this._SOTO_TAN_TATEKIN_KEI_1; }
+            get { return this._SOTO_TAN_TATEKIN_KEI_2 == null || this._SOTO_TAN_TATEKIN_KEI_1 >= this._SOTO_TAN_TATEKIN_KEI_2 ? this._SOTO_TAN_TATEKIN_KEI_2 : this._SOTO_TAN_TATEKIN_KEI_1; }
             set
             {
                 if (value != this._SOTO_TAN_TATEKIN_KEI_2)
@@ -461,7 +463,7 @@ namespace QUARIDOR.DataObject.UserDataType
         {
             // Follows the larger diameter. With KEI_1 19 and KEI_2 16 the comparison holds and the
             // stored slot-1 code is returned unchanged.
-            get { return this._SOTO_CHUO_TATEKIN_KEI_1 >= this._SOTO_CHUO_TATEKIN_KEI_2 ? this._SOTO_CHUO_TATEKIN_ZAI_CD_1 : this._SOTO_CHUO_TATEKIN_ZAI_CD_2; }
+            get { return this._SOTO_CHUO_TATEKIN_KEI_2 == null || this._SOTO_CHUO_TATEKIN_KEI_1 >= this._SOTO_CHUO_TATEKIN_KEI_2 ? this._SOTO_CHUO_TATEKIN_ZAI_CD_1 : this._SOTO_CHUO_TATEKIN_ZAI_CD_2; }
             set
             {
                 if (value != this._SOTO_CHUO_TATEKIN_ZAI_CD_1)
@@ -485,7 +487,7 @@ namespace QUARIDOR.DataObject.UserDataType
         {
             // If 22 and 25 are stored, 22 >= 25 is false, so this returns 25 and KEI_2 returns 22;
             // a serialized copy then holds 25 in slot 1.
-            get { return this._SOTO_CHUO_TATEKIN_KEI_1 >= this._SOTO_CHUO_TATEKIN_KEI_2 ? this._SOTO_CHUO_TATEKIN_KEI_1 : this._SOTO_CHUO_TATEKIN_KEI_2; }
+            get { return this._SOTO_CHUO_TATEKIN_KEI_2 == null || this._SOTO_CHUO_TATEKIN_KEI_1 >= this._SOTO_CHUO_TATEKIN_KEI_2 ? this._SOTO_CHUO_TATEKIN_KEI_1 : this._SOTO_CHUO_TATEKIN_KEI_2; }
             set
             {
                 // On deserialization this setter receives the already ordered number, so after a
@@ -508,9 +510,9 @@ namespace QUARIDOR.DataObject.UserDataType
         [DataMember]
         public string SOTO_CHUO_TATEKIN_ZAI_CD_2
         {
-            // With both KEI fields null, the comparison is false and this getter returns the
-            // stored ZAI_CD_1.
-            get { return this._SOTO_CHUO_TATEKIN_KEI_1 >= this._SOTO_CHUO_TATEKIN_KEI_2 ? this._SOTO_CHUO_TATEKIN_ZAI_CD_2 : this._SOTO_CHUO_TATEKIN_ZAI_CD_1; }
+            // With both KEI fields null, the null KEI_2 keeps the stored order and this getter
+            // returns the stored ZAI_CD_2.
+            get { return this._SOTO_CHUO_TATEKIN_KEI_2 == null || this._SOTO_CHUO_TATEKIN_KEI_1 >= this._SOTO_CHUO_TATEKIN_KEI_2 ? this._SOTO_CHUO_TATEKIN_ZAI_CD_2 : this._SOTO_CHUO_TATEKIN_ZAI_CD_1; }
             set
             {
                 if (value != this._SOTO_CHUO_TATEKIN_ZAI_CD_2)
@@ -525,15 +527,15 @@ namespace QUARIDOR.DataObject.UserDataType
         /// </summary>
         private int? _SOTO_CHUO_TATEKIN_KEI_2;
         /// <summary>
-        /// Slot-2 diameter of the SOTO_CHUO pair; null in either slot counts as no ordering, and
-        /// the swapped branch is taken.
+        /// Slot-2 diameter of the SOTO_CHUO pair; a null KEI_1 with this one set takes the
+        /// swapped branch, and a null here keeps the stored order.
         /// </summary>
         [DataMember]
         public int? SOTO_CHUO_TATEKIN_KEI_2
         {
             // Uses the same comparison as the other three getters of the group, so all four agree
             // on whether the pair is swapped.
-            get { return this._SOTO_CHUO_TATEKIN_KEI_1 >= this._SOTO_CHUO_TATEKIN_KEI_2 ? this._SOTO_CHUO_TATEKIN_KEI_2 : this._SOTO_CHUO_TATEKIN_KEI_1; }
+            get { return this._SOTO_CHUO_TATEKIN_KEI_2 == null || this._SOTO_CHUO_TATEKIN_KEI_1 >= this._SOTO_CHUO_TATEKIN_KEI_2 ? this._SOTO_CHUO_TATEKIN_KEI_2 : this._SOTO_CHUO_TATEKIN_KEI_1; }
             set
             {
                 if (value != this._SOTO_CHUO_TATEKIN_KEI_2)
@@ -579,7 +581,7 @@ namespace QUARIDOR.DataObject.UserDataType
         {
             // Returns slot 1's code when KEI_1 >= KEI_2. For stored 13 and 10 the stored order is
             // shown as is; for 10 and 13 the codes are swapped.
-            get { return this._UCHI_TAN_TATEKIN_KEI_1 >= this._UCHI_TAN_TATEKIN_KEI_2 ? this._UCHI_TAN_TATEKIN_ZAI_CD_1 : this._UCHI_TAN_TATEKIN_ZAI_CD_2; }
+            get { return this._UCHI_TAN_TATEKIN_KEI_2 == null || this._UCHI_TAN_TATEKIN_KEI_1 >= this._UCHI_TAN_TATEKIN_KEI_2 ? this._UCHI_TAN_TATEKIN_ZAI_CD_1 : this._UCHI_TAN_TATEKIN_ZAI_CD_2; }
             set
             {
                 if (value != this._UCHI_TAN_TATEKIN_ZAI_CD_1)
@@ -602,7 +604,7 @@ namespace QUARIDOR.DataObject.UserDataType
         {
             // Equal values leave the order alone: with 16 and 16 the comparison holds, and each
             // slot returns its own field.
-            get { return this._UCHI_TAN_TATEKIN_KEI_1 >= this._UCHI_TAN_TATEKIN_KEI_2 ? this._UCHI_TAN_TATEKIN_KEI_1 : this._UCHI_TAN_TATEKIN_KEI_2; }
+            get { return this._UCHI_TAN_TATEKIN_KEI_2 == null || this._UCHI_TAN_TATEKIN_KEI_1 >= this._UCHI_TAN_TATEKIN_KEI_2 ? this._UCHI_TAN_TATEKIN_KEI_1 : this._UCHI_TAN_TATEKIN_KEI_2; }
             set
             {
                 // Compared with the raw field, so assigning the value the getter currently shows
@@ -627,7 +629,7 @@ namespace QUARIDOR.DataObject.UserDataType
         {
             // With KEI_1 null and KEI_2 10 the comparison is false, so this getter returns the
             // stored ZAI_CD_1.
-            get { return this._UCHI_TAN_TATEKIN_KEI_1 >= this._UCHI_TAN_TATEKIN_KEI_2 ? this._UCHI_TAN_TATEKIN_ZAI_CD_2 : this._UCHI_TAN_TATEKIN_ZAI_CD_1; }
+            get { return this._UCHI_TAN_TATEKIN_KEI_2 == null || this._UCHI_TAN_TATEKIN_KEI_1 >= this._UCHI_TAN_TATEKIN_KEI_2 ? this._UCHI_TAN_TATEKIN_ZAI_CD_2 : this._UCHI_TAN_TATEKIN_ZAI_CD_1; }
             set
             {
                 if (value != this._UCHI_TAN_TATEKIN_ZAI_CD_2)
@@ -650,7 +652,7 @@ namespace QUARIDOR.DataObject.UserDataType
         {
             // With stored 10 and 13 this returns 10, because 10 >= 13 is false and the stored
             // KEI_1 is shown here.
-            get { return this._UCHI_TAN_TATEKIN_KEI_1 >= this._UCHI_TAN_TATEKIN_KEI_2 ? this._UCHI_TAN_TATEKIN_KEI_2 : this._UCHI_TAN_TATEKIN_KEI_1; }
+            get { return this._UCHI_TAN_TATEKIN_KEI_2 == null || this._UCHI_TAN_TATEKIN_KEI_1 >= this._UCHI_TAN_TATEKIN_KEI_2 ? this._UCHI_TAN_TATEKIN_KEI_2 : this._UCHI_TAN_TATEKIN_KEI_1; }
             set
             {
                 if (value != this._UCHI_TAN_TATEKIN_KEI_2)
@@ -692,8 +694,9 @@ namespace QUARIDOR.DataObject.UserDataType
         public string UCHI_CHUO_TATEKIN_ZAI_CD_1
         {
             // Chooses slot 1's code only when the slot-1 diameter is at least the slot-2 diameter.
-            // Any null diameter picks slot 2's code.
-            get { return this._UCHI_CHUO_TATEKIN_KEI_1 >= this._UCHI_CHUO_TATEKIN_KEI_2 ? this._UCHI_CHUO_TATEKIN_ZAI_CD_1 : this._UCHI_CHUO_TATEKIN_ZAI_CD_2; }
+            // A null slot-1 diameter with slot 2's set picks slot 2's code; a null slot-2
+            // diameter keeps slot 1's.
+            get { return this._UCHI_CHUO_TATEKIN_KEI_2 == null || this._UCHI_CHUO_TATEKIN_KEI_1 >= this._UCHI_CHUO_TATEKIN_KEI_2 ? this._UCHI_CHUO_TATEKIN_ZAI_CD_1 : this._UCHI_CHUO_TATEKIN_ZAI_CD_2; }
             set
             {
                 if (value != this._UCHI_CHUO_TATEKIN_ZAI_CD_1)
@@ -714,9 +717,9 @@ namespace QUARIDOR.DataObject.UserDataType
         [DataMember]
         public int? UCHI_CHUO_TATEKIN_KEI_1
         {
-            // For stored 19 and 22 this returns 22. For stored 22 and null it returns null,
-            // because a comparison with null is false.
-            get { return this._UCHI_CHUO_TATEKIN_KEI_1 >= this._UCHI_CHUO_TATEKIN_KEI_2 ? this._UCHI_CHUO_TATEKIN_KEI_1 : this._UCHI_CHUO_TATEKIN_KEI_2; }
+            // For stored 19 and 22 this returns 22. For stored 22 and null it returns 22,
+            // because a null KEI_2 keeps the stored order.
+            get { return this._UCHI_CHUO_TATEKIN_KEI_2 == null || this._UCHI_CHUO_TATEKIN_KEI_1 >= this._UCHI_CHUO_TATEKIN_KEI_2 ? this._UCHI_CHUO_TATEKIN_KEI_1 : this._UCHI_CHUO_TATEKIN_KEI_2; }
             set
             {
                 if (value != this._UCHI_CHUO_TATEKIN_KEI_1)
@@ -739,7 +742,7 @@ namespace QUARIDOR.DataObject.UserDataType
         {
             // Uses the same KEI comparison as ZAI_CD_1, so the two codes always land in opposite
             // slots.
-            get { return this._UCHI_CHUO_TATEKIN_KEI_1 >= this._UCHI_CHUO_TATEKIN_KEI_2 ? this._UCHI_CHUO_TATEKIN_ZAI_CD_2 : this._UCHI_CHUO_TATEKIN_ZAI_CD_1; }
+            get { return this._UCHI_CHUO_TATEKIN_KEI_2 == null || this._UCHI_CHUO_TATEKIN_KEI_1 >= this._UCHI_CHUO_TATEKIN_KEI_2 ? this._UCHI_CHUO_TATEKIN_ZAI_CD_2 : this._UCHI_CHUO_TATEKIN_ZAI_CD_1; }
             set
             {
                 if (value != this._UCHI_CHUO_TATEKIN_ZAI_CD_2)
@@ -755,14 +758,14 @@ namespace QUARIDOR.DataObject.UserDataType
         private int? _UCHI_CHUO_TATEKIN_KEI_2;
         /// <summary>
         /// Slot-2 diameter; after ordering it shows the smaller value, or the stored KEI_1 when
-        /// either side is null.
+        /// KEI_1 is null and KEI_2 is set.
         /// </summary>
         [DataMember]
         public int? UCHI_CHUO_TATEKIN_KEI_2
         {
             // Swapped branch example: stored 10 and 13 give this getter the stored KEI_1 value,
             // 10.
-            get { return this._UCHI_CHUO_TATEKIN_KEI_1 >= this._UCHI_CHUO_TATEKIN_KEI_2 ? this._UCHI_CHUO_TATEKIN_KEI_2 : this._UCHI_CHUO_TATEKIN_KEI_1; }
+            get { return this._UCHI_CHUO_TATEKIN_KEI_2 == null || this._UCHI_CHUO_TATEKIN_KEI_1 >= this._UCHI_CHUO_TATEKIN_KEI_2 ? this._UCHI_CHUO_TATEKIN_KEI_2 : this._UCHI_CHUO_TATEKIN_KEI_1; }
             set
             {
                 if (value != this._UCHI_CHUO_TATEKIN_KEI_2)
@@ -806,7 +809,7 @@ namespace QUARIDOR.DataObject.UserDataType
         {
             // Returns slot 1's code for 13 over 10, and slot 2's code for 10 under 13; the code
             // always follows the larger diameter.
-            get { return this._SOTO_TAN_YOKOKIN_KEI_1 >= this._SOTO_TAN_YOKOKIN_KEI_2 ? this._SOTO_TAN_YOKOKIN_ZAI_CD_1 : this._SOTO_TAN_YOKOKIN_ZAI_CD_2; }
+            get { return this._SOTO_TAN_YOKOKIN_KEI_2 == null || this._SOTO_TAN_YOKOKIN_KEI_1 >= this._SOTO_TAN_YOKOKIN_KEI_2 ? this._SOTO_TAN_YOKOKIN_ZAI_CD_1 : this._SOTO_TAN_YOKOKIN_ZAI_CD_2; }
             set
             {
                 if (value != this._SOTO_TAN_YOKOKIN_ZAI_CD_1)
@@ -829,7 +832,7 @@ namespace QUARIDOR.DataObject.UserDataType
         {
             // With KEI_1 13 and KEI_2 13, equality keeps the stored order and this returns 13 from
             // slot 1.
-            get { return this._SOTO_TAN_YOKOKIN_KEI_1 >= this._SOTO_TAN_YOKOKIN_KEI_2 ? this._SOTO_TAN_YOKOKIN_KEI_1 : this._SOTO_TAN_YOKOKIN_KEI_2; }
+            get { return this._SOTO_TAN_YOKOKIN_KEI_2 == null || this._SOTO_TAN_YOKOKIN_KEI_1 >= this._SOTO_TAN_YOKOKIN_KEI_2 ? this._SOTO_TAN_YOKOKIN_KEI_1 : this._SOTO_TAN_YOKOKIN_KEI_2; }
             set
             {
                 // The setter ignores the ordering and stores into slot 1 whatever is assigned.
@@ -850,9 +853,9 @@ namespace QUARIDOR.DataObject.UserDataType
         [DataMember]
         public string SOTO_TAN_YOKOKIN_ZAI_CD_2
         {
-            // Uses the same >= test as the other getters, so a null diameter on either side sends
-            // this getter to the stored ZAI_CD_1.
-            get { return this._SOTO_TAN_YOKOKIN_KEI_1 >= this._SOTO_TAN_YOKOKIN_KEI_2 ? this._SOTO_TAN_YOKOKIN_ZAI_CD_2 : this._SOTO_TAN_YOKOKIN_ZAI_CD_1; }
+            // Uses the same test as the other getters, so a null slot-1 diameter with slot 2's
+            // set sends this getter to the stored ZAI_CD_1.
+            get { return this._SOTO_TAN_YOKOKIN_KEI_2 == null || this._SOTO_TAN_YOKOKIN_KEI_1 >= this._SOTO_TAN_YOKOKIN_KEI_2 ? this._SOTO_TAN_YOKOKIN_ZAI_CD_2 : this._SOTO_TAN_YOKOKIN_ZAI_CD_1; }
             set
             {
                 if (value != this._SOTO_TAN_YOKOKIN_ZAI_CD_2)
@@ -874,7 +877,7 @@ namespace QUARIDOR.DataObject.UserDataType
         {
             // Stored 10 and 16 give 10 here, because the comparison fails and the stored KEI_1 is
             // shown in slot 2.
-            get { return this._SOTO_TAN_YOKOKIN_KEI_1 >= this._SOTO_TAN_YOKOKIN_KEI_2 ? this._SOTO_TAN_YOKOKIN_KEI_2 : this._SOTO_TAN_YOKOKIN_KEI_1; }
+            get { return this._SOTO_TAN_YOKOKIN_KEI_2 == null || this._SOTO_TAN_YOKOKIN_KEI_1 >= this._SOTO_TAN_YOKOKIN_KEI_2 ? this._SOTO_TAN_YOKOKIN_KEI_2 : this._SOTO_TAN_YOKOKIN_KEI_1; }
             set
             {
                 if (value != this._SOTO_TAN_YOKOKIN_KEI_2)
@@ -917,7 +920,7 @@ namespace QUARIDOR.DataObject.UserDataType
         {
             // Chooses between the stored codes by comparing diameters; the stored codes themselves
             // are never consulted for the decision.
-            get { return this._SOTO_CHUO_YOKOKIN_KEI_1 >= this._SOTO_CHUO_YOKOKIN_KEI_2 ? this._SOTO_CHUO_YOKOKIN_ZAI_CD_1 : this._SOTO_CHUO_YOKOKIN_ZAI_CD_2; }
+            get { return this._SOTO_CHUO_YOKOKIN_KEI_2 == null || this._SOTO_CHUO_YOKOKIN_KEI_1 >= this._SOTO_CHUO_YOKOKIN_KEI_2 ? this._SOTO_CHUO_YOKOKIN_ZAI_CD_1 : this._SOTO_CHUO_YOKOKIN_ZAI_CD_2; }
             set
             {
                 if (value != this._SOTO_CHUO_YOKOKIN_ZAI_CD_1)
@@ -939,7 +942,7 @@ namespace QUARIDOR.DataObject.UserDataType
         {
             // Stored 16 and 19 give 19 here, because 16 >= 19 is false and the stored KEI_2 is
             // shown.
-            get { return this._SOTO_CHUO_YOKOKIN_KEI_1 >= this._SOTO_CHUO_YOKOKIN_KEI_2 ? this._SOTO_CHUO_YOKOKIN_KEI_1 : this._SOTO_CHUO_YOKOKIN_KEI_2; }
+            get { return this._SOTO_CHUO_YOKOKIN_KEI_2 == null || this._SOTO_CHUO_YOKOKIN_KEI_1 >= this._SOTO_CHUO_YOKOKIN_KEI_2 ? this._SOTO_CHUO_YOKOKIN_KEI_1 : this._SOTO_CHUO_YOKOKIN_KEI_2; }
             set
             {
                 if (value != this._SOTO_CHUO_YOKOKIN_KEI_1)
@@ -961,9 +964,9 @@ namespace QUARIDOR.DataObject.UserDataType
         [DataMember]
         public string SOTO_CHUO_YOKOKIN_ZAI_CD_2
         {
-            // Returns the stored ZAI_CD_1 whenever the slot-1 diameter is smaller, or either
-            // diameter is null.
-            get { return this._SOTO_CHUO_YOKOKIN_KEI_1 >= this._SOTO_CHUO_YOKOKIN_KEI_2 ? this._SOTO_CHUO_YOKOKIN_ZAI_CD_2 : this._SOTO_CHUO_YOKOKIN_ZAI_CD_1; }
+            // Returns the stored ZAI_CD_1 whenever the slot-1 diameter is smaller, or it is null
+            // while the slot-2 diameter is set.
+            get { return this._SOTO_CHUO_YOKOKIN_KEI_2 == null || this._SOTO_CHUO_YOKOKIN_KEI_1 >= this._SOTO_CHUO_YOKOKIN_KEI_2 ? this._SOTO_CHUO_YOKOKIN_ZAI_CD_2 : this._SOTO_CHUO_YOKOKIN_ZAI_CD_1; }
             set
             {
                 if (value != this._SOTO_CHUO_YOKOKIN_ZAI_CD_2)
@@ -985,7 +988,7 @@ namespace QUARIDOR.DataObject.UserDataType
         {
             // Returns the stored KEI_2 when no swap applies, so for 19 over 16 it shows 16
             // unchanged.
-            get { return this._SOTO_CHUO_YOKOKIN_KEI_1 >= this._SOTO_CHUO_YOKOKIN_KEI_2 ? this._SOTO_CHUO_YOKOKIN_KEI_2 : this._SOTO_CHUO_YOKOKIN_KEI_1; }
+            get { return this._SOTO_CHUO_YOKOKIN_KEI_2 == null || this._SOTO_CHUO_YOKOKIN_KEI_1 >= this._SOTO_CHUO_YOKOKIN_KEI_2 ? this._SOTO_CHUO_YOKOKIN_KEI_2 : this._SOTO_CHUO_YOKOKIN_KEI_1; }
             set
             {
                 if (value != this._SOTO_CHUO_YOKOKIN_KEI_2)
@@ -1027,7 +1030,7 @@ namespace QUARIDOR.DataObject.UserDataType
         {
             // For stored 10 in slot 1 and 13 in slot 2, this returns slot 2's code, the one paired
             // with 13.
-            get { return this._UCHI_TAN_YOKOKIN_KEI_1 >= this._UCHI_TAN_YOKOKIN_KEI_2 ? this._UCHI_TAN_YOKOKIN_ZAI_CD_1 : this._UCHI_TAN_YOKOKIN_ZAI_CD_2; }
+            get { return this._UCHI_TAN_YOKOKIN_KEI_2 == null || this._UCHI_TAN_YOKOKIN_KEI_1 >= this._UCHI_TAN_YOKOKIN_KEI_2 ? this._UCHI_TAN_YOKOKIN_ZAI_CD_1 : this._UCHI_TAN_YOKOKIN_ZAI_CD_2; }
             set
             {
                 if (value != this._UCHI_TAN_YOKOKIN_ZAI_CD_1)
@@ -1047,9 +1050,9 @@ namespace QUARIDOR.DataObject.UserDataType
         [DataMember]
         public int? UCHI_TAN_YOKOKIN_KEI_1
         {
-            // Returns the larger diameter when both are set; a null on either side makes it return
-            // the stored KEI_2.
-            get { return this._UCHI_TAN_YOKOKIN_KEI_1 >= this._UCHI_TAN_YOKOKIN_KEI_2 ? this._UCHI_TAN_YOKOKIN_KEI_1 : this._UCHI_TAN_YOKOKIN_KEI_2; }
+            // Returns the larger diameter when both are set; a null KEI_1 makes it return the
+            // stored KEI_2, and a null KEI_2 the stored KEI_1.
+            get { return this._UCHI_TAN_YOKOKIN_KEI_2 == null || this._UCHI_TAN_YOKOKIN_KEI_1 >= this._UCHI_TAN_YOKOKIN_KEI_2 ? this._UCHI_TAN_YOKOKIN_KEI_1 : this._UCHI_TAN_YOKOKIN_KEI_2; }
             set
             {
                 // Changing this value can reverse what all four ordered getters of the group
@@ -1073,7 +1076,7 @@ namespace QUARIDOR.DataObject.UserDataType
         public string UCHI_TAN_YOKOKIN_ZAI_CD_2
         {
             // When the diameters tie, it returns its own stored field.
-            get { return this._UCHI_TAN_YOKOKIN_KEI_1 >= this._UCHI_TAN_YOKOKIN_KEI_2 ? this._UCHI_TAN_YOKOKIN_ZAI_CD_2 : this._UCHI_TAN_YOKOKIN_ZAI_CD_1; }
+            get { return this._UCHI_TAN_YOKOKIN_KEI_2 == null || this._UCHI_TAN_YOKOKIN_KEI_1 >= this._UCHI_TAN_YOKOKIN_KEI_2 ? this._UCHI_TAN_YOKOKIN_ZAI_CD_2 : this._UCHI_TAN_YOKOKIN_ZAI_CD_1; }
             set
             {
                 if (value != this._UCHI_TAN_YOKOKIN_ZAI_CD_2)
@@ -1094,7 +1097,7 @@ namespace QUARIDOR.DataObject.UserDataType
         public int? UCHI_TAN_YOKOKIN_KEI_2
         {
             // For stored 13 and 10 the comparison holds and this returns 10 from its own slot.
-            get { return this._UCHI_TAN_YOKOKIN_KEI_1 >= this._UCHI_TAN_YOKOKIN_KEI_2 ? this._UCHI_TAN_YOKOKIN_KEI_2 : this._UCHI_TAN_YOKOKIN_KEI_1; }
+            get { return this._UCHI_TAN_YOKOKIN_KEI_2 == null || this._UCHI_TAN_YOKOKIN_KEI_1 >= this._UCHI_TAN_YOKOKIN_KEI_2 ? this._UCHI_TAN_YOKOKIN_KEI_2 : this._UCHI_TAN_YOKOKIN_KEI_1; }
             set
             {
                 if (value != this._UCHI_TAN_YOKOKIN_KEI_2)
@@ -1137,7 +1140,7 @@ namespace QUARIDOR.DataObject.UserDataType
         {
             // Slot 1 shows whichever code belongs to the larger diameter; with 22 and 25 stored it
             // is slot 2's code.
-            get { return this._UCHI_CHUO_YOKOKIN_KEI_1 >= this._UCHI_CHUO_YOKOKIN_KEI_2 ? this._UCHI_CHUO_YOKOKIN_ZAI_CD_1 : this._UCHI_CHUO_YOKOKIN_ZAI_CD_2; }
+            get { return this._UCHI_CHUO_YOKOKIN_KEI_2 == null || this._UCHI_CHUO_YOKOKIN_KEI_1 >= this._UCHI_CHUO_YOKOKIN_KEI_2 ? this._UCHI_CHUO_YOKOKIN_ZAI_CD_1 : this._UCHI_CHUO_YOKOKIN_ZAI_CD_2; }
             set
             {
                 if (value != this._UCHI_CHUO_YOKOKIN_ZAI_CD_1)
@@ -1158,7 +1161,7 @@ namespace QUARIDOR.DataObject.UserDataType
         public int? UCHI_CHUO_YOKOKIN_KEI_1
         {
             // With stored 25 and 22 the comparison holds and this returns 25 unchanged.
-            get { return this._UCHI_CHUO_YOKOKIN_KEI_1 >= this._UCHI_CHUO_YOKOKIN_KEI_2 ? this._UCHI_CHUO_YOKOKIN_KEI_1 : this._UCHI_CHUO_YOKOKIN_KEI_2; }
+            get { return this._UCHI_CHUO_YOKOKIN_KEI_2 == null || this._UCHI_CHUO_YOKOKIN_KEI_1 >= this._UCHI_CHUO_YOKOKIN_KEI_2 ? this._UCHI_CHUO_YOKOKIN_KEI_1 : this._UCHI_CHUO_YOKOKIN_KEI_2; }
             set
             {
                 if (value != this._UCHI_CHUO_YOKOKIN_KEI_1)
@@ -1181,8 +1184,8 @@ namespace QUARIDOR.DataObject.UserDataType
         public string UCHI_CHUO_YOKOKIN_ZAI_CD_2
         {
             // Falls back to the stored ZAI_CD_1 whenever the comparison is false, including when
-            // either diameter is null.
-            get { return this._UCHI_CHUO_YOKOKIN_KEI_1 >= this._UCHI_CHUO_YOKOKIN_KEI_2 ? this._UCHI_CHUO_YOKOKIN_ZAI_CD_2 : this._UCHI_CHUO_YOKOKIN_ZAI_CD_1; }
+            // KEI_1 is null and KEI_2 is set.
+            get { return this._UCHI_CHUO_YOKOKIN_KEI_2 == null || this._UCHI_CHUO_YOKOKIN_KEI_1 >= this._UCHI_CHUO_YOKOKIN_KEI_2 ? this._UCHI_CHUO_YOKOKIN_ZAI_CD_2 : this._UCHI_CHUO_YOKOKIN_ZAI_CD_1; }
             set
             {
                 if (value != this._UCHI_CHUO_YOKOKIN_ZAI_CD_2)
@@ -1203,7 +1206,7 @@ namespace QUARIDOR.DataObject.UserDataType
         public int? UCHI_CHUO_YOKOKIN_KEI_2
         {
             // With 22 and 25 stored, this shows 22, taken from slot 1.
-            get { return this._UCHI_CHUO_YOKOKIN_KEI_1 >= this._UCHI_CHUO_YOKOKIN_KEI_2 ? this._UCHI_CHUO_YOKOKIN_KEI_2 : this._UCHI_CHUO_YOKOKIN_KEI_1; }
+            get { return this._UCHI_CHUO_YOKOKIN_KEI_2 == null || this._UCHI_CHUO_YOKOKIN_KEI_1 >= this._UCHI_CHUO_YOKOKIN_KEI_2 ? this._UCHI_CHUO_YOKOKIN_KEI_2 : this._UCHI_CHUO_YOKOKIN_KEI_1; }
             set
             {
                 if (value != this._UCHI_CHUO_YOKOKIN_KEI_2)
