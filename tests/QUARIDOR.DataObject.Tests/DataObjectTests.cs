@@ -5,9 +5,11 @@ using System.Runtime.Serialization.Json;
 using JALNOLIO.DataObject.UserDataType.FN;
 using JALNOLIO.DataObject.WebService.FN;
 using JALNOLIO.DataObject.WebService.RC;
+using QUARIDOR.DataObject.DObject;
 using QUARIDOR.DataObject.UserDataType;
 using TELMETIA.DataObject.UserDataType;
 using Xunit;
+using ZENRARIA.DataObject.Base;
 using ZENRARIA.Utility;
 using QCommon = QUARIDOR.Utility.CommonUtility;
 
@@ -71,6 +73,63 @@ namespace QUARIDOR.DataObject.Tests
             var back = JsonRoundTrip(ws);
 
             Assert.Equal("標準", back.CalcKijunNm.Single().NM);
+        }
+
+        // 読取専用のプロパティ（列にならない）を持つ型も DataTable になる
+        [Fact]
+        public void List2DataTable_Skips_ReadOnly_Property()
+        {
+            var table = DataObjectUtility.List2DataTable(new List<UdtCodeName> { new UdtCodeName { CD = "01" } });
+
+            Assert.Equal("01", table.Rows[0]["CD"]);
+            Assert.False(table.Columns.Contains("DISP"));
+        }
+
+        public class UdtCodeName : KUserDataTypeBase
+        {
+            public string CD { get; set; }
+            public string DISP { get { return "[" + CD + "]"; } }
+        }
+
+        // 径が1つだけ（径２なし）の壁筋は1番目の欄に出る
+        [Fact]
+        public void KabeListIndex_Single_Bar_Stays_In_Slot_1()
+        {
+            var kabe = new UdtKabeListIndex { SOTO_TATEKIN_ZAI_CD_1 = "SD295", SOTO_TATEKIN_KEI_1 = 13 };
+            var chikakabe = new UdtChikakabeListIndex { SOTO_TAN_TATEKIN_ZAI_CD_1 = "SD295", SOTO_TAN_TATEKIN_KEI_1 = 13 };
+
+            Assert.Equal(13, kabe.SOTO_TATEKIN_KEI_1);
+            Assert.Equal("SD295", kabe.SOTO_TATEKIN_ZAI_CD_1);
+            Assert.Null(kabe.SOTO_TATEKIN_KEI_2);
+            Assert.Equal(13, chikakabe.SOTO_TAN_TATEKIN_KEI_1);
+            Assert.Equal("SD295", chikakabe.SOTO_TAN_TATEKIN_ZAI_CD_1);
+        }
+
+        // Compass テキスト：数量を0に戻しても固定長レコードの長さは変わらない
+        [Fact]
+        public void CompassTxt_Suryo_Back_To_Zero_Keeps_Record_Length()
+        {
+            var txt = new DobjCompassTxt();
+            int length = txt.GetCompassTextData().Length;
+
+            txt.SURYO_1 = 5;
+            txt.SURYO_1 = 0;
+
+            Assert.Equal(length, txt.GetCompassTextData().Length);
+        }
+
+        // 表示用データから比較用データを作るとき、鉄骨の総数・単価は鉄骨の欄に入る
+        [Fact]
+        public void BukenDALRIVOInfBH_From_Disp_Copies_Tekotsu_Count_And_Price()
+        {
+            var disp = new UdtBukenDALRIVOInfDisp { TEKIN_SO_SU = 1.5m, TEKIN_TN = 90000m, TEKOTSU_SO_SU = 2.5m, TEKOTSU_TN = 120000m };
+
+            var bh = new UdtBukenDALRIVOInfBH(disp);
+
+            Assert.Equal(2.5m, bh.TEKOTSU_SO_SU);
+            Assert.Equal(120000m, bh.TEKOTSU_TN);
+            Assert.Equal(1.5m, bh.TEKIN_SO_SU);
+            Assert.Equal(90000m, bh.TEKIN_TN);
         }
 
         // 物件受注データから比較用データを作るとき、受注側の物件NOはCP物件NOになる
