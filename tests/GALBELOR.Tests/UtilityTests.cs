@@ -74,6 +74,7 @@ namespace GALBELOR.Tests
         [InlineData("0", null)]
         [InlineData("150", null)]
         [InlineData("abc", null)]
+        [InlineData("3000000000.5", null)]
         public void TryPaserIntRetIntN_treats_zero_and_over_max_as_default(string val, int? expected)
         {
             Assert.Equal(expected, NumericUtility.TryPaserIntRetIntN(val, 99, null));
