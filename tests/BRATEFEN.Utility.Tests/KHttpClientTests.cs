@@ -58,6 +58,16 @@ namespace BRATEFEN.Utility.Tests
             }
         }
 
+        // x-status のない応答はステータスが空（例外にならない）
+        [Fact]
+        public void GetStatus_WithoutStatusHeader_IsEmpty()
+        {
+            using (var response = new HttpResponseMessage(HttpStatusCode.OK))
+            {
+                Assert.Equal(string.Empty, response.GetStatus());
+            }
+        }
+
         [Theory]
         [InlineData("NORMALLY_FINISHED", "", true)]
         [InlineData("NORMALLY_FINISHED", "false", false)]
