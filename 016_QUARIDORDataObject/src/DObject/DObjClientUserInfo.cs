@@ -17,16 +17,19 @@ namespace QUARIDOR.DataObject.DObject {
 
 		/// <summary>	インスタンスを保持します。	</summary>
 		private static DObjClientUserInfo _Instance;
+		private static readonly object _InstanceLock = new object();
 
 		public static DObjClientUserInfo Instance	{
 			get {
 				// The object is built only on the first read; later reads skip this and return the
 				// same object, so earlier settings carry over.
-				if (_Instance == null) {
-                    _Instance = new DObjClientUserInfo();
-				}
+				lock (_InstanceLock) {
+					if (_Instance == null) {
+						_Instance = new DObjClientUserInfo();
+					}
 
-				return _Instance;
+					return _Instance;
+				}
 			}
 		}
 
