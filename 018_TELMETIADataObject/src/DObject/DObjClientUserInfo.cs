@@ -11,6 +11,7 @@ namespace TELMETIA.DataObject.DObject
         /// シングルトン
         /// </summary>
         private static DObjClientUserInfo _instance;
+        private static readonly object _instanceLock = new object();
 
         /// <summary>
         /// システム名
@@ -61,12 +62,15 @@ namespace TELMETIA.DataObject.DObject
             // returns that same object.
             get
             {
-                // インスタンスがない場合は新規作成
-                if (_instance == null)
+                lock (_instanceLock)
                 {
-                    _instance = new DObjClientUserInfo();
+                    // インスタンスがない場合は新規作成
+                    if (_instance == null)
+                    {
+                        _instance = new DObjClientUserInfo();
+                    }
+                    return _instance;
                 }
-                return _instance;
             }
         }
 
