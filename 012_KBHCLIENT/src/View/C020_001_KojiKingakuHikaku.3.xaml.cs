@@ -79,7 +79,7 @@ namespace K_BH_CLIENT.View
             //比較用の工事工種
             var tempKojiKomokuHikaku = SelectedBukenList.First().Item2.Where(x => x.KAISO_NM1.Contains("※") || x.KAISO_NM2.Contains("※")).OrderBy(x => x.DISP_NO);
             //合計（全体
-            var tempKojiKomokuGoukei = SelectedBukenList.First().Item2.Where(x => x.KAISO_NM1.Contains("○") || x.KAISO_NM2.Contains("○") && (x.SAIMOKU_CD == "8001" || x.SAIMOKU_CD == "8002" || x.SAIMOKU_CD == "8005")).OrderBy(x => x.KAISO_NO).ThenBy(x => x.DISP_NO);
+            var tempKojiKomokuGoukei = SelectedBukenList.First().Item2.Where(x => (x.KAISO_NM1.Contains("○") || x.KAISO_NM2.Contains("○")) && (x.SAIMOKU_CD == "8001" || x.SAIMOKU_CD == "8002" || x.SAIMOKU_CD == "8005")).OrderBy(x => x.KAISO_NO).ThenBy(x => x.DISP_NO);
 
             //1
             foreach (UdtKojiKomoku kojoKomoku in tempKojiKomokuKentiku)
