@@ -596,6 +596,13 @@ namespace K_BH_CLIENT.View
         /// <param name="e">イベント引数</param>
         private void intTextBox_KeyDown(object sender, KeyEventArgs e)
         {
+            //Shift押下中の数字キー（記号入力）は受け入れない
+            if ((Keyboard.Modifiers & ModifierKeys.Shift) == ModifierKeys.Shift && e.Key >= Key.D0 && e.Key <= Key.D9)
+            {
+                e.Handled = true;
+                return;
+            }
+
             switch (e.Key)
             {
                 case Key.D0:
