@@ -70,7 +70,10 @@ namespace ZENSARA
                         {
                             double andle = 0;
                             andle = (andle1 - andle2 + andle3);
-                            andle = Math.Abs(andle);
+                            if (andle < 0)
+                            {
+                                andle = andle + 360;
+                            }
 
                             if (andle > 360)
                             {
