@@ -1,0 +1,75 @@
+﻿using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using Xunit;
+
+namespace ZENSARA.Tests
+{
+    // north.ifc(1FL: 壁 #225/#237/#249/#261、床 #326)に部材を足した IFC をレイアウトファイルに変換して、変換の結果を確かめる
+    public class ConvertRuleTests
+    {
+        static string[] Convert(string extra, out string err)
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "zensara-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            try
+            {
+                string north = Path.Combine(Path.GetDirectoryName(typeof(ConvertRuleTests).Assembly.Location), "north.ifc");
+                string[] data = File.ReadAllLines(north);
+                string ifc = Path.Combine(dir, "rule.ifc");
+                File.WriteAllLines(ifc, data.Take(data.Length - 2).Concat(extra.Trim().Split('\n').Select(l => l.Trim())).Concat(data.Skip(data.Length - 2)));
+                var setting = new ReadIfcDataSetting
+                {
+                    JudgeStringFootingLine = "基礎梁", JudgeStringFootingFloor = "基礎スラブ", JudgeStringFootingPile = "杭", JudgeStringParapet = "パラペット",
+                    UnReadStringSlab = new List<string>(), UnReadStringWall = new List<string>(), UnReadStringBeam = new List<string>(),
+                    UnReadStringColumn = new List<string>(), UnReadStringFooting = new List<string>(), UnReadStringSpace = new List<string>(),
+                    UnReadStringShiage = new List<string>(), UnReadSpaceStr = new List<string>(), UnReadSpaceCheck = new List<bool>(), UnReadPropStr = new List<string>(),
+                };
+                string csv = Path.Combine(dir, "BIMCONVERTFILE.tsv");
+                err = "";
+                new Elements(ifc, Path.GetTempPath(), setting).OutputIfcDataCsvFile(csv, new OutputIfcDataSetting { FnDataMode = 1 }, new List<string>(), ref err);
+                return File.Exists(csv) ? File.ReadAllLines(csv, Encoding.GetEncoding("shift_jis")) : new string[0];
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
+        }
+
+        static string[][] Section(string[] lines, string title)
+        {
+            return lines.SkipWhile(l => l != title).Skip(1).TakeWhile(l => !l.StartsWith("[")).Select(l => l.Split('\t')).ToArray();
+        }
+
+        // 円形の開口(半径300)の窓: 面積は他の形と同じく m2
+        [Fact]
+        public void RoundOpeningAreaIsInSquareMetres()
+        {
+            string err;
+            string[] lines = Convert(@"
+                #1000=IFCCARTESIANPOINT((4000.0,100.0,1000.0));
+                #1001=IFCAXIS2PLACEMENT3D(#1000,#11,#12);
+                #1002=IFCLOCALPLACEMENT(#240,#1001);
+                #1003=IFCCARTESIANPOINT((0.0,300.0));
+                #1004=IFCAXIS2PLACEMENT2D(#1003,$);
+                #1005=IFCCIRCLEPROFILEDEF(.AREA.,$,#1004,300.0);
+                #1006=IFCDIRECTION((0.,-1.,0.));
+                #1007=IFCAXIS2PLACEMENT3D(#10,#1006,#12);
+                #1008=IFCEXTRUDEDAREASOLID(#1005,#1007,#11,200.0);
+                #1009=IFCSHAPEREPRESENTATION(#9,'Body','SweptSolid',(#1008));
+                #1010=IFCPRODUCTDEFINITIONSHAPE($,$,(#1009));
+                #1011=IFCOPENINGELEMENT('OC1',$,'Opening',$,$,#1002,#1010,$);
+                #1012=IFCRELVOIDSELEMENT('VC1',$,$,$,#249,#1011);
+                #1013=IFCLOCALPLACEMENT(#1002,#13);
+                #1014=IFCWINDOW('FC1',$,'MW-1',$,$,#1013,$,'MW-1',600.0,600.0);
+                #1015=IFCRELFILLSELEMENT('RC1',$,$,$,#1011,#1014);
+                #1016=IFCRELCONTAINEDINSPATIALSTRUCTURE('C10',$,$,$,(#1014),#204);", out err);
+
+            Assert.Equal("", err);
+            string[] window = Section(lines, "[建具・開口]").Single(o => o[6] == "MW-1");
+            Assert.Equal(new[] { "2", "0.28" }, new[] { window[9], window[11] });   // 開口位置区分(円)・面積
+        }
+    }
+}
