@@ -71,5 +71,29 @@ namespace ZENSARA.Tests
             string[] window = Section(lines, "[建具・開口]").Single(o => o[6] == "MW-1");
             Assert.Equal(new[] { "2", "0.28" }, new[] { window[9], window[11] });   // 開口位置区分(円)・面積
         }
+
+        // 断面を立てて横に押し出した壁(外形線を取れない): 他の部材のレイアウトはそのまま書かれる
+        [Fact]
+        public void WallExtrudedSidewaysLeavesTheLayoutWritten()
+        {
+            string err;
+            string[] lines = Convert(@"
+                #1000=IFCCARTESIANPOINT((0.0,3000.0,0.0));
+                #1001=IFCAXIS2PLACEMENT3D(#1000,#11,#12);
+                #1002=IFCLOCALPLACEMENT(#203,#1001);
+                #1003=IFCCARTESIANPOINT((0.0,1600.0));
+                #1004=IFCAXIS2PLACEMENT2D(#1003,$);
+                #1005=IFCRECTANGLEPROFILEDEF(.AREA.,$,#1004,200.0,3200.0);
+                #1006=IFCAXIS2PLACEMENT3D(#10,#12,#15);
+                #1007=IFCEXTRUDEDAREASOLID(#1005,#1006,#11,8000.0);
+                #1008=IFCSHAPEREPRESENTATION(#9,'Body','SweptSolid',(#1007));
+                #1009=IFCPRODUCTDEFINITIONSHAPE($,$,(#1008));
+                #1010=IFCWALLSTANDARDCASE('WX',$,'RC\X2\58C1\X0\ X',$,$,#1002,#1009,$);
+                #1011=IFCRELCONTAINEDINSPATIALSTRUCTURE('C10',$,$,$,(#1010),#204);", out err);
+
+            Assert.Equal("", err);
+            Assert.Equal(new[] { "#326", "#400" }, Section(lines, "[床オブジェクト]").Select(s => s.Last()));
+            Assert.Equal(2, Section(lines, "[部屋情報]").Length);
+        }
     }
 }
