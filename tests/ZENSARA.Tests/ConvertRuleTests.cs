@@ -95,5 +95,39 @@ namespace ZENSARA.Tests
             Assert.Equal(new[] { "#326", "#400" }, Section(lines, "[床オブジェクト]").Select(s => s.Last()));
             Assert.Equal(2, Section(lines, "[部屋情報]").Length);
         }
+
+        // 1つの形状に2つの押し出し(8000x3000 の上に 3000x3000 が接する L 形)の床: 外形は2つを合わせた L 形
+        [Fact]
+        public void SlabOfTwoTouchingPiecesIsWrittenAsTheirUnion()
+        {
+            string err;
+            string[] lines = Convert(@"
+                #1000=IFCLOCALPLACEMENT(#203,#13);
+                #1001=IFCCARTESIANPOINT((0.0,6000.0));
+                #1002=IFCCARTESIANPOINT((8000.0,6000.0));
+                #1003=IFCCARTESIANPOINT((8000.0,9000.0));
+                #1004=IFCCARTESIANPOINT((0.0,9000.0));
+                #1005=IFCPOLYLINE((#1001,#1002,#1003,#1004,#1001));
+                #1006=IFCARBITRARYCLOSEDPROFILEDEF(.AREA.,$,#1005);
+                #1007=IFCCARTESIANPOINT((0.0,0.0,-150.0));
+                #1008=IFCAXIS2PLACEMENT3D(#1007,#11,#12);
+                #1009=IFCEXTRUDEDAREASOLID(#1006,#1008,#11,150.0);
+                #1010=IFCCARTESIANPOINT((3000.0,9000.0));
+                #1011=IFCCARTESIANPOINT((3000.0,12000.0));
+                #1012=IFCCARTESIANPOINT((0.0,12000.0));
+                #1013=IFCPOLYLINE((#1004,#1010,#1011,#1012,#1004));
+                #1014=IFCARBITRARYCLOSEDPROFILEDEF(.AREA.,$,#1013);
+                #1015=IFCEXTRUDEDAREASOLID(#1014,#1008,#11,150.0);
+                #1016=IFCSHAPEREPRESENTATION(#9,'Body','SweptSolid',(#1009,#1015));
+                #1017=IFCPRODUCTDEFINITIONSHAPE($,$,(#1016));
+                #1018=IFCSLAB('SL9',$,'S15',$,$,#1000,#1017,$,.FLOOR.);
+                #1019=IFCRELCONTAINEDINSPATIALSTRUCTURE('C10',$,$,$,(#1018),#204);", out err);
+
+            Assert.Equal("", err);
+            string[][] edges = Section(lines, "[床頂点座標]").Where(p => p.Last() == "#1018").ToArray();
+            Assert.Equal(6, edges.Length);
+            double area = edges.Sum(p => double.Parse(p[4]) * double.Parse(p[8]) - double.Parse(p[7]) * double.Parse(p[5])) / 2;
+            Assert.Equal(33000000.0, Math.Abs(area));
+        }
     }
 }
