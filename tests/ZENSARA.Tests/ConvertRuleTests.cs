@@ -129,5 +129,31 @@ namespace ZENSARA.Tests
             double area = edges.Sum(p => double.Parse(p[4]) * double.Parse(p[8]) - double.Parse(p[7]) * double.Parse(p[5])) / 2;
             Assert.Equal(33000000.0, Math.Abs(area));
         }
+
+        // 形状の無い開口に入った戸と窓: 書かずに飛ばし、同じ階の他の部材と開口の行はそのまま
+        [Fact]
+        public void DoorAndWindowWithoutABodyAreLeftOut()
+        {
+            string err;
+            string[] lines = Convert(@"
+                #1000=IFCCARTESIANPOINT((3000.0,100.0,0.0));
+                #1001=IFCAXIS2PLACEMENT3D(#1000,#11,#12);
+                #1002=IFCLOCALPLACEMENT(#228,#1001);
+                #1003=IFCLOCALPLACEMENT(#1002,#13);
+                #1004=IFCOPENINGELEMENT('OD2',$,'Opening',$,$,#1002,$,$);
+                #1005=IFCRELVOIDSELEMENT('VD2',$,$,$,#237,#1004);
+                #1006=IFCDOOR('FD2',$,'SD-2',$,$,#1003,$,'SD-2',2000.0,800.0);
+                #1007=IFCRELFILLSELEMENT('RD2',$,$,$,#1004,#1006);
+                #1008=IFCOPENINGELEMENT('OW2',$,'Opening',$,$,#1002,$,$);
+                #1009=IFCRELVOIDSELEMENT('VW2',$,$,$,#249,#1008);
+                #1010=IFCWINDOW('FW2',$,'SW-2',$,$,#1003,$,'SW-2',1000.0,800.0);
+                #1011=IFCRELFILLSELEMENT('RW2',$,$,$,#1008,#1010);
+                #1012=IFCRELCONTAINEDINSPATIALSTRUCTURE('C10',$,$,$,(#1006,#1010),#204);", out err);
+
+            Assert.Equal("", err);
+            Assert.Equal(8, Section(lines, "[壁オブジェクト]").Length);
+            Assert.Equal(new[] { "#273", "#299" }, Section(lines, "[壁開口]").Select(o => o.Last()));
+            Assert.Equal(new[] { "AW-1", "WD-1" }, Section(lines, "[建具・開口]").Select(o => o[6]));
+        }
     }
 }
