@@ -876,10 +876,10 @@ namespace JALTATOR
                                         columndata._data[43] = stbCommonFunc.GetXMLAttribute(bararr, ATTRNAME_COUNT_BAND_SPACING_Y);
                                     }
                                     // In the circular branch, the per-position counts are taken
-                                    // from children named StbSecRect_Column_Not_Same. count_main
+                                    // from children named StbSecCircle_Column_Not_Same. count_main
                                     // and count_axial go to head or tail slots by the same TOP
                                     // test, and the second-main slots are cleared.
-                                    foreach (XElement bararr in barArrangements.Elements("StbSecRect_Column_Not_Same"))
+                                    foreach (XElement bararr in barArrangements.Elements("StbSecCircle_Column_Not_Same"))
                                     {
                                         bIsBarSame = false;
                                         strTmp = stbCommonFunc.GetXMLAttribute(bararr, ATTRNAME_POS);
@@ -1892,9 +1892,9 @@ namespace JALTATOR
                                         columndata._data[43] = stbCommonFunc.GetXMLAttribute(bararr, ATTRNAME_COUNT_BAND_SPACING_Y);
                                     }
                                     // The per-position circular counts are read from children
-                                    // named StbSecRect_Column_Not_Same and split by the same TOP
+                                    // named StbSecCircle_Column_Not_Same and split by the same TOP
                                     // test into head or tail slots.
-                                    foreach (XElement bararr in barArrangements.Elements("StbSecRect_Column_Not_Same"))
+                                    foreach (XElement bararr in barArrangements.Elements("StbSecCircle_Column_Not_Same"))
                                     {
                                         bIsBarSame = false;
                                         strTmp = stbCommonFunc.GetXMLAttribute(bararr, ATTRNAME_POS);
@@ -2219,8 +2219,8 @@ namespace JALTATOR
                                         columndata._data[43] = stbCommonFunc.GetXMLAttribute(bararr, ATTRNAME_COUNT_BAND_SPACING_Y);
                                     }
                                     // The per-position circular counts come from
-                                    // StbSecRect_Column_Not_Same children, split by the TOP test.
-                                    foreach (XElement bararr in barArrangements.Elements("StbSecRect_Column_Not_Same"))
+                                    // StbSecCircle_Column_Not_Same children, split by the TOP test.
+                                    foreach (XElement bararr in barArrangements.Elements("StbSecCircle_Column_Not_Same"))
                                     {
                                         bIsBarSame = false;
                                         strTmp = stbCommonFunc.GetXMLAttribute(bararr, ATTRNAME_POS);
