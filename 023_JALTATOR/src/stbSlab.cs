@@ -1948,13 +1948,13 @@ namespace JALTATOR
                                                                 tmpFL = stbLoadData._stbStoryData[i].storyDispCode.ToString();
                                                                 determination = true;
                                                             }
-                                                            else if (Math.Abs(tmpFlZ - (height + tmpHeight)) < double.Epsilon)
+                                                            else if (Math.Abs(tmpFlZ - (fl + tmpHeight)) < double.Epsilon)
                                                             {
                                                                 // The exact-hit test compares with story 0's
-                                                                // storyHeight plus tmpHeight. With heights of 3500
-                                                                // and tmpHeight 500, an average of exactly 4000 is
-                                                                // caught here, before story 1's band is tried:
-                                                                // bBottomFloor gives story 0, otherwise story 1.
+                                                                // level plus tmpHeight. With level 0 and tmpHeight
+                                                                // 500, an average of exactly 500 is caught here,
+                                                                // before story 1's band is tried: bBottomFloor
+                                                                // gives story 0, otherwise story 1.
                                                                 if (bBottomFloor)
                                                                 {
                                                                     tmpFL = stbLoadData._stbStoryData[i].storyDispCode.ToString();
@@ -3673,9 +3673,9 @@ namespace JALTATOR
                                                                 tmpFL = stbLoadData._stbStoryData[i].storyDispCode.ToString();
                                                                 determination = true;
                                                             }
-                                                            else if (Math.Abs(tmpFlZ - (height + tmpHeight)) < double.Epsilon)
+                                                            else if (Math.Abs(tmpFlZ - (fl + tmpHeight)) < double.Epsilon)
                                                             {
-                                                                // This test uses story 0's storyHeight plus
+                                                                // This test uses story 0's level plus
                                                                 // tmpHeight, and bBottomFloor chooses between story
                                                                 // 0 and story 1.
                                                                 if (bBottomFloor)
