@@ -984,10 +984,10 @@ namespace JALTATOR
                                                                 strFloorName = stbLoadData._stbStoryData[ifl].storyDispCode.ToString();
                                                                 bFoundNow = true;
                                                             }
-                                                            else if (Math.Abs(nPosZ - (preStoryHeight + dHeight)) < double.Epsilon)
+                                                            else if (Math.Abs(nPosZ - (preStoryFL + dHeight)) < double.Epsilon)
                                                             {
                                                                 // This boundary test compares nPosZ with the lowest
-                                                                // storey's height plus dHeight. On an exact hit,
+                                                                // storey's floor level plus dHeight. On an exact hit,
                                                                 // bBottomFloor chooses between the lowest and the
                                                                 // second storey.
                                                                 if (bBottomFloor)
@@ -1967,10 +1967,10 @@ namespace JALTATOR
                                                             strFloorName = stbLoadData._stbStoryData[ifl].storyDispCode.ToString();
                                                             bFoundNow = true;
                                                         }
-                                                        else if (Math.Abs(nPosZ - (preStoryHeight + dHeight)) < double.Epsilon)
+                                                        else if (Math.Abs(nPosZ - (preStoryFL + dHeight)) < double.Epsilon)
                                                         {
-                                                            // The boundary test uses the lowest storey's height
-                                                            // plus dHeight, and bBottomFloor chooses the storey
+                                                            // The boundary test uses the lowest storey's floor
+                                                            // level plus dHeight, and bBottomFloor chooses the storey
                                                             // on an exact hit.
                                                             if (bBottomFloor)
                                                             {
