@@ -491,7 +491,7 @@ namespace JALTATOR
                                                             sTmp = stbLoadData._stbStoryData[k].storyDispCode.ToString();
                                                             bJudge = true;
                                                         }
-                                                        else if (Math.Abs((double)(dSum - (dHeight + dUFL))) < double.Epsilon)
+                                                        else if (Math.Abs((double)(dSum - (dFL + dUFL))) < double.Epsilon)
                                                         {
                                                             if (bBottomFloor == true)
                                                             {
