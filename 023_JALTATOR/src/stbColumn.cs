@@ -1029,6 +1029,7 @@ namespace JALTATOR
                                     // This is a linear search of the node table by _nodeID; the
                                     // first match gives the bottom node's Z. The node table must
                                     // be loaded before this call.
+                                    dNodeZ1 = 0.0D;
                                     for (int j = 0; j < ((stbLoadData._stbNodesData == null) ? 0 : stbLoadData._stbNodesData.Count()); j++)
                                     {
                                         if (iNodeBT == stbLoadData._stbNodesData[j]._nodeID)
@@ -1145,6 +1146,7 @@ namespace JALTATOR
                                             break;
                                         }
                                     }
+                                    dNodeZ2 = 0.0D;
                                     for (int j = 0; j < ((stbLoadData._stbNodesData == null) ? 0 : stbLoadData._stbNodesData.Count()); j++)
                                     {
                                         if (iNodeTOP == stbLoadData._stbNodesData[j]._nodeID)
@@ -1185,6 +1187,7 @@ namespace JALTATOR
                                 Double.TryParse(o._Object[33], out dNodeZ1);
                                 if (Int32.TryParse(o._Object[5], out iNodeBT))
                                 {
+                                    dNodeZ2 = 0.0D;
                                     for (int j = 0; j < ((stbLoadData._stbNodesData == null) ? 0 : stbLoadData._stbNodesData.Count()); j++)
                                     {
                                         if (iNodeBT == stbLoadData._stbNodesData[j]._nodeID)
@@ -1284,6 +1287,7 @@ namespace JALTATOR
                                     // Story resolution uses only the containing-story rule,
                                     // whatever nFloorMode is, and writes only slot 2. _Floor keeps
                                     // the section's floor string from above.
+                                    dNodeZ1 = 0.0D;
                                     for (int j = 0; j < ((stbLoadData._stbNodesData == null) ? 0 : stbLoadData._stbNodesData.Count()); j++)
                                     {
                                         if (iNodeBT == stbLoadData._stbNodesData[j]._nodeID)
@@ -1350,6 +1354,7 @@ namespace JALTATOR
                                             break;
                                         }
                                     }
+                                    dNodeZ2 = 0.0D;
                                     for (int j = 0; j < ((stbLoadData._stbNodesData == null) ? 0 : stbLoadData._stbNodesData.Count()); j++)
                                     {
                                         if (iNodeTOP == stbLoadData._stbNodesData[j]._nodeID)
@@ -1377,6 +1382,7 @@ namespace JALTATOR
                                 Double.TryParse(o._Object[9], out dNodeZ1);
                                 if (Int32.TryParse(o._Object[5], out iNodeBT))
                                 {
+                                    dNodeZ2 = 0.0D;
                                     for (int j = 0; j < ((stbLoadData._stbNodesData == null) ? 0 : stbLoadData._stbNodesData.Count()); j++)
                                     {
                                         if (iNodeBT == stbLoadData._stbNodesData[j]._nodeID)
@@ -1472,6 +1478,7 @@ namespace JALTATOR
                                 {
                                     // The story code comes from the Z of the id_node node by the
                                     // containing-story rule only. _Floor is not overwritten here.
+                                    dNodeZ1 = 0.0D;
                                     for (int j = 0; j < ((stbLoadData._stbNodesData == null) ? 0 : stbLoadData._stbNodesData.Count()); j++)
                                     {
                                         if (iNodeBT == stbLoadData._stbNodesData[j]._nodeID)
@@ -1543,6 +1550,7 @@ namespace JALTATOR
                                             break;
                                         }
                                     }
+                                    dNodeZ2 = 0.0D;
                                     for (int j = 0; j < ((stbLoadData._stbNodesData == null) ? 0 : stbLoadData._stbNodesData.Count()); j++)
                                     {
                                         if (iNodeTOP == stbLoadData._stbNodesData[j]._nodeID)
@@ -1577,6 +1585,7 @@ namespace JALTATOR
                                 dNodeZ1 = 0.0D;
                                 if (Int32.TryParse(o._Object[5], out iNodeBT))
                                 {
+                                    dNodeZ2 = 0.0D;
                                     for (int j = 0; j < ((stbLoadData._stbNodesData == null) ? 0 : stbLoadData._stbNodesData.Count()); j++)
                                     {
                                         if (iNodeBT == stbLoadData._stbNodesData[j]._nodeID)
@@ -2375,6 +2384,7 @@ namespace JALTATOR
                                 {
                                     // The bottom node's Z is found by a linear search of the node
                                     // table by _nodeID.
+                                    dDohei = 0.0D;
                                     for (int j = 0; j < ((stbLoadData._stbNodesData == null) ? 0 : stbLoadData._stbNodesData.Count()); j++)
                                     {
                                         if (iCountNo01 == stbLoadData._stbNodesData[j]._nodeID)
@@ -2479,6 +2489,7 @@ namespace JALTATOR
                                             break;
                                         }
                                     }
+                                    dLength = 0.0D;
                                     for (int j = 0; j < ((stbLoadData._stbNodesData == null) ? 0 : stbLoadData._stbNodesData.Count()); j++)
                                     {
                                         if (iCountNo02 == stbLoadData._stbNodesData[j]._nodeID)
@@ -2516,6 +2527,7 @@ namespace JALTATOR
                                 Double.TryParse(o._Object[33], out dDohei);
                                 if (Int32.TryParse(o._Object[5], out iCountNo01))
                                 {
+                                    dLength = 0.0D;
                                     for (int j = 0; j < ((stbLoadData._stbNodesData == null) ? 0 : stbLoadData._stbNodesData.Count()); j++)
                                     {
                                         if (iCountNo01 == stbLoadData._stbNodesData[j]._nodeID)
@@ -2604,6 +2616,7 @@ namespace JALTATOR
                                 //階と符号情報
                                 if (Int32.TryParse(stbCommonFunc.GetXMLAttribute(xx, ATTRNAME_IDNODE_BOTTOM), out iCountNo01))
                                 {
+                                    dDohei = 0.0D;
                                     for (int j = 0; j < ((stbLoadData._stbNodesData == null) ? 0 : stbLoadData._stbNodesData.Count()); j++)
                                     {
                                         if (iCountNo01 == stbLoadData._stbNodesData[j]._nodeID)
@@ -2674,6 +2687,7 @@ namespace JALTATOR
                                             break;
                                         }
                                     }
+                                    dLength = 0.0D;
                                     for (int j = 0; j < ((stbLoadData._stbNodesData == null) ? 0 : stbLoadData._stbNodesData.Count()); j++)
                                     {
                                         if (iCountNo02 == stbLoadData._stbNodesData[j]._nodeID)
@@ -2698,6 +2712,7 @@ namespace JALTATOR
                                 Double.TryParse(o._Object[9], out dDohei);
                                 if (Int32.TryParse(o._Object[5], out iCountNo01))
                                 {
+                                    dLength = 0.0D;
                                     for (int j = 0; j < ((stbLoadData._stbNodesData == null) ? 0 : stbLoadData._stbNodesData.Count()); j++)
                                     {
                                         if (iCountNo01 == stbLoadData._stbNodesData[j]._nodeID)
@@ -2787,6 +2802,7 @@ namespace JALTATOR
                                 //階と符号情報
                                 if (Int32.TryParse(stbCommonFunc.GetXMLAttribute(xx, ATTRNAME_IDNODE), out iCountNo01))
                                 {
+                                    dDohei = 0.0D;
                                     for (int j = 0; j < ((stbLoadData._stbNodesData == null) ? 0 : stbLoadData._stbNodesData.Count()); j++)
                                     {
                                         if (iCountNo01 == stbLoadData._stbNodesData[j]._nodeID)
@@ -2869,6 +2885,7 @@ namespace JALTATOR
                                             break;
                                         }
                                     }
+                                    dLength = 0.0D;
                                     for (int j = 0; j < ((stbLoadData._stbNodesData == null) ? 0 : stbLoadData._stbNodesData.Count()); j++)
                                     {
                                         if (iCountNo02 == stbLoadData._stbNodesData[j]._nodeID)
@@ -2902,6 +2919,7 @@ namespace JALTATOR
                                 dDohei = 0.0D;
                                 if (Int32.TryParse(o._Object[5], out iCountNo01))
                                 {
+                                    dLength = 0.0D;
                                     for (int j = 0; j < ((stbLoadData._stbNodesData == null) ? 0 : stbLoadData._stbNodesData.Count()); j++)
                                     {
                                         if (iCountNo01 == stbLoadData._stbNodesData[j]._nodeID)
