@@ -169,6 +169,7 @@ namespace JALTATOR
                                 {
                                     int j;
                                     int SEC_FLOOR = 0;
+                                    ChildZ = 0;
                                     for (j = 0; j < stbLoadData._stbNodesData.Count(); j++)
                                     {
                                         if (NODE_N == stbLoadData._stbNodesData[j]._nodeID)
@@ -199,6 +200,7 @@ namespace JALTATOR
                                 objGirderItem._Object[7] = stbCommonFunc.GetXMLAttribute(elemItem, ATTRNAME_IDSECTION);
                                 if (int.TryParse(objGirderItem._Object[5], out NODE_N))
                                 {
+                                    NodeCoord = 0;
                                     if (double.TryParse(stbCommonFunc.GetXMLAttribute(elemItem, ATTRNAME_OFFSET_START_X), out ChildX))
                                     {
                                         int j;
@@ -241,6 +243,7 @@ namespace JALTATOR
                                 }
                                 if (int.TryParse(objGirderItem._Object[6], out NODE_N))
                                 {
+                                    NodeCoord = 0;
                                     if (double.TryParse(stbCommonFunc.GetXMLAttribute(elemItem, ATTRNAME_OFFSET_END_X), out ChildX))
                                     {
                                         int j;
