@@ -124,5 +124,15 @@ namespace JALTATOR.Tests
             Assert.Equal(new[] { "AW1\t1650\t1800", "WD1\t800\t2000" }, ReadSection(csv, "[建具・開口]").Select(t => string.Join("\t", t.Skip(6).Take(3))));
             Assert.Equal(4, ReadSection(csv, "[床頂点座標]").Count);
         }
+
+        // 円形柱の柱頭・柱脚で違う配筋（StbSecCircle_Column_Not_Same）：柱頭12本、柱脚10本
+        [Fact]
+        public void CircleColumnNotSame_TakesHeadAndTailCounts()
+        {
+            ReadAndWrite(NewFolder(), "members.stb");
+            var column = stbLoadData._stbColumnData.Single();
+            Assert.Equal("12", column._data[InitConst.column_main_reinf_no_1]);
+            Assert.Equal("10", column._data[InitConst.column_tail_main_reinf_no_1]);
+        }
     }
 }
