@@ -134,5 +134,14 @@ namespace JALTATOR.Tests
             Assert.Equal("12", column._data[InitConst.column_main_reinf_no_1]);
             Assert.Equal("10", column._data[InitConst.column_tail_main_reinf_no_1]);
         }
+
+        // StbBraces のブレースがブレースオブジェクト（1階）になる
+        [Fact]
+        public void Brace_IsReadFromBraces()
+        {
+            ReadAndWrite(NewFolder(), "members.stb");
+            var brace = stbLoadData._stbBraceObject.Single();
+            Assert.Equal(new[] { "1", "V1" }, new[] { brace._Floor, brace._Name });
+        }
     }
 }
