@@ -143,5 +143,15 @@ namespace JALTATOR.Tests
             var brace = stbLoadData._stbBraceObject.Single();
             Assert.Equal(new[] { "1", "V1" }, new[] { brace._Floor, brace._Name });
         }
+
+        // BIM.INI の HEIGHT（切断高さ）：最下階FL＋切断高さちょうどの梁は BOTTOM_FLOOR=True で最下階
+        [Fact]
+        public void CutHeight_BeamAtBottomFloorPlusCutHeight_GoesToBottomStory()
+        {
+            string dir = NewFolder();
+            File.WriteAllText(dir + "BIM.INI", "[STB_FLOOR]\r\nMODE=1\r\nHEIGHT=1000\r\n", Encoding.ASCII);
+            ReadAndWrite(dir, "members.stb");
+            Assert.Equal("1", stbLoadData._stbBeamObject.Single(o => o._Name == "G2")._Floor);
+        }
     }
 }
