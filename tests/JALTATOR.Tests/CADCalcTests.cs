@@ -22,5 +22,14 @@ namespace JALTATOR.Tests
             // 矩形（4頂点）は円形柱ではない
             Assert.False(CADCalc.GetCircleColumnPoly(4, new double[] { 0, 600, 600, 0 }, new double[] { 0, 0, 700, 700 }, ref cx, ref cy, ref r));
         }
+
+        [Fact]
+        public void MtPointInPoly_PointOnInnerEdgeIsInside()
+        {
+            // L字形：点(7,5)は外接矩形の縁ではない辺(10,5)-(5,5)の上
+            double[] x = { 0, 10, 10, 5, 5, 0 };
+            double[] y = { 0, 0, 5, 5, 10, 10 };
+            Assert.True(CADCalc.MtPointInPoly(7, 5, 6, x, y));
+        }
     }
 }
