@@ -1,6 +1,8 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
+using System.Net.Security;
 using System.Runtime.Serialization.Json;
 using System.Text;
 using System.Threading.Tasks;
@@ -39,6 +41,26 @@ namespace K_BH_CLIENT.Tests
                 Assert.StartsWith("/Z010_BukenUtility.svc/GetBukenKanriInf|", await served);
                 Assert.Equal("物件A", Assert.Single(list).BUKEN_NM);
                 Assert.Equal(folder, list[0].BUKEN_FOLDER);
+            }
+        }
+
+        /// <summary>
+        /// クラウドモードの BH 接続：BhHttpClient が設定するサーバ証明書の判定は、検証エラー（信頼できない発行元）の証明書を拒む
+        /// </summary>
+        [Fact]
+        public void CloudModeRefusesServerCertificateWithChainError()
+        {
+            Type bh = typeof(FnHttpClient).Assembly.GetType("K_BH_CLIENT.Common.Utility.BhHttpClient", true);
+            bh.GetField("IsCloudMode").SetValue(null, true);
+            try
+            {
+                Assert.NotNull(bh.GetProperty("Instance").GetValue(null));
+
+                Assert.False(ServicePointManager.ServerCertificateValidationCallback(null, null, null, SslPolicyErrors.RemoteCertificateChainErrors));
+            }
+            finally
+            {
+                ServicePointManager.ServerCertificateValidationCallback = null;
             }
         }
     }
