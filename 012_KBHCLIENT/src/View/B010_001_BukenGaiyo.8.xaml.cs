@@ -525,6 +525,13 @@ namespace K_BH_CLIENT.View
         #region 整数j用キー入力用
         private void intTextBox_KeyDown(object sender, KeyEventArgs e)
         {
+            //Shift押下中の数字キー（記号入力）は受け入れない
+            if ((Keyboard.Modifiers & ModifierKeys.Shift) == ModifierKeys.Shift && e.Key >= Key.D0 && e.Key <= Key.D9)
+            {
+                e.Handled = true;
+                return;
+            }
+
             switch (e.Key)
             {
                 // 数字（テンキー以外）の押下判定
