@@ -172,6 +172,13 @@ namespace K_BH_CLIENT.View.ESCOMPASS
         /// </summary>
         private void writesSkoYukaMenseki_KeyDown(object sender, System.Windows.Input.KeyEventArgs e)
         {
+            //Shift押下中の数字キー（記号入力）は受け入れない
+            if ((Keyboard.Modifiers & ModifierKeys.Shift) == ModifierKeys.Shift && e.Key >= Key.D0 && e.Key <= Key.D9)
+            {
+                e.Handled = true;
+                return;
+            }
+
             switch (e.Key)
             {
                 case Key.D0:
