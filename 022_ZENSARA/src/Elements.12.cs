@@ -200,7 +200,6 @@ namespace ZENSARA
                                 endPoint.X = footXAry[0] + ((normalX * maxDist) / 2.0);
                                 endPoint.Y = footYAry[0] + ((normalY * maxDist) / 2.0);
                                 endPoint.Z = Math.Min(ifcUseData.SweptSolid.CordinatesPoly.PointAry[0].Z, useDataPoint.Z);
-                                endPoint = this.getLocal2WorldPoint(endPoint, useDataPoint.Axis, useDataPoint.RefDirection, false);
                                 endPoint.X = endPoint.X + useDataPoint.X;
                                 endPoint.Y = endPoint.Y + useDataPoint.Y;
                                 baseLine.PointAry[0] = endPoint;
@@ -208,7 +207,6 @@ namespace ZENSARA
                                 endPoint.X = footXAry[pointCount - 1] + ((normalX * maxDist) / 2.0);
                                 endPoint.Y = footYAry[pointCount - 1] + ((normalY * maxDist) / 2.0);
                                 endPoint.Z = Math.Min(ifcUseData.SweptSolid.CordinatesPoly.PointAry[0].Z, useDataPoint.Z);
-                                endPoint = this.getLocal2WorldPoint(endPoint, useDataPoint.Axis, useDataPoint.RefDirection, false);
                                 endPoint.X = endPoint.X + useDataPoint.X;
                                 endPoint.Y = endPoint.Y + useDataPoint.Y;
                                 baseLine.PointAry[1] = endPoint;
