@@ -402,5 +402,76 @@ namespace ZENSARA.Tests
                 File.Delete(csv);
             }
         }
+
+        static string[] WriteRc(string ifc, string dir, string section)
+        {
+            string csv = Path.Combine(dir, "rc.tsv");
+            string err = "";
+            new Elements(ifc, dir + Path.DirectorySeparatorChar, Setting()).OutputIfcDataCsvFile(csv, new OutputIfcDataSetting(), new List<string>(), ref err);
+            Assert.Equal("", err);
+            return Section(File.ReadAllLines(csv, Encoding.GetEncoding("shift_jis")), section).Select(r => string.Join("\t", r.Skip(1).Take(10))).ToArray();
+        }
+
+        static string SampleWith(string dir, string entities)
+        {
+            string ifc = Path.Combine(dir, "more.ifc");
+            File.WriteAllText(ifc, File.ReadAllText(Path.Combine(Path.GetDirectoryName(typeof(ElementsTests).Assembly.Location), "sample.ifc"))
+                .Replace("ENDSEC;\r\nEND-ISO", "ENDSEC;\nEND-ISO").Replace("ENDSEC;\nEND-ISO", entities + "ENDSEC;\nEND-ISO"));
+            return ifc;
+        }
+
+        // BIM.ini に柱分割の閾値(COLUMN_SPLIT)が無いときは既定値のまま: 階高どおりの柱 C1 は分割されず1本
+        [Fact]
+        public void ColumnIsNotSplitWhenBimIniHasNoSplitThresholds()
+        {
+            string dir = NewDir();
+            try
+            {
+                File.WriteAllText(Path.Combine(dir, "BIM.ini"), "[INIPATH]\r\n");
+                Assert.Equal(new[] { "22\t1\t1\tC1\t\t\t0\t1\t\t" }, WriteRc(SampleWith(dir, ""), dir, "[柱オブジェクト]"));
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
+        }
+
+        // 2FL にも同じ位置の柱 C1 がある: 上下に柱が続く柱はどちらの階も部材種類 23
+        [Fact]
+        public void ColumnOnTheColumnOfTheLowestStoreyIsCode23()
+        {
+            string dir = NewDir();
+            try
+            {
+                string ifc = SampleWith(dir, "#120=IFCCOLUMN('0120',$,'C1',$,$,#121,#75,$);\n#121=IFCLOCALPLACEMENT(#23,#13);\n" +
+                    "#122=IFCRELCONTAINEDINSPATIALSTRUCTURE('0122',$,$,$,(#120),#31);\n");
+                Assert.Equal(new[] { "23\t1", "23\t2" }, WriteRc(ifc, dir, "[柱オブジェクト]").Select(c => string.Join("\t", c.Split('\t').Take(2))));
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
+        }
+
+        // 配置を90°回した布基礎(平面の 4000×500 を鉛直に押し出す): 基礎梁の線は配置の原点 (1000,0) から回した向き(Y)へ 4000
+        [Fact]
+        public void RotatedStripFootingLiesAlongItsPlacement()
+        {
+            string dir = NewDir();
+            try
+            {
+                string ifc = SampleWith(dir, "#600=IFCCARTESIANPOINT((1000.,0.,0.));\n#601=IFCDIRECTION((0.,1.,0.));\n#602=IFCAXIS2PLACEMENT3D(#600,#11,#601);\n" +
+                    "#603=IFCLOCALPLACEMENT(#14,#602);\n#604=IFCCARTESIANPOINT((2000.,0.));\n#605=IFCAXIS2PLACEMENT2D(#604,$);\n" +
+                    "#606=IFCRECTANGLEPROFILEDEF(.AREA.,$,#605,4000.,500.);\n#607=IFCEXTRUDEDAREASOLID(#606,#13,#11,800.);\n" +
+                    "#608=IFCSHAPEREPRESENTATION(#9,'Body','SweptSolid',(#607));\n#609=IFCPRODUCTDEFINITIONSHAPE($,$,(#608));\n" +
+                    "#610=IFCFOOTING('0610',$,'\\X2\\57FA790E6881\\X0\\ FG1',$,$,#603,#609,$,.STRIP_FOOTING.);\n" +
+                    "#611=IFCRELCONTAINEDINSPATIALSTRUCTURE('0611',$,$,$,(#610),#30);\n");
+                Assert.Equal(new[] { "12\t1\t基礎梁 FG1\t1\t1000\t0\t0\t1000\t4000\t0" }, WriteRc(ifc, dir, "[基礎オブジェクト（布基礎）]"));
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
+        }
     }
 }
