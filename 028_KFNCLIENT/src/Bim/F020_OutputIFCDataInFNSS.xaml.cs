@@ -39,7 +39,7 @@ namespace K_FN_CLIENT.Bim
                             on kkaiko.danmenNo equals kobj.danmenNo into temp2
                        //壁オブジェクトに存在しなくとも処理を行う
                        from kobj in temp2.DefaultIfEmpty(new KabeObject(9))
-                       orderby StringUtility.ConvertKigo(t.kigo, ""), t.naigaiKbn, NumericUtility.ParseInt(kobj.brimenixHyojiCd)
+                       orderby StringUtility.ConvertKigo(t.kigo, ""), t.naigaiKbn, _tateguKaibetsuShukei ? NumericUtility.ParseInt(kobj.brimenixHyojiCd) : 0, t.lengthW ?? "0", t.lengthH ?? "0"
                        where
                            //建具開口、または建具記号のある外周部建具配置Noの場合
                            (t.tateguKaikoKbn == "1"
