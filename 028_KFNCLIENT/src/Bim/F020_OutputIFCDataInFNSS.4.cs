@@ -134,6 +134,7 @@ namespace K_FN_CLIENT.Bim
                     var heyaList2 = (from p in _sectionList.lPartition 
                                       orderby NumericUtility.ParseInt(p.brimenixHyojiCd)
                                       select p).GroupBy(p => p.brimenixHyojiCd);
+                    int heyaNoBase = no; // 間仕切の部屋番号は部屋の最大番号の次から階ごとに振る
                     foreach (var part in heyaList2)
                     {
                         no++;
@@ -495,9 +496,11 @@ namespace K_FN_CLIENT.Bim
                                select g;
 
                     beforeshiageCd = "";
+                    List<string> partitionKeys = heyaList2.Select(g => g.Key).ToList();
                     foreach (var rr in res2)
                     {
-                        no++;
+                        // 部屋(D1)で振った間仕切の部屋番号と合わせる
+                        no = heyaNoBase + partitionKeys.IndexOf(rr.Key) + 1;
                         rno = 0;
 
                         foreach (var item in rr)
