@@ -151,6 +151,7 @@ namespace K_FN_CLIENT.Bim
                     {
                         // ■区切りの配列を,区切りで分解して構造体ごとに出力する
                         string[] katais = katai.Split(new char[] { ',' });
+                        bool firstKozo = true; // 柱型・梁型は構造体ごとでなく1件だけ出力する
                         foreach (string kta in katais)
                         {
                             // 仕上仕様書の部位で仕上位置が壁という情報を作る必要がある
@@ -203,7 +204,7 @@ namespace K_FN_CLIENT.Bim
                                 setList.Add(set);
 
                                 // 壁のときは同時に部位区分：柱型と部位区分：梁型も同じように出力する
-                                if (hinCnt == 0)
+                                if (hinCnt == 0 && firstKozo)
                                 {
                                     var buiKubun = "柱型";
                                     key = r.h.heyaInfoNo + ":" + buiKubun + ":";
@@ -254,9 +255,10 @@ namespace K_FN_CLIENT.Bim
                                         setList.Add(set);
                                     }
                                 }
-                                if (hinCnt == 0)
+                                if (hinCnt == 0 && firstKozo)
                                 {
                                     var buiKubun = "梁型";
+                                    firstKozo = false;
                                     key = r.h.heyaInfoNo + ":" + buiKubun + ":";
                                     if (dic.ContainsKey(key))
                                     {
