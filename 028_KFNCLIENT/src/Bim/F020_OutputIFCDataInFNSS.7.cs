@@ -107,7 +107,7 @@ namespace K_FN_CLIENT.Bim
                         if (0 < kogutiKasoSu)
                         {
                             decimal kabeAtsu = NumericUtility.ConvertMeter(getKabeAtsu(bInfoDo.ifcIdentifier));
-                            rtnStr += "+" + kabeAtsu.ToString() + "*" + putsuuty;
+                            rtnStr += "+" + kabeAtsu.ToString() + (string.IsNullOrEmpty(putsuuty) ? string.Empty : "*" + putsuuty);
                             if (1 < kogutiKasoSu)
                             {
                                 rtnStr += "*" + kogutiKasoSu.ToString();
