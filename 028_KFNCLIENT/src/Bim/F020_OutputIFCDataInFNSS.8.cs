@@ -225,7 +225,9 @@ namespace K_FN_CLIENT.Bim
                         foreach (var a in from a in seki
                                           where a.tcon.connKbn == "1"
                                               && a.tcon.ConnInfoNo == heyaInfoNo
-                                              && (a.t.tateguKaikoKbn == "1"
+                                              && ((a.t.tateguKaikoKbn == "1"
+                                                  || (a.t.tateguKaikoKbn == "12"
+                                                      && StringUtility.ConvertKigo(a.t.kigo, string.Empty) != string.Empty))
                                                   && a.t.tateguKaikoSubNo == "1"
                                               || a.t.tateguKaikoKbn == "9")
                                               && a.tcon.bunkatsuKaikoMenseki != "0"
@@ -258,7 +260,9 @@ namespace K_FN_CLIENT.Bim
                                           where a.tcon.connKbn == "1"
                                               && a.tcon.ConnInfoNo == heyaInfoNo
                                               && a.tcon.buiInfoNo == buiInfoNo
-                                              && (a.t.tateguKaikoKbn == "1"
+                                              && ((a.t.tateguKaikoKbn == "1"
+                                                  || (a.t.tateguKaikoKbn == "12"
+                                                      && StringUtility.ConvertKigo(a.t.kigo, string.Empty) != string.Empty))
                                                   && a.t.tateguKaikoSubNo == "1"
                                               || a.t.tateguKaikoKbn == "9")
                                               && a.tcon.bunkatsuKaikoMenseki != "0"
