@@ -44,6 +44,17 @@ X1|0
 1|T2|1|外|1|9|AW1|1800|2000|1||3.6|7.6|0|1|||0|0|1|2|AW1|2|TG2
 1|T3|1|内|1|9|SD-1|900|2100|1||1.89|6|0|1|||0|0|1|3|SD1|1|TG3";
 
+        // 2F の壁と、1F の AW1 900×2000・2F の AW1 1800×2000
+        const string FittingsOnTwoFloors =
+@"[壁オブジェクト]
+1|51|2|W18|4|D2|51|3500|WO2
+[壁開口]
+1|51|D1|4|T5|0|0|0|0|0|0|1|WK5
+1|51|D2|1|T6|0|0|0|0|0|0|1|WK6
+[建具・開口]
+1|T5|1|外|1|9|AW1|900|2000|1||1.8|5.8|0|1|||0|0|1|4|AW1|3|TG5
+1|T6|1|外|1|9|AW1|1800|2000|1||3.6|7.6|0|1|||0|0|1|5|AW1|4|TG6";
+
         const string IniData = "[KAMOKU]\r\nAW=アルミ建具\r\n[SHUKEI]\r\nAW=アルミ\r\n";
 
         readonly string _dir;
@@ -86,6 +97,12 @@ X1|0
         {
             Directory.CreateDirectory(_dir + "db/" + catalog);
             if (table != null) File.WriteAllText(_dir + "db/" + catalog + "/" + table + ".txt", string.Join("\n", lines).Replace('|', '\t') + "\n");
+        }
+
+        /// <summary>Writes the layout file again with the given sections after the common ones.</summary>
+        void AddSections(string sections)
+        {
+            File.WriteAllText(_file, (IfcData + "\n" + sections).Replace("\r\n", "\n").Replace('|', '\t').Replace("\n", "\r\n"), Encoding.GetEncoding("shift_jis"));
         }
 
         int Import(string appName, string bukkenName)
@@ -163,6 +180,97 @@ X1|0
             Assert.Equal(new[] { "1.8*2", "0.9*2.1" }, Column("FN80テスト物件", "O_建具拾１", "表示計算式"));
             Assert.Equal(new[] { "7.2", "1.89" }, Column("FN80テスト物件", "O_建具拾１", "合計数量"));
             Assert.Equal(new[] { "1", "0" }, Column("FN80テスト物件", "O_建具拾１", "内外"));
+        }
+
+        [Fact]
+        public void FN_fittings_of_one_size_on_two_floors_make_one_row()
+        {
+            AddSections(FittingsOnTwoFloors);
+
+            Assert.Equal(0, Import("FKSFN80", "FN80テスト物件"));
+
+            // 階別集計なし: 1F・2F の AW1 1800×2000 は並びの間に 900×2000 があっても1行(3か所)
+            Assert.Equal(new[] { "  1800", "   900", "   900" }, Column("FN80テスト物件", "O_建具拾１", "本体巾"));
+            Assert.Equal(new[] { "3", "1", "1" }, Column("FN80テスト物件", "O_建具拾１", "倍数"));
+            Assert.Equal(new[] { "10.8", "1.8", "1.89" }, Column("FN80テスト物件", "O_建具拾１", "合計数量"));
+        }
+
+        [Fact]
+        public void FN_fittings_counted_per_floor_are_counted_per_width()
+        {
+            Put("FN80テスト物件", "オプションＶ４", "V4_Opt_階別科目別集計建具", "1");
+            AddSections(FittingsOnTwoFloors);
+
+            Assert.Equal(0, Import("FKSFN80", "FN80テスト物件"));
+
+            // 階別集計: 1F の AW1 は高さが同じでも幅ごとに数える(1800 が2か所、900 が1か所)
+            Assert.Equal(new[] { " 1", " 1", " 2", " 1" }, Column("FN80テスト物件", "O_建具拾１", "階コード1"));
+            Assert.Equal(new[] { "2", "1", "1", "1" }, Column("FN80テスト物件", "O_建具拾１", "倍数"));
+            Assert.Equal(new[] { "7.2", "1.8", "3.6", "1.89" }, Column("FN80テスト物件", "O_建具拾１", "合計数量"));
+        }
+
+        [Fact]
+        public void FN_finish_rows_of_walls_columns_and_partitions()
+        {
+            // 事務室(1F): 構造体 W18,W15 の部屋形状の壁(部屋の中、外だし建具 AW9 つき)・柱型・床; 倉庫(1F): カーテンウォールだけ
+            // 間仕切: 1F・3F は仕上 S2、2F は仕上リストにない S9
+            AddSections(@"[建具・開口]
+1|T4|1|外|12|9|AW9|1000|1500|1||1.5|5|0|1|||0|0|1|2|AW9|1|TG4
+[部屋情報]
+1|1|内|||1||3|事務室|2600|20000|24|60|W18,W15|R1
+1|2|内|||1||3|倉庫|2600|10000|6|60|W18|R2
+[部位情報]
+1|1|1|1||床||S1|||24|||||||2||B1
+1|1|2|0||壁||S2|||52|||||||2||B2
+1|1|3|1||柱型||S2|2600|600|1.56|||||||1||B3
+1|2|4|1||カーテンウォール||S2|||10|||||||2||B4
+[仕上リスト]
+1|S1|1|M1|F1
+1|S2|1|M2|F2
+[部材仕様]
+1|M1|||ビニル床タイル||t2|||||||||||Z1
+1|M2|||ＥＰ塗装|||||||||||||Z2
+[間仕切]
+1|P1|内|3||間仕切|||||S2||3000|2600|1|PT1
+1|P2|内|4||間仕切|||||S9||3000|2600|1|PT2
+1|P3|内|5||間仕切|||||S2||3000|2600|1|PT3
+[建具・開口接続情報]
+1|1|1|2|1|T4||||1|1.5|C1");
+
+            Assert.Equal(0, Import("FKSFN80", "FN80テスト物件"));
+
+            // 柱型は構造体ごとでなく1行; 壁は AW9 を引き、小口の項は掛ける高さなしで閉じる;
+            // 間仕切は D1 の部屋番号(部屋の最大2の次から階ごとに 3・4・5)の 1F と 3F
+            Assert.Equal(new[] { "0.6*(E-F)", "(N-AW9)*2+0*2", "S", "3000*2600", "3000*2600" },
+                Column("FN80テスト物件", "O_仕上拾Ｄ９", "増減式").Select(v => v.Trim()));
+            Assert.Equal(new[] { "1", "1", "1", "3", "5" }, Column("FN80テスト物件", "O_仕上拾Ｄ９", "キー１"));
+            Assert.Equal(new[] { "1", "2", "3", "4", "5" }, Column("FN80テスト物件", "O_仕上拾Ｄ１", "キー１"));
+        }
+
+        [Fact]
+        public void RC_output_keeps_the_given_bars_of_parapets_and_columns()
+        {
+            Put("RC90テスト物件", "物件概要３鉄筋", "変更名称|材種コード", "SD345|2");
+            AddSections("[断面情報（パラペット）]\n1|74|PR1|PA1|5|Fc24|||1|600||150||||SD295|D10|200|SD295|D10|200|SD345|D13|2|SD345|D13|2|||||||||||||PRP1\n"
+                + "[断面情報（柱）]\n1|21|3|CD1|C1|Fc24|1|600|600|||4||||||||||SD345|D22|4||||||||||||||||||||||||||||||||||COL1");
+
+            Assert.Equal(0, Import("FKSRC90", "RC90テスト物件"));
+
+            // パラペットの横筋は本数がなくても与えた径・材種のまま
+            Assert.Equal(new[] { "13", "2", "13", "2" },
+                new[] { "横筋１径", "横筋１材種", "横筋２径", "横筋２材種" }.Select(c => Assert.Single(Column("RC90テスト物件", "パラペットリスト", c))));
+            // 柱の主筋１は柱頭の径がなく柱脚だけにあるときその径・材種
+            Assert.Equal(new[] { "22", "2", " 4" },
+                new[] { "主筋１径", "主筋１材種", "主筋１本数" }.Select(c => Assert.Single(Column("RC90テスト物件", "柱リスト", c))));
+        }
+
+        [Fact]
+        public void RC_import_fails_when_the_floor_table_cannot_be_made()
+        {
+            // 階表示コード3 の階がもう1つ(地下)
+            AddSections("[階構成]\n1|3|B2|3500|1|0|Fc24|-7000|K7");
+
+            Assert.Equal(1, Import("FKSRC90", "RC90テスト物件"));
         }
     }
 }
