@@ -26,7 +26,6 @@ namespace MELVALIA
 		private Dictionary<string, string> tenjoMinusZogenChk = new Dictionary<string, string>();
 		private List<kabeHen> kabeHenList = new List<kabeHen>();
 		private Dictionary<string, int> koguchiKashoDic = new Dictionary<string, int>();
-		private bool _kyotuGaiyoError = false;// 共通概要データ登録エラー
 
 		#endregion
 
@@ -65,8 +64,7 @@ namespace MELVALIA
 			//建物あり？
 			if (_sectionList.lTatemonoGaiyo.Count.Equals(1))
 			{
-				createKyotuGaiyoData();//共通概要データ登録
-				if (_kyotuGaiyoError)
+				if (!createKyotuGaiyoData())//共通概要データ登録
 				{
 					return 1;
 				}
@@ -106,10 +104,9 @@ namespace MELVALIA
 		#region 共通概要データ作成
 		
 		//共通概要データ作成
-		private void createKyotuGaiyoData()
+		private bool createKyotuGaiyoData()
 		{
 			//共通概要A1テーブル
-			_kyotuGaiyoError = false;
 			try
 			{
 				using (DataBaseAccess db = new DataBaseAccess(createConnectionString(_bukkenName)))
@@ -202,10 +199,11 @@ namespace MELVALIA
 			}
 			catch (Exception e)
 			{
-				_kyotuGaiyoError = true;
 				string sMsg = string.Format(Resources.EA002_016, e.Message);
 				LogUtility.WriteLog("E", sMsg, true);
+				return false;
 			}
+			return true;
 		}
 		#endregion
 	}

@@ -50,7 +50,6 @@ namespace MELVALIA
         private int _tookuBrimenixCount;
         private string _maxSuityokuBrimenix;
         private string _maxSuiheiBrimenix;
-        private bool _bukkenGaiyo1Failed;
 
         /*****************************************************************************************
          * <<処 理 概 要>>
@@ -97,8 +96,7 @@ namespace MELVALIA
             }
 
             // 物件概要１のデータを作成
-            this.createBukkenGaiyo1Data();
-            if (this._bukkenGaiyo1Failed)
+            if (!this.createBukkenGaiyo1Data())
             {
                 return 1;
             }
@@ -187,11 +185,10 @@ namespace MELVALIA
          * 
          * <<引 数>>
          * <<返 り 値>>
-         *  <returns></returns>
+         *  <returns>登録できたとき true、エラーのとき false</returns>
         *****************************************************************************************/
-        private void createBukkenGaiyo1Data()
+        private bool createBukkenGaiyo1Data()
         {
-            this._bukkenGaiyo1Failed = false;
             try
             {
                 // 物件用のデータベースアクセス
@@ -253,8 +250,9 @@ namespace MELVALIA
             {
                 string msg = string.Format(Resources.EA002_016, ex.Message);
                 LogUtility.WriteLog("E", msg, true);
-                this._bukkenGaiyo1Failed = true;
+                return false;
             }
+            return true;
         }
     }
 }
