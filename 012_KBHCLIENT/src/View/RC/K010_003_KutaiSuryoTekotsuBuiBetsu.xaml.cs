@@ -808,10 +808,7 @@ namespace K_BH_CLIENT.View.RC
             this.VmBrimenixBuiBetsu_Detail_Save = CommonUtility.DeepCopy(this.VmBrimenixBuiBetsu_Detail);
             #endregion Undo/Redo用
 
-            if (this.VmBrimenixBuiBetsu_Detail.Count() == 0)
-                this.TekotsuSpreadDetail.ItemsSource = this.VmBrimenixBuiBetsu_Detail;
-            else
-                this.TekotsuSpreadDetail.ItemsSource = this.VmBrimenixBuiBetsu_Detail;
+            this.TekotsuSpreadDetail.ItemsSource = this.VmBrimenixBuiBetsu_Detail;
 
             this.BRIMENIX_CD.CellType.UpdateProperties();
             this.BUI_NM.CellType.UpdateProperties();
