@@ -230,7 +230,7 @@ namespace JALTATOR
                                             }
 
                                             //StbSecFoundation_RC_Triangle
-                                            foreach (XElement _eleStbSecBarArrangementFoundation_RC_Circle in _eleStbSecBarArrangementFoundation_RCs.Elements("StbSecFoundation_RC_Triangle"))
+                                            foreach (XElement _eleStbSecBarArrangementFoundation_RC_Circle in _eleStbSecBarArrangementFoundation_RCs.Elements("StbSecBarFoundation_RC_Triangle"))
                                             {
                                                 _eleStbSecFigureFoundation_RC = _eleStbSecBarArrangementFoundation_RC_Circle;
 
@@ -272,7 +272,7 @@ namespace JALTATOR
                                                     _StbFooting._data[26] = stbCommonFunc.GetXMLAttribute(_eleStbSecFigureFoundation_RC, ATTRNAME_D);
                                                     _StbFooting._data[27] = stbCommonFunc.GetXMLAttribute(_eleStbSecFigureFoundation_RC, ATTRNAME_COUNT);
                                                 }
-                                                else if (_strObject.IndexOf("TRANSVERS-TOP") >= 0)
+                                                else if (_strObject.IndexOf("TRANSVERS_TOP") >= 0)
                                                 {
                                                     _StbFooting._data[29] = stbCommonFunc.GetXMLAttribute(_eleStbSecFigureFoundation_RC, ATTRNAME_STRENGTH);
                                                     _StbFooting._data[30] = stbCommonFunc.GetXMLAttribute(_eleStbSecFigureFoundation_RC, ATTRNAME_D);
@@ -355,7 +355,7 @@ namespace JALTATOR
                                                     _StbFooting._data[17] = stbCommonFunc.GetXMLAttribute(_eleStbSecFigureFoundation_RC, ATTRNAME_D);
                                                     _StbFooting._data[18] = stbCommonFunc.GetXMLAttribute(_eleStbSecFigureFoundation_RC, ATTRNAME_COUNT);
                                                 }
-                                                else if (_strObject.IndexOf("TRANSVERS-TOP") >= 0)
+                                                else if (_strObject.IndexOf("TRANSVERS_TOP") >= 0)
                                                 {
                                                     _StbFooting._data[20] = stbCommonFunc.GetXMLAttribute(_eleStbSecFigureFoundation_RC, ATTRNAME_STRENGTH);
                                                     _StbFooting._data[21] = stbCommonFunc.GetXMLAttribute(_eleStbSecFigureFoundation_RC, ATTRNAME_D);
@@ -597,6 +597,13 @@ namespace JALTATOR
                 {
                     //STBファイルからルート要素を取得する
                     XElement _xe = XDocument.Load(stbFilePath).Element("ST_BRIDGE");
+                    if (_xe == null)
+                    {
+                        System.Xml.XmlDocument _xdoc = new System.Xml.XmlDocument();
+                        _xdoc.Load(stbFilePath);
+                        _xe = XElement.Parse(xmlIO.RemoveAllNamespaces(_xdoc.InnerXml));
+                        _xdoc = null;
+                    }
 
                     if (_xe != null)
                     {
@@ -784,7 +791,7 @@ namespace JALTATOR
                                                     _StbFooting._data[26] = stbCommonFunc.GetXMLAttribute(_eleStbSecFigureFoundation_RC, ATTRNAME_D);
                                                     _StbFooting._data[27] = stbCommonFunc.GetXMLAttribute(_eleStbSecFigureFoundation_RC, ATTRNAME_COUNT);
                                                 }
-                                                else if (_strObject.IndexOf("TRANSVERS-TOP") >= 0)
+                                                else if (_strObject.IndexOf("TRANSVERS_TOP") >= 0)
                                                 {
                                                     _StbFooting._data[29] = stbCommonFunc.GetXMLAttribute(_eleStbSecFigureFoundation_RC, ATTRNAME_STRENGTH);
                                                     _StbFooting._data[30] = stbCommonFunc.GetXMLAttribute(_eleStbSecFigureFoundation_RC, ATTRNAME_D);
@@ -885,7 +892,7 @@ namespace JALTATOR
                                                     _StbFooting._data[17] = stbCommonFunc.GetXMLAttribute(_eleStbSecFigureFoundation_RC, ATTRNAME_D);
                                                     _StbFooting._data[18] = stbCommonFunc.GetXMLAttribute(_eleStbSecFigureFoundation_RC, ATTRNAME_COUNT);
                                                 }
-                                                else if (_strObject.IndexOf("TRANSVERS-TOP") >= 0)
+                                                else if (_strObject.IndexOf("TRANSVERS_TOP") >= 0)
                                                 {
                                                     _StbFooting._data[20] = stbCommonFunc.GetXMLAttribute(_eleStbSecFigureFoundation_RC, ATTRNAME_STRENGTH);
                                                     _StbFooting._data[21] = stbCommonFunc.GetXMLAttribute(_eleStbSecFigureFoundation_RC, ATTRNAME_D);
