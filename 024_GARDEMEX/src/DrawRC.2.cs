@@ -84,6 +84,8 @@ namespace GARDEMEX
                 double[] dy = new double[3];
 
                 #region X方向寸法作画
+                if (gx != null)
+                {
                 double dys = gx.St.Y;
                 double dyd = gx.Ed.Y;
                 if(dys > dyd)
@@ -120,9 +122,12 @@ namespace GARDEMEX
                 dy[0] = dyd;
                 dy[1] = dyd;
                 _drawCB.AddLenDim((Int16)1, (Int16)2, (object)dx, (object)dy, (Int16)1, lstx[lstx.Count - 1], dyd, "");
+                }
                 #endregion
 
                 #region Y方向寸法作画
+                if (gy != null)
+                {
                 double dxs = gy.St.X;
                 double dxd = gy.Ed.X;
                 if (dxs > dxd)
@@ -159,6 +164,7 @@ namespace GARDEMEX
                 dx[0] = dxd;
                 dx[1] = dxd;
                 _drawCB.AddLenDim((Int16)2, (Int16)2, (object)dx, (object)dy, (Int16)1, dxd, lsty[lsty.Count - 1], "");
+                }
                 #endregion
 
                 _drawCB.PopAttr();//アトリビュート復帰
@@ -166,6 +172,7 @@ namespace GARDEMEX
             catch (Exception ex)
             {
                 Console.WriteLine(ex.Message);
+                _drawCB.PopAttr();//アトリビュート復帰
                 bret = false;
             }
 
