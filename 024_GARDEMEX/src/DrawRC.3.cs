@@ -111,7 +111,7 @@ namespace GARDEMEX
                             //回転処理
                             if (180.0 <= Math.Abs(dt.Angle))
                             {
-                                dt.Angle -= 180.0;
+                                dt.Angle += (dt.Angle < 0.0) ? 360.0 : -180.0;
                             }
                             if (Math.Abs(dt.Angle - 45.0) < 1.0 || Math.Abs(dt.Angle - 135.0) < 1.0)
                             {
@@ -176,7 +176,7 @@ namespace GARDEMEX
                             //回転処理
                             if (180.0 <= Math.Abs(dt.Angle))
                             {
-                                dt.Angle -= 180.0;
+                                dt.Angle += (dt.Angle < 0.0) ? 360.0 : -180.0;
                             }
                             if (Math.Abs(dt.Angle - 45.0) < 1.0 || Math.Abs(dt.Angle - 135.0) < 1.0)
                             {
@@ -226,7 +226,7 @@ namespace GARDEMEX
                         //回転処理
                         if (180.0 <= Math.Abs(dt.Angle))
                         {
-                            dt.Angle -= 180.0;
+                            dt.Angle += (dt.Angle < 0.0) ? 360.0 : -180.0;
                         }
                         if (Math.Abs(dt.Angle - 45.0) < 1.0 || Math.Abs(dt.Angle - 135.0) < 1.0)
                         {
@@ -295,7 +295,7 @@ namespace GARDEMEX
                             double h1 = dt.StandH;
                             if (h1 == 0.0)
                             {
-                                h1 = _flrAry[dt.CodeFlr].H;
+                                h1 = _flrAry.Where(fl => fl.Code == dt.CodeFlr).Select(fl => fl.H).FirstOrDefault();
                             }
                             _nPlrElmList.Add(nElmID.ToList());
                             _dPlrHeight.Add(h1);
