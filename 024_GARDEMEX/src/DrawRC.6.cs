@@ -324,6 +324,8 @@ namespace GARDEMEX
                 idAry[id] = _drawCB.AddString(1, tx2, ty2, s);
                 if( idAry[id] == 0)
                 {
+                    _drawCB.SetCurrentGroup("");
+                    _drawCB.PopAttr();
                     return false;
                 }
 
@@ -449,6 +451,7 @@ namespace GARDEMEX
 
                 if (!fFind )
                 {
+                    _drawCB.PopAttr();
                     return false;
                 }
 
@@ -847,7 +850,7 @@ namespace GARDEMEX
                 val = copyElement.GetUserAreaInt( ptr );
                 pasteElement.SetUserAreaInt( ptr, val);
                 ptr = ptr + 2;
-            }while( ptr <= size  );
+            }while( ptr < size  );
 
             return;
         }
