@@ -153,7 +153,10 @@ namespace GARDEMEX
 				//////////////////////////////////////////////
 
 				//Cadフォーマット情報をセットする
-				this.setCADBuilderInfo(il, cSysName);
+				if (!this.setCADBuilderInfo(il, cSysName))
+				{
+					return false;
+				}
 
 
 				//////////////////////////////////////////////
@@ -388,14 +391,21 @@ namespace GARDEMEX
 				short icnt2 = 0;
 				foreach (IfcGrid griddata in il.GridAry)
 				{
-					griddata.Kubun = -2;
+					if (Math.Abs(griddata.St.Y - griddata.Ed.Y) < 0.5)
+					{
+						griddata.Kubun = -2;
+					}
 					if (Math.Abs(griddata.St.X - griddata.Ed.X) < 0.5)
                     {
 						griddata.Kubun = -1;
 					}
 
 					//通り芯を図面に書く処理
-					DrawGrid(il.GridAry[icnt2]);
+					if (DrawGrid(il.GridAry[icnt2]) == -1)
+					{
+						_drawCB.DrawLock = false;
+						return false;
+					}
 					icnt2++;
 				}
 
