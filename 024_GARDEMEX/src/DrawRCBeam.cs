@@ -390,6 +390,10 @@ namespace GARDEMEX
                         {
                             o.SetUserAreaStr(nDrawLocation, "2"); nDrawLocation = nDrawLocation + CB.LenB6("2") + 1; /*string(LenB = 16※)*/
                         }
+                        else
+                        {
+                            o.SetUserAreaStr(nDrawLocation, ""); nDrawLocation = nDrawLocation + CB.LenB6("") + 1; /*string(LenB = 16※)*/
+                        }
                         o.SetUserAreaStr(nDrawLocation, dt.List.Name); nDrawLocation = nDrawLocation + CB.LenB6(dt.List.Name) + 1; /*string(LenB = 64※2) */
 
                         for (i = 0; i <= 49; i++)
