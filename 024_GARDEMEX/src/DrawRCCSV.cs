@@ -113,7 +113,7 @@ namespace GARDEMEX
                                 break;
                             }
                         }
-                        if (bFlag == false)
+                        if (bFlag == false && temp.Name != null)
                         {
                             footListNames.Add(temp);
                         }
@@ -182,7 +182,7 @@ namespace GARDEMEX
                                 break;
                             }
                         }
-                        if (bFlag == false)
+                        if (bFlag == false && temp.Name != null)
                         {
                             footLines.Add(temp);
                         }
@@ -251,7 +251,7 @@ namespace GARDEMEX
                                 break;
                             }
                         }
-                        if (bFlag == false)
+                        if (bFlag == false && temp.Name != null)
                         {
                             columnListNames.Add(temp);
                         }
@@ -339,7 +339,7 @@ namespace GARDEMEX
                                 break;
                             }
                         }
-                        if (bFlag == false)
+                        if (bFlag == false && temp.Name != null)
                         {
                             beamListNames.Add(temp);
                         }
@@ -450,7 +450,7 @@ namespace GARDEMEX
                                 break;
                             }
                         }
-                        if (bFlag == false)
+                        if (bFlag == false && temp.Name != null)
                         {
                             wallListNames.Add(temp);
                         }
@@ -566,7 +566,7 @@ namespace GARDEMEX
                                 break;
                             }
                         }
-                        if (bFlag == false)
+                        if (bFlag == false && temp.Name != null)
                         {
                             parapetListNames.Add(temp);
                         }
@@ -634,7 +634,7 @@ namespace GARDEMEX
                                 break;
                             }
                         }
-                        if (bFlag == false)
+                        if (bFlag == false && temp.Name != null)
                         {
                             slabListNames.Add(temp);
                         }
@@ -757,7 +757,7 @@ namespace GARDEMEX
                                 break;
                             }
                         }
-                        if (bFlag == false)
+                        if (bFlag == false && temp.Name != null)
                         {
                             Oplist.Add(temp);
                         }
@@ -798,7 +798,7 @@ namespace GARDEMEX
                                 break;
                             }
                         }
-                        if (bFlag == false)
+                        if (bFlag == false && temp.Name != null)
                         {
                             stairListNames.Add(temp);
                         }
@@ -920,7 +920,7 @@ namespace GARDEMEX
                                 break;
                             }
                         }
-                        if (bFlag == false)
+                        if (bFlag == false && temp.Name != null)
                         {
                             columnListNames.Add(temp);
                         }
@@ -989,7 +989,7 @@ namespace GARDEMEX
                                 break;
                             }
                         }
-                        if (bFlag == false)
+                        if (bFlag == false && temp.Name != null)
                         {
                             beamListNames.Add(temp);
                         }
