@@ -362,7 +362,7 @@ namespace GARDEMEX
             {
                 CADBuilderLib.DrawElement elm = (CADBuilderLib.DrawElement)_drawCB.DrawElement(elmNo);
                 if (elm == null) return false;
-                _no = elmNo;
+                dp.No = elmNo;
 
                 // 交点座標取得
                 double pX = 0;
@@ -377,9 +377,9 @@ namespace GARDEMEX
                 index += 2;
                 dp.ID = elm.GetUserAreaLong(index);
                 index += 4;
-                dp.Type = elm.GetUserAreaInt(index);
-                index += 2;
                 dp.Free = elm.GetUserAreaInt(index);
+                index += 2;
+                dp.Type = elm.GetUserAreaInt(index);
                 index += 2;
 
                 return true;
