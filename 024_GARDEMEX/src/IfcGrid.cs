@@ -129,7 +129,7 @@ namespace GARDEMEX
             catch (Exception ex)
             {
                 System.Console.WriteLine(ex.Message);
-                return rtnOBJ;
+                throw;
             }
         }
     }
