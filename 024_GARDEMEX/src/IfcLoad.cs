@@ -180,7 +180,7 @@ namespace GARDEMEX
             {
                 //20140321：追加 Ver1.0.0.6
                 //読み込んだ通芯からX1,X2,Y1,Y2を取得
-                double[] dMinP = new double[2];
+                double[] dMinP = new double[] { double.MaxValue, double.MaxValue };
                 double[] dMaxP = new double[2];
 
                 Int16 nMode = -1;
@@ -996,6 +996,8 @@ namespace GARDEMEX
                 if (bGridFindFlag == true)
                 {
                     GridAry.Clear();
+                    dMinP[0] = Math.Min(dMinP[0], dMaxP[0]);
+                    dMinP[1] = Math.Min(dMinP[1], dMaxP[1]);
 
                     Grid = new IfcGrid();
                     Grid.Kubun = (int)KBIM_COMMON_CLS.enumGridKubun.Position_X;
@@ -1247,7 +1249,7 @@ namespace GARDEMEX
                     Point sp = WallAry[i].St;
                     Point ep = WallAry[i].Ed;
 
-                    for (short k = i; k < WallAry.Count(); k++)
+                    for (short k = 0; k < WallAry.Count(); k++)
                     {
                         if (i != k && WallAry[i].CodeFlr == WallAry[k].CodeFlr)
                         {
@@ -1256,7 +1258,7 @@ namespace GARDEMEX
 
                             if (checkOverlap2Line(sp, ep, sp1, ep1))
                             {
-                                if (sp.Z <= sp1.Z)//短い壁
+                                if (sp.Z < sp1.Z || (sp.Z == sp1.Z && k > i))//短い壁
                                 {
                                     bWallFind = false;
                                     break;
