@@ -168,7 +168,7 @@ namespace GARDEMEX
             catch (System.Exception e)
             {
                 System.Console.WriteLine(e.Message);
-                return H形鋼;
+                throw;
             }
         }
     }
