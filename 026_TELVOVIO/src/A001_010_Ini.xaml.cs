@@ -165,6 +165,7 @@ namespace TELVOVIO
             catch (Exception ex)
             {
                 System.Console.WriteLine(ex.Message);
+                MessageBox.Show(ex.Message, Properties.Resources.A001_010_SETEIFILEKOSHIN, MessageBoxButton.OK, MessageBoxImage.Warning);
                 return false;
             }
             return true;
@@ -706,6 +707,10 @@ namespace TELVOVIO
 
                 //選択しているセルの位置を取得する
                 DataGridCellInfo tmpCell = data.CurrentCell;
+                if (tmpCell.Column == null)
+                {
+                    return;
+                }
                 ObservableCollection<bindIni> tmpObClo = new ObservableCollection<bindIni>();
                 tmpObClo = (ObservableCollection<bindIni>)data.ItemsSource;
 
