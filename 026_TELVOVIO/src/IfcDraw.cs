@@ -205,7 +205,10 @@ namespace TELVOVIO
                     }
                 }
                 idata.Hight1.IfcTypeName = ft.CordinatesPoly.IfcTypeName ;
-                idata.Hight1.ID = ft.SweptSolid.ID;
+                if (ft.SweptSolid != null)
+                {
+                    idata.Hight1.ID = ft.SweptSolid.ID;
+                }
                 idata.SpProperty = ft.Property;
                 iua.SetUserAreaSp(cb, ID, idata);
 
@@ -261,9 +264,12 @@ namespace TELVOVIO
                 idata.Name.IfcTypeName = cl.IfcTypeName;
                 idata.Type = (int)Common.SpTypeSELNORO.COL_PLANE_LINE;
                 idata.BuildingNo = (short)buildingNo; 
-                idata.Hight1.Value = cl.SweptSolid.Depth.ToString();
-                idata.Hight1.IfcTypeName = cl.SweptSolid.IfcTypeName;
-                idata.Hight1.ID = cl.SweptSolid.ID;
+                if (cl.SweptSolid != null)
+                {
+                    idata.Hight1.Value = cl.SweptSolid.Depth.ToString();
+                    idata.Hight1.IfcTypeName = cl.SweptSolid.IfcTypeName;
+                    idata.Hight1.ID = cl.SweptSolid.ID;
+                }
                 idata.SpProperty = cl.Property;
                 iua.SetUserAreaSp(cb, cl.ID, idata);
 
@@ -1053,7 +1059,7 @@ namespace TELVOVIO
                 cb.PopAttr();
 
                 idata.ID.Value = ID;
-                idata.ID.Name = sp.IfcTypeName;
+                idata.ID.IfcTypeName = sp.IfcTypeName;
                 idata.Name.Value = sp.Name; 
                 idata.Name.IfcTypeName = sp.IfcTypeName;
                 idata.Type = (int)Common.SpTypeSELNORO.SPACE;
