@@ -321,7 +321,10 @@ namespace TELVOVIO
         /* ------------------------ */
         /* ユーザーエリアを取得する */
         /* ------------------------ */
-        GetUserAreaSp(cb, group, spaceData);
+        if (!GetUserAreaSp(cb, group, spaceData))
+        {
+          return (false);
+        }
 
 
         DrawElements elms;
