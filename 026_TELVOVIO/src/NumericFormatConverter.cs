@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using System.Windows;
 using System.Windows.Data;
 
 namespace TELVOVIO
@@ -59,7 +60,10 @@ namespace TELVOVIO
 		public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
 		{
 			decimal work = new decimal(0);
-			decimal.TryParse(value.ToString(), NumberStyles.Any, null, out work);
+			if (!decimal.TryParse(value.ToString(), NumberStyles.Any, null, out work) && value.ToString().Trim().Length > 0)
+			{
+				return DependencyProperty.UnsetValue;
+			}
 			return work;
 		}
 		#endregion
