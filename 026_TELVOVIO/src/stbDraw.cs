@@ -605,10 +605,12 @@ namespace TELVOVIO
                         posL = Array.IndexOf(ary, ary.Min());
                         posM = Array.IndexOf(ary, ary.Max());
 
-                        polyPosAry_X[0] = polyPosAry_X[posL];
-                        polyPosAry_Y[0] = polyPosAry_Y[posL];
-                        polyPosAry_X[1] = polyPosAry_X[posM];
-                        polyPosAry_Y[1] = polyPosAry_Y[posM];
+                        double posLX = polyPosAry_X[posL], posLY = polyPosAry_Y[posL];
+                        double posMX = polyPosAry_X[posM], posMY = polyPosAry_Y[posM];
+                        polyPosAry_X[0] = posLX;
+                        polyPosAry_Y[0] = posLY;
+                        polyPosAry_X[1] = posMX;
+                        polyPosAry_Y[1] = posMY;
                     }
 
                     double[] posXAry = polyPosAry_X.ToArray();
@@ -1187,11 +1189,11 @@ namespace TELVOVIO
                 posYAry[4] = posYAry[0];
 
                 //CAD図形の描画
-                cb.AddPoly(colorIndex, posXAry, posYAry);
+                cb.AddPoly((short)posXAry.Length, posXAry, posYAry);
 
                 //CAD図形内部に名称を描画
                 cb.TextPosition = 4; //中央
-                cb.GetGravPointPoly(colorIndex, posXAry, posYAry, ref txtPos[0], ref txtPos[1]);
+                cb.GetGravPointPoly((short)posXAry.Length, posXAry, posYAry, ref txtPos[0], ref txtPos[1]);
                 string strName = op._Name;
                 if (op._Name.Length == 0)
                 {
