@@ -22,7 +22,7 @@ namespace K_FN_CAD_CLIENT
             if (group != null) {
                 var splitName = groupName.Split('_');
                 int roomElmNo = -1;
-                if (splitName.Length >= 1 && splitName[0].Substring(0, "R-".Length) == "R-") {
+                if (splitName.Length >= 1 && splitName[0].StartsWith("R-", StringComparison.Ordinal)) {
                     var splitSubName = splitName[0].Split('-');
                     if (splitSubName.Length >= 2) {
                         roomElmNo = int.Parse(splitSubName[1]);
