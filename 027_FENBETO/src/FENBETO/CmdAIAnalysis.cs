@@ -105,7 +105,7 @@ namespace K_FN_CAD_CLIENT
                 }
                 else
                 {
-                    if (!AnalysisRoomMock(outputImagePath, ref outputFilePath))
+                    if (!AnalysisRoom(outputImagePath, ref outputFilePath))
                     {
                         // エラーメッセージを表示
                         System.Windows.Forms.MessageBox.Show
@@ -113,6 +113,8 @@ namespace K_FN_CAD_CLIENT
                             Message.ID_CMD_AI_ROOM_ANALYSIS_ERROR_MSG,
                             GetType().Assembly.GetName().Name
                         );
+
+                        return false;
                     }
                 }
 
@@ -318,6 +320,7 @@ namespace K_FN_CAD_CLIENT
                     // 解析
                     process.StartInfo = startInfo;
                     process.Start();
+                    string stdError = process.StandardError.ReadToEnd();
                     process.WaitForExit();
 
                     if (process.ExitCode == 0)
@@ -330,7 +333,7 @@ namespace K_FN_CAD_CLIENT
                     }
                     else
                     {
-                        string error = process.StandardError.ReadToEnd();
+                        string error = stdError;
 
                         // エラーメッセージ作成
                         string errorMessage = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + Environment.NewLine 
@@ -419,6 +422,7 @@ namespace K_FN_CAD_CLIENT
                     // 解析
                     process.StartInfo = startInfo;
                     process.Start();
+                    string stdError = process.StandardError.ReadToEnd();
                     process.WaitForExit();
 
                     if (process.ExitCode == 0)
@@ -431,7 +435,7 @@ namespace K_FN_CAD_CLIENT
                     }
                     else
                     {
-                        string error = process.StandardError.ReadToEnd();
+                        string error = stdError;
 
                         // エラーメッセージ作成
                         string errorMessage = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + Environment.NewLine 
@@ -624,10 +628,15 @@ namespace K_FN_CAD_CLIENT
             }
 
             // 部屋ごとに処理
+            _drawObjCtrl.PushAttr();
             foreach (var room in floorPlanData.Rooms)
             {
+                if (room == null || room.Vertices == null || room.Vertices.Count == 0 || room.Vertices.Any(v => v == null || v.Count < 2))
+                {
+                    continue;
+                }
+
                 // 部屋コマンドでレイヤ番号を変更
-                _drawObjCtrl.PushAttr();
                 _drawObjCtrl.GetLayerNoInfo(100, ref LayerIName, ref LayerDisp, ref LayerModify, ref LayerSelect);
                 _drawObjCtrl.SetLayerNoInfo(100, LayerIName, true, true, true);
                 _drawObjCtrl.LineColor = lineColor;
@@ -638,7 +647,9 @@ namespace K_FN_CAD_CLIENT
                 string groupName = ObjectGroup.GetNewGroup(_drawObjCtrl, (int)CheckBeginEnd.OCXEVERYPOINT, "");
                 if (groupName.Length == 0)
                 {
-                    return true; 
+                    _drawObjCtrl.PopAttr();
+                    _drawObjCtrl.BeginCmd();
+                    return false;
                 }
 
                 // グループ名称をCurrentにする
@@ -696,7 +707,7 @@ namespace K_FN_CAD_CLIENT
                 CRoomObject.FormulaArea = FormulaA;
                 CRoomObject.Length = Length;
                 CRoomObject.FormulaLength = FormulaL;
-                if (drawFileInfo != null && CommonFunc.GetCurrentDrawFileInfo(ref drawFileInfo))
+                if (CommonFunc.GetCurrentDrawFileInfo(ref drawFileInfo) && drawFileInfo != null)
                 {
                     // 室内天井高
                     CRoomObject.CeilingHeight = drawFileInfo.StoryHeight;
@@ -793,13 +804,13 @@ namespace K_FN_CAD_CLIENT
                 List<double> PositionRatioList = new List<double>();
 
                 // 建具を作成
-                foreach (var door in floorPlanData.Doors)
+                foreach (var door in floorPlanData.Doors ?? new List<Door>())
                 {
                     foreach (var placement in door.Placements)
                     {
 
                         // roomIdでMatchingする
-                        if (placement.RoomId == room.Id)
+                        if (placement.RoomId == room.Id && LineNo != null && placement.LineIndex >= 1 && placement.LineIndex <= LineNo.Length)
                         {
                             LineNoList.Add(LineNo[placement.LineIndex - 1]);
                             string[] fittingData = null;
@@ -815,13 +826,13 @@ namespace K_FN_CAD_CLIENT
                         }
                     }
                 }
-                foreach (var window in floorPlanData.Windows)
+                foreach (var window in floorPlanData.Windows ?? new List<WindowJ>())
                 {
                     foreach (var placement in window.Placements)
                     {
 
                         // roomIdでMatchingする
-                        if (placement.RoomId == room.Id)
+                        if (placement.RoomId == room.Id && LineNo != null && placement.LineIndex >= 1 && placement.LineIndex <= LineNo.Length)
                         {
                             LineNoList.Add(LineNo[placement.LineIndex - 1]);
                             string[] fittingData = null;
