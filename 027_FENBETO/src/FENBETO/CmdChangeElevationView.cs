@@ -53,12 +53,13 @@ namespace K_FN_CAD_CLIENT
 
             for ( int i = 0; i < folderMgr.DrawFileInfoAry.Count; i++ )
             {
-                drawFileInfo = (DrawFileInfo)folderMgr.DrawFileInfoAry[i];
+                DrawFileInfo fileInfo = (DrawFileInfo)folderMgr.DrawFileInfoAry[i];
 
                 // 該当する図面情報条
-                string strFileName = System.IO.Path.GetFileNameWithoutExtension( drawFileInfo.FileName );
+                string strFileName = System.IO.Path.GetFileNameWithoutExtension( fileInfo.FileName );
                 if ( activeDrawWindow.Text.IndexOf( strFileName ) >= 0 )
                 {
+                    drawFileInfo = fileInfo;
                     elevMode = drawFileInfo.ElevViewMode;
                     break;
                 }
@@ -79,7 +80,10 @@ namespace K_FN_CAD_CLIENT
 
                 activeDrawWindow.DrawElevViewMode = true;
 
-                drawFileInfo.ElevViewMode = true;
+                if ( drawFileInfo != null )
+                {
+                    drawFileInfo.ElevViewMode = true;
+                }
 
                 //ガイダンス表示
                 //部屋、壁、建具、建具軌跡線および建具基準線のどれかをダブルクリックしてください。
