@@ -441,6 +441,7 @@ namespace K_FN_CAD_CLIENT
 								{
 									//線要素から文字大ブロックへの距離
 									dLen = DrawObjCtrl.Get2PDist(dX1, dY1, dAftX, dAftY);
+									if (dLen == 0) continue;
 
 									dx = (dAftX - dX1) / dLen;
 									dy = (dAftY - dY1) / dLen;
