@@ -185,7 +185,7 @@ namespace K_FN_CAD_CLIENT
                                         GetDrElm.GetGroup(ref GroupName);
 
                                         string[] strGroup = GroupName.Split('_');
-                                        if (strGroup[1].Substring(0, "L-".Length) == "L-")
+                                        if (strGroup.Length > 1 && strGroup[1].StartsWith("L-"))
                                         {
                                             int ElmNo = ObjectGroup.GetGroupElmNo(_drawObjCtrl, GroupName);
                                             wallobj = new LengObject(_drawObjCtrl);
@@ -674,7 +674,7 @@ namespace K_FN_CAD_CLIENT
                                         bool Okamenai = false;
                                         string strsftable = "";
                                         GetFitsSizeInterferenceWall(drawObjCtrl, _fitsGroup[i], _wallGroup);
-                                        if (CommonFunc.GetFitsInfo(FitsInf, ref uwidth, ref uheight, ref Okamenai, ref strsftable))
+                                        if (CommonFunc.GetFitsInfo(_fitsInf, ref uwidth, ref uheight, ref Okamenai, ref strsftable))
                                         {
                                             if (Okamenai)
                                             {
@@ -734,6 +734,7 @@ namespace K_FN_CAD_CLIENT
                         if (_param == 1)
                         {
                             _drawObjCtrl.ResetDrag();
+                            _drawObjCtrl.Delete(_copyElmCnt, _copyElmAry);
                             if (_fitsGroup.Count > 0)
                             {
                                 for (int i = 0; i < _fitsGroup.Count; i++)
@@ -2828,7 +2829,7 @@ namespace K_FN_CAD_CLIENT
             {
                 _wallElm = lineNoList[i];
                 _fitsInf = fitList[i][0];
-                if (!double.TryParse(fitList[i][0], out _fitsWidth))
+                if (!double.TryParse(fitList[i][1], out _fitsWidth))
                 {
                     _fitsWidth = 1000;
                 }
