@@ -556,6 +556,23 @@ namespace K_FN_CAD_CLIENT
                                         // フィッツ二ング削除
                                         ObjectGroup.DeleteGroup(_drawObjCtrl, elementGroup);
 
+                                        if (_elevViewMode)
+                                        {
+                                            DrawObjController drawObjCtrl_w = null;
+                                            if (_activeElevCAD == false)
+                                            {
+                                                drawObjCtrl_w = activeDrawWindow.GetDrawObjControl2();
+                                            }
+                                            else
+                                            {
+                                                drawObjCtrl_w = activeDrawWindow.GetDrawObjControl();
+                                            }
+                                            ObjectGroup.DeleteGroup(drawObjCtrl_w, elementGroup);
+
+                                            // 集計データの更新
+                                            CmdManager.MainFrame.SetGatherList(drawObjCtrl, groupAry[0]);
+                                        }
+
                                         if (delFlag == false)
                                         {
                                             // 削除したフィッツ二ングに関連付けられた壁・巾木の情報が無かった。
@@ -664,7 +681,7 @@ namespace K_FN_CAD_CLIENT
             bool bRet = false;
 
             int[] intWPolyPos = new int[WallPolyX.Length];
-            int[] intFPolyPos = new int[WallPolyX.Length];
+            int[] intFPolyPos = new int[FitsPolyX.Length];
             int blockNum = 0;
             int[] blockStart = new int[32];
             int[] blockEnd = new int[32];
