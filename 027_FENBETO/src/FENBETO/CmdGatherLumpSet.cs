@@ -189,6 +189,7 @@ namespace K_FN_CAD_CLIENT
                                             roomInf.SkirtHeight = frmSet.SkirtHeight;
                                             roomInf.SaveData();
                                         }
+                                        frmSet.Dispose();
                                     }
                                     ObjectGroup.RemoveSelectGroup(_drawObjCtrl, groupName);
                                     _drawObjCtrl.ReDraw();
@@ -247,6 +248,7 @@ namespace K_FN_CAD_CLIENT
                                         roomInf.SkirtHeight = frmSet.SkirtHeight;
                                         roomInf.SaveData();
                                     }
+                                    frmSet.Dispose();
                                 }
                                 ObjectGroup.RemoveSelectGroup(_drawObjCtrl, groupName);
                             }
