@@ -34,8 +34,10 @@ namespace K_FN_CAD_CLIENT
         {
             CmdManager.GuidMessage(Resource.Guidance.ID_CMD_GATHER_SEARCH_GUID_MSG1);
 
-            frmCmdGatherSearch frmGatherSearch = new frmCmdGatherSearch(_drawObjCtrl);
-            frmGatherSearch.ShowDialog();
+            using (frmCmdGatherSearch frmGatherSearch = new frmCmdGatherSearch(_drawObjCtrl))
+            {
+                frmGatherSearch.ShowDialog();
+            }
             return true;
         }
 
