@@ -189,13 +189,13 @@ namespace K_FN_CAD_CLIENT
                                         tmpGrp = groupName.Split('_');
                                         if (tmpGrp.Length >= 2)
                                         {
-                                            if (tmpGrp[1].Substring(0, "P-".Length) == "P-")
+                                            if (tmpGrp[1].StartsWith("P-", StringComparison.Ordinal))
                                             {              //$C_$P_ の為                                                     
                                                 retOk = true;
                                             }
                                         }
                                     }
-                                    else if (groupName.Substring(0, "R-".Length) == "R-")
+                                    else if (groupName.StartsWith("R-", StringComparison.Ordinal))
                                     {
                                         retOk = true;
                                     }
@@ -261,13 +261,13 @@ namespace K_FN_CAD_CLIENT
                                     tmpGrp = groupName.Split('_');
                                     if (tmpGrp.Length >= 2)
                                     {
-                                        if (tmpGrp[1].Substring(0, "P-".Length) == "P-")
+                                        if (tmpGrp[1].StartsWith("P-", StringComparison.Ordinal))
                                         {              //$C_$P_ の為                                                     
                                             retOk = true;
                                         }
                                     }
                                 }
-                                else if (groupName.Substring(0, "R-".Length) == "R-")
+                                else if (groupName.StartsWith("R-", StringComparison.Ordinal))
                                 {
                                     retOk = true;
                                 }
