@@ -70,7 +70,12 @@ namespace K_FN_CAD_CLIENT
                 _drawObjCtrl.SetLayerNoInfo(122, "LAYER_CEILING", false, true, true);
                 _drawObjCtrl.SetElementMask(2, temp.Length, temp);
 
-                if (_drawObjCtrl.MaskedSelect(false, xCoord, yCoord, xCoord, yCoord) > 0)
+                int selCount = _drawObjCtrl.MaskedSelect(false, xCoord, yCoord, xCoord, yCoord);
+                //レイヤ設定を元に戻す
+                _drawObjCtrl.ClearElementMask();
+                _drawObjCtrl.SetLayerNoInfo(122, layerName, layerVisible, layerDisp, layerSelect);
+
+                if (selCount > 0)
                 {
                     drawElements = _drawObjCtrl.SelectElements();
                     drawElement = drawElements[0];
