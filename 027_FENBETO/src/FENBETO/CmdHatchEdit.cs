@@ -341,6 +341,13 @@ namespace K_FN_CAD_CLIENT
                 }
                 //属性を戻す
                 _drawObjCtrl.PopAttr();
+                if (chgElm <= 0)
+                {
+                    _drawObjCtrl.Delete(OutLineCnt, OutLine);
+                    _drawObjCtrl.DrawLock = false;
+                    _drawObjCtrl.ReDraw();
+                    return;
+                }
                 int groupType = ObjectGroup.GetObjectType(groupName);
                 int groupElmNo = ObjectGroup.GetGroupElmNo(_drawObjCtrl, groupName);
 
