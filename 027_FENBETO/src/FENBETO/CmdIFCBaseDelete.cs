@@ -270,6 +270,7 @@ namespace K_FN_CAD_CLIENT
                                     ObjectGroup.DeleteGroup(_drawObjController, grpList[g]);
                                 }
                             }
+                            _selGrpAry.Clear();
                         }
 
                         _drawObjController.DrawLock = false;
