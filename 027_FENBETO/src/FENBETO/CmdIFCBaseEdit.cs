@@ -119,6 +119,7 @@ namespace K_FN_CAD_CLIENT
                                         {
                                             _drawObjController.ClearSelect();
                                         }
+                                        fm.Dispose();
                                     }
                                     drawElements = null;
                                 }
@@ -169,6 +170,7 @@ namespace K_FN_CAD_CLIENT
 
                                     bRet = true;
                                 }
+                                fm.Dispose();
                             }
                         }
                         break;
@@ -221,6 +223,7 @@ namespace K_FN_CAD_CLIENT
 
                             bRet = true;
                         }
+                        fm.Dispose();
                     }
                     break;
 
