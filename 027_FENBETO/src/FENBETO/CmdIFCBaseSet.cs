@@ -47,6 +47,7 @@ namespace K_FN_CAD_CLIENT
             {
                 bReturn = true;//コマンド終了
             }
+            fm.Dispose();
 
             return bReturn;
         }
@@ -113,6 +114,7 @@ namespace K_FN_CAD_CLIENT
                                 _drawObjController.ReDraw();
                                 bRet = true;
                             }
+                            fm.Dispose();
                         }
                         break;
                     }
