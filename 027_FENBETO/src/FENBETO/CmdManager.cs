@@ -599,6 +599,7 @@ namespace K_FN_CAD_CLIENT
                         _OtherCmdOn = true;
                         EventAction(activeDrawWindow, EVENT.EVT_ESCAPE, 0, 0, 0, 0, "", 0);
                         _cmdList.Clear(); //ESCでClearしきれなかった場合Clear
+                        _cmdGuidMsg.Clear();
                         _OtherCmdOn = false;
                     }
                 }
