@@ -31,9 +31,11 @@ namespace K_FN_CAD_CLIENT
 			frmEnvironment filmEnvironment = new frmEnvironment( _drawObjController, envMgr );
             if ( filmEnvironment.ShowDialog() != System.Windows.Forms.DialogResult.OK )
             {
+                filmEnvironment.Dispose();
                 return true;
             }
 			filmEnvironment.GetEnvManager( ref envMgr );
+			filmEnvironment.Dispose();
 			// 設計環境設定ファイルの書き込み
 			string parentFolderName = "";
 			string[] strPathAry = CommonFunc.PathSplit( System.Reflection.Assembly.GetExecutingAssembly().Location );		
