@@ -1,7 +1,8 @@
 /*
  * Execute hands the project folder path to CommonFunc.MakeFNMasterData and decides which message
- * box to show only from whether a task came back. It does not wait for that task.
+ * box to show once the returned task has finished, from its result.
  */
+using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 
@@ -31,8 +32,8 @@ namespace K_FN_CAD_CLIENT
 
             Task<bool> retTask = CommonFunc.MakeFNMasterData(folderName, "", "");
 
-            // Only a null task counts as a failure to start. The task's own bool result is never
-            // read here.
+            // Only a null task counts as a failure to start. The task's own bool result is read
+            // when it completes.
             if(retTask == null )
             {
                 MessageBox.Show(Resource.Message.ID_CMD_MASTER_RELOAD_ERROR_MSG2, this.GetType().Assembly.GetName().Name, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -42,7 +43,20 @@ namespace K_FN_CAD_CLIENT
 
 
             // Both message boxes use the assembly name as their caption.
-            MessageBox.Show(Resource.Message.ID_CMD_MASTER_RELOAD_COMP_MSG, this.GetType().Assembly.GetName().Name, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            string caption = this.GetType().Assembly.GetName().Name;
+            TaskScheduler scheduler = SynchronizationContext.Current != null ? TaskScheduler.FromCurrentSynchronizationContext() : TaskScheduler.Current;
+            retTask.ContinueWith(t =>
+            {
+                // A false result has already been reported by MakeFNMasterData's own message box.
+                if (t.Status != TaskStatus.RanToCompletion)
+                {
+                    MessageBox.Show(Resource.Message.ID_CMD_MASTER_RELOAD_ERROR_MSG2, caption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
+                else if (t.Result)
+                {
+                    MessageBox.Show(Resource.Message.ID_CMD_MASTER_RELOAD_COMP_MSG, caption, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+            }, scheduler);
 
             return bResult;
         }
