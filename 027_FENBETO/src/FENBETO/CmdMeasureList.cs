@@ -139,6 +139,12 @@ namespace K_FN_CAD_CLIENT
                 }
 
                 _drawObjCtrl.SetLayerNoInfo( layer.LAYNO_OPTION_NUMS, layerNo, layerFlag, false, layerLock );
+
+                //コマンド終了時は採寸画面を破棄
+                if (retResult)
+                {
+                    _mesureList.Dispose();
+                }
             }
             return (retResult);            
         }
@@ -205,6 +211,22 @@ namespace K_FN_CAD_CLIENT
                                     _evtGather = false;
                                     _evtCalc = true;
                                     retResult = false;
+
+                                    _param = 0;
+                                    _parmX = new double[2] { 0, 0 };
+                                    _parmY = new double[2] { 0, 0 };
+
+                                    //ガイダンス表示
+                                    CmdManager.GuidMessage(Resource.Guidance.ID_CMD_GATHER_LIST_MODE2_GUID_MSG1);
+
+                                    //採寸行の名称
+                                    _RowName = _mesureList.RowInf[0];
+                                    //式１
+                                    _RowClc1 = _mesureList.RowInf[9];
+                                    //式２ 
+                                    _RowClc2 = _mesureList.RowInf[10];
+                                    //採寸部屋・線グループ
+                                    _selGatherGrp = _mesureList.SelGatherGroup;
                                 }
                             }
                         }
@@ -518,6 +540,12 @@ namespace K_FN_CAD_CLIENT
 
                     _drawObjCtrl.SetLayerNoInfo( layer.LAYNO_OPTION_NUMS, layerNo, layerFlag, false, layerLock );
                     break;
+            }
+
+            //コマンド終了時は採寸画面を破棄
+            if (retResult && _mesureList != null)
+            {
+                _mesureList.Dispose();
             }
 
             return (retResult);
