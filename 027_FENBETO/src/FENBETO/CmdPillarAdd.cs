@@ -144,7 +144,7 @@ namespace K_FN_CAD_CLIENT {
 
 										var slctGroup = "";
 										slctElm.GetGroup(ref slctGroup);
-										if (slctGroup.Substring(0, "R-".Length) == "R-") {
+										if (slctGroup.StartsWith("R-", StringComparison.Ordinal)) {
 											ObjectGroup.GetGroupElmNo(_drawObjCtrl, slctGroup);
 
 											//指定部屋内に収納家具が存在する場合は開口を配置できない
@@ -276,6 +276,9 @@ namespace K_FN_CAD_CLIENT {
 
                                             _drawObjCtrl.Delete(updCnt, updElmAry);
                                             ObjectGroup.DeleteGroup(_drawObjCtrl, openGroup);
+                                            _drawObjCtrl.DrawLock = false;
+                                            _drawObjCtrl.SetCurrentGroup("");
+                                            _drawObjCtrl.PopAttr();
 
                                             return false;
                                         }
@@ -472,6 +475,7 @@ namespace K_FN_CAD_CLIENT {
 					if (_evtMode == 0) {
 						if (_param == 1) {
 							_drawObjCtrl.ResetDrag();
+							_drawObjCtrl.Delete(_copyElmCnt, _copyElmAry);
                             //確定されていない開口グループを削除
                             if (_openGroup.Count > 0) {
                                 for (var c = 0; c < _openGroup.Count; c++) {
@@ -831,12 +835,13 @@ namespace K_FN_CAD_CLIENT {
 			for (var g = 0; g < grpElms.Count; g++) {
 				drawObj = grpElms[g];
 				if (drawObj.Type == ELEMENT.TYPE_LINE) {
-					drawObj.GetArea(ref xyExtent[0], ref xyExtent[2], ref xyExtent[2], ref xyExtent[3]);
+					drawObj.GetArea(ref xyExtent[0], ref xyExtent[1], ref xyExtent[2], ref xyExtent[3]);
 					if (fst) {
 						pt1X = xyExtent[0];
 						pt1Y = xyExtent[1];
 						pt2X = xyExtent[2];
 						pt2Y = xyExtent[3];
+						fst = false;
 					} else {
 						if (pt1X > xyExtent[0]) {
 							pt1X = xyExtent[0];
