@@ -287,6 +287,7 @@ namespace K_FN_CAD_CLIENT
 					{
 						_drawObjCtrl.ClearSelect();
 						_param = 0;
+						_groupName = "";
 						// 案内メッセージ
 						CmdManager.GuidMessage(Resource.Guidance.ID_CMD_ROOM_MOVE_GUID_MSG1);
 						finishFlg = false;
