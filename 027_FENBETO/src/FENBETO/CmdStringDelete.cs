@@ -161,21 +161,22 @@ namespace K_FN_CAD_CLIENT
                                 //選択された要素を収集
                                 drawElms = _drawObjCtrl.SelectElements();
                                 int[] elements = new int[drawElms.Count];
+                                int count = 0;
                                 for (int ii = 0; ii < drawElms.Count; ii++)
                                 {
                                     drawElm = drawElms[ii];
                                     if (drawElm.Type == ELEMENT.TYPE_TEXTSTRING)
                                     {
-                                        elements[ii] = drawElm.ElmNo;
+                                        elements[count++] = drawElm.ElmNo;
                                     }
                                     drawElm = null;
                                 }
                                 drawElms = null;
 
-                                DialogResult dr = MessageBox.Show(Resource.Message.ID_CMD_STRING_DELETE_GUID_MSG, GetType().Assembly.GetName().Name, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
+                                DialogResult dr = count > 0 ? MessageBox.Show(Resource.Message.ID_CMD_STRING_DELETE_GUID_MSG, GetType().Assembly.GetName().Name, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) : DialogResult.Cancel;
                                 if (dr == DialogResult.OK)
                                 {
-                                    _drawObjCtrl.Delete(elements.Length, elements);
+                                    _drawObjCtrl.Delete(count, elements);
                                 }
 
                                 _drawObjCtrl.ClearSelect();
