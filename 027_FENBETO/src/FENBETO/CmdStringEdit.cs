@@ -164,6 +164,7 @@ namespace K_FN_CAD_CLIENT
                                         _drawObjCtrl.BeginCmd();
                                         boolIsExit = false;
                                     }
+                                    frmCmdString.Dispose();
                                 }
                                 drawElm = null;
                                 drawElms = null;
@@ -238,6 +239,7 @@ namespace K_FN_CAD_CLIENT
                                     _drawObjCtrl.BeginCmd();
                                     boolIsExit = false;
                                 }
+                                frmCmdString.Dispose();
                             }
                             drawElm = null;
                         }
