@@ -256,6 +256,7 @@ namespace K_FN_CAD_CLIENT
                             _drawObjCtrl.BeginCmd();
 
                         }
+                        frm.Dispose();
                         _drawObjCtrl.ClearSelect();
                     }
                     break;
@@ -322,8 +323,8 @@ namespace K_FN_CAD_CLIENT
                                 if (DrawObjCtrl.GetOnPointElm(lineElm[ii], posX, posY, ref xPos, ref yPos) == 0)
                                 {
                                     double dist = DrawObjCtrl.Get2PDist(xPos, yPos, posX, posY);
-                                    double dX = (posX - xPos) / dist;
-                                    double dY = (posY - yPos) / dist;
+                                    double dX = dist > 0 ? (posX - xPos) / dist : 0;
+                                    double dY = dist > 0 ? (posY - yPos) / dist : 0;
                                     double height = CommonFunc.GetStringHeight(DrawObjCtrl, false);
                                     height = height / 2.0;
                                     posX = xPos + (dX * height);
