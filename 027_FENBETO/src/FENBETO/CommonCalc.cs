@@ -370,12 +370,12 @@ namespace K_FN_CAD_CLIENT
                             dBsW = dummy / 1000;
                         }
                         //値域テーブル0.6の「折り返し丈」は40です。"40"
-                        if (double.TryParse(words[9].Trim(), out dummy))
+                        if (words.Length > 9 && double.TryParse(words[9].Trim(), out dummy))
                         {
                             //図面用は1/1000 "0.04"
                             dBsH = dummy / 1000;
                         }
-                        else
+                        else if (words.Length > 9)
                         {
                             return false;
                         }
