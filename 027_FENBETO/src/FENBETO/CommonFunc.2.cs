@@ -191,14 +191,16 @@ namespace K_FN_CAD_CLIENT
         {
             System.Xml.Serialization.XmlSerializer objSlzr
             = new System.Xml.Serialization.XmlSerializer(typeof(List<Type>));
-            var streamReader = new StreamReader(xmlFileName,
-                                    new System.Text.UTF8Encoding(false));
-            var list = (List<Type>)objSlzr.Deserialize(streamReader);
-            for (int i = 0; i < list.Count; i++)
+            using (var streamReader = new StreamReader(xmlFileName,
+                                    new System.Text.UTF8Encoding(false)))
             {
-                yield return list[i];
+                var list = (List<Type>)objSlzr.Deserialize(streamReader);
+                for (int i = 0; i < list.Count; i++)
+                {
+                    yield return list[i];
+                }
+                streamReader.Close();
             }
-            streamReader.Close();
         }
 
     }
