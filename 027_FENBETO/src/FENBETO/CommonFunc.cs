@@ -306,6 +306,7 @@ namespace K_FN_CAD_CLIENT
                 {
                     useElmAry = ElmList.ToArray();
                 }
+                DrawObjCtrl.DrawLock = false;
                 return true;
             }
 
@@ -317,6 +318,7 @@ namespace K_FN_CAD_CLIENT
             PosYListEnd.Add(dY2);
             TypeListEnd.Add(0);
 
+            nKeyElm = ElmList[0];
             KeyPosX = dX2;
             KeyPosY = dY2;
 
@@ -362,6 +364,10 @@ namespace K_FN_CAD_CLIENT
 
                             double dPosX = 0;
                             double dPosY = 0;
+                            if (ArcSAngle > ArcEAngle)
+                            {
+                                ArcEAngle += 360;
+                            }
 
                             if (System.Math.Abs(KeyPosX - sx) < 0.001 && System.Math.Abs(KeyPosY - sy) < 0.001)
                             {
@@ -507,7 +513,7 @@ namespace K_FN_CAD_CLIENT
             for (int Idx = 0; Idx < folderManager.DrawFileInfoAry.Count; Idx++)
             {
                 string Name = Path.GetFileNameWithoutExtension(folderManager.DrawFileInfoAry[Idx].FileName);
-                if (ProjectFolderManager.CurrentDrawName.IndexOf(Name) >= 0)
+                if (ProjectFolderManager.CurrentDrawName.Replace(" - 平面図モード", "").Replace(" - 立面図モード", "") == Name)
                 {
                     FileInfo = folderManager.DrawFileInfoAry[Idx];
                     Successful = true;
@@ -1002,7 +1008,7 @@ namespace K_FN_CAD_CLIENT
                 KeyString = "";
                 DrawElm.GetGroupData(ref KeyString);
                 // ハッチの名称の場合
-                if (KeyString.Length > 0)
+                if (KeyString.Length > 1)
                 {
                     string[] textItems = KeyString.Split('_');
                     if (textItems.Length <= 2)
@@ -1172,12 +1178,17 @@ namespace K_FN_CAD_CLIENT
             if (IsExistDirectory(GlobalVar.OutputXMLPath))
             {
                 Path = GlobalVar.OutputXMLPath;
-                RecItems = System.IO.Directory.GetFiles(Path, OriginalFileName + "*.xml");
+                RecItems = System.IO.Directory.GetFiles(Path, OriginalFileName + "_*.xml");
                 if (RecItems != null)
                 {
                     for (int index = 0; index < RecItems.Length; index++)
                     {
-                        NewFilePath = RecItems[index].Replace(OriginalFileName, NewFileName);
+                        // 名前が同じで始まる他の図面のXMLファイルは除く
+                        if (System.IO.Path.GetFileName(RecItems[index]).LastIndexOf('_') != OriginalFileName.Length)
+                        {
+                            continue;
+                        }
+                        NewFilePath = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(RecItems[index]), NewFileName + System.IO.Path.GetFileName(RecItems[index]).Substring(OriginalFileName.Length));
                         RenameFile(RecItems[index], NewFilePath);
 
                     }
