@@ -94,11 +94,11 @@ namespace K_FN_CAD_CLIENT
                     if (dDistance0 < dDistance1)
                     {
                         dRatPoint[0] = seikei[0];
-                        dRatPoint[1] = seikei[2];
+                        dRatPoint[1] = seikei[1];
                     }
                     else
                     {
-                        dRatPoint[0] = seikei[2];
+                        dRatPoint[0] = seikei[1];
                         dRatPoint[1] = seikei[0];
                     }
                     #endregion
@@ -204,7 +204,7 @@ namespace K_FN_CAD_CLIENT
             IfcRectAngleProfileDef areaClass = newIfcRectAngleProfileDef();
             IBsLine.CCrosp[] ptData = new IBsLine.CCrosp[2];
 
-            double[] dbHeight = new double[2];
+            double[] dbHeight = new double[4];
             GetBeamHeight(lElm, dbHeight);
 
             double[] dbSize = new double[2];
@@ -753,23 +753,7 @@ namespace K_FN_CAD_CLIENT
         /// <returns>IFC文字列</returns>
         public string ConvertIfcText(string strValue)
         {
-            // ' が含まれていたら '' に置換
-            if (strValue.IndexOf("'") > -1)
-            {
-                string sourceStr = strValue;
-                string trimStr = sourceStr.Trim();
-                strValue = "";
-                for (int i = 0; i < trimStr.Length; i++)
-                {
-                    string tmp = trimStr.Substring(i, 1);
-                    strValue += tmp;
-                    if (tmp == "'")
-                    {
-                        strValue += "'";
-                    }
-                }
-            }
-
+            // ' も16進符号化されるため、'' に重ねない
             string strIfcDat = "\\X2\\";
 
             byte[] bc = Encoding.Unicode.GetBytes(strValue);
