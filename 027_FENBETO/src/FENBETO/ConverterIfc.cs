@@ -26,9 +26,9 @@ namespace K_FN_CAD_CLIENT
             string cBaseFilePath = "";
             int jj = 0;
 
-            for (ii = 0; ii < _ifcFloorAry.Length; ii++)
+            for (jj = 0; jj < _ifcFloorAry.Length; jj++)
             {
-                if ((cBaseFilePath == "") || (cBaseFilePath == _ifcFloorAry[jj].cFileName))
+                if ((cBaseFilePath == "") || (cBaseFilePath != _ifcFloorAry[jj].cFileName))
                 {
                     _DrawCtrl.Clear();
                     _DrawCtrl.LoadFile(_ifcFloorAry[jj].cFilePath);
@@ -48,7 +48,7 @@ namespace K_FN_CAD_CLIENT
                     RoomObject ro = new RoomObject(_DrawCtrl);
                     if (ro.LoadData(lRMElmNo) == true)
                     {
-                        if (ro.IFCFloor != 0)
+                        if (ro.IFCFloor == _ifcFloorAry[jj].nFloor)
                         {
                             IfcSpace sp = new IfcSpace();
 
