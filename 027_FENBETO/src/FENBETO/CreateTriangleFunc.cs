@@ -480,6 +480,8 @@ namespace K_FN_CAD_CLIENT
                     nTriangleCnt = CreateTriangleFunc.GetPolyToTriangle(DrawObjCtrl, npoint, dxAry, dyAry, ref dxAryT, ref dyAryT);
                     // 3角形要素の作成
                     lTriangleElm = new int[nTriangleCnt];
+                    dxAry = new double[4];
+                    dyAry = new double[4];
                     for (i = 0; i < nTriangleCnt; i++)
                     {
                         dxAry[0] = dxAryT[i * 3 + 0];
@@ -585,12 +587,15 @@ namespace K_FN_CAD_CLIENT
                         }
                         else
                         {
-                            temp = dPolyX[0];
-                            dPolyX[0] = dPolyX[1];
-                            dPolyX[1] = temp;
-                            temp = dPolyY[0];
-                            dPolyY[0] = dPolyY[1];
-                            dPolyY[1] = temp;
+                            if (counts == 2)
+                            {
+                                temp = dPolyX[0];
+                                dPolyX[0] = dPolyX[1];
+                                dPolyX[1] = temp;
+                                temp = dPolyY[0];
+                                dPolyY[0] = dPolyY[1];
+                                dPolyY[1] = temp;
+                            }
                             if (DrawObjCtrl.Get2PDist(dPolyX[counts - 1], dPolyY[counts - 1], dLine[0], dLine[1]) < 1)
                             {
                                 dPolyX[counts] = dLine[2];
