@@ -103,6 +103,7 @@ namespace K_FN_CAD_CLIENT
                         _drawFileInfoAry[i] = bufAry[indexAry[i]];
                     }
                 }
+                ret = true;
             }
             else
             {
