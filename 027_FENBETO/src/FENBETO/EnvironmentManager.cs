@@ -1340,9 +1340,11 @@ namespace K_FN_CAD_CLIENT
                 path += "\\EnvManage.XML";
                 // Objectをxml形式にシリアライズして保存
                 XmlSerializer serializer = new XmlSerializer(typeof(EnvironmentManager));
-                StreamWriter streamWriter = new StreamWriter(path, false, new UTF8Encoding(false));
-                serializer.Serialize(streamWriter, this);
-                streamWriter.Close();
+                using (StreamWriter streamWriter = new StreamWriter(path, false, new UTF8Encoding(false)))
+                {
+                    serializer.Serialize(streamWriter, this);
+                    streamWriter.Close();
+                }
                 ret = true;
 
             }
@@ -1386,9 +1388,11 @@ namespace K_FN_CAD_CLIENT
                 if (File.Exists(path) == true)
                 {
                     XmlSerializer serializer = new XmlSerializer(typeof(EnvironmentManager));
-                    StreamReader reader = new StreamReader(path, new UTF8Encoding(false));
-                    setting = (EnvironmentManager)serializer.Deserialize(reader);
-                    reader.Close();
+                    using (StreamReader reader = new StreamReader(path, new UTF8Encoding(false)))
+                    {
+                        setting = (EnvironmentManager)serializer.Deserialize(reader);
+                        reader.Close();
+                    }
                     ret = true;
                 }
                 else
