@@ -300,6 +300,7 @@ namespace K_FN_CAD_CLIENT
                         {
                             bRet = LoadPDFFile(drawObjCtrl, fileName, drawPath, frm.PDFImage, drawFileName, pageAry, drawFileNameAry);
                         }
+                        frm.Dispose();
                         break;
                     case ".XDW":
                         // XDW読込
@@ -698,6 +699,8 @@ namespace K_FN_CAD_CLIENT
 
             int iCnt = 0;
             int jCnt = 0;
+            frmProgress frame = null;
+            bool pdfInit = false;
 
             CommonFunc.LogOutput("", "", false);
             CommonFunc.LogOutput("LoadPDFFile start", "", false);
@@ -709,8 +712,9 @@ namespace K_FN_CAD_CLIENT
                 {
                     if (PDFInitialize() == true)
                     {
+                        pdfInit = true;
                         // 進捗画面表示
-                        frmProgress frame = new frmProgress();
+                        frame = new frmProgress();
                         frame.Show();
                         frame.SetStatusGuid("PDFファイルを読み込んでいます...");
                         Application.DoEvents();
@@ -732,8 +736,8 @@ namespace K_FN_CAD_CLIENT
                                         {
                                             CommonFunc.DeleteFile(drawPath + "\\" + drawFileNameAry[fileCount] + ".FDR");
                                         }
-                                        drawFileName = null;
-                                        pageAry = null;
+                                        drawFileNameAry.Clear();
+                                        pageAry.Clear();
                                         bRet = false;
                                         _pdfCancel = false;
                                         break;
@@ -745,6 +749,7 @@ namespace K_FN_CAD_CLIENT
                                 }
 
                                 _defaultSet = false;
+                                Array.Clear(_useColorFlg, 0, _useColorFlg.Length);
 
                                 // 図面ﾌｧｲﾙのｸﾘｱ
                                 drawObjCtrl.Clear();
@@ -1241,20 +1246,41 @@ namespace K_FN_CAD_CLIENT
             catch (Exception)
             {
                 DrawElement oDelem = null;
-                oDelem = drawObjCtrl.DrawElement(_paintElmNoAry[iCnt]);
-                oDelem.SetTag(9999);
-                oDelem = null;
-
-                for (jCnt = 0; jCnt < _dummyElmNoAry[iCnt].Count(); jCnt++)
+                if (iCnt < _paintElmNoAry.Count && iCnt < _dummyElmNoAry.Count)
                 {
-                    oDelem = drawObjCtrl.DrawElement(_dummyElmNoAry[iCnt][jCnt]);
-                    oDelem.SetTag(10000);
+                    oDelem = drawObjCtrl.DrawElement(_paintElmNoAry[iCnt]);
+                    if (oDelem != null)
+                    {
+                        oDelem.SetTag(9999);
+                    }
                     oDelem = null;
+
+                    for (jCnt = 0; jCnt < _dummyElmNoAry[iCnt].Count(); jCnt++)
+                    {
+                        oDelem = drawObjCtrl.DrawElement(_dummyElmNoAry[iCnt][jCnt]);
+                        if (oDelem != null)
+                        {
+                            oDelem.SetTag(10000);
+                        }
+                        oDelem = null;
+                    }
                 }
 
                 String strDebugpath;
                 strDebugpath = drawPath + "\\debug.fdr";
                 drawObjCtrl.SaveFile(strDebugpath);
+            }
+            finally
+            {
+                if (frame != null)
+                {
+                    frame.Close();
+                    frame = null;
+                }
+                if (pdfInit == true)
+                {
+                    PDFTerminate();
+                }
             }
 
             return bRet;
@@ -1400,7 +1426,10 @@ namespace K_FN_CAD_CLIENT
             }
 
             // 図の属性を編集
-            drawObjCtrl.SetDrawArea(drawArea[0], drawArea[1], drawArea[2], drawArea[3], Convert.ToDouble(1 / scale[0]));
+            if (scale[0] > 0)
+            {
+                drawObjCtrl.SetDrawArea(drawArea[0], drawArea[1], drawArea[2], drawArea[3], Convert.ToDouble(1 / scale[0]));
+            }
 
             DrawFileAttr drawFileAttr = new DrawFileAttr(drawObjCtrl);
             drawFileAttr.LoadData();
