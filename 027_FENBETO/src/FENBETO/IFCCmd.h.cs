@@ -19,7 +19,7 @@ namespace K_FN_CAD_CLIENT
         public string Addresses = "$";
         public void OutPut(ref List<string> cData, ref List<int> nID)
         {
-            cData.Add("#" + this.nID + " = IFCPERSON(" + Id + ",'" + FamilyName + "'," + GivenName + "," + MiddleNames + "," + PrefixTitles + "," + SuffixTitles + "," + Roles + "," + Addresses + ");");
+            cData.Add("#" + this.nID + " = IFCPERSON(" + Id + ",'" + FamilyName.Replace("'", "''") + "'," + GivenName + "," + MiddleNames + "," + PrefixTitles + "," + SuffixTitles + "," + Roles + "," + Addresses + ");");
             nID.Add(this.nID);
         }
     }
