@@ -71,15 +71,19 @@ namespace K_FN_CAD_CLIENT
                 {
                     if(e.KeyChar == '.')        //小数点入力のチェック
                     {
-                        if(this._decimalMode)
+                        if(!this._decimalMode)
                         {
-                            base.OnKeyPress(e);
+                            e.Handled = true;
                         }
                         else
                         {
                             if(this.Text.IndexOf(".") == -1)
                             {
                                 base.OnKeyPress(e);
+                            }
+                            else
+                            {
+                                e.Handled = true;
                             }
                         }
                     }
