@@ -14,16 +14,16 @@ namespace K_FN_CAD_CLIENT
                 string groupName = "";
                 if (drElm.Type == ELEMENT.TYPE_GROUP) drElm.GetGroupData(ref groupName);
                 else drElm.GetGroup(ref groupName);
-                string[] array = groupName.Split(new char[] { '-' });
+                string[] array = groupName.Split(new char[] { '_' });
                 if (array.Length >= 0)
                 {
                     int pos = array.Length - 1;
-                    if (array[pos].Substring(0, "R-".Length) == "R-") objectType = OBJECT_TYPE.TYPE_ROOM;
-                    if (array[pos].Substring(0, "A-".Length) == "A-") objectType = OBJECT_TYPE.TYPE_AREA;
-                    if (array[pos].Substring(0, "L-".Length) == "L-") objectType = OBJECT_TYPE.TYPE_LENGTH;
-                    if (array[pos].Substring(0, "S-".Length) == "S-") objectType = OBJECT_TYPE.TYPE_PARTS;
-                    if (array[pos].Substring(0, "F-".Length) == "F-") objectType = OBJECT_TYPE.TYPE_FITS;
-                    if (array[pos].Substring(0, "O-".Length) == "O-") objectType = OBJECT_TYPE.TYPE_OPENING;
+                    if (array[pos].StartsWith("R-", System.StringComparison.Ordinal)) objectType = OBJECT_TYPE.TYPE_ROOM;
+                    if (array[pos].StartsWith("A-", System.StringComparison.Ordinal)) objectType = OBJECT_TYPE.TYPE_AREA;
+                    if (array[pos].StartsWith("L-", System.StringComparison.Ordinal)) objectType = OBJECT_TYPE.TYPE_LENGTH;
+                    if (array[pos].StartsWith("S-", System.StringComparison.Ordinal)) objectType = OBJECT_TYPE.TYPE_PARTS;
+                    if (array[pos].StartsWith("F-", System.StringComparison.Ordinal)) objectType = OBJECT_TYPE.TYPE_FITS;
+                    if (array[pos].StartsWith("O-", System.StringComparison.Ordinal)) objectType = OBJECT_TYPE.TYPE_OPENING;
                 }
             }
             return objectType;
