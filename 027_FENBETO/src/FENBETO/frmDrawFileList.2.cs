@@ -209,7 +209,7 @@ namespace K_FN_CAD_CLIENT
             this.Text = this.Text + "  [ " + GlobalVar.ProjectFolder + "\\" + ProjectFolderManager.EditFolderName + " ]";
             if (GlobalVar.RefModeFlg)
             {
-                this.Text = "【※※参照版※※】";
+                this.Text = "【※※参照版※※】" + this.Text;
             }
 
             await SetupFileList();
@@ -249,6 +249,7 @@ namespace K_FN_CAD_CLIENT
                     {
                         importFile = dlg.FileName;
                     }
+                    dlg.Dispose();
                 }
 
                 if (CommonFunc.IsExistFile(importFile))
@@ -293,6 +294,7 @@ namespace K_FN_CAD_CLIENT
                     {
                         importFile = dlg.FileName;
                     }
+                    dlg.Dispose();
                 }
 
                 if (CommonFunc.IsExistFile(importFile))
