@@ -36,11 +36,11 @@ namespace K_FN_CAD_CLIENT
 
             // ファイル名と物件IDと登録IDと種別名を取得
             string strFileName = FileList.Rows[FileList.CurrentRow.Index].Cells[1].Value.ToString();
-            // The index stays 0 when the file list is empty or the cell 6 text is not an integer,
+            // The index stays 0 when the file list is empty or the cell 7 text is not an integer,
             // so the EDIT case then displays the first entry's file name.
             int inFileId = 0;
             if (_drawFolderManager.DrawFileInfoAry.Count > 0) {
-                if (int.TryParse(FileList.Rows[FileList.CurrentRow.Index].Cells[6].Value.ToString(), out var fileId)) {
+                if (int.TryParse(FileList.Rows[FileList.CurrentRow.Index].Cells[7].Value.ToString(), out var fileId)) {
                     inFileId = fileId;
                 }
             }
@@ -74,7 +74,7 @@ namespace K_FN_CAD_CLIENT
                 // commit, check and image steps below.
                 case BtnId.EDIT:
                     // The file is opened by the grid's file-name text, but the name displayed on
-                    // the next line comes from the `DrawFileInfoAry` entry chosen by the cell 6
+                    // the next line comes from the `DrawFileInfoAry` entry chosen by the cell 7
                     // index.
                     CADBuilder.OpenFile(CommonFunc.DrawFilePath + "\\" + strFileName + ".FDS");
                     CADBuilder.Display(_drawFolderManager.DrawFileInfoAry[inFileId].FileName + ".FDS");
@@ -167,7 +167,7 @@ namespace K_FN_CAD_CLIENT
                     {
                         // `Convert.ToInt32` throws on non-numeric text, unlike the `TryParse` used
                         // in the other handlers.
-                        int inFileId = Convert.ToInt32(FileList.Rows[FileList.CurrentRow.Index].Cells[6].Value.ToString());
+                        int inFileId = Convert.ToInt32(FileList.Rows[FileList.CurrentRow.Index].Cells[7].Value.ToString());
                         var fileInfo = _drawFolderManager.DrawFileInfoAry[inFileId];
                         // The two checks cannot both fire in one pass, because each requires a
                         // different `RoomNo`; for example Page 0 with "左" becomes 1, and the
@@ -481,8 +481,8 @@ namespace K_FN_CAD_CLIENT
 
         /// <summary>
         /// The column order set here fixes the cell indexes that the handlers use: 0 for the edit
-        /// checkbox, 1 for the file name, 6 for the index read by the edit and room handlers, and 7
-        /// for ArrayIndex.
+        /// checkbox, 1 for the file name, 6 for the page, and 7 for ArrayIndex, read by the edit,
+        /// room and copy handlers.
         /// </summary>
         private void InitializeComponent()
         {
