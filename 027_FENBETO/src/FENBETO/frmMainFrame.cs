@@ -2287,8 +2287,7 @@ namespace K_FN_CAD_CLIENT
         public bool GetCmdDispCheck(int CommnadID)
         {
             // Returns true only when the button's label equals the visible caption that
-            // SetCmdDispCheck sets. CMD_TGLZATU has no case here, so it returns false, like any
-            // unknown id, even after SetCmdDispCheck has set its visible caption.
+            // SetCmdDispCheck sets. Unknown ids return false.
             bool blnCmpFlg = false;
 
             switch (CommnadID)
@@ -2326,6 +2325,16 @@ namespace K_FN_CAD_CLIENT
                     break;
                 case (int)COMMAND_ID.CMD_TGLRMAREATXT:
                     if (this.RibbonCtrl.BtnRoomAreaDisp.Label == Resource.Display.ID_MAINFRAME_TAB1_MENU_CAP25)
+                    {
+                        blnCmpFlg = true;
+                    }
+                    else
+                    {
+                        blnCmpFlg = false;
+                    }
+                    break;
+                case (int)COMMAND_ID.CMD_TGLZATU:
+                    if (this.RibbonCtrl.BtnCalcDisp.Label == Resource.Display.ID_MAINFRAME_TAB1_MENU_CAP27)
                     {
                         blnCmpFlg = true;
                     }
