@@ -33,9 +33,11 @@ namespace K_FN_CAD_CLIENT
             String[] roomGroupAry = null;
             roomGroupAry = ObjectGroup.GetRoomGroup(_drawObjCtrl);
 
-            frmCmd3DView cmd3DView = new frmCmd3DView(_drawObjCtrl);
-            cmd3DView.RoomGroupAry = roomGroupAry;
-            cmd3DView.ShowDialog();
+            using (frmCmd3DView cmd3DView = new frmCmd3DView(_drawObjCtrl))
+            {
+                cmd3DView.RoomGroupAry = roomGroupAry;
+                cmd3DView.ShowDialog();
+            }
 
             _drawObjCtrl.ReDraw();
 
