@@ -347,7 +347,22 @@ namespace K_FN_CAD_CLIENT
                     int elmIndex1 = _elmSelection.count - 1;
                     for (int index = 0; index <= elmIndex1; ++index)
                     {
-                        _drawObjController.DispElement(_elmSelection.elmNoAry[index], -1, -1, -1);
+                        drw_elm = _drawObjController.DrawElement(_elmSelection.elmNoAry[index]);
+                        if (drw_elm.Type == ELEMENT.TYPE_GROUP)
+                        {
+                            // 各グループ要素の表示情報取得
+                            drw_elm.GetGroupData(ref gData);
+                            grType = ObjectGroup.GetObjectType(gData);
+                            if (grType == 1 || grType == 3 || grType == 4 || grType == 7 || grType == 5 || grType == 6)
+                            {
+                                ObjectGroup.GetGroupElm(_drawObjController, gData, ref count, ref elmNoAry);
+                                for (int j = 0; j < count; j++)
+                                {
+                                    _drawObjController.DispElement(elmNoAry[j], -1, -1, -1);
+                                }
+                            }
+                        }
+                        drw_elm = null;
                     }
                     selectRoomGroupNo = -1;
                     _senectionMode = false;
