@@ -111,7 +111,7 @@ namespace K_FN_CAD_CLIENT
                         CmdManager.GuidMessage(K_FN_CAD_CLIENT.Resource.Guidance.ID_CMD_BASE_ROTATE_MSG2);
 
                     }
-                    else if (_param == 1)
+                    else if (_param == 1 && (xCoord != this._baseX || yCoord != this._baseY))
                     {
                         //ラバーを削除する
                         _drawObjCtrl.ResetRubber();
