@@ -262,7 +262,7 @@ namespace K_FN_CAD_CLIENT
                                         group = "";
                                         selEl.GetGroup(ref group);
 
-                                        if (group.Substring(0, "R-".Length) == "R-")
+                                        if (group != null && group.StartsWith("R-", StringComparison.Ordinal))
                                         {
                                             //天井グループの存在チェック
                                             if (!IsCeilingGatherExist(group))
