@@ -166,7 +166,7 @@ namespace K_FN_CAD_CLIENT {
                                     group = "";
                                     drawElement.GetGroup(ref group);
 
-                                    if (group.Substring(0, "R-".Length) == "R-") {
+                                    if (group.StartsWith("R-", StringComparison.Ordinal)) {
                                         _drawObjCtrl.ClearSelect();
                                         ObjectGroup.SelectGroup(_drawObjCtrl, group);
 
@@ -194,6 +194,7 @@ namespace K_FN_CAD_CLIENT {
                                             _drawObjCtrl.ClearSelect();
                                             _drawObjCtrl.ReDraw();
                                         }
+                                        cgatherCopyDlg.Dispose();
                                     }
                                 }
                                 drawElement = null;
@@ -270,7 +271,7 @@ namespace K_FN_CAD_CLIENT {
                                         return false;
                                     }
 
-                                    if (group.Substring(0, "R-".Length) == "R-") {
+                                    if (group.StartsWith("R-", StringComparison.Ordinal)) {
                                         chkElementAry = new List<ELEMENT>();
                                         chkElmAry = new List<int>();
                                         ObjectGroup.GetGroupElm(_drawObjCtrl, group, ref chkElmNum, ref groupElmAry);
@@ -364,13 +365,76 @@ namespace K_FN_CAD_CLIENT {
                                     else {
                                         _drawObjCtrl.ClearSelect();
                                     }
+                                    cgatherCopyDlg.Dispose();
                                 }
                             }
                             drawElement = null;
                         }
                     }
                     else if (_paramCount == 1) {
-                        isCmdCancel = Execute(activeDrawWindow);
+                        if (reValue != 0) {
+                            this._senectionMode = false;
+                            drawElement = _drawObjCtrl.DrawElement(reValue);
+                            if (drawElement.Type == ELEMENT.TYPE_GROUP) {
+                                drawElement.GetGroupData(ref group);
+
+                                if (this._baseGroup == group) {
+                                    MessageBox.Show(K_FN_CAD_CLIENT.Resource.Message.ID_CMD_GATHER_BATCHCOPY_ERROR_MSG2,
+                                          "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                    return false;
+                                }
+
+                                if (group.StartsWith("R-", StringComparison.Ordinal)) {
+                                    chkElementAry = new List<ELEMENT>();
+                                    chkElmAry = new List<int>();
+                                    ObjectGroup.GetGroupElm(_drawObjCtrl, group, ref chkElmNum, ref groupElmAry);
+                                    for (int i = 0; i < chkElmNum; i++) {
+                                        drawElement = _drawObjCtrl.DrawElement(groupElmAry[i]);
+                                        if (drawElement.Type == ELEMENT.TYPE_ARC || drawElement.Type == ELEMENT.TYPE_LINE) {
+                                            chkElementAry.Add(drawElement.Type);
+                                            chkElmAry.Add(drawElement.ElmNo);
+                                        }
+                                        drawElement = null;
+                                    }
+                                    bool chkFlg = true;
+                                    if (_baseElmAry.Length == chkElementAry.Count) {
+                                        int lp1  = 0;
+                                        for (int i = 0; i < _baseElmAry.Length; i++) {
+                                            if (this._baseElmAry[i] == ELEMENT.TYPE_LINE) {
+                                                lp1++;
+                                            }
+                                        }
+                                        int lp2 = 0;
+                                        for (int i = 0; i < chkElementAry.Count; i++) {
+                                            if (chkElementAry[i] == ELEMENT.TYPE_LINE) {
+                                                lp2++;
+                                            }
+                                        }
+                                        if (lp1 != lp2) {
+                                            chkFlg = false;
+                                        }
+                                    } else {
+                                        chkFlg = false;
+                                    }
+                                    if (chkFlg) {
+                                        if (GatherFunc.CopyGatherBatch(_drawObjCtrl, group, chkElmAry.Count, chkElmAry.ToArray(),
+                                                                       _portionCodeAry.ToArray(), _gatherCodeAry.ToArray(), _gatherGrpAry.ToArray())) {
+                                            MessageBox.Show(K_FN_CAD_CLIENT.Resource.Message.ID_CMD_GATHER_BATCHCOPY_COMP_MSG1,
+                                                            "", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                        }
+                                    } else {
+                                        ObjectGroup.SelectGroup(_drawObjCtrl, group);
+                                        MessageBox.Show(K_FN_CAD_CLIENT.Resource.Message.ID_CMD_GATHER_BATCHCOPY_ERROR_MSG1,
+                                                        "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                    }
+                                }
+                            }
+                            drawElement = null;
+                            _drawObjCtrl.ClearSelect();
+                        }
+                        else {
+                            isCmdCancel = Execute(activeDrawWindow);
+                        }
                     }
                     break;
                 #region マウス右ボタンダウン処理
