@@ -268,6 +268,7 @@ namespace K_FN_CAD_CLIENT {
                             _drawObjCtrl.DrawLock = false;
                             _drawObjCtrl.BeginCmd();
                         }
+                        ccbatchDlg.Dispose();
                         _drawObjCtrl.ClearSelect();
                         _drawObjCtrl.ReDraw();
                         isCmdCancel = Execute(activeDrawWindow);
