@@ -255,6 +255,7 @@ namespace K_FN_CAD_CLIENT
                     {
                         //選択グループ共通のIFC階名を取得
                         ifcFloorNamePrev = "";
+                        bool firstLoaded = false;
                         for (int i = 0; i < _selGrpAry.Count; i++)
                         {
                             grpSize = ObjectGroup.GetGroupElmNo(_drawObjCtrl, _selGrpAry[i]);
@@ -263,9 +264,10 @@ namespace K_FN_CAD_CLIENT
                                 obj = new RoomObject(_drawObjCtrl);
                                 if (obj.LoadData(grpSize))
                                 {
-                                    if (i == 0)
+                                    if (!firstLoaded)
                                     {
                                         ifcFloorNamePrev = obj.IFCFloorName;
+                                        firstLoaded = true;
                                     }
                                     else if (ifcFloorNamePrev != obj.IFCFloorName)
                                     {
