@@ -225,6 +225,10 @@ namespace K_FN_CAD_CLIENT
                                 else
                                 {
                                     VrtLengObj.Length = VrtLengObj.Length + nLength;
+                                    if (!string.IsNullOrEmpty(VrtLengObj.FormulaLength))
+                                    {
+                                        measureFormula = VrtLengObj.FormulaLength + "+" + measureFormula;
+                                    }
                                 }
 
                                 //図面情報から天井高さ取得
@@ -353,7 +357,7 @@ namespace K_FN_CAD_CLIENT
                         {
                             _drawObjCtrl.ResetRubber();
 
-                            CmdManager.GuidMessage(Resource.Guidance.ID_CMD_ROOM_CREATE_GUID_MSG1);
+                            CmdManager.GuidMessage(Resource.Guidance.ID_CMD_LENGTH_CREATE_GUID_MSG1);
                         }
                     }
                     break;
@@ -376,10 +380,10 @@ namespace K_FN_CAD_CLIENT
                     else
                     {
                         _mainFrame.DispInputBox(false, false, false);
+                        _drawObjCtrl.MarkZOrder = _tmpMarkZOrder;
 
                         ret = true;
                     }
-                    _drawObjCtrl.MarkZOrder = _tmpMarkZOrder;
                     break;
             }
 
