@@ -38,6 +38,7 @@ namespace K_FN_CAD_CLIENT
         private List<double> _polyY;
 
         private int _tmpMarkZOrder;
+        private bool _markZOrderSaved = false;
 
         /// <summary>
         /// ReflectCmdPropertyÆöŚ¬énī_é­\z
@@ -78,7 +79,11 @@ namespace K_FN_CAD_CLIENT
             _polyX = new List<double>();
             _polyY = new List<double>();
 
-            _tmpMarkZOrder = _drawObjCtrl.MarkZOrder;
+            if (!_markZOrderSaved)
+            {
+                _tmpMarkZOrder = _drawObjCtrl.MarkZOrder;
+                _markZOrderSaved = true;
+            }
             _drawObjCtrl.MarkZOrder = 1;
 
             CmdManager.GuidMessage(Guidance.ID_CMD_OPENING_ADD_GUID_MSG1);
@@ -189,7 +194,7 @@ namespace K_FN_CAD_CLIENT
                                         areaElm.GetAttr(ref color, ref linetype, ref thickness, ref defaultSize, ref _layerNo);
 
                                         string[] groupStr = areaGroup.Split('_');
-                                        if (groupStr[1].Substring(0, "A-".Length) == "A-")
+                                        if (groupStr.Length > 1 && groupStr[1].StartsWith("A-", StringComparison.Ordinal))
                                         {
                                             int grpElmNo = ObjectGroup.GetGroupElmNo(_drawObjCtrl, areaGroup);
 
@@ -364,7 +369,7 @@ namespace K_FN_CAD_CLIENT
                                 if (areaElms.Count > 0)
                                 {
                                     DrawElement areaElm = areaElms[0];
-                                    if (areaElm.Type == ELEMENT.TYPE_HATCH)
+                                    if (areaElm.Type == ELEMENT.TYPE_HATCH || areaElm.Type == ELEMENT.TYPE_PAINT)
                                     {
                                         string areaGroup = "";
                                         int color = 0;
@@ -376,7 +381,7 @@ namespace K_FN_CAD_CLIENT
                                         areaElm.GetAttr(ref color, ref linetype, ref thickness, ref defaultSize, ref _layerNo);
 
                                         string[] groupStr = areaGroup.Split('_');
-                                        if (groupStr[1].Substring(0, "A-".Length) == "A-")
+                                        if (groupStr.Length > 1 && groupStr[1].StartsWith("A-", StringComparison.Ordinal))
                                         {
                                             int grpElmNo = ObjectGroup.GetGroupElmNo(_drawObjCtrl, areaGroup);
 
@@ -397,7 +402,7 @@ namespace K_FN_CAD_CLIENT
                                                     _baseY = yCoord;
                                                     _param = 1;
 
-                                                    CmdManager.GuidMessage(Guidance.ID_CMD_OPENING_ADD_GUID_MSG4);
+                                                    CmdManager.GuidMessage(Guidance.ID_CMD_OPENING_ADD_GUID_MSG5);
 
                                                 }
                                                 else
@@ -410,7 +415,7 @@ namespace K_FN_CAD_CLIENT
                                                     }
                                                     else
                                                     {
-                                                        CmdManager.GuidMessage(Guidance.ID_CMD_OPENING_ADD_GUID_MSG3);
+                                                        CmdManager.GuidMessage(Guidance.ID_CMD_OPENING_ADD_GUID_MSG4);
                                                         _evtMode = 2;
                                                     }
 
@@ -514,6 +519,7 @@ namespace K_FN_CAD_CLIENT
                         if (_param == 1)
                         {
                             _drawObjCtrl.ResetDrag();
+                            _drawObjCtrl.Delete(_copyElmCnt, _copyElmAry);
                             if (_openGroup.Count > 0)
                             {
                                 for (int i = 0; i < _openGroup.Count; i++)
@@ -547,6 +553,7 @@ namespace K_FN_CAD_CLIENT
                     _drawObjCtrl.ReDraw();
 
                     _drawObjCtrl.MarkZOrder = _tmpMarkZOrder;
+                    _markZOrderSaved = false;
 
                     ret = true;
                     break;
