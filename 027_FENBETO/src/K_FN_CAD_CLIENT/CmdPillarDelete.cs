@@ -222,7 +222,7 @@ namespace K_FN_CAD_CLIENT
                                             int num3 = roomObject2.FormulaArea.IndexOf(text5);
                                             for (int i = 0; i < roomObject2.FormulaArea.Length; i++)
                                             {
-                                                if (i < num3 || i >= num3 + text5.Length)
+                                                if (num3 < 0 || i < num3 || i >= num3 + text5.Length)
                                                 {
                                                     text4 += roomObject2.FormulaArea.Substring(i, 1);
                                                 }
