@@ -139,8 +139,12 @@ namespace K_FN_CAD_CLIENT
                         this._drawObjCtrl.SetAreaDrag(0.0, 0.0, this._pSize[0], this._pSize[1], 0.0, 0.0, 0.0);
                         result = false;
                     }
+                    graphics.ReleaseHdc(hdc);
+                    graphics.Dispose();
                 }
+                printDialog.Dispose();
             }
+            frmCmdPrint.Dispose();
             return result;
         }
         public override bool EventAction(frmDrawWindow activeDrawWindow, EVENT evtID, double xCoord, double yCoord, int nValue, double dValue, string cValue, MOUSE_BTN mouseBtn)
@@ -202,6 +206,8 @@ namespace K_FN_CAD_CLIENT
                 Graphics graphics = CmdPrint._printSetting.CreateMeasurementGraphics();
                 IntPtr hdc = graphics.GetHdc();
                 this._drawObjCtrl.PrintOut((int)hdc, printX, printY, 1.0 / this._pScale);
+                graphics.ReleaseHdc(hdc);
+                graphics.Dispose();
                 frmMainFrame mainFrame = CmdManager.MainFrame;
                 mainFrame.ClearStatus();
                 if (this._sPaint)
