@@ -78,6 +78,10 @@ namespace K_FN_CAD_CLIENT
             _modePlus = false;
 
             //設定ウィンドウの作成
+            if (_roomDefine != null)
+            {
+                _roomDefine.Dispose();
+            }
             _roomDefine = new frmCmdRoomDefine(_drawObjCtrl);
 
             //ガイダンスの表示
@@ -374,6 +378,12 @@ namespace K_FN_CAD_CLIENT
                         retc = DispRoomDefine(activeDrawWindow, _roomObj.GroupName);
                     }
                     break;
+            }
+
+            if (retc && _roomDefine != null)
+            {
+                _roomDefine.Dispose();
+                _roomDefine = null;
             }
 
             return retc;
@@ -1142,6 +1152,8 @@ namespace K_FN_CAD_CLIENT
 
                     ssize[0] = fEnvMgr.LengDimSize;//文字幅
                     hsize[0] = fEnvMgr.LengDimSize;//文字高さ
+                    //Arcの長さ文字列
+                    buf = CommonFunc.FormatNumberString(CommonFunc.GetArcLength(_drawObjCtrl, elm.ElmNo) / 1000, 2);
 
                     for (j = 0; j < _tmpLineInfoAry.Length; j++)
                     {
