@@ -360,6 +360,7 @@ namespace K_FN_CAD_CLIENT
 								_drawObjCtrl.LineColor = nColorNo;
 								_drawObjCtrl.SetCurrentGroup(cNewGroup);
 								_drawObjCtrl.SetCurrentGroup("");
+								_drawObjCtrl.PopAttr();
 								for (nCnt = 0; nCnt < nActElmAry.Length; nCnt++)
 								{
 									wkstr = cActElm[nCnt];
@@ -445,7 +446,7 @@ namespace K_FN_CAD_CLIENT
 						_drawObjCtrl.ResetDrag();
 						if (_dragElmCnt > 0)
 						{
-							_drawObjCtrl.Delete(_dragElmCnt, _dragElmAry);
+							_drawObjCtrl.Delete(_copyElmCnt, _copyElmAry);
 						}
 						bRet = true;
 					}
@@ -823,6 +824,7 @@ namespace K_FN_CAD_CLIENT
 				retc = true;
 			}
 
+			frm.Dispose();
 			return retc;
 		}
 		
@@ -1205,6 +1207,8 @@ namespace K_FN_CAD_CLIENT
 						TextLPosY[0] = LineLPosY[1];
 					}
 
+					linew = CommonFunc.GetArcLength(_drawObjCtrl, DrawObj.ElmNo);
+					cName = CommonFunc.FormatNumberString(linew / 1000.0, 2);
 					// 寸法文字のサイズ設定(同じ位置に既存の文字があればそのサイズ)
 					setTxtWidSize[0] = EnvManager.LengDimSize;
 					setTxtHigSize[0] = EnvManager.LengDimSize;
