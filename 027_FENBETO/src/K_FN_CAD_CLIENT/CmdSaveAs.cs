@@ -168,6 +168,10 @@ namespace K_FN_CAD_CLIENT
             }
 
             // CADのエクスクルーシブ制御 ここまで 図面をロック
+            if (!rtn)
+            {
+                return false;
+            }
             
             string[] astrFilePath = CommonFunc.PathSplit(drawWindow.DrawFilePathName);
             string fileName = "";
@@ -352,6 +356,8 @@ namespace K_FN_CAD_CLIENT
             {
                 romLineIndex.Clear();
                 mojiSize = 0;
+                areaSize = 0;
+                length = 0;
 
                 UdtShiageHeyaInf romUdt = new UdtShiageHeyaInf();
                 CommonFunc.InitShiageHeyaInf(ref romUdt);
