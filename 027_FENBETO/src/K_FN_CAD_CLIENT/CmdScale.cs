@@ -211,6 +211,7 @@ namespace K_FN_CAD_CLIENT
                                 
                             ret = false;
                         }
+                        frmScale.Dispose();
                     }
                     break;
                 case EVENT.EVT_ENTER:
