@@ -183,6 +183,7 @@ namespace K_FN_CAD_CLIENT
                             this._polyYAry.Clear();
                             this._partElmAry.Clear();
                         }
+                        dlg.Dispose();
                         this._drawObjCtrl.SetCurrentGroup("");
 
                         this._ptCnt = 0;
@@ -208,6 +209,7 @@ namespace K_FN_CAD_CLIENT
                             int[] delElms = this._partElmAry.ToArray();
                             this._drawObjCtrl.Delete(this._partElmAry.Count, delElms);
                         }
+                        this._partElmAry.Clear();
                         CmdManager.GuidMessage(Resource.Guidance.ID_CMD_LENGTH_CREATE_GUID_MSG1);
                         ret = false;// 継続
                     }
