@@ -174,19 +174,22 @@ namespace K_FN_CAD_CLIENT
                                         // ダイアログ表示
                                         frmCmdSpotDefine dlg = new frmCmdSpotDefine(this._drawObjCtrl);
                                         dlg.SetSpotInf(spotObj, spotObj.ColorNo, spotObj.ShapeType);
-                                        dlg.ShowDialog();
-                                        //OKボタン
-                                        dlg.GetSpotInf(ref spotObj, ref colorNo, ref shapeType);
-                                        spotObj.ColorNo = colorNo;
-                                        spotObj.ShapeType = shapeType;
+                                        if (dlg.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                                        {
+                                            //OKボタン
+                                            dlg.GetSpotInf(ref spotObj, ref colorNo, ref shapeType);
+                                            spotObj.ColorNo = colorNo;
+                                            spotObj.ShapeType = shapeType;
 
-                                        // スポットのデータを保存
-                                        spotObj.SaveData();
+                                            // スポットのデータを保存
+                                            spotObj.SaveData();
 
-                                        // 作図平面縮尺
-                                        double magni = this._drawObjCtrl.GetUserAreaDouble(32);
-                                        //図形編集
-                                        ObjectGroup.ChangeSpotAttr(this._drawObjCtrl, grpName, colorNo, shapeType, magni);
+                                            // 作図平面縮尺
+                                            double magni = this._drawObjCtrl.GetUserAreaDouble(32);
+                                            //図形編集
+                                            ObjectGroup.ChangeSpotAttr(this._drawObjCtrl, grpName, colorNo, shapeType, magni);
+                                        }
+                                        dlg.Dispose();
                                     }
                                     ObjectGroup.RemoveSelectGroup(this._drawObjCtrl, grpName);
                                 }
@@ -227,20 +230,22 @@ namespace K_FN_CAD_CLIENT
                                     // ダイアログ表示
                                     frmCmdSpotDefine dlg = new frmCmdSpotDefine(this._drawObjCtrl);
                                     dlg.SetSpotInf(spotObj, spotObj.ColorNo, spotObj.ShapeType);
-                                    dlg.ShowDialog();
+                                    if (dlg.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                                    {
+                                        //OKボタン
+                                        dlg.GetSpotInf(ref spotObj, ref colorNo, ref shapeType);
+                                        spotObj.ColorNo = colorNo;
+                                        spotObj.ShapeType = shapeType;
 
-                                    //OKボタン
-                                    dlg.GetSpotInf(ref spotObj, ref colorNo, ref shapeType);
-                                    spotObj.ColorNo = colorNo;
-                                    spotObj.ShapeType = shapeType;
+                                        // スポットのデータを保存
+                                        spotObj.SaveData();
 
-                                    // スポットのデータを保存
-                                    spotObj.SaveData();
-
-                                    // 作図平面縮尺
-                                    double magni = this._drawObjCtrl.GetUserAreaDouble(32);
-                                    //図形編集
-                                    ObjectGroup.ChangeSpotAttr(this._drawObjCtrl, grpName, colorNo, shapeType, magni);
+                                        // 作図平面縮尺
+                                        double magni = this._drawObjCtrl.GetUserAreaDouble(32);
+                                        //図形編集
+                                        ObjectGroup.ChangeSpotAttr(this._drawObjCtrl, grpName, colorNo, shapeType, magni);
+                                    }
+                                    dlg.Dispose();
                                 }
                                 ObjectGroup.RemoveSelectGroup(this._drawObjCtrl, grpName);
                             }
