@@ -109,6 +109,7 @@ namespace K_FN_CAD_CLIENT
                 this._drawObjCtrl.BeginCmd();
             }
 
+            dlg.Dispose();
             return ret;
         }
 
