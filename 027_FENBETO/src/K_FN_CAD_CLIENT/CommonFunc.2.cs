@@ -445,7 +445,7 @@ namespace K_FN_CAD_CLIENT
 					{
 						PosX[Offset] = PosXA[i2];
 						PosY[Offset] = PosYA[i2];
-						LinArcKbn[Offset] = LinArcKbn[i2];
+						LinArcKbn[Offset] = LinArcKbnA[i2];
 						Offset++;
 					}
 				}
