@@ -692,6 +692,8 @@ namespace K_FN_CAD_CLIENT
                     {
                         blnLumpExists = true;   //明細の１行目フラグ
                         flag = false;
+                        dSaigai_H = 0;
+                        dSaigai_W = 0;
 
                         strRecord = "";
 
