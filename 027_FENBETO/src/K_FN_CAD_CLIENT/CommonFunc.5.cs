@@ -227,6 +227,7 @@ namespace K_FN_CAD_CLIENT
 			DrawObjCtrl2.SetCurrentGroup("");
 
 			DrawObjCtrl.PopAttr();
+			DrawObjCtrl2.PopAttr();
 
 			bool BaseFlag = false, BaseFlag2 = false;
 			int Cnt = 0;
@@ -535,16 +536,16 @@ namespace K_FN_CAD_CLIENT
 													DrawObjCtrl2.TextFrameType = 0;
 													DrawObjCtrl2.TextPosition = 4;
 													DrawObjCtrl2.AddString(1, px1, py1, wFitsObj.FitsMark);
-
-													DrawObjCtrl2.SetCurrentGroup("");
-													DrawObjCtrl2.PopAttr();
 												}
+
+												DrawObjCtrl2.SetCurrentGroup("");
+												DrawObjCtrl2.PopAttr();
 											}
 										}
 									}
 									wList3 = null;
 
-									DrawObjCtrl2.ClearSelect();
+									DrawObjCtrl.ClearSelect();
 								}
 							}
 
