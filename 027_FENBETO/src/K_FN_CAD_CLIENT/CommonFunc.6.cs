@@ -177,7 +177,7 @@ namespace K_FN_CAD_CLIENT
                     DrawObjCtrl.GetAngPos(_CX, _CY, _SA, _R, ref _SX, ref _SY);
                     DrawObjCtrl.GetAngPos(_CX, _CY, _EA, _R, ref _EX, ref _EY);
 
-                    if (i == 0)
+                    if (i == 0 && ElmAry.Length > 1)
                     {
                         DrawElement TestDrawElm = DrawObjCtrl.DrawElement(ElmAry[i + 1]);
                         double _SX2 = 0, _SY2 = 0, _EX2 = 0, _EY2 = 0;
@@ -365,7 +365,7 @@ namespace K_FN_CAD_CLIENT
             {
                 a -= 1;
                 if (a < 0.00001)
-                    return -1;
+                    return 20;
                 num = (int)(d / a);
             }
             return num;
@@ -446,7 +446,7 @@ namespace K_FN_CAD_CLIENT
                     {
                         DrawObjCtrl.GetAngPos(CX2, CY2, SA2, R2, ref SX2, ref SY2);
                         DrawObjCtrl.GetAngPos(CX2, CY2, EA2, R2, ref EX2, ref EY2);
-                        if (i == 0)
+                        if (i == 0 && LineElmAry.Length > 1)
                         {
                             DrawElement TestDrawElm = DrawObjCtrl.DrawElement(LineElmAry[i + 1]);
                             double _SX = 0, _SY = 0, _EX = 0, _EY = 0;
@@ -498,7 +498,7 @@ namespace K_FN_CAD_CLIENT
                         tempPosXs = new List<double>(xAry);
                         tempPosYs = new List<double>(yAry);
 
-                        if (i == 0)
+                        if (i == 0 && LineElmAry.Length > 1)
                         {
                             DrawElement TestDrawElm = DrawObjCtrl.DrawElement(LineElmAry[i + 1]);
                             double _SX = 0, _SY = 0, _EX = 0, _EY = 0;
@@ -656,7 +656,7 @@ namespace K_FN_CAD_CLIENT
                     double CX2 = 0, CY2 = 0, R2 = 0, SA2 = 0, EA2 = 0;
                     DrawElm.GetArcData(ref CX2, ref CY2, ref R2, ref SA2, ref EA2);
                     DrawObjCtrl.GetAngPos(CX2, CY2, SA2, R2, ref SX, ref SY);
-                    DrawObjCtrl.GetAngPos(CX2, CY2, SA2, R2, ref EX, ref EY);
+                    DrawObjCtrl.GetAngPos(CX2, CY2, EA2, R2, ref EX, ref EY);
 
                     used[i] = true;
 
