@@ -108,7 +108,7 @@ namespace K_FN_CAD_CLIENT
 
 					ElmTmp.GetAttr(ref nTmpLayer, ref nTmpUseUANo, ref nTmpLineIndex, ref dTmpLineWidth, ref nTmpLineKind);
 					bool bFlg = false;
-					if (nTmpLineKind == 100 && strGroup.Substring(0, "R-".Length) == "R-")
+					if (nTmpLineKind == 100 && strGroup.StartsWith("R-", StringComparison.Ordinal))
 					{
 						bFlg = true;
 					}
@@ -291,7 +291,7 @@ namespace K_FN_CAD_CLIENT
 
 			if (!bFlgEnded)
 			{
-				for (int i = 98; i <= 200; i++)
+				for (int i = 98; i < 200; i++)
 				{
 					if (!bUsedColorNoAry[i])
 					{
@@ -416,6 +416,7 @@ namespace K_FN_CAD_CLIENT
 					}
 				}
 
+				cFunc = true;
 			}
 			catch (Exception)
 			{
