@@ -526,7 +526,7 @@ namespace K_FN_CAD_CLIENT
                 List<int> sortList = new List<int>(ElmNoAry);
                 sortList.Sort();
                 ElmNoAry = sortList.ToArray();
-                ret = ElmNoAry[cnt - 1];
+                if (cnt > 0) ret = ElmNoAry[cnt - 1];
             }
             catch
             {
@@ -570,6 +570,7 @@ namespace K_FN_CAD_CLIENT
             }
             catch
             {
+                return false;
             }
             finally
             {
@@ -669,7 +670,7 @@ namespace K_FN_CAD_CLIENT
                     }
                     for (int iLoop = 0; iLoop < (defineColorList.Count - 1); iLoop++)
                     {
-                        if ( (defineColorList[iLoop + 1] - defineColorList[iLoop]) != 1)
+                        if ( (defineColorList[iLoop + 1] - defineColorList[iLoop]) > 1)
                         {
                             retNo = defineColorList[iLoop] + 1;
                             return retNo;
@@ -1327,9 +1328,11 @@ namespace K_FN_CAD_CLIENT
             }
             filePath += "\\" + "FNCALC.TXT";
             Encoding sjisEnc = Encoding.GetEncoding("Shift-JIS");
-            StreamWriter sw = new StreamWriter(filePath, false, sjisEnc);
-            sw.Write(CalcStr);
-            sw.Close();
+            using (StreamWriter sw = new StreamWriter(filePath, false, sjisEnc))
+            {
+                sw.Write(CalcStr);
+                sw.Close();
+            }
         }
     }
 }
