@@ -141,6 +141,7 @@ namespace K_FN_CAD_CLIENT
             catch (Exception ex)
             {
                 Console.WriteLine(ex);
+                throw;
             }
 
         }
@@ -196,6 +197,7 @@ namespace K_FN_CAD_CLIENT
             catch (Exception ex)
             {
                 Console.WriteLine(ex);
+                throw;
             }
 
         }
@@ -250,6 +252,7 @@ namespace K_FN_CAD_CLIENT
             catch (Exception ex)
             {
                 Console.WriteLine(ex);
+                throw;
             }
 
         }
@@ -304,6 +307,7 @@ namespace K_FN_CAD_CLIENT
             catch (Exception ex)
             {
                 Console.WriteLine(ex);
+                throw;
             }
 
         }
@@ -359,6 +363,7 @@ namespace K_FN_CAD_CLIENT
             catch (Exception ex)
             {
                 Console.WriteLine(ex);
+                throw;
             }
 
         }
@@ -414,6 +419,7 @@ namespace K_FN_CAD_CLIENT
             catch (Exception ex)
             {
                 Console.WriteLine(ex);
+                throw;
             }
 
         }
@@ -468,6 +474,7 @@ namespace K_FN_CAD_CLIENT
             catch (Exception ex)
             {
                 Console.WriteLine(ex);
+                throw;
             }
 
         }
@@ -522,6 +529,7 @@ namespace K_FN_CAD_CLIENT
             catch (Exception ex)
             {
                 Console.WriteLine(ex);
+                throw;
             }
 
         }
@@ -576,6 +584,7 @@ namespace K_FN_CAD_CLIENT
             catch (Exception ex)
             {
                 Console.WriteLine(ex);
+                throw;
             }
 
         }
