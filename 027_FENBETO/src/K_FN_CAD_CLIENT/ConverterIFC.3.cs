@@ -862,7 +862,7 @@ namespace K_FN_CAD_CLIENT
 														elmAry_Wk[0] = pWkElmNo;
 														_DrawCtrl.GetGravPointElm(1, elmAry_Wk, ref kPos[0], ref kPos[1]);
 														IfcdefinitionAreaSolid.Position.Location.Coordinates =
-															"(" + CDblStr(dFlrPos[2] + kPos[0]) + "," + CDblStr(dFlrPos[3] + kPos[1])  + "," + CDblStr(z1 + newRomeObj.IFCSLOffset + newRomeObj.SkirtHeight + newRomeObj.CeilingHeight - 30)  + ")";
+															"(" + CDblStr(dFlrPos[2] + kPos[0]) + "," + CDblStr(dFlrPos[3] + kPos[1])  + "," + CDblStr(z1 + newRomeObj.IFCSLOffset + newRomeObj.CeilingHeight - 30)  + ")";
 															pWkElmNo = _DrawCtrl.SetGroup(pWkElmNo, newLengObj.GroupName);
 														IfcdefinitionAreaSolid.SweptArea = getSweptAreaData2pSpart(pWkElmNo);
 														IfcEdge.Representation.Representations.Items = null;
