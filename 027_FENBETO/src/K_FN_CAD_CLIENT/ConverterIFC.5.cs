@@ -404,7 +404,7 @@ namespace K_FN_CAD_CLIENT
         private bool GetWallHeight(int nGroupElm, double[] dHeight)
         {
             bool ret = false;
-            dHeight = new double[4];
+            Array.Clear(dHeight, 0, dHeight.Length);
             LengObject wallObj = new LengObject(_DrawCtrl);
             if (wallObj.LoadData(nGroupElm) == true)
             {
@@ -456,7 +456,7 @@ namespace K_FN_CAD_CLIENT
         private bool GetBeamHeight(int nGroupElm, double[] dHeight)
         {
             bool ret = false;
-            dHeight = new double[4];
+            Array.Clear(dHeight, 0, dHeight.Length);
             AreaObject beanObj = new AreaObject(_DrawCtrl);
             if (beanObj.LoadData(nGroupElm) == true)
             {
@@ -507,7 +507,7 @@ namespace K_FN_CAD_CLIENT
         private bool GetBeamSize(int nGroupElm, double[] dSize)
         {
             bool ret = false;
-            dSize = new double[2];
+            Array.Clear(dSize, 0, dSize.Length);
             AreaObject beanObj = new AreaObject(_DrawCtrl);
             if (beanObj.LoadData(nGroupElm) == true)
             {
@@ -536,7 +536,7 @@ namespace K_FN_CAD_CLIENT
                         }
                     }
                 }
-                dSize = workSize.ToArray();
+                workSize.CopyTo(dSize);
                 ret = true;
             }
             return ret;
