@@ -31,12 +31,15 @@ namespace K_FN_CAD_CLIENT {
                 +"'"+Name+"',"
                 + Description +","
                 +"'"+ObjectType+"',"
-                +"$,$,"
+                +(ObjectPlacement != null ? "#" + ObjectPlacement.nID : "$") + ","
+                +(Representation != null ? "#" + Representation.nID : "$") + ","
                 + Tag + ","
                 + cHeight + ","
                 + cWidth + ");";
             cData.Add(buf);
             nID.Add(this.nID);
+            if (ObjectPlacement != null) ObjectPlacement.OutPut(ref cData, ref nID);
+            if (Representation != null) Representation.OutPut(ref cData, ref nID);
         }
     }
     //材料
@@ -108,7 +111,7 @@ namespace K_FN_CAD_CLIENT {
                 + "'" + ObjectType + "',"
                 + "#" + ObjectPlacement.nID + ","
                 + "#" + Representation.nID + ","
-                + "'" + Tag + "');";
+                + (Tag == "$" ? Tag : "'" + Tag + "'") + ");";
             cData.Add(buf);
             nID.Add(this.nID);
             ObjectPlacement.OutPut(ref cData, ref nID);
