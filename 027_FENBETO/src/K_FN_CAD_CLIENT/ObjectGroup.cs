@@ -2281,7 +2281,7 @@ namespace K_FN_CAD_CLIENT
                 {
                     Ele.GetGroupData(ref sGroup);
 
-                    if (sGroup.IndexOf(OwnerGroup) >= 0)
+                    if (sGroup.StartsWith(OwnerGroup + "_", StringComparison.Ordinal))
                     {
                         string[] sSplitGrp = sGroup.Split('_');
 
