@@ -30,6 +30,7 @@ namespace K_FN_CAD_CLIENT
 
             this.Cursor = Cursors.WaitCursor;
             this.Enabled = false;
+            bool baseFileLocked = false;
 
             try
             {
@@ -89,6 +90,10 @@ namespace K_FN_CAD_CLIENT
                         if (lockResult != true)
                         {
                             loadFlg = false;
+                        }
+                        else
+                        {
+                            baseFileLocked = true;
                         }
                     }
                     else
@@ -190,9 +195,11 @@ namespace K_FN_CAD_CLIENT
                             };
 
                             bool lockResult = await OutPutCADMstData.ExclusionLock(GlobalVar.RefModeFlg, ex, FnCommonConstant.CAD_HAITA_SEIGYO_KBN.DELETE, FnCommonConstant.CAD_HAITA_KBN.ADD_BASEFILE);
+                            baseFileLocked = false;
                         }
 
                         await this.SetupFileList();
+                        return true;
                     }
                     else
                     {
@@ -222,6 +229,16 @@ namespace K_FN_CAD_CLIENT
 
             finally
             {
+                if (baseFileLocked)
+                {
+                    //使用者ネームの変更アンロック
+                    WsExclusionLock unlockEx = new WsExclusionLock()
+                    {
+                        path = GlobalVar.ProjectFolder2,
+                        fileName = Path.GetFileNameWithoutExtension(baseFileName)
+                    };
+                    await OutPutCADMstData.ExclusionLock(GlobalVar.RefModeFlg, unlockEx, FnCommonConstant.CAD_HAITA_SEIGYO_KBN.DELETE, FnCommonConstant.CAD_HAITA_KBN.ADD_BASEFILE);
+                }
                 this.Cursor = Cursors.Default;
                 this.Enabled = true;
             }
@@ -383,11 +400,15 @@ namespace K_FN_CAD_CLIENT
                                         {
                                             this.FileList[7, j].Value = (tmpI - 1).ToString();
                                         }
-                                        else if (tmpI == selectIndex)
+                                        else if (tmpI == index && tmpI == selectIndex)
                                         {
                                             this._drawObjCtrl.DrawCtrl.Clear();
                                             selectIndex = -1;
                                         }
+                                    }
+                                    if (index < selectIndex)
+                                    {
+                                        selectIndex--;
                                     }
 
                                     this.FileList.Rows.RemoveAt(fileCount);
@@ -447,8 +468,9 @@ namespace K_FN_CAD_CLIENT
                     this.Down.Enabled = false;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                System.Windows.Forms.MessageBox.Show(ex.Message);
             }
             finally
             {
