@@ -145,6 +145,7 @@ namespace K_FN_CAD_CLIENT
                 objfrmCRNBE.DrawFolderManageInfo = this._drawFolderManager;
                 objfrmCRNBE.TargetFileAry = targetFileAry;
                 objfrmCRNBE.ShowDialog();
+                objfrmCRNBE.Dispose();
 
                 if (targetFileList.Count > 0 && GlobalVar.cloudFlg)
                 {
