@@ -277,7 +277,7 @@ namespace JALTATOR
                                                 {
                                                     if (stbLoadData._stbNodesData[k]._nodeFloor == stbLoadData._stbStoryData[l].storyID)
                                                     {
-                                                        dx += stbLoadData._stbNodesData[k]._nodeZ - stbLoadData._stbStoryData[l].storyFL;
+                                                        dx = stbLoadData._stbNodesData[k]._nodeZ - stbLoadData._stbStoryData[l].storyFL;
                                                     }
                                                 }
                                                 break;
@@ -331,7 +331,7 @@ namespace JALTATOR
                                                 {
                                                     if (stbLoadData._stbNodesData[k]._nodeFloor == stbLoadData._stbStoryData[l].storyID)
                                                     {
-                                                        dx += stbLoadData._stbNodesData[k]._nodeZ - stbLoadData._stbStoryData[l].storyFL;
+                                                        dx = stbLoadData._stbNodesData[k]._nodeZ - stbLoadData._stbStoryData[l].storyFL;
                                                     }
                                                 }
                                                 break;
