@@ -1891,11 +1891,11 @@ namespace JALTATOR
                                                             // the top story.
                                                             determination = true;
                                                         }
-                                                        else if (Math.Abs(tmpFlZ - (flUp + heightUp / 2)) < double.Epsilon)
+                                                        else if (Math.Abs(tmpFlZ - (fl + heightUp / 2)) < double.Epsilon)
                                                         {
-                                                            // This exact-hit test uses the upper story's level
-                                                            // plus half its height, flUp + heightUp/2. For i = 1
-                                                            // above that is exactly 8750: bBottomFloor gives
+                                                            // This exact-hit test uses the band's upper edge,
+                                                            // fl + heightUp/2. For i = 1 above that is exactly
+                                                            // 5250: bBottomFloor gives
                                                             // story 1, otherwise story 2.
                                                             if (bBottomFloor)
                                                             {
@@ -3622,9 +3622,9 @@ namespace JALTATOR
                                                             // height/2 and fl + heightUp/2.
                                                             determination = true;
                                                         }
-                                                        else if (Math.Abs(tmpFlZ - (flUp + heightUp / 2)) < double.Epsilon)
+                                                        else if (Math.Abs(tmpFlZ - (fl + heightUp / 2)) < double.Epsilon)
                                                         {
-                                                            // Exact hit at flUp + heightUp/2: bBottomFloor keeps
+                                                            // Exact hit at fl + heightUp/2: bBottomFloor keeps
                                                             // story i, otherwise story i+1.
                                                             if (bBottomFloor)
                                                             {
