@@ -1641,11 +1641,11 @@ namespace JALTATOR
                                                     mFl = stbLoadData._stbStoryData[zIndex].storyDispCode.ToString();
                                                     isSetFloor = true;
                                                 }
-                                                else if (Math.Abs(mZAverage - (mFLNext + mHeightNext / 2d)) < double.Epsilon)
+                                                else if (Math.Abs(mZAverage - (mFL + mHeightNext / 2d)) < double.Epsilon)
                                                 {
-                                                    // Exact tie at the next story's FL plus half its
-                                                    // height. bBottomFloor picks the lower or the upper
-                                                    // of the pair.
+                                                    // Exact tie at the band's upper edge, FL plus half the
+                                                    // next story's height. bBottomFloor picks the lower or
+                                                    // the upper of the pair.
                                                     mFl = bBottomFloor ? stbLoadData._stbStoryData[zIndex].storyDispCode.ToString() : stbLoadData._stbStoryData[zIndex + 1].storyDispCode.ToString();
                                                     isSetFloor = true;
                                                 }
@@ -2068,9 +2068,9 @@ namespace JALTATOR
                                                     mFl = stbLoadData._stbStoryData[zIndex].storyDispCode.ToString();
                                                     isSetFloor = true;
                                                 }
-                                                else if (Math.Abs(mZAverage - (mFLNext + mHeightNext / 2d)) < double.Epsilon)
+                                                else if (Math.Abs(mZAverage - (mFL + mHeightNext / 2d)) < double.Epsilon)
                                                 {
-                                                    // Exact tie at the next story's half-height edge.
+                                                    // Exact tie at the band's upper edge.
                                                     mFl = bBottomFloor ? stbLoadData._stbStoryData[zIndex].storyDispCode.ToString() : stbLoadData._stbStoryData[zIndex + 1].storyDispCode.ToString();
                                                     isSetFloor = true;
                                                 }
@@ -3313,9 +3313,9 @@ namespace JALTATOR
                                                     mFl = stbLoadData._stbStoryData[zIndex].storyDispCode.ToString();
                                                     isSetFloor = true;
                                                 }
-                                                else if (Math.Abs(mZAverage - (mFLNext + mHeightNext / 2d)) < double.Epsilon)
+                                                else if (Math.Abs(mZAverage - (mFL + mHeightNext / 2d)) < double.Epsilon)
                                                 {
-                                                    // Exact tie at the next story's half-height edge.
+                                                    // Exact tie at the band's upper edge.
                                                     mFl = bBottomFloor ? stbLoadData._stbStoryData[zIndex].storyDispCode.ToString() : stbLoadData._stbStoryData[zIndex + 1].storyDispCode.ToString();
                                                     isSetFloor = true;
                                                 }
@@ -3701,7 +3701,7 @@ namespace JALTATOR
                                                     mFl = stbLoadData._stbStoryData[zIndex].storyDispCode.ToString();
                                                     isSetFloor = true;
                                                 }
-                                                else if (Math.Abs(mZAverage - (mFLNext + mHeightNext / 2d)) < double.Epsilon)
+                                                else if (Math.Abs(mZAverage - (mFL + mHeightNext / 2d)) < double.Epsilon)
                                                 {
                                                     // Exact tie resolved by bBottomFloor.
                                                     mFl = bBottomFloor ? stbLoadData._stbStoryData[zIndex].storyDispCode.ToString() : stbLoadData._stbStoryData[zIndex + 1].storyDispCode.ToString();
