@@ -927,12 +927,12 @@ namespace JALTATOR
                                                             strFloorName = stbLoadData._stbStoryData[ifl].storyDispCode.ToString();
                                                             bFoundNow = true;
                                                         }
-                                                        else if (Math.Abs(nPosZ - (postStoryFL + postStoryHeight / 2)) < double.Epsilon)
+                                                        else if (Math.Abs(nPosZ - (preStoryFL + postStoryHeight / 2)) < double.Epsilon)
                                                         {
-                                                            // This boundary test compares nPosZ with the next
-                                                            // storey's floor level plus half its height. On an
-                                                            // exact hit, bBottomFloor again chooses between
-                                                            // storey ifl and storey ifl + 1.
+                                                            // This boundary test compares nPosZ with the range's
+                                                            // upper edge, floor level plus half the next storey's
+                                                            // height. On an exact hit, bBottomFloor again chooses
+                                                            // between storey ifl and storey ifl + 1.
                                                             if (bBottomFloor)
                                                             {
                                                                 strFloorName = stbLoadData._stbStoryData[ifl].storyDispCode.ToString();
@@ -1914,11 +1914,11 @@ namespace JALTATOR
                                                         strFloorName = stbLoadData._stbStoryData[ifl].storyDispCode.ToString();
                                                         bFoundNow = true;
                                                     }
-                                                    else if (Math.Abs(nPosZ - (postStoryFL + postStoryHeight / 2)) < double.Epsilon)
+                                                    else if (Math.Abs(nPosZ - (preStoryFL + postStoryHeight / 2)) < double.Epsilon)
                                                     {
-                                                        // On an exact hit of the next storey's floor level
-                                                        // plus half its height, bBottomFloor picks between
-                                                        // storey ifl and storey ifl + 1.
+                                                        // On an exact hit of the range's upper edge, floor
+                                                        // level plus half the next storey's height, bBottomFloor
+                                                        // picks between storey ifl and storey ifl + 1.
                                                         if (bBottomFloor)
                                                         {
                                                             strFloorName = stbLoadData._stbStoryData[ifl].storyDispCode.ToString();
