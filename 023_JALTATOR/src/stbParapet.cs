@@ -449,7 +449,7 @@ namespace JALTATOR
                                                         sTmp = stbLoadData._stbStoryData[k].storyDispCode.ToString();
                                                         bJudge = true;
                                                     }
-                                                    else if (Math.Abs((double)(dSum - (dFL2 + (dHeight2 / 2)))) < double.Epsilon)
+                                                    else if (Math.Abs((double)(dSum - (dFL + (dHeight2 / 2)))) < double.Epsilon)
                                                     {
                                                         if (bBottomFloor == true)
                                                         {
