@@ -346,6 +346,12 @@ namespace JALTATOR
                 else
                 {
                     XElement xelement = XDocument.Load(stbFilePath).Element("ST_BRIDGE");
+                    if (xelement == null)
+                    {
+                        System.Xml.XmlDocument xmlDocument = new System.Xml.XmlDocument();
+                        xmlDocument.Load(stbFilePath);
+                        xelement = XElement.Parse(xmlIO.RemoveAllNamespaces(xmlDocument.InnerXml));
+                    }
                     if (xelement != null)
                     {
                         // StbModel 取得
