@@ -1646,9 +1646,14 @@ namespace JALTATOR
             }
             else
             {
-                // The 1.x path has no namespace fallback. If the root is not an unqualified
-                // ST_BRIDGE, nothing is read and the method still returns true.
                 XElement stbXML = XDocument.Load(stbFilePath).Element("ST_BRIDGE");
+                if (stbXML == null)
+                {
+                    XmlDocument nouse = new XmlDocument();
+                    nouse.XmlResolver = null;
+                    nouse.Load(stbFilePath);
+                    stbXML = XElement.Parse(xmlIO.RemoveAllNamespaces(nouse.InnerXml));
+                }
                 if (stbXML != null)
                 {
                     IEnumerable<XElement> tnds = stbXML.Elements("StbModel");
