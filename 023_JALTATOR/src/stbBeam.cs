@@ -2228,10 +2228,14 @@ namespace JALTATOR
                 }
                 else
                 {
-                    // Pre-2.0 files are loaded without the namespace fallback. If the root is not
-                    // an unqualified ST_BRIDGE, xel is null, nothing is read, and the method still
-                    // returns true.
                     XElement xel = XDocument.Load(stbFilePath).Element("ST_BRIDGE");
+                    if (xel == null)
+                    {
+                        XmlDocument stbDoc = new XmlDocument();
+                        stbDoc.XmlResolver = null;
+                        stbDoc.Load(stbFilePath);
+                        xel = XElement.Parse(xmlIO.RemoveAllNamespaces(stbDoc.InnerXml));
+                    }
 
                     // Skips all reading when the root element was not found.
                     if (xel != null)
