@@ -2051,11 +2051,15 @@ namespace JALTATOR
                 else
                 {
                     #region ST-Bridge version1.x
-                    // Version 1.x files are loaded without the namespace fallback. A root that
-                    // does not match ST_BRIDGE exactly yields no slab data, yet the method still
-                    // returns true.
                     var xdoc = XDocument.Load(stbFilePath);
                     var node = xdoc.Element(ST_BRIDGE);
+                    if (node == null)
+                    {
+                        XmlDocument xDoc = new XmlDocument();
+                        xDoc.XmlResolver = null;
+                        xDoc.Load(stbFilePath);
+                        node = XElement.Parse(xmlIO.RemoveAllNamespaces(xDoc.InnerXml));
+                    }
 
                     if (node != null)
                     {
