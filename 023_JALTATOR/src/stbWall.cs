@@ -1081,9 +1081,14 @@ namespace JALTATOR
                 ////2.1用の起工式壁
                 else
                 {
-                    // Unlike the 2.0 reader, there is no namespace fallback here. When the root is
-                    // in an XML namespace, nothing is read and the method still returns true.
                     XElement stbRoot = LoadStbDocument(stbFilePath).Element("ST_BRIDGE");
+                    if (stbRoot == null)
+                    {
+                        XmlDocument xDoc = new XmlDocument();
+                        xDoc.XmlResolver = null;
+                        xDoc.Load(stbFilePath);
+                        stbRoot = XElement.Parse(xmlIO.RemoveAllNamespaces(xDoc.InnerXml));
+                    }
                     if (stbRoot != null)
                     {
                         IEnumerable<XElement> stbModels = stbRoot.Elements("StbModel");
