@@ -88,6 +88,12 @@ namespace JALTATOR
                 else
                 {
                     XElement elements = XDocument.Load(stbFilePath).Element("ST_BRIDGE");
+                    if (elements == null)
+                    {
+                        System.Xml.XmlDocument xmldoc = new System.Xml.XmlDocument();
+                        xmldoc.Load(stbFilePath);
+                        elements = XElement.Parse(xmlIO.RemoveAllNamespaces(xmldoc.InnerXml));
+                    }
                     if (elements != null)
                     {
                         var stbModels = elements.Elements("StbModel");
