@@ -94,6 +94,18 @@ namespace JALTATOR.Tests
             Assert.Equal("-1500", fo[10]);
         }
 
+        // ルートに既定の名前空間がある 1.x のファイルも、名前空間なしと同じく基礎と節点を読む
+        [Fact]
+        public void Footing_NamespacedPre20File_IsRead()
+        {
+            string dir = NewFolder();
+            File.WriteAllText(dir + "ns.stb", File.ReadAllText(Data("footing.stb")).Replace("<ST_BRIDGE ", "<ST_BRIDGE xmlns=\"http://www.building-smart.or.jp/dl\" "));
+            string csv = ReadAndWrite(dir, dir + "ns.stb");
+
+            Assert.Equal("F1", ReadSection(csv, "[断面情報（独立基礎）]").Single()[3]);
+            Assert.Equal(new[] { "F1", "1" }, ReadSection(csv, "[基礎オブジェクト（独立基礎）]").Single().Skip(3).Take(2));
+        }
+
         [Fact]
         public void FloorModeFromIni_PutsColumnOnStoryAboveItsBottom()
         {
