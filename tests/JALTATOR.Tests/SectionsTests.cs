@@ -147,6 +147,18 @@ namespace JALTATOR.Tests
             Assert.Equal("10", column._data[InitConst.column_tail_main_reinf_no_1]);
         }
 
+        // パラペットの終端高さは節点の階の FL からの高さ（2階 FL 3500 の節点 z=3500 は 0）
+        [Fact]
+        public void Parapet_EndHeightIsAboveItsStoryLevel()
+        {
+            string dir = NewFolder();
+            File.WriteAllText(dir + "pp.stb", File.ReadAllText(Data("members.stb"))
+                .Replace("<StbMembers>", "<StbMembers><StbParapets><StbParapet id=\"201\" name=\"P1\" idNode_start=\"3\" idNode_end=\"4\" id_section=\"202\" /></StbParapets>")
+                .Replace("<StbSections>", "<StbSections><StbSecParapet_RC id=\"202\" name=\"P1\" depth_T=\"150\" depth_H=\"600\" />"));
+            ReadAndWrite(dir, dir + "pp.stb");
+            Assert.Equal("0", stbLoadData._stbParapetObject.Single()._Object[13]);
+        }
+
         // StbBraces のブレースがブレースオブジェクト（1階）になる
         [Fact]
         public void Brace_IsReadFromBraces()
