@@ -159,7 +159,7 @@ namespace GARDEMEX
             catch (Exception ex)
             {
                 System.Console.WriteLine(ex.Message);
-                return rtnOBJ;
+                return null;
             }
         }
     }
