@@ -201,7 +201,7 @@ namespace GARDEMEX
             catch (Exception ex)
             {
                 System.Console.WriteLine(ex.Message);
-                return rtnOBJ;
+                return null;
             }
         }
     }
