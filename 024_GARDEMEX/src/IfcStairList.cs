@@ -131,7 +131,7 @@ namespace GARDEMEX
             catch (Exception ex)
             {
                 System.Console.WriteLine(ex.Message);
-                return rtnOBJ;
+                return null;
             }
         }
     }
