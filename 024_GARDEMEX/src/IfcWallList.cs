@@ -117,7 +117,7 @@ namespace GARDEMEX
             catch (Exception ex)
             {
                 System.Console.WriteLine(ex.Message);
-                return rtnOBJ;
+                return null;
             }
         }
     }
