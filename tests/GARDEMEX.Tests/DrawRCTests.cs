@@ -41,5 +41,36 @@ namespace GARDEMEX.Tests
             Assert.True(((CADBuilderLib.DrawElements)cb.GroupElements("1#1#F#1")).Count > 0);
             Assert.True(((CADBuilderLib.DrawElements)cb.GroupElements("5#1#C#1")).Count > 0);
         }
+
+        [Fact]
+        public void OutputRcDrawFile_PutsMadeUpGridsOnTheOutermostColumns()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "gardemex_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string rc = Path.Combine(dir, "test.rc");
+
+            // 通り芯のないCSV（柱・基礎・梁をX方向に1000ずらす）：作る通り芯X1は一番左の柱（X=1000）に置く
+            Encoding sjis = Encoding.GetEncoding("Shift_JIS");
+            string section = "";
+            var lines = new List<string>();
+            foreach (string line in File.ReadAllLines(Data("sample.csv"), sjis))
+            {
+                if (line.StartsWith("[")) section = line;
+                string[] items = line.Split('\t');
+                if (section == "[通芯情報]" && items.Length > 1) continue;
+                if (items.Length > 1) foreach (int i in section == "[柱オブジェクト]" ? new[] { 30 } : section == "[基礎オブジェクト（独立基礎）]" ? new[] { 17 } : section == "[梁オブジェクト]" ? new[] { 8, 11 } : new int[0])
+                    items[i] = (double.Parse(items[i]) + 1000).ToString();
+                lines.Add(string.Join("\t", items));
+            }
+            string csv = Path.Combine(dir, "nogrid.csv");
+            File.WriteAllLines(csv, lines, sjis);
+
+            Assert.True(new DrawRC().OutputRcDrawFile(csv, rc, dir + Path.DirectorySeparatorChar, new List<string>(),
+                "", 2, false, false, new[] { 50, 150 }, new bool[6]));
+            var cb = new drawCADBuilder().drawCB;
+            Assert.True(cb.LoadFile(rc));
+            Assert.Equal(2, cb.GetUserAreaInt(0));          // X通り芯の本数
+            Assert.Equal(1000.0, cb.GetUserAreaDouble(2));  // X1の位置
+        }
     }
 }
