@@ -290,6 +290,7 @@ namespace K_FN_CAD_CLIENT
                                                 {
                                                     ret = Execute(activeDrawWindow);
                                                 }
+                                                AddFits.Dispose();
                                             }
                                         }
                                     }
@@ -584,6 +585,7 @@ namespace K_FN_CAD_CLIENT
                                             {
                                                 ret = Execute(activeDrawWindow);
                                             }
+                                            AddFits.Dispose();
                                         }
                                     }
                                 }
