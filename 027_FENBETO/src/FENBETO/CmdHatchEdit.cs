@@ -184,6 +184,7 @@ namespace K_FN_CAD_CLIENT
 
                                             RemakeHatch(pTmpDrawElem.ElmNo, tmpHatchName, tmpHatchScale, fileScale);
                                         }
+                                        wItem.Dispose();
                                         _drawObjCtrl.ClearSelect();
                                     }
                                 }
@@ -244,6 +245,7 @@ namespace K_FN_CAD_CLIENT
                                         tmpHatchScale = wItem.HatchScale;
                                         RemakeHatch(pTmpDrawElem.ElmNo, tmpHatchName, tmpHatchScale, activeDrawWindow.DrawFileInfo.Scale);
                                     }
+                                    wItem.Dispose();
                                     _drawObjCtrl.ClearSelect();
                                 }
                             }
