@@ -151,7 +151,7 @@ namespace K_FN_CAD_CLIENT
                             {
                                 //グループコードを取得
                                 oneObject.GetGroup(ref groupName);
-                                if (groupName.Substring(0, "R-".Length) == "R-")
+                                if (groupName.StartsWith("R-", StringComparison.Ordinal))
                                 {
                                     ObjectGroup.SelectGroup(_drawObjCtrl, groupName);
                                     elmNo = ObjectGroup.GetGroupElmNo(_drawObjCtrl, groupName);
@@ -210,7 +210,7 @@ namespace K_FN_CAD_CLIENT
                         {
                             //グループコードを取得
                             oneObject.GetGroupData(ref groupName);
-                            if (groupName.Substring(0, "R-".Length) == "R-")
+                            if (groupName.StartsWith("R-", StringComparison.Ordinal))
                             {
                                 ObjectGroup.SelectGroup(_drawObjCtrl, groupName);
                                 elmNo = ObjectGroup.GetGroupElmNo(_drawObjCtrl, groupName);
