@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -80,6 +81,36 @@ namespace K_FN_CAD_CLIENT.Tests
             // R-1_L-2 (the 巾木 is R-1_L-1), whose area loses it
             RoomWithLumpSetGathers(2);
             Assert.Equal("R-1_L-2_F-1 (5.00+3.00+5.00+3.00)*2.50-0.90*2.00=38.2", FitsAdd(2500, 0, "R-1_L-2"));
+        }
+
+        [Fact]
+        public void FitsAddLeftWithEscapeDuringTheDragLeavesNoElementBehind()
+        {
+            // 建具追加: the wall's edge, the dialog's OK (a 900x2000 fitting to drag), then Esc instead of the placing click
+            RoomWithLumpSetGathers();
+            int before = _ctrl.DrawElements().Count;
+            CmdFitsAdd cmd = new CmdFitsAdd(_ctrl, COMMAND_ID.CMD_FITSADD);
+            Assert.False(cmd.Execute(_window));
+            OnDialog<frmCmdFitsAdd>(() => Assert.False(Event(cmd, EVENT.EVT_BUTTON_DOWN, 2500, 0)), dlg =>
+            {
+                Field<NumericUpDown>(dlg, "_width").Value = 900;
+                Field<NumericUpDown>(dlg, "_height").Value = 2000;
+                dlg.AcceptButton.PerformClick();
+            });
+            Assert.True(Event(cmd, EVENT.EVT_ESCAPE));
+            Assert.Equal(before, _ctrl.DrawElements().Count);
+        }
+
+        [Fact]
+        public void FitsOfTheAiAnalysisTakeTheWidthOfTheirRow()
+        {
+            // AI部屋解析 hands each fitting as (名称, 幅, 高さ) of the FN master's F record (CmdAIAnalysis.cs), here SD1 800x2000 at the middle of a wall line
+            RoomWithLumpSetGathers();
+            int wallLine = _ctrl.GroupElements("R-1_L-1")[0].ElmNo;
+            new CmdFitsAdd(_ctrl, COMMAND_ID.CMD_FITSADD).CreateFitFromAI(new List<int> { wallLine }, new List<string[]> { new[] { "SD1", "800", "2000" } }, new List<double> { 0.5 }, 1);
+            FitsObject fits = new FitsObject(_ctrl);
+            fits.LoadData(ObjectGroup.GetGroupElmNo(_ctrl, "R-1_L-1_F-1"));
+            Assert.Equal("SD1 800.00*2000.00=1.6", fits.FitsMark + " " + fits.FormulaSub + "=" + fits.AreaSize);
         }
 
         [Fact]
