@@ -195,7 +195,7 @@ namespace K_FN_CAD_CLIENT
                                 {
                                     groupName = "";
                                     oneObject.GetGroup(ref groupName);
-                                    if (groupName.Substring(0, "R-".Length) == "R-")
+                                    if (groupName.StartsWith("R-", StringComparison.Ordinal))
                                     {
                                         _drawObjCtrl.ClearSelect();
                                         ObjectGroup.SelectGroup(_drawObjCtrl, groupName);
@@ -310,7 +310,7 @@ namespace K_FN_CAD_CLIENT
                             if (oneObject.Type == ELEMENT.TYPE_GROUP)
                             {
                                 oneObject.GetGroupData(ref groupName);
-                                if (groupName.Substring(0, "R-".Length) == "R-")
+                                if (groupName.StartsWith("R-", StringComparison.Ordinal))
                                 {
                                     _drawObjCtrl.ClearSelect();
                                     ObjectGroup.SelectGroup(_drawObjCtrl, groupName);
