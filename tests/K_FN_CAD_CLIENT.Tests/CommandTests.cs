@@ -135,6 +135,39 @@ namespace K_FN_CAD_CLIENT.Tests
             Assert.Contains("(15.00㎡)", SavedTexts("R-1"));
         }
 
+        [Fact]
+        public void PillarDeleteAfterAGroupChoiceKeepsARoomFormulaWithoutThePillarsTerm()
+        {
+            // R-1's formula has no pillar term; two 600x400 pillars side by side in it; 柱削除: a click on their shared edge, Enter (the first), OK
+            Rooms();
+            RoomObject room = new RoomObject(_ctrl);
+            room.LoadData(ObjectGroup.GetGroupElmNo(_ctrl, "R-1"));
+            room.FormulaArea = "4.00*3.00";
+            room.SaveData();
+            _ctrl.SetLayerNoInfo(101, "101", true, true, true);
+            foreach (double x in new[] { 11000.0, 11600.0 })
+            {
+                string group = ObjectGroup.GetNewGroup(_ctrl, 7, "R-1");
+                _ctrl.SetCurrentGroup(group);
+                _ctrl.AddLine(x, 1000, x + 600, 1000);
+                _ctrl.AddLine(x + 600, 1000, x + 600, 1400);
+                _ctrl.AddLine(x + 600, 1400, x, 1400);
+                _ctrl.AddLine(x, 1400, x, 1000);
+                _ctrl.SetCurrentGroup("");
+                PillarObject pillar = new PillarObject(_ctrl);
+                pillar.LoadData(ObjectGroup.GetGroupElmNo(_ctrl, group));
+                pillar.FormulaArea = "0.60*0.40";
+                pillar.SaveData();
+            }
+            CmdPillarDelete cmd = new CmdPillarDelete(_ctrl, COMMAND_ID.CMD_PILLARDELETE);
+            Assert.False(cmd.Execute(_window));
+            Assert.False(Event(cmd, EVENT.EVT_BUTTON_DOWN, 11600, 1200));
+            OnDialog<Form>(() => Event(cmd, EVENT.EVT_ENTER), dlg => dlg.AcceptButton.PerformClick());
+
+            room.LoadData(ObjectGroup.GetGroupElmNo(_ctrl, "R-1"));
+            Assert.Equal("4.00*3.00", room.FormulaArea);
+        }
+
         // 拾い一括複写 / 拾い色一括設定: rooms R-1..R-3 of the same shape 10000 apart, each room's gathers read back from the saved drawing
 
         [Fact]
