@@ -1141,11 +1141,16 @@ namespace K_FN_CAD_CLIENT
             // 編集用フォルダにあるXMLファイルを削除する
             if (IsExistDirectory(Path))
             {
-                RecItems = System.IO.Directory.GetFiles(Path, FileName + "*.xml");
+                RecItems = System.IO.Directory.GetFiles(Path, FileName + "_*.xml");
                 if (RecItems != null)
                 {
                     for (int index = 0; index < RecItems.Length; index++)
                     {
+                        // 名前が同じで始まる他の図面のXMLファイルは除く
+                        if (System.IO.Path.GetFileName(RecItems[index]).LastIndexOf('_') != FileName.Length)
+                        {
+                            continue;
+                        }
                         DeleteFile(RecItems[index]);
                     }
                     bRet = true;
@@ -1155,11 +1160,16 @@ namespace K_FN_CAD_CLIENT
             if (IsExistDirectory(GlobalVar.OutputXMLPath))
             {
                 Path = GlobalVar.OutputXMLPath;
-                RecItems = System.IO.Directory.GetFiles(Path, FileName + "*.xml");
+                RecItems = System.IO.Directory.GetFiles(Path, FileName + "_*.xml");
                 if (RecItems != null)
                 {
                     for (int index = 0; index < RecItems.Length; index++)
                     {
+                        // 名前が同じで始まる他の図面のXMLファイルは除く
+                        if (System.IO.Path.GetFileName(RecItems[index]).LastIndexOf('_') != FileName.Length)
+                        {
+                            continue;
+                        }
                         DeleteFile(RecItems[index]);
                     }
                     bRet = true;
