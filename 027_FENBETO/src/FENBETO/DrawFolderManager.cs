@@ -129,9 +129,11 @@ namespace K_FN_CAD_CLIENT
                 filePath += @"\FolderInfo.XML";
 
                 XmlSerializer serializer = new XmlSerializer(typeof(DrawFolderManager));
-                StreamWriter sw = new StreamWriter(filePath, false, new UTF8Encoding(false));
-                serializer.Serialize(sw, this);
-                sw.Close();
+                using (StreamWriter sw = new StreamWriter(filePath, false, new UTF8Encoding(false)))
+                {
+                    serializer.Serialize(sw, this);
+                    sw.Close();
+                }
                 ret = true;
             }
             catch (Exception)
