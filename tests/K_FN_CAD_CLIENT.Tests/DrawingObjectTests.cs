@@ -45,6 +45,20 @@ namespace K_FN_CAD_CLIENT.Tests
         }
 
         [Fact]
+        public void CreateTriangleElms_TurnsAThreePointRoomPolygonIntoOneTriangle()
+        {
+            DrawObjController ctrl = NewDrawing();
+            ctrl.SetCurrentGroup("R-1");
+            ctrl.AddPoly(3, new[] { 0.0, 4000, 0 }, new[] { 0.0, 0, 3000 });
+            ctrl.SetCurrentGroup("");
+
+            int count = 0;
+            int[] triangles = null;
+            Assert.True(CreateTriangleFunc.CreateTriangleElms(ctrl, "R-1", ref count, ref triangles));
+            Assert.Equal(1, count);
+        }
+
+        [Fact]
         public void RoomPlusMinus_AddsOrSubtractsThePolygonAreaAndFormula()
         {
             double area = RoomPlusMinusFunc.PolygonArea(new[] { 0.0, 2000, 2000, 0 }, new[] { 0.0, 0, 1500, 1500 });
