@@ -141,6 +141,33 @@ namespace K_FN_CAD_CLIENT.Tests
         }
 
         [Fact]
+        public void TheCurrentDrawingsInfoIsTheOneNamedByTheWindowTitle()
+        {
+            // A1's window is active; A's name is also found in its title
+            DrawFolderManager manager = new DrawFolderManager();
+            manager.DrawFileInfoAry.Add(new DrawFileInfo() { FileName = "A.FDR" });
+            manager.DrawFileInfoAry.Add(new DrawFileInfo() { FileName = "A1.FDR" });
+            Assert.True(manager.SaveFile("P001"));
+            ProjectFolderManager.CurrentDrawName = "A1 - 平面図モード";
+
+            DrawFileInfo info = null;
+            Assert.True(CommonFunc.GetCurrentDrawFileInfo(ref info));
+            Assert.Equal("A1.FDR", info.FileName);
+        }
+
+        [Fact]
+        public void RenamingADrawingsXmlFilesLeavesThoseOfADrawingWhoseNameStartsTheSame()
+        {
+            foreach (string name in new[] { "A_HeyaInf.xml", "A1_HeyaInf.xml" })
+            {
+                File.WriteAllText(Path.Combine(_localShot, name), "<x/>");
+            }
+
+            Assert.True(CommonFunc.RenameXMLFile("A", "B"));
+            Assert.Equal(new[] { "A1_HeyaInf.xml", "B_HeyaInf.xml" }, Directory.GetFiles(_localShot).Select(Path.GetFileName).OrderBy(n => n, StringComparer.Ordinal));
+        }
+
+        [Fact]
         public void UpInTheDrawingListStoresTheNewOrderInFolderInfo()
         {
             DrawFolderManager manager = new DrawFolderManager();
