@@ -95,7 +95,7 @@ namespace K_FN_CAD_CLIENT
 								if (elem.Type == ELEMENT.TYPE_GROUP)
 								{
 									elem.GetGroupData(ref tmpGrp);
-									if (tmpGrp.Length > 0)
+									if (tmpGrp.Length > 1)
 									{
 										if ((tmpGrp.Substring(0, 2) == "R-") ||
 											(tmpGrp.Substring(0, 2) == "L-"))
