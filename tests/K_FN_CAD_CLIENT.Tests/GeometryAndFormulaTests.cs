@@ -92,12 +92,12 @@ namespace K_FN_CAD_CLIENT.Tests
     public class ConverterIFCTests
     {
         [Fact]
-        public void ConvertIfcText_EncodesUtf16AndDoublesQuotes()
+        public void ConvertIfcText_EncodesUtf16AndKeepsQuotesSingle()
         {
             ConverterIFC converter = new ConverterIFC(new DrawObjController());
             Assert.Equal("\\X2\\90E85C4B\\X0\\", converter.ConvertIfcText("部屋"));
-            // ' は '' に重ねてから符号化する
-            Assert.Equal("\\X2\\004100270027\\X0\\", converter.ConvertIfcText("A'"));
+            // ' も16進で符号化されるので '' に重ねない (\X2\0027 が ' 1 文字)
+            Assert.Equal("\\X2\\00410027\\X0\\", converter.ConvertIfcText("A'"));
         }
 
         [Fact]
