@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Text.RegularExpressions;
 using K_FN_CAD_CLIENT;
 using Xunit;
@@ -98,6 +99,16 @@ namespace K_FN_CAD_CLIENT.Tests
             Assert.Equal("\\X2\\90E85C4B\\X0\\", converter.ConvertIfcText("部屋"));
             // ' も16進で符号化されるので '' に重ねない (\X2\0027 が ' 1 文字)
             Assert.Equal("\\X2\\00410027\\X0\\", converter.ConvertIfcText("A'"));
+        }
+
+        [Fact]
+        public void SweptAreaOfAPolylineWithAnArcIsBuilt()
+        {
+            // 小梁などの外形: (0,0) から (1000,500) を通る円弧で (2000,0)、そこから四角に閉じる
+            DrawObjController ctrl = DrawingObjectTests.NewDrawing();
+            int elm = ctrl.AddPolyEx(5, new double[] { 0, 1000, 2000, 2000, 0 }, new double[] { 0, 500, 0, -1000, -1000 }, new[] { 0, 1, 0, 0, 0 });
+            MethodInfo sweptArea = typeof(ConverterIFC).GetMethod("getSweptAreaData2pSpart", BindingFlags.NonPublic | BindingFlags.Instance);
+            Assert.NotNull(sweptArea.Invoke(new ConverterIFC(ctrl), new object[] { elm }));
         }
 
         [Fact]
