@@ -358,7 +358,7 @@ namespace K_FN_CAD_CLIENT
                                             selEl.GetGroup(ref group);
 
                                             // 室グループ線
-                                            if (group.IndexOf(_roomGroup) >= 0)
+                                            if (group.StartsWith(_roomGroup + "_", StringComparison.Ordinal))
                                             {
                                                 // 選択した要素のグループ情報
                                                 groupEls = group.Split('_');
@@ -511,7 +511,7 @@ namespace K_FN_CAD_CLIENT
                                                 selEl.GetGroup(ref group);
 
                                                 // 室グループ線
-                                                if (group.IndexOf(_roomGroup) >= 0)
+                                                if (group.StartsWith(_roomGroup + "_", StringComparison.Ordinal))
                                                 {
                                                     // 選択した要素のグループ情報
                                                     groupEls = group.Split('_');
@@ -1475,7 +1475,7 @@ namespace K_FN_CAD_CLIENT
                 if (drawEl.Type == ELEMENT.TYPE_HATCH || drawEl.Type == ELEMENT.TYPE_PAINT)
                 {
                     drawEl.GetGroup(ref ceilingGroup);
-                    if (ceilingGroup.IndexOf(RoomGroup) < 0)
+                    if (!ceilingGroup.StartsWith(RoomGroup + "_", StringComparison.Ordinal))
                     {
                         ceilingGroup = "";
                     }
@@ -2035,7 +2035,7 @@ namespace K_FN_CAD_CLIENT
                 maskEl = maskEls[i];
                 maskEl.GetGroup(ref group);
 
-                if (group.IndexOf(_roomGroup) >= 0)
+                if (group.StartsWith(_roomGroup + "_", StringComparison.Ordinal))
                 {
                     if (IsBeamFrontingOnWall(maskEl.ElmNo))
                     {
