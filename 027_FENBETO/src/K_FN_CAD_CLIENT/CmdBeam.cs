@@ -335,6 +335,7 @@ namespace K_FN_CAD_CLIENT
                                                 _drawObjCtrl.ClearSelect();
                                                 _drawObjCtrl.ReDraw();
                                             }
+                                            beamDialog.Dispose();
                                         }
                                     }
 
@@ -915,6 +916,7 @@ namespace K_FN_CAD_CLIENT
 
                                     retFlg = false;
                                 }
+                                beamDialog.Dispose();
                             }
                         }
                         selEl = null;
