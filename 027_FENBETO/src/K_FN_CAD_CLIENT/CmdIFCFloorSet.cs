@@ -301,6 +301,7 @@ namespace K_FN_CAD_CLIENT
 
                             this._drawObjCtrl.BeginCmd();
                         }
+                        dlg.Dispose();
 
                         //選択クリア
                         _drawObjCtrl.ClearSelect();
