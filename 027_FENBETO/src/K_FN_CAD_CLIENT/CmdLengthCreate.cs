@@ -319,6 +319,7 @@ namespace K_FN_CAD_CLIENT
 
                                 }
                             }
+                            pLengthDefine.Dispose();
                         }
 
 
