@@ -243,6 +243,7 @@ namespace K_FN_CAD_CLIENT
                                             {
                                                 ret = false;
                                             }
+                                            fCmdOpeningAdd.Dispose();
                                             _drawObjCtrl.ClearSelect();
                                             _drawObjCtrl.ReDraw();
                                         }
@@ -430,6 +431,7 @@ namespace K_FN_CAD_CLIENT
                                             {
                                                 ret = false;
                                             }
+                                            fCmdOpeningAdd.Dispose();
                                             _drawObjCtrl.ClearSelect();
                                             _drawObjCtrl.ReDraw();
                                         }
