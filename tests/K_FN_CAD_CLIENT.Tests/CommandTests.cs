@@ -214,6 +214,50 @@ namespace K_FN_CAD_CLIENT.Tests
             Assert.Equal(new[] { "_L-1 W01/C01 3 3 1 3 1000" }, rooms[2]);
         }
 
+        [Fact]
+        public void BaseRotateWithTheSecondPointOnTheBaseLeavesTheBaseDrawingAsItWas()
+        {
+            // 基準点回転: the base layer's line, then the base point clicked twice
+            _ctrl.SetLayerNoInfo(1, "LAYER_BASE", true, true, true);
+            _ctrl.AddLine(0, 0, 4000, 0);
+            CmdBaseRotate cmd = new CmdBaseRotate(_ctrl, COMMAND_ID.CMD_BASEROTATE);
+            Assert.False(cmd.Execute(_window));
+            Clicks(cmd, 1000, 1000, 1000, 1000);
+
+            DrawElements elms = _ctrl.LayerElements(1);
+            double x1 = 0, y1 = 0, x2 = 0, y2 = 0;
+            elms[0].GetLineData(ref x1, ref y1, ref x2, ref y2);
+            Assert.Equal(new[] { 0.0, 0, 4000, 0 }, new[] { x1, y1, x2, y2 });
+        }
+
+        [Fact]
+        public void LengthCreateContinuedKeepsTheFormulaOfAllItsLines()
+        {
+            // 長さ定義: a line, Enter, 連続定義; another line, Enter, OK
+            CmdLengthCreate length = new CmdLengthCreate(_ctrl, COMMAND_ID.CMD_LENGTHCREATE);
+            Assert.False(length.Execute(_window));
+            Clicks(length, 0, 0, 4000, 0);
+            OnDialog<frmCmdLengthDefine>(() => Assert.False(Event(length, EVENT.EVT_ENTER)), dlg => Press(dlg, "連続定義"));
+            Clicks(length, 0, 1000, 3000, 1000);
+            OnDialog<frmCmdLengthDefine>(() => Assert.False(Event(length, EVENT.EVT_ENTER)), dlg => dlg.AcceptButton.PerformClick());
+
+            LengObject leng = new LengObject(_ctrl);
+            Assert.True(leng.LoadData(ObjectGroup.GetGroupElmNo(_ctrl, "R-0_L-1")));
+            Assert.Equal(7.0, leng.Length);
+            Assert.Equal("4.00+3.00", leng.FormulaLength);
+        }
+
+        [Fact]
+        public void BatchCopyClickOnALineOfNoGroupKeepsTheCommand()
+        {
+            // 拾い一括複写: a room-layer line of no group clicked
+            _ctrl.SetLayerNoInfo(100, "100", true, true, true);
+            _ctrl.AddLine(0, 0, 4000, 0);
+            CmdGatherBatchCopy cmd = new CmdGatherBatchCopy(_ctrl, COMMAND_ID.CMD_GATHERBATCHCOPY);
+            cmd.Execute(_window);
+            Assert.False(Event(cmd, EVENT.EVT_BUTTON_DOWN, 2000, 0));
+        }
+
         private bool Event(CmdBase cmd, EVENT evt, double x = 0, double y = 0)
         {
             return cmd.EventAction(_window, evt, x, y, 0, 0, "", MOUSE_BTN.MOUSE_LEFT_BTN);
