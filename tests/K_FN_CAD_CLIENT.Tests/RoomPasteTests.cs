@@ -37,5 +37,23 @@ namespace K_FN_CAD_CLIENT.Tests
             };
             Assert.Equal(new[] { hatch("R-1_A-1"), hatch("R-1_A-2") }, new[] { hatch("R-2_A-1"), hatch("R-2_A-2") });
         }
+
+        [Fact]
+        public void RoomPasteLeftWithEscapeLeavesNothingOfThePasteInTheDrawing()
+        {
+            // 部屋コピー of a room whose floor and ceiling are hatched; 部屋貼付け, then Esc before placing it
+            RoomWithLumpSetGathers();
+            CmdRoomCopy copy = new CmdRoomCopy(_ctrl, COMMAND_ID.CMD_ROOMCOPY);
+            Assert.False(copy.Execute(_window));
+            Clicks(copy, 2500, 0);
+            Assert.True(Event(copy, EVENT.EVT_BUTTON_DOWN, 0, 0));
+            int before = _ctrl.DrawElements().Count;
+            CmdRoomPaste paste = new CmdRoomPaste(_ctrl, COMMAND_ID.CMD_ROOMPASTE);
+            Assert.False(paste.Execute(_window));
+            Assert.True(Event(paste, EVENT.EVT_ESCAPE));
+
+            // the pasted elements are all gone, the hatches and paints with the rest
+            Assert.Equal(before, _ctrl.DrawElements().Count);
+        }
     }
 }
