@@ -86,5 +86,34 @@ namespace K_FN_CAD_CLIENT.Tests
             Assert.True(data.LoadData(ObjectGroup.GetGroupElmNo(saved, "R-0_S-1")));
             Assert.Equal(new[] { 2, 4, 5 }, new[] { data.PartCount, data.ColorNo, data.ShapeType });
         }
+
+        [Fact]
+        public void SpotEditCancelledLeavesTheSpotAsItWas()
+        {
+            // 箇所定義 of one mark (形状 5, colour 4); 箇所編集: a click on the mark, 形状 3 in colour 7, Cancel
+            CmdSpotDefine spot = new CmdSpotDefine(_ctrl, COMMAND_ID.CMD_SPOTDEFINE);
+            Assert.False(spot.Execute(_window));
+            Clicks(spot, 1000, 1000);
+            OnDialog<frmCmdSpotDefine>(() => Assert.False(Event(spot, EVENT.EVT_ENTER)), dlg =>
+            {
+                Field<System.Windows.Forms.NumericUpDown>(dlg, "_colorNo").Value = 4;
+                Field<System.Windows.Forms.NumericUpDown>(dlg, "_shapeType").Value = 5;
+                dlg.AcceptButton.PerformClick();
+            });
+            CmdSpotEdit edit = new CmdSpotEdit(_ctrl, COMMAND_ID.CMD_SPOTEDIT);
+            Assert.False(edit.Execute(_window));
+            OnDialog<frmCmdSpotDefine>(() => Assert.False(Event(edit, EVENT.EVT_BUTTON_DOWN, 1000, 1000)), dlg =>
+            {
+                Field<System.Windows.Forms.NumericUpDown>(dlg, "_colorNo").Value = 7;
+                Field<System.Windows.Forms.NumericUpDown>(dlg, "_shapeType").Value = 3;
+                dlg.CancelButton.PerformClick();
+            });
+
+            // the spot keeps its colour and shape
+            DrawObjController saved = Saved();
+            SpotObject data = new SpotObject(saved);
+            Assert.True(data.LoadData(ObjectGroup.GetGroupElmNo(saved, "R-0_S-1")));
+            Assert.Equal(new[] { 4, 5 }, new[] { data.ColorNo, data.ShapeType });
+        }
     }
 }
