@@ -149,39 +149,48 @@ namespace K_FN_CAD_CLIENT
                             spotObj.FormulaLength = "";
                             dlg.SetSpotInf(spotObj, code, 8);
 
-                            dlg.ShowDialog();
-                            //OKボタン
-                            int colorNo = 0;
-                            int shapeType = 0;
-                            dlg.GetSpotInf(ref spotObj, ref colorNo, ref shapeType);
-                            spotObj.ColorNo = colorNo;
-                            spotObj.ShapeType = shapeType;
-
-                            // スポットのデータを保存
-                            spotObj.SaveData();
-
-                            // マークファイルをロード
-                            CommonFunc.LoadPart(this._drawObjCtrl, shapeType);
-
-                            // 入力した図形を再配置
-                            double drawMagni = this._drawObjCtrl.GetUserAreaDouble(32);
-                            for (int nLp = 0; nLp < this._ptCnt; nLp++)
+                            if (dlg.ShowDialog() != System.Windows.Forms.DialogResult.OK)
                             {
-                                CommonFunc.PutPart(this._drawObjCtrl, this._polyXAry[nLp], this._polyYAry[nLp], colorNo, shapeType, drawMagni);
+                                // キャンセルボタン：作成したグループと入力した図形を消去
+                                ObjectGroup.DeleteGroup(this._drawObjCtrl, groupName);
+                                this._drawObjCtrl.Delete(this._partElmAry.Count, this._partElmAry.ToArray());
+                                this._partElmAry.Clear();
                             }
+                            else
+                            {
+                                //OKボタン
+                                int colorNo = 0;
+                                int shapeType = 0;
+                                dlg.GetSpotInf(ref spotObj, ref colorNo, ref shapeType);
+                                spotObj.ColorNo = colorNo;
+                                spotObj.ShapeType = shapeType;
 
-                            int[] delElms = this._partElmAry.ToArray();
-                            this._drawObjCtrl.Delete(this._partElmAry.Count, delElms);
+                                // スポットのデータを保存
+                                spotObj.SaveData();
 
-                            // 画面更新
-                            this._drawObjCtrl.ReDraw();
-                            this._drawObjCtrl.BeginCmd();
+                                // マークファイルをロード
+                                CommonFunc.LoadPart(this._drawObjCtrl, shapeType);
 
-                            // 変数をクリア
-                            this._ptCnt = 0;
-                            this._polyXAry.Clear();
-                            this._polyYAry.Clear();
-                            this._partElmAry.Clear();
+                                // 入力した図形を再配置
+                                double drawMagni = this._drawObjCtrl.GetUserAreaDouble(32);
+                                for (int nLp = 0; nLp < this._ptCnt; nLp++)
+                                {
+                                    CommonFunc.PutPart(this._drawObjCtrl, this._polyXAry[nLp], this._polyYAry[nLp], colorNo, shapeType, drawMagni);
+                                }
+
+                                int[] delElms = this._partElmAry.ToArray();
+                                this._drawObjCtrl.Delete(this._partElmAry.Count, delElms);
+
+                                // 画面更新
+                                this._drawObjCtrl.ReDraw();
+                                this._drawObjCtrl.BeginCmd();
+
+                                // 変数をクリア
+                                this._ptCnt = 0;
+                                this._polyXAry.Clear();
+                                this._polyYAry.Clear();
+                                this._partElmAry.Clear();
+                            }
                         }
                         dlg.Dispose();
                         this._drawObjCtrl.SetCurrentGroup("");
