@@ -376,6 +376,13 @@ namespace K_FN_CAD_CLIENT
                     }
                     break;
             }
+
+            //計算式表示でなくなったら採集一覧画面を破棄
+            if (_mode != 1 && _frmList != null)
+            {
+                _frmList.Dispose();
+                _frmList = null;
+            }
             return parmEnd;
         }
 
