@@ -99,6 +99,7 @@ namespace K_FN_CAD_CLIENT
 						bResult = _drawObjCtrl.SaveSXFFile(sFileName);
 						break;
 					default:
+						dialog.Dispose();
 						return true;
 				}
 
@@ -114,6 +115,7 @@ namespace K_FN_CAD_CLIENT
 				Cursor.Current = Cursors.Default;
 				_mainFrame.ClearStatus();
 			}
+			dialog.Dispose();
 			return true;
 		}
 
