@@ -53,6 +53,7 @@ namespace K_FN_CAD_CLIENT
 
 				frmCmdFileOpenFDR dialog = new frmCmdFileOpenFDR();
 				dialog.ShowDialog();
+				dialog.Dispose();
 			}
 			else
 			{
