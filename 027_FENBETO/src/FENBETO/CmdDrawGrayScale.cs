@@ -76,6 +76,7 @@ namespace K_FN_CAD_CLIENT
 					if (bCheckLayer)
 					{
 						LayerAry = null;
+						dialog.Dispose();
 						return true;
 					}
 
@@ -122,6 +123,7 @@ namespace K_FN_CAD_CLIENT
 					}
 				}
 			}
+			dialog.Dispose();
 			return true;
 		}
 
