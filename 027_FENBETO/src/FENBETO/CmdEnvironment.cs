@@ -63,6 +63,7 @@ namespace K_FN_CAD_CLIENT
 				}
 				ambi.SaveFile(sPath);
 			}
+			dialog.Dispose();
 			return true;
 		}
 
