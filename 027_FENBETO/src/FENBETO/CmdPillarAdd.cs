@@ -207,6 +207,7 @@ namespace K_FN_CAD_CLIENT {
 											} else {
 												retval = Execute(activeDrawWindow);
 											}
+											dlg.Dispose();
 
 											_drawObjCtrl.ClearSelect();
 											_drawObjCtrl.ReDraw();
@@ -404,6 +405,7 @@ namespace K_FN_CAD_CLIENT {
 											} else {
 												retval = false;
 											}
+											dlg.Dispose();
 
 											_drawObjCtrl.ClearSelect();
 											_drawObjCtrl.ReDraw();
