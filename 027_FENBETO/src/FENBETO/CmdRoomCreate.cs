@@ -402,6 +402,7 @@ namespace K_FN_CAD_CLIENT
 
 												// オフセット部屋IDを取得
 												int[] offsetElm = OffsetFrm.NewRoomElm;
+												OffsetFrm.Dispose();
 												int elemCnt = offsetElm.Length;
 
 												// 新規グループ名を作成
@@ -764,6 +765,7 @@ namespace K_FN_CAD_CLIENT
 
 												// クリア
 												this._drawObjCtrl.ClearSelect();
+												OffsetFrm.Dispose();
 												return true;
 
 											}
