@@ -728,7 +728,7 @@ namespace K_FN_CAD_CLIENT
 					wElm = wList1[i];
 
 					wElm.GetGroup(ref Groupname);
-					if (Groupname.IndexOf(RoomGroup) >= 0)
+					if (Groupname.StartsWith(RoomGroup + "_", StringComparison.Ordinal))
 					{
 						DrawObjCtrl2.SetCurrentGroup(Groupname);
 
