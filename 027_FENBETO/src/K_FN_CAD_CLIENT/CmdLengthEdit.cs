@@ -258,6 +258,7 @@ namespace K_FN_CAD_CLIENT
                                                 CmdManager.GuidMessage(Resource.Guidance.ID_CMD_LENGTH_CREATE_GUID_MSG1);
                                                 CmdManager.SetCmdAngleMode();
                                             }
+                                            frmLength.Dispose();
                                             #endregion
                                         }
                                         ObjectGroup.RemoveSelectGroup(_drawObjCtrl, groupName1);
@@ -432,6 +433,7 @@ namespace K_FN_CAD_CLIENT
                                         CmdManager.GuidMessage(Resource.Guidance.ID_CMD_LENGTH_CREATE_GUID_MSG1);
                                     }
                                 }
+                                frmLength.Dispose();
                             }
 
                             _drawObjCtrl.SetCurrentGroup("");
@@ -530,6 +532,7 @@ namespace K_FN_CAD_CLIENT
                                             //コマンドのガイド
                                             CmdManager.GuidMessage(Resource.Guidance.ID_CMD_LENGTH_CREATE_GUID_MSG1);
                                         }
+                                        frmLength.Dispose();
                                         #endregion
                                     }
                                     ObjectGroup.RemoveSelectGroup(_drawObjCtrl, groupName1);
