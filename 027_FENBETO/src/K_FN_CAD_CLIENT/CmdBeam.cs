@@ -216,7 +216,7 @@ namespace K_FN_CAD_CLIENT
                                                     break;
                                                 }
                                             }
-                                            if (!isErr)
+                                            if (!isErr && group.Length > 0)
                                             {
                                                 grpList.Add(group);
                                                 selEl = _drawObjCtrl.GroupElement(group);
