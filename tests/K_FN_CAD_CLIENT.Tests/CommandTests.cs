@@ -258,6 +258,18 @@ namespace K_FN_CAD_CLIENT.Tests
             Assert.False(Event(cmd, EVENT.EVT_BUTTON_DOWN, 2000, 0));
         }
 
+        [Fact]
+        public void BeamClickWhereTwoRoomLayerLinesOfNoGroupCrossKeepsTheCommand()
+        {
+            // 梁: a click where two room-layer lines of no group cross
+            _ctrl.SetLayerNoInfo(100, "100", true, true, true);
+            _ctrl.AddLine(0, 0, 4000, 0);
+            _ctrl.AddLine(2000, -1000, 2000, 1000);
+            CmdBeam cmd = new CmdBeam(_ctrl, COMMAND_ID.CMD_BEAM);
+            cmd.Execute(_window);
+            Assert.False(Event(cmd, EVENT.EVT_BUTTON_DOWN, 2000, 0));
+        }
+
         private bool Event(CmdBase cmd, EVENT evt, double x = 0, double y = 0)
         {
             return cmd.EventAction(_window, evt, x, y, 0, 0, "", MOUSE_BTN.MOUSE_LEFT_BTN);
