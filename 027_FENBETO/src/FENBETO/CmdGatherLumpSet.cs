@@ -118,7 +118,7 @@ namespace K_FN_CAD_CLIENT
                                         }
                                     }
 
-                                    if (existsFlag == false)
+                                    if (existsFlag == false && groupName.Length > 0)
                                     {
                                         grpCodes.Add(groupName);
                                         oneObject = _drawObjCtrl.GroupElement(groupName);
