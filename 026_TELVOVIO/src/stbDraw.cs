@@ -1125,7 +1125,6 @@ namespace TELVOVIO
         /// <returns></returns>
         public bool DrawSlabOp(AxCADBuilderLib.AxCADBuilder cb, int buildingNo, stbLoadData.stbSlabOpen op)
         {
-            short colorIndex = 0;//CADの色番号;
             int secNo = 0;//断面情報番号
             string strTemp = "";//取得した文字情報格納場所
             double slabThick = 0.0;//床開口対象の床情報を格納するための厚さ情報
