@@ -31,8 +31,8 @@ namespace K_FN_CAD_CLIENT
                     bool blnRow1 = true;
                     bool blnRow2 = true;
                     string strMsg;
-                    string file1;
-                    string file2;
+                    string file1 = null;
+                    string file2 = null;
                     FnCommonConstant.FUSEZU_DIFFERENT_CHECK fusezu_check;
                     DrawFolderManager tmpDrawFolderManager;
 
@@ -98,6 +98,11 @@ namespace K_FN_CAD_CLIENT
                                     else
                                     {
                                         blnRow2 = false;
+
+                                        //先に取得した排他を解除
+                                        exclusionLock2.fileName = file1;
+                                        await OutPutCADMstData.ExclusionLock(GlobalVar.RefModeFlg, exclusionLock2,
+                                        FnCommonConstant.CAD_HAITA_SEIGYO_KBN.DELETE_FALSE, FnCommonConstant.CAD_HAITA_KBN.FUSEZU_MOVEDOWN);
                                     }
 
                                 }
@@ -170,8 +175,13 @@ namespace K_FN_CAD_CLIENT
                             }
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        if (blnRet2 == true)
+                        {
+                            await ReleaseMoveLock(file1, file2);
+                        }
+                        MessageBox.Show(ex.Message);
                     }
                     finally
                     {
@@ -217,8 +227,8 @@ namespace K_FN_CAD_CLIENT
                     bool blnRow1 = true;
                     bool blnRow2 = true;
                     string strMsg;
-                    string file1;
-                    string file2;
+                    string file1 = null;
+                    string file2 = null;
                     FnCommonConstant.FUSEZU_DIFFERENT_CHECK fusezu_check;
                     DrawFolderManager tmpDrawFolderManager;
 
@@ -284,6 +294,11 @@ namespace K_FN_CAD_CLIENT
                                     else
                                     {
                                         blnRow2 = false;
+
+                                        //先に取得した排他を解除
+                                        exclusionLock2.fileName = file1;
+                                        await OutPutCADMstData.ExclusionLock(GlobalVar.RefModeFlg, exclusionLock2,
+                                        FnCommonConstant.CAD_HAITA_SEIGYO_KBN.DELETE_FALSE, FnCommonConstant.CAD_HAITA_KBN.FUSEZU_MOVEDOWN);
                                     }
 
                                 }
@@ -356,8 +371,13 @@ namespace K_FN_CAD_CLIENT
                             }
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        if (blnRet2 == true)
+                        {
+                            await ReleaseMoveLock(file1, file2);
+                        }
+                        MessageBox.Show(ex.Message);
                     }
                     finally
                     {
@@ -381,6 +401,27 @@ namespace K_FN_CAD_CLIENT
                     }
                     UpdateFileListNo();
                     FileList.CurrentCell = FileList[0, FileList.CurrentRow.Index + 1];
+                }
+            }
+        }
+
+        /// <summary>
+        /// 入れ替え対象ファイルの排他解除
+        /// </summary>
+        private async System.Threading.Tasks.Task ReleaseMoveLock(string file1, string file2)
+        {
+            WsExclusionLock exclusionLock = new WsExclusionLock();
+            exclusionLock.path = GlobalVar.ProjectFolder2;
+            foreach (string fileName in new string[] { file1, file2 })
+            {
+                try
+                {
+                    exclusionLock.fileName = fileName;
+                    await OutPutCADMstData.ExclusionLock(GlobalVar.RefModeFlg, exclusionLock,
+                    FnCommonConstant.CAD_HAITA_SEIGYO_KBN.DELETE_FALSE, FnCommonConstant.CAD_HAITA_KBN.FUSEZU_MOVEDOWN);
+                }
+                catch
+                {
                 }
             }
         }
