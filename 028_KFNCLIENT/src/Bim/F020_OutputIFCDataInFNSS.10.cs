@@ -252,7 +252,7 @@ namespace K_FN_CLIENT.Bim
             var henlen = from hz in _sectionList.lHeyaTyotenZahyo
                          where hz.heyaInfoNo == heyainfono
                          select NumericUtility.ParseDecimal(hz.length);
-            mojisize = henlen.Average();
+            if (henlen.Any()) { mojisize = henlen.Average(); }
             return mojisize;
         }
 
