@@ -574,6 +574,7 @@ namespace K_FN_CLIENT.Bim
             {
                 var msg1 = string.Format(Message.EA002_020, ex.Message);
                 GALBELOR.Utility.LogUtility.WriteLog("E", msg1, true);
+                throw;
             }
         }
 
