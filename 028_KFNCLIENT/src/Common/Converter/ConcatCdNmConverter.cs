@@ -11,8 +11,8 @@ namespace K_FN_CLIENT.Common.Converter
     {
         public object Convert(object[] value, Type type, object parameter, System.Globalization.CultureInfo culture)
         {
-            string result = value[0].ToString(); //コード
-            string userCdnm = value[1].ToString(); //名称
+            string result = value[0] == null ? "" : value[0].ToString(); //コード
+            string userCdnm = value[1] == null ? "" : value[1].ToString(); //名称
             int sprateNum = int.Parse((string)parameter);
             string addStr = "";
 
