@@ -59,7 +59,7 @@ namespace K_FN_CLIENT.Common.Converter
                         template_kigo.DataType = typeof(IG_CLIENT_CUSTOM.ValueEditor.KXamMaskedEditor);
                         FrameworkElementFactory factory_kigo = new FrameworkElementFactory(typeof(IG_CLIENT_CUSTOM.ValueEditor.KXamMaskedEditor));
                         factory_kigo.SetBinding(Infragistics.Windows.Editors.ValueEditor.ValueProperty, new Binding("Value"));
-                        factory_kigo.SetResourceReference(FrameworkElement.StyleProperty, this.TateguKigoStyle);//スタイル指定
+                        factory_kigo.SetValue(FrameworkElement.StyleProperty, this.TateguKigoStyle);//スタイル指定
                         template_kigo.VisualTree = factory_kigo;
                         return template_kigo;
 
@@ -70,7 +70,7 @@ namespace K_FN_CLIENT.Common.Converter
                         template_mesho.DataType = typeof(SOLRADOR.ValueEditor.KFnXamTextEditor);
                         FrameworkElementFactory factory_meisho = new FrameworkElementFactory(typeof(SOLRADOR.ValueEditor.KFnXamTextEditor));
                         factory_meisho.SetBinding(Infragistics.Windows.Editors.ValueEditor.ValueProperty, new Binding("Value"));
-                        factory_meisho.SetResourceReference(FrameworkElement.StyleProperty, this.BuiMeishoStyle);//スタイル指定
+                        factory_meisho.SetValue(FrameworkElement.StyleProperty, this.BuiMeishoStyle);//スタイル指定
                         template_mesho.VisualTree = factory_meisho;
                         return template_mesho;
                 }
