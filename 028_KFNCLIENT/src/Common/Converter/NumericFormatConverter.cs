@@ -75,11 +75,12 @@ namespace K_FN_CLIENT.Common.Converter
             object parameter, CultureInfo culture)
         {
             decimal result = 0;
+            bool parsed = false;
             if (value != null)
             {
-                decimal.TryParse(value.ToString(), NumberStyles.Any, null, out result);
+                parsed = decimal.TryParse(value.ToString(), NumberStyles.Any, null, out result);
             }
-            return value == null ? default(decimal?) : result;
+            return !parsed ? default(decimal?) : result;
         }
     }
 }
