@@ -40,7 +40,7 @@ namespace K_FN_CLIENT.Common.Converter
             }
             // [インデックス]:4 米栂調整
             bool? kometsugachoseiForcus = values[4] as bool?;
-            if (kometsugachoseiForcus != null)
+            if (kometsugachoseiForcus != null && (bool)kometsugachoseiForcus)
             {
                 return false;
             }
