@@ -684,7 +684,8 @@ namespace K_FN_CLIENT.Utility
                         var textBlockEditor = ClientUtility.FindVisualChild<TextBlock>(gridCell.First().DataGridCell);
                         if (textBlockEditor != null)
                         {
-                            textBlockEditor = null;
+                            CopyAndPasteUtility.SaveClipboard(textBlockEditor.Text);
+                            textBlockEditor.Text = string.Empty;
                             return true;
                         }
                     }
@@ -792,7 +793,7 @@ namespace K_FN_CLIENT.Utility
                         var textBlockEditor = ClientUtility.FindVisualChild<TextBlock>(gridCell.First().DataGridCell);
                         if (textBlockEditor != null)
                         {
-                            textBlockEditor = null;
+                            textBlockEditor.Text = string.Empty;
                             return true;
                         }
                     }
@@ -831,7 +832,7 @@ namespace K_FN_CLIENT.Utility
                     }
                     catch
                     {
-                        // no-op
+                        return false;
                     }
                 }
             }
@@ -861,6 +862,10 @@ namespace K_FN_CLIENT.Utility
         /// <param name="doRedo"></param>
         public bool RedoUndo(bool doRedo)
         {
+            if (this.mode != MODE.XAM_DATA_GRID)
+            {
+                return false;
+            }
             EditorType editorType;
             Control editor = this.GetActiveCellEditor(out editorType, false);
             if (editor == null)
