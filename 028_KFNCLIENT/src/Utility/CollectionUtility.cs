@@ -46,7 +46,7 @@ namespace K_FN_CLIENT.Utility
             // 情報収集情報送信
             await sendCollectionServer(ws);
 
-            return null;
+            return ws;
         }
 
         /// <summary>
