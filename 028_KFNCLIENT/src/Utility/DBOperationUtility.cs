@@ -93,7 +93,7 @@ namespace K_FN_CLIENT.Utility
 
 
                     //bcpコマンド実行
-                    if (bcpExec(proc, bcpParamList, strTempFolder) == false)
+                    if (bcpExec(proc, bcpParamList, Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles), "Microsoft SQL Server")) == false)
                     {
                         //bcpコマンドでエラー
                         return 11;
