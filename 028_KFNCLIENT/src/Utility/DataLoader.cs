@@ -812,8 +812,8 @@ namespace K_FN_CLIENT.Utility
             // 物件MDBから科目名マスタDB名を取得する場合
             if (MASTER_KETSUGO_KBN.MeishoGRP == shutokuKbn || MASTER_KETSUGO_KBN.SHIKICHOSAKEN == shutokuKbn)
             {
-                UdtMstComOptionInf comOptionInfo = await GetComOptionInf();
-                retObj.MeishoMasterName = comOptionInfo.COM_MEISHO_MST_DB;
+                UdtMstComOptionInf comOptionInfo = await GetComOptionInf(bukenBase);
+                retObj.MeishoMasterName = comOptionInfo?.COM_MEISHO_MST_DB;
             }
 
             return retObj;
