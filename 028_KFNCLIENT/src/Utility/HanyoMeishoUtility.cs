@@ -509,7 +509,7 @@ namespace K_FN_CLIENT.Utility
 
             //ジェネリックコレクションから
             return this.hanyoNmInf
-                .Where(hn => hn.CATEGORY_NO == categoryNo && hn.HANYO_MEISHO_KBN >= 0);
+                ?.Where(hn => hn.CATEGORY_NO == categoryNo && hn.HANYO_MEISHO_KBN >= 0);
         }
 
         /// <summary>
