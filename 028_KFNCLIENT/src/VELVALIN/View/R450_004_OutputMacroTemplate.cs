@@ -64,7 +64,7 @@ namespace K_FN_CLIENT.View
                 foreach (var shiage in udtShiageListInf
                     .Select((x, i) => new { x, i })
                     .OrderBy(x => (x.x.KAMOKU_CD_KBN ?? 999).ToString("D3")) //科目区分
-                    .ThenBy(x => (x.x.SHUKEI_CD_KBN ?? 999).ToString("D2")) // 集計区分
+                    .ThenBy(x => (x.x.SHUKEI_CD_KBN ?? 0).ToString("D2")) // 集計区分
                     .ThenBy(x => (getSaimokuCd(x.x).ToString("D5"))) // 細目
                     .ThenBy(x => x.x.SHIAGE_CD_SORT ?? string.Empty) // 仕上げコードpre_sort
                     .ThenBy(x => x.i)    // 入力順
