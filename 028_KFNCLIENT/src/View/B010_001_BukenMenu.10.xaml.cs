@@ -72,14 +72,20 @@ namespace K_FN_CLIENT.View
 
                     // 物件情報を更新
                     KHttpClient client = KHttpClient.Instance;
-                    HttpResponseMessage responseMessage = await client.SendAbsoluteRequestAsync(
-                            "Z010_BukenKanri.svc/UpdateBukenKanriInf", param);
-
-                    // 排他制御処理
-                    await this.callHaiaControl(this,
-                            FnCommonConstant.EXCUSION_KBN.BUKEN_UPDATE_COLOR,
-                            FnCommonConstant.LOCK_KBN.DELETE,
-                            activeBukenTmp.BUKEN_NM);
+                    HttpResponseMessage responseMessage;
+                    try
+                    {
+                        responseMessage = await client.SendAbsoluteRequestAsync(
+                                "Z010_BukenKanri.svc/UpdateBukenKanriInf", param);
+                    }
+                    finally
+                    {
+                        // 排他制御処理
+                        await this.callHaiaControl(this,
+                                FnCommonConstant.EXCUSION_KBN.BUKEN_UPDATE_COLOR,
+                                FnCommonConstant.LOCK_KBN.DELETE,
+                                activeBukenTmp.BUKEN_NM);
+                    }
 
                     string resultStatus = ServiceUtility.GetStatus(responseMessage);
                     if (resultStatus.ToEnum<ServiceStatusConstant.Z010_BUKEN_KANRI_UPDATE_BUKEN_KANRI_INF>() ==
@@ -198,14 +204,20 @@ namespace K_FN_CLIENT.View
 
                 // 物件情報を更新
                 KHttpClient client = KHttpClient.Instance;
-                HttpResponseMessage responseMessage = await client.SendAbsoluteRequestAsync(
-                        "Z010_BukenKanri.svc/UpdateBukenKanriInf", param);
-
-                // 排他制御処理
-                await this.callHaiaControl(this,
-                                           FnCommonConstant.EXCUSION_KBN.BUKEN_UPDATE_BIKO,
-                                           FnCommonConstant.LOCK_KBN.DELETE,
-                                           activeBukenTmp.BUKEN_NM);
+                HttpResponseMessage responseMessage;
+                try
+                {
+                    responseMessage = await client.SendAbsoluteRequestAsync(
+                            "Z010_BukenKanri.svc/UpdateBukenKanriInf", param);
+                }
+                finally
+                {
+                    // 排他制御処理
+                    await this.callHaiaControl(this,
+                                               FnCommonConstant.EXCUSION_KBN.BUKEN_UPDATE_BIKO,
+                                               FnCommonConstant.LOCK_KBN.DELETE,
+                                               activeBukenTmp.BUKEN_NM);
+                }
 
                 string resultStatus = ServiceUtility.GetStatus(responseMessage);
                 if (resultStatus.ToEnum<ServiceStatusConstant.Z010_BUKEN_KANRI_UPDATE_BUKEN_KANRI_INF>() ==
