@@ -287,7 +287,7 @@ namespace K_FN_CLIENT.View
                 MessageBox.Show(this, string.Format(Resource.Message.EB010_031, this.activeBuken.BUKEN_NM), Resource.Display.WIN_B010_001, MessageBoxButton.OK, MessageBoxImage.Warning);
 
                 // 最近開いた物件リストに該当物件がある場合
-                if (recentBukens.Count() > 0)
+                if (isHaiaReadRelease)
                 {
                     switch (this.RecentList.Count)
                     {
