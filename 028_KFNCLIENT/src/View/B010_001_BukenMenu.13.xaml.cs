@@ -92,17 +92,20 @@ namespace K_FN_CLIENT.View
                 if (node.Children != null)
                 {
                     parentNode = this.searchNode(node, parentPath);
-                    break;
+                    if (parentNode != null)
+                    {
+                        break;
+                    }
                 }
             }
 
             // フォルダ削除
             var client = KHttpClient.Instance;
-            var response = await client.SendAbsoluteRequestAsync<string>("B010_BukenMenu.svc/DeleteFolder", this.selectTreeInfo.Tree.FolderPath);
+            var lockBuken = this.activeBuken;
 
-            if (this.activeBuken != null)
+            if (lockBuken != null)
             {
-                var bukenName = this.activeBuken.BUKEN_NM;
+                var bukenName = lockBuken.BUKEN_NM;
                 var haitaStatus = await ExclusionUtility.ExclusionControl(
                     FnCommonConstant.EXCUSION_KBN.FOLDER_DELETE,
                     DObjClientUserInfo.Instance.SystemUserInfo.USER_NM,
@@ -115,6 +118,19 @@ namespace K_FN_CLIENT.View
                 {
                     return;
                 }
+            }
+
+            var response = await client.SendAbsoluteRequestAsync<string>("B010_BukenMenu.svc/DeleteFolder", this.selectTreeInfo.Tree.FolderPath);
+
+            if (lockBuken != null)
+            {
+                await ExclusionUtility.ExclusionControl(
+                    FnCommonConstant.EXCUSION_KBN.FOLDER_DELETE,
+                    DObjClientUserInfo.Instance.SystemUserInfo.USER_NM,
+                    lockBuken.BUKEN_NM,
+                    FnCommonConstant.LOCK_KBN.UNLOCK,
+                    null,
+                    null);
 
                 var status = ServiceUtility.GetStatus(response);
                 if (EnumExtensions.ToEnum<ServiceStatusConstant.B010_DELETE_FOLDER>(status) == ServiceStatusConstant.B010_DELETE_FOLDER.ERROR)
