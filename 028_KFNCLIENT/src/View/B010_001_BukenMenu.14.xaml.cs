@@ -189,7 +189,11 @@ namespace K_FN_CLIENT.View
                 }
                 this.createBukenFlag = false;
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                this.createBukenFlag = false;
+                MessageBox.Show(this, ex.Message, Display.WIN_B010_001, MessageBoxButton.OK, MessageBoxImage.Error);
+            }
             finally
             {
                 if (this.activeWindow == null)
