@@ -185,7 +185,7 @@ namespace K_FN_CLIENT.View
             if (roomInf == null) return;
 
             int index = presenter.Record.Index;
-            VmShiageRoomInf selectRoom = this.vmShiageLandania.LandaniaRoomList[index];
+            VmShiageRoomInf selectRoom = roomInf;
 
             if (selectRoom.Room.SHIAGE_HEYA_NO.HasValue)
             {
