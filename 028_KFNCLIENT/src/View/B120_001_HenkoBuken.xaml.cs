@@ -253,6 +253,10 @@ namespace K_FN_CLIENT.View
                                 return;
                             }
                         }
+                        else
+                        {
+                            return;
+                        }
 
                         if ((await BukenUtility.BukenOperation(FnCommonConstant.BUKEN_FUNCTION_TYPE.UPDATE, udtBukenInfList, this.orgName.Text)) == false)
                         {
