@@ -108,9 +108,9 @@ namespace K_FN_CLIENT.View {
         }
 
         public async void MeishoMasterRequestFromChild(FnCommonConstant.MASTER_SHUBETSU? shubetsu, FnCommonConstant.YOBIDASHI_MODE mode, int? viewsNum) {
-            FnCommonConstant.MASTER_SHUBETSU? requestShubetsu = null;
-            var requestMode = default(FnCommonConstant.YOBIDASHI_MODE);
-            int? requestViewsNum = null;
+            FnCommonConstant.MASTER_SHUBETSU? requestShubetsu = shubetsu;
+            var requestMode = mode;
+            int? requestViewsNum = viewsNum;
 
             // 7(仕上区分設定）、4(型式設定）の場合はこちらへリクエストを飛ばす
             if (this.tabControl.SelectedItem == this.tabItemShiageKubunSetei) {
