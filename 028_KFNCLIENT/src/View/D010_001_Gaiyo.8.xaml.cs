@@ -87,6 +87,9 @@ namespace K_FN_CLIENT.View
             var kaibetsuShiji = await HanyoMeishoUtility.Instance.GetKaibetsuShiji();
             var gaiyo1Inf = await DataLoader.GetGaiyo1Inf();
 
+            if (comOption is null || gaiyo1Inf is null)
+                return null;
+
             initComOption(comOption);
             initGaiyo1ComboData(yotoInf, kozoInf, kaibetsuShiji);
             initGaiyo1Inf(comOption, gaiyo1Inf);
