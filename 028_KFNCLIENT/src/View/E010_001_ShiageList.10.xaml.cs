@@ -183,6 +183,22 @@ namespace K_FN_CLIENT.View
                     ? Settings.Default.SHIAGELIST_COLUMN_WIDTH_CUSTOM_BASE
                     : Settings.Default.SHIAGELIST_SANSHO_COLUMN_WIDTH_CUSTOM_BASE;
             }
+            if (displayMode == VIEW.E010_DISPLAY_MODE.TankaList)
+            {
+                widthSetting = paramCallKbn != FnCommonConstant.CALL_KBN.SANSHO
+                    ? Settings.Default.SHIAGELIST_COLUMN_WIDTH_TANKA_DEFAULT
+                    : Settings.Default.SHIAGELIST_SANSHO_COLUMN_WIDTH_TANKA_DEFAULT;
+            }
+            if (displayMode == VIEW.E010_DISPLAY_MODE.SaimokuList)
+            {
+                widthSetting = (paramCallKbn != FnCommonConstant.CALL_KBN.SANSHO
+                    ? Settings.Default.SHIAGELIST_COLUMN_WIDTH_SAIMOKU_DEFAULT
+                    : Settings.Default.SHIAGELIST_SANSHO_COLUMN_WIDTH_SAIMOKU_DEFAULT) + saimokuWidthColumns;
+            }
+            if (displayMode == VIEW.E010_DISPLAY_MODE.CostBIMList)
+            {
+                widthSetting = Settings.Default.SHIAGELIST_COLUMN_WIDTH_COSTBIM_DEFAULT;
+            }
 
             this.loadColumnConfigWidthLoader(this.columnSetting[displayMode], widthSetting, string.Empty);
         }
