@@ -43,7 +43,8 @@ namespace K_FN_CLIENT.View
             }
             if (firstRecord.Index + tsvGrid.Count > this.shiageListGrid.Records.Count() - 1)
             {
-                for (var d = 0; d < (50 + (firstRecord.Index + tsvGrid.Count - this.shiageListGrid.Records.Count() - 1)); d++)
+                var addLineCount = 50 + (firstRecord.Index + tsvGrid.Count - this.shiageListGrid.Records.Count() - 1);
+                for (var d = 0; d < addLineCount; d++)
                 {
                     //貼付先の行が不足していた場合は行追加する
                     this.vmShiageList.ShiageListGridInf.Add(this.addBlankline());
@@ -73,7 +74,7 @@ namespace K_FN_CLIENT.View
                     var record = (this.shiageListGrid.Records[connect] as DataRecord);
                     foreach (var tsvCell in tsvRecord)
                     {
-                        var field = record.Cells[fieldIndex].Field;
+                        Field field = null;
                         for (; fieldIndex < record.Cells.Count(); fieldIndex++)
                         {
                             field = record.Cells[fieldIndex].Field;
@@ -247,7 +248,7 @@ namespace K_FN_CLIENT.View
                         {   // 科目区分・規格名区分に値がある場合は規格名をマスタから検索して転記する
                             var wKikakuMeshoMst = this.vmShiageList.KikakuNameList.Where(x => (x.KAMOKU_CD_KBN == wVal1) && (x.KIKAKU_CD_KBN == item.KikakuInf.KIKAKU_NM_CD_KBN_KIKAKU)).FirstOrDefault();
                             item.KikakuInf.KIKAKU_NM_JODAN = CopyAndPasteUtility.CutByteStrings(wKikakuMeshoMst == null ? string.Empty : wKikakuMeshoMst.KIKAKU_NM_JODAN, this.kikakuMeshoNmJoMeisai.ValueConstraint.MaxLength);
-                            item.KikakuInf.KIKAKU_NM_GEDAN = CopyAndPasteUtility.CutByteStrings(wKikakuMeshoMst == null ? string.Empty : wKikakuMeshoMst.KIKAKU_NM_GEDAN, this.kikakuMeshoNmJoMeisai.ValueConstraint.MaxLength);
+                            item.KikakuInf.KIKAKU_NM_GEDAN = CopyAndPasteUtility.CutByteStrings(wKikakuMeshoMst == null ? string.Empty : wKikakuMeshoMst.KIKAKU_NM_GEDAN, this.kikakuMeshoNmGeMeisai.ValueConstraint.MaxLength);
                         }
                     }
                     if (wField == this.kikakuMeshoCdMeMeisai)
