@@ -57,11 +57,14 @@ namespace K_FN_CLIENT.View
                     return false;
                 }
 
+                // クリップボードに行データを保存
+                if (this.saveClipboard(copyData) != true)
+                {
+                    return false;
+                }
+
                 // 行の削除
                 this.deleteRecord();
-
-                // クリップボードに行データを保存
-                this.saveClipboard(copyData);
             }
             // 編集モードの場合は切り取り
             else if (this.shiageListGrid.ActiveCell != null && this.shiageListGrid.ActiveCell.IsInEditMode)
