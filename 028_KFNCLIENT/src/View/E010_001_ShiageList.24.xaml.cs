@@ -75,6 +75,10 @@ namespace K_FN_CLIENT.View
                            await G100_007_OtherBukenSansho.Execute(this, this.QueryBukenBase, G100_007_OtherBukenSansho.MODE.NORMAL);
             if (selectedBukens == null)
             {
+                if (this.paramCallKbn == FnCommonConstant.CALL_KBN.CALLPROC)
+                {
+                    this.Visibility = Visibility.Visible;
+                }
                 return;
             }
 
