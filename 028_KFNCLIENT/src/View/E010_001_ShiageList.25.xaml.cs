@@ -52,7 +52,10 @@ namespace K_FN_CLIENT.View {
         }
 
         private async void MasterOutputCommand_Execute(object parameter) {
-            await writeShiageListData();
+            bool writeResult = await writeShiageListData();
+            if (!writeResult) {
+                return;
+            }
 
             string title = K_FN_CLIENT.Resource.Display.BTN_SHIAGELIST;
             VmShiageLandania vmShiageLandania = new VmShiageLandania();
