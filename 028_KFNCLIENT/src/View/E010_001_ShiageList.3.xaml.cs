@@ -210,7 +210,7 @@ namespace K_FN_CLIENT.View
                         return Strings.StrConv(m.Value, VbStrConv.Narrow, 0x411);
                     };
                 }
-                patternEtc = "[" + patternEtc + "]+";
+                patternEtc = patternEtc.Length > 0 ? "[" + patternEtc + "]+" : patternEtc;
             }
             #endregion 半全処理
             #region 検索
@@ -290,7 +290,7 @@ namespace K_FN_CLIENT.View
 
                 Cell cell = shiageListGrid.ActiveCell;
                 String oldValue = (string)cell.Value;
-                cell.Value = rex.Replace(oldValue, me);
+                cell.Value = oldValue == null ? oldValue : rex.Replace(oldValue, me);
                 int targetColumnIndex = cell.Field.Index;
                 int? nLenStart = null;
                 nLenStart = getFiledByte(targetColumnIndex);
