@@ -149,7 +149,7 @@ namespace K_FN_CLIENT.View
             object oldValue = editStartValues[e.Cell.Field.Name];
 
             //値に変更がないかチェック
-            bool valueModified = (oldValue != e.Cell.Value);
+            bool valueModified = !object.Equals(oldValue, e.Cell.Value);
 
             //値の変更がある場合
             if(valueModified && data != null)
