@@ -165,7 +165,7 @@ namespace K_FN_CLIENT.View
                     else if (qn010027 == MessageBoxResult.Yes)
                     {
                         this.tempDialogResult = true;
-                        if (await this.okProc() == false) return false;
+                        if (await this.writeShiageListData(null) == false) return false;
                     }
                 }
 
