@@ -291,7 +291,7 @@ namespace K_FN_CLIENT.View
                 naigaiCount++;
             }
 
-            if (naigaiCount == 2 || naigaiCount == 3)
+            if (naigaiCount == 0 || naigaiCount == 2 || naigaiCount == 3)
             {
                 MessageBox.Show(Message.IE010_003, this.Title, MessageBoxButton.OK, MessageBoxImage.Warning);
                 return false;
