@@ -161,7 +161,7 @@ namespace K_FN_CLIENT.View
             // セル単独選択
             if (popData.RecordIndex != -1 && popData.FieldIndex != -1)
             {
-                if (popData.RecordIndex < tateguMawariGrid.SelectedRowCount)
+                if (popData.RecordIndex < tateguMawariGrid.MultiRow.Rows.Count)
                 {
                     var clickedRow = tateguMawariGrid.MultiRow.Rows[popData.RecordIndex];
                     if (clickedRow != null)
@@ -170,7 +170,7 @@ namespace K_FN_CLIENT.View
                         var clickedCell = tateguMawariRow.Where(x => x.CellIndex == popData.FieldIndex && x.Visible).FirstOrDefault();
                         if (clickedCell != null)
                         {
-                            tateguMawariGrid.MultiRow.Rows[clickedCell.CellIndex].Selected = true;
+                            clickedCell.Selected = true;
                         }
                         else
                         {
@@ -182,7 +182,7 @@ namespace K_FN_CLIENT.View
             // 行単独選択
             else if (popData.RecordIndex != -1 && popData.FieldIndex == -1)
             {
-                if (popData.RecordIndex < tateguMawariGrid.SelectedRowCount)
+                if (popData.RecordIndex < tateguMawariGrid.MultiRow.Rows.Count)
                 {
                     tateguMawariGrid.MultiRow.Rows[popData.RecordIndex].Selected = true;
                 }
@@ -201,7 +201,7 @@ namespace K_FN_CLIENT.View
                         {
                             if ((popData.FieldIndexMin <= checkCell.CellIndex) && (checkCell.CellIndex <= popData.FieldIndexMax))
                             {
-                                tateguMawariGrid.MultiRow.AddSelection(cell.CellIndex);
+                                tateguMawariGrid.MultiRow.AddSelection(row.Index, cell.CellIndex);
                             }
                         }
                     }
@@ -210,7 +210,7 @@ namespace K_FN_CLIENT.View
             }
             else if (popData.RecordIndexMin != -1 && popData.FieldIndexMin == -1 && popData.RecordIndexMax != -1 && popData.FieldIndexMax == -1)
             {
-                foreach (var row in tateguMawariGrid.SelectedRows)
+                foreach (var row in tateguMawariGrid.MultiRow.Rows)
                 {
                     if ((row != null) && (popData.RecordIndexMin <= row.Index) && (row.Index <= popData.RecordIndexMax))
                     {
@@ -311,7 +311,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         public VmTateguHontaiMergeInf getHontaiActiveRow()
         {
-            tateguMawariGrid.MultiRow.Refresh();
+            tateguHontaiGrid.MultiRow.Refresh();
             var activeItem = (tateguHontaiGrid.CurrentRow.DataBoundItem as VmTateguHontaiMergeInf);
             return activeItem;
         }
@@ -451,7 +451,7 @@ namespace K_FN_CLIENT.View
                     var replacedDataField = findFieldByIndex(replacedRecordRow, position.Column);
                     if (replacedDataField != null && isAlivedField(replacedDataField))
                     {
-                        grid.AddSelection(position.Column);
+                        grid.AddSelection(replacedRecordRow.Index, position.Column);
                     }
                 }
             }
@@ -461,7 +461,7 @@ namespace K_FN_CLIENT.View
             {
                 if (currentCellIndex == -1)
                 {
-                    grid.Rows[replacedRecordRow.Index].Selectable = true;
+                    grid.Rows[replacedRecordRow.Index].Selected = true;
                 }
                 else
                 {
