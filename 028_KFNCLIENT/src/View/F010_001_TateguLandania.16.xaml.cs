@@ -74,7 +74,7 @@ namespace K_FN_CLIENT.View
 
             tateguHontaiGrid.SuspendLayout();
             tateguMawariGrid.SuspendLayout();
-            IList<VmTateguHontaiMergeInf> data = null;
+            IList<VmTateguHontaiMergeInf> data = new List<VmTateguHontaiMergeInf>();
             foreach (var r in tateguHontaiGrid.MultiRow.Rows.Take(tateguHontaiGrid.MultiRow.Rows.Count() - 1).ToList())
             {
                 data = vmTateguLandania.HontaiData.Where(x => TateguLandaniaModeler.IsBlankHontaiMergeInf(x) == false).ToList();
