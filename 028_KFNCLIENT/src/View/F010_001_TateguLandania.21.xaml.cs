@@ -62,7 +62,7 @@ namespace K_FN_CLIENT.View
                     var record = getActiveRecord(tateguHontaiGrid.MultiRow);
                     var bindHontai = tateguHontaiGrid.MultiRow.Rows[record.Value].DataBoundItem as VmTateguHontaiMergeInf;
 
-                    var hontai = this.vmTateguLandania.HontaiData.Where(x => x.HontaiInfo== bindHontai.HontaiInfo).FirstOrDefault();
+                    var hontai = this.vmTateguLandania.HontaiData.Where(x => bindHontai != null && x.HontaiInfo== bindHontai.HontaiInfo).FirstOrDefault();
 
                     if (bindHontai == null || hontai == null)
                     {
