@@ -103,6 +103,8 @@ namespace K_FN_CLIENT.View
                 }
                 finally
                 {
+                    this.isModeTransition_toNormalMode = false;
+
                     // カーソル 戻す
                     this.Cursor = null;
                 }
@@ -134,7 +136,11 @@ namespace K_FN_CLIENT.View
 
                 // 排他処理
                 IEnumerable<UdtTateguHontaiInf> resultList = await this.SetExclusionTateguAll();
-                if (resultList == null) return;
+                if (resultList == null)
+                {
+                    this.isModeTransition_EditModeAll = false;
+                    return;
+                }
 
                 // 取得した排他情報を確認する
                 if (resultList != null && resultList.Count() > 1)
@@ -147,6 +153,7 @@ namespace K_FN_CLIENT.View
                         string message = string.Format(K_FN_CLIENT.Resource.Message.IZ999_009, userName);
                         // KXamメッセージボックスを表示します。
                         System.Windows.MessageBox.Show(this.processMenu, message, Resource.Display.WIN_F010_001, System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Exclamation);
+                        this.isModeTransition_EditModeAll = false;
                         return;
                     }
                 }
@@ -154,6 +161,7 @@ namespace K_FN_CLIENT.View
                 // 排他処理
                 if (!await this.onWindowClosing())
                 {
+                    this.isModeTransition_EditModeAll = false;
                     return;
                 }
 
@@ -167,6 +175,7 @@ namespace K_FN_CLIENT.View
                     string message = string.Format(K_FN_CLIENT.Resource.Message.IZ999_009, userNamewCAuse);
                     // KXamメッセージボックスを表示します。
                     System.Windows.MessageBox.Show(this, message, Resource.Display.WIN_F010_001, System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Exclamation);
+                    this.isModeTransition_EditModeAll = false;
                     return;
                 }
 
@@ -183,7 +192,11 @@ namespace K_FN_CLIENT.View
                 ///一覧モードに切り替える
                 editModeAll.Focus();
 
-                if (!await this.updateDisplayData()) return;
+                if (!await this.updateDisplayData())
+                {
+                    this.isModeTransition_EditModeAll = false;
+                    return;
+                }
 
                 this.isModeTransition_EditModeAll = false;
             }
