@@ -98,7 +98,7 @@ namespace K_FN_CLIENT.View
                     else if (cnt == this.getActiveRecord(this.tateguHontaiGrid.MultiRow))
                     {
                         // 最終行削除なら位置補正
-                        this.RowCellPosition = new CellPosition((this.tateguHontaiGrid.CurrentCell.RowIndex - 1), this.tateguMawariGrid.MultiRow.CurrentCell.CellIndex);
+                        this.RowCellPosition = new CellPosition((this.tateguHontaiGrid.CurrentCell.RowIndex - 1), this.tateguHontaiGrid.MultiRow.CurrentCell.CellIndex);
                     }
 
                     // 表示リロード
