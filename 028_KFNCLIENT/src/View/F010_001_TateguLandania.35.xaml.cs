@@ -191,6 +191,11 @@ namespace K_FN_CLIENT.View
 
                 foreach (var item in res)
                 {
+                    if (item == editing)
+                    {
+                        continue;
+                    }
+
                     item.Mawari = dec.MawariList.Where(x =>
                                             x.PROJECT_NO == item.Hontai.PROJECT_NO
                                         &&
