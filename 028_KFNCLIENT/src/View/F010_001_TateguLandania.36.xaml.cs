@@ -151,7 +151,8 @@ namespace K_FN_CLIENT.View
                             this.requestMawariResult,
                             this.vmTateguLandania.IsEditModeAll);
 
-                        if (!this.vmTateguLandania.IsEditModeAll
+                        if (dataSet != null
+                            && !this.vmTateguLandania.IsEditModeAll
                             && Modeler.IsNoInputValueHontaiMergeInf(hontaiMerge)
                         )
                         {
