@@ -217,6 +217,7 @@ namespace K_FN_CLIENT.View {
                 var hontaiResult = this.validationHontaiData(record, ref currentCell, false);
                 if (hontaiResult != VALIDATE_HONTAI_RESULT.NO_ERROR) {
                     this.atHontaiValidateError(hontaiResult, currentCell);
+                    this.tateguHontaiGrid.MultiRow.RowEnter += tateguHontaiGrid.MultiRow_RowEnter;
                     return false;
                 }
             }
