@@ -86,7 +86,7 @@ namespace K_FN_CLIENT.View
             {
                 oldSel = -1;
             }
-            else if (this.tateguHontaiGrid.CurrentRow != null)
+            else if (this.tateguHontaiGrid.CurrentCell != null)
             {
                 oldSel = this.tateguHontaiGrid.CurrentCell.CellIndex;
             }
@@ -211,8 +211,11 @@ namespace K_FN_CLIENT.View
                 }
                 else
                 {
-                    VmTateguHontaiMergeInf firstInf = data.HontaiMerge.Where(x => x.HontaiCopy == null).First();
-                    newRecord = data.HontaiMerge.IndexOf(firstInf);
+                    VmTateguHontaiMergeInf firstInf = data.HontaiMerge.Where(x => x.HontaiCopy == null).FirstOrDefault();
+                    if (firstInf != null)
+                    {
+                        newRecord = data.HontaiMerge.IndexOf(firstInf);
+                    }
 
                     data.MawariMerge = TateguLandaniaModeler.MakeBlankMawariMerge(null, Settings.Default.TATEGU_MAWARI_BLANK_LINES);
 
