@@ -253,7 +253,7 @@ namespace K_FN_CLIENT.View
                                     if (activeItem == null) return;
                                     this.inputKikaku.inputKikakuRefresh(activeItem.HontaiInfo,activeItem.KikakuList);
                                 }
-                            });
+                            }, TaskScheduler.FromCurrentSynchronizationContext());
                         if (this.inputKikaku != null)
                         {
                             var currentRow = this.tateguHontaiGrid.MultiRow.CurrentCell.RowIndex;
