@@ -136,10 +136,11 @@ namespace K_FN_CLIENT.View
             var tasks = new List<Task<bool?>>();
             var hontaiTask = window.getTateguHontaiData();
             tasks.Add(hontaiTask);
-            await hontaiTask;
-
-            var mawariTask = window.getTateguMawariData(true);
-            tasks.Add(mawariTask);
+            if (await hontaiTask == true)
+            {
+                var mawariTask = window.getTateguMawariData(true);
+                tasks.Add(mawariTask);
+            }
             window.getSettingData();
 
             var results = await Task.WhenAll(tasks);
@@ -397,13 +398,13 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private bool editCommandPaste()
         {
-            if (tateguMawariGrid.CurrentCell == null) { isChanged = false; return false; }
+            if (tateguMawariGrid.CurrentCell == null) { return false; }
 
             // データ貼付
             var strConverted = CopyAndPasteUtility.LoadClipboard();
-            if (string.IsNullOrEmpty(strConverted)) { isChanged = false; return false; }
+            if (string.IsNullOrEmpty(strConverted)) { return false; }
             var tsvGrid = CopyAndPasteUtility.ConvertToTsvGrid(CopyAndPasteUtility.LoadClipboard());
-            if (tsvGrid == null || tsvGrid.Count == 0) { isChanged = false; return false; }
+            if (tsvGrid == null || tsvGrid.Count == 0) { return false; }
 
             // Editing状態(GrapeCity.Win.MultiRowのInEdit()ではありません)の場合
             if (tsvGrid.Count == 1 && tsvGrid[0].Count == 1) {
@@ -421,7 +422,7 @@ namespace K_FN_CLIENT.View
             }
 
             // 正方行列貼付
-            if (squarePasteTateguMawari(tsvGrid) == false) { isChanged = false; return false; }
+            if (squarePasteTateguMawari(tsvGrid) == false) { return false; }
 
             isChanged = true;
             return true;
@@ -1305,7 +1306,10 @@ namespace K_FN_CLIENT.View
 
                 var result = await this.getTateguMawariData();  // 表示しなおさせる
 
-                if (result == false) {
+                if (result == null) {
+                    System.Windows.MessageBox.Show(this, Message.EF010_001, this.Title, MessageBoxButton.OK, MessageBoxImage.Exclamation);
+                    this.resetBunrui(this.bunruiSave);
+                } else if (result == false) {
                     var name = string.Empty;
                     switch (this.displayedData.Bunrui) {
                         case F010_BUNRUI_KBN.BUNRUI_1_TOSO_PAINT:
@@ -1357,13 +1361,12 @@ namespace K_FN_CLIENT.View
 
             //値の変更がある場合
             if (this.isChanged) {
-                this.isChanged = false;
-
                 var dialogResult = System.Windows.MessageBox.Show(this, Message.QF010_006, this.Title, System.Windows.MessageBoxButton.YesNoCancel, System.Windows.MessageBoxImage.Question);
                 switch (dialogResult) {
                     case MessageBoxResult.Yes:
+                        this.isChanged = false;
                         break;                                    //そのまま書き出し
-                    case MessageBoxResult.No: return true;        //書き出さずに続行する
+                    case MessageBoxResult.No: this.isChanged = false; return true;        //書き出さずに続行する
                     case MessageBoxResult.Cancel: return false;   //処理を中止する
                 }
             }
@@ -1498,7 +1501,7 @@ namespace K_FN_CLIENT.View
         {
             var settingSb = new StringBuilder(128);
 
-            foreach (var v in this.tateguMawariGrid.MultiRow.Columns.Where(x => x.Index != 0 && x.Displayed))
+            foreach (var v in this.tateguMawariGrid.MultiRow.Columns.Where(x => x.Index != 0))
             {
                 settingSb.Append($"{v.Width}{CHAR_COMMA}");
             }
