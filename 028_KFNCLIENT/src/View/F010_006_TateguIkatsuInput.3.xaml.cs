@@ -473,6 +473,10 @@ namespace K_FN_CLIENT.View
              * 除外する。
              */
             var currentCell = this.tateguMawariGrid.CurrentCell;
+            if (currentCell == null)
+            {
+                return null;
+            }
             if (!this.tateguMawariGrid.MultiRow.EndEdit())
             {
                 return null;
