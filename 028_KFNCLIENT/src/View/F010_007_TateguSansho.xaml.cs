@@ -376,6 +376,7 @@ namespace K_FN_CLIENT.View
             if (selectBuken != null)
             {
                 var isSuccess = await getSanshoData(TA_BUKEN, selectBuken, null);
+                if (!isSuccess) return;
                 tateguMawariData.SetData(vmTateguSansho);
 
                 // グリッドの配色を設定する処理
