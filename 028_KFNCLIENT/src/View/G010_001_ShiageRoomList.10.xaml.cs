@@ -120,13 +120,13 @@ namespace K_FN_CLIENT.View {
             moveCell = this.getheyaListDataNextCell(true);
             break;
           case FnCommonConstant.MOVE_CELL_KEY_ASSIGN.CTRL_UP:
-            moveCell = this.getheyaListDataLastCell();
+            moveCell = this.getheyaListDataFirstCell();
             break;
           case FnCommonConstant.MOVE_CELL_KEY_ASSIGN.CTRL_DOWN:
             moveCell = this.getheyaListDataLastCell();
             break;
           case FnCommonConstant.MOVE_CELL_KEY_ASSIGN.CTRL_LEFT:
-            moveCell = this.getheyaListDataLastCell();
+            moveCell = this.getheyaListDataFirstCell();
             break;
           case FnCommonConstant.MOVE_CELL_KEY_ASSIGN.CTRL_RIGHT:
             moveCell = this.getheyaListDataLastCell();
