@@ -169,7 +169,7 @@ namespace K_FN_CLIENT.View
 
             // 必要なフィールドが空でなければ、
             // 行自体にデータが入っているのでデータ破棄の確認をする
-            if (this.isNotEmptyRecord(this.heyaListData.QueryActiveRecordData<UdtShiageHeyaInf>()))
+            if (this.isNotEmptyRecord(this.heyaListData.QueryActiveRecordData<VmShiageRoomInf>().Room))
             {
                 // レコード破棄確認
                 if (MessageBox.Show(this, Display.TXT_DELETE, this.Title, MessageBoxButton.YesNo, MessageBoxImage.Question) != MessageBoxResult.Yes)
@@ -267,7 +267,7 @@ namespace K_FN_CLIENT.View
                         // 同一の部屋を捜索
                         VmShiageRoomInf foundRoom = this.vmShiageRoomList.EditingRoomListInf
                             .FirstOrDefault(x =>
-                                this.isEqualRoom(this.createKeyInf(copyRoom), x.Room));
+                                this.isEqualRoom(this.createKeyInf(existRoom.Room), x.Room));
 
                         // 元の幅木データを上書きする
                         if (foundRoom != null)
@@ -395,7 +395,7 @@ namespace K_FN_CLIENT.View
             bool errorCheckResult = false;
 
             // 得た仕上げ区分の値が、保証または無視の時、エラー検出処理をさせる
-            int currentShiageType = this.getShiageKbn().Value;
+            int? currentShiageType = this.getShiageKbn();
             if (currentShiageType == (int)FnCommonConstant.SHIAGE_KBN.HOSHO
             || currentShiageType == (int)FnCommonConstant.SHIAGE_KBN.MUSHI)
             // 集計区分が2の時、計算チェックを実施しない
