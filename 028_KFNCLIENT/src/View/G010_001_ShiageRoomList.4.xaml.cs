@@ -100,6 +100,12 @@ namespace K_FN_CLIENT.View
                         && !this.heyaListData.ExceptSelectionFieldNames.Contains(x.Field.Name))
                         .OrderBy(x => x.Field.Index).Select(x => x.Field).ToList();
 
+            // 貼り付け対象のフィールドが無い場合はスキップ
+            if (insertTargetFields.Count == 0)
+            {
+                return false;
+            }
+
             // 貼り付ける件数
             int rowCnt = 0;
 
@@ -282,8 +288,8 @@ namespace K_FN_CLIENT.View
                         if (K_FN_CLIENT.Utility.CopyAndPasteUtility.ParseIntegerValue(cellValue, ref intVal, 4, true))
                         {
                             roomInfRow.Room.HEYA_NO = intVal;
-                            undoRecord.CellValue.Add(roomInfRow.Room.HEYA_NO);
                         }
+                        undoRecord.CellValue.Add(roomInfRow.Room.HEYA_NO);
                         continue;
                     }
 
@@ -306,8 +312,8 @@ namespace K_FN_CLIENT.View
                         if (K_FN_CLIENT.Utility.CopyAndPasteUtility.ParseIntegerValue(cellValue, ref intVal, 3, true))
                         {
                             roomInfRow.Room.BASHO_NM_CD_KBN = intVal;
-                            undoRecord.CellValue.Add(roomInfRow.Room.BASHO_NM_CD_KBN);
                         }
+                        undoRecord.CellValue.Add(roomInfRow.Room.BASHO_NM_CD_KBN);
                         continue;
                     }
 
@@ -330,8 +336,8 @@ namespace K_FN_CLIENT.View
                         if (K_FN_CLIENT.Utility.CopyAndPasteUtility.ParseIntegerValue(cellValue, ref intVal, 3, true))
                         {
                             roomInfRow.Room.KASHO = intVal;
-                            undoRecord.CellValue.Add(roomInfRow.Room.KASHO);
                         }
+                        undoRecord.CellValue.Add(roomInfRow.Room.KASHO);
                         continue;
                     }
 
@@ -344,8 +350,8 @@ namespace K_FN_CLIENT.View
                         if (K_FN_CLIENT.Utility.CopyAndPasteUtility.ParseIntegerValue(cellValue, ref intVal, 2, true))
                         {
                             roomInfRow.Room.GAIBU_KEIJO_TYPE = intVal;
-                            undoRecord.CellValue.Add(roomInfRow.Room.GAIBU_KEIJO_TYPE);
                         }
+                        undoRecord.CellValue.Add(roomInfRow.Room.GAIBU_KEIJO_TYPE);
                         continue;
                     }
 
@@ -358,8 +364,8 @@ namespace K_FN_CLIENT.View
                         if (K_FN_CLIENT.Utility.CopyAndPasteUtility.ParseDecimalValue(cellValue, ref decVal, 3, 2, true))
                         {
                             roomInfRow.Room.MAX_SUNPO_X = decVal;
-                            undoRecord.CellValue.Add(roomInfRow.Room.MAX_SUNPO_X);
                         }
+                        undoRecord.CellValue.Add(roomInfRow.Room.MAX_SUNPO_X);
                         continue;
                     }
 
@@ -372,8 +378,8 @@ namespace K_FN_CLIENT.View
                         if (K_FN_CLIENT.Utility.CopyAndPasteUtility.ParseDecimalValue(cellValue, ref decVal, 3, 2, true))
                         {
                             roomInfRow.Room.MAX_SUNPO_Y = decVal;
-                            undoRecord.CellValue.Add(roomInfRow.Room.MAX_SUNPO_Y);
                         }
+                        undoRecord.CellValue.Add(roomInfRow.Room.MAX_SUNPO_Y);
                         continue;
                     }
 
@@ -386,8 +392,8 @@ namespace K_FN_CLIENT.View
                         if (K_FN_CLIENT.Utility.CopyAndPasteUtility.ParseDecimalValue(cellValue, ref decVal, 3, 2, true))
                         {
                             roomInfRow.Room.ZOGEN_SUNPO_X = decVal;
-                            undoRecord.CellValue.Add(roomInfRow.Room.ZOGEN_SUNPO_X);
                         }
+                        undoRecord.CellValue.Add(roomInfRow.Room.ZOGEN_SUNPO_X);
                         continue;
                     }
 
@@ -400,8 +406,8 @@ namespace K_FN_CLIENT.View
                         if (K_FN_CLIENT.Utility.CopyAndPasteUtility.ParseDecimalValue(cellValue, ref decVal, 3, 2, true))
                         {
                             roomInfRow.Room.ZOGEN_SUNPO_Y = decVal;
-                            undoRecord.CellValue.Add(roomInfRow.Room.ZOGEN_SUNPO_Y);
                         }
+                        undoRecord.CellValue.Add(roomInfRow.Room.ZOGEN_SUNPO_Y);
                         continue;
                     }
 
@@ -414,8 +420,8 @@ namespace K_FN_CLIENT.View
                         if (K_FN_CLIENT.Utility.CopyAndPasteUtility.ParseDecimalValue(cellValue, ref decVal, 3, -1, true))
                         {
                             roomInfRow.Room.TENJO = decVal;
-                            undoRecord.CellValue.Add(roomInfRow.Room.TENJO);
                         }
+                        undoRecord.CellValue.Add(roomInfRow.Room.TENJO);
                         continue;
                     }
 
@@ -430,7 +436,6 @@ namespace K_FN_CLIENT.View
                             if (K_FN_CLIENT.Utility.CopyAndPasteUtility.ParseDecimalValue(cellValue, ref decVal, 3, -2, true))
                             {
                                 roomInfRow.Habaki = decVal.Value;
-                                undoRecord.CellValue.Add(roomInfRow.Room.HABAKI);
                             }
 
                         }
@@ -439,9 +444,9 @@ namespace K_FN_CLIENT.View
                             if (K_FN_CLIENT.Utility.CopyAndPasteUtility.ParseDecimalValue(cellValue, ref decVal, 3, 0, true))
                             {
                                 roomInfRow.Habaki = decVal.Value;
-                                undoRecord.CellValue.Add(roomInfRow.Room.HABAKI);
                             }
                         }
+                        undoRecord.CellValue.Add(roomInfRow.Room.HABAKI);
                         continue;
                     }
 
