@@ -155,7 +155,7 @@ namespace K_FN_CLIENT.View
 			buiBetsuShukeiErrorDisplay.Owner = null;
 			buiBetsuShukeiErrorDisplay = null;
 
-			return false;
+			return true;
 		}
 
 		/// <summary>
