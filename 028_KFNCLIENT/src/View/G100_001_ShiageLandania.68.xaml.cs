@@ -174,7 +174,7 @@ namespace K_FN_CLIENT.View
                         if (!string.IsNullOrEmpty(vmShiageLandania.LandaniaListData[i].ShiageInfo.SHIAGE_NM_JODAN) ||
                             !string.IsNullOrEmpty(vmShiageLandania.LandaniaListData[i].ShiageInfo.SHIAGE_NM_GEDAN) ||
                             !string.IsNullOrEmpty(vmShiageLandania.LandaniaListData[i].KikakuInfo.KIKAKU_NM_JODAN) ||
-                            !string.IsNullOrEmpty(vmShiageLandania.LandaniaListData[i].KikakuInfo.KIKAKU_NM_JODAN)
+                            !string.IsNullOrEmpty(vmShiageLandania.LandaniaListData[i].KikakuInfo.KIKAKU_NM_GEDAN)
                           )
                         {
                             var stWinResult = MessageBox.Show(this, Resource.Message.QG100_003, this.Title, MessageBoxButton.OKCancel, MessageBoxImage.Warning);
