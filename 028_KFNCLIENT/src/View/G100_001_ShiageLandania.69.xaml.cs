@@ -293,7 +293,7 @@ namespace K_FN_CLIENT.View
                     if (vmShiageLandania.AllowEditLandania)
                     {
                         // 塗装リスト側をチェック（部屋名・部屋種別）
-                        var field = heyaListGrid.ActiveCell.Field;
+                        var field = heyaListGrid.ActiveCell?.Field;
 
                         if (field != null)
                         {
@@ -582,7 +582,7 @@ namespace K_FN_CLIENT.View
                             // 科目区分が設定されていない場合、初期フォーカスの-1の値が取れるため、それを無視する
                             if (kbn.KAMOKU_CD_KBN == -1)
                             {
-                                break;
+                                return false;
                             }
 
                             var udtLandaniaMeisaiData = landania.ShiageInfo;
