@@ -141,6 +141,11 @@ namespace K_FN_CLIENT.View
                     fs.Close();
                 }
 
+                if (!returnVal)
+                {
+                    return false;
+                }
+
                 var reqBukenData = new WsBukenOperationInfSplit()
                 {
                     DBConnection = DObjClientUserInfo.Instance.DBConnection,
@@ -165,6 +170,13 @@ namespace K_FN_CLIENT.View
             catch
             {
                 return false;
+            }
+            finally
+            {
+                if (File.Exists(zipFileName + ".TMP"))
+                {
+                    File.Delete(zipFileName + ".TMP");
+                }
             }
         }
 
