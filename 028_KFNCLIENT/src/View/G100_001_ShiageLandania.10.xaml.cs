@@ -460,6 +460,12 @@ namespace K_FN_CLIENT.View
                         kabeMensekiSizeInf.Visibility = Visibility.Visible;
                         kobaiKeisuESizeInf.Visibility = Visibility.Hidden;
                     }
+                    kobaiKeisuF_MI_SizeInf.Visibility = Visibility.Hidden;
+                    kobaiKeisuF1SizeInf.Visibility = Visibility.Hidden;
+                    kobaiKeisuF2SizeInf.Visibility = Visibility.Hidden;
+                    yaneTakasaSizeInf.Visibility = Visibility.Hidden;
+                    yaneSokumenMensekiSizeInf.Visibility = Visibility.Hidden;
+                    kobaiKeisuFSizeInf.Visibility = Visibility.Hidden;
 
                     seqSizeInf.Visibility = Visibility.Visible;
                     return;
