@@ -197,11 +197,12 @@ namespace K_FN_CLIENT.View
                                         //値渡しないのでredo,undo分を作っておく
                                         redoData.RowIndex.Add(rCell.RowIndex);
                                         redoData.FieldIndex.Add(rCell.CellIndex);
-                                        redoData.CellValue.Add(redoData.CellValue.Last());
+                                        // 対のセルは同じ項目に束縛されるので、クリア前の値は先に記録した対のセルの値
+                                        redoData.CellValue.Add(tmpCell.ReadOnly ? rCell.Value : redoData.CellValue.Last());
 
                                         undoData.RowIndex.Add(rCell.RowIndex);
                                         undoData.FieldIndex.Add(rCell.CellIndex);
-                                        undoData.CellValue.Add(redoData.CellValue.Last());
+                                        undoData.CellValue.Add(rCell.Value);
 
                                         continue;
                                     }
