@@ -243,7 +243,7 @@ namespace K_FN_CLIENT.View
                     {
                         if (ShiageLandaniaModeler.IsBlankLandaniaMergeInf(vmShiageLandaniaInf[n], false, false))
                         {
-                            blankSfhtMv = vmShiageLandaniaInf[n].MeisaiInfo.SHITEI_COLOR;
+                            blankSfhtMv = vmShiageLandaniaInf[befSfht].MeisaiInfo.SHITEI_COLOR;
                             for (int m = befSfht + 1; m <= blockMaxRow - 1; m++)
                             {
                                 vmShiageLandaniaInf[m - 1].MeisaiInfo.SHITEI_COLOR = vmShiageLandaniaInf[m].MeisaiInfo.SHITEI_COLOR;
@@ -537,7 +537,10 @@ namespace K_FN_CLIENT.View
                     // every other row; with [x, y, z] the block ends as [z, null, null].
                     chengJun[0].MeisaiInfo.KAIBAI_KEI = chengJun[chengJun.Count - 1].MeisaiInfo.KAIBAI_KEI;
 
-                    chengJun[chengJun.Count - 1].MeisaiInfo.KAIBAI_KEI = null;
+                    if (chengJun.Count > 1)
+                    {
+                        chengJun[chengJun.Count - 1].MeisaiInfo.KAIBAI_KEI = null;
+                    }
                     for (int m = 1; m < chengJun.Count - 1; m++)
                     {
                         chengJun[m].MeisaiInfo.KAIBAI_KEI = null;
