@@ -105,7 +105,7 @@ namespace K_FN_CLIENT.View
                         // 外部形状に対応する自動演算式リストを設定
                         vmShiageLandania.HeyaAutoEnzanList = new ObservableCollection<UdtMstAutoEnzanInf>(
                             vmShiageLandania.AutoEnzanList
-                                .Where(x => x.GAIBU_KEIJO_TYPE == (vmShiageLandania.RoomData.FirstOrDefault().Room.GAIBU_KEIJO_TYPE ?? 0))
+                                .Where(x => x.GAIBU_KEIJO_TYPE == (roomInf != null ? (roomInf.Room.GAIBU_KEIJO_TYPE ?? 0) : 0))
                                 .ToList());
 
                         vmShiageLandania.HeyaAutoEnzanList.Insert(0, new UdtMstAutoEnzanInf() { GAIBU_KEIJO_TYPE = null, AUTO_ENZAN_NO = null, ENZAN_SHIKI = string.Empty });
