@@ -225,8 +225,8 @@ namespace K_FN_CLIENT.View
                         if (CopyAndPasteUtility.ParseIntegerValue(tsvValue, out value, 4, true))
                         {
                             room.Room.HEYA_NO = value;
-                            undoWkDobj.CellValue.Add(room.Room.HEYA_NO);
                         }
+                        undoWkDobj.CellValue.Add(room.Room.HEYA_NO);
                     }
                     if (gridField == heyaListGridField_HeyaNm)
                     {
@@ -239,8 +239,8 @@ namespace K_FN_CLIENT.View
                         if (CopyAndPasteUtility.ParseIntegerValue(tsvValue, out value, 3, true))
                         {
                             room.Room.HEYA_NM_CD_KBN = value;
-                            undoWkDobj.CellValue.Add(room.Room.HEYA_NM_CD_KBN);
                         }
+                        undoWkDobj.CellValue.Add(room.Room.HEYA_NM_CD_KBN);
                     }
                     if (gridField == heyaListGridField_Kasho)
                     {
@@ -248,8 +248,8 @@ namespace K_FN_CLIENT.View
                         if (CopyAndPasteUtility.ParseIntegerValue(tsvValue, out value, 3, true))
                         {
                             room.Room.KASHO = value;
-                            undoWkDobj.CellValue.Add(room.Room.KASHO);
                         }
+                        undoWkDobj.CellValue.Add(room.Room.KASHO);
                     }
                     if (gridField == heyaListGridField_CategoryHeyaInf)
                     {
@@ -259,14 +259,13 @@ namespace K_FN_CLIENT.View
                             if (vmShiageLandania.Category.Any(x => x.HANYO_MEISHO_KBN == value))
                             {
                                 room.Room.CATEGORY_KBN = value;
-                                undoWkDobj.CellValue.Add(room.Room.CATEGORY_KBN);
                             }
                             else
                             {
                                 room.Room.CATEGORY_KBN = null;
-                                undoWkDobj.CellValue.Add(null);
                             }
                         }
+                        undoWkDobj.CellValue.Add(room.Room.CATEGORY_KBN);
                     }
                     if (gridField == bashoListGridField_BashoNm)
                     {
@@ -279,8 +278,8 @@ namespace K_FN_CLIENT.View
                         if (CopyAndPasteUtility.ParseIntegerValue(tsvValue, out value, 3, true))
                         {
                             room.Room.BASHO_NM_CD_KBN = value;
-                            undoWkDobj.CellValue.Add(room.Room.BASHO_NM_CD_KBN);
                         }
+                        undoWkDobj.CellValue.Add(room.Room.BASHO_NM_CD_KBN);
                     }
                     if (gridField == heyaListGridField_Biko)
                     {
