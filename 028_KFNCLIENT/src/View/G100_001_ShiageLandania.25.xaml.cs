@@ -248,6 +248,14 @@ namespace K_FN_CLIENT.View
                         {
                             undoItem.CellValue.Add(hvmi.Room.KOUBAI_KEISU_F);
                         }
+                        else if (hikitsugiField == kobaiKeisuSizeInf)
+                        {
+                            undoItem.CellValue.Add(hvmi.Room.KOUBAI_KEISU);
+                        }
+                        else if (hikitsugiField == kobaiKeisuF_MI_SizeInf)
+                        {
+                            undoItem.CellValue.Add(hvmi.Room.KOUBAI_KEISU_F);
+                        }
                     }
 
                     rowIndex++;
@@ -648,6 +656,10 @@ namespace K_FN_CLIENT.View
                             }
 
                             undoCollectKomokuItem.CellValue.Add(hvmi.Room.KOUBAI_KEISU_F);
+                        }
+                        else if (field == yaneSokumenMensekiSizeInf)
+                        {
+                            undoCollectKomokuItem.CellValue.Add(hvmi.Room.SOKUMEN_MENSEKI);
                         }
                     }
 
