@@ -47,7 +47,7 @@ namespace K_FN_CLIENT.View {
                 checkMode = G100_COL_DISP.COMPKBN_NAME;
 
             string HeyaVisibleSetting = Settings.Default.SHIAGEHIROI_HEYA_VISIBLE_COLUMNS_NAME_DEFAULT;
-            if (mode == G100_COL_DISP.COMPKBN_CODE)
+            if (checkMode == G100_COL_DISP.COMPKBN_CODE)
                 HeyaVisibleSetting = Settings.Default.SHIAGEHIROI_HEYA_VISIBLE_COLUMNS_CODE_DEFAULT;
 
             string visibleSetting = Settings.Default.SHIAGEHIROI_VISIBLE_COLUMNS_NAME_DEFAULT;
@@ -511,13 +511,13 @@ namespace K_FN_CLIENT.View {
                 x + (x > shiageIndex ? 1 : 0) + (x > kikakuIndex - 1 ? 1 : 0)
             ).ToList();
 
-            if (result.Contains(shiageNmCdColumn.CellIndex - 1)) {
+            if (shiageNmCdColumn != null && result.Contains(shiageNmCdColumn.CellIndex - 1)) {
                 var shiageNmCdNmColumn = ((Section)landaniaMeisaiData.MultiRow.Template.Row).Cells.FirstOrDefault(x => x.Name == landaniaMeisaiData.template.ShiageNmCdNmColumnName);
                 if (shiageNmCdNmColumn != null) {
                     result.Add(shiageNmCdNmColumn.CellIndex - 1);
                 }
             }
-            if (result.Contains(kikakuNmCdColumn.CellIndex - 1)) {
+            if (kikakuNmCdColumn != null && result.Contains(kikakuNmCdColumn.CellIndex - 1)) {
                 var kikakuNmCdNmColumn = ((Section)landaniaMeisaiData.MultiRow.Template.Row).Cells.FirstOrDefault(x => x.Name == landaniaMeisaiData.template.KikakuNmCdNmColumnName);
                 if (kikakuNmCdNmColumn != null) {
                     result.Add(kikakuNmCdNmColumn.CellIndex - 1);
