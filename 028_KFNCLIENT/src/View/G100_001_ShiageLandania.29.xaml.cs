@@ -364,7 +364,7 @@ private Cell getHeyaListGridFirstCell() {
 /// </summary>
 /// <returns>[最終行,第1カラムのセルも返ります</returns>
 private Cell getHeyaListGridLastCell() {
-    int lastRecordIndex = 0;
+    int lastRecordIndex = heyaListGrid.Records.Count - 1;
     return getHeyaListGridSidesCell(lastRecordIndex, false);
 }
 
@@ -546,7 +546,7 @@ private Cell getHeyaSizeInfFirstCell() {
 /// </summary>
 /// <returns>[最終行,第1カラムのセルも返ります</returns>
 private Cell getHeyaSizeInfLastCell() {
-    int lastRecordIndex = 0;
+    int lastRecordIndex = heyaSizeInf.Records.Count - 1;
     return getHeyaSizeInfSidesCell(lastRecordIndex, false);
 }
 
@@ -604,7 +604,7 @@ private Cell getHeyaSizeInfNextCell(bool direction , bool enterKryFlg = false) {
                 .OrderBy(c => c.Field.Index)
                 .LastOrDefault();
 
-            if (enterKryFlg && cell == null && currentRecord.Index > 0) {
+            if (! enterKryFlg && cell == null && currentRecord.Index > 0) {
                 cell = getHeyaSizeInfSidesCell(currentRecord.Index - 1, false);
             }
         }
@@ -687,7 +687,8 @@ private Cell getHeyaSizeInfSidesCell(int index, bool sideKind) {
             this.Dispatcher.BeginInvoke(
                 new Action(
                     () => {
-                        if ( heyaSizeInf.ActiveCell.IsInEditMode
+                        if ( heyaSizeInf.ActiveCell != null
+                        && heyaSizeInf.ActiveCell.IsInEditMode
                         && !heyaSizeInf.ActiveCell.EndEditMode()) {
                             return;
                         }
