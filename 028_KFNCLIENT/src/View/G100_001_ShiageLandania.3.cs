@@ -121,12 +121,21 @@ namespace K_FN_CLIENT.View
             HttpResponseMessage shiageLandaniaResult = shiageLandaniaResponse;
             if (ServiceUtility.GetStatus(shiageLandaniaResult).ToEnum<ServiceStatusConstant.G100_GET_SHIAGE_LANDANIA_DATA>() != ServiceStatusConstant.G100_GET_SHIAGE_LANDANIA_DATA.SUCCESS)
             {
+                shiageLandaniaResult.Dispose();
                 MessageBox.Show(Message.EG100_005, this.Title, MessageBoxButton.OK, MessageBoxImage.Warning); 
                 return retValue;
             }
 
             //検索結果のレスポンスを取得
-            WsQueryShiageLandaniaInfoResult shiageLandaniaResponseObj = ServiceUtility.GetResponseObject<WsQueryShiageLandaniaInfoResult>(shiageLandaniaResult);
+            WsQueryShiageLandaniaInfoResult shiageLandaniaResponseObj;
+            try
+            {
+                shiageLandaniaResponseObj = ServiceUtility.GetResponseObject<WsQueryShiageLandaniaInfoResult>(shiageLandaniaResult);
+            }
+            finally
+            {
+                shiageLandaniaResult.Dispose();
+            }
 
             if (shiageLandaniaResponseObj.RoomBase != null && !shiageLandaniaResponseObj.RoomBase.Any())
             {
