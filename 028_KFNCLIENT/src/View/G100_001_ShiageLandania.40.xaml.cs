@@ -133,7 +133,7 @@ namespace K_FN_CLIENT.View
                 if (vmShiageLandania.SelectedTreeInf.Tree.DATA_KAISO == 0)
                 {
                     nwSeq = nwSeqMin;
-                    foreach (VmShiageRoomInf rowItem in vmShiageLandania.LandaniaRoomList.Skip(idxShiageMax))
+                    foreach (VmShiageRoomInf rowItem in vmShiageLandania.LandaniaRoomList.Skip(idxShiageMax + 1))
                     {
                         if (idxShiageMax != 0)
                         {
