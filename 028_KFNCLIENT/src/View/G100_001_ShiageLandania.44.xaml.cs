@@ -239,7 +239,8 @@ namespace K_FN_CLIENT.View
                             }
 
                             // 同一部位に存在する部材データ毎に処理
-                            foreach (var ret in queryResult.PartsList.Where(n => n.BUI_IDO == tmpShiageLandaniaInf.BUI_IDO &&
+                            foreach (var ret in queryResult.PartsList.Where(n => tmpShiageLandaniaInf != null &&
+                                                                                 n.BUI_IDO == tmpShiageLandaniaInf.BUI_IDO &&
                                                                                  n.BUI_RETU == tmpShiageLandaniaInf.BUI_RETU &&
                                                                                  n.BUI_DAN == tmpShiageLandaniaInf.BUI_DAN &&
                                                                                  n.ID_HEYA == tmpShiageLandaniaInf.ID_HEYA))
@@ -271,7 +272,7 @@ namespace K_FN_CLIENT.View
                                     // 上下タッチトへクレモナ対応
                                     // 計画単位が設定されている場合
                                     // 建具部位が上下で、かつ、寸法CDが上下の場合
-                                    if ((0 <= ret.MEISAKU_UNIT.GetValueOrDefault()) &&
+                                    if (ret.MEISAKU_UNIT.HasValue && (0 <= ret.MEISAKU_UNIT.GetValueOrDefault()) &&
                                         ret.BUI_IDO + ret.BUI_DAN == (int)E_CAD.BUI_IDO_JOGE &&
                                         (ret.B_SIASHE_CALC_USE_SIZE.GetValueOrDefault() == (int)E_BUI_CALC_USE_SIZE.上端 ||
                                          ret.B_SIASHE_CALC_USE_SIZE.GetValueOrDefault() == (int)E_BUI_CALC_USE_SIZE.下端)
@@ -282,7 +283,7 @@ namespace K_FN_CLIENT.View
                                         {
                                             searchKBN.B_BUI_CALC_USE_SIZE_KBN = data.B_SIASHE_CALC_USE_SIZE_KBN;
                                             searchKBN.B_BUI_IDO               = data.BUI_IDO;
-                                            searchKBN.MEISAKU_UNIT            = data.MEISAKU_UNIT;
+                                            searchKBN.MEISAKU_UNIT            = ret.MEISAKU_UNIT.GetValueOrDefault();
                                         }
                                     }
                                 }
@@ -296,7 +297,7 @@ namespace K_FN_CLIENT.View
                                     // 上下タッチトへクレモナ対応
                                     // 計画単位が設定されている場合
                                     // 建具部位が上下で、かつ、寸法CDが上下の場合
-                                    if ((0 <= ret.MEISAKU_UNIT.GetValueOrDefault()) &&
+                                    if (ret.MEISAKU_UNIT.HasValue && (0 <= ret.MEISAKU_UNIT.GetValueOrDefault()) &&
                                         ret.BUI_IDO + ret.BUI_DAN == (int)E_CAD.BUI_IDO_JOGE &&
                                         (ret.B_SIASHE_CALC_USE_SIZE.GetValueOrDefault() == (int)E_BUI_CALC_USE_SIZE.上端 ||
                                          ret.B_SIASHE_CALC_USE_SIZE.GetValueOrDefault() == (int)E_BUI_CALC_USE_SIZE.下端)
@@ -307,7 +308,7 @@ namespace K_FN_CLIENT.View
                                         {
                                             searchKBN.B_BUI_CALC_USE_SIZE_KBN = data.B_SIASHE_CALC_USE_SIZE_KBN;
                                             searchKBN.B_BUI_IDO               = data.BUI_IDO;
-                                            searchKBN.MEISAKU_UNIT            = data.MEISAKU_UNIT;
+                                            searchKBN.MEISAKU_UNIT            = ret.MEISAKU_UNIT.GetValueOrDefault();
                                         }
                                     }
                                 }
