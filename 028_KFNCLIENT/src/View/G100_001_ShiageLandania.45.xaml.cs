@@ -114,7 +114,7 @@ namespace K_FN_CLIENT.View
                 }
 
                 //柱型情報が新規登録されたとき上書きデータに挿入
-                if (vmShiageLandania.EditShiageLandaniaRoom.PillarShape.Count() > vmShiageLandania.ReadShiageLandaniaRoom.PillarShape.Count())
+                if (vmShiageLandania.EditShiageLandaniaRoom.PillarShape.Any(e => !vmShiageLandania.ReadShiageLandaniaRoom.PillarShape.Any(o => o.DATA_ID == e.DATA_ID)))
                 {
                     foreach (var item in vmShiageLandania.EditShiageLandaniaRoom.PillarShape)
                     {
@@ -129,6 +129,15 @@ namespace K_FN_CLIENT.View
                         {
                             //柱型情報が変更されたとき上書きデータに挿入
                             item.UPDATE_CD = "U";
+                            hgPost.Add(item);
+                        }
+                    }
+                    foreach (var item in vmShiageLandania.ReadShiageLandaniaRoom.PillarShape)
+                    {
+                        if (!vmShiageLandania.EditShiageLandaniaRoom.PillarShape.Any(o => o.DATA_ID == item.DATA_ID))
+                        {
+                            //柱型情報が削除されたとき上書きデータに挿入
+                            item.UPDATE_CD = "D";
                             hgPost.Add(item);
                         }
                     }
@@ -169,7 +178,7 @@ namespace K_FN_CLIENT.View
                 }
 
                 //メモリ計算部位情報が新規登録されたとき上書きデータに挿入
-                if (vmShiageLandania.EditShiageLandaniaRoom.MemoryFormula.Count() > vmShiageLandania.ReadShiageLandaniaRoom.MemoryFormula.Count())
+                if (vmShiageLandania.EditShiageLandaniaRoom.MemoryFormula.Any(e => !vmShiageLandania.ReadShiageLandaniaRoom.MemoryFormula.Any(o => o.DATA_ID == e.DATA_ID)))
                 {
                     foreach (var item in vmShiageLandania.EditShiageLandaniaRoom.MemoryFormula)
                     {
@@ -184,6 +193,15 @@ namespace K_FN_CLIENT.View
                         {
                             //メモリ計算部位情報が変更されたとき上書きデータに挿入
                             item.UPDATE_CD = "U";
+                            mpPost.Add(item);
+                        }
+                    }
+                    foreach (var item in vmShiageLandania.ReadShiageLandaniaRoom.MemoryFormula)
+                    {
+                        if (!vmShiageLandania.EditShiageLandaniaRoom.MemoryFormula.Any(o => o.DATA_ID == item.DATA_ID))
+                        {
+                            //メモリ計算部位情報が削除されたとき上書きデータに挿入
+                            item.UPDATE_CD = "D";
                             mpPost.Add(item);
                         }
                     }
@@ -594,7 +612,7 @@ namespace K_FN_CLIENT.View
                             insData.UPDATE_CD = "I";
                             smPost.Add(insData);
 
-                            beforeListNarabi = gyo.LIST_NARABI_JUN;
+                            beforeListNarabi = insData.LIST_NARABI_JUN;
                         }
 
                         var klmData = this.vmShiageLandania.LandaniaListData.Where(o => o.MeisaiInfo.TYPE_BETSU_FLG == true && o.MeisaiInfo.UPDATE_CD != "D").Select(o => o.MeisaiInfo).ToArray();
