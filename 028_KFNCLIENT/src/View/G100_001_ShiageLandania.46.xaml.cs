@@ -123,6 +123,11 @@ namespace K_FN_CLIENT.View
         }
         public async void DeleteShotAsync()
         {
+            if (this.vmShiageLandania.RoomData != null && this.vmShiageLandania.RoomData.FirstOrDefault()?.Room.SHOT_NO != null && this.vmShiageLandania.RoomData.FirstOrDefault()?.Room.SHOT_NO != 0)
+            {
+                if (System.Windows.MessageBox.Show(this, Message.QG100_019, this.Title, MessageBoxButton.YesNo, MessageBoxImage.Question) == MessageBoxResult.No)
+                    return;
+            }
             if (this.shotSetting != null)
             {
                 if (this.shotSideLengthChange != null)
@@ -131,12 +136,7 @@ namespace K_FN_CLIENT.View
                     this.shotShiageListSansho.Close();
                 this.shotSetting.Close();
             }
-            if (this.vmShiageLandania.RoomData != null && this.vmShiageLandania.RoomData.FirstOrDefault().Room.SHOT_NO != null && this.vmShiageLandania.RoomData.FirstOrDefault().Room.SHOT_NO != 0)
-            {
-                if (System.Windows.MessageBox.Show(this, Message.QG100_019, this.Title, MessageBoxButton.YesNo, MessageBoxImage.Question) == MessageBoxResult.No)
-                    return;
-            }
-            if (this.vmShiageLandania.RoomData != null && this.vmShiageLandania.RoomData.FirstOrDefault().Room.SHOT_NO != null)
+            if (this.vmShiageLandania.RoomData != null && this.vmShiageLandania.RoomData.FirstOrDefault()?.Room.SHOT_NO != null)
             {
                 await this.DeleteShotInf(this.vmShiageLandania.RoomData.FirstOrDefault().Room.SHOT_NO.Value);
             }
@@ -146,8 +146,10 @@ namespace K_FN_CLIENT.View
             this.vmShiageLandania.EditShiageLandaniaRoom.Shot = new List<UdtShotInf>();
             this.vmShiageLandania.EditShiageLandaniaRoom.ShotCoordinates = new List<UdtShotZahyoInf>();
             // 部屋情報の初期化
-            this.vmShiageLandania.EditShiageLandaniaRoom.RoomBase.FirstOrDefault().SHOT_NO = 0;
-            this.vmShiageLandania.RoomData.FirstOrDefault().Room.SHOT_NO = 0;
+            if (this.vmShiageLandania.EditShiageLandaniaRoom.RoomBase?.FirstOrDefault() != null)
+                this.vmShiageLandania.EditShiageLandaniaRoom.RoomBase.FirstOrDefault().SHOT_NO = 0;
+            if (this.vmShiageLandania.RoomData?.FirstOrDefault() != null)
+                this.vmShiageLandania.RoomData.FirstOrDefault().Room.SHOT_NO = 0;
 
             // 図形ありフラグの設定
             this.shotUmuFlg = false;
@@ -159,10 +161,13 @@ namespace K_FN_CLIENT.View
 
             this.RestShapeAreaShyutyo();
 
-            this.vmShiageLandania.RoomData.FirstOrDefault().YUKA_MENSEKI = null;
-            this.vmShiageLandania.RoomData.FirstOrDefault().SHUCHO = null;
-            this.vmShiageLandania.RoomData.FirstOrDefault().KABE_MENSEKI_HABAKI_GEN = null;
-            this.vmShiageLandania.RoomData.FirstOrDefault().KABE_MENSEKI = null;
+            if (this.vmShiageLandania.RoomData?.FirstOrDefault() != null)
+            {
+                this.vmShiageLandania.RoomData.FirstOrDefault().YUKA_MENSEKI = null;
+                this.vmShiageLandania.RoomData.FirstOrDefault().SHUCHO = null;
+                this.vmShiageLandania.RoomData.FirstOrDefault().KABE_MENSEKI_HABAKI_GEN = null;
+                this.vmShiageLandania.RoomData.FirstOrDefault().KABE_MENSEKI = null;
+            }
 
             this.HenA.Visibility = Visibility.Hidden;
             this.HenB.Visibility = Visibility.Hidden;
