@@ -42,14 +42,23 @@ namespace K_FN_CLIENT.View
             {
                 isShoPreDisp = true;
                 WsQueryBukenBase queryBukenBase = vmShiageLandania.QueryBukenBase;
+                string originalInstanceName = queryBukenBase.DBConnection.InstanceName;
                 string[] instanceNameParts = vmShiageLandania.QueryBukenBase.DBConnection.InstanceName.Split('\\');
                 if (instanceNameParts.Count() > 0 && Environment.MachineName.ToLower() == instanceNameParts[0].ToLower())
                 {
-                    queryBukenBase.DBConnection.InstanceName = "localhost" + '\\';
+                    queryBukenBase.DBConnection.InstanceName = "localhost" + '\\' + string.Join("\\", instanceNameParts.Skip(1));
                 }
 
                 KHttpClient client = KHttpClient.Instance;
-                HttpResponseMessage response = await client.SendAbsoluteRequestAsync("G100_ShiageLandania.svc/GetSystemFolderFnShot", queryBukenBase);
+                HttpResponseMessage response;
+                try
+                {
+                    response = await client.SendAbsoluteRequestAsync("G100_ShiageLandania.svc/GetSystemFolderFnShot", queryBukenBase);
+                }
+                finally
+                {
+                    queryBukenBase.DBConnection.InstanceName = originalInstanceName;
+                }
                 if (EnumExtensions.ToEnum<ServiceStatusConstant.G100_WRITE_SHOT_DATA>(ServiceUtility.GetStatus(response)) != ServiceStatusConstant.G100_WRITE_SHOT_DATA.OK)
                 {
                     return;
@@ -97,7 +106,10 @@ namespace K_FN_CLIENT.View
                 if (KHttpClient.IsCloudMode)
                 {
                     string localCadFolder = DObjClientUserInfo.Instance.ClientInstallDrive + global::K_FN_CLIENT.Properties.Settings.Default.FOLDER_NAME_FNSHOT;
-                    await downloadCADFolder(localCadFolder, shotFolder, bukenName);
+                    if (!await downloadCADFolder(localCadFolder, shotFolder, bukenName))
+                    {
+                        return;
+                    }
 
                     shotFolder = localCadFolder + "\\" + bukenName;
                     cloudFlag = K_FN_CLIENT.Properties.Settings.Default.CAD_CLOUD_FLAG;
@@ -110,9 +122,9 @@ namespace K_FN_CLIENT.View
                 string cadFolderArg = null;
                 string shotFolderArg = null;
                 string localShotFolderArg = null;
-                cadFolderArg = shotFolder ?? "";
-                shotFolderArg = shotFolder ?? "";
-                localShotFolderArg = localShotFolder ?? "";
+                cadFolderArg = "\"" + (shotFolder ?? "") + "\"";
+                shotFolderArg = "\"" + (shotFolder ?? "") + "\"";
+                localShotFolderArg = "\"" + (localShotFolder ?? "") + "\"";
                 string cloudFlagArg = cloudFlag ?? "";
                 string referenceFlagArg = referenceFlag ?? "";
                 string arguments = cadFolderArg + global::K_FN_CLIENT.Resource.Display.TXT_HALF_BLANK + shotFolderArg + global::K_FN_CLIENT.Resource.Display.TXT_HALF_BLANK + localShotFolderArg + global::K_FN_CLIENT.Resource.Display.TXT_HALF_BLANK + cloudFlagArg + global::K_FN_CLIENT.Resource.Display.TXT_HALF_BLANK + referenceFlagArg;
@@ -130,6 +142,11 @@ namespace K_FN_CLIENT.View
                     processMenu.proc.Exited += proc_Exited;
                 }
                 processMenu.proc.Start();
+            }
+            catch (Exception ex)
+            {
+                processMenu.proc = null;
+                MessageBox.Show(ex.Message, Title, MessageBoxButton.OK, MessageBoxImage.Exclamation);
             }
             finally
             {
