@@ -67,9 +67,9 @@ namespace K_FN_CLIENT.View
                         if (!this.shiageLandaniaReadOnlyFlg)
                         {
                             VmShiageLandaniaInf mei = this.landaniaMeisaiData.QueryActiveRecordData<VmShiageLandaniaInf>();
-                            int rowNum = this.landaniaMeisaiData.CurrentRow.Index;
                             if (mei != null)
                             {
+                                int rowNum = this.landaniaMeisaiData.CurrentRow.Index;
                                 deleteFnCalcFile = true;
                                 var cells = this.landaniaMeisaiData.MultiRow.Rows[rowNum].Cells;
                                 var cellsCount = cells.Count;
@@ -232,6 +232,7 @@ namespace K_FN_CLIENT.View
 
                 this.timer.Stop();
 
+                FileStream fs = null;
                 try
                 {
                     IEnumerable<UdtShotInf> shotInf = new List<UdtShotInf>();
@@ -239,7 +240,7 @@ namespace K_FN_CLIENT.View
                     IEnumerable<UdtShotKonkyoInf> shotKonkyoInf = new List<UdtShotKonkyoInf>();
                     IEnumerable<UdtShiageHeyaInf> shiageHeyaInf = new List<UdtShiageHeyaInf>();
 
-                    FileStream fs = new FileStream(this.vmShiageLandania.InstallDrive + K_FN_CLIENT.Properties.Settings.Default.FOLDER_NAME_SHOT + "\\" +
+                    fs = new FileStream(this.vmShiageLandania.InstallDrive + K_FN_CLIENT.Properties.Settings.Default.FOLDER_NAME_SHOT + "\\" +
                                                                                  this.vmShiageLandania.QueryBukenBase.BukenName + "\\" + K_FN_CLIENT.Properties.Settings.Default.FILE_NAME_SHOT, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                     XmlSerializer xs = new XmlSerializer(typeof(List<UdtShotInf>));
                     shotInf = (IEnumerable<UdtShotInf>)xs.Deserialize(fs);
@@ -383,6 +384,7 @@ namespace K_FN_CLIENT.View
                 finally
                 {
                     //処理が終わっても終わらなくても必ずここを通ります。
+                    fs?.Close();
                     this.timer.Start();
                 }
             }
