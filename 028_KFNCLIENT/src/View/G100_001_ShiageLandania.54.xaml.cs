@@ -40,7 +40,7 @@ namespace K_FN_CLIENT.View
         {
             if (await callHaiaControl(this, LOCK_KBN.UpLoadW_Query, EXCUSION_KBN.KASHIKINI, (int)vmShiageLandania.NaigaiKbn) == false) return false;
 
-            await callHaiaControl(this, LOCK_KBN.UpLoad_Bukken_Data, EXCUSION_KBN.KASHIKINI, (int)vmShiageLandania.NaigaiKbn);
+            if (await callHaiaControl(this, LOCK_KBN.UpLoad_Bukken_Data, EXCUSION_KBN.KASHIKINI, (int)vmShiageLandania.NaigaiKbn) == false) return false;
 
             // 選択行の部屋No.取得
             var selectedRoomNoList = new List<int?>(); 
@@ -179,7 +179,7 @@ namespace K_FN_CLIENT.View
             if (!buiCodeKbn.HasValue && selected.MeisaiInfo != null)
             {
                 buiCodeKbn = vmShiageLandania.LandaniaListData
-                    .Where(x => x.MeisaiInfo.MEISAI_NARABI_JUN == selected.MeisaiInfo.MEISAI_NARABI_JUN && x.MeisaiInfo.LIST_NARABI_JUN == 1)
+                    .Where(x => x.MeisaiInfo != null && x.MeisaiInfo.MEISAI_NARABI_JUN == selected.MeisaiInfo.MEISAI_NARABI_JUN && x.MeisaiInfo.LIST_NARABI_JUN == 1)
                     .Select(x => x.MeisaiInfo.BUI_CD_KBN)
                     .FirstOrDefault();
             }
@@ -188,7 +188,7 @@ namespace K_FN_CLIENT.View
             if (string.IsNullOrWhiteSpace(shiageCode) && selected.MeisaiInfo != null)
             {
                 shiageCode = (vmShiageLandania.LandaniaListData
-                    .Where(x => x.MeisaiInfo.MEISAI_NARABI_JUN == selected.MeisaiInfo.MEISAI_NARABI_JUN && x.MeisaiInfo.LIST_NARABI_JUN == 1)
+                    .Where(x => x.MeisaiInfo != null && x.MeisaiInfo.MEISAI_NARABI_JUN == selected.MeisaiInfo.MEISAI_NARABI_JUN && x.MeisaiInfo.LIST_NARABI_JUN == 1)
                     .Select(x => x.MeisaiInfo.SHIAGE_CD)
                     .FirstOrDefault() ?? string.Empty).Trim();
             }
@@ -201,11 +201,11 @@ namespace K_FN_CLIENT.View
                 {
                     selected = alivedList.LastOrDefault();
                     buiCodeKbn = vmShiageLandania.LandaniaListData
-                        .Where(x => x.MeisaiInfo.MEISAI_NARABI_JUN == selected.MeisaiInfo.MEISAI_NARABI_JUN && x.MeisaiInfo.LIST_NARABI_JUN == 1)
+                        .Where(x => x.MeisaiInfo != null && x.MeisaiInfo.MEISAI_NARABI_JUN == selected.MeisaiInfo.MEISAI_NARABI_JUN && x.MeisaiInfo.LIST_NARABI_JUN == 1)
                         .Select(x => x.MeisaiInfo.BUI_CD_KBN)
                         .FirstOrDefault();
                     shiageCode = (vmShiageLandania.LandaniaListData
-                        .Where(x => x.MeisaiInfo.MEISAI_NARABI_JUN == selected.MeisaiInfo.MEISAI_NARABI_JUN && x.MeisaiInfo.LIST_NARABI_JUN == 1)
+                        .Where(x => x.MeisaiInfo != null && x.MeisaiInfo.MEISAI_NARABI_JUN == selected.MeisaiInfo.MEISAI_NARABI_JUN && x.MeisaiInfo.LIST_NARABI_JUN == 1)
                         .Select(x => x.MeisaiInfo.SHIAGE_CD)
                         .FirstOrDefault() ?? string.Empty).Trim();
                 }
