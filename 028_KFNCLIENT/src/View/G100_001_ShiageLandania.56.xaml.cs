@@ -249,7 +249,7 @@ namespace K_FN_CLIENT.View
                     this.switchEnabled(true);
                 }
 
-                if ((object)this.selectionTreeItem == (object)selectionTree && selectionTree.Tree.NO != int.MinValue)
+                if (this.selectionTreeItem != null && this.selectionTreeItem.Tree.NO == selectionTree.Tree.NO && selectionTree.Tree.NO != int.MinValue)
                 {
                     ZENRARIA.DataObject.ViewModel.VmTree<UdtShiageHeyaTreeInf> workItem = searchNode(this.vmShiageLandania.TreeInfo[0], null, selectionTree.Tree.NO);
                     if ((object)workItem != null)
