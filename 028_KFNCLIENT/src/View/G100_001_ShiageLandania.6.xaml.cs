@@ -80,7 +80,7 @@ namespace K_FN_CLIENT.View
                 foreach (int? renkei in renkeiInfo)
                 {
                     indexRow = null;
-                    for (int j = 0; j < RowNo - 1; j++)
+                    for (int j = 0; j < RowNo; j++)
                     {
                         // 連係部位が行に含まれているか
                         if (renkei.Value == vmShiageLandania.LandaniaListData[j].BuiCodeKbn && vmShiageLandania.LandaniaListData[j].BuiCodeKbn != null
