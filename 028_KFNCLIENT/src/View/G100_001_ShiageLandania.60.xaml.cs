@@ -89,7 +89,8 @@ namespace K_FN_CLIENT.View
                        var treeViewItem = roomTree.ItemContainerGenerator.ContainerFromItem(vmShiageLandania.TreeInfo[0]) as TreeViewItem;
                        if (treeViewItem != null)
                            treeViewItem.BringIntoView();
-                       oldSelectItem.IsSelected = true;
+                       if (oldSelectItem != null)
+                           oldSelectItem.IsSelected = true;
                    };
 
                 roomTree.LayoutUpdated += layoutUpdatedEvent;
