@@ -341,7 +341,7 @@ namespace K_FN_CLIENT.View
                         }
                         else
                         {
-                            this.CloseModelessDisp(G100_CLOSE_TIMING.AddSpace);
+                            this.CloseModelessDisp(G100_CLOSE_TIMING.AddRoom);
                         }
 
                         if (moveType == G100_MOVE_TYPE.HeyaToLandania &&
