@@ -525,6 +525,7 @@ namespace K_FN_CLIENT.View
                             {
                                 item.ShiageInfo.HENKAN_KEISU = decValue;
                             }
+                            tmpLogRedo.CellValue.Add(item.ShiageInfo.HENKAN_KEISU);
                         }
                         // 集計先部位コード
                         else if (field == this.landaniaMeisaiData.template.ShukeisakiBuiCdColumnName)
@@ -535,6 +536,7 @@ namespace K_FN_CLIENT.View
                             {
                                 item.ShiageInfo.SHUKEISAKI_BUI_CD_KBN = intValue;
                             }
+                            tmpLogRedo.CellValue.Add(item.ShiageInfo.SHUKEISAKI_BUI_CD_KBN);
                         }
                         // 自動演算式コード
                         else if (field == this.landaniaMeisaiData.template.JidoEnzanShikiCdColumnName)
@@ -545,6 +547,7 @@ namespace K_FN_CLIENT.View
                             {
                                 item.MeisaiInfo.AUTO_ENZAN_NO = intValue;
                             }
+                            tmpLogRedo.CellValue.Add(item.MeisaiInfo.AUTO_ENZAN_NO);
                         }
                         // メモ
                         else if (field == this.landaniaMeisaiData.template.MemoColumnName)
@@ -575,8 +578,8 @@ namespace K_FN_CLIENT.View
                             if (landaniaMeisaiData.judgeMemoryKigo(memoryKigo))
                             {
                                 item.MeisaiInfo.MEMORY_KIGO = memoryKigo;
-                                tmpLogRedo.CellValue.Add(item.MeisaiInfo.MEMORY_KIGO);
                             }
+                            tmpLogRedo.CellValue.Add(item.MeisaiInfo.MEMORY_KIGO);
                         }
                         // －部位コード
                         else if (field == this.landaniaMeisaiData.template.MinusBuiCdColumnName)
