@@ -119,6 +119,7 @@ namespace K_FN_CLIENT.View
                     if (ServiceUtility.GetStatus(responseMessage).ToEnum<G100_GET_SHIAGE_LANDANIA_DATA>() != G100_GET_SHIAGE_LANDANIA_DATA.NORMAL)
                     {
                         MessageBox.Show(this, Resource.Message.EG100_004, this.Title, MessageBoxButton.OK, MessageBoxImage.Warning);
+                        return false;
                     }
 
                     result = ServiceUtility.GetResponseObject<WsQueryShiageLandaniaInfoResult>(responseMessage);
@@ -155,7 +156,7 @@ namespace K_FN_CLIENT.View
                                     Hashira = new System.Collections.ObjectModel.ObservableCollection<UdtHashiraGataInf>(result2.PillarShape)
                                 };
 
-                                if (item.SHOT_NO != null)
+                                if (item.SHOT_NO != null || newShiageRoomFigure.Keijo == null)
                                 {
                                     G100_002_HeyaKeijo.InitializeRoomFigure(ref newShiageRoomFigure);
                                 }
@@ -197,7 +198,7 @@ namespace K_FN_CLIENT.View
                         Hashira = new System.Collections.ObjectModel.ObservableCollection<UdtHashiraGataInf>(new List<UdtHashiraGataInf>())
                     };
 
-                    if (item.SHOT_NO != null)
+                    if (item.SHOT_NO != null || newShiageRoomFigure.Keijo == null)
                     {
                         G100_002_HeyaKeijo.InitializeRoomFigure(ref newShiageRoomFigure);
                     }
