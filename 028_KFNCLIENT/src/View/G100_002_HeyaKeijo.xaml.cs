@@ -1876,9 +1876,9 @@ namespace K_FN_CLIENT.View
                         sgc.LineTo(pathPoint, true, false);
                     }
                     pointCount += 1;
-                    pathGeometry.Freeze();
                 }
             }
+            pathGeometry.Freeze();
             // 屏形状区分の値に合わせて平面図の形状を枠線で表現
             if (heyaKeijoKbnNum == 0)
             {
@@ -2243,6 +2243,7 @@ namespace K_FN_CLIENT.View
 
                 //非表示
                 this.PathCont2.Visibility = Visibility.Collapsed;
+                this.PathCont.Visibility = Visibility.Visible;
             }
             // 以外は台形状お形状枠線グリッド
             else
@@ -2251,6 +2252,7 @@ namespace K_FN_CLIENT.View
 
                 //非表示
                 this.PathCont.Visibility = Visibility.Collapsed;
+                this.PathCont2.Visibility = Visibility.Visible;
 
             }
 
@@ -2346,12 +2348,14 @@ namespace K_FN_CLIENT.View
             if (error)
             {
                 roomFigure = instance.shiageRoomFigure;
+                instance.Close();
                 return;
             }
 
             G100_002_RoomKeijouSeiSei.CreateRoomKeijo(instance.shiageRoomFigure, instance.heyaKeijoLabelList, ref instance.KeijyoArea, instance.KeijyoAreaPolygon, false);
 
             roomFigure = instance.shiageRoomFigure;
+            instance.Close();
         }
 
         /// <summary>
