@@ -803,7 +803,7 @@ namespace K_FN_CLIENT.View
                         double height2 = compare.Width;
 
                         if (top1 + half_width1 < top2 + half_width2 &&
-                            top2 + half_width2 <= top1 + width1 - half_width1)
+                            top2 + half_width2 < top1 + width1 - half_width1)
                         {
                             if ((left1 < left2 && left2 < left1 + height1) ||
                                 (left1 < left2 + height2 && left2 + height2 < left1 + height1))
