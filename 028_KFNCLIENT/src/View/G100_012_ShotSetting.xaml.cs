@@ -618,7 +618,11 @@ namespace K_FN_CLIENT.View
 
         private void bCopy_Click(object sender, RoutedEventArgs e)
         {
-            var first = vmShotSetting.ShotTateguKigoList.First();
+            var first = vmShotSetting.ShotTateguKigoList.FirstOrDefault();
+            if (first == null)
+            {
+                return;
+            }
             var buiType = first.BuiCodeKbn == null ? null : first.BuiCodeKbn;
             var shiageCode = first.ShiageCode == null ? null : first.ShiageCode.ToString();
 
@@ -1091,7 +1095,7 @@ namespace K_FN_CLIENT.View
                     var buiShiageGyo = heniKigo.GroupBy(x => new { BUI_CD_KBN = x.BuiCodeKbn, SHIAGE_CD = x.ShiageCode }).Select(buiShiage => new UdtBuiShiage { SHIAGE_CD = buiShiage.Key.SHIAGE_CD, BUI_CD_KBN = buiShiage.Key.BUI_CD_KBN }).ToList();
                     foreach (var kabeBui in each)
                     {
-                        if (buiShiageGyo.Any(x => x.BUI_CD_KBN == kabeBui.BUI_CD_KBN || x.SHIAGE_CD == kabeBui.SHIAGE_CD))
+                        if (buiShiageGyo.Any(x => x.BUI_CD_KBN == kabeBui.BUI_CD_KBN && x.SHIAGE_CD == kabeBui.SHIAGE_CD))
                         {
                             string preOperator = string.Empty;
                             string postOperator = string.Empty;
@@ -1217,7 +1221,7 @@ namespace K_FN_CLIENT.View
                 }
                 else
                 {
-                    numeric = string.Format("{0:0.00}", leastHeyaInf.HABAKI);
+                    numeric = string.Format("{0:0.00}", leastHeyaInf.TENJO);
                 }
             }
 
@@ -1271,7 +1275,7 @@ namespace K_FN_CLIENT.View
 
         private void tateguKigoIchiran_ClipboardPasting(object sender, Infragistics.Windows.DataPresenter.Events.ClipboardPastingEventArgs e)
         {
-            if (tateguKigoIchiran.ActiveCell.IsInEditMode)
+            if (tateguKigoIchiran.ActiveCell != null && tateguKigoIchiran.ActiveCell.IsInEditMode)
             {
                 tateguKigoIchiran.ExecuteCommand(Infragistics.Windows.DataPresenter.DataPresenterCommands.EndEditModeAndDiscardChanges);
             }
