@@ -613,7 +613,7 @@ namespace K_FN_CLIENT.View
                 SystemUserName = DObjClientUserInfo.Instance.SystemUserInfo.USER_NM,
                 BukenName = DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NM,
                 NaiGaiTypeKubun = this.naigaiTypeKbn,
-                ShiageCodeOrder = this.calcOption.FirstOrDefault(x => x.OPT_CD == 4 && x.OPT_KBN == 26).OPT_VALUE_1
+                ShiageCodeOrder = this.calcOption.FirstOrDefault(x => x.OPT_CD == 4 && x.OPT_KBN == 26)?.OPT_VALUE_1
             };
 
             //サービス実行結果変数
@@ -810,7 +810,7 @@ namespace K_FN_CLIENT.View
             var tempList = new List<UdtShiageLandaniaInf>();
             foreach (var bui in buiShiageList)
             {
-                var item = this.judgeCategoryRange(bui.BUI_CD_KBN.Value);
+                var item = this.judgeCategoryRange(bui.BUI_CD_KBN.HasValue ? bui.BUI_CD_KBN.Value : 0);
                 int? autoEnzanNo = null;
                 string zogenShiki = null;
                 switch (item)
