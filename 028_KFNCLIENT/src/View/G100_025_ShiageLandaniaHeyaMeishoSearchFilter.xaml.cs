@@ -108,8 +108,9 @@ namespace K_FN_CLIENT.View
             string pattern = string.Empty;
             if (wildCardCheckBox.IsChecked == true == true)
             {
-                searchSt = searchSt.Replace("?", ".");
-                searchSt = searchSt.Replace("*", ".*");
+                searchSt = Regex.Escape(searchSt);
+                searchSt = searchSt.Replace("\\?", ".");
+                searchSt = searchSt.Replace("\\*", ".*");
             }
             else
             {
@@ -133,6 +134,7 @@ namespace K_FN_CLIENT.View
                     {
                         Row currentRow = shiageLandaniaInstance.heyaListData.CurrentRow;
                         List<Row> enableRows = shiageLandaniaInstance.heyaListData.MultiRow.Rows.Where(x => x.Index > currentRow.Index && x.Visible == true).ToList();
+                        enableRows.AddRange(shiageLandaniaInstance.heyaListData.MultiRow.Rows.Where(x => x.Index <= currentRow.Index && x.Visible == true));
                         List<ListCell> enableCells = new List<ListCell>();
                         foreach (var enableRow in enableRows)
                         {
