@@ -157,6 +157,7 @@ namespace K_FN_CLIENT.View
                 udtShotZahyoInf);
 
             screen.shiageLandania = shiageLandania;
+            screen.errorList = errors;
 
             screen.shikiNotification = getMemoryShikiInf;
             screen.windowOpenNotification = memoryShikiChildScreenStartUp;
