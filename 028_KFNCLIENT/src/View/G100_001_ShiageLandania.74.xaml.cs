@@ -221,9 +221,9 @@ namespace K_FN_CLIENT.View
                     break;
             }
             // メモリ式
-            for (int erCnt = 0; erCnt < errorList.Count() - 1; erCnt++)
+            for (int erCnt = 0; erCnt < errorList.Count(); erCnt++)
             {
-                for (int cnt = 0; cnt < errorList[erCnt].Name.Count() - 1; cnt++)
+                for (int cnt = 0; cnt < errorList[erCnt].Name.Count(); cnt++)
                 {
                     // CAL_ERRORに応じて値を選択
                     switch (errorList[erCnt].Name[cnt])
