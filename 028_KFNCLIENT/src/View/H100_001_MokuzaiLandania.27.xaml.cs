@@ -213,7 +213,10 @@ namespace K_FN_CLIENT.View
 
             this.heyaGrid.SetDataSource();
             this.meisaiGrid.SetDataSource();
-            this.tosoGrid.SetDataSource(this.meisaiGrid.CurrentRow.Index);
+            if (this.meisaiGrid.CurrentRow != null)
+            {
+                this.tosoGrid.SetDataSource(this.meisaiGrid.CurrentRow.Index);
+            }
         }
 
         /// <summary>
