@@ -61,6 +61,7 @@ namespace K_FN_CLIENT.View
                         j++;
                     }
                 }
+                break;
             }
             foreach (var tosoGridList in tosoCopyDataList)
             {
@@ -118,7 +119,7 @@ namespace K_FN_CLIENT.View
                             recToso.TosoInfoSave = rec.TosoList[0].TosoInfoSave;
                             recToso.TosoKikakuSave = rec.TosoList[0].TosoKikakuSave;
                         }
-                        rec.TosoList = tosoData[i++];
+                        rec.TosoList = CommonUtility.DeepCopy(tosoData[i++]);
                         rec.TosoList.FirstOrDefault().TosoInfo.MOKUZAI_MEISAI_EDA_NO = wkMeisaiEdaNo;
                         rec.TosoList.FirstOrDefault().TosoKikaku.MOKUZAI_MEISAI_EDA_NO = wkMeisaiEdaNo;
                         rec.TosoList.FirstOrDefault().TosoInfo.UPDATE_CD = recToso.TosoInfo.UPDATE_CD;
