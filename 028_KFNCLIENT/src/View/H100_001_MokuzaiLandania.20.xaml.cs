@@ -283,7 +283,7 @@ namespace K_FN_CLIENT.View
 						selectedIdx++;
 					}
 
-					for (int idx = selectedIdx; idx <= selectedIdx + mergeDataList.Count(); idx++)
+					for (int idx = selectedIdx; idx < selectedIdx + mergeDataList.Count() && idx < this.meisaiGrid.MultiRow.Rows.Count; idx++)
 					{
 						this.meisaiGrid.MultiRow.Rows[idx].Selected = false;
 					}
