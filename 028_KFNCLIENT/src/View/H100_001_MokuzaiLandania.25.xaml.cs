@@ -85,18 +85,13 @@ namespace K_FN_CLIENT.View
             }
 
             // 重複チェック
-            if (!this.processMenu.VmMenu.IsShiageHeyaDuplicationCheckAri)
-            {
-                return true;
-            }
-
             int? firstRowIndexNo = null;    // 重複1件目の行番号
             UdtMokuzaiHeyaInf firstRow = null;  // 重複1件目の、重複の塊の1件目の部屋情報
             IEnumerable<IGrouping<string, UdtMokuzaiHeyaInf>> brimenixCdInGroup = heyaList.GroupBy(h => (h.BRIMENIX_CD_S));
 
             foreach (IGrouping<string, UdtMokuzaiHeyaInf> heyaGroup in brimenixCdInGroup)
             {
-                if (heyaGroup.Count() > 1)
+                if (this.processMenu.VmMenu.IsShiageHeyaDuplicationCheckAri && heyaGroup.Count() > 1)
                 {
                     firstRowIndexNo = null;
                     foreach (UdtMokuzaiHeyaInf mokuzaiHeyaChecked in heyaGroup.OrderBy(h => h.HEYA_NO))
