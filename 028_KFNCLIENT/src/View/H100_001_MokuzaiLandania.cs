@@ -394,7 +394,9 @@ namespace K_FN_CLIENT.View {
                         column.Collapse();
                     }
                     if (!column.IsCollapsed) {
-                        column.Width = (int)columnSetting[column.Index - 1].Width;
+                        if (columnSetting[column.Index - 1].Width != null) {
+                            column.Width = (int)columnSetting[column.Index - 1].Width;
+                        }
                     }
                     if ((column.Width == 0) && baseColumnWidthSetting.ContainsKey(column.Index - 1)) {
                         column.Width = (int)baseColumnWidthSetting[column.Index - 1];
