@@ -228,6 +228,7 @@ namespace K_FN_CLIENT.View
             this.wsMokuzaiHeyaKey.SHUTOKU_KBN |= 1;
             if (!await this.getHeyaData(H100_READ_HEYA_DATA_TYPE.ALL))
             {
+                this.wsMokuzaiHeyaKey.SHUTOKU_KBN &= ~1;
                 return false;
             }
             this.wsMokuzaiHeyaKey.SHUTOKU_KBN &= ~1;
