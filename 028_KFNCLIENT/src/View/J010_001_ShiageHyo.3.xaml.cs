@@ -254,9 +254,9 @@ namespace K_FN_CLIENT.View
             }
 
             // 編集モードと選択モードの切り替え
-            if (!this.heyaListGrid.GetCurrentCell().IsEditing)
+            if (this.heyaListGrid.GetCurrentCell().IsEditing)
             {
-                // CancelEdit then CommitEdit run only when the current cell is not in edit mode.
+                // CancelEdit then CommitEdit run only when the current cell is in edit mode.
                 // The current item is read again after these calls, not before.
                 this.heyaListGrid.CancelEdit();
                 this.heyaListGrid.CommitEdit();
