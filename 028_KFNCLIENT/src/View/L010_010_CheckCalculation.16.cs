@@ -369,7 +369,7 @@ namespace K_FN_CLIENT.View
                     }
 
                     // 仕上部屋情報のSEQが乱れている場合は、仕上入力パネルを更新してSEQを設定する
-                    if (updShiageRoomList.Any())
+                    if (updShiageRoomList.Any() || updShiageLandaniaList.Any())
                     {
                         var updShiageHeyaList = new List<UdtShiageHeyaInf>();
                         foreach (var heya in updShiageRoomList)
