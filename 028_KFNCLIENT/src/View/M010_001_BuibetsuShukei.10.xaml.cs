@@ -77,6 +77,11 @@ namespace K_FN_CLIENT.View
     /// <param name="e">イベント データ</param>
     private async void OnClickShiageRoomList(object sender, RoutedEventArgs e)
     {
+      if (this.shiageListGrid.MultiRow.CurrentRow == null)
+      {
+        return;
+      }
+
       VmBuibetsuShiageList viewItem = this.shiageListGrid.MultiRow.CurrentRow.DataBoundItem as VmBuibetsuShiageList;
 
       if (viewItem != null)
