@@ -34,7 +34,8 @@ namespace K_FN_CLIENT.View
 			if (MessageBox.Show(Message.QM010_020, this.Title, MessageBoxButton.YesNo, MessageBoxImage.Question) != MessageBoxResult.Yes)
 			{ return; }
 
-			var VmBuibetsuShiageList = this.shiageListGrid.CurrentRow.DataBoundItem as VmBuibetsuShiageList;
+			var VmBuibetsuShiageList = this.shiageListGrid.CurrentRow?.DataBoundItem as VmBuibetsuShiageList;
+			if (VmBuibetsuShiageList == null) { return; }
 
 			// 現在選択している行の行番号とリストで登録する行数の行番号が一致した場合
 			if (this.shiageListSelYokoNo == VmBuibetsuShiageList.ShuShiageInf.YOKOJIKU_NO)
