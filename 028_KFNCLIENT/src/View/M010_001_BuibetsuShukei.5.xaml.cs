@@ -154,7 +154,7 @@ namespace K_FN_CLIENT.View
                         var totalSuRec = totalRow.SuInf.Where(x => x.YokojikuNo == tateRec.YOKOJIKU_NO).First().SuRec;
                         var totalSu = totalSuRec.SU;
                         decimal sum = totalSu.HasValue ? totalSu.GetValueOrDefault() : 0;
-                        totalSuRec.SU = sum + tateRec.SU;
+                        totalSuRec.SU = sum + tateRec.SU.GetValueOrDefault();
                     }
                     vmBuibetsuShukei.BuibetsuHeyaList.Add(heyaRow); //部屋選択時に表示する情報のもととなるオブジェクト
                     totalRow.HeyaInf.KASHO = (totalRow.HeyaInf.KASHO.HasValue ? totalRow.HeyaInf.KASHO.GetValueOrDefault() : 0) + brimenixHeyaGroup.First().KASHO;
@@ -217,9 +217,10 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// 部屋数値の表示を補助するカラムを追加、棟数追加時に行う
         /// </summary>
+        private DataGridTextColumn heyaSuchiCloneBaseColumn;
         private void heyaSuchiAddColumn()
         {
-            DataGridTextColumn rowCloneBase = heyaListDataGrid.Columns.Last() as DataGridTextColumn;
+            DataGridTextColumn rowCloneBase = heyaSuchiCloneBaseColumn ?? (heyaSuchiCloneBaseColumn = heyaListDataGrid.Columns.Last() as DataGridTextColumn);
             //要素分追加されたカラムを削除
             for (int i = heyaListDataGrid.Columns.Count - 1; i >= firstDynamicColIndex; i--) heyaListDataGrid.Columns.RemoveAt(i);
             for (int i = 0; i < tateColumnInf.Count(); i++)
