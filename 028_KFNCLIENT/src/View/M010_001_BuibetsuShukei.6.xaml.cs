@@ -700,7 +700,7 @@ namespace K_FN_CLIENT.View
         private int getNewScrollValue(int oldValue, int nextCellWidth)
         {
             // 何セル移動したか計算する
-            decimal move = sourceMovingDistance / 141;
+            decimal move = sourceMovingDistance / 141m;
             int runCellCunt = (int)Math.Round(move < 1 ? 1 : move);
 
             // 移動方向を方向をプラスかマイナスかで渡されているので、掛け算で計算
