@@ -105,7 +105,9 @@ namespace K_FN_CLIENT.View
                     : this.heyaListGridCellValueEditorHelper;
 
                 // 部位列・仕上CD列には貼り付けない
-                var currentCellName = this.shiageListGrid.MultiRow.CurrentCell.Name;
+                var currentCellName = this.vmBuibetsuShukei.LogicalFocus == M010_LOGICAL_FOCUS.SHIAGE_LIST
+                    ? this.shiageListGrid.MultiRow.CurrentCell?.Name
+                    : null;
                 if (currentCellName == "BuiCell" || currentCellName == "ShiageCdCell")
                 {
                     return;
