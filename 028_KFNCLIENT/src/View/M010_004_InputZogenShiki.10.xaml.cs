@@ -81,7 +81,7 @@ namespace K_FN_CLIENT.View
                     var listNarabiJun = combinedItem.MEISAI_NARABI_JUN;
 
                     // 合い番の項目の場合は合計の値を抽出しておく
-                    var buiShiageKei = meisaiGroup.FirstOrDefault(x => x.BUI_SHIAGE_KEI.HasValue).BUI_SHIAGE_KEI;
+                    var buiShiageKei = meisaiGroup.FirstOrDefault(x => x.BUI_SHIAGE_KEI.HasValue)?.BUI_SHIAGE_KEI;
 
                     foreach (var combinedItemOrig in meisaiGroup.OrderBy(a => a.LIST_NARABI_JUN))
                     {
