@@ -57,7 +57,7 @@ namespace K_FN_CLIENT.View
             foreach (var item in validData.Select(x => new { x.BUI_CD_KBN, SHIAGE_CD = (x.SHIAGE_CD ?? "").Trim().PadLeft(10, '0') }).Distinct())
             {
                 var before_After = UdtBuiShukeiTateList.Where(x => x.BUI_CD_KBN == item.BUI_CD_KBN && x.SHIAGE_CD == item.SHIAGE_CD).Select(x => x.SU).FirstOrDefault();
-                decimal? afterSu = validData.Where(x => x.BUI_CD_KBN == item.BUI_CD_KBN && x.SHIAGE_CD == item.SHIAGE_CD).Sum(x => x.BUI_SHIAGE_KEI) * (heya.KASHO ?? 1);
+                decimal? afterSu = validData.Where(x => x.BUI_CD_KBN == item.BUI_CD_KBN && (x.SHIAGE_CD ?? "").Trim().PadLeft(10, '0') == item.SHIAGE_CD).Sum(x => x.BUI_SHIAGE_KEI) * (heya.KASHO ?? 1);
                 if (before_After != afterSu)
                 {
                     uYokoListTmp = UdtBuiShukeiYokoList.Where(x => x.BUI_CD_KBN == item.BUI_CD_KBN && x.SHIAGE_CD == item.SHIAGE_CD).ToList();
@@ -67,8 +67,11 @@ namespace K_FN_CLIENT.View
                     if (afterSu != null || equalHeyaSum != null)
                     {
                         var uYokoListTmpFirst = uYokoListTmp.FirstOrDefault();
-                        uYokoListTmpFirst.GOKEI_SU = (afterSu ?? 0) * heyaCount + (equalHeyaSum ?? 0);
-                        uYokoListTmpFirst.UPDATE_CD = "U";
+                        if (uYokoListTmpFirst != null)
+                        {
+                            uYokoListTmpFirst.GOKEI_SU = (afterSu ?? 0) * heyaCount + (equalHeyaSum ?? 0);
+                            uYokoListTmpFirst.UPDATE_CD = "U";
+                        }
                     }
 
                     //明細テーブルにデータがあれば
