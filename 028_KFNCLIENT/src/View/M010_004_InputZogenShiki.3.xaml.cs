@@ -324,6 +324,10 @@ namespace K_FN_CLIENT.View
         private Cell getNextCell(bool direction)
         {
             Cell nextCell = null;
+            if (zogenShikiGrid.ActiveCell == null)
+            {
+                return nextCell;
+            }
             var field = zogenShikiGrid.ActiveCell.Field;
             var dataRecord = zogenShikiGrid.ActiveCell.Record;
             var movableCells = queryMovableCells(dataRecord);
@@ -591,12 +595,14 @@ namespace K_FN_CLIENT.View
             }
 
             // 削除を実行する行の現在行（最下行から削除する）
-            var index = topIndex + selectedRows - 1;
+            var deleteIndexes = zogenShikiGrid.SelectedItems.Records.Cast<DataRecord>()
+                .Select(x => x.Index).OrderByDescending(x => x).ToList();
+            var index = 0;
             while (selectedRows > 0)
             {
-                viewList.RemoveAt(index);
+                viewList.RemoveAt(deleteIndexes[index]);
                 selectedRows--;
-                index--;
+                index++;
             }
 
             // 削除範囲の下の明細行に引き継いだ並び順を設定する
