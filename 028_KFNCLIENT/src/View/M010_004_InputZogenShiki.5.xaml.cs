@@ -416,7 +416,7 @@ namespace K_FN_CLIENT.View
                         this.heyaSizeGridField_F1.Label = Display.TXT_KAKO_F1 + "\n";
                         this.heyaSizeGridField_F2.Label = Display.TXT_KAKO_F2 + "\n";
                         this.heyaSizeGridField_TAKASA_Midashi.Label = Display.TXT_TAKASA;
-                        this.heyaSizeGridField_TAKASA.Label = Display.TXT_KAKO_H + "\n" + Display.TXT_SQUARE_METER;
+                        this.heyaSizeGridField_TAKASA.Label = Display.TXT_KAKO_H + "\n" + Display.TXT_METER;
                         this.heyaSizeGridField_S_Midashi.Label = Display.TXT_YANE_MENSEKI;
                         this.heyaSizeGridField_S.Label = Display.TXT_KAKO_S + "\n" + Display.TXT_SQUARE_METER;
                         this.heyaSizeGridField_L_Midashi.Label = Display.TXT_SHUCHO;
