@@ -78,6 +78,7 @@ namespace K_FN_CLIENT.View
                 {
                     bool topBorderFlg = lastZogenFormula != null; // 1件目は境界線を付けない
                     lastZogenFormula = sublist.Key;
+                    int groupStartCnt = heyaDspCnt;
                     foreach (var shiageLandaniaInf in sublist.OrderBy(a => a.LIST_NARABI_JUN))
                     {
                         var data = new VmZogenShikiInf();
@@ -92,7 +93,7 @@ namespace K_FN_CLIENT.View
                         }
 
                     }
-                    if (sublist.LastOrDefault()!=null )
+                    if (sublist.LastOrDefault()!=null && heyaDspCnt > groupStartCnt)
                     {
                         heyaList[heyaDspCnt - 1].LandaniaInf.BUI_SHIAGE_KEI = sublist.LastOrDefault().BUI_SHIAGE_KEI;
                     }
