@@ -59,9 +59,12 @@ namespace K_FN_CLIENT.View
         {
             if (this.closeFlg)
             {
-                if (!await this.closingNotificate())
+                e.Cancel = true;
+                if (await this.closingNotificate())
                 {
-                    e.Cancel = true;
+                    this.closeFlg = false;
+                    // Closing イベント中に Close すると例外となるため、イベント終了後に閉じる
+                    this.Dispatcher.BeginInvoke(new Action(this.Close));
                 }
             }
         }
