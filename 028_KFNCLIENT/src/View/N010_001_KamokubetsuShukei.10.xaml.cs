@@ -380,7 +380,7 @@ namespace K_FN_CLIENT.View {
                     }
                     if (columnSetting[index].Width != null) {
                         if (!this.shukeiEditGrid.MultiRow.Rows[0].Cells[col.Index].IsCollapsed) {
-                            col.Width = (int)columnSetting[index].Width.Value == 0 ? (int)columnWidthSetting[index] : (int)columnSetting[index].Width.Value;
+                            col.Width = (int)columnSetting[index].Width.Value == 0 ? (columnWidthSetting.ContainsKey(index) ? (int)columnWidthSetting[index] : col.Width) : (int)columnSetting[index].Width.Value;
                         }
                     }
 
