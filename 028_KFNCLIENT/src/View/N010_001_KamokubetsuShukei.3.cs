@@ -68,16 +68,16 @@ namespace K_FN_CLIENT.View
             int?[] goseiKetsugoDataSaimoku = requestKamokubetsuData.KamokubetsuShukeiList.Where(x => x.SAIMOKU_KIKAKU_JUN == 0).Select(x => x.SAIMOKU).ToArray();
             if (goseiKetsugoDataSaimoku.Any())
             {
-                jogaiData.AddRange(requestKamokubetsuData.KamokubetsuShukeiList.Where(x => goseiKetsugoDataSaimoku.Any(y => y != x.SAIMOKU)).DeepCopy());
-                requestKamokubetsuData.KamokubetsuShukeiList = requestKamokubetsuData.KamokubetsuShukeiList.Where(x => !goseiKetsugoDataSaimoku.Any(y => y != x.SAIMOKU));
+                jogaiData.AddRange(requestKamokubetsuData.KamokubetsuShukeiList.Where(x => !goseiKetsugoDataSaimoku.Contains(x.SAIMOKU)).DeepCopy());
+                requestKamokubetsuData.KamokubetsuShukeiList = requestKamokubetsuData.KamokubetsuShukeiList.Where(x => goseiKetsugoDataSaimoku.Contains(x.SAIMOKU));
             }
 
             //生成データは除外する
             int?[] goseiDataSaimoku = requestKamokubetsuData.KamokubetsuShukeiList.Where(x => x.GOSEI_FLG == true && x.KETSUGO_FLG == false).Select(x => x.SAIMOKU).ToArray();
             if (goseiDataSaimoku.Any())
             {
-                jogaiData.AddRange(requestKamokubetsuData.KamokubetsuShukeiList.Where(x => goseiDataSaimoku.Any(y => y != x.SAIMOKU)).DeepCopy());
-                requestKamokubetsuData.KamokubetsuShukeiList = requestKamokubetsuData.KamokubetsuShukeiList.Where(x => goseiDataSaimoku.Any(y => y != x.SAIMOKU));
+                jogaiData.AddRange(requestKamokubetsuData.KamokubetsuShukeiList.Where(x => goseiDataSaimoku.Contains(x.SAIMOKU)).DeepCopy());
+                requestKamokubetsuData.KamokubetsuShukeiList = requestKamokubetsuData.KamokubetsuShukeiList.Where(x => !goseiDataSaimoku.Contains(x.SAIMOKU));
             }
 
             //グリッドデータ作成
