@@ -335,7 +335,8 @@ namespace K_FN_CLIENT.View
                 foreach (var matchingItem in matchingIndex)
                 {
                     // 変更通知イベントが発火しないようにイベント削除
-                    matchingItem.data.LineData.PropertyChanged -= lineData_PropertyChanged;
+                    var writeLineData = vmKamokubetsuShukei.GridData[matchingItem.index + offsetTargetIndex].LineData;
+                    writeLineData.PropertyChanged -= lineData_PropertyChanged;
 
                     // プロパティを同じ値にする
                     if (e.PropertyName == CommonUtility.GetPropertyName(() => ((UdtKamokuBetsuShukeiInf)sender).KIKAKU_NM_JODAN))
@@ -348,7 +349,7 @@ namespace K_FN_CLIENT.View
                     }
 
                     // イベント登録
-                    matchingItem.data.LineData.PropertyChanged += lineData_PropertyChanged;
+                    writeLineData.PropertyChanged += lineData_PropertyChanged;
                 }
             }
         }
