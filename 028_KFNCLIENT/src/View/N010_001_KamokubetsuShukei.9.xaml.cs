@@ -306,6 +306,10 @@ namespace K_FN_CLIENT.View
                 foreach (var row in this.shukeiEditGrid.MultiRow.Rows)
                 {
                     var record = this.shukeiEditGrid.QueryRecordData<VmKamokuBetsuShukeiInf>(row.Index);
+                    if (record == null)
+                    {
+                        continue;
+                    }
                     record.RowIndex = row.Index;
                     foreach (string f in fieldList)
                     {
@@ -384,6 +388,8 @@ namespace K_FN_CLIENT.View
                             this.showMessageBox(Resource.Message.IN010_017, MessageBoxButton.OK, MessageBoxImage.Information);
                             this.searchReplace.Topmost = true;
                             this.Topmost = false;
+                            this.searchIndex = 0;
+                            this.jodanSearched = null;
                             return;
                         }
                     }
