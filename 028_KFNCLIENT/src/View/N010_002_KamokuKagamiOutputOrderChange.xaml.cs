@@ -396,7 +396,7 @@ namespace K_FN_CLIENT.View
             Dictionary<int?, UdtKamokuKagamiInf> rowsGatherAtShukeiKano = largerThanTargetList.ToDictionary((a => a.KAISO_OUTPUT_JUN), (a => a));
 
             int? candidateRow = selectedRow.KAISO_OUTPUT_JUN;
-            while (candidateRow <= rowsGatherAtShukeiKano.Keys.Max())
+            while (candidateRow <= rowsGatherAtShukeiKano.Keys.Max() && candidateRow >= rowsGatherAtShukeiKano.Keys.Min())
             {
                 if (rowsGatherAtShukeiKano.TryGetValue(candidateRow - way, out targetRow))
                 {
@@ -407,6 +407,13 @@ namespace K_FN_CLIENT.View
                 {
                     candidateRow = candidateRow - way;
                 }
+            }
+
+            if (targetRowList == null)
+            {
+                this.outputOrderGrid.DataSource = bindData;
+                MessageBox.Show(this, way == UP ? Message.EN010_025 : Message.EN010_026, this.Title, MessageBoxButton.OK, MessageBoxImage.Exclamation);
+                return;
             }
 
             bool firstSelected = true;  // 各グループの先頭行かどうか
