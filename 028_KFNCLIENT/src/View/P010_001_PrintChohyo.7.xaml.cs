@@ -50,7 +50,7 @@ namespace K_FN_CLIENT.View
                 //タイプ開始とタイプ終了のタイプCDを取得
                 typeCodeS = string.IsNullOrWhiteSpace(brimenixTypeFrom) ? null : shukeihyoInf.Where(x => x.HEYA_TYPE_NM == brimenixTypeFrom).Select(x => x.TYPE_CD).FirstOrDefault();
                 typeCodeE = string.IsNullOrWhiteSpace(brimenixTypeTo) ? null : shukeihyoInf.Where(x => x.HEYA_TYPE_NM == brimenixTypeTo).Select(x => x.TYPE_CD).FirstOrDefault();
-                typeCodeE = typeCodeS ?? typeCodeE;
+                typeCodeS = typeCodeS ?? typeCodeE;
                 typeCodeE = typeCodeE ?? typeCodeS;
 
             }
@@ -125,8 +125,8 @@ namespace K_FN_CLIENT.View
                                                         item.NAIGAI_KBN == 2 &&
                                                         ((!typeFlg && item.BRIMENIX_CD_S != null) || (typeFlg && item.TYPE_CD != null)) &&
                                                         ((brimenixKoseNoS == null && brimenixKoseNoE == null) ||
-                                                        (brimenixKoseNoS <= item.BRIMENIX_KOSEI_NO && brimenixKoseNoE >= item.BRIMENIX_KOSEI_NO) ||
-                                                        (typeCodeS == null && typeCodeE == null) || (typeCodeS.CompareTo(item.HEYA_TYPE_NM) <= 1 && typeCodeE.CompareTo(item.HEYA_TYPE_NM) >= 1))
+                                                        (brimenixKoseNoS <= item.BRIMENIX_KOSEI_NO && brimenixKoseNoE >= item.BRIMENIX_KOSEI_NO)) &&
+                                                        ((typeCodeS == null && typeCodeE == null) || (typeCodeS.CompareTo(item.TYPE_CD) <= 0 && typeCodeE.CompareTo(item.TYPE_CD) >= 0))
                                         ).OrderBy(item => item.HEYA_NO)
                                         .Select(item => item.HEYA_NO);
                         }
@@ -139,8 +139,8 @@ namespace K_FN_CLIENT.View
                                                         item.SHIAGE_KBN == shiageKbnFrom) && item.NAIGAI_KBN == 2 &&
                                                         ((!typeFlg && item.BRIMENIX_CD_S != null) || (typeFlg && item.TYPE_CD != null)) &&
                                                         ((brimenixKoseNoS == null && brimenixKoseNoE == null) ||
-                                                        (brimenixKoseNoS <= item.BRIMENIX_KOSEI_NO && brimenixKoseNoE >= item.BRIMENIX_KOSEI_NO) ||
-                                                        (typeCodeS == null && typeCodeE == null) || (typeCodeS.CompareTo(item.HEYA_TYPE_NM) <= 1 && typeCodeE.CompareTo(item.HEYA_TYPE_NM) >= 1))
+                                                        (brimenixKoseNoS <= item.BRIMENIX_KOSEI_NO && brimenixKoseNoE >= item.BRIMENIX_KOSEI_NO)) &&
+                                                        ((typeCodeS == null && typeCodeE == null) || (typeCodeS.CompareTo(item.TYPE_CD) <= 0 && typeCodeE.CompareTo(item.TYPE_CD) >= 0))
                                         ).OrderBy(item => item.HEYA_NO)
                                         .Select(item => item.HEYA_NO);
                         }
@@ -154,8 +154,8 @@ namespace K_FN_CLIENT.View
                                                         item.NAIGAI_KBN == 2 &&
                                                         ((!typeFlg && item.BRIMENIX_CD_S != null) || (typeFlg && item.TYPE_CD != null)) &&
                                                         ((brimenixKoseNoS == null && brimenixKoseNoE == null) ||
-                                                        (brimenixKoseNoS <= item.BRIMENIX_KOSEI_NO && brimenixKoseNoE >= item.BRIMENIX_KOSEI_NO) ||
-                                                        (typeCodeS == null && typeCodeE == null) || (typeCodeS.CompareTo(item.HEYA_TYPE_NM) <= 1 && typeCodeE.CompareTo(item.HEYA_TYPE_NM) >= 1))
+                                                        (brimenixKoseNoS <= item.BRIMENIX_KOSEI_NO && brimenixKoseNoE >= item.BRIMENIX_KOSEI_NO)) &&
+                                                        ((typeCodeS == null && typeCodeE == null) || (typeCodeS.CompareTo(item.TYPE_CD) <= 0 && typeCodeE.CompareTo(item.TYPE_CD) >= 0))
                                         ).OrderBy(item => item.HEYA_NO)
                                         .Select(item => item.HEYA_NO);
                         }
@@ -258,8 +258,8 @@ namespace K_FN_CLIENT.View
                                                     item.NAIGAI_KBN == 2 &&
                                                     ((!typeFlg && item.BRIMENIX_CD_S != null) || (typeFlg && item.TYPE_CD != null)) &&
                                                     ((brimenixKoseNoS == null && brimenixKoseNoE == null) ||
-                                                    (brimenixKoseNoS <= item.BRIMENIX_KOSEI_NO && brimenixKoseNoE >= item.BRIMENIX_KOSEI_NO) ||
-                                                    (typeCodeS == null && typeCodeE == null) || (typeCodeS.CompareTo(item.HEYA_TYPE_NM) <= 1 && typeCodeE.CompareTo(item.HEYA_TYPE_NM) >= 1))
+                                                    (brimenixKoseNoS <= item.BRIMENIX_KOSEI_NO && brimenixKoseNoE >= item.BRIMENIX_KOSEI_NO)) &&
+                                                    ((typeCodeS == null && typeCodeE == null) || (typeCodeS.CompareTo(item.TYPE_CD) <= 0 && typeCodeE.CompareTo(item.TYPE_CD) >= 0))
                                     ).OrderBy(item => item.HEYA_NO)
                                     .Select(item => item.HEYA_NO);
                     }
