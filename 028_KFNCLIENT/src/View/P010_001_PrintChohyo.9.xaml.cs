@@ -238,8 +238,11 @@ namespace K_FN_CLIENT.View
                         // 材料仕上表チェック確認
                         var is_shiageKeisansho_Checked = this.shiageKeisansho.IsChecked;
                         if (is_shiageKeisansho_Checked == true)
+                        {
                             // 材料仕上表に表示範囲を有効
                             this.hani5.IsEnabled = true;
+                            this.hani5.Foreground = new SolidColorBrush(colorBlack);
+                        }
                     }
                     break;
 
