@@ -188,7 +188,9 @@ namespace K_FN_CLIENT.View
 
                 sidePageNo++;
             }
-            sidePage = 0;
+            if (newPageFlg == false) {
+                sidePage = 0;
+            }
             brimenixCodeWork = "";
 
             if (initFlg) {
