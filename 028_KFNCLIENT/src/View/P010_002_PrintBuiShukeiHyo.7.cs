@@ -447,7 +447,10 @@ namespace K_FN_CLIENT.View
                         this.excelCreator.Pos(this.column, this.row).Str = suryo[1];
                     }
                     this.column += 2;
-                    this.hikakuSakiSuryo.Suryo[i] = 0;
+                    if (this.typeBetsuFlg == false)
+                    {
+                        this.hikakuSakiSuryo.Suryo[i] = 0;
+                    }
                 }
 
                 this.row++;
@@ -528,6 +531,11 @@ namespace K_FN_CLIENT.View
 
                 this.row++;
                 this.excelCreator.Pos(0, this.row, this.pageMaxColumn, this.row).Attr.LineBottom(this.borderStyle, this.borderColor);
+
+                for (int i = 0; i < this.printColumn; i++)
+                {
+                    this.hikakuSakiSuryo.Suryo[i] = 0;
+                }
             }
 
             // 次回出力する行の種類
