@@ -87,12 +87,12 @@ namespace K_FN_CLIENT.View
                     if (this.kurikoshiNmShiageList[i2].KurikoshiOutputFlg == false)
                     {
                         printRow = printRow + 1;
-                        if (printRow >= this.printColumn)
+                        if (printRow > this.printColumn)
                         {
                             break;
                         }
                         // 項目リスト値格納
-                        this.shiageList[i2] = CommonUtility.DeepCopy(this.kurikoshiNmShiageList[printRow - 1]);
+                        this.shiageList[printRow - 1] = CommonUtility.DeepCopy(this.kurikoshiNmShiageList[i2]);
 
                         nowNaigaiKbn = this.kurikoshiNmShiageList[i2].NaigaiKbn;
                         nowShiageKbn = this.kurikoshiNmShiageList[i2].ShiageKbn;
