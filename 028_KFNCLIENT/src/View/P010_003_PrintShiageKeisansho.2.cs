@@ -341,6 +341,7 @@ namespace K_FN_CLIENT.View
                         {
                             return OUTPUT_REPORT_RESULT.FAIL_OPEN;
                         }
+                        keisanShikiRowCountCopy--;
                     }
                 }
             }
