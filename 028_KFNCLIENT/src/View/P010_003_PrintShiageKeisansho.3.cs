@@ -351,7 +351,7 @@ namespace K_FN_CLIENT.View
 		{
 			if (heya.SHOT_NO > 0 || heya.BRIMENIX_CD_S == "GG")
 			{   // 商品が選択されている場合はブランク
-				setCellStr(4, 11, string.Empty);
+				setCellStr(4, currentRow + 11, string.Empty);
 				return;
 			}
 
@@ -370,19 +370,19 @@ namespace K_FN_CLIENT.View
 			// セルに設定する。
 			if (!string.IsNullOrEmpty(wExpression))
 			{
-				setCellStr(5, 11, wExpression);
-				cellMerge(wExpression, 146, 5, 11, 20, 11);
+				setCellStr(5, currentRow + 11, wExpression);
+				cellMerge(wExpression, 146, 5, currentRow + 11, 20, currentRow + 11);
 			}
 			else
 			{
-				setCellStr(4, 11, string.Empty);
+				setCellStr(4, currentRow + 11, string.Empty);
 			}
 
 			// 集計区分
 			if (!string.IsNullOrEmpty(wNakanukiShucho))
 			{
-				setCellStr(5, 12, wNakanukiShucho);
-				cellMerge(wNakanukiShucho, 146, 5, 12, 20, 12);
+				setCellStr(5, currentRow + 12, wNakanukiShucho);
+				cellMerge(wNakanukiShucho, 146, 5, currentRow + 12, 20, currentRow + 12);
 			}
 		}
 
