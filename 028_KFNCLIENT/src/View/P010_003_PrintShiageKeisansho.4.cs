@@ -494,6 +494,7 @@ namespace K_FN_CLIENT.View
                     setCellStr(23, currentRow, string.Empty);
                     break;
                 case 6:
+                case 9:
                     //屋根
                     setCellStr(21, currentRow, string.Empty);
                     setCellStr(23, currentRow, string.Empty);
