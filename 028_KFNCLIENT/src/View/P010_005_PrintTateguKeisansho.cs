@@ -385,8 +385,9 @@ namespace K_FN_CLIENT.View
 
             this.pageNo++;
             //// 仕上区分名称
-            this.excelCreator.Pos(shiageKbnNmColumnPos, this.row).Str = this.tateguHontaiRec.SHIAGE_KBN_NM == null ?
-                                                                            string.Empty : this.tateguHontaiRec.SHIAGE_KBN_NM.Trim();
+            string shiageKbnNm = this.GetShiageDefaultValue();
+            this.excelCreator.Pos(shiageKbnNmColumnPos, this.row).Str = shiageKbnNm == null ?
+                                                                            string.Empty : shiageKbnNm.Trim();
             this.row++;
             //// 見出し1行目
             this.excelCreator.Pos(tateguKigoColumnPos, this.row).Str = this.printLabelTateguKigo;
