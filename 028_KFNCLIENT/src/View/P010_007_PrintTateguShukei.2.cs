@@ -131,7 +131,7 @@ namespace K_FN_CLIENT.View
                     //開閉記号出力　開閉 × ？でセット
                     setCellStr(2, row, currentBrimenixType);
 
-                    setCellStr(2, row, Resource.Print.PRT_LBL_GOKEI + currentTypeKosu + Resource.Print.PRT_LBL_KO); //型計 × 〇　各列は型数で掛ける
+                    setCellStr(2, row, currentBrimenixType + Resource.Print.PRT_LBL_GOKEI + currentTypeKosu + Resource.Print.PRT_LBL_KO); //型計 × 〇　各列は型数で掛ける
 
                     outColumn = 3;
                 }
