@@ -493,7 +493,10 @@ namespace K_FN_CLIENT.View
 
             if (tateguKigoCnvFlg)
             {
-                this.tateguHontaiRec.TATEGU_KIGO_CD = this.tateguHontaiRec.TATEGU_KIGO_CD.Replace('_', '-');
+                foreach (var cnvRec in this.tateguHontaiInf)
+                {
+                    cnvRec.TATEGU_KIGO_CD = cnvRec.TATEGU_KIGO_CD?.Replace('_', '-');
+                }
             }
 
             do
@@ -561,7 +564,7 @@ namespace K_FN_CLIENT.View
                     brimenixKConsistCount = this.gaiyo3Type.Count();
                 }
 
-                var loppwCount = brimenixKConsistCount / BRIMENIX_TYPE_OUT_NUM;
+                var loppwCount = (brimenixKConsistCount - 1) / BRIMENIX_TYPE_OUT_NUM;
 
                 var wKigo = String.Empty;
 
