@@ -667,7 +667,7 @@ namespace K_FN_CLIENT.View
             // 開始ページ
             if (chohyoOutInf.IshikiShiji == true)
             {
-                chohyoOutInf.IshikiStartPage = pageNo + 1;
+                chohyoOutInf.IshikiStartPage = pageNo;
             }
             // 中止ボタン押下
             if (printCancelFlg)
@@ -696,7 +696,7 @@ namespace K_FN_CLIENT.View
                 // 木材集計表（縦）情報生成
                 createMokuzaiShukeiTate();
 
-                var count = yokoMax / 5;
+                var count = (yokoMax + 4) / 5;
 
                 // 遅延非同期情報を初期化
                 this.suspendThread = false;
