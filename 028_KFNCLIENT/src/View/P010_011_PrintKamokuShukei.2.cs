@@ -86,7 +86,7 @@ namespace K_FN_CLIENT.View
                     listSetBa.Count > 0 && listSetDe.Count < 1 ||
                     listSetBa.Count != listSetDe.Count)
                 {
-                    break;
+                    continue;
                 }
 
                 isMatch = true;
@@ -101,11 +101,11 @@ namespace K_FN_CLIENT.View
                         setBa.KikakuNm != setDe.KikakuNm)
                     {
                         isMatch = false;
-                        return isMatch;
+                        break;
                     }
                 }
 
-                break;
+                if (isMatch) { break; }
             }
 
             return isMatch;
@@ -249,6 +249,7 @@ namespace K_FN_CLIENT.View
             var formattedBuiTegu = formatBuiTategu(currentKamokuBetsuShukeiInfSrc);
             foreach (var me in list.OrderBy(x => x.SAIMOKU).ToList())
             {
+                isMatch = true;
                 var formattedBuiTeguTg = formatBuiTategu(me);
                 if (formattedBuiTegu != formattedBuiTeguTg) { isMatch = false; }
 
