@@ -46,7 +46,7 @@ namespace K_FN_CLIENT.View {
                 string strSrcSuryo = formatSuryo(srcSuryo);
                 string strSrcSuryoUp = K_FN_CLIENT.Resource.Print.PRT_LBL_UP;
                 string strDstSuryoZero = formatSuryo(0);
-                return strSrcSuryo + strSrcSuryoUp + strDstSuryoZero;
+                return strDstSuryoZero + strSrcSuryoUp + strSrcSuryo;
             }
             return string.Empty;
         }
