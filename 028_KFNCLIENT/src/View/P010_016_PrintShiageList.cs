@@ -741,7 +741,7 @@ namespace K_FN_CLIENT.View
                 // 仕上名・場所名と企画名のうち大きい方を取得
                 // 出力行数判定用
                 outputRowCount = bashoNmOutFlg ? 2 : 1;
-                int kikakuNmCount = kikakuList.Count();
+                int kikakuNmCount = this.shiageListOption.KikakuFukusuOutFlg == false ? Math.Min(kikakuList.Count(), 1) : kikakuList.Count();
                 outputRowCount = kikakuNmCount > 1 && kikakuNmCount + 1 > outputRowCount
                     ? (outputRowCount == 1 ? kikakuNmCount : kikakuNmCount + 1)
                     : outputRowCount;
