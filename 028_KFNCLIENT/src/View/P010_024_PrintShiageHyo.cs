@@ -1178,7 +1178,7 @@ namespace K_FN_CLIENT.View
             //天井以外は四捨五入した整数
             else
             {
-                retsuryo = Math.Round(con).ToString("##,##0");
+                retsuryo = Math.Round(con, MidpointRounding.AwayFromZero).ToString("##,##0");
             }
 
             return retsuryo;
