@@ -828,7 +828,7 @@ namespace K_FN_CLIENT.View
                         {
                             while (reader.Read())
                             {
-                                return reader.GetString(0) ?? string.Empty;
+                                return reader.IsDBNull(0) ? string.Empty : reader.GetString(0);
                             }
                         }
                     }
@@ -1020,11 +1020,12 @@ namespace K_FN_CLIENT.View
                         _data.Children = new List<VmTree<VmTreeData>>(new VmTree<VmTreeData>[] { _node });
                         ObservableCollection<VmTree<VmTreeData>> treeInf;
                         treeInf = new ObservableCollection<VmTree<VmTreeData>>();
-                        treeInf.Add(_data.Children.First().Children.First());
+                        var _firstChild = _data.Children.First().Children.FirstOrDefault() ?? _node;
+                        treeInf.Add(_firstChild);
                         _data.Children.First().IsExpanded = true;
                         // 起動時の1階層目、1本目を展開する
-                        _data.Children.First().Children.First().IsExpanded = true;
-                        _data.Children.First().Children.First().IsSelected = true;
+                        _firstChild.IsExpanded = true;
+                        _firstChild.IsSelected = true;
 
                         this.selectedTreeData = null;
                         // ツリーをセット
@@ -1146,11 +1147,12 @@ namespace K_FN_CLIENT.View
                         _data.Children = new List<VmTree<VmTreeData>>(new VmTree<VmTreeData>[] { _node });
                         ObservableCollection<VmTree<VmTreeData>> treeInf;
                         treeInf = new ObservableCollection<VmTree<VmTreeData>>();
-                        treeInf.Add(_data.Children.First().Children.First());
+                        var _firstChild = _data.Children.First().Children.FirstOrDefault() ?? _node;
+                        treeInf.Add(_firstChild);
                         _data.Children.First().IsExpanded = true;
                         // 起動時の1階層目、1本目を展開する
-                        _data.Children.First().Children.First().IsExpanded = true;
-                        _data.Children.First().Children.First().IsSelected = true;
+                        _firstChild.IsExpanded = true;
+                        _firstChild.IsSelected = true;
 
                         this.selectedTreeData = null;
                         // ツリーをセット
@@ -1608,6 +1610,28 @@ namespace K_FN_CLIENT.View
             try
             {
                 ver10ConnectionInfHistoryList = new ObservableCollection<DObjDBConnectionInfo>(PRINELIX.Utility.XmlSerializerUtility.StringToInstance<List<DObjDBConnectionInfo>>(Properties.Settings.Default.BUKEN_CONNECT_HISTORY_RCV10));
+
+                //名称の最後に「\」がある場合に履歴から削除
+                foreach (var x in ver10ConnectionInfHistoryList.Where(y => y.InstanceName.Substring(y.InstanceName.Length - 1) == "\\").ToList())
+                {
+                    ver10ConnectionInfHistoryList.Remove(x);
+                }
+
+                if (KHttpClient.IsCloudMode)
+                {
+                    //クラウドの接続先設定
+                    var instance = DObjClientUserInfo.Instance.DBConnection.InstanceName;
+                    if (instance.Substring(instance.Length - 1) == "\\")
+                    {
+                        instance = instance.Substring(0, instance.LastIndexOf("\\"));
+                    }
+                    ver10ConnectionInfHistoryList.Insert(0, new DObjDBConnectionInfo()
+                    {
+                        InstanceName = instance,
+                        Password = DObjClientUserInfo.Instance.DBConnection.Password,
+                        UserName = DObjClientUserInfo.Instance.DBConnection.UserName,
+                    });
+                }
             }
             catch
             {
@@ -1629,6 +1653,28 @@ namespace K_FN_CLIENT.View
             try
             {
                 verSSConnectionInfHistoryList = new ObservableCollection<DObjDBConnectionInfo>(PRINELIX.Utility.XmlSerializerUtility.StringToInstance<List<DObjDBConnectionInfo>>(Properties.Settings.Default.BUKEN_CONNECT_HISTORY_RCSS));
+
+                //名称の最後に「\」がある場合に履歴から削除
+                foreach (var x in verSSConnectionInfHistoryList.Where(y => y.InstanceName.Substring(y.InstanceName.Length - 1) == "\\").ToList())
+                {
+                    verSSConnectionInfHistoryList.Remove(x);
+                }
+
+                if (KHttpClient.IsCloudMode)
+                {
+                    //クラウドの接続先設定
+                    var instance = DObjClientUserInfo.Instance.DBConnection.InstanceName;
+                    if (instance.Substring(instance.Length - 1) == "\\")
+                    {
+                        instance = instance.Substring(0, instance.LastIndexOf("\\"));
+                    }
+                    verSSConnectionInfHistoryList.Insert(0, new DObjDBConnectionInfo()
+                    {
+                        InstanceName = instance,
+                        Password = DObjClientUserInfo.Instance.DBConnection.Password,
+                        UserName = DObjClientUserInfo.Instance.DBConnection.UserName,
+                    });
+                }
             }
             catch
             {
