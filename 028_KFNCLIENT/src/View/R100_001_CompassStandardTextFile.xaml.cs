@@ -1092,6 +1092,7 @@ namespace K_FN_CLIENT.View
                     }
 
                     MessageBox.Show(this, Message.ER100_031, this.Title, MessageBoxButton.OK, MessageBoxImage.Exclamation);
+                    return;
                 }
             }
 
