@@ -215,7 +215,7 @@ namespace K_FN_CLIENT.View {
                                 if (setData.CATEGORY_KBN != 6)
                                 {
                                     // 対象 and 対象外の場合
-                                    uchiwakekey = (setData.CATEGORY_KBN.Value.ToString() + heyaInfo.TypeCd + heyaInfo.BrimenixCd + heyaInfo.HeyaNo).PadRight(20, ' ');
+                                    uchiwakekey = (setData.CATEGORY_KBN + heyaInfo.TypeCd + heyaInfo.BrimenixCd + heyaInfo.HeyaNo).PadRight(20, ' ');
                                 }
 
                                 break;
