@@ -246,6 +246,7 @@ namespace K_FN_CLIENT.View
                     break;
                 case SORT_FLAG.SORT07: // タイプ・階・部屋・出力文字列整理順序通り
                     retList = retList.OrderBy(a => a.TYPE_CD)
+                                     .ThenBy(a => a.BRIMENIX_CD)
                                      .ThenBy(a => a.HEYA_NO)
                                      .ThenBy(a => a.SAIMOKU)
                                      .ThenBy(a => a.SHIAGE_LIST_BUI_CD_KBN)
@@ -253,7 +254,7 @@ namespace K_FN_CLIENT.View
                                      .ThenBy(a => a.EDA_NO);
                     if (retList.Where(a => a.GOSEI_FLG == true).Any())
                     {
-                        foreach (var g in retList.GroupBy(a => new { a.TYPE_CD, a.HEYA_NO, a.SAIMOKU, a.SHIAGE_LIST_BUI_CD_KBN, a.SHIAGE_LIST_SHIAGE_CD }))
+                        foreach (var g in retList.GroupBy(a => new { a.TYPE_CD, a.BRIMENIX_CD, a.HEYA_NO, a.SAIMOKU, a.SHIAGE_LIST_BUI_CD_KBN, a.SHIAGE_LIST_SHIAGE_CD }))
                         {
                             bool IsSaimoku = false;
                             if (g.First().GOSEI_FLG == true)
