@@ -183,7 +183,7 @@ namespace K_FN_CLIENT.View
                                 meisai.MEISHO_UE = newMeisho_ue;
                                 meisai.MEISHO_SHITA = newMeisho_shita;
 
-                                int[] ary = new int[9];
+                                int[] ary = new int[13];
 
                                 ary[0] = meisai.KAISO_CD1.Value;
                                 ary[1] = meisai.D1_KAISO1.Value;
@@ -194,6 +194,10 @@ namespace K_FN_CLIENT.View
                                 ary[6] = meisai.D6_KAISO1.Value;
                                 ary[7] = meisai.D7_KAISO1.Value;
                                 ary[8] = meisai.D8_KAISO1.Value;
+                                ary[9] = meisai.D9_KAISO1 ?? 0;
+                                ary[10] = meisai.D10_KAISO1 ?? 0;
+                                ary[11] = meisai.D11_KAISO1 ?? 0;
+                                ary[12] = meisai.D12_KAISO1 ?? 0;
 
                                 var w = uchiwakeMeisaiList.Where(a =>
                                 a.KAISO_CD2 == meisai.KAISO_CD2 &&
