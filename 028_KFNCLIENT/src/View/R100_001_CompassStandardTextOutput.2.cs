@@ -315,7 +315,7 @@ namespace K_FN_CLIENT.View
             // ブランク(320）
             outputText.Append(string.Empty.PadLeft(320, ' '));
             // リストCD下3桁(10)
-            outputText.Append((string.IsNullOrEmpty(meisai.LIST_CD) ? string.Empty : meisai.LIST_CD.Substring(10, 3)).PadLeft(10, '0'));
+            outputText.Append((string.IsNullOrEmpty(meisai.LIST_CD) ? string.Empty : meisai.LIST_CD.PadLeft(13, '0').Substring(10, 3)).PadLeft(10, '0'));
             // ブランク(7)
             outputText.Append(string.Empty.PadLeft(7, ' '));
             // 2022/02/08 修正終了
