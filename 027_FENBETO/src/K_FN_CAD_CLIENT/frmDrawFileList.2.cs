@@ -250,6 +250,9 @@ namespace K_FN_CAD_CLIENT
         {
             if (GlobalVar.RefModeFlg == true) return;
 
+            //ロック中の図面名（解除前に例外が発生した場合に解除する）
+            string lockedFusezuName = null;
+
             try
             {
                 //サーバーから情報を取得---on
@@ -367,6 +370,7 @@ namespace K_FN_CAD_CLIENT
                                 else
                                 {
                                     lockFusezuNames.Add(lockEx.fileName);
+                                    lockedFusezuName = lockEx.fileName;
                                 }
                             }
 
@@ -428,6 +432,7 @@ namespace K_FN_CAD_CLIENT
                                     {
                                         ex.fileName = fileName;
                                         bool result = await OutPutCADMstData.ExclusionLock(GlobalVar.RefModeFlg, ex, FnCommonConstant.CAD_HAITA_SEIGYO_KBN.DELETE, FnCommonConstant.CAD_HAITA_KBN.DELETE_FUSEZU);
+                                        lockedFusezuName = null;
                                     }
                                 }
                             }
@@ -474,6 +479,16 @@ namespace K_FN_CAD_CLIENT
             }
             finally
             {
+                if (lockedFusezuName != null)
+                {
+                    //使用者ネームの変更アンロック
+                    WsExclusionLock unlockEx = new WsExclusionLock()
+                    {
+                        path = GlobalVar.ProjectFolder2,
+                        fileName = lockedFusezuName
+                    };
+                    await OutPutCADMstData.ExclusionLock(GlobalVar.RefModeFlg, unlockEx, FnCommonConstant.CAD_HAITA_SEIGYO_KBN.DELETE, FnCommonConstant.CAD_HAITA_KBN.DELETE_FUSEZU);
+                }
                 //サーバーから情報を取得---off
                 this.Cursor = Cursors.Default;
                 this.Enabled = true;
