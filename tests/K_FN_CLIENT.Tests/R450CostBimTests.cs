@@ -123,5 +123,35 @@ namespace K_FN_CLIENT.Tests
                 Assert.Equal(new[] { "A4:A7", "A8:A11", "B4:B7", "B8:B11" }, sheet.MergedRanges.Select(r => r.RangeAddress.ToString()).OrderBy(a => a));
             }
         }
+
+        [Fact]
+        public void MacroTemplateWritesEachCbCodeOnceInOrderWhenAggregationCodeIsMissing()
+        {
+            // R450_004：集計区分なしの行は CB コードが集計区分 00 になり、集計区分 0 の行と同じ1行にまとまる
+            string tempFolder = install("CB内訳明細Template.xlsm");
+            var savedBuken = DObjClientUserInfo.Instance.SelectedBuken;
+            DObjClientUserInfo.Instance.SelectedBuken = new UdtBukenKanri { BUKEN_NM = "B1" };
+            var rows = new[]
+            {
+                new UdtShiageListInf { SHIAGE_LIST_NO = 1, BUI_CD_KBN = 5, SHIAGE_CD = "1", KAMOKU_CD_KBN = 12, SHUKEI_CD_KBN = 0 },
+                new UdtShiageListInf { SHIAGE_LIST_NO = 2, BUI_CD_KBN = 5, SHIAGE_CD = "2", KAMOKU_CD_KBN = 12, SHUKEI_CD_KBN = 5 },
+                new UdtShiageListInf { SHIAGE_LIST_NO = 3, BUI_CD_KBN = 5, SHIAGE_CD = "3", KAMOKU_CD_KBN = 12 },
+            };
+            try
+            {
+                Assert.True(new R450_004_OutputMacroTemplate(calcOption, rows, new UdtShiageListKikakuInf[0], new UdtShiageListSaimokuInf[0], buiNames,
+                    new UdtMstKamokuNmInf[0], new UdtMstShukeiNmInf[0]).Output());
+            }
+            finally
+            {
+                DObjClientUserInfo.Instance.SelectedBuken = savedBuken;
+            }
+
+            using (var book = new XLWorkbook(Path.Combine(tempFolder, "CB_B1_内訳明細.xlsm")))
+            {
+                var sheet = book.Worksheet("内訳明細");
+                Assert.Equal(new[] { "0120000000", "0120500000", "" }, Enumerable.Range(5, 3).Select(r => sheet.Cell(r, 1).GetString()));
+            }
+        }
     }
 }
