@@ -804,13 +804,13 @@ namespace K_FN_CLIENT.View
                         ((App)Application.Current).StartIIS();
                         for (int i = 0; i < 9; i++)
                         {
-                            Thread.Sleep(1000);
+                            await Task.Delay(1000);
                             response = await this.checkWebServerRunning(info, client, request);
                             if (response != null)
                             {
                                 break;
                             }
-                            Thread.Sleep(1000);
+                            await Task.Delay(1000);
                         }
                     }
 
@@ -1134,6 +1134,7 @@ namespace K_FN_CLIENT.View
 
                 var login = Properties.Settings.Default.LOGIN_HISTORY;
                 KHttpClient.IsCloudMode = false;
+                this.loginHistoryInfo = new List<DObjLoginInfo>();
 
                 if (!string.IsNullOrWhiteSpace(login))
                 {
