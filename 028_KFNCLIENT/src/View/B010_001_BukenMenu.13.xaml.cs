@@ -120,18 +120,27 @@ namespace K_FN_CLIENT.View
                 }
             }
 
-            var response = await client.SendAbsoluteRequestAsync<string>("B010_BukenMenu.svc/DeleteFolder", this.selectTreeInfo.Tree.FolderPath);
+            System.Net.Http.HttpResponseMessage response;
+            try
+            {
+                response = await client.SendAbsoluteRequestAsync<string>("B010_BukenMenu.svc/DeleteFolder", this.selectTreeInfo.Tree.FolderPath);
+            }
+            finally
+            {
+                if (lockBuken != null)
+                {
+                    await ExclusionUtility.ExclusionControl(
+                        FnCommonConstant.EXCUSION_KBN.FOLDER_DELETE,
+                        DObjClientUserInfo.Instance.SystemUserInfo.USER_NM,
+                        lockBuken.BUKEN_NM,
+                        FnCommonConstant.LOCK_KBN.UNLOCK,
+                        null,
+                        null);
+                }
+            }
 
             if (lockBuken != null)
             {
-                await ExclusionUtility.ExclusionControl(
-                    FnCommonConstant.EXCUSION_KBN.FOLDER_DELETE,
-                    DObjClientUserInfo.Instance.SystemUserInfo.USER_NM,
-                    lockBuken.BUKEN_NM,
-                    FnCommonConstant.LOCK_KBN.UNLOCK,
-                    null,
-                    null);
-
                 var status = ServiceUtility.GetStatus(response);
                 if (EnumExtensions.ToEnum<ServiceStatusConstant.B010_DELETE_FOLDER>(status) == ServiceStatusConstant.B010_DELETE_FOLDER.ERROR)
                 {
@@ -193,10 +202,16 @@ namespace K_FN_CLIENT.View
             };
 
             var client = KHttpClient.Instance;
-            var response = await client.SendAbsoluteRequestAsync<WsHaitaClear>("Z010_GyomuCommon.svc/ClearHaita", param);
+            System.Net.Http.HttpResponseMessage response;
+            try
+            {
+                response = await client.SendAbsoluteRequestAsync<WsHaitaClear>("Z010_GyomuCommon.svc/ClearHaita", param);
+            }
+            finally
+            {
+                await this.callHaiaControl(this, FnCommonConstant.EXCUSION_KBN.HAITA_CLEAR, FnCommonConstant.LOCK_KBN.UNLOCK, bukenName);
+            }
             var status = ServiceUtility.GetStatus(response);
-
-            await this.callHaiaControl(this, FnCommonConstant.EXCUSION_KBN.HAITA_CLEAR, FnCommonConstant.LOCK_KBN.UNLOCK, bukenName);
 
             if (EnumExtensions.ToEnum<ServiceStatusConstant.Z010_CLEAR_HAITA>(status) != ServiceStatusConstant.Z010_CLEAR_HAITA.SUCCESS)
             {
