@@ -52,6 +52,22 @@ namespace K_FN_CLIENT.Tests
             Assert.Equal(new[] { "X", "x1", "B", "b1", "b2", "Y", "y1", "y2", "", "" }, DoubleClick(list, parent));
         }
 
+        [Fact]
+        public void PlainSearchWithHalfFullConversionOffDoesNotFail()
+        {
+            // 検索置換画面（Z650）の半全変換の既定は OFF（文字種の指定なし）：その設定のままの普通の検索で落ちない
+            object list = NewList(FnCommonConstant.CALL_KBN.NEW, WindowUnderMono.New("K_FN_CLIENT.View.G100_001_ShiageLandania"), 0, "A", "");
+            var search = new DObjSearchReplaceInfo
+            {
+                SearchReplaceFlg = FnCommonConstant.SEARCH_REPLACE_RETURN_FLAG.SEARCH,
+                SearchForItem = FnCommonConstant.SEARCH_REPLACE_TARGET_ITEM.NO_TARGET,
+                SearchStr = "A",
+                HanZenReplaceKbn = FnCommonConstant.HALF_FULL_REPLACE_KBN.OFF,
+            };
+
+            Assert.Null(Record.Exception(() => WindowUnderMono.Call<object>(list, "SearchReplaceReceived", null, search)));
+        }
+
         private static object NewList(FnCommonConstant.CALL_KBN callKbn, object parent, int activeRow, params string[] rows)
         {
             object list = WindowUnderMono.New("K_FN_CLIENT.View.E010_001_ShiageList");
