@@ -68,6 +68,15 @@ namespace K_FN_CLIENT.Tests
             Assert.Null(Record.Exception(() => WindowUnderMono.Call<object>(list, "SearchReplaceReceived", null, search)));
         }
 
+        [Fact]
+        public void PastingMoreRowsThanTheListHasKeepsEveryRow()
+        {
+            // 1 行だけの一覧の仕上コード欄に 60 行を貼り付ける → 足りない行を足して 60 行とも貼る
+            string[] pasted = Enumerable.Range(1, 60).Select(x => "S" + x).ToArray();
+
+            Assert.Equal(pasted, PasteShiageCodes(WindowUnderMono.New("K_FN_CLIENT.View.G100_001_ShiageLandania"), pasted));
+        }
+
         private static object NewList(FnCommonConstant.CALL_KBN callKbn, object parent, int activeRow, params string[] rows)
         {
             object list = WindowUnderMono.New("K_FN_CLIENT.View.E010_001_ShiageList");
@@ -92,6 +101,32 @@ namespace K_FN_CLIENT.Tests
             WindowUnderMono.Set(list, "saimokuColumnInf", new List<DObjSaimokuColmunInf>());
             WindowUnderMono.Set(list, "redoUndoBuffer", Activator.CreateInstance(WindowUnderMono.TypeOf(list, "redoUndoBuffer"), 1));
             return list;
+        }
+
+        // 1 行（空白行）の一覧の先頭行の仕上コード欄に、1 列の行を貼り付け、仕上コードの入った行の仕上コードを返す
+        private static string[] PasteShiageCodes(object parent, string[] codes)
+        {
+            object list = NewList(FnCommonConstant.CALL_KBN.NEW, parent, 0, "");
+            WindowUnderMono.Set(list, "QueryBukenBase", new SOLREMEX.DataObject.WebService.WsQueryBukenBase());
+            var grid = (SOLRADOR.KFnXamDataGrid)WindowUnderMono.Get(list, "shiageListGrid");
+            grid.ExceptSelectionFieldNames = new Infragistics.Windows.DataPresenter.FieldNameCollection();
+            // 仕上コード列（XAML では KTextField）
+            var fields = grid.FieldLayouts[0].Fields;
+            int at = fields.IndexOf("ShiageCode");
+            var code = new IG_CLIENT_CUSTOM.XamDataGridField.KTextField { Name = "ShiageCode" };
+            fields.RemoveAt(at);
+            fields.Insert(at, code);
+            WindowUnderMono.Set(list, "shiageCdMeisai", code);
+            // 細目列（右端の列）
+            WindowUnderMono.Set(list, "saimoku", new IG_CLIENT_CUSTOM.XamDataGridField.KNumericField { Column = 100 });
+            var cell = ((Infragistics.Windows.DataPresenter.DataRecord)grid.Records[0]).Cells[code];
+            grid.ActiveCell = cell;
+            grid.SelectedItems.Cells.Add(cell);
+
+            Assert.True(WindowUnderMono.Call<bool>(list, "squarePaste", null, codes.Select(x => (IList<string>)new List<string> { x }).ToList()));
+
+            var vm = (VmShiageList)WindowUnderMono.Get(list, "vmShiageList");
+            return vm.ShiageListGridInf.Where(x => x.ShiageCode != null).Select(x => x.ShiageCode).ToArray();
         }
 
         private static string[] DoubleClick(object list, object parent)
