@@ -410,6 +410,10 @@ namespace K_FN_CLIENT.View
             else
             {
                 var current = this.tateguMawariGrid.CurrentCell;
+                if (current == null)
+                {
+                    return null;
+                }
                 if (!this.tateguMawariGrid.MultiRow.EndEdit())
                 {   // 失敗した場合
                     return null;
