@@ -1,0 +1,59 @@
+using System;
+using System.Collections.ObjectModel;
+using System.Threading.Tasks;
+using HarmonyLib;
+using SOLREMEX.DataObject.UserDataType;
+using SOLREMEX.DataObject.ViewModel;
+using SOLREMEX.DataObject.WebService;
+using Xunit;
+
+namespace K_FN_CLIENT.Tests
+{
+    /// <summary>
+    /// 建具一括更新（F010_005）の変更フラグ：保存の問合せを取り消したとき（updateMawariData）に、それまでの変更が残る
+    /// （次に閉じる・分類を替えるときに問合せずに書き出さない）。画面は未初期化のオブジェクト（WindowUnderMono）
+    /// </summary>
+    public class F010TateguIkatsuUpdateTests : IDisposable
+    {
+        // 問合せの答え（null ならスタンドインのとおり最初のボタン）。WPF の型は xUnit が型を調べるときにはまだ読めないので object
+        private static object answer;
+
+        static F010TateguIkatsuUpdateTests()
+        {
+            // WindowUnderMono の用意（WPF スタンドインの読込）のあとで MessageBox を探す
+            WindowUnderMono.New("K_FN_CLIENT.View.F010_005_TateguIkatsuUpdate");
+            Type box = Type.GetType("System.Windows.MessageBox, PresentationFramework", true);
+            Type window = Type.GetType("System.Windows.Window, PresentationFramework", true);
+            Type button = Type.GetType("System.Windows.MessageBoxButton, PresentationFramework", true);
+            Type image = Type.GetType("System.Windows.MessageBoxImage, PresentationFramework", true);
+            var h = new Harmony("K_FN_CLIENT.Tests.F010TateguIkatsuUpdate");
+            h.Patch(AccessTools.Method(box, "Show", new[] { window, typeof(string), typeof(string), button, image }), new HarmonyMethod(typeof(F010TateguIkatsuUpdateTests), nameof(Answer)));
+        }
+
+        private static bool Answer(ref object __result)
+        {
+            if (answer == null) return true;
+            __result = answer;
+            return false;
+        }
+
+        public void Dispose()
+        {
+            answer = null;
+        }
+
+        [Fact]
+        public async Task CancellingTheSaveQuestionKeepsTheChanges()
+        {
+            object w = WindowUnderMono.New("K_FN_CLIENT.View.F010_005_TateguIkatsuUpdate");
+            WindowUnderMono.Set(w, "isChanged", true);
+            // 読込んだ回りが一行、一覧からは消した（書き出すデータがある）
+            WindowUnderMono.Set(w, "mawariList", new ObservableCollection<VmTateguMawariMergeInf>());
+            WindowUnderMono.Set(w, "tateguMawariMasterData", new WsQueryTateguMawariResult { MawariList = new[] { new UdtTateguMawariInf() }, MawariKikakuList = new UdtTateguMawariKikakuInf[0] });
+            answer = Enum.Parse(Type.GetType("System.Windows.MessageBoxResult, PresentationFramework", true), "Cancel");
+
+            Assert.False(await WindowUnderMono.Call<Task<bool>>(w, "updateMawariData", null));
+            Assert.True((bool)WindowUnderMono.Get(w, "isChanged"));
+        }
+    }
+}
