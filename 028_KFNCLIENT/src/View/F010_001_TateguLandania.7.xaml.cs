@@ -429,7 +429,10 @@ namespace K_FN_CLIENT.View
       {
 				bool? endEdit = this.tateguHontaiGrid.MultiRow.EndEdit();
 				if ((endEdit.HasValue) && (endEdit.Value == false))
+				{
+					this.tateguHontaiGrid.MultiRow.RowEnter += this.tateguHontaiGrid.MultiRow_RowEnter;
 					return;
+				}
         this.tateguHontaiGrid.MultiRow.BeginEdit(false);
 			}
 
