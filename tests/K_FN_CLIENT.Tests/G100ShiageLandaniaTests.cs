@@ -314,6 +314,48 @@ namespace K_FN_CLIENT.Tests
             Assert.Equal(((int?)34, (int?)567, "吹付タイル"), (lines[1].ShiageInfo.SHIAGE_NM_CD_KBN_KAMOKU, lines[1].ShiageInfo.SHIAGE_NM_CD_KBN_SHIAGE, lines[1].ShiageInfo.SHIAGE_NM_JODAN));
             Assert.Null(lines[0].ShiageInfo.SHIAGE_NM_JODAN);
         }
+
+        // 拾い明細の一行（仕上コードがあればブロックの先頭。増減式だけの行は明細あり、仕上リストは空）
+        private static VmShiageLandaniaInf TakeOffRow(string shiageCd, string zogenShiki, int? color, decimal? kaibaiKei = null)
+        {
+            return new VmShiageLandaniaInf
+            {
+                ShiageCode = shiageCd,
+                MeisaiInfo = new UdtShiageLandaniaInf { ZOGEN_SHIKI = zogenShiki, SHITEI_COLOR = color, KAIBAI_KEI = kaibaiKei },
+                ShiageInfo = shiageCd == null ? new UdtShiageListInf() : new UdtShiageListInf { BUI_CD_KBN = 1, SHIAGE_CD = shiageCd },
+                KikakuInfo = new UdtShiageListKikakuInf(),
+            };
+        }
+
+        // 保存前の拾い明細の整形（.2 shiageLandaniaProcessing）を内部の部屋で走らせる
+        private void ProcessTakeOff(params VmShiageLandaniaInf[] rows)
+        {
+            var room = new UdtShiageHeyaInf { SHIAGE_HEYA_NO = 5 };
+            this.vm.RoomData = new BindingList<VmShiageRoomInf> { new VmShiageRoomInf { Room = room } };
+            this.vm.EditShiageLandaniaRoom = new VmShiageLandaniaViewContent { RoomBase = new[] { room }, Figure = new UdtHeyaKeijoInf[0], PillarShape = new UdtHashiraGataInf[0], MemoryFormula = new UdtMemoryBukenInf[0] };
+            this.vm.LandaniaListData = new BindingList<VmShiageLandaniaInf>(rows);
+            WindowUnderMono.Call<object>(this.g100, "shiageLandaniaProcessing", null, G100_NAIGAI_KBN.NAIBU);
+        }
+
+        [Fact]
+        public void SavingKeepsTheTotalOfAOneRowBlock()
+        {
+            var rows = new[] { TakeOffRow("S1", "2", null, 5m), TakeOffRow("S2", "3", null, 7m) };
+            this.ProcessTakeOff(rows);
+
+            Assert.Equal(new decimal?[] { 5m, 7m }, rows.Select(x => x.MeisaiInfo.KAIBAI_KEI));
+        }
+
+        [Fact]
+        public void SavingMovesTheColoursWithTheRowsPastTwoBlankRows()
+        {
+            // 行 A・空白・空白・B（色 1・2・3・4）は A・B・空白・空白 に詰まり、色は行に付いて 1・4・2・3
+            var rows = new[] { TakeOffRow("S1", "2", 1), TakeOffRow(null, null, 2), TakeOffRow(null, null, 3), TakeOffRow(null, "3", 4) };
+            this.ProcessTakeOff(rows);
+
+            Assert.Equal(new[] { "2", "3", null, null }, rows.Select(x => x.MeisaiInfo.ZOGEN_SHIKI));
+            Assert.Equal(new int?[] { 1, 4, 2, 3 }, rows.Select(x => x.MeisaiInfo.SHITEI_COLOR));
+        }
     }
 
     /// <summary>
