@@ -1,0 +1,107 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Threading.Tasks;
+using BRATEFEN.Utility;
+using BRATEFEN.Utility.Tests;
+using HarmonyLib;
+using SOLREMEX.DataObject.DObject;
+using SOLREMEX.DataObject.UserDataType;
+using SOLREMEX.DataObject.ViewModel;
+using SOLREMEX.ViewEnum;
+using Xunit;
+
+namespace K_FN_CLIENT.Tests
+{
+    /// <summary>
+    /// 仕上拾い（G100）：メモリ式入力画面から戻った計算エラーのエラー情報への変換（.74 makeMemoryShikiErrorInf）と、
+    /// 図面を閉じたときの伏図フォルダのアップロード（.70 uploadBukenInfFusezu）を、画面クラス自身のメソッドで走らせる
+    /// （画面は未初期化のオブジェクト、WPF は stubs/WpfForMono。道具は G100ShiageLandaniaTests の WindowUnderMono）
+    /// </summary>
+    [Collection("KHttpClient")]
+    public class G100ShiageLandaniaEditTests : IDisposable
+    {
+        private static readonly string[] settingNames = { "FOLDER_NAME_FNSHOT", "FOLDER_NAME_TEMP", "ASHUKU_DATA_MAX_BYTE" };
+        private readonly object g100 = WindowUnderMono.New("K_FN_CLIENT.View.G100_001_ShiageLandania");
+        private readonly string drive = Path.Combine(Path.GetTempPath(), "kfn-g100e-" + Guid.NewGuid().ToString("N"));
+        private readonly string savedBaseUri = KHttpClient.Instance.BaseUri;
+        private readonly string savedInstallDrive = DObjClientUserInfo.Instance.ClientInstallDrive;
+        private readonly UdtBukenKanri savedBuken = DObjClientUserInfo.Instance.SelectedBuken;
+
+        static G100ShiageLandaniaEditTests()
+        {
+            // アップロードが読む設定（WindowUnderMono が答えない分）も既定値で答える
+            new Harmony("K_FN_CLIENT.Tests.G100ShiageLandaniaEdit").Patch(AccessTools.Method(typeof(ApplicationSettingsBase), "get_Item", new[] { typeof(string) }), new HarmonyMethod(typeof(G100ShiageLandaniaEditTests), nameof(SettingValue)) { priority = Priority.First });
+        }
+
+        private static bool SettingValue(ApplicationSettingsBase __instance, string propertyName, ref object __result)
+        {
+            if (__instance.GetType().FullName != "K_FN_CLIENT.Properties.Settings" || !settingNames.Contains(propertyName)) return true;
+            PropertyInfo p = __instance.GetType().GetProperty(propertyName);
+            __result = Convert.ChangeType(p.GetCustomAttribute<DefaultSettingValueAttribute>().Value, p.PropertyType);
+            return false;
+        }
+
+        public void Dispose()
+        {
+            KHttpClient.Instance.BaseUri = this.savedBaseUri;
+            DObjClientUserInfo.Instance.ClientInstallDrive = this.savedInstallDrive;
+            DObjClientUserInfo.Instance.SelectedBuken = this.savedBuken;
+            if (Directory.Exists(this.drive)) Directory.Delete(this.drive, true);
+        }
+
+        [Fact]
+        public void EveryCalculationErrorOfEveryMemoryFormulaBecomesAnErrorEntry()
+        {
+            // 1 つ目の式に 2 つ、2 つ目の式に 1 つの計算エラー
+            var errors = new List<VmCodeNamePair<int, List<L010_CAL_ERROR>>>
+            {
+                new VmCodeNamePair<int, List<L010_CAL_ERROR>> { Code = 1, Name = new List<L010_CAL_ERROR> { L010_CAL_ERROR.DAN_CODE_ERROR, L010_CAL_ERROR.KUTU_NO_ERROR } },
+                new VmCodeNamePair<int, List<L010_CAL_ERROR>> { Code = 2, Name = new List<L010_CAL_ERROR> { L010_CAL_ERROR.HOSO_TANKA_ERROR } },
+            };
+            var lines = new[] { new VmShiageLandaniaInf { MeisaiInfo = new UdtShiageLandaniaInf { SHIAGE_HEYA_NO = 5, SHIAGE_MEISAI_NO = 3 } } };
+            var room = new UdtShiageHeyaInf { HEYA_NO = 101, HEYA_NM = "車庫" };
+
+            var made = WindowUnderMono.Call<List<UdtProofErrorInf>>(this.g100, "makeMemoryShikiErrorInf",
+                new[] { typeof(List<VmCodeNamePair<int, List<L010_CAL_ERROR>>>), typeof(G100_NAIGAI_KBN), typeof(UdtShiageHeyaInf), typeof(IEnumerable<VmShiageLandaniaInf>) },
+                errors, G100_NAIGAI_KBN.GAIHEKI, room, lines);
+
+            Assert.Equal(new[] { L010_ERROR_CD.ERR54969.ToString(), L010_ERROR_CD.ERR54973.ToString(), L010_ERROR_CD.ERR54977.ToString() }, made.Select(x => x.ERROR_CD));
+            Assert.Equal(new int?[] { 1, 1, 2 }, made.Select(x => x.GYO_NO));
+        }
+
+        [Fact]
+        public async Task FailedUploadOfTheFusezuFolderIsNotMovedIntoPlace()
+        {
+            // 端末の伏図フォルダ（ClientInstallDrive + 設定 FOLDER_NAME_FNSHOT + 物件名）に図面が 1 つ
+            string folder = Path.Combine(this.drive, "SELVODOR_SS_2_CLIENT", "FN_SS_CLIENT", "F100_", "FNSHOT", "物件A");
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "1F.bmp"), "plan");
+            DObjClientUserInfo.Instance.ClientInstallDrive = this.drive + Path.DirectorySeparatorChar;
+            DObjClientUserInfo.Instance.SelectedBuken = new UdtBukenKanri { BUKEN_NM = "物件A" };
+
+            bool uploaded;
+            string baseUri;
+            using (HttpListener listener = LoopbackHttp.StartListener(out baseUri))
+            {
+                // 圧縮データの送信は異常終了（7）、そのあとの要求には正常で答える
+                Task<string> sent = LoopbackHttp.Answer(listener, "7", "");
+                Task<string> next = sent.ContinueWith(x => LoopbackHttp.Answer(listener, "0", "").Result);
+                KHttpClient.Instance.BaseUri = baseUri;
+
+                uploaded = await WindowUnderMono.Call<Task<bool>>(this.g100, "uploadBukenInfFusezu", null);
+
+                Assert.StartsWith("/Z010_BukenUtility.svc/SendBukenBinaryData|", await sent);
+                // 送れなかったデータをサーバーの伏図フォルダへ移す要求（MoveFusezuToFNSHOT）は出さない
+                Assert.False(next.Wait(1000), next.IsCompleted && next.Status == TaskStatus.RanToCompletion ? next.Result : null);
+            }
+            Assert.False(uploaded);
+            // 一時圧縮ファイル（ClientInstallDrive + 設定 FOLDER_NAME_TEMP の *.TMP）は残さない
+            Assert.Empty(Directory.GetFiles(this.drive, "*.TMP"));
+        }
+    }
+}
