@@ -9,9 +9,11 @@ using System.Threading.Tasks;
 using BRATEFEN.Utility;
 using BRATEFEN.Utility.Tests;
 using HarmonyLib;
+using Newtonsoft.Json;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
+using SOLREMEX.DataObject.WebService;
 using SOLREMEX.ViewEnum;
 using Xunit;
 
@@ -19,7 +21,7 @@ namespace K_FN_CLIENT.Tests
 {
     /// <summary>
     /// 仕上拾い（G100）：メモリ式入力画面から戻った計算エラーのエラー情報への変換（.74 makeMemoryShikiErrorInf）と、
-    /// 図面を閉じたときの伏図フォルダのアップロード（.70 uploadBukenInfFusezu）を、画面クラス自身のメソッドで走らせる
+    /// 図面を閉じたときの伏図フォルダのアップロード（.70 uploadBukenInfFusezu）と、部屋一覧の登録（.71 WriteRoomList）を、画面クラス自身のメソッドで走らせる
     /// （画面は未初期化のオブジェクト、WPF は stubs/WpfForMono。道具は G100ShiageLandaniaTests の WindowUnderMono）
     /// </summary>
     [Collection("KHttpClient")]
@@ -102,6 +104,35 @@ namespace K_FN_CLIENT.Tests
             Assert.False(uploaded);
             // 一時圧縮ファイル（ClientInstallDrive + 設定 FOLDER_NAME_TEMP の *.TMP）は残さない
             Assert.Empty(Directory.GetFiles(this.drive, "*.TMP"));
+        }
+
+        [Fact]
+        public async Task RoomListSaveSendsTheEditedRoomAndNotTheUnchangedOne()
+        {
+            // 読込時の部屋 5「車庫」と 6「倉庫」、部屋一覧で 5 の名だけを「会議室」に変えた（種別は同じ）
+            var read = new[] { 5, 6 }.Select(x => new UdtShiageHeyaInf { SHIAGE_HEYA_NO = x, KARI_SHIAGE_HEYA_NO = x, TYPE_BETSU_FLG = false, HEYA_NM = x == 5 ? "車庫" : "倉庫" }).ToList();
+            var edited = new[] { 5, 6 }.Select(x => new UdtShiageHeyaInf { SHIAGE_HEYA_NO = x, TYPE_BETSU_FLG = false, HEYA_NM = x == 5 ? "会議室" : "倉庫" }).ToList();
+            WindowUnderMono.Set(this.g100, "vmShiageLandania", new VmShiageLandania
+            {
+                QueryBukenBase = new WsQueryBukenBase { DBConnection = new DObjDBConnectionInfo { InstanceName = @"fn\" }, SystemUserName = "user", BukenName = "物件A" },
+                NaigaiKbnSave = G100_NAIGAI_KBN.GAIBU,
+                RoomRead = read,
+            });
+
+            string baseUri;
+            using (HttpListener listener = LoopbackHttp.StartListener(out baseUri))
+            {
+                Task<string> served = LoopbackHttp.Answer(listener, "OK", "");
+                KHttpClient.Instance.BaseUri = baseUri;
+
+                Assert.True(await WindowUnderMono.Call<Task<bool>>(this.g100, "WriteRoomList", null, edited, null, null));
+
+                Assert.True(served.Wait(5000));
+                string request = served.Result;
+                Assert.StartsWith("/G100_ShiageLandania.svc/WriteRoomListData|", request);
+                var rooms = JsonConvert.DeserializeObject<WsQueryShiageRoomListWrite>(request.Substring(request.IndexOf('|') + 1)).RoomList.ToList();
+                Assert.Equal(new object[] { 5, "会議室", "U" }, new object[] { rooms.Single().SHIAGE_HEYA_NO, rooms.Single().HEYA_NM, rooms.Single().UPDATE_CD });
+            }
         }
     }
 }
