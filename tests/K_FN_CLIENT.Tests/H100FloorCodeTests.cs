@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.Linq;
 using System.Reflection;
 using System.Threading.Tasks;
@@ -89,6 +90,45 @@ namespace K_FN_CLIENT.Tests
             // 画面を開く処理の差し替えは戻す（G100 の拾い明細のテストも Z260 の Execute を差し替える）
             h.UnpatchAll(h.Id);
             Assert.Equal(new[] { ("Z170", FnCommonConstant.MASTER_SHUBETSU.HEYA), ("Z260", FnCommonConstant.MASTER_SHUBETSU.SHIAGE_KIKAKU_MST) }, opened);
+        }
+
+        private static int proofWrites;
+
+        // 検査エラーの書込・一覧表示（L010_010_WriteErrorInf.WriteErrorInf）：警告ありと答える
+        private static bool WarnProofErrors(ref Task<bool> __result)
+        {
+            proofWrites++;
+            __result = Task.FromResult(true);
+            return false;
+        }
+
+        [Fact]
+        public async Task RoomListCheckWithoutDuplicateCheckStillWritesTheProofErrors()
+        {
+            var h = new Harmony("K_FN_CLIENT.Tests.H100ProofErrors");
+            h.Patch(AccessTools.Method(typeof(C010_001_ProcessMenu).Assembly.GetType("K_FN_CLIENT.View.L010_010_WriteErrorInf"), "WriteErrorInf"), new HarmonyMethod(typeof(H100FloorCodeTests), nameof(WarnProofErrors)));
+            try
+            {
+                WindowUnderMono.Set(this.h100, "vmMokuzaiLandania", new VmMokuzaiLandania { NaigaiKubunSave = H100_NAIGAI_KBN.NAIBU, HeyaList = new ObservableCollection<UdtMokuzaiHeyaInf>() });
+                // 部屋番号重複チェックなし（メニューの IsShiageHeyaDuplicationCheckAri が false）
+                object processMenu = WindowUnderMono.New("K_FN_CLIENT.View.C010_001_ProcessMenu");
+                WindowUnderMono.Set(processMenu, "VmMenu", null);
+                WindowUnderMono.Set(this.h100, "processMenu", processMenu);
+                WindowUnderMono.Set(this.h100, "comOption", new UdtMstComOptionInf { COM_BRIMENIX_SHIJI_FLG = false });
+                WindowUnderMono.Set(this.h100, "checkCalcFloorList", new List<VmCodeNamePair<string, string>>());
+                proofWrites = 0;
+
+                var rooms = new[] { new UdtMokuzaiHeyaInf { BRIMENIX_CD_S = "1F", HEYA_NO = 1, HEYA_NM = "居間" } };
+                bool ok = await WindowUnderMono.Call<Task<bool>>(this.h100, "errorCheckHeyaList", null, H100_NAIGAI_KBN.NAIBU, rooms);
+
+                // 検査エラーを書いて一覧を出し、警告があれば登録しない
+                Assert.Equal(1, proofWrites);
+                Assert.False(ok);
+            }
+            finally
+            {
+                h.UnpatchAll(h.Id);
+            }
         }
     }
 }
