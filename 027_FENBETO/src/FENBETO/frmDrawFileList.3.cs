@@ -26,6 +26,9 @@ namespace K_FN_CAD_CLIENT
                 return;
             }
 
+            // 自分のアンロック用の名前（例外時も finally で解除する）
+            List<string> sendList = new List<string>();
+
             try
             {
                 this.Cursor = Cursors.WaitCursor;
@@ -98,7 +101,6 @@ namespace K_FN_CAD_CLIENT
 
                 List<string> fileNameList = new List<string>();
                 List<string> hRynList = new List<string>();
-                List<string> sendList = new List<string>();
 
                 int selIdx = this.GetSelectedFileIndex();
                 if (selIdx >= 0)
@@ -244,26 +246,6 @@ namespace K_FN_CAD_CLIENT
                             }
                         }
 
-                        // クラウド時のみ、排他制御を解除する（キャンセル時も実行）
-                        if (GlobalVar.cloudFlg)
-                        {
-                            WsExclusionLock wsExclusionLock = new WsExclusionLock();
-                            wsExclusionLock.path = GlobalVar.ProjectFolder2;
-                            if (sendList != null)
-                            {
-                                foreach (string localfileName in sendList)
-                                {
-                                    wsExclusionLock.fileName = localfileName;
-                                    // アンロック
-                                    var result = await OutPutCADMstData.ExclusionLock(
-                                        GlobalVar.RefModeFlg,
-                                        wsExclusionLock,
-                                        FnCommonConstant.CAD_HAITA_SEIGYO_KBN.UNLOCK,
-                                        FnCommonConstant.CAD_HAITA_KBN.FUZU);
-                                }
-                            }
-                        }
-
                         frmDialog.Dispose();
 
                     }
@@ -277,11 +259,32 @@ namespace K_FN_CAD_CLIENT
                 }
 
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
             finally
             {
+                // クラウド時のみ、排他制御を解除する（キャンセル時・例外時も実行）
+                if (GlobalVar.cloudFlg)
+                {
+                    WsExclusionLock wsExclusionLock = new WsExclusionLock();
+                    wsExclusionLock.path = GlobalVar.ProjectFolder2;
+                    if (sendList != null)
+                    {
+                        foreach (string localfileName in sendList)
+                        {
+                            wsExclusionLock.fileName = localfileName;
+                            // アンロック
+                            var result = await OutPutCADMstData.ExclusionLock(
+                                GlobalVar.RefModeFlg,
+                                wsExclusionLock,
+                                FnCommonConstant.CAD_HAITA_SEIGYO_KBN.UNLOCK,
+                                FnCommonConstant.CAD_HAITA_KBN.FUZU);
+                        }
+                    }
+                }
+
                 this.Cursor = Cursors.Default;
                 this.Enabled = true;
             }
