@@ -324,9 +324,9 @@ namespace K_FN_CLIENT.View
                 }
                 else
                 {
-                    string oNPermiseFnShotDataPath = onPermiseShotFusezuPath ?? "";
-                    string clientShotFusezuPath = onPermiseShotFusezuPath ?? "";
-                    string Nlocalshotpath = localShotFusezuPath ?? "";
+                    string oNPermiseFnShotDataPath = "\"" + (onPermiseShotFusezuPath ?? "") + "\"";
+                    string clientShotFusezuPath = "\"" + (onPermiseShotFusezuPath ?? "") + "\"";
+                    string Nlocalshotpath = "\"" + (localShotFusezuPath ?? "") + "\"";
                     cloudShotFlag = cloudShotFlag ?? "";
                     commitionComputing = commitionComputing ?? "";
 
