@@ -690,6 +690,11 @@ namespace K_FN_CLIENT.View
                     fsUpload.Close();
                 }
 
+                if (!isSuccess)
+                {
+                    return false;
+                }
+
                 //補助図データをサーバー側へ戻す。
                 var req = new WsBukenOperationInfSplit()
                 {
@@ -714,6 +719,13 @@ namespace K_FN_CLIENT.View
             catch
             {
                 isSuccess = false;
+            }
+            finally
+            {
+                if (File.Exists(tempZipFilePath))
+                {
+                    File.Delete(tempZipFilePath);
+                }
             }
 
             return isSuccess;
