@@ -21,7 +21,7 @@ namespace K_FN_CLIENT.Tests
 {
     /// <summary>
     /// 仕上拾い（G100）：メモリ式入力画面から戻った計算エラーのエラー情報への変換（.74 makeMemoryShikiErrorInf）と、
-    /// 図面を閉じたときの伏図フォルダのアップロード（.70 uploadBukenInfFusezu）と、部屋一覧の登録（.71 WriteRoomList）を、画面クラス自身のメソッドで走らせる
+    /// 図面を閉じたときの伏図フォルダのアップロード（.70 uploadBukenInfFusezu、CAD 起動 Z620 の uploadCADFolder も同じ）と、部屋一覧の登録（.71 WriteRoomList）を、画面クラス自身のメソッドで走らせる
     /// （画面は未初期化のオブジェクト、WPF は stubs/WpfForMono。道具は G100ShiageLandaniaTests の WindowUnderMono）
     /// </summary>
     [Collection("KHttpClient")]
@@ -76,8 +76,10 @@ namespace K_FN_CLIENT.Tests
             Assert.Equal(new int?[] { 1, 1, 2 }, made.Select(x => x.GYO_NO));
         }
 
-        [Fact]
-        public async Task FailedUploadOfTheFusezuFolderIsNotMovedIntoPlace()
+        [Theory]
+        [InlineData("K_FN_CLIENT.View.G100_001_ShiageLandania", "uploadBukenInfFusezu", "7")]
+        [InlineData("K_FN_CLIENT.View.Z620_000_CadUtility", "uploadCADFolder", "1")]
+        public async Task FailedUploadOfTheFusezuFolderIsNotMovedIntoPlace(string window, string upload, string failed)
         {
             // 端末の伏図フォルダ（ClientInstallDrive + 設定 FOLDER_NAME_FNSHOT + 物件名）に図面が 1 つ
             string folder = Path.Combine(this.drive, "SELVODOR_SS_2_CLIENT", "FN_SS_CLIENT", "F100_", "FNSHOT", "物件A");
@@ -90,12 +92,12 @@ namespace K_FN_CLIENT.Tests
             string baseUri;
             using (HttpListener listener = LoopbackHttp.StartListener(out baseUri))
             {
-                // 圧縮データの送信は異常終了（7）、そのあとの要求には正常で答える
-                Task<string> sent = LoopbackHttp.Answer(listener, "7", "");
+                // 圧縮データの送信は失敗（G100 は 7 = 異常終了、Z620 は 1 = OK_FAILRUE で読む）、そのあとの要求には正常で答える
+                Task<string> sent = LoopbackHttp.Answer(listener, failed, "");
                 Task<string> next = sent.ContinueWith(x => LoopbackHttp.Answer(listener, "0", "").Result);
                 KHttpClient.Instance.BaseUri = baseUri;
 
-                uploaded = await WindowUnderMono.Call<Task<bool>>(this.g100, "uploadBukenInfFusezu", null);
+                uploaded = await WindowUnderMono.Call<Task<bool>>(WindowUnderMono.New(window), upload, null);
 
                 Assert.StartsWith("/Z010_BukenUtility.svc/SendBukenBinaryData|", await sent);
                 // 送れなかったデータをサーバーの伏図フォルダへ移す要求（MoveFusezuToFNSHOT）は出さない
