@@ -206,11 +206,14 @@ namespace K_FN_CLIENT.View
                     this.showMessageBox(K_FN_CLIENT.Resource.Message.IF010_002, MessageBoxButton.OK, MessageBoxImage.Asterisk);
                     return false;
                 }
+                /* クリップボードに保存できない場合は行を削除しない */
+                if (CopyAndPasteUtility.SaveClipboard(this.GetType(), copyData) != true) {
+                    return false;
+                }
                 if (!await this.deleteTateguHontaiRecord()) {
                     this.isDeleteRowProcess = false;
                     return false;
                 }
-                CopyAndPasteUtility.SaveClipboard(this.GetType(), copyData);
                 this.isDeleteRowProcess = false;
                 this.tateguHontaiGrid.SetDataSource(false);
                 return true;
