@@ -480,7 +480,17 @@ namespace K_FN_CLIENT.View
             // 行選択時は行データをコピーして行を削除
             if (this.tateguMawariGrid.SelectedRowCount > 0)
             {
-                this.mawariEditCommandCopy();
+                var copyData = this.readMawariRowCopyData();
+                if (copyData == null || copyData.Count == 0)
+                {
+                    this.showMessageBox(K_FN_CLIENT.Resource.Message.IF010_002, MessageBoxButton.OK, MessageBoxImage.Asterisk);
+                    return;
+                }
+                // クリップボードに保存できない場合は行を削除しない
+                if (CopyAndPasteUtility.SaveClipboard(this.GetType(), copyData) != true)
+                {
+                    return;
+                }
                 this.deleteTateguMawariRecord();
                 return;
             }
