@@ -287,8 +287,12 @@ namespace K_FN_CLIENT.View
                     return;
                 }
 
+                // クリップボードに保存できない場合は行を削除しない
+                if (CopyAndPasteUtility.SaveClipboard(this.GetType(), udtDataItems) != true)
+                {
+                    return;
+                }
                 deleteRecord();
-                CopyAndPasteUtility.SaveClipboard(this.GetType(), udtDataItems);
             }
             else
             {
