@@ -72,7 +72,7 @@ namespace K_FN_CLIENT.View
                 return;
             }
             object oldValue = heyaEditStartValues[e.Cell.Field.Index];
-            if (oldValue == e.Cell.Value)
+            if (object.Equals(oldValue, e.Cell.Value))
             {
                 return;
             }
