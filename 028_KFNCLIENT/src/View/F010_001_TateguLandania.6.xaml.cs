@@ -200,7 +200,12 @@ namespace K_FN_CLIENT.View
                 }
                 else
                 {
-                    if (this.tateguHontaiGrid.MultiRow.EndEdit() == false) return;
+                    if (this.tateguHontaiGrid.MultiRow.EndEdit() == false)
+                    {
+                        // 行移動イベント削除解除
+                        this.tateguHontaiGrid.MultiRow.RowEnter += new EventHandler<CellEventArgs>(this.tateguHontaiGrid.MultiRow_RowEnter);
+                        return;
+                    }
                 }
 
                 // 変更前の制御が終わる前にRedoUndoリストに積んじゃうと、値が同一と判定されてしまうので、
