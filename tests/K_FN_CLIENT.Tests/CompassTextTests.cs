@@ -1,4 +1,6 @@
 using K_FN_CLIENT.Utility;
+using SOLREMEX.DataObject.UserDataType;
+using SOLREMEX.DataObject.ViewModel;
 using Xunit;
 
 namespace K_FN_CLIENT.Tests
@@ -26,6 +28,34 @@ namespace K_FN_CLIENT.Tests
             Assert.Equal("00102", CompassUtility.Space2Zero(" 1 2", 5));
             Assert.Equal("00000", CompassUtility.Space2Zero(null, 5));
             Assert.Equal("W  900", CompassUtility.SpaceReplace("W\u3000900\u3000 "));
+        }
+
+        [Fact]
+        public void ShortListCodeGivesItsLastThreeDigits()
+        {
+            // 明細（値はすべて 0・空）のリストコードが 13 桁より短い（.2 の 252 行目は空白で 13 桁に詰める）
+            var meisai = Filled(new UdtUchiwakeMeisai());
+            meisai.LIST_CD = "12345";
+            object output = WindowUnderMono.New("K_FN_CLIENT.View.R100_001_CompassStandardTextOutput");
+            WindowUnderMono.Set(output, "vmCompassExport", Filled(new VmCompassExportInf()));
+
+            string text = WindowUnderMono.Call<string>(output, "textOutput", null, meisai);
+
+            // リストCD下3桁(10)
+            Assert.Contains("0000000345", text);
+        }
+
+        private static T Filled<T>(T obj)
+        {
+            foreach (var p in typeof(T).GetProperties())
+            {
+                if (!p.CanWrite || p.GetIndexParameters().Length > 0) continue;
+                if (p.PropertyType == typeof(string)) p.SetValue(obj, "");
+                else if (p.PropertyType == typeof(int?) || p.PropertyType == typeof(int)) p.SetValue(obj, 0);
+                else if (p.PropertyType == typeof(decimal?) || p.PropertyType == typeof(decimal)) p.SetValue(obj, 0m);
+                else if (p.PropertyType == typeof(bool?)) p.SetValue(obj, false);
+            }
+            return obj;
         }
     }
 }
