@@ -324,9 +324,10 @@ namespace K_FN_CLIENT.View {
                 #region グリッド行選択でのコマンド実行
                 IList<VmTateguMawariMergeInf> selections = this.readMawariRowCopyData();
                 if (selections == null || selections.Count == 0) return false;
+                // クリップボードに保存できない場合は行を削除しない
+                if (CopyAndPasteUtility.SaveClipboard(this.GetType(), selections) != true) return false;
                 this.deleteTateguMawariRecord();
 
-                CopyAndPasteUtility.SaveClipboard(this.GetType(), selections);
                 this.tateguMawariGrid.SetDataSource();
                 #endregion ============
             } else {
