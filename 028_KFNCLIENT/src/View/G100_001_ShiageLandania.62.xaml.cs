@@ -138,6 +138,13 @@ namespace K_FN_CLIENT.View
                         return false;
                     }
 
+                    // クリップボードに保存できない場合は行を削除しない
+                    if (CopyAndPasteUtility.SaveClipboard<VmShiageLandaniaViewContent>(this.GetType(), heyaInf) != true)
+                    {
+                        this.editCut = false;
+                        return false;
+                    }
+
                     LogUtility.InitializeLogInfo(this.GetType().Name, "heyaListEditCommandCut");
                     try
                     {
@@ -149,8 +156,6 @@ namespace K_FN_CLIENT.View
                     {
                         LogUtility.LogInfo = null;
                     }
-
-                    CopyAndPasteUtility.SaveClipboard<VmShiageLandaniaViewContent>(this.GetType(), heyaInf);
 
                     return true;
                 }
