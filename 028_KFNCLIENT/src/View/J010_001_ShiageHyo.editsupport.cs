@@ -198,8 +198,7 @@ namespace K_FN_CLIENT.View
                 return false;
             }
             IList<UdtShiageHeyaTeikeiInf> list = elems.Select(x => ZENRARIA.Utility.CommonUtility.DeepCopy(x)).ToList();
-            CopyAndPasteUtility.SaveClipboard(this.GetType(), list);
-            return true;
+            return CopyAndPasteUtility.SaveClipboard(this.GetType(), list) == true;
         }
 
         /// <summary>
