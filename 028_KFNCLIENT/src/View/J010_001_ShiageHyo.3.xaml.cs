@@ -736,8 +736,11 @@ namespace K_FN_CLIENT.View
             {
                 // Copying runs before clearing, so the clipboard receives the values before they
                 // are erased.
-                this.selectedRecordToClipboard();
-                this.clearSelectedRecord();
+                // クリップボードに保存できない場合は行をクリアしない
+                if (this.selectedRecordToClipboard())
+                {
+                    this.clearSelectedRecord();
+                }
             }
             else
             {
