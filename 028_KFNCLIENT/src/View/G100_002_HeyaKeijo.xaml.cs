@@ -1206,7 +1206,7 @@ namespace K_FN_CLIENT.View
         private void outlinedGrid_EditModeEnded(object sender, EditModeEndedEventArgs e)
         {
             // 編集前の値と同じだった場合は何もしない
-            if (beforeEditValue == e.Cell.Value)
+            if (object.Equals(beforeEditValue, e.Cell.Value))
             {
                 return;
             }
