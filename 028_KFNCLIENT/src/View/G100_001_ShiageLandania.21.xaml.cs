@@ -198,12 +198,12 @@ namespace K_FN_CLIENT.View
                 var copyShiageLandaniaList = this.shiageLandaniaListCopy();
                 if (copyShiageLandaniaList == null || copyShiageLandaniaList.Count == 0) return false;
 
+                // IList<VmShiageLandaniaInf>をクリップボードにコピー（保存できない場合は行を削除しない）
+                if (CopyAndPasteUtility.SaveClipboard<VmShiageLandaniaInf>(
+                    this.GetType(), copyShiageLandaniaList) != true) return false;
+
                 // コピーした行を削除
                 EditCommandDeleteRows_Execute(null);
-
-                // IList<VmShiageLandaniaInf>をクリップボードにコピー
-                CopyAndPasteUtility.SaveClipboard<VmShiageLandaniaInf>(
-                    this.GetType(), copyShiageLandaniaList);
             }
             else
             {
