@@ -191,9 +191,10 @@ namespace K_FN_CLIENT.View
             {
                 cellValueEditorHelper.Cut();
             }
-            else if (selectedRecordToClipboard())
+            else if (selectedRecordToClipboard() is bool saved)
             {
-                deleteRows(false);
+                // クリップボードに保存できない場合は行を削除しない
+                if (saved) deleteRows(false);
             }
             else
             {
@@ -219,7 +220,7 @@ namespace K_FN_CLIENT.View
             {
                 cellValueEditorHelper.Copy();
             }
-            else if (!selectedRecordToClipboard())
+            else if (selectedRecordToClipboard() == null)
             {
                 kamokubetsuGrid.ExecuteCommand(DataPresenterCommands.Copy);
             }

@@ -29,7 +29,8 @@ namespace K_FN_CLIENT.View
     /// </summary>
     public partial class D010_002_ShukeiPattern : KXamRibbonWindow, IReceivableFromParent
     {
-        private bool selectedRecordToClipboard()
+        // 行を保存した結果（保存対象の行がない場合は null）
+        private bool? selectedRecordToClipboard()
         {
             //** 共有Gridの行がある場合
             if (kamokubetsuGrid.SelectedItems.Records.Count > 0)
@@ -60,12 +61,11 @@ namespace K_FN_CLIENT.View
                     }
                     if (elems.Count > 0)
                     {
-                        CopyAndPasteUtility.SaveClipboard<UdtGaiyo3KamokuInf>(GetType(), elems);
-                        return true;
+                        return CopyAndPasteUtility.SaveClipboard<UdtGaiyo3KamokuInf>(GetType(), elems);
                     }
                 }
             }
-            return false;
+            return null;
         }
         /// <summary>
         /// 指定型のクリップボードデータがあるかどうかを判定します。
