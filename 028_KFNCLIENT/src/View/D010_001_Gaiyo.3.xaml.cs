@@ -282,7 +282,8 @@ namespace K_FN_CLIENT.View
 
 
 
-		bool selectedRecordToClipboard(XamDataGrid grid)
+		// 行を保存した結果（保存対象の行がない場合は null）
+		bool? selectedRecordToClipboard(XamDataGrid grid)
 		{
 			if (grid.SelectedItems.Records.Count > 0)
 			{
@@ -302,8 +303,7 @@ namespace K_FN_CLIENT.View
 							list.Add(cond);
 						}
 
-						CopyAndPasteUtility.SaveClipboard(this.GetType(), list);
-						return true;
+						return CopyAndPasteUtility.SaveClipboard(this.GetType(), list);
 					}
 				}
 
@@ -324,14 +324,13 @@ namespace K_FN_CLIENT.View
 							list.Add(cond);
 						}
 
-						CopyAndPasteUtility.SaveClipboard(this.GetType(), list);
-						return true;
+						return CopyAndPasteUtility.SaveClipboard(this.GetType(), list);
 					}
 				}
 
 			}
 
-			return false;
+			return null;
 		}
 
 		bool hasClipboardRowData(XamDataGrid grid)

@@ -609,9 +609,10 @@ namespace K_FN_CLIENT.View
             }
             else
             {
-                if (selectedRecordToClipboard(grid))
+                if (selectedRecordToClipboard(grid) is bool saved)
                 {
-                    this.deleteRows(grid, false);
+                    // クリップボードに保存できない場合は行を削除しない
+                    if (saved) this.deleteRows(grid, false);
                 }
                 else
                 {
@@ -660,7 +661,7 @@ namespace K_FN_CLIENT.View
             }
             else
             {
-                if (selectedRecordToClipboard(grid))
+                if (selectedRecordToClipboard(grid) != null)
                 {
                     return;
                 }
