@@ -214,10 +214,10 @@ namespace K_FN_CLIENT.View
                 }
             }
         }
+        private DataGridTextColumn heyaSuchiCloneBaseColumn;
         /// <summary>
         /// 部屋数値の表示を補助するカラムを追加、棟数追加時に行う
         /// </summary>
-        private DataGridTextColumn heyaSuchiCloneBaseColumn;
         private void heyaSuchiAddColumn()
         {
             DataGridTextColumn rowCloneBase = heyaSuchiCloneBaseColumn ?? (heyaSuchiCloneBaseColumn = heyaListDataGrid.Columns.Last() as DataGridTextColumn);
