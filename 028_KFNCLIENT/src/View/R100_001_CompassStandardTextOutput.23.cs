@@ -203,53 +203,6 @@ namespace K_FN_CLIENT.View
                     this.makeBeshiMeisaiData(data, MAKE_FLAG.MAKE11, "  ");
                 }
             }
-
-            // 部屋区分リスト取得
-            IList<VmCodeNamePair<int?, string>> heyaKbnList = this.makeHeyaNmList(LANDANIA_KBN.SHIAGE, naigai, 0, 0, false, TYPE_FLAG.KAIBETSU);
-
-            // 部屋情報リストの件数分
-            foreach (VmCodeNamePair<int?, string> heyaKbn in heyaKbnList)
-            {
-                // 部屋情報リスト取得
-                DObjHeyaInfo heya = this.makeHeyaInfo(heyaKbn.Name, TYPE_FLAG.KAIBETSU);
-
-                // 外部階数文字列を階数
-                int kaisuu;
-                if (!int.TryParse(heya.HeyaNo, out kaisuu))
-                {
-                    kaisuu = 0;
-                }
-
-                // 科目集計コード区分リスト取得
-                this.getKamokuShukeiCd(LANDANIA_KBN.SHIAGE, naigai, 0, null, heya.BrimenixCd, kaisuu, 0, false, true);
-
-                // 科目集計コード区分リストの件数分
-                foreach (VmCodeNamePair<int?, int?> kamokuShukeiCdKbn in this.kamokuShukeiCdKbnList)
-                {
-                    // 部位別室別科目別区画別集計データ取得
-                    data = this.getBuibetsuHeyabetsuKamokubetsuData(LANDANIA_KBN.SHIAGE, naigai, 0
-                         , SORT_FLAG.SORT04, null, heya.BrimenixCd, kaisuu, null, kamokuShukeiCdKbn.Code.Value, kamokuShukeiCdKbn.Name.Value
-                         , true, true);
-
-                    // リストに件数がある場合
-                    if (data.Any())
-                    {
-                        // 部位別室別科目別区画別集計データリストの件数分
-                        await this.makeUchiwakeMeisaiData(data, MAKE_FLAG.MAKE11, "  ");
-                    }
-                }
-
-                // 部位別室別科目別区画別集計データ取得
-                data = this.getBuibetsuHeyabetsuKamokubetsuData(LANDANIA_KBN.SHIAGE, naigai, 0
-                     , SORT_FLAG.SORT10, null, heya.BrimenixCd, kaisuu, null, 0, 0, false, false);
-
-                // リストに件数がある場合
-                if (data.Any())
-                {
-                    // 部位別室別科目別区画別集計データリストの件数分
-                    this.makeBeshiMeisaiData(data, MAKE_FLAG.MAKE11, "  ");
-                }
-            }
         }
 
         #endregion
