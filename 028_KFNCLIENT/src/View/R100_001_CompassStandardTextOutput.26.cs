@@ -50,7 +50,7 @@ namespace K_FN_CLIENT.View
                     case R100_001_CompassStandardTextOutput.MAKE_FLAG.MAKE00: //部位が無い場合はカテゴリのほかでまとめる
                         if (rec.CATEGORY_KBN == 6)
                         {// カテゴリ 「どこでも」削除
-                            break;
+                            continue;
                         }
 
                         // スリーブ名
@@ -119,7 +119,7 @@ namespace K_FN_CLIENT.View
 
                         if (rec.CATEGORY_KBN == 6)
                         {// カテゴリ 「どこでも」削除
-                            break;
+                            continue;
                         }
 
                         // スリーブ名
@@ -193,7 +193,7 @@ namespace K_FN_CLIENT.View
                     case R100_001_CompassStandardTextOutput.MAKE_FLAG.MAKE11: // 室内その他
                         if (rec.CATEGORY_KBN == 6)
                         {// カテゴリ 「どこでも」削除
-                            break;
+                            continue;
 
                         }
                         //室内設備その他の細目分解
