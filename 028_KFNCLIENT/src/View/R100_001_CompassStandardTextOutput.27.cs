@@ -52,7 +52,7 @@ namespace K_FN_CLIENT.View
             }
             else
             {
-                return await this.getKamokuNm(kamokuCdKbn.Value);
+                return kamokuCdKbn is null ? string.Empty : await this.getKamokuNm(kamokuCdKbn.Value);
             }
         }
 
