@@ -216,7 +216,7 @@ namespace K_FN_CLIENT.View
             UdtMstComOptionInf udtMstComOptionInf = await DataLoader.GetComOptionInf();
             if (udtMstComOptionInf == null)
             {
-                return Message.ER100_004;
+                return Message.ER100_014;
             }
             else
             {
