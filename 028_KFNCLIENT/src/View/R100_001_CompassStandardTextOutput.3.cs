@@ -447,7 +447,7 @@ namespace K_FN_CLIENT.View
                             val = val + 0.5m;
                             break;
                         case 3:                                 // 切り上げ
-                            if (val / base10 != (int)val / base10)
+                            if (val / base10 != Math.Truncate(val) / base10)
                             {
                                 val = val + 1;
                             }
@@ -457,7 +457,7 @@ namespace K_FN_CLIENT.View
                     }
                 }
 
-                val = (int)val;
+                val = Math.Truncate(val);
                 val = val / base10;
 
                 if (1 == rendo)
@@ -488,8 +488,8 @@ namespace K_FN_CLIENT.View
             {
                 foreach (var uchiwakeRow in uchiwakeData)
                 {
-                    var isMatchName = (kaisoRow.SHIAGE_NM_JODAN == uchiwakeRow.MEISHO_UE.TrimEnd() && kaisoRow.SHIAGE_NM_GEDAN == uchiwakeRow.MEISHO_SHITA.TrimEnd())
-                        || (kaisoRow.SHIAGE_NM_JODAN == uchiwakeRow.MEISHO_SHITA.TrimEnd() || kaisoRow.SHIAGE_NM_GEDAN == uchiwakeRow.MEISHO_SHITA.TrimEnd()) ? true : false;
+                    var isMatchName = (kaisoRow.SHIAGE_NM_JODAN == uchiwakeRow.MEISHO_UE?.TrimEnd() && kaisoRow.SHIAGE_NM_GEDAN == uchiwakeRow.MEISHO_SHITA?.TrimEnd())
+                        || (kaisoRow.SHIAGE_NM_JODAN == uchiwakeRow.MEISHO_SHITA?.TrimEnd() || kaisoRow.SHIAGE_NM_GEDAN == uchiwakeRow.MEISHO_SHITA?.TrimEnd()) ? true : false;
                     var isMatchtekiyo = kaisoRow.KIKAKU_NM_JODAN == uchiwakeRow.TEKIYO_SHITA.TrimEnd() ? true : false;
 
                     if (isMatchName && (isMatchtekiyo))
