@@ -69,15 +69,15 @@ namespace K_FN_CLIENT.View
                         prepKey(key1, key2);
 
                         //出力用明細オブジェクトにキーセット
-                        meisai = setMeisaiKey(key1, key2);
+                        var childMeisai = setMeisaiKey(key1, key2);
 
                         // 下部企画項目を作る
-                        appendMeisaiRecord(meisai, gyoShitaKikakuShiagekbn,
+                        appendMeisaiRecord(childMeisai, gyoShitaKikakuShiagekbn,
                             SHORI_SHUBETSU.KETSUGO_KO_MEISAI, shumoku, kamoku, shukei,
                             gyoShitaKikakuShiagekbn.NAIGAI_KBN, daiBuiNm, false, ref outKflg);
 
-                        uchiwakeMeisaiList.Add(meisai);
-                        debugOut(meisai);
+                        uchiwakeMeisaiList.Add(childMeisai);
+                        debugOut(childMeisai);
 
                         //下部企画項目のリストを取得
                         var kikakuGyoList = new List<UdtKamokuBetsuShukeiInf>();
@@ -317,7 +317,7 @@ namespace K_FN_CLIENT.View
             }
             if (beforeNaigai != naigai || naigai == null)
             {
-                beforeNaigai = naigai.Value;
+                beforeNaigai = naigai ?? 0;
 
                 if (kamokuShukeiPattern != 1 && kamokuShukeiPattern != 4)
                 {
