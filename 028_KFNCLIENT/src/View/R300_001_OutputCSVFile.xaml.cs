@@ -229,6 +229,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async void ok_Click(object sender, RoutedEventArgs e)
         {
+            var lockAcquired = false;
             try
             {
                 IsEnabled = false;
@@ -334,6 +335,7 @@ namespace K_FN_CLIENT.View
 
                 if (await callHaiaControl(this, FnCommonConstant.EXCUSION_KBN.CSV_OUTPUT_EXCUSION_KBN, FnCommonConstant.LOCK_KBN.LOCK_GET, this.selectBukenNm))
                 {
+                    lockAcquired = true;
                     string srcDir = Path.Combine(
                         DObjClientUserInfo.Instance.ClientInstallDrive
                         , Settings.Default.CLIENT_ROOT_FOLDER
@@ -366,6 +368,7 @@ namespace K_FN_CLIENT.View
                         if (creator.ErrorNo != ErrorNo.NoError)
                         {
                             //ファイル異常
+                            File.Delete(dstFilePath);
                             MessageBox.Show(this, Message.EZ999_006, Display.WIN_R300_001, MessageBoxButton.OK, MessageBoxImage.Exclamation);
                             await callHaiaControl(this, FnCommonConstant.EXCUSION_KBN.CSV_OUTPUT_EXCUSION_KBN, FnCommonConstant.LOCK_KBN.LOCK_RELEASE, this.selectBukenNm);
                             cancel.Focus();
@@ -438,6 +441,14 @@ namespace K_FN_CLIENT.View
                 }
 
                 #endregion
+            }
+            catch
+            {
+                if (lockAcquired)
+                {
+                    await callHaiaControl(this, FnCommonConstant.EXCUSION_KBN.CSV_OUTPUT_EXCUSION_KBN, FnCommonConstant.LOCK_KBN.LOCK_RELEASE, this.selectBukenNm);
+                }
+                throw;
             }
             finally
             {
