@@ -272,7 +272,16 @@ namespace K_FN_CLIENT.View
                 var contents = ServiceUtility.GetResponseObject<byte[]>(response);
 
                 var path = Path.Combine(folder, this.selectMaster.FileName + ".F41");
-                File.WriteAllBytes(path, contents);
+                try
+                {
+                    File.WriteAllBytes(path, contents);
+                }
+                catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+                {
+                    MessageBox.Show(this, Message.ER420_002, this.caption, MessageBoxButton.OK, MessageBoxImage.Warning);
+                    this.Close();
+                    return;
+                }
 
                 MessageBox.Show(this, Message.IR420_001, this.caption, MessageBoxButton.OK, MessageBoxImage.Information);
                 this.Close();
