@@ -173,59 +173,68 @@ namespace K_FN_CLIENT.View
                 BukenName = null
             };
 
-            if (this.tani.IsChecked == true)
+            try
             {
-                request.ShoriKbn = 1;
-                request.MstFileNm = Resource.Files.PREFIX_ME + Resource.Files.TANI_MASTER;
-                request.MstTableNm = this.hanyoMeishoList.Where(a => a.HANYO_MEISHO_KBN == 18).First().HANYO_NM;
-                if (!await this.outputMasterFile(request))
+                if (this.tani.IsChecked == true)
                 {
-                    return;
+                    request.ShoriKbn = 1;
+                    request.MstFileNm = Resource.Files.PREFIX_ME + Resource.Files.TANI_MASTER;
+                    request.MstTableNm = this.hanyoMeishoList.Where(a => a.HANYO_MEISHO_KBN == 18).First().HANYO_NM;
+                    if (!await this.outputMasterFile(request))
+                    {
+                        return;
+                    }
+                }
+
+                if (this.yoto.IsChecked == true)
+                {
+                    request.ShoriKbn = 3;
+                    request.MstFileNm = Resource.Files.PREFIX_ME + Resource.Files.YOTO_MASTER;
+                    request.MstTableNm = this.hanyoMeishoList.Where(a => a.HANYO_MEISHO_KBN == 64).First().HANYO_NM;
+                    if (!await this.outputMasterFile(request))
+                    {
+                        return;
+                    }
+                }
+
+                if (this.kozo.IsChecked == true)
+                {
+                    request.ShoriKbn = 5;
+                    request.MstFileNm = Resource.Files.PREFIX_ME + Resource.Files.KOZO_MASTER;
+                    request.MstTableNm = this.hanyoMeishoList.Where(a => a.HANYO_MEISHO_KBN == 65).First().HANYO_NM;
+                    if (!await this.outputMasterFile(request))
+                    {
+                        return;
+                    }
+                }
+
+                if (this.sugatazu.IsChecked == true)
+                {
+                    request.ShoriKbn = 2;
+                    request.MstFileNm = Resource.Files.PREFIX_ME + Resource.Files.SUGATAZU_MASTER;
+                    request.MstTableNm = this.hanyoMeishoList.Where(a => a.HANYO_MEISHO_KBN == 66).First().HANYO_NM;
+                    if (!await this.outputMasterFile(request))
+                    {
+                        return;
+                    }
+                }
+
+                if (this.tateguKanren.IsChecked == true)
+                {
+                    request.ShoriKbn = 4;
+                    request.MstFileNm = Resource.Files.PREFIX_ME + Resource.Files.TATEGU_KANREN_MASTER;
+                    request.MstTableNm = this.hanyoMeishoList.Where(a => a.HANYO_MEISHO_KBN == 13).First().HANYO_NM;
+                    if (!await this.outputMasterFile(request))
+                    {
+                        return;
+                    }
                 }
             }
-
-            if (this.yoto.IsChecked == true)
+            catch (Exception)
             {
-                request.ShoriKbn = 3;
-                request.MstFileNm = Resource.Files.PREFIX_ME + Resource.Files.YOTO_MASTER;
-                request.MstTableNm = this.hanyoMeishoList.Where(a => a.HANYO_MEISHO_KBN == 64).First().HANYO_NM;
-                if (!await this.outputMasterFile(request))
-                {
-                    return;
-                }
-            }
-
-            if (this.kozo.IsChecked == true)
-            {
-                request.ShoriKbn = 5;
-                request.MstFileNm = Resource.Files.PREFIX_ME + Resource.Files.KOZO_MASTER;
-                request.MstTableNm = this.hanyoMeishoList.Where(a => a.HANYO_MEISHO_KBN == 65).First().HANYO_NM;
-                if (!await this.outputMasterFile(request))
-                {
-                    return;
-                }
-            }
-
-            if (this.sugatazu.IsChecked == true)
-            {
-                request.ShoriKbn = 2;
-                request.MstFileNm = Resource.Files.PREFIX_ME + Resource.Files.SUGATAZU_MASTER;
-                request.MstTableNm = this.hanyoMeishoList.Where(a => a.HANYO_MEISHO_KBN == 66).First().HANYO_NM;
-                if (!await this.outputMasterFile(request))
-                {
-                    return;
-                }
-            }
-
-            if (this.tateguKanren.IsChecked == true)
-            {
-                request.ShoriKbn = 4;
-                request.MstFileNm = Resource.Files.PREFIX_ME + Resource.Files.TATEGU_KANREN_MASTER;
-                request.MstTableNm = this.hanyoMeishoList.Where(a => a.HANYO_MEISHO_KBN == 13).First().HANYO_NM;
-                if (!await this.outputMasterFile(request))
-                {
-                    return;
-                }
+                MessageBox.Show(this, Resource.Message.ER440_003, Resource.Display.WIN_R430_001, MessageBoxButton.OK, MessageBoxImage.Warning);
+                await this.releaseProc();
+                return;
             }
 
             await this.releaseProc();
