@@ -78,13 +78,6 @@ namespace K_FN_CLIENT.View
                 this.excelCreator.OpenBook(templateFileName, string.Empty);
                 if (this.excelCreator.ErrorNo != ErrorNo.NoError) { return false; }
 
-                // 抽出件数分行コピー
-                for (var i = 1; i < this.udtShiageListInf.Count(); i++)
-                {
-                    this.excelCreator.RowCopy(START_ROW_INDEX, -1);
-                    this.excelCreator.RowPaste(START_ROW_INDEX + i);
-                }
-
                 outputRowIndex = START_ROW_INDEX;
 
                 var group = this.udtShiageListInf
@@ -93,6 +86,13 @@ namespace K_FN_CLIENT.View
                     .ThenBy(x => x.Key.中科目)
                     .ThenBy(x => x.Key.材料)
                     .ToList();
+
+                // 抽出件数分行コピー
+                for (var i = 1; i < group.Count; i++)
+                {
+                    this.excelCreator.RowCopy(START_ROW_INDEX, -1);
+                    this.excelCreator.RowPaste(START_ROW_INDEX + i);
+                }
 
                 foreach (var item in group)
                 {
