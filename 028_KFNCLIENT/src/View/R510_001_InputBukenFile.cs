@@ -133,84 +133,90 @@ namespace K_FN_CLIENT.View
                     return false;
                 }
 
-                var importedBukenList = new List<string>();
-                var errBukenNameList1 = new List<string>();
-                var errBukenNameList2 = new List<string>();
-                var errBukenNameList3 = new List<string>();
-                var errBukenNameList4 = new List<string>();
-                foreach (var v8FileName in list)
+                try
                 {
-                    if (!lockedBukenList.Contains(V8FileNameToBukenName(v8FileName)))
+                    var importedBukenList = new List<string>();
+                    var errBukenNameList1 = new List<string>();
+                    var errBukenNameList2 = new List<string>();
+                    var errBukenNameList3 = new List<string>();
+                    var errBukenNameList4 = new List<string>();
+                    foreach (var v8FileName in list)
                     {
-                        continue;
+                        if (!lockedBukenList.Contains(V8FileNameToBukenName(v8FileName)))
+                        {
+                            continue;
+                        }
+
+
+                        var result = await this.importV8Buken(path, v8FileName);
+                        if (result == R510_IMPORT_V8_BUKEN.NOT_FOUND_BUKEN)
+                        {
+                            errBukenNameList1.Add(string.Format(Message.ER510_006, v8FileName));
+                        }
+                        else
+                        {
+                            if (result == R510_IMPORT_V8_BUKEN.COMPRESS_ERROR || result == R510_IMPORT_V8_BUKEN.SEND_FILE_ERROR || result == R510_IMPORT_V8_BUKEN.EXECUTE_ERROR || result == R510_IMPORT_V8_BUKEN.MAINTAIN)
+                            {
+                                errBukenNameList2.Add(V8FileNameToBukenName(v8FileName));
+                            }
+                            if (result == R510_IMPORT_V8_BUKEN.KEIMEI_ERROR || result == R510_IMPORT_V8_BUKEN.KEIMEI_V8_FOLDER_ERROR || result == R510_IMPORT_V8_BUKEN.COMPRESS_ERROR || result == R510_IMPORT_V8_BUKEN.MAINTAIN)
+                            {
+                                errBukenNameList3.Add(V8FileNameToBukenName(v8FileName));
+                            }
+                            if (result == R510_IMPORT_V8_BUKEN.V8_FOLDER_ERROR || result == R510_IMPORT_V8_BUKEN.EXECUTE_ERROR || result == R510_IMPORT_V8_BUKEN.KEIMEI_V8_FOLDER_ERROR || result == R510_IMPORT_V8_BUKEN.MAINTAIN)
+                            {
+                                errBukenNameList4.Add(V8FileNameToBukenName(v8FileName));
+                            }
+                            this.hasNewComer = true;
+                        }
                     }
 
-
-                    var result = await this.importV8Buken(path, v8FileName);
-                    if (result == R510_IMPORT_V8_BUKEN.NOT_FOUND_BUKEN)
+                    if (errBukenNameList1.Count == 0)
                     {
-                        errBukenNameList1.Add(string.Format(Message.ER510_006, v8FileName));
+                        var sb = new System.Text.StringBuilder();
+                        sb.AppendLine(Message.IR510_007);
+
+                        if (errBukenNameList4.Any())
+                        {
+                            foreach (var item in errBukenNameList4)
+                            {
+                                sb.AppendLine(string.Format(Message.IR500_013, item));
+                            }
+                        }
+
+                        if (errBukenNameList2.Any())
+                        {
+                            foreach (var item in errBukenNameList2)
+                            {
+                                sb.AppendLine(string.Format(Message.IR500_011, item));
+                            }
+                        }
+
+                        if (errBukenNameList3.Any())
+                        {
+                            foreach (var item in errBukenNameList3)
+                            {
+                                sb.AppendLine(string.Format(Message.IR500_012, item));
+                            }
+                        }
+
+                        var sb2 = sb.ToString();
+                        sb2 = sb2.TrimEnd('\r', '\n');
+
+                        MessageBox.Show(view, sb2, view.Title, MessageBoxButton.OK, MessageBoxImage.Asterisk);
                     }
                     else
                     {
-                        if (result == R510_IMPORT_V8_BUKEN.COMPRESS_ERROR || result == R510_IMPORT_V8_BUKEN.SEND_FILE_ERROR || result == R510_IMPORT_V8_BUKEN.EXECUTE_ERROR || result == R510_IMPORT_V8_BUKEN.MAINTAIN)
-                        {
-                            errBukenNameList2.Add(V8FileNameToBukenName(v8FileName));
-                        }
-                        if (result == R510_IMPORT_V8_BUKEN.KEIMEI_ERROR || result == R510_IMPORT_V8_BUKEN.KEIMEI_V8_FOLDER_ERROR || result == R510_IMPORT_V8_BUKEN.COMPRESS_ERROR || result == R510_IMPORT_V8_BUKEN.MAINTAIN)
-                        {
-                            errBukenNameList3.Add(V8FileNameToBukenName(v8FileName));
-                        }
-                        if (result == R510_IMPORT_V8_BUKEN.V8_FOLDER_ERROR || result == R510_IMPORT_V8_BUKEN.EXECUTE_ERROR || result == R510_IMPORT_V8_BUKEN.KEIMEI_V8_FOLDER_ERROR || result == R510_IMPORT_V8_BUKEN.MAINTAIN)
-                        {
-                            errBukenNameList4.Add(V8FileNameToBukenName(v8FileName));
-                        }
-                        this.hasNewComer = true;
+                        var msg = string.Join("\r\n", errBukenNameList1);
+                        MessageBox.Show(view, msg, view.Title, MessageBoxButton.OK, MessageBoxImage.Asterisk);
                     }
-                }
 
-                if (errBukenNameList1.Count == 0)
+                    return true;
+                }
+                finally
                 {
-                    var sb = new System.Text.StringBuilder();
-                    sb.AppendLine(Message.IR510_007);
-
-                    if (errBukenNameList4.Any())
-                    {
-                        foreach (var item in errBukenNameList4)
-                        {
-                            sb.AppendLine(string.Format(Message.IR500_013, item));
-                        }
-                    }
-
-                    if (errBukenNameList2.Any())
-                    {
-                        foreach (var item in errBukenNameList2)
-                        {
-                            sb.AppendLine(string.Format(Message.IR500_011, item));
-                        }
-                    }
-
-                    if (errBukenNameList3.Any())
-                    {
-                        foreach (var item in errBukenNameList3)
-                        {
-                            sb.AppendLine(string.Format(Message.IR500_012, item));
-                        }
-                    }
-
-                    var sb2 = sb.ToString();
-                    sb2 = sb2.TrimEnd('\r', '\n');
-
-                    MessageBox.Show(view, sb2, view.Title, MessageBoxButton.OK, MessageBoxImage.Asterisk);
+                    await this.unlockExclusion(view, lockedBukenList);
                 }
-                else
-                {
-                    var msg = string.Join("\r\n", errBukenNameList1);
-                    MessageBox.Show(view, msg, view.Title, MessageBoxButton.OK, MessageBoxImage.Asterisk);
-                }
-
-                await this.unlockExclusion(view, lockedBukenList);
-                return true;
             }
             finally
             {
@@ -362,6 +368,13 @@ namespace K_FN_CLIENT.View
             if (response.GetStatus().ToEnum<G100_WRITE_SHOT_DATA>() != G100_WRITE_SHOT_DATA.NO)
             {
                 // V8フォルダパス取得失敗
+                try
+                {
+                    Directory.Delete(outFolderPath, true);
+                    File.Delete(compressionFile);
+                }
+                catch { }
+
                 return R510_IMPORT_V8_BUKEN.NOT_FOUND_BUKEN;
             }
 
