@@ -132,42 +132,47 @@ namespace K_FN_CLIENT.View
                     {
                         return false;
                     }
-                    string mstKind = null;
-                    if (!this.isOverwrite)
+                    try
                     {
-                        // 宛名、不動産ＤＢファイル名チェック
-                        switch(await BukenUtility.CheckBukenName(dbName))
+                        string mstKind = null;
+                        if (!this.isOverwrite)
                         {
-                            case ServiceStatusConstant.R510_CHECK_BUKEN_NAME.INAVALID_FILE_NAME:
-                                mstKind = string.Format(Resource.Message.IZ999_018, dbName);
-                              break;
-                            case ServiceStatusConstant.R510_CHECK_BUKEN_NAME.EXIST_KOTEI_ZAISAN_BUKEN:
-                                //「宛名ＤＢ：{0}、不動産ＤＢ：{0}の不動産情報がすでに存在します。
-                                mstKind = string.Format(Resource.Message.IZ999_019, dbName);
-                                break;
-                            case ServiceStatusConstant.R510_CHECK_BUKEN_NAME.EXIST_FILE_DB:
-                                mstKind = string.Format(Resource.Message.IZ999_020, dbName);
-                                break;
+                            // 宛名、不動産ＤＢファイル名チェック
+                            switch(await BukenUtility.CheckBukenName(dbName))
+                            {
+                                case ServiceStatusConstant.R510_CHECK_BUKEN_NAME.INAVALID_FILE_NAME:
+                                    mstKind = string.Format(Resource.Message.IZ999_018, dbName);
+                                  break;
+                                case ServiceStatusConstant.R510_CHECK_BUKEN_NAME.EXIST_KOTEI_ZAISAN_BUKEN:
+                                    //「宛名ＤＢ：{0}、不動産ＤＢ：{0}の不動産情報がすでに存在します。
+                                    mstKind = string.Format(Resource.Message.IZ999_019, dbName);
+                                    break;
+                                case ServiceStatusConstant.R510_CHECK_BUKEN_NAME.EXIST_FILE_DB:
+                                    mstKind = string.Format(Resource.Message.IZ999_020, dbName);
+                                    break;
+                            }
                         }
-                    }
 
-                    if (mstKind != null)
-                    {
-                        message.Add(mstKind);
-                    }
-                    else
-                    {
-                        if (await writeV8ToV9MeishoMaster(path, v8FileName, dbName))
+                        if (mstKind != null)
                         {
-                            successCount++;
+                            message.Add(mstKind);
                         }
                         else
                         {
-                            message.Add(string.Format(Resource.Message.ER510_011, v8FileName));
+                            if (await writeV8ToV9MeishoMaster(path, v8FileName, dbName))
+                            {
+                                successCount++;
+                            }
+                            else
+                            {
+                                message.Add(string.Format(Resource.Message.ER510_011, v8FileName));
+                            }
                         }
                     }
-
-                    await exclusion(view, FnCommonConstant.LOCK_KBN.KAKUTEI_IRAI_TORIKOMI_SEIJO, dbName);
+                    finally
+                    {
+                        await exclusion(view, FnCommonConstant.LOCK_KBN.KAKUTEI_IRAI_TORIKOMI_SEIJO, dbName);
+                    }
                 }
                 if (message.Count == 0)
                 {
