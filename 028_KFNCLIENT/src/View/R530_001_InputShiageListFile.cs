@@ -90,43 +90,48 @@ namespace K_FN_CLIENT.View
 
                     var message = default(string);
 
-                    if (!isOverwrite)
+                    try
                     {
-                        var status = await BukenUtility.CheckBukenName(dbName);
-
-                        switch (status)
+                        if (!isOverwrite)
                         {
-                            case R510_CHECK_BUKEN_NAME.R510_CHECK_BUKEN_NAME_DISUSED:
-                                message = string.Format(Message.IZ999_018, dbName);
-                                break;
+                            var status = await BukenUtility.CheckBukenName(dbName);
 
-                            case R510_CHECK_BUKEN_NAME.R510_CHECK_BUKEN_NAME_GARBAGED:
-                                message = string.Format(Message.IZ999_019, dbName);
-                                break;
+                            switch (status)
+                            {
+                                case R510_CHECK_BUKEN_NAME.R510_CHECK_BUKEN_NAME_DISUSED:
+                                    message = string.Format(Message.IZ999_018, dbName);
+                                    break;
 
-                            case R510_CHECK_BUKEN_NAME.R510_CHECK_BUKEN_NAME_EXIST:
-                                message = string.Format(Message.IZ999_020, dbName);
-                                break;
+                                case R510_CHECK_BUKEN_NAME.R510_CHECK_BUKEN_NAME_GARBAGED:
+                                    message = string.Format(Message.IZ999_019, dbName);
+                                    break;
+
+                                case R510_CHECK_BUKEN_NAME.R510_CHECK_BUKEN_NAME_EXIST:
+                                    message = string.Format(Message.IZ999_020, dbName);
+                                    break;
+                            }
                         }
-                    }
 
-                    if (message != default(string))
-                    {
-                        errMessageList.Add(message);
-                    }
-                    else
-                    {
-                        if (!await this.writeV8ToV9ShiageList(path, item, dbName))
+                        if (message != default(string))
                         {
-                            errMessageList.Add(string.Format(Message.ER510_011, item));
+                            errMessageList.Add(message);
                         }
                         else
                         {
-                            successCount++;
+                            if (!await this.writeV8ToV9ShiageList(path, item, dbName))
+                            {
+                                errMessageList.Add(string.Format(Message.ER510_011, item));
+                            }
+                            else
+                            {
+                                successCount++;
+                            }
                         }
                     }
-
-                    await this.exclusion(view, FnCommonConstant.LOCK_KBN.UNLOCK, dbName);
+                    finally
+                    {
+                        await this.exclusion(view, FnCommonConstant.LOCK_KBN.UNLOCK, dbName);
+                    }
                 }
 
                 if (errMessageList.Count.Equals(0))
