@@ -319,12 +319,14 @@ namespace K_FN_CLIENT.View
             }
 
             Mouse.OverrideCursor = Cursors.Wait;
+            bool locked = false;
             try
             {
                 if (!await this.exclusion(FnCommonConstant.LOCK_KBN.READ))
                 {
                     return false;
                 }
+                locked = true;
                 List<string> uploaded = new List<string>();
                 if (!await this.fileUpload(selects, uploaded, path))
                 {
@@ -348,7 +350,16 @@ namespace K_FN_CLIENT.View
                     MessageBoxButton.OK,
                     MessageBoxImage.Asterisk);
 
+                locked = false;
                 await this.exclusion(FnCommonConstant.LOCK_KBN.READ_CANCEL);
+            }
+            catch
+            {
+                if (locked)
+                {
+                    await this.exclusion(FnCommonConstant.LOCK_KBN.READ_CANCEL);
+                }
+                throw;
             }
             finally
             {
