@@ -252,92 +252,97 @@ namespace K_FN_CLIENT.View
             {
                 var confirmFilePath = new List<string>();
 
-                foreach (VmMasterListInf vmMasterListInf in masterListName)
+                try
                 {
-                    vmMasterListInf.DispMeisho = new string(vmMasterListInf.DispMeisho.Skip("F90_".Count()).ToArray());
-                    var createdFilePath = Path.Combine(saveFileFolder, DObjClientUserInfo.Instance.DbPrefix + vmMasterListInf.DispMeisho + this.fileExtension);
-
-                    var masterExists = File.Exists(createdFilePath);
-
-                    if (masterExists)
+                    foreach (VmMasterListInf vmMasterListInf in masterListName)
                     {
-                        var result = System.Windows.MessageBox.Show(owner, string.Format(K_FN_CLIENT.Resource.Message.QS400_014, createdFilePath), this.title, System.Windows.MessageBoxButton.YesNo, System.Windows.MessageBoxImage.Exclamation);
-                        if (result != MessageBoxResult.Yes)
+                        vmMasterListInf.DispMeisho = new string(vmMasterListInf.DispMeisho.Skip("F90_".Count()).ToArray());
+                        var createdFilePath = Path.Combine(saveFileFolder, vmMasterListInf.DispMeisho + this.fileExtension);
+
+                        var masterExists = File.Exists(createdFilePath);
+
+                        if (masterExists)
+                        {
+                            var result = System.Windows.MessageBox.Show(owner, string.Format(K_FN_CLIENT.Resource.Message.QS400_014, createdFilePath), this.title, System.Windows.MessageBoxButton.YesNo, System.Windows.MessageBoxImage.Exclamation);
+                            if (result != MessageBoxResult.Yes)
+                                continue;
+                        }
+
+                        //物件排他確認
+                        bool resultLock = await this.excusion(FnCommonConstant.LOCK_KBN.EDIT, vmMasterListInf.DispMeisho);
+
+                        if (!resultLock)
+                        {
+                            cnt++;
+                            logMsg += "\n" + vmMasterListInf.DispMeisho;
+
                             continue;
-                    }
+                        }
 
-                    //物件排他確認
-                    bool resultLock = await this.excusion(FnCommonConstant.LOCK_KBN.EDIT, vmMasterListInf.DispMeisho);
+                        logCnt++;
+                        confirmFilePath.Add(vmMasterListInf.DispMeisho);
+                        //排他確認-取込(FNSS)
+                        WsMasterManagementInf masterManagementInf = new WsMasterManagementInf();
+                        DObjClientUserInfo userInfo = DObjClientUserInfo.Instance;
+                        masterManagementInf.DBConnection = userInfo.DBConnection;
+                        masterManagementInf.FuncType = 4;
+                        masterManagementInf.MasterName = vmMasterListInf.DispMeisho;
+                        masterManagementInf.NewMasterName = null;
+                        masterManagementInf.FolderType = serverFolderClass;
+                        masterManagementInf.DBConnection.InstanceName = baseSaki.DBConnection.InstanceName;
+                        masterManagementInf.DBConnection.Password = baseSaki.DBConnection.Password;
+                        masterManagementInf.DBConnection.UserName = baseSaki.DBConnection.UserName;
 
-                    if (!resultLock)
-                    {
-                        cnt++;
-                        logMsg += "\n" + vmMasterListInf.DispMeisho;
+                        var resultMasterManagement = await this.ExcMasterManagement(masterManagementInf, true);
+                        if (!resultMasterManagement)
+                        {
+                            cnt++;
+                            logMsg += "\n" + vmMasterListInf.DispMeisho;
+                            continue;
+                        }
 
-                        continue;
-                    }
+                        WsMasterManagementInf downloadRequest = new WsMasterManagementInf();
+                        DObjClientUserInfo clientUser = DObjClientUserInfo.Instance;
+                        downloadRequest.DBConnection = clientUser.DBConnection;
+                        //接続先インスタンス設定
+                        downloadRequest.DBConnection.InstanceName = baseSaki.DBConnection.InstanceName;
+                        downloadRequest.DBConnection.Password = baseSaki.DBConnection.Password;
+                        downloadRequest.DBConnection.UserName = baseSaki.DBConnection.UserName;
 
-                    logCnt++;
-                    confirmFilePath.Add(vmMasterListInf.DispMeisho);
-                    //排他確認-取込(FNSS)
-                    WsMasterManagementInf masterManagementInf = new WsMasterManagementInf();
-                    DObjClientUserInfo userInfo = DObjClientUserInfo.Instance;
-                    masterManagementInf.DBConnection = userInfo.DBConnection;
-                    masterManagementInf.FuncType = 4;
-                    masterManagementInf.MasterName = vmMasterListInf.DispMeisho;
-                    masterManagementInf.NewMasterName = null;
-                    masterManagementInf.FolderType = serverFolderClass;
-                    masterManagementInf.DBConnection.InstanceName = baseSaki.DBConnection.InstanceName;
-                    masterManagementInf.DBConnection.Password = baseSaki.DBConnection.Password;
-                    masterManagementInf.DBConnection.UserName = baseSaki.DBConnection.UserName;
-
-                    var resultMasterManagement = await this.ExcMasterManagement(masterManagementInf, true);
-                    if (!resultMasterManagement)
-                    {
-                        cnt++;
-                        logMsg += "\n" + vmMasterListInf.DispMeisho;
-                        continue;
-                    }
-
-                    WsMasterManagementInf downloadRequest = new WsMasterManagementInf();
-                    DObjClientUserInfo clientUser = DObjClientUserInfo.Instance;
-                    downloadRequest.DBConnection = clientUser.DBConnection;
-                    //接続先インスタンス設定
-                    downloadRequest.DBConnection.InstanceName = baseSaki.DBConnection.InstanceName;
-                    downloadRequest.DBConnection.Password = baseSaki.DBConnection.Password;
-                    downloadRequest.DBConnection.UserName = baseSaki.DBConnection.UserName;
-
-                    downloadRequest.FuncType = 4;
-                    if (masterListName != null)
-                    {
-                        downloadRequest.MasterName = vmMasterListInf.DispMeisho + this.fileExtension;
-                    }
-                    downloadRequest.NewMasterName = null;
-                    downloadRequest.FolderType = this.serverFolderClass;
-
-                    this.masterFiles = await GetMasterFile(downloadRequest);
-
-                    if (this.masterFiles == null)
-                    {
-                        cnt++;
+                        downloadRequest.FuncType = 4;
                         if (masterListName != null)
                         {
-                            logMsg += "\n" + vmMasterListInf.DispMeisho;
+                            downloadRequest.MasterName = vmMasterListInf.DispMeisho + this.fileExtension;
                         }
-                        continue;
-                    }
-                    //ファイル作成
-                    using (var fs = new FileStream(saveFileFolder + "\\" + vmMasterListInf.DispMeisho + this.fileExtension, FileMode.Create, FileAccess.Write))
-                    {
-                        fs.Write(this.masterFiles, 0, this.masterFiles.Length);
-                        fs.Close();
+                        downloadRequest.NewMasterName = null;
+                        downloadRequest.FolderType = this.serverFolderClass;
+
+                        this.masterFiles = await GetMasterFile(downloadRequest);
+
+                        if (this.masterFiles == null)
+                        {
+                            cnt++;
+                            if (masterListName != null)
+                            {
+                                logMsg += "\n" + vmMasterListInf.DispMeisho;
+                            }
+                            continue;
+                        }
+                        //ファイル作成
+                        using (var fs = new FileStream(saveFileFolder + "\\" + vmMasterListInf.DispMeisho + this.fileExtension, FileMode.Create, FileAccess.Write))
+                        {
+                            fs.Write(this.masterFiles, 0, this.masterFiles.Length);
+                            fs.Close();
+                        }
                     }
                 }
-
-                foreach (string bukenName in confirmFilePath)
+                finally
                 {
-                    //排他解除
-                    await this.excusion(FnCommonConstant.LOCK_KBN.RELEASE, bukenName);
+                    foreach (string bukenName in confirmFilePath)
+                    {
+                        //排他解除
+                        await this.excusion(FnCommonConstant.LOCK_KBN.RELEASE, bukenName);
+                    }
                 }
             }
             if (cnt > 0)
@@ -398,7 +403,8 @@ namespace K_FN_CLIENT.View
                         {
                             if (entry.Name.EndsWith(".mdf"))
                             {
-                                entryLst.Add(System.IO.Path.GetFileNameWithoutExtension(entry.Name).TrimStart("F90_".ToCharArray()));
+                                var entryName = System.IO.Path.GetFileNameWithoutExtension(entry.Name);
+                                entryLst.Add(entryName.StartsWith("F90_") ? entryName.Substring("F90_".Length) : entryName);
                             }
                         }
 
@@ -406,9 +412,11 @@ namespace K_FN_CLIENT.View
                     }
 
                     //玄関マスタが見つからなかった時エラー
-                    if (str == null)
+                    if (str == null || str.Length == 0)
                     {
                         errorMessage = Message.WZ999_012;
+                        cnt++;
+                        logMsg += "\n" + vmMasterListInf.DispMeisho;
                         break;
                     }
 
@@ -1094,6 +1102,12 @@ namespace K_FN_CLIENT.View
                 //DBを仮保存情報に戻して接続し直す
                 DObjClientUserInfo.Instance.DBConnection = this.tempInstanceName;
                 KHttpClient.Instance.BaseUri = this.tempBaseUri;
+
+                if (cnt > 0)
+                {
+                    System.Windows.MessageBox.Show(owner, string.Format(K_FN_CLIENT.Resource.Message.IR550_001, logMsg), this.title, System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Exclamation);
+                    return false;
+                }
 
                 //テンポラリフォルダのマスタファイルを検索して配列にする
                 var masterGetFile = Directory.GetFiles(this.tempFolderPath, "F90_" + Display.TXT_ASTERISK + ".001");
