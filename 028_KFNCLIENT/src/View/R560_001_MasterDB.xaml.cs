@@ -324,13 +324,18 @@ namespace K_FN_CLIENT.View
             this.printProgress.printLabel2.Content = null;
 
             this.IsEnabled = false;
-            this.printProgress.printProgress.Value = 10;
+            try
+            {
+                this.printProgress.printProgress.Value = 10;
 
-            await this.torikomiV8();
-
-            this.printProgress.cancelClick = true;
-            this.printProgress.Close();
-            this.IsEnabled = true;
+                await this.torikomiV8();
+            }
+            finally
+            {
+                this.printProgress.cancelClick = true;
+                this.printProgress.Close();
+                this.IsEnabled = true;
+            }
 
         }
 
@@ -365,7 +370,7 @@ namespace K_FN_CLIENT.View
             {
                 foreach (VmDBMeishoInf record in selectedRecords)
                 {
-                    if (record.DBName.IndexOf(' ') > 0 || record.DBName.IndexOf('　') > 0)
+                    if (record.DBName.IndexOf(' ') >= 0 || record.DBName.IndexOf('　') >= 0)
                     {
                         errorMessage += K_FN_CLIENT.Resource.Message.EZ999_020 + "\r\n";
                         continue;
@@ -423,11 +428,12 @@ namespace K_FN_CLIENT.View
                         {
                             //通信エラー
                             errorMessage += String.Format(K_FN_CLIENT.Resource.Message.ER500_002, record.DBName) + "\r\n";
+                            await ExclusionUtility.ExclusionControl(exclusionKBN, DObjClientUserInfo.Instance.SystemUserInfo.USER_NM, record.DBName, FnCommonConstant.LOCK_KBN.DELETE);
                             break;
                         }
 
                         //一時フォルダに保存する
-                        string exportFolder = System.IO.Path.Combine(global::System.IO.Path.GetTempPath(), DateTime.Now.ToString("yyyyMMddhhmmss"));
+                        string exportFolder = System.IO.Path.Combine(global::System.IO.Path.GetTempPath(), DateTime.Now.ToString("yyyyMMddHHmmss"));
                         if (Directory.Exists(exportFolder) == false) { Directory.CreateDirectory(exportFolder); }
 
                         //V8からエクスポート
@@ -436,6 +442,8 @@ namespace K_FN_CLIENT.View
                         {
                             //通信エラー
                             errorMessage += String.Format(K_FN_CLIENT.Resource.Message.ER500_002, record.DBName) + "\r\n";
+                            Directory.Delete(exportFolder, true);
+                            await ExclusionUtility.ExclusionControl(exclusionKBN, DObjClientUserInfo.Instance.SystemUserInfo.USER_NM, record.DBName, FnCommonConstant.LOCK_KBN.DELETE);
                             break;
                         }
 
@@ -455,6 +463,7 @@ namespace K_FN_CLIENT.View
                         if (!outputFlag)
                         {
                             errorMessage += String.Format(K_FN_CLIENT.Resource.Message.ER500_002, record.DBName) + "\r\n";
+                            await ExclusionUtility.ExclusionControl(exclusionKBN, DObjClientUserInfo.Instance.SystemUserInfo.USER_NM, record.DBName, FnCommonConstant.LOCK_KBN.DELETE);
                             break;
                         }
 
@@ -465,6 +474,7 @@ namespace K_FN_CLIENT.View
                         {
                             //通信エラー
                             errorMessage += String.Format(K_FN_CLIENT.Resource.Message.ER500_002, record.DBName) + "\r\n";
+                            await ExclusionUtility.ExclusionControl(exclusionKBN, DObjClientUserInfo.Instance.SystemUserInfo.USER_NM, record.DBName, FnCommonConstant.LOCK_KBN.DELETE);
                             break;
                         }
 
