@@ -462,12 +462,17 @@ namespace K_FN_CLIENT.View
             this.IsEnabled = false;
             this.printProgress.printProgress.Value = 10;
 
-            await this.torikomiV8();
+            try
+            {
+                await this.torikomiV8();
+            }
+            finally
+            {
+                this.printProgress.cancelClick = true;
+                printProgress.Close();
 
-            this.printProgress.cancelClick = true;
-            printProgress.Close();
-
-            this.IsEnabled = true;
+                this.IsEnabled = true;
+            }
         }
 
         #region V8 処理
@@ -503,6 +508,7 @@ namespace K_FN_CLIENT.View
             }
 
             Mouse.OverrideCursor = Cursors.Wait;
+            bool unlocked = false;
             try
             {
                 bool autuCalc = true;
@@ -611,6 +617,7 @@ namespace K_FN_CLIENT.View
                                 message = message + string.Format(Resource.Message.ER550_005, record.DBName) + "\r\n";
                                 break;
                         }
+                        break;
                     }
 
                     // プログレスバー設定
@@ -678,6 +685,7 @@ namespace K_FN_CLIENT.View
                 , null
                 , FnCommonConstant.LOCK_KBN.DbUnlock
                 );
+                unlocked = true;
 
                 switch (statusRelease.Status)
                 {
@@ -701,6 +709,14 @@ namespace K_FN_CLIENT.View
             finally
             {
                 Mouse.OverrideCursor = null;
+                if (!unlocked)
+                {
+                    await ExclusionUtility.ExclusionControl(FnCommonConstant.EXCUSION_KBN.MstBuki
+                    , DObjClientUserInfo.Instance.SystemUserInfo.USER_NM
+                    , null
+                    , FnCommonConstant.LOCK_KBN.DbUnlock
+                    );
+                }
             }
         }
 
