@@ -588,6 +588,7 @@ namespace K_FN_CLIENT.View
 
                 if (!updCheck)
                 {
+                    haitaCode = 0;
                     MessageBox.Show(this, Message.EZ999_008, this.Title, MessageBoxButton.OK, MessageBoxImage.Error);
                 }
 
