@@ -181,8 +181,8 @@ namespace K_FN_CLIENT.View
                             //2件目以降のみ、カウントする
                             var updKamokuFirst = this.udtMstKamokuNmInf.Where(x => x.KAMOKU_CD_KBN == item.KAMOKU_CD_KBN).First();
                             var updKamokuDupLast = this.udtMstKamokuNmInf.Where(x => x.KAMOKU_CD_KBN == item.KAMOKU_CD_KBN).Last();
-                            var updKamoku1st = this.udtMstKamokuNmInf.Where(x => x.KAMOKU_CD_KBN == item.KAMOKU_CD_KBN).ToList().IndexOf(updKamokuFirst) + 1;
-                            var updKamoku2nd = this.udtMstKamokuNmInf.Where(x => x.KAMOKU_CD_KBN == item.KAMOKU_CD_KBN).ToList().IndexOf(updKamokuDupLast) + 1;
+                            var updKamoku1st = this.udtMstKamokuNmInf.ToList().IndexOf(updKamokuFirst) + 1;
+                            var updKamoku2nd = this.udtMstKamokuNmInf.ToList().IndexOf(updKamokuDupLast) + 1;
 
                             //2件目
                             MessageBox.Show(this, string.Format(Message.ES110_006
@@ -1050,8 +1050,8 @@ namespace K_FN_CLIENT.View
                       
                             var updKamokuFirst = this.udtMstKamokuNmInf.Where(x => x.KAMOKU_CD_KBN == this.udtMstKamokuNmInf[i].KAMOKU_CD_KBN).First();
                             var updKamokuDupLast = this.udtMstKamokuNmInf.Where(x => x.KAMOKU_CD_KBN == this.udtMstKamokuNmInf[i].KAMOKU_CD_KBN).Last();
-                            var updKamoku1st = this.udtMstKamokuNmInf.Where(x => x.KAMOKU_CD_KBN == this.udtMstKamokuNmInf[i].KAMOKU_CD_KBN).ToList().IndexOf(updKamokuFirst) + 1;
-                            var updKamoku2nd = this.udtMstKamokuNmInf.Where(x => x.KAMOKU_CD_KBN == this.udtMstKamokuNmInf[i].KAMOKU_CD_KBN).ToList().IndexOf(updKamokuDupLast) + 1;
+                            var updKamoku1st = this.udtMstKamokuNmInf.ToList().IndexOf(updKamokuFirst) + 1;
+                            var updKamoku2nd = this.udtMstKamokuNmInf.ToList().IndexOf(updKamokuDupLast) + 1;
 
 
 
@@ -1616,7 +1616,7 @@ namespace K_FN_CLIENT.View
                     if (this.udtMstHeyaTypeNmInf[i].HEYA_TYPE_DK == null || this.udtMstHeyaTypeNmInf[i].HEYA_TYPE_DK == "")
                     {
                         ERR_FLG = 1;
-                        Err = Err + string.Format(Message.ES110_003, i + 1);
+                        Err = Err + string.Format(Message.ES110_002, i + 1);
                         break;
                     }
                 }
