@@ -352,7 +352,7 @@ namespace K_FN_CLIENT.View
                 chohyoOutputInf.ShiageMeishoListBunrui = null;
                 chohyoOutputInf.ShiageMeishoListKamoku = null;
                 chohyoOutputInf.ExcelCreaterFileName = strTempFilePath;
-                if (dateTypeSelect.SelectedItem != null)
+                if (withDate.IsChecked == true && dateTypeSelect.SelectedItem != null && printDate.SelectedDate.HasValue)
                 {
                     var date = printDate.SelectedDate.Value;
                     var selData = dateTypeSelect.SelectedItem as UdtMstHanyoNmInf;
