@@ -343,6 +343,9 @@ namespace K_FN_CLIENT.View {
             var dataRecord = this.XamDataGrid3.SelectedItems.Records.OfType<DataRecord>().Select(x => x.DataItem).OfType<VmShiageGrpShiageKanrenzukeInf>().ToList();
 
 
+            if (this.vmShiageGrpShiageKanrenzukeInfDisp == null) {
+                return;
+            }
             foreach (var inf in dataRecord) {
                 //左側のグリッドに該当データが存在するか
                 if (vmShiageGrpShiageKanrenzukeInfDisp.Any(x => x.ShiageNmKamokuCodeKbn == inf.ShiageNmKamokuCodeKbn && x.ShiageNmCodeKbn == inf.ShiageNmCodeKbn) == false) {
