@@ -370,6 +370,10 @@ namespace K_FN_CLIENT.View
         private void addClick(object sender, RoutedEventArgs e)
         {
             IList<UdtMstKikakuNmInf> wkUdtMstKikakuNmInf = (from x in XamDataGrid3.SelectedItems.Records.OfType<DataRecord>().Select(x => x.DataItem).OfType<UdtMstKikakuNmInf>() select x).ToList();
+            if (vmShiageKikakuKanrenzukeInfDisp == null || vmShiageKikakuKanrenzukeInfHide == null)
+            {
+                return;
+            }
             foreach (UdtMstKikakuNmInf inf in wkUdtMstKikakuNmInf)
             {
                 if (!vmShiageKikakuKanrenzukeInfDisp.Any(x => x.KikakuNmKamokuCodeKbn == inf.KAMOKU_CD_KBN && x.KikakuCodeKbn == inf.KIKAKU_CD_KBN))
