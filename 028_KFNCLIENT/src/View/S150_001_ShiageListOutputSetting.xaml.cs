@@ -288,6 +288,11 @@ namespace K_FN_CLIENT.View
             {
                 System.IO.File.Delete(pdfFileName);
             }
+            if (this.chohyoOutputInf.ExcelCreaterFileName != null
+                && System.IO.File.Exists(this.chohyoOutputInf.ExcelCreaterFileName))
+            {
+                System.IO.File.Delete(this.chohyoOutputInf.ExcelCreaterFileName);
+            }
         }
 
         private async void outFile()
@@ -372,10 +377,15 @@ namespace K_FN_CLIENT.View
                     System.IO.File.Delete(originalFileName);
                 }
             }
+            if (pdfFileName != null && excelFileName != null && System.IO.File.Exists(excelFileName))
+            {
+                System.IO.File.Delete(excelFileName);
+            }
         }
 
         private async Task<bool> outputExcelFile()
         {
+            string copiedFileName = null;
             try
             {
                 // excel
@@ -404,7 +414,7 @@ namespace K_FN_CLIENT.View
                 this.chohyoOutputInf.PrintInf.SAG_LIST_RG_BUI_E = 0;
 
                 this.chohyoOutputInf.ExcelCreaterFileName = FilceCopy_NewName;
-                if (this.dateTypeSelect.SelectedItem != null)
+                if (this.dateTypeSelect.SelectedItem != null && this.printDate.SelectedDate.HasValue)
                 {
                     DateTime date = this.printDate.SelectedDate.Value;
                     if (this.dateTypeSelect.SelectedItem is
@@ -422,6 +432,7 @@ namespace K_FN_CLIENT.View
                 this.chohyoOutputInf.ResultFlg = null;
                 // 複製を行う
                 System.IO.File.Copy(templateExcelFileName, FilceCopy_NewName);
+                copiedFileName = FilceCopy_NewName;
 
                 // 帳票の出力
                 using (var excelCreator =
@@ -508,12 +519,27 @@ namespace K_FN_CLIENT.View
                     // 保存
                     excelCreator.CloseBook(true);
                 }
+                copiedFileName = null;
             }
             catch
             {
                 System.Windows.MessageBox.Show(this, Resource.Message.EZ999_007,
                         this.Title, MessageBoxButton.OK, MessageBoxImage.Warning);
                 return false;
+            }
+            finally
+            {
+                // 出力できなかった場合は複製ファイルを削除
+                if (copiedFileName != null && System.IO.File.Exists(copiedFileName))
+                {
+                    try
+                    {
+                        System.IO.File.Delete(copiedFileName);
+                    }
+                    catch
+                    {
+                    }
+                }
             }
 
             return true;
