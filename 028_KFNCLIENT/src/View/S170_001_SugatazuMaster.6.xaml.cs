@@ -118,8 +118,8 @@ namespace K_FN_CLIENT.View
             var sugatazuMawari = new List<UdtMstSugatazuMawariInf>();
             var sugatazuMawariKikaku = new List<UdtMstSugatazuMawariKikakuInf>();
 
-            var sugatazuMawariUI = sugatazuMawariInf.Where(x => x.SIZE_SHUBETSU != "0").ToList();
-            var sugatazuMawariKikakuUI = sugatazuMawariKikakuInf.Where(x => x.SIZE_SHUBETSU != "0").ToList();
+            var sugatazuMawariUI = sugatazuMawariInf.Where(x => x.SIZE_SHUBETSU != "0" && x.SUGATAZU_NO == elemSugatazu.SUGATAZU_NO).ToList();
+            var sugatazuMawariKikakuUI = sugatazuMawariKikakuInf.Where(x => x.SIZE_SHUBETSU != "0" && x.SUGATAZU_NO == elemSugatazu.SUGATAZU_NO).ToList();
 
             UdtMstSugatazuMawariInf beforeElem = null;
             narabiJun = 1;
@@ -178,7 +178,7 @@ namespace K_FN_CLIENT.View
                 {
                     elemKikaku.SUGATAZU_MAWARI_NO = beforeElem.SUGATAZU_MAWARI_NO;
                     elemKikaku.KARI_SUGATAZU_MAWARI_NO = null;
-                    if (!sugatazuMawariKikakuUI.Any(x => x.NARABI_JUN == elemKikaku.NARABI_JUN))
+                    if (!sugatazuMawariKikakuUI.Any(x => x.SUGATAZU_MAWARI_NO == elemKikaku.SUGATAZU_MAWARI_NO && x.NARABI_JUN == elemKikaku.NARABI_JUN))
                     {
                         // 挿入
                         elemKikaku.UPDATE_CD = "I";
@@ -201,7 +201,7 @@ namespace K_FN_CLIENT.View
             // 削除
             foreach (var item in sugatazuMawariUI)
             {
-                if (!sugatazuMawari.Any(x => x.NARABI_JUN == item.NARABI_JUN))
+                if (!sugatazuMawari.Any(x => x.SUGATAZU_MAWARI_NO == item.SUGATAZU_MAWARI_NO))
                 {
                     item.UPDATE_CD = "D";
                     sugatazuMawari.Add(item);
@@ -210,7 +210,7 @@ namespace K_FN_CLIENT.View
 
             foreach (var item in sugatazuMawariKikakuUI)
             {
-                if (!sugatazuMawariKikaku.Any(x => x.NARABI_JUN == item.NARABI_JUN))
+                if (!sugatazuMawariKikaku.Any(x => x.SUGATAZU_MAWARI_NO == item.SUGATAZU_MAWARI_NO && x.NARABI_JUN == item.NARABI_JUN))
                 {
                     item.UPDATE_CD = "D";
                     sugatazuMawariKikaku.Add(item);
