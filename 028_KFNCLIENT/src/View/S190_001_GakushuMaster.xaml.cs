@@ -288,6 +288,7 @@ namespace K_FN_CLIENT.View
                 return;
             }
 
+            this.deleteBlank(this.gakushuMstDisp);
             var search = (this.gakushuMstDisp).AsEnumerable();
 
             if (kamokuList.SelectedValue != null)
@@ -317,6 +318,11 @@ namespace K_FN_CLIENT.View
             {
                 if ((this.gakushuMstFlag == false && await getGakushuMstInf() == true) || this.gakushuMstFlag == true)
                 {
+                    if (this.updateMstFlag && !this.dataCheck())
+                    {
+                        return;
+                    }
+
                     var search = this.gakushuMstDisp.AsEnumerable();
 
                     if (kamokuList.SelectedValue != null)
@@ -777,6 +783,7 @@ namespace K_FN_CLIENT.View
                     this.Close();
                 }
 
+                return;
             }
 
             var hailocking = await ExclusionUtility.ExclusionControl(FnCommonConstant.EXCUSION_KBN.GAKUSHU_MST, this.clientUserInf.SystemUserInfo.USER_NM, null, FnCommonConstant.LOCK_KBN.UNLOCK, null, null);
