@@ -287,13 +287,14 @@ namespace K_FN_CLIENT.View
                 if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     this.readingFolder.Text = dialog.SelectedPath;
-                    string[] atr = Directory.GetFiles(this.readingFolder.Text, Files.PREFIX_ME + Display.TXT_ASTERISK + EXT_101);
+                    string checkName = this.handleKbn == FnCommonConstant.S_SHORI_KBN.IMPORT ? Files.PREFIX_ME : "F90_";
+                    string[] atr = Directory.GetFiles(this.readingFolder.Text, checkName + Display.TXT_ASTERISK + EXT_101);
                     string fileName = "";
                     int id = 0;
                     this.checkboxInit();
                     for (int i = 0; i < atr.Length; i++)
                     {
-                        fileName = Path.GetFileNameWithoutExtension(atr[i]).Substring(Files.PREFIX_ME.Length);
+                        fileName = Path.GetFileNameWithoutExtension(atr[i]).Substring(checkName.Length);
                         foreach (var item in this.vmMasterMeishoList)
                         {
                             if (item.ObjectName == fileName)
@@ -1154,47 +1155,47 @@ namespace K_FN_CLIENT.View
 
                     if (this.tani.IsChecked == false)
                     {
-                        tmp.Remove(this.readingFolder.Text + "\\" + checkName + Display.TXT_TANI_MASTER + EXT_101);
+                        tmp.Remove(this.readingFolder.Text + "\\" + checkName + Files.TANI_MASTER + EXT_101);
                     }
 
                     if (this.yoto.IsChecked == false)
                     {
-                        tmp.Remove(this.readingFolder.Text + "\\" + checkName + Display.TXT_YOTO_MASTER + EXT_101);
+                        tmp.Remove(this.readingFolder.Text + "\\" + checkName + Files.YOTO_MASTER + EXT_101);
                     }
 
                     if (this.kozo.IsChecked == false)
                     {
-                        tmp.Remove(this.readingFolder.Text + "\\" + checkName + Display.TXT_KOZO_MASTER + EXT_101);
+                        tmp.Remove(this.readingFolder.Text + "\\" + checkName + Files.KOZO_MASTER + EXT_101);
                     }
 
                     if (this.sugataZu.IsChecked == false)
                     {
-                        tmp.Remove(this.readingFolder.Text + "\\" + checkName + Display.TXT_SUGATAZU_MASTER + EXT_101);
+                        tmp.Remove(this.readingFolder.Text + "\\" + checkName + Files.SUGATAZU_MASTER + EXT_101);
                     }
 
                     if (this.tateguKanren.IsChecked == false)
                     {
-                        tmp.Remove(this.readingFolder.Text + "\\" + checkName + Display.TXT_TATEGU_KANREN_MASTER + EXT_101);
+                        tmp.Remove(this.readingFolder.Text + "\\" + checkName + Files.TATEGU_KANREN_MASTER + EXT_101);
                     }
 
                     if (this.gukushu.IsChecked == false)
                     {
-                        tmp.Remove(this.readingFolder.Text + "\\" + checkName + Display.TXT_GAKUSHU_MASTER + EXT_101);
+                        tmp.Remove(this.readingFolder.Text + "\\" + checkName + Files.GAKUSHU_MASTER + EXT_101);
                     }
 
                     if (this.seteiCommonOption.IsChecked == false)
                     {
-                        tmp.Remove(this.readingFolder.Text + "\\" + checkName + Display.TXT_SETEI_COMMON_OPTION + EXT_101);
+                        tmp.Remove(this.readingFolder.Text + "\\" + checkName + Files.COMMON_OPTION_SETTING + EXT_101);
                     }
 
                     if (this.seteiKeisanJoken.IsChecked == false)
                     {
-                        tmp.Remove(this.readingFolder.Text + "\\" + checkName + Display.TXT_SETEI_KEISAN_JOKEN + EXT_101);
+                        tmp.Remove(this.readingFolder.Text + "\\" + checkName + Files.CALC_CONDITION_SETTING + EXT_101);
                     }
 
                     if (this.seteiCompassOutput.IsChecked == false)
                     {
-                        tmp.Remove(this.readingFolder.Text + "\\" + checkName + Display.TXT_SETEI_COMPASS_OUTPUT + EXT_101);
+                        tmp.Remove(this.readingFolder.Text + "\\" + checkName + Files.COMPASS_OUTPUT_SETTING + EXT_101);
                     }
 
                     atr = (string[])tmp.ToArray(typeof(string));
@@ -1219,7 +1220,7 @@ namespace K_FN_CLIENT.View
                             }
                         }
 
-                        FileStream fileStream = new FileStream(ea, FileMode.Open, FileAccess.Read);
+                        using (FileStream fileStream = new FileStream(ea, FileMode.Open, FileAccess.Read))
                         if (id == 1)
                         {
                             mstTaniInf = new byte[fileStream.Length];
