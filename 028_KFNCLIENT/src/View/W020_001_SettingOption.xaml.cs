@@ -127,6 +127,19 @@ namespace K_FN_CLIENT.View
                     con.WindowStartupLocation = WindowStartupLocation.CenterOwner;
                     con.ShowDialog();
                 }
+                else
+                {
+                    //画面を表示しない場合、排他を解除する
+                    await ExclusionUtility.ExclusionControl
+                            (DObjClientUserInfo.Instance.SelectedBuken == null ?
+                            FnCommonConstant.EXCUSION_KBN.N0400_K_FN_OPTION_SETTING_KANKYO :
+                            FnCommonConstant.EXCUSION_KBN.N2300_K_FN_OPTION_SETTING_BUKEN,
+                            DObjClientUserInfo.Instance.SystemUserInfo.USER_NM,
+                            DObjClientUserInfo.Instance.SelectedBuken == null ?
+                            null :
+                            DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NM,
+                            FnCommonConstant.LOCK_KBN.EDIT_UNLOCK);
+                }
             }
         }
 
@@ -985,7 +998,7 @@ namespace K_FN_CLIENT.View
             {
                 if (dataRecord.Cells["Code"].Record.DataItemIndex == 0)
                 {
-                    udtComOptionInfo.COM_SHIAGE_LANDANIA_KMK_CD_KBN = int.Parse(dataRecord.Cells["Code"].Value.ToString());
+                    udtComOptionInfo.COM_SHIAGE_LANDANIA_KMK_CD_KBN = toNullableInt(dataRecord.Cells["Code"].Value);
                 }
             }
 
@@ -994,62 +1007,62 @@ namespace K_FN_CLIENT.View
             {
                 if (dataRecord.Cells["Code"].Record.DataItemIndex == 0)
                 {
-                    udtComOptionInfo.COM_TAT_HONTAI_KMK_CD_KBN = int.Parse(dataRecord.Cells["Code"].Value.ToString());
+                    udtComOptionInfo.COM_TAT_HONTAI_KMK_CD_KBN = toNullableInt(dataRecord.Cells["Code"].Value);
                     continue;
                 }
                 if (1 == dataRecord.Cells["Code"].Record.DataItemIndex)
                 {
-                    udtComOptionInfo.COM_SHUKEI_KAMOKU_CD_KBN_1 = int.Parse(dataRecord.Cells["Code"].Value.ToString());
+                    udtComOptionInfo.COM_SHUKEI_KAMOKU_CD_KBN_1 = toNullableInt(dataRecord.Cells["Code"].Value);
                     continue;
                 }
                 if (2 == dataRecord.Cells["Code"].Record.DataItemIndex)
                 {
-                    udtComOptionInfo.COM_SHUKEI_KAMOKU_CD_KBN_2 = int.Parse(dataRecord.Cells["Code"].Value.ToString());
+                    udtComOptionInfo.COM_SHUKEI_KAMOKU_CD_KBN_2 = toNullableInt(dataRecord.Cells["Code"].Value);
                     continue;
                 }
                 if (3 == dataRecord.Cells["Code"].Record.DataItemIndex)
                 {
-                    udtComOptionInfo.COM_TAT_TOSO_KMK_CD_KBN = int.Parse(dataRecord.Cells["Code"].Value.ToString());
+                    udtComOptionInfo.COM_TAT_TOSO_KMK_CD_KBN = toNullableInt(dataRecord.Cells["Code"].Value);
                     continue;
                 }
                 if (4 == dataRecord.Cells["Code"].Record.DataItemIndex)
                 {
-                    udtComOptionInfo.COM_TAT_GARASU_KMK_CD_KBN = int.Parse(dataRecord.Cells["Code"].Value.ToString());
+                    udtComOptionInfo.COM_TAT_GARASU_KMK_CD_KBN = toNullableInt(dataRecord.Cells["Code"].Value);
                     continue;
                 }
                 if (5 == dataRecord.Cells["Code"].Record.DataItemIndex)
                 {
-                    udtComOptionInfo.COM_TAT_MORUTARU_KMK_CD_KBN = int.Parse(dataRecord.Cells["Code"].Value.ToString());
+                    udtComOptionInfo.COM_TAT_MORUTARU_KMK_CD_KBN = toNullableInt(dataRecord.Cells["Code"].Value);
                     continue;
                 }
                 if (6 == dataRecord.Cells["Code"].Record.DataItemIndex)
                 {
-                    udtComOptionInfo.COM_TAT_CAULKING_KMK_CD_KBN = int.Parse(dataRecord.Cells["Code"].Value.ToString());
+                    udtComOptionInfo.COM_TAT_CAULKING_KMK_CD_KBN = toNullableInt(dataRecord.Cells["Code"].Value);
                     continue;
                 }
                 if (7 == dataRecord.Cells["Code"].Record.DataItemIndex)
                 {
-                    udtComOptionInfo.COM_TAT_KANAMONO_KMK_CD_KBN = int.Parse(dataRecord.Cells["Code"].Value.ToString());
+                    udtComOptionInfo.COM_TAT_KANAMONO_KMK_CD_KBN = toNullableInt(dataRecord.Cells["Code"].Value);
                     continue;
                 }
                 if (8 == dataRecord.Cells["Code"].Record.DataItemIndex)
                 {
-                    udtComOptionInfo.COM_TAT_NAIOSO_KMK_CD_KBN = int.Parse(dataRecord.Cells["Code"].Value.ToString());
+                    udtComOptionInfo.COM_TAT_NAIOSO_KMK_CD_KBN = toNullableInt(dataRecord.Cells["Code"].Value);
                     continue;
                 }
                 if (9 == dataRecord.Cells["Code"].Record.DataItemIndex)
                 {
-                    udtComOptionInfo.COM_TAT_SONOTA_KMK_CD_KBN = int.Parse(dataRecord.Cells["Code"].Value.ToString());
+                    udtComOptionInfo.COM_TAT_SONOTA_KMK_CD_KBN = toNullableInt(dataRecord.Cells["Code"].Value);
                     continue;
                 }
                 if (10 == dataRecord.Cells["Code"].Record.DataItemIndex)
                 {
-                    udtComOptionInfo.COM_MOK_HONTAI_KMK_CD_KBN = int.Parse(dataRecord.Cells["Code"].Value.ToString());
+                    udtComOptionInfo.COM_MOK_HONTAI_KMK_CD_KBN = toNullableInt(dataRecord.Cells["Code"].Value);
                     continue;
                 }
                 if (11 == dataRecord.Cells["Code"].Record.DataItemIndex)
                 {
-                    udtComOptionInfo.COM_MOK_TOSO_KMK_CD_KBN = int.Parse(dataRecord.Cells["Code"].Value.ToString());
+                    udtComOptionInfo.COM_MOK_TOSO_KMK_CD_KBN = toNullableInt(dataRecord.Cells["Code"].Value);
                     continue;
                 }
             }
@@ -1079,6 +1092,14 @@ namespace K_FN_CLIENT.View
             return retVal;
         }
         #endregion
+
+        /// <summary>
+        /// セル値を数値に変換する（未設定の場合はnull）
+        /// </summary>
+        private static int? toNullableInt(object value)
+        {
+            return null == value ? (int?)null : int.Parse(value.ToString());
+        }
 
         /// <summary>
         /// 入力チェック
