@@ -116,6 +116,16 @@ namespace K_FN_CLIENT.View
           winDescaty.Owner = owner;
           winDescaty.ShowDialog();
         }
+        else
+        {
+          // ロック解除
+          await ExclusionUtility.ExclusionControl(
+            DObjClientUserInfo.Instance.SelectedBuken == null ? EXCUSION_KBN.OYAFILE : EXCUSION_KBN.BUKEN,
+            DObjClientUserInfo.Instance.SystemUserInfo.USER_NM,
+            DObjClientUserInfo.Instance.SelectedBuken == null ? null : DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NM, // ← 調整中物件名
+            LOCK_KBN.UnLockAfterUse // 表示できなかったので
+            );
+        }
       }
     }
 
