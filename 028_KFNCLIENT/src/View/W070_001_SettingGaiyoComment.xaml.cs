@@ -89,6 +89,7 @@ namespace K_FN_CLIENT.View
                     MessageBox.Show(
                                 Resource.Message.EZ999_008, Resource.Display.WIN_W070_001,
                                 System.Windows.MessageBoxButton.OK, MessageBoxImage.Warning);
+                    await ExclusionUtility.ExclusionControl(FnCommonConstant.EXCUSION_KBN.OPTION, DObjClientUserInfo.Instance.SystemUserInfo.USER_NM, null, FnCommonConstant.LOCK_KBN.UPDATE);
                     return;
                 }
 
