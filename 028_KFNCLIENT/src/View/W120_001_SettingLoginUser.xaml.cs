@@ -47,6 +47,10 @@ namespace K_FN_CLIENT.View
             //他端末で該当工程が開いていないかチェック
             UdtHaitaStatus haitaInfo = await ExclusionUtility.ExclusionControl(FnCommonConstant.EXCUSION_KBN.CMN209
                                                                              ,DObjClientUserInfo.Instance.SystemUserInfo.USER_NM);
+            if (haitaInfo == null)
+            {
+                return;
+            }
             switch (haitaInfo.Status)
             {
                 case 3:
@@ -123,7 +127,7 @@ namespace K_FN_CLIENT.View
             Boolean result;
 
             // W120_002_SettingUserInfo(ログインユーザー設定（ユーザー情報設定）)を「作成」で開く
-            result = W120_002_SettingUserInfo.Execute(this, FnCommonConstant.USER_INFO_SHORI_KBN.APPEND, this.activeUser.USER_NM, this.userInf);
+            result = W120_002_SettingUserInfo.Execute(this, FnCommonConstant.USER_INFO_SHORI_KBN.APPEND, this.activeUser == null ? null : this.activeUser.USER_NM, this.userInf);
 
             if (result == false)
             {
