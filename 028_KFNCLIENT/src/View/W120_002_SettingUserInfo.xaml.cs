@@ -79,6 +79,7 @@ namespace K_FN_CLIENT.View
         {
             //画面起動
             W120_002_SettingUserInfo dialog = new W120_002_SettingUserInfo();
+            returnValue = false;
             dialog.shoriKubun = shoriKbn;
             dialog.selectUserNm = userNm;
             dialog.mstUserInf = userInf;
