@@ -105,6 +105,8 @@ namespace K_FN_CLIENT.View
                 else
                 {
                     this.WindowStartupLocation = WindowStartupLocation.CenterScreen;
+                    this.Left = SystemParameters.WorkArea.Left + (SystemParameters.WorkArea.Width - this.ActualWidth) / 2;
+                    this.Top = SystemParameters.WorkArea.Top + (SystemParameters.WorkArea.Height - this.ActualHeight) / 2;
                 }
             }
             finally
