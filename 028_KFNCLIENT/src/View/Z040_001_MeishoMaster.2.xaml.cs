@@ -142,12 +142,16 @@ namespace K_FN_CLIENT.View
         /// <param name="e"></param>
         private void InsertSpaceLine_Execute(object sender, ExecutedRoutedEventArgs e)
         {
+            if (this.grid.SelectedItems.Cells.Count == 0)
+            {
+                return;
+            }
             //選択前の選択行の行番号
             var i = this.grid.SelectedItems.Cells[0].Record.Index;
             //選択後の選択行の行番号
             int next = this.grid.SelectedItems.Cells[this.grid.SelectedItems.Cells.Count - 1].Record.Index;
 
-            var selectRows = next - i + 1;
+            var selectRows = Math.Abs(next - i) + 1;
 
             if (this.append.IsChecked == true && this.append.IsChecked != null)
             {
@@ -447,6 +451,13 @@ namespace K_FN_CLIENT.View
                 {
                     rowNum = this.grid.SelectedItems.Cells[FnCommonConstant.INDEX_0].Record.Index;
                     minRowNum = this.grid.SelectedItems.Cells[this.grid.SelectedItems.Cells.Count - FnCommonConstant.INDEX_1].Record.Index;
+                }
+
+                if (this.masterShubetu == FnCommonConstant.MASTER_SHUBETSU.男函内外区分名称 &&
+                    rowNum < FnCommonConstant.INDEX_3)
+                {
+                    this.outputErrorMessageNaigaiCdNotUpdate();
+                    return;
                 }
 
                 switch (this.masterShubetu)
