@@ -462,6 +462,43 @@ namespace K_FN_CLIENT.View
                     }
                     break;
                 #endregion
+                #region 内外区分
+                case FnCommonConstant.MASTER_SHUBETSU.NAIGAI_KBN:
+                    foreach (var data in this.naigaiNmInf.Where(a => a.NAIGAI_KBN != null).GroupBy(a => a.NAIGAI_KBN))
+                    {
+                        if (data.Count() > 1)
+                        {
+                            int count = 0;
+                            for (int i = 0; i < this.naigaiNmInf.Count; i++)
+                            {
+                                if (this.naigaiNmInf[i].NAIGAI_KBN == data.Key)
+                                {
+                                    if (count == 0)
+                                    {
+                                        count = i + 1;
+                                    }
+                                    else
+                                    {
+                                        // 内外区分重複エラー
+                                        this.outputErrorMessageCodeOverlap(count, i + 1);
+                                        return false;
+                                    }
+                                }
+                            }
+                        }
+                    }
+
+                    for (int i = 0; i < this.naigaiNmInf.Count; i++)
+                    {
+                        if (this.naigaiNmInf[i].NAIGAI_KBN == null && !string.IsNullOrEmpty(this.naigaiNmInf[i].NAIGAI_NM))
+                        {
+                            // 内外区分未入力エラー
+                            this.outputErrorMessageCodeNotEntry(i + 1);
+                            return false;
+                        }
+                    }
+                    break;
+                #endregion
                 #region 内外仕上区分
                 case FnCommonConstant.MASTER_SHUBETSU.NAIGAI_SHIAGE_KBN:
                     for (int i = 0; i < this.naigaiShiageKbnInf.Count; i++)
