@@ -142,6 +142,10 @@ namespace K_FN_CLIENT.View
                     this.Close();
                 }
             }));
+            if (!result)
+            {
+                return;
+            }
 
             // 画面表示処理
             dispScreen();
@@ -344,6 +348,10 @@ namespace K_FN_CLIENT.View
         {
             var selectedItemHolder = this.grid.SelectedItems;
             var selectedRow = selectedItemHolder.DataPresenter.ActiveDataItem as UdtMstKamokuNmInf;
+            if (selectedRow == null)
+            {
+                return;
+            }
 
             int? KAMOKU_CD_KBN = selectedRow.KAMOKU_CD_KBN;
 
