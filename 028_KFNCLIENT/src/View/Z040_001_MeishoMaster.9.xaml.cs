@@ -134,7 +134,6 @@ namespace K_FN_CLIENT.View
                 if (seikyuStatus.Status == 3)
                 {
                     MessageBox.Show(this, Message.EZ999_016, this.Title, MessageBoxButton.OK, MessageBoxImage.Warning);
-                    return false;
                 }
 
                 var kamokuStatus = await ExclusionUtility.ExclusionControl(EXCUSION_KBN.CALL_WS_FN_MEISHO_MASTER_UPDATE, userInfo.SystemUserInfo.USER_NM, null,
@@ -142,6 +141,10 @@ namespace K_FN_CLIENT.View
                 if (kamokuStatus.Status == 3)
                 {
                     MessageBox.Show(this, Message.EZ999_016, this.Title, MessageBoxButton.OK, MessageBoxImage.Warning);
+                    return false;
+                }
+                if (seikyuStatus.Status == 3)
+                {
                     return false;
                 }
             }
