@@ -256,7 +256,7 @@ namespace K_FN_CLIENT.View
             {
                 if (!this.inputValueCheck())
                 {
-                    bool unlocked = await this.haitaUnLock();
+                    this.isInputCheckFlg = true;
                     this.append.IsChecked = true;
                     return;
                 }
