@@ -287,6 +287,10 @@ namespace K_FN_CLIENT.View
                     this.Close();
                 }
             }));
+            if (result)
+            {
+                return;
+            }
 
             // 工種
             kamokuList.ItemsSource = kamokuNmInf;
