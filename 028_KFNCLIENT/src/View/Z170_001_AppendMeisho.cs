@@ -333,7 +333,7 @@ namespace K_FN_CLIENT.View
             // 要求元
             UdtMstKamokuNmInf sender1           =  this.grid.SelectedItems.DataPresenter.ActiveDataItem as UdtMstKamokuNmInf;
 
-            int? kamokuCd = sender1.KAMOKU_CD_KBN;
+            int? kamokuCd = sender1 == null ? null : sender1.KAMOKU_CD_KBN;
 
             await this.c010.MeishoMasterRequest(FnCommonConstant.MASTER_SHUBETSU.SHIAGE_MEISHO, FnCommonConstant.YOBIDASHI_MODE.MEISHO_ADD, kamokuCd);
         }
@@ -443,12 +443,16 @@ namespace K_FN_CLIENT.View
                 this.naigaiShiageKbnInf = this.naigaiNmInf.Select( user => new DObjNaigaiShiageKbnInf()
                                                                     {
                                                                         NAIGAI_SHIAGE_CD_KBN = user.NAIGAI_KBN,
-                                                                        NAIGAI_SHIAGE_NM     = user.NAIGAI_NM
+                                                                        NAIGAI_SHIAGE_NM     = user.NAIGAI_NM,
+                                                                        MEISHO_CD_ID         = user.MEISHO_CD_ID,
+                                                                        UPDATE_CD            = user.UPDATE_CD
                                                                     }).Union(
                                            this.shiageKbnNmInf.Select(user => new DObjNaigaiShiageKbnInf()
                                                                     {
                                                                         NAIGAI_SHIAGE_CD_KBN = user.SHIAGE_KBN,
-                                                                        NAIGAI_SHIAGE_NM     = user.SHIAGE_KBN_NM
+                                                                        NAIGAI_SHIAGE_NM     = user.SHIAGE_KBN_NM,
+                                                                        MEISHO_CD_ID         = user.MEISHO_CD_ID,
+                                                                        UPDATE_CD            = user.UPDATE_CD
                                                                     })).ToArray();
             }
 
@@ -676,6 +680,8 @@ namespace K_FN_CLIENT.View
             var activeRow = this.grid.SelectedItems;
             object activeItem = null;
             FnCommonConstant.MASTER_SHUBETSU masterShubetu = this.masterShubetu;
+            if (activeRow.DataPresenter.ActiveDataItem == null)
+                return;
             // 選択したセルの情報を戻り値として返す
             switch (this.masterShubetu)
             {
