@@ -87,6 +87,8 @@ namespace K_FN_CLIENT.View
 		private DObjClientUserInfo userInfo;
 		/// <summary> 物件ベース 情報 </summary>
 		private WsQueryBukenBase bukenBase;
+		/// <summary> 科目選択変更ごとの読込番号 </summary>
+		private int kamokuLoadVersion;
 
 		#region メソッド
 
@@ -393,8 +395,14 @@ namespace K_FN_CLIENT.View
 		{
 			// 科目区分取得
 			this.kamokuCdKbn = this.kamokuList.SelectedValue as int?;
+			int loadVersion = ++this.kamokuLoadVersion;
 
-			if (await getShiageNmInf())
+			bool shiageLoaded = await getShiageNmInf();
+			if (loadVersion != this.kamokuLoadVersion)
+			{
+				return;
+			}
+			if (shiageLoaded)
 			{
 				// ItemsSourceを一旦NULLに設定しないとリストの並び変わりの反映がおそくなる
 				this.gridShiage.DataSource = null;
@@ -406,7 +414,12 @@ namespace K_FN_CLIENT.View
 				return;
 			}
 
-			if (await getKikakuNmInf())
+			bool kikakuLoaded = await getKikakuNmInf();
+			if (loadVersion != this.kamokuLoadVersion)
+			{
+				return;
+			}
+			if (kikakuLoaded)
 			{
 				// ItemsSourceを一旦NULLに設定しないとリストの並び変わりの反映がおそくなる
 				this.gridKikaku.DataSource = null;
