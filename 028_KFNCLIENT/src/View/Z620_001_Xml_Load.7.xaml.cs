@@ -86,7 +86,7 @@ namespace K_FN_CLIENT.View
                 else
                 {
                     strKCode = "";
-                    break;
+                    continue;
                 }
 
                 foreach (UdtShiageHeyaInf row in dt)
