@@ -50,7 +50,7 @@ namespace K_FN_CLIENT.View
 
             HttpResponseMessage response;
             KHttpClient res = KHttpClient.Instance;
-            response = await res.SendAbsoluteRequestAsync("G100_ShiageLandania.svc/WriteRoomListData", param).ConfigureAwait(false);
+            response = await res.SendAbsoluteRequestAsync("G100_ShiageLandania.svc/WriteRoomListData", param);
 
             if(ServiceUtility.GetStatus(response).ToEnum<SOLREMEX.Constant.ServiceStatusConstant.G100_WRITE_ROOM_LIST_DATA>() != 0)
             {
