@@ -82,7 +82,11 @@ namespace K_FN_CLIENT.View
         private async Task<bool> setXmlFileInfo(string strTitle)
         {
 
-            await getShotPath();
+            if (!await getShotPath())
+            {
+                MessageBox.Show(Message.WZ620_003, strTitle, MessageBoxButton.OK, MessageBoxImage.Warning);
+                return false;
+            }
 
             //後でメモリーサイズ計測の為クリア
             tX.strXmlFiles = null;
