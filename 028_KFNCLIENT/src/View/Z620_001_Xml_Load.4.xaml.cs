@@ -55,7 +55,11 @@ namespace K_FN_CLIENT.View
             }
             
             //DB‚É“o˜^‚·‚é
-            await setDbgShotKonkyoEdaRenumberCloud(shotKonkyoInf, strXmlName);
+            if (!await setDbgShotKonkyoEdaRenumberCloud(shotKonkyoInf, strXmlName))
+            {
+                _ = MessageBox.Show(this, Message.EG100_010, this.Title,
+                                        MessageBoxButton.OK, MessageBoxImage.Exclamation);
+            }
             //ƒ}ƒwŒvŽZ
             foreach (var item in shotKonkyoInf)
             {
