@@ -237,6 +237,7 @@ namespace K_FN_CLIENT.View
             catch (Exception ex)
             {
                 MessageBox.Show("setDBShotInfAsync 例外エラー1 " + ex.Message, Title, MessageBoxButton.OK, MessageBoxImage.Exclamation);
+                return null;
             }
 
             try
