@@ -19,6 +19,7 @@ using ZENRARIA.Utility;
 using SOLREMEX;
 using SOLREMEX.Constant;
 using K_FN_CLIENT.Utility;
+using PRINELIX.Utility;
 
 namespace K_FN_CLIENT.View
 {
@@ -64,7 +65,17 @@ namespace K_FN_CLIENT.View
                 response = await http.SendAbsoluteRequestAsync<WsQueryBukenBase>("G100_ShiageLandania.svc/GetSystemFolderRSS2", model.QueryBukenBase);
             }
             
+            if (ServiceUtility.GetStatus(response).ToEnum<ServiceStatusConstant.G100_WRITE_SHOT_DATA>() != ServiceStatusConstant.G100_WRITE_SHOT_DATA.OK_NORMAL)
+            {
+                return;
+            }
+
             var data = ServiceUtility.GetResponseObject<string>(response);
+
+            if (string.IsNullOrEmpty(data))
+            {
+                return;
+            }
 
             wkDr = data + "\\" + model.QueryBukenBase.BukenName;
 
@@ -112,11 +123,11 @@ namespace K_FN_CLIENT.View
                                             shHeya.MAX_SUNPO_Y = 10;
                                             if (SunpoW > 99999.99M)
                                             {
-                                                SunpoW = SunpoW / 100;
+                                                SunpoW = SunpoW / 10;
                                                 shHeya.MAX_SUNPO_Y = 100;
                                                 if (SunpoW > 99999.99M)
                                                 {
-                                                    SunpoW = SunpoW / 1000;
+                                                    SunpoW = SunpoW / 10;
                                                     shHeya.MAX_SUNPO_Y = 1000;
                                                 }
                                             }
