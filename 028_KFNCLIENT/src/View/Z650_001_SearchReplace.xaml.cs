@@ -644,6 +644,7 @@ namespace K_FN_CLIENT.View
             this.IsEnabled = false;
             this.callbackFunk(this.searchReplaceInfo);
             this.IsEnabled = true;
+            this.counterReset = false;
         }
 
         /// <summary>
@@ -709,6 +710,7 @@ namespace K_FN_CLIENT.View
             this.IsEnabled = false;
             this.callbackFunk(this.searchReplaceInfo);
             this.IsEnabled = true;
+            this.counterReset = false;
         }
 
         #endregion
