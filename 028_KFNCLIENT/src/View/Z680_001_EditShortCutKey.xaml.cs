@@ -196,7 +196,6 @@ namespace K_FN_CLIENT.View
         {
             saveFlg = true;
             this.saveEditShortCutKey(editShortCutKeyList);
-            this.delegeteClose();
             this.Close();
         }
 
@@ -205,7 +204,6 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private void cancelClick(object sender, RoutedEventArgs e)
         {
-            this.delegeteClose();
             this.Close();
         }
 
@@ -316,6 +314,10 @@ namespace K_FN_CLIENT.View
         {
             if(info.modifierKey == ModifierKeys.Control)
             {
+                if (NGctrlList.Contains(info.key))
+                {
+                    return false;
+                }
                 switch (info.key)
                 {
                     //記載1キー不可ファンクションです
