@@ -366,6 +366,7 @@ namespace K_FN_CLIENT.View
         private void pdfProc_Exited(object sender, EventArgs e)
         {
             processMenu.pdfProc = null;
+            ((Process)sender).Dispose();
         }
 
         /// <summary>
@@ -396,7 +397,8 @@ namespace K_FN_CLIENT.View
             }
             finally
             {
-                sw.Close();
+                if (sw != null)
+                    sw.Close();
             }
 
             xs = new XmlSerializer(typeof(List<ElementList>));
@@ -779,7 +781,10 @@ namespace K_FN_CLIENT.View
                                 {
                                     //下段の仕上名称はnullもあるから判定
                                     if (string.IsNullOrWhiteSpace(shiageMeishoGedan[j]))
+                                    {
+                                        setCd++;
                                         continue;
+                                    }
 
                                     UdtShiageListInf gedanShiageListItem = new UdtShiageListInf()
                                     {
@@ -796,7 +801,7 @@ namespace K_FN_CLIENT.View
                                     };
 
                                     //科目コードを設定
-                                    gedanShiageListItem.KAMOKU_CD_KBN = this.getKamokuCd(shiageListItem, mstGakushu);
+                                    gedanShiageListItem.KAMOKU_CD_KBN = this.getKamokuCd(gedanShiageListItem, mstGakushu);
 
                                     //試案リストに追加する
                                     shiageListInfList.Add(gedanShiageListItem);
@@ -861,7 +866,7 @@ namespace K_FN_CLIENT.View
                                                 };
 
                                                 //科目コードを設定
-                                                gedanShiageListItem1.KAMOKU_CD_KBN = this.getKamokuCd(shiageListItem, mstGakushu);
+                                                gedanShiageListItem1.KAMOKU_CD_KBN = this.getKamokuCd(gedanShiageListItem1, mstGakushu);
 
                                                 //試案リストに追加する
                                                 shiageListInfList.Add(gedanShiageListItem1);
@@ -1317,7 +1322,11 @@ namespace K_FN_CLIENT.View
                                         {
                                             //下地の仕上名称はnullもあるから判定
                                             if (string.IsNullOrWhiteSpace(shitaziPdf[i]))
+                                            {
+                                                setShiageCd++;
+                                                eda++;
                                                 continue;
+                                            }
 
                                             UdtShiageListInf shitaziListItem = new UdtShiageListInf()
                                             {
@@ -1331,7 +1340,7 @@ namespace K_FN_CLIENT.View
                                             };
 
                                             shitaziListItem.BUI_CD_KBN = this.buiCdTransfer(buiLoop);
-                                            shitaziListItem.KAMOKU_CD_KBN = this.getKamokuCd(shiageListItem, mstGakushu);
+                                            shitaziListItem.KAMOKU_CD_KBN = this.getKamokuCd(shitaziListItem, mstGakushu);
 
                                             //試案リストに追加
                                             shiageListInfList.Add(shitaziListItem);
@@ -1388,7 +1397,7 @@ namespace K_FN_CLIENT.View
                                                         };
 
                                                         shitaziListItem1.BUI_CD_KBN = this.buiCdTransfer(buiLoop);
-                                                        shitaziListItem1.KAMOKU_CD_KBN = this.getKamokuCd(shiageListItem, mstGakushu);
+                                                        shitaziListItem1.KAMOKU_CD_KBN = this.getKamokuCd(shitaziListItem1, mstGakushu);
                                                         shiageListInfList.Add(shitaziListItem1);
 
                                                         if (shitaziRingPdf.Count() > j)
@@ -1509,7 +1518,8 @@ namespace K_FN_CLIENT.View
             }
             finally
             {
-                sr.Close();
+                if (sr != null)
+                    sr.Close();
             }
         }
 
