@@ -166,7 +166,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async void KXamRibbonWindow_Closing(object sender, CancelEventArgs e)
         {
-            if (this.canClosing == false)
+            if (this.canClosing == false && this.calcOption != null)
             {
                 e.Cancel = true;
 
@@ -254,6 +254,13 @@ namespace K_FN_CLIENT.View
                         this.canClosing = false;
                         return;
                     }
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, Display.WIN_W030_001,
+                        MessageBoxButton.OK, MessageBoxImage.Hand);
+                    this.canClosing = false;
+                    return;
                 }
                 finally
                 {
