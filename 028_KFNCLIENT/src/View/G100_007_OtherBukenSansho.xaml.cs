@@ -604,8 +604,9 @@ namespace K_FN_CLIENT.View
                 //通常モードの場合のみ、末尾の「\」を除いた接続先を表示する
                 if (this.mode == MODE.NORMAL)
                 {
-                    server.SelectedValue = bukenBase.DBConnection.InstanceName.Substring(0, bukenBase.DBConnection.InstanceName.LastIndexOf(@"\"));
-                    server.Text = bukenBase.DBConnection.InstanceName.Substring(0, bukenBase.DBConnection.InstanceName.LastIndexOf(@"\"));
+                    int cut = bukenBase.DBConnection.InstanceName.LastIndexOf(@"\");
+                    server.SelectedValue = cut < 0 ? bukenBase.DBConnection.InstanceName : bukenBase.DBConnection.InstanceName.Substring(0, cut);
+                    server.Text = cut < 0 ? bukenBase.DBConnection.InstanceName : bukenBase.DBConnection.InstanceName.Substring(0, cut);
                 }
             }
             else
@@ -975,7 +976,7 @@ namespace K_FN_CLIENT.View
             if (mode == MODE.NORMAL)
             {
                 //選択物件の情報を返す
-                if (bukenInf.Count > 0)
+                if (bukenInf.Count > 0 && bukenGrid.ActiveDataItem != null)
                 {
                     bukenBaseSetei = bukenBase;
                     bukenBaseSetei.BukenName = ((UdtBukenKanri)bukenGrid.ActiveDataItem).BUKEN_NM;
@@ -991,7 +992,7 @@ namespace K_FN_CLIENT.View
                                                             var result = bukenBase.DeepCopy();
                                                             result.BukenName = x.BUKEN_NM;
                                                             //物件取込時は、選択中のフォルダを格納先とする
-                                                            if (mode == MODE.FNSStoFN20_BUKEN)
+                                                            if (mode == MODE.FNSStoFN20_BUKEN && selectedTreeInfo != null && selectedTreeInfo.Tree != null)
                                                             {
                                                                 result.DataFolder = selectedTreeInfo.Tree.FolderPath;
                                                             }
