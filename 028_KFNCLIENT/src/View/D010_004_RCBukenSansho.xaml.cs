@@ -461,12 +461,16 @@ namespace K_FN_CLIENT.View
             //データ格納用のコレクション
             treeView = new ObservableCollection<VmTree<VmTreeData>>();
             //rootNodeだけ格納する。
-            treeView.Add(vmtemp.Children.First().Children.First());
+            if (vmtemp.Children.First().Children.Any())
+                treeView.Add(vmtemp.Children.First().Children.First());
 
             //階層ノードを最初から1つ目だけ展開表示させておく。
             vmtemp.Children.First().IsExpanded = true;
-            vmtemp.Children.First().Children.First().IsExpanded = true;
-            vmtemp.Children.First().Children.First().IsSelected = true;
+            if (vmtemp.Children.First().Children.Any())
+            {
+                vmtemp.Children.First().Children.First().IsExpanded = true;
+                vmtemp.Children.First().Children.First().IsSelected = true;
+            }
 
             this.selectedTreeData = null;
 
