@@ -202,6 +202,7 @@ namespace K_FN_CLIENT.View
                 // 建具枠廻り集計表の共通設定場合はカラム情報を取得
                 case Z660_SHORI_KINO.TATEGU_LANDANIA:
                     hanyoInfo = await HanyoMeishoUtility.Instance.GetTateguMawariHyojiRetsu();
+                    if (hanyoInfo == null) { break; }
                     foreach (var item in hanyoInfo)
                     {
                         var vm = new VmGamenSetteiInf();
@@ -218,6 +219,7 @@ namespace K_FN_CLIENT.View
                 // 仕上げ枠集計表の共通設定場合はカラム情報を取得
                 case Z660_SHORI_KINO.SHIAGE_LANDANIA:
                     hanyoInfo = await HanyoMeishoUtility.Instance.GetShiageLandaniaHyojiRetsu();
+                    if (hanyoInfo == null) { break; }
                     // 仕上げ枠以外から起動された場合
                     if (!isShiageLandaniaGaibu)
                     {
