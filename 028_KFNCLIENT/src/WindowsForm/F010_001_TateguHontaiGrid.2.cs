@@ -39,15 +39,17 @@ namespace K_FN_CLIENT.WindowsForm
                 e.Control.ImeMode = imeMode ?? ImeMode.On; 
             }
 
-            e.Control.LostFocus += delegate (object s, EventArgs ee)
+            e.Control.LostFocus -= new EventHandler(EditingControl_LostFocus);
+            e.Control.LostFocus += new EventHandler(EditingControl_LostFocus);
+        }
+
+        private void EditingControl_LostFocus(object s, EventArgs ee)
+        {
+            Control control = (Control)s;
+            if (control.ImeMode != ImeMode.Off && control.ImeMode != ImeMode.Disable)
             {
-                if (e.Control.ImeMode != ImeMode.Off && e.Control.ImeMode != ImeMode.Disable)
-                {
-                    this.imeMode = e.Control.ImeMode;
-                }
-
-
-            };
+                this.imeMode = control.ImeMode;
+            }
         }
 
         private void MultiRow_ZoomFactorChanged(object sender, EventArgs e)
@@ -74,8 +76,8 @@ namespace K_FN_CLIENT.WindowsForm
                     }
                     if (0.75 <= zoomFactor && zoomFactor < 1.0)
                     {
-                        this.MultiRow.ZoomFactor = 1f;
                         this.vmTateguLandania.HontaiZoomPersent = 1.0;
+                        this.MultiRow.ZoomFactor = 1f;
                     }
                     if (1.00 <= zoomFactor && zoomFactor < 1.25)
                     {
