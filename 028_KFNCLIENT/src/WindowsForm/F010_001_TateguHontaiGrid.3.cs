@@ -189,7 +189,7 @@ namespace K_FN_CLIENT.WindowsForm
                             MultiRow.Refresh();
                         }
                         var newDataItem = MultiRow.Rows[e.RowIndex].DataBoundItem as VmTateguHontaiMergeInf;
-                        if (parent.processMenu.VmMenu.IsGakushuMasterTorokuAri)
+                        if (parent.processMenu.VmMenu.IsGakushuMasterTorokuAri && newDataItem != null)
                         {
                             if (newDataItem.KAMOKU_CD_KBN == null || (newDataItem.KAMOKU_CD_KBN == 999 && newDataItem.KAMOKU_CD_KBN != null))
                             {
@@ -208,7 +208,7 @@ namespace K_FN_CLIENT.WindowsForm
                     case "SHIAGE_NM_GEDAN":
                         e.Value = CopyAndPasteUtility.CutByteStrings(inputVal, vmTateguLandania.ShiageGedanLength);
                         var gedanDataItem = MultiRow.Rows[e.RowIndex].DataBoundItem as VmTateguHontaiMergeInf;
-                        if (parent.processMenu.VmMenu.IsGakushuMasterTorokuAri)
+                        if (parent.processMenu.VmMenu.IsGakushuMasterTorokuAri && gedanDataItem != null)
                         {
                             if (gedanDataItem.KAMOKU_CD_KBN == null || (gedanDataItem.KAMOKU_CD_KBN == 999 && gedanDataItem.KAMOKU_CD_KBN != null))
                             {
@@ -263,6 +263,7 @@ namespace K_FN_CLIENT.WindowsForm
                             if (sel != null)
                             {
                                 e.Value = habaki;
+                                parent.setHabakiKetsujo(habaki);
                             }
                             else
                             {
@@ -270,7 +271,6 @@ namespace K_FN_CLIENT.WindowsForm
                             }
                         }
 
-                        parent.setHabakiKetsujo(habaki);
                         break;
                     /*カラムごとの制御処理終わり*/
                     default:
@@ -282,7 +282,7 @@ namespace K_FN_CLIENT.WindowsForm
                 object curVal = hontaiEditStartValues;
                 bool isDataSetFixed = false;
                 //編集セル値を更新した場合。型を保証してないため比較式にする
-                isDataSetFixed = (curVal is string && e.Value is string) ? curVal != e.Value as string : curVal != e.Value as object;
+                isDataSetFixed = (curVal is string && e.Value is string) ? (string)curVal != (string)e.Value : !Equals(curVal, e.Value);
                 if (isDataSetFixed && hontaiDataItem != null)
                 {
                     //形状によって項目が見えなくなる / 固定値のものがある
