@@ -82,7 +82,7 @@ namespace K_FN_CLIENT.WindowsForm {
 
             /***********************/
 
-            var sampleSettingRow = otherSciFusenRows.FirstOrDefault();
+            var sampleSettingRow = otherSciFusenRows.FirstOrDefault() ?? colorSettingRows.FirstOrDefault();
             if (sampleSettingRow != null) {
                 var sampleCells = sampleSettingRow.Cells;
                 var firstCell = sampleCells.Where(x => !x.IsCollapsed && (x.Name == template.TateguKamokuMeishoColumnName || x.Name == template.TateguShukeiMeishoColumnName || x.Name == template.TateguKeijoKeisanshikiColumnName || x.Name == template.TateguKashoAtariM2ColumnName || x.Name == template.TateguSomensekiM2ColumnName || x.Name == template.TateguSeqColumnName || x.Name == template.TateguUserColumnName)).FirstOrDefault();
