@@ -225,7 +225,7 @@ namespace K_FN_CLIENT.WindowsForm
                     this.MultiRow.CurrentCellPosition = this.parent.SortCellPosition;
 
                     //ちらつき再開
-                    ResumeLayout();
+                    this.MultiRow.ResumeLayout();
                     this.MultiRow.Refresh();
 
                     return;
@@ -266,7 +266,7 @@ namespace K_FN_CLIENT.WindowsForm
                             }
                         }
                         //ちらつき再開
-                        ResumeLayout();
+                        this.MultiRow.ResumeLayout();
                         this.MultiRow.Refresh();
 
                         // Leaves before parent.setUser, as the sort branch does.
@@ -310,7 +310,7 @@ namespace K_FN_CLIENT.WindowsForm
                 }
                 
                 //ちらつき再開
-                ResumeLayout();
+                this.MultiRow.ResumeLayout();
                 this.MultiRow.Refresh();
             }
             finally
@@ -386,7 +386,7 @@ namespace K_FN_CLIENT.WindowsForm
                     this.MultiRow.CurrentCellPosition = this.parent.SortCellPosition;
 
                     //ちらつき再開
-                    this.ResumeLayout();
+                    this.MultiRow.ResumeLayout();
                     this.MultiRow.Refresh();
 
                     return;
@@ -405,7 +405,7 @@ namespace K_FN_CLIENT.WindowsForm
                     this.MultiRow.CurrentCellPosition = this.parent.RowCellPosition;
 
                     //ちらつき再開
-                    this.ResumeLayout();
+                    this.MultiRow.ResumeLayout();
                     this.MultiRow.Refresh();
 
                     return;
@@ -433,7 +433,7 @@ namespace K_FN_CLIENT.WindowsForm
                     }
 
                     //ちらつき再開
-                    this.ResumeLayout();
+                    this.MultiRow.ResumeLayout();
                     this.MultiRow.Refresh();
 
                     return;
@@ -465,7 +465,7 @@ namespace K_FN_CLIENT.WindowsForm
                     }
 
                     //ちらつき再開
-                    this.ResumeLayout();
+                    this.MultiRow.ResumeLayout();
                     this.MultiRow.Refresh();
 
                     return;
@@ -525,7 +525,7 @@ namespace K_FN_CLIENT.WindowsForm
                 }
 
                 // ちらつき再開
-                this.ResumeLayout();
+                this.MultiRow.ResumeLayout();
                 this.MultiRow.Refresh();
             }
             finally
