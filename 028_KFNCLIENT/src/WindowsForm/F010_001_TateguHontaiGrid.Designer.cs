@@ -16,6 +16,7 @@ namespace K_FN_CLIENT.WindowsForm
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(F010_001_TateguHontaiGrid));
             this.kFnGcMultiRow1 = new K_FN_CLIENT.WindowsForm.KFnGcMultiRow();
             this.f010_001_TateguHontaiGridTemplate1 = new K_FN_CLIENT.WindowsForm.F010_001_TateguHontaiGridTemplate();
