@@ -257,6 +257,7 @@ namespace K_FN_CLIENT.WindowsForm
             VmTateguHontaiMergeInf activeRecord = this.CurrentRow.DataBoundItem as VmTateguHontaiMergeInf;
 
             if (e.CellName == this.template.TateguKeijoColumnName 
+                || e.CellName == this.template.TateguKashoColumnName
                 || e.CellName == this.template.TateguWColumnName
                 || e.CellName == this.template.TateguHColumnName
                 || e.CellName == this.template.TateguAColumnName
@@ -474,7 +475,7 @@ namespace K_FN_CLIENT.WindowsForm
             this.template.SetKamokuKbnCombo(this.vmTateguLandania.KamokuNameList);
             this.template.SetShukeiKbnCombo(this.vmTateguLandania.ShukeiNameList);
             this.template.SetTantoCombo(this.vmTateguLandania.UserList);
-            this.ResumeLayout();
+            this.kFnGcMultiRow1.ResumeLayout();
             this.Refresh();
         }
 
