@@ -133,9 +133,13 @@ namespace K_FN_CLIENT.WindowsForm
                         });
                     }
 
+                }
+                var kikakuRow = rowTmp ?? targetRows.FirstOrDefault();
+                if (kikakuRow != null)
+                {
                     //規格
-                    var cell = rowTmp.Cells.Where(x => !x.IsCollapsed && x.Name == this.template.TateguKikakuMeishoUpperColumnName).FirstOrDefault();
-                    var cell2 = rowTmp.Cells.Where(x => !x.IsCollapsed && x.Name == this.template.TateguKikakuMeishoLowerColumnName).FirstOrDefault();
+                    var cell = kikakuRow.Cells.Where(x => !x.IsCollapsed && x.Name == this.template.TateguKikakuMeishoUpperColumnName).FirstOrDefault();
+                    var cell2 = kikakuRow.Cells.Where(x => !x.IsCollapsed && x.Name == this.template.TateguKikakuMeishoLowerColumnName).FirstOrDefault();
                     int? KikakuColumnIndex_TOP = cell?.CellIndex;
                     int? KikakuColumnIndex_BOT = cell2?.CellIndex;
 
