@@ -501,7 +501,7 @@ namespace K_FN_CLIENT.WindowsForm
 				// to make current. The flag is reset so the next rebind takes the normal path.
 				this.MultiRow.FirstDisplayedCellPosition = rowFirst;
 				this.MultiRow.CurrentCellPosition = parent.RowCellPosition;
-				this.ResumeLayout();
+				this.MultiRow.ResumeLayout();
 
 				// レイアウト値取得のためのリフレッシュ
 				this.MultiRow.Refresh();
@@ -538,7 +538,7 @@ namespace K_FN_CLIENT.WindowsForm
 				// The restore above runs only when the first displayed cell was past column 0 on a
 				// real row. If the current cell was in column 0 or is now hidden,
 				// setNewCurrentVisibleCell replaces it with the nearest movable cell of that row.
-				this.ResumeLayout();
+				this.MultiRow.ResumeLayout();
 				this.Refresh();
 			}
 		}
@@ -636,15 +636,22 @@ namespace K_FN_CLIENT.WindowsForm
 				e.Control.ImeMode = this.imeMode ?? ImeMode.On;
 			}
 			// LostFocusのタイミングで最後にフォーカスがあったセルのImeModeを格納する
-			e.Control.LostFocus += (s, ee) =>
-				{
-					// Off and Disable are never remembered, so leaving a cell with the IME off
-					// keeps the earlier on-state for the next editor.
-					if (e.Control.ImeMode != ImeMode.Off && e.Control.ImeMode != ImeMode.Disable)
-					{
-						this.imeMode = e.Control.ImeMode;
-					}
-				};
+			e.Control.LostFocus -= this.editingControl_LostFocus;
+			e.Control.LostFocus += this.editingControl_LostFocus;
+		}
+
+		/// <summary>
+		/// 編集コントロールのフォーカス喪失時に最後のImeModeを格納する
+		/// </summary>
+		private void editingControl_LostFocus(object sender, EventArgs e)
+		{
+			Control control = sender as Control;
+			// Off and Disable are never remembered, so leaving a cell with the IME off
+			// keeps the earlier on-state for the next editor.
+			if (control != null && control.ImeMode != ImeMode.Off && control.ImeMode != ImeMode.Disable)
+			{
+				this.imeMode = control.ImeMode;
+			}
 		}
 
 		// バグ修正：#2926
@@ -688,8 +695,8 @@ namespace K_FN_CLIENT.WindowsForm
 					if (0.75 <= currentZoomFactor &&
 						currentZoomFactor < 1)
 					{
-						this.MultiRow.ZoomFactor = 1.0f;
 						this.vmTateguLandania.MawariZoomPersent = 1.0;
+						this.MultiRow.ZoomFactor = 1.0f;
 					}
 					else if (1 <= currentZoomFactor &&
 						currentZoomFactor < 1.25)
@@ -2254,7 +2261,7 @@ namespace K_FN_CLIENT.WindowsForm
 			this.template.SetTaniCombo(vmTateguLandania.TaniList);
 			this.template.SetKamokuCDCombo(vmTateguLandania.KamokuNameList);
 			this.template.SetShukeiCDCombo(vmTateguLandania.ShukeiNameList);
-			this.ResumeLayout();
+			this.kFnGcMultiRow1.ResumeLayout();
 			this.Refresh();
 		}
 
