@@ -118,7 +118,7 @@ namespace K_FN_CLIENT.WindowsForm
 
             if (cellName == mawariKamokuCDComboBox.Name) { return mawariKamokuCDComboBox.MaxLength; }
 
-            if (cellName == mawariShukeiMieshoField.Name) { return mawariShukeiCDComboBox.MaxLength; }
+            if (cellName == mawariShukeiCDComboBox.Name) { return mawariShukeiCDComboBox.MaxLength; }
 
             if (cellName == mawariMemoField.Name) { return mawariMemoField.MaxLength; }
 
