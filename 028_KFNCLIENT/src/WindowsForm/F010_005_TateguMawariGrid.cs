@@ -198,13 +198,20 @@ namespace K_FN_CLIENT.WindowsForm
 
             // When the editor loses focus, its IME mode is stored unless it is Off or Disable, so
             // the next editor opens in the mode the user left.
-            e.Control.LostFocus += (s, ee) =>
+            e.Control.LostFocus -= Control_LostFocus;
+            e.Control.LostFocus += Control_LostFocus;
+        }
+
+        /// <summary>
+        /// 編集コントロールのフォーカス喪失時にIMEモードを保持します。
+        /// </summary>
+        private void Control_LostFocus(object sender, EventArgs e)
+        {
+            var control = (System.Windows.Forms.Control)sender;
+            if (control.ImeMode != ImeMode.Off && control.ImeMode != ImeMode.Disable)
             {
-                if (e.Control.ImeMode != ImeMode.Off && e.Control.ImeMode != ImeMode.Disable)
-                {
-                    imeMode = e.Control.ImeMode;
-                }
-            };
+                imeMode = control.ImeMode;
+            }
         }
 
         /// <summary>
@@ -583,9 +590,9 @@ namespace K_FN_CLIENT.WindowsForm
                     case "KASHO":
                         if (inputVal != null)
                         {
-                            // The typed text is converted with int.Parse, and a null value clears
-                            // the cell.
-                            e.Value = int.Parse(inputVal);
+                            // The typed text is converted with int.TryParse, and text that does
+                            // not convert, or a null value, clears the cell.
+                            e.Value = int.TryParse(inputVal, out int kasho) ? (object)kasho : null;
                         }
                         else
                         {
@@ -657,8 +664,8 @@ namespace K_FN_CLIENT.WindowsForm
                     }
                     if ((0.75 <= scale) && (scale < 1d))
                     {
-                        MultiRow.ZoomFactor = 1f;
                         this.viewModel.ScaleValue = 1d;
+                        MultiRow.ZoomFactor = 1f;
                         return;
                     }
                     if ((1d <= scale) && (scale < 1.25))
@@ -1026,6 +1033,10 @@ namespace K_FN_CLIENT.WindowsForm
 
             // Uses the current row as it is.
             var dataRecord = CurrentRow;
+            if (dataRecord == null)
+            {
+                return afterCell;
+            }
             var ider = queryMovableHeyaListCells(dataRecord);
 
             // A row with no movable cells gives null, so Enter on such a row does not move.
@@ -1181,7 +1192,7 @@ namespace K_FN_CLIENT.WindowsForm
             // and codes against.
             this.f010_005_TateguMawariGridTemplate1.SetTaniCombo(this.viewModel.TaniList);
             this.Refresh();
-            this.ResumeLayout();
+            this.MultiRow.ResumeLayout();
         }
 
         /// <summary>
@@ -1260,7 +1271,7 @@ namespace K_FN_CLIENT.WindowsForm
             SetFusenColorInit();
 
             this.Refresh();
-            this.ResumeLayout();
+            this.MultiRow.ResumeLayout();
         }
 
         /// <summary>
