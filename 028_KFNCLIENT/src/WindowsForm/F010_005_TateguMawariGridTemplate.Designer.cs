@@ -206,7 +206,7 @@ namespace K_FN_CLIENT.WindowsForm
         {
             get
             {
-                return this.columnHeaderCell1.Name;
+                return this.gcTextBoxCell1.Name;
             }
         }
 
