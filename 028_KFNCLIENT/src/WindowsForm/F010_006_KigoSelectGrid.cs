@@ -153,7 +153,7 @@ namespace K_FN_CLIENT.WindowsForm
             MultiRow.DataSource = null;
             MultiRow.DataSource = viewModel.HontaiData;
 
-            this.ResumeLayout();
+            this.MultiRow.ResumeLayout();
         }
         /// <summary>
         /// Resets every row's background to the view model's read-only colour; needs SetData to
@@ -287,7 +287,7 @@ namespace K_FN_CLIENT.WindowsForm
                     case FnCommonConstant.MOVE_CELL_KEY_ASSIGN.UP:
                         // Up and Down are handled only from checkField; for other cells next stays
                         // null and the grid's own handling applies.
-                        if (this.CurrentCell.Name == "checkField")
+                        if (this.CurrentCell != null && this.CurrentCell.Name == "checkField")
                         {
                             next = getActiveUpDownCell(this.MultiRow, false);
                             editskip = true;
@@ -296,7 +296,7 @@ namespace K_FN_CLIENT.WindowsForm
 
                     //// Enter or 下方向
                     case FnCommonConstant.MOVE_CELL_KEY_ASSIGN.DOWN:
-                        if (this.CurrentCell.Name == "checkField")
+                        if (this.CurrentCell != null && this.CurrentCell.Name == "checkField")
                         {
                             next = getActiveUpDownCell(this.MultiRow, true);
                             editskip = true;
@@ -307,7 +307,7 @@ namespace K_FN_CLIENT.WindowsForm
                         // End from checkField targets the first movable cell of the last data row.
                         // endShtFlg is reset straight after, so later lookups use zero-based
                         // indexing.
-                        if (this.CurrentCell.Name == "checkField")
+                        if (this.CurrentCell != null && this.CurrentCell.Name == "checkField")
                         {
                             endShtFlg = true;
                             next = getheyaListDataLastCellR();
