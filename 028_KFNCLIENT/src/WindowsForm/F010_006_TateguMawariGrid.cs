@@ -508,13 +508,20 @@ namespace K_FN_CLIENT.WindowsForm
 
             // Remembers the IME mode when the editor loses focus, except Off and Disable, so the
             // next editor can start in the mode the user last chose.
-            e.Control.LostFocus += (s, ee) =>
+            e.Control.LostFocus -= new EventHandler(EditingControl_LostFocus);
+            e.Control.LostFocus += new EventHandler(EditingControl_LostFocus);
+        }
+
+        /// <summary>
+        /// 編集コントロールのフォーカス喪失時にIMEモードを記憶する
+        /// </summary>
+        private void EditingControl_LostFocus(object sender, EventArgs e)
+        {
+            var control = sender as Control;
+            if (control != null && control.ImeMode != ImeMode.Off && control.ImeMode != ImeMode.Disable)
             {
-                if (e.Control.ImeMode != ImeMode.Off && e.Control.ImeMode != ImeMode.Disable)
-                {
-                    this.imeMode = e.Control.ImeMode;
-                }
-            };
+                this.imeMode = control.ImeMode;
+            }
         }
 
         /// <summary>
@@ -540,7 +547,7 @@ namespace K_FN_CLIENT.WindowsForm
             this.template.SetSyukeiCombo(this.viewModel.ShukeiNameList);
 
             this.Refresh();
-            this.ResumeLayout();
+            this.MultiRow.ResumeLayout();
         }
 
         /// <summary>
@@ -565,7 +572,7 @@ namespace K_FN_CLIENT.WindowsForm
             // or removed above that point shift which record this lands on.
             this.MultiRow.CurrentCell = this.MultiRow.Rows[rowIndex].Cells[cellIndex];
             this.Refresh();
-            this.ResumeLayout();
+            this.MultiRow.ResumeLayout();
         }
 
         /// <summary>
@@ -1352,10 +1359,10 @@ namespace K_FN_CLIENT.WindowsForm
                         break;
 
                     case "KASHO": //個所
-                        if (inputVal != null)
+                        if (inputVal != null && Int32.TryParse(inputVal, out int kasho))
                         {
-                            // Non-null text is converted with Int32.Parse; null clears the count.
-                            e.Value = Int32.Parse(inputVal);
+                            // Numeric text is stored as Int32; null or other text clears the count.
+                            e.Value = kasho;
                         }
                         else
                         {
@@ -1566,7 +1573,7 @@ namespace K_FN_CLIENT.WindowsForm
                         this.viewModel.SwitchDisplayModeCommand.Execute(F010_DISPLAY_MODE.Meisho);
                     }
 
-                    this.ResumeLayout();
+                    this.MultiRow.ResumeLayout();
                 }
 
                 if (e.KeyData == Keys.F9)
@@ -1578,7 +1585,7 @@ namespace K_FN_CLIENT.WindowsForm
                         this.viewModel.SwitchDisplayModeCommand.Execute(F010_DISPLAY_MODE.Code);
                     }
 
-                    this.ResumeLayout();
+                    this.MultiRow.ResumeLayout();
                 }
 
                 #endregion
