@@ -168,7 +168,7 @@ namespace K_FN_CLIENT.WindowsForm
             // list just shown.
             template.setComboSource(vmTateguSansho);
             this.Refresh();
-            this.ResumeLayout();
+            MultiRow.ResumeLayout();
         }
 
         /// <summary>
