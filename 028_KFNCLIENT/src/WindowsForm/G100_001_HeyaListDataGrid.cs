@@ -404,17 +404,21 @@ namespace K_FN_CLIENT.WindowsForm
                 e.Control.ImeMode = imeMode ?? ImeMode.On;
             }
 
-            //フォーカス離脱時にEventHandlerのRemoveは必要なく、対象オブジェクトと共にGCされる。
+            //追加前にRemoveし、同じ編集コントロールへの登録を常に一つにする。
             //see: https://stackoverflow.com/questions/15186431/event-handlers-and-garbage-collection
-            e.Control.LostFocus += delegate (object s, EventArgs ee)
+            e.Control.LostFocus -= editingControl_LostFocus;
+            e.Control.LostFocus += editingControl_LostFocus;
+        }
+
+        private void editingControl_LostFocus(object sender, EventArgs e)
+        {
+            var control = (Control)sender;
+            // Only modes other than Off and Disable are remembered, so imeMode always holds
+            // the last mode in which the user could type through the IME.
+            if (control.ImeMode != ImeMode.Off && control.ImeMode != ImeMode.Disable)
             {
-                // Only modes other than Off and Disable are remembered, so imeMode always holds
-                // the last mode in which the user could type through the IME.
-                if (e.Control.ImeMode != ImeMode.Off && e.Control.ImeMode != ImeMode.Disable)
-                {
-                    imeMode = e.Control.ImeMode;
-                }
-            };
+                imeMode = control.ImeMode;
+            }
         }
 
         /// <summary>
@@ -1912,7 +1916,7 @@ namespace K_FN_CLIENT.WindowsForm
                     if (caret == null && dataRecord.Index < MultiRow.Rows.Count - 1)
                     {
                         // Stops at the first following row that has a movable cell.
-                        for (int i = dataRecord.Index + 1; i < MultiRow.Rows.Count - 1; i++)
+                        for (int i = dataRecord.Index + 1; i < MultiRow.Rows.Count; i++)
                         {
                             caret = getheyaListDataSidesCell(i, true);
                             if (caret != null)
