@@ -343,7 +343,7 @@ namespace K_FN_CLIENT.WindowsForm
             cellStyle29.TextAlign = GrapeCity.Win.MultiRow.MultiRowContentAlignment.MiddleCenter;
             this.bashoNmMidashiHeader.Style = cellStyle29;
             this.bashoNmMidashiHeader.TabIndex = 21;
-            this.bashoNmMidashiHeader.Value = "場所名称\r\n(mm)";
+            this.bashoNmMidashiHeader.Value = "場所名称";
             this.bashoNmHeader.DropDownContextMenuStrip = this.BashoNmFilter;
             dropDownSortItem22.SortOrder = System.Windows.Forms.SortOrder.Descending;
             headerDropDownList34.Items.Add(dropDownSortItem21);
