@@ -802,16 +802,21 @@ namespace K_FN_CLIENT.WindowsForm
             }
 
             //フォーカスを失ったとき、IMEモードがOffでもDisableでもなければ、それを取っておく
-            e.Control.LostFocus += (s, ee) =>
+            e.Control.LostFocus -= editingControl_LostFocus;
+            e.Control.LostFocus += editingControl_LostFocus;
+        }
+
+        private void editingControl_LostFocus(object sender, EventArgs e)
+        {
+            var control = sender as System.Windows.Forms.Control;
+            // Off and Disable are never saved, so a later editor is never switched off by this
+            // rule.
+            if (control != null
+                && control.ImeMode != ImeMode.Off
+                && control.ImeMode != ImeMode.Disable)
             {
-                // Off and Disable are never saved, so a later editor is never switched off by this
-                // rule.
-                if (e.Control.ImeMode != ImeMode.Off
-                    && e.Control.ImeMode != ImeMode.Disable)
-                {
-                    imeMode = e.Control.ImeMode;
-                }
-            };
+                imeMode = control.ImeMode;
+            }
         }
 
         /// <summary>
@@ -1554,8 +1559,13 @@ namespace K_FN_CLIENT.WindowsForm
                 {
                     // Convert.ToInt32 turns the entered value into an int, so the cell stores a
                     // number rather than text.
-                    var valString = Convert.ToInt32(e.Value);
-                    var newVal = valString as int?;
+                    int? newVal = null;
+                    try
+                    {
+                        newVal = Convert.ToInt32(e.Value);
+                    }
+                    catch (FormatException) { }
+                    catch (OverflowException) { }
                     if (newVal != null)
                     {
                         e.Value = newVal;
@@ -3735,7 +3745,7 @@ namespace K_FN_CLIENT.WindowsForm
 
             }
 
-            this.ResumeLayout();
+            kFnGcMultiRow1.ResumeLayout();
 
             this.MultiRow.CellValidated += this.MultiRow_CellValidated;
         }
@@ -3758,7 +3768,7 @@ namespace K_FN_CLIENT.WindowsForm
                 this.template.SetJidoEnzanCombo(this.viewModdel.HeyaAutoEnzanList);
             }
 
-            this.ResumeLayout();
+            kFnGcMultiRow1.ResumeLayout();
 
             this.MultiRow.CellValidated += this.MultiRow_CellValidated;
         }
