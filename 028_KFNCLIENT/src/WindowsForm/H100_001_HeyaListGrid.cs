@@ -481,15 +481,25 @@ namespace K_FN_CLIENT.WindowsForm
             // When the editor loses focus, its IME mode is stored in imeMode for the next editor,
             // unless that mode is Off or Disable. A user who switches input mode while editing one
             // cell therefore gets the same mode in the next cell.
-            e.Control.LostFocus += (s, ee) => {
-                if (e.Control.ImeMode != System.Windows.Forms.ImeMode.Off
-                    && e.Control.ImeMode != System.Windows.Forms.ImeMode.Disable)
-                {
-                    this.imeMode = e.Control.ImeMode;
-                }
-            };
+            e.Control.LostFocus -= this.EditingControl_LostFocus;
+            e.Control.LostFocus += this.EditingControl_LostFocus;
 
 
+        }
+
+        /// <summary>
+        /// 編集コントロールがフォーカスを失った時のイベントです。
+        /// </summary>
+        /// <param name="sender">イベント発生元</param>
+        /// <param name="e">イベント時の引数</param>
+        private void EditingControl_LostFocus(object sender, EventArgs e)
+        {
+            Control editor = sender as Control;
+            if (editor.ImeMode != System.Windows.Forms.ImeMode.Off
+                && editor.ImeMode != System.Windows.Forms.ImeMode.Disable)
+            {
+                this.imeMode = editor.ImeMode;
+            }
         }
 
         /// <summary>
@@ -548,8 +558,8 @@ namespace K_FN_CLIENT.WindowsForm
                     // 1.0.
                     if ((0.75 <= changeZoomParcent) && (changeZoomParcent < 1.0))
                     {
-                        MultiRow.ZoomFactor = 1.0f;
                         this.vmMokuzaiLandania.HeyaZoomPersent = 1.0;
+                        MultiRow.ZoomFactor = 1.0f;
                         return;
                     }
                     if ((1.0 <= changeZoomParcent) && (changeZoomParcent < 1.25))
@@ -2437,7 +2447,7 @@ namespace K_FN_CLIENT.WindowsForm
             this.MultiRow.DataSource = this.vmMokuzaiLandania.HeyaList;
             // Colours are applied again to every visible row after the rebind.
             this.SetFusenColor(H100_SET_FUSEN_COLOR_MODE.ALL);
-            this.ResumeLayout();
+            this.MultiRow.ResumeLayout();
         }
 
         /// <summary>
