@@ -544,15 +544,19 @@ namespace K_FN_CLIENT.WindowsForm
             
             // When the editor loses focus its IME mode is saved for the next editor; Off and
             // Disable are not saved, so imeMode keeps the last active mode.
-            e.Control.LostFocus += (s, ee) =>
+            e.Control.LostFocus -= editingControl_LostFocus;
+            e.Control.LostFocus += editingControl_LostFocus;
+
+
+        }
+
+        private void editingControl_LostFocus(object sender, EventArgs e)
+        {
+            Control control = (Control)sender;
+            if (control.ImeMode != ImeMode.Off && control.ImeMode != ImeMode.Disable)
             {
-                if (e.Control.ImeMode != ImeMode.Off && e.Control.ImeMode != ImeMode.Disable)
-                {
-                    imeMode = e.Control.ImeMode;
-                }
-            };
-
-
+                imeMode = control.ImeMode;
+            }
         }
 
         /// <summary>
@@ -1005,8 +1009,9 @@ namespace K_FN_CLIENT.WindowsForm
                     }
 
                     VmMokuzaiLandaniaMergeInf data = this.CurrentRow.DataBoundItem as VmMokuzaiLandaniaMergeInf;
-                    // Runs the same GakushuList search as the Jodan branch, with the same e.Value
-                    // and CellIndex + 1 pairing and the same null-or-999 condition.
+                    // Runs the same GakushuList search as the Jodan branch, with e.Value as the
+                    // lower name, the cell at CellIndex - 1 as the upper name, and the same
+                    // null-or-999 condition.
                     if (this.parent.processMenu.VmMenu.IsGakushuMasterTorokuAri)
                     {
                         if (!data.KAMOKU_CD_KBN.HasValue 
@@ -1014,8 +1019,8 @@ namespace K_FN_CLIENT.WindowsForm
                         {
                             int? gakushuKamokuCd = this.viewModdel.GakushuList.Where(delegate (UdtMstGakushuInf A)
                             {
-                                return (A.SHIAGE_NM_JODAN ?? string.Empty) == (e.Value ?? string.Empty).ToString()
-                                    && (A.SHIAGE_NM_GEDAN ?? string.Empty) == (MultiRow.Rows[e.RowIndex].Cells[e.CellIndex + 1].Value ?? string.Empty).ToString();
+                                return (A.SHIAGE_NM_JODAN ?? string.Empty) == (MultiRow.Rows[e.RowIndex].Cells[e.CellIndex - 1].Value ?? string.Empty).ToString()
+                                    && (A.SHIAGE_NM_GEDAN ?? string.Empty) == (e.Value ?? string.Empty).ToString();
                             }).Select(A => A.KAMOKU_CD_KBN).FirstOrDefault<int?>();
 
                             if (gakushuKamokuCd.HasValue)
@@ -2894,7 +2899,7 @@ namespace K_FN_CLIENT.WindowsForm
             }
 
             this.Refresh();
-            this.ResumeLayout();
+            this.MultiRow.ResumeLayout();
         }
 
 
