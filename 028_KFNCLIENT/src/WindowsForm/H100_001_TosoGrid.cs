@@ -360,16 +360,19 @@ namespace K_FN_CLIENT.WindowsForm
             {
                 e.Control.ImeMode = imeMode ?? System.Windows.Forms.ImeMode.On;
             }
-            e.Control.LostFocus += (s, ee) =>
+            e.Control.LostFocus -= new EventHandler(editingControl_LostFocus);
+            e.Control.LostFocus += new EventHandler(editingControl_LostFocus);
+
+        }
+
+        private void editingControl_LostFocus(object sender, EventArgs e)
+        {
+            var control = (System.Windows.Forms.Control)sender;
+            if (control.ImeMode != ImeMode.Off
+                && control.ImeMode != ImeMode.Disable)
             {
-
-                if (e.Control.ImeMode != ImeMode.Off
-                    && e.Control.ImeMode != ImeMode.Disable)
-                {
-                    imeMode = e.Control.ImeMode;
-                }
-            };
-
+                imeMode = control.ImeMode;
+            }
         }
         /// <summary>
         /// DropDown表示切替を防止するためのFlg.
@@ -1046,7 +1049,7 @@ namespace K_FN_CLIENT.WindowsForm
                 }
 
                 // Without edit permission only P_DOWN acts. It goes to the first non-header cell
-                // of row QueryLastAlivedLandaniaRowIndex(LandaniaList, -1), or row 0 when that is -1,
+                // of row QueryLastAlivedTosoRowIndex(LandaniaList[activeMeisaiRow].TosoList, -1), or row 0 when that is -1,
                 // selects the row and opens the cell without selecting its text. Every other move
                 // key returns here without action.
                 if (!viewModdel.AllowEditLandania)
@@ -1054,7 +1057,7 @@ namespace K_FN_CLIENT.WindowsForm
                     switch (moveCellKeyAssign)
                     {
                         case FnCommonConstant.MOVE_CELL_KEY_ASSIGN.P_DOWN:
-                            int actRow = MokuzaiLandaniaModeler.QueryLastAlivedLandaniaRowIndex(viewModdel.LandaniaList, -1);
+                            int actRow = MokuzaiLandaniaModeler.QueryLastAlivedTosoRowIndex(viewModdel.LandaniaList[activeMeisaiRow].TosoList, -1);
                             if (actRow == -1) actRow = 0;
                             MultiRow.CurrentCell = MultiRow.Rows[actRow].Cells.Cast<GrapeCity.Win.MultiRow.Cell>().Where(x => !(x is HeaderCell)).FirstOrDefault();
                             CurrentRow.Selected = true;
@@ -1576,10 +1579,11 @@ namespace K_FN_CLIENT.WindowsForm
             if (saveFirstDisplayedCellPosition.CellIndex >= 1 &&
                 saveFirstDisplayedCellPosition.RowIndex >= 0 &&
                 saveCurrentCellPosition.CellIndex >= 1 &&
-                (MultiRow.RowCount - 1) >= saveFirstDisplayedCellPosition.RowIndex)
+                (MultiRow.RowCount - 1) >= saveFirstDisplayedCellPosition.RowIndex &&
+                (MultiRow.RowCount - 1) >= saveCurrentCellPosition.RowIndex)
             {
                 // This runs only when the saved first visible cell and the saved cursor are both
-                // past column 0 and the saved first row still exists. If the saved cursor cell is
+                // past column 0 and the saved first row and cursor row still exist. If the saved cursor cell is
                 // hidden in its new row, setNewCurrentVisibleCell moves to the nearest movable
                 // cell, preferring one to its left.
                 MultiRow.FirstDisplayedCellPosition = saveFirstDisplayedCellPosition;
