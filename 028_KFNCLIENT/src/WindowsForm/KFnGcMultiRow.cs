@@ -135,7 +135,7 @@ namespace K_FN_CLIENT.WindowsForm {
         public Cell GetTopCell() {
             // 現在行の中で表示しているセルを抽出
             return this.CurrentRow
-                .Cells
+                ?.Cells
                 .Cast<Cell>()
                 .FirstOrDefault(x=>x.Visible && x.IsDataBound && x as HeaderCell == null);
         }
