@@ -287,6 +287,7 @@ namespace K_FN_CLIENT.WindowsForm
                     {
                         //通常のセル背景色
                         item.BackColor = this.suCellColor;
+                        item.ReadOnly = false;
 
                         //KBN列を黄色に変更。
                         foreach (var cell in item.Cells.Where(x => x.Name == Template.BrimenixCdCell.Name).ToList())
@@ -489,15 +490,19 @@ namespace K_FN_CLIENT.WindowsForm
 
             //IMEをHiraganaで固定しようとすると、方向キーが効かないので、
             //移動の際は記憶しておいて後で戻す。
-            e.Control.LostFocus += (s, ee) =>
+            e.Control.LostFocus -= this.editingControl_LostFocus;
+            e.Control.LostFocus += this.editingControl_LostFocus;
+        }
+
+        private void editingControl_LostFocus(object sender, EventArgs ee)
+        {
+            var control = (Control)sender;
+            // Off and Disable are never stored, so imeMode only remembers an active input
+            // mode, which is then restored on the next edit.
+            if (control.ImeMode != ImeMode.Off && control.ImeMode != ImeMode.Disable)
             {
-                // Off and Disable are never stored, so imeMode only remembers an active input
-                // mode, which is then restored on the next edit.
-                if (e.Control.ImeMode != ImeMode.Off && e.Control.ImeMode != ImeMode.Disable)
-                {
-                    this.imeMode = e.Control.ImeMode;
-                }
-            };
+                this.imeMode = control.ImeMode;
+            }
         }
 
         /// <summary>
@@ -754,6 +759,7 @@ namespace K_FN_CLIENT.WindowsForm
                             // later clipboard line also stops at once, so the extra lines are
                             // dropped.
                             if (currentRowIndex + rowIndx >= this.MultiRow.Rows.Count) { break; }
+                            if (cellIndx >= updateTergetColumns.Count) { break; }
                             var pastBaseColumn = updateTergetColumns[cellIndx];
                             var pastTargetCell = this.MultiRow.Rows[currentRowIndex + rowIndx].Cells[pastBaseColumn.CellIndex];
 
