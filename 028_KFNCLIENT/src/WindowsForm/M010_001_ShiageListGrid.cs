@@ -921,7 +921,8 @@ namespace K_FN_CLIENT.WindowsForm
 
             // The upper line is cut to ShiageJodanLength; when a lower line may be typed and
             // SHIAGE_NM_GEDAN is still empty, the second piece of the text split by
-            // ShiageGedanMaxLength fills it, and an existing lower line is never overwritten.
+            // ShiageJodanLength, cut to ShiageGedanLength, fills it, and an existing lower line
+            // is never overwritten.
             if (field.Name == Template.ShiageNmJodanCell.Name)
             {
                 //仕上名称上段
@@ -930,10 +931,10 @@ namespace K_FN_CLIENT.WindowsForm
                 // 仕上名称下段の入力可能文字数が1以上の場合、上段名称の分割文字を下段名称にセットする
                 if (vmBuibetsuShukei.ShiageGedanMaxLength > 0 && string.IsNullOrEmpty(vmBuibetsuShiageList.ShuShiageInf.SHIAGE_NM_GEDAN))
                 {
-                    List<string> splitString = CommonUtility.SplitString(cdMojiJun, vmBuibetsuShukei.ShiageGedanMaxLength);
+                    List<string> splitString = CommonUtility.SplitString(cdMojiJun, vmBuibetsuShukei.ShiageJodanLength);
                     if (splitString.Count >= 2)
                     {
-                        vmBuibetsuShiageList.ShuShiageInf.SHIAGE_NM_GEDAN = splitString[1];
+                        vmBuibetsuShiageList.ShuShiageInf.SHIAGE_NM_GEDAN = CopyAndPasteUtility.CutByteStrings(splitString[1], vmBuibetsuShukei.ShiageGedanLength);
                     }
                 }
 
