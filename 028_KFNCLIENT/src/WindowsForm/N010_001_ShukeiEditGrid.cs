@@ -334,10 +334,14 @@ namespace K_FN_CLIENT.WindowsForm {
 			if (e.Control.ImeMode == ImeMode.Off) e.Control.ImeMode = this.imeMode ?? ImeMode.On;
 			// Remembers the editor's IME mode when it loses focus, skipping Off and Disable, so
 			// the next editor opens in the same mode.
-			e.Control.LostFocus += (s, ee) => {
-				if (e.Control.ImeMode != ImeMode.Off && e.Control.ImeMode != ImeMode.Disable)
-					this.imeMode = e.Control.ImeMode;
-			};
+			e.Control.LostFocus -= this.EditingControl_LostFocus;
+			e.Control.LostFocus += this.EditingControl_LostFocus;
+		}
+
+		private void EditingControl_LostFocus(object sender, EventArgs e) {
+			var control = sender as Control;
+			if (control != null && control.ImeMode != ImeMode.Off && control.ImeMode != ImeMode.Disable)
+				this.imeMode = control.ImeMode;
 		}
 
 		/// <summary>
@@ -745,7 +749,7 @@ namespace K_FN_CLIENT.WindowsForm {
 						if (inputVal == null) {
 							e.Value = null;
 						} else {
-							var selectedCode = (((MultiRow.EditingControl as GrapeCity.Win.MultiRow.InputMan.GcComboBoxEditingControl).SelectedValue) as int?);
+							var selectedCode = ((MultiRow.EditingControl as GrapeCity.Win.MultiRow.InputMan.GcComboBoxEditingControl)?.SelectedValue as int?);
 							if (selectedCode != null) {
 								e.Value = selectedCode;
 								break;
@@ -819,7 +823,7 @@ namespace K_FN_CLIENT.WindowsForm {
 							e.Value = null;
 						} else {
 
-							var selectedCode = (((MultiRow.EditingControl as GrapeCity.Win.MultiRow.InputMan.GcComboBoxEditingControl).SelectedValue) as int?);
+							var selectedCode = ((MultiRow.EditingControl as GrapeCity.Win.MultiRow.InputMan.GcComboBoxEditingControl)?.SelectedValue as int?);
 							if (selectedCode != null) {
 								e.Value = selectedCode;
 								break;
@@ -1838,7 +1842,7 @@ namespace K_FN_CLIENT.WindowsForm {
             // item.
             this.setShukeiCombo();
             this.Refresh();
-            this.ResumeLayout();
+            this.MultiRow.ResumeLayout();
         }
 
 
@@ -1960,7 +1964,7 @@ namespace K_FN_CLIENT.WindowsForm {
             this.Template.SetKamokuCombo(this.viewModel.KamokuNameList);
             this.setShukeiCombo();
             this.Refresh();
-            this.ResumeLayout();
+            this.MultiRow.ResumeLayout();
 		}
 		internal void ReSetDataSourceKeepScroll()
 		{
@@ -1981,7 +1985,7 @@ namespace K_FN_CLIENT.WindowsForm {
                 MultiRow.RowCount - 1 >= cellPosition.RowIndex) {
 				MultiRow.FirstDisplayedCellPosition = cellPosition;
 			}
-			this.ResumeLayout();
+			this.MultiRow.ResumeLayout();
 		}
 		/// <summary>
 		/// Rebinds and restyles without suspending layout or refreshing the control.
