@@ -166,6 +166,8 @@ namespace SOLRADOR.Extention.ComboBoxExtent
                     }
 
                     textBox.PreviewKeyDown -= OnPreviewKeyDown;
+                    textBox.KeyDown -= OnKeyDown;
+                    DataObject.RemovePastingHandler(textBox, TextBoxPastingEventHandler);
                     var theBool = (bool)e.NewValue;
                     if (theBool)
                     {
@@ -237,7 +239,7 @@ namespace SOLRADOR.Extention.ComboBoxExtent
             var txtbox = sender as TextBox;
 
             var clipboard = e.DataObject.GetData(typeof(System.String)) as string;
-            if (!txtbox.AcceptsReturn && clipboard.Contains(nL))
+            if (!txtbox.AcceptsReturn && clipboard != null && clipboard.Contains(nL))
             {
                 int index = clipboard.IndexOf(nL);
                 clipboard = clipboard.Substring(0, index);
@@ -266,7 +268,7 @@ namespace SOLRADOR.Extention.ComboBoxExtent
         private static string ValidateValue(string clipboard)
         {
             int num;
-            var result = int.TryParse(clipboard, out num);
+            var result = int.TryParse(clipboard, System.Globalization.NumberStyles.None, System.Globalization.CultureInfo.InvariantCulture, out num);
             if (result)
             {
                 return clipboard;
