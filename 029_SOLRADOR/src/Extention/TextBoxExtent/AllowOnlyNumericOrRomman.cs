@@ -46,9 +46,10 @@ namespace SOLRADOR.Extention.TextBoxExtent
 
             textbox.PreviewKeyDown -= OnPreviewKeyDown;
             textbox.KeyDown -= OnKeyDown;
-            DataObject.AddPastingHandler(textbox, TextBoxPastingEventHandler);
+            DataObject.RemovePastingHandler(textbox, TextBoxPastingEventHandler);
             if ((bool)e.NewValue)
             {
+                DataObject.AddPastingHandler(textbox, TextBoxPastingEventHandler);
                 textbox.PreviewKeyDown += OnPreviewKeyDown;
                 textbox.KeyDown += OnKeyDown;
             }
@@ -64,7 +65,7 @@ namespace SOLRADOR.Extention.TextBoxExtent
             var textBox = sender as TextBox;
             string nL = System.Environment.NewLine;
 
-            var clipboard = e.DataObject.GetData(typeof(System.String)) as string;
+            var clipboard = e.DataObject.GetData(typeof(System.String)) as string ?? string.Empty;
             if (!textBox.AcceptsReturn && clipboard.Contains(nL))
             {
                 int index = clipboard.IndexOf(nL);
