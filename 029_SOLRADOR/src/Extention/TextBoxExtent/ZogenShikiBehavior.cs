@@ -47,15 +47,16 @@ namespace SOLRADOR.Extention.TextBoxExtent
 
             textbox.PreviewKeyDown -= OnPreviewKeyDown;
             textbox.KeyDown -= OnKeyDown;
-            DataObject.AddPastingHandler(textbox, TextBoxPastingEventHandler);
+            DataObject.RemovePastingHandler(textbox, TextBoxPastingEventHandler);
 			
 			if ((bool)e.NewValue)
 			{
 				textbox.PreviewKeyDown += OnPreviewKeyDown;
 				textbox.KeyDown += OnKeyDown;
+				DataObject.AddPastingHandler(textbox, TextBoxPastingEventHandler);
 			}
 			
-			regexCompiledMatch = new Regex("^[\\w\\+\\-\\*\\/\\:\\.\\(\\)\\']+$", RegexOptions.Compiled);
+			regexCompiledMatch = new Regex("^[a-zA-Z0-9_\\+\\-\\*\\/\\:\\.\\(\\)\\']+$", RegexOptions.Compiled);
 
         }
 
@@ -69,7 +70,7 @@ namespace SOLRADOR.Extention.TextBoxExtent
             var textBox = sender as KXamTextEditor;
             string nL = Environment.NewLine;
 
-            var clipboard = e.DataObject.GetData(typeof(System.String)) as string;
+            var clipboard = (e.DataObject.GetData(typeof(System.String)) as string) ?? string.Empty;
             if (!textBox.AcceptsReturn && clipboard.Contains(nL))
             {
                 int index = clipboard.IndexOf(nL);
@@ -99,13 +100,13 @@ namespace SOLRADOR.Extention.TextBoxExtent
         {
             // TextBoxに入力できるのは半角英数字と記号のみ.
             // Ctrl+Vでのペーストにも対応
-            bool match = regexCompiledMatch.IsMatch(clipboard);
+            bool match = clipboard.Length == 0 || regexCompiledMatch.IsMatch(clipboard);
             if (match)
             {
                 return clipboard;
             }
 
-            string toerm = Regex.Replace(clipboard, "[\\w\\+\\-\\*\\/\\:\\.\\(\\)\\']", string.Empty);
+            string toerm = Regex.Replace(clipboard, "[a-zA-Z0-9_\\+\\-\\*\\/\\:\\.\\(\\)\\']", string.Empty);
             int fastIndex = clipboard.IndexOf(toerm[0]);
             return clipboard.Substring(0, fastIndex);
         }
