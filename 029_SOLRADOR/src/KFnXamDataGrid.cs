@@ -84,7 +84,7 @@ namespace SOLRADOR
                 this.SettingDefaultProperties();
             }
 
-            this.setupZoomRaito(INITIAL_ZOOM_RAITO);
+            this.setupZoomRaito(this.ScaleValue);
         }
 
         public bool SettingCompleted
@@ -995,7 +995,7 @@ namespace SOLRADOR
                         for (var j = colSelectMin; j <= colSelectMax; j++)
                         {
                             var colRevercedIndex = targetY > colSelectMin ? colSelectMax - j + colSelectMin : j;
-                            if (dataRecord.Cells[colRevercedIndex].Field.Visibility == System.Windows.Visibility.Visible)
+                            if (feildIsVisible(colRevercedIndex))
                             {
                                 if (useColumn)
                                 {
@@ -1212,12 +1212,13 @@ namespace SOLRADOR
             {
                 this.isCapturingMouse = false;
 
-                var oldRecord = this.isDeActivatingAfterCaptured ? this.afterCapturedDeActivatingRecord : this.activatedRecord;
+                var oldRecord = !this.isDeActivatingAfterCaptured ? this.afterCapturedDeActivatingRecord : this.activatedRecord;
                 var newRecord = this.ActiveCell == null ? this.ActiveRecord : this.ActiveCell.Record;
                 if (oldRecord != newRecord)
                 {
                     this.OnActiveRecordChanged(oldRecord, newRecord);
                 }
+                this.activatedRecord = newRecord;
             }
         }
 
