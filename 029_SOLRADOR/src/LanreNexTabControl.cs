@@ -44,6 +44,11 @@ namespace SOLRADOR
         /// <summary>キーボードのキー入力制御</summary>
         protected override void OnPreviewKeyDown(KeyEventArgs e)
         {
+            if (IsClientProcessing && QueryNextTabItem(e) != null)
+            {
+                e.Handled = true;
+                return;
+            }
             if (SelectionChanging != null)
             {
                 var item = QueryNextTabItem(e);
@@ -53,6 +58,7 @@ namespace SOLRADOR
                     if (currentItem != item)
                     {
                         OnSelectionChanging(currentItem, item, true);
+                        e.Handled = true;
                     }
                 }
             }
@@ -62,6 +68,11 @@ namespace SOLRADOR
         /// <summary>マウスでタブ選択制御</summary>
         protected override void OnPreviewMouseDown(MouseButtonEventArgs e)
         {
+            if (IsClientProcessing && GetAncestorTabItem(e.OriginalSource) != null)
+            {
+                e.Handled = true;
+                return;
+            }
             if (SelectionChanging != null)
             {
                 var item = GetAncestorTabItem(e.OriginalSource);
@@ -71,6 +82,7 @@ namespace SOLRADOR
                     if (currentItem != item)
                     {
                         OnSelectionChanging(currentItem, item, false);
+                        e.Handled = true;
                     }
                 }
             }
@@ -265,7 +277,7 @@ namespace SOLRADOR
             {
                 e.Handled = true;
             }
-            if (isSelectCancel == true)
+            if (isSelectCancel == true && e.OriginalSource == this)
             {
                 e.Handled = true;
                 isSelectCancel = false;

@@ -283,6 +283,10 @@ namespace K_FN_CLIENT.View
             {
                 this.Dispatcher.BeginInvoke(new Action(() => this.tabControl.SelectedItem = e.OldTabItem));
             }
+            else
+            {
+                this.tabControl.SealingSelectionChangingEvent(e, false);
+            }
         }
 
         /// <summary>
