@@ -344,7 +344,7 @@ namespace SOLRADOR.ValueEditor
                 }
             }
 
-            if (!string.IsNullOrEmpty(this.GedanValue))
+            if (string.IsNullOrEmpty(gedanValue) && !string.IsNullOrEmpty(this.GedanValue))
             {
                 gedanValue = this.GedanValue;
             }
