@@ -89,11 +89,19 @@ namespace SOLRADOR.ValueInput
             if (c != null)
             {
 
+                ColorPalette oldPalette = e.OldValue as ColorPalette;
+                if (oldPalette != null && c.ColorPalettes.Contains(oldPalette))
+                {
+                    c.ColorPalettes.Remove(oldPalette);
+                }
                 if (c.ColorPalettes.Contains(c.AdditionalColorPalette))
                 {
                     c.ColorPalettes.Remove(c.AdditionalColorPalette);
                 }
-                c.ColorPalettes.Add(c.AdditionalColorPalette);
+                if (c.AdditionalColorPalette != null)
+                {
+                    c.ColorPalettes.Add(c.AdditionalColorPalette);
+                }
             }
         }
 
