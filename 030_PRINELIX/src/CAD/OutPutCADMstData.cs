@@ -75,7 +75,14 @@ namespace PRINELIX.CAD
                     XmlSerializer xs = new XmlSerializer(typeof(List<UdtDBInf>));
 
                     //XMLファイルをデシリアライズ
-                    list = (List<UdtDBInf>)xs.Deserialize(fs);
+                    try
+                    {
+                        list = (List<UdtDBInf>)xs.Deserialize(fs);
+                    }
+                    finally
+                    {
+                        fs.Close();
+                    }
 
                     WsQueryBukenBase wsQuery = new WsQueryBukenBase();
                     wsQuery.BukenName = list.FirstOrDefault().BUKEN_NAME;
@@ -146,7 +153,14 @@ namespace PRINELIX.CAD
                 XmlSerializer xs = new XmlSerializer(typeof(List<UdtDBInf>));
 
                 //XMLファイルをデシリアライズ
-                list = (List<UdtDBInf>)xs.Deserialize(fs);
+                try
+                {
+                    list = (List<UdtDBInf>)xs.Deserialize(fs);
+                }
+                finally
+                {
+                    fs.Close();
+                }
 
                 var temp = list.FirstOrDefault().DB_CONNECTION.InstanceName;
                 var str = temp.Substring(temp.Length - 1);
@@ -208,6 +222,7 @@ namespace PRINELIX.CAD
                     }
                     catch
                     {
+                        result = false;
                         break;
                     }
 
@@ -330,6 +345,7 @@ namespace PRINELIX.CAD
                     }
                     catch
                     {
+                        result = false;
                     }                        
 
                     break;
@@ -379,7 +395,14 @@ namespace PRINELIX.CAD
                 XmlSerializer xs = new XmlSerializer(typeof(List<UdtDBInf>));
 
                 //XMLファイルをデシリアライズ
-                list = (List<UdtDBInf>)xs.Deserialize(fs);
+                try
+                {
+                    list = (List<UdtDBInf>)xs.Deserialize(fs);
+                }
+                finally
+                {
+                    fs.Close();
+                }
 
                 var temp = list.FirstOrDefault().DB_CONNECTION.InstanceName;
                 var str = temp.Substring(temp.Length - 1);
@@ -645,6 +668,7 @@ namespace PRINELIX.CAD
         /// </summary>
         public static async Task<bool> sendBinaryData(string FusezuPath, string bukenName, List<string> copyExtension, List<string> sendFileName, List<string> deleteFileName = null)
         {
+            string tempZipFilePath = null;
             try
             {
                 //BrateFenで使用しているHttpClientのインスタンスを取得
@@ -657,6 +681,8 @@ namespace PRINELIX.CAD
                 //一時ファイルのパス(1ファイルの極端な大容量送受信対策)
                 System.DateTime dt_now = System.DateTime.Now;
                 string zipFilePath = Path.Combine(dataPath, dt_now.ToString("yyyyMMddhhmmssfff"));                
+
+                tempZipFilePath = zipFilePath;
 
                 //WCFに渡す1ファイルの最大サイズ
                 var binarySize = 16000000L;
@@ -681,7 +707,14 @@ namespace PRINELIX.CAD
                 XmlSerializer xs = new XmlSerializer(typeof(List<UdtDBInf>));
 
                 //XMLファイルをデシリアライズ
-                list = (List<UdtDBInf>)xs.Deserialize(fs);
+                try
+                {
+                    list = (List<UdtDBInf>)xs.Deserialize(fs);
+                }
+                finally
+                {
+                    fs.Close();
+                }
 
                 var temp = list.FirstOrDefault().DB_CONNECTION.InstanceName;
                 var str = temp.Substring(temp.Length - 1);
@@ -812,6 +845,8 @@ namespace PRINELIX.CAD
                     ws.SplitCount = ws.SplitCount + 1;
                 }
 
+                if (!sendResult) return false;
+
                 //送ったファイルをCADサイドで取得、解凍して配置
                 var ws_cad = new WsBukenOperationInfSplit();
                 ws_cad.DBConnection = bukenBase.DBConnection;
@@ -841,6 +876,15 @@ namespace PRINELIX.CAD
             catch
             {
                 return false;
+            }
+            finally
+            {
+                //一時ファイルを削除
+                if (tempZipFilePath != null)
+                {
+                    if (File.Exists(tempZipFilePath + ".TMP")) File.Delete(tempZipFilePath + ".TMP");
+                    if (Directory.Exists(tempZipFilePath)) Directory.Delete(tempZipFilePath, true);
+                }
             }
         }
 
@@ -911,7 +955,14 @@ namespace PRINELIX.CAD
                 XmlSerializer xs = new XmlSerializer(typeof(List<UdtDBInf>));
 
                 //XMLファイルをデシリアライズ
-                list = (List<UdtDBInf>)xs.Deserialize(fs);
+                try
+                {
+                    list = (List<UdtDBInf>)xs.Deserialize(fs);
+                }
+                finally
+                {
+                    fs.Close();
+                }
 
                 var temp = list.FirstOrDefault().DB_CONNECTION.InstanceName;
                 var str = temp.Substring(temp.Length - 1);
