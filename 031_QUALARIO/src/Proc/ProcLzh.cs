@@ -20,7 +20,7 @@ namespace QUALARIO.Proc
                 // Builds an extract command such as x "C:\a.lzh" "C:\out\" * for path C:\a.lzh and
                 // folder C:\out. The quotes keep paths with spaces intact, and the trailing
                 // backslash marks the folder as a directory. No output buffer is passed.
-                Unlha(0, string.Format("x \"{0}\" \"{1}\\\" *", path,folder) , null, 0);
+                result = Unlha(0, string.Format("x \"{0}\" \"{1}\\\" *", path,folder) , null, 0) == 0;
             }
             catch
             {
