@@ -208,12 +208,12 @@ namespace SOLREMEX.CheckCalc
                     {
                         int? brimenixSCheckResult = brimenix.Select((x,i) => new { Brimenix = x, index = i })
                                            .Where(x => x.Brimenix.Code.Trim() == brimenixS.Trim())
-                                           .Select (x => x.index)
+                                           .Select (x => (int?)x.index)
                                            .FirstOrDefault();
 
                         int? BrimenixECheckResult = brimenix.Select((x, i) => new { Brimenix = x, index = i})
                                                 .Where(x => x.Brimenix.Code.Trim() == checkString.Trim())
-                                           .Select(x => x.index)
+                                           .Select(x => (int?)x.index)
                                            .FirstOrDefault();
 
                         if(brimenixSCheckResult >= BrimenixECheckResult)
@@ -1381,7 +1381,7 @@ namespace SOLREMEX.CheckCalc
             buf = null;
             do
             {
-                if (i >= enc.GetByteCount(shiki))
+                if (i >= shiki.Length)
                 {
                     if (buf != null)
                     {
@@ -1457,7 +1457,7 @@ namespace SOLREMEX.CheckCalc
 
                 i++;
 
-            } while (i <= enc.GetByteCount(shiki));
+            } while (i <= shiki.Length);
 
             return retlist;
         }
@@ -1591,7 +1591,7 @@ namespace SOLREMEX.CheckCalc
 #endif
         public static bool NotShiageKigo(string kigo)
         {
-            return Regex.IsMatch(kigo, @"[^A-Z]") && Regex.IsMatch(kigo,"[^+\\-*/=.\'_\\(\\):]");
+            return Regex.IsMatch(kigo, @"[^A-Z]") && Regex.IsMatch(kigo,"[+\\-*/=.\'_\\(\\):]");
         }
 #if false
         /// <summary>
