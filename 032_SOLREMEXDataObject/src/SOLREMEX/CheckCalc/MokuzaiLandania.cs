@@ -964,7 +964,7 @@ namespace SOLREMEX.CheckCalc
                     mokuzaiTosoList2.Select((x, idx) => new { Value = x, Index = idx + 1 }))
                 {
                     // 行番号を設定する
-                    toso.Value.TosoInfo.GYO_NO = toso.Index + i;
+                    toso.Value.TosoInfo.GYO_NO = i + 1;
                     i++;
                 }
             }
