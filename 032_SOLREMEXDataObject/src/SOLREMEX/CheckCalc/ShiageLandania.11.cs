@@ -106,6 +106,8 @@ namespace SOLREMEX.CheckCalc
                         errorSrt.Add(L010_CAL_ERROR.MEMORY_SHIKI_KIGO_ERROR_M);
                         errorList.Add(new VmCodeNamePair<int, List<L010_CAL_ERROR>> { Code = eda, Name = errorSrt });
                         iRet = 1;
+                        eda++;
+                        errorSrt = new List<L010_CAL_ERROR>();
                         continue;
                     }
 
@@ -115,6 +117,9 @@ namespace SOLREMEX.CheckCalc
                         // NGの場合、エラーとして格納する
                         errorSrt.Add(L010_CAL_ERROR.MEMORY_SHIKI_KIGO_ERROR_M);
                         errorList.Add(new VmCodeNamePair<int, List<L010_CAL_ERROR>> { Code = eda, Name = errorSrt });
+                        iRet = 1;
+                        eda++;
+                        errorSrt = new List<L010_CAL_ERROR>();
                         item.ResultSumRow = false;
                     }
                     //カッコの数が合致しているか確認する
@@ -124,6 +129,8 @@ namespace SOLREMEX.CheckCalc
                         errorSrt.Add(L010_CAL_ERROR.PARE_KIGO_ERROR_M);
                         errorList.Add(new VmCodeNamePair<int, List<L010_CAL_ERROR>> { Code = eda, Name = errorSrt });
                         iRet = 1;
+                        eda++;
+                        errorSrt = new List<L010_CAL_ERROR>();
                         item.ResultSumRow = false;
                     }
                     else if (!string.IsNullOrWhiteSpace(item.MemoryBukenInf.KEISAN_SHIKI))
@@ -198,7 +205,7 @@ namespace SOLREMEX.CheckCalc
                                             {
                                                 // 循環チェック本体
                                                 Dictionary<string, string> checkCalShiki = new Dictionary<string, string>();
-                                                IEnumerable<string> tmpresult = tryShiki2.Where(x => x.Code == CalShiki[s]).Select(x => x.Code).Distinct().ToList();
+                                                IEnumerable<string> tmpresult = tryShiki2.Where(x => x.Code == CalShiki[s]).Select(x => x.Name).Distinct().ToList();
                                                 while (tmpresult != null && tmpresult.Count() > 0)
                                                 {
                                                     var workresult = new List<string>();
@@ -217,7 +224,7 @@ namespace SOLREMEX.CheckCalc
                                                         if (!checkCalShiki.ContainsKey(chk))
                                                         {
                                                             // 次の文字検索用に検索を行う
-                                                            workresult.AddRange(tryShiki2.Where(x => x.Code == chk).Select(x => x.Code).Distinct().ToList());
+                                                            workresult.AddRange(tryShiki2.Where(x => x.Code == chk).Select(x => x.Name).Distinct().ToList());
                                                             checkCalShiki.Add(chk, null);
                                                         }
                                                         else
@@ -232,7 +239,7 @@ namespace SOLREMEX.CheckCalc
                                                     }
                                                     tmpresult = workresult;
                                                 }
-                                                if (iRet != 1)
+                                                if (item.ResultSumRow == true)
                                                 {
                                                     // すでに結果が入っていないか確認
                                                     if (memoryCodes.ContainsKey(CalShiki[s]))
@@ -466,6 +473,7 @@ namespace SOLREMEX.CheckCalc
                         }
                         errorList.Add(new VmCodeNamePair<int, List<L010_CAL_ERROR>> { Code = eda, Name = errorSrt });
                         eda++;
+                        errorSrt = new List<L010_CAL_ERROR>();
                         hasMemory = false;
                     }// end if 計算処理
                 }
