@@ -87,7 +87,7 @@ namespace SOLREMEX.CheckCalc
 				nxtFixRow = ShiageLandaniaModeler.QueryShiageCdRowIndex(filterShiageLandania, start, true);
 
 				int detailCount = filterShiageLandania.Skip(start).Take(nxtFixRow - start).Count(x => !ShiageLandaniaModeler.IsBlankShiageList(x.ShiageInfo, x.KikakuInfo, true, false, false, false));
-				if (detailCount > 40)
+				if (detailCount >= 50)
 				{
 					//KOIKI_KBN:ﾌﾟﾛｾｽ区分
 					//勘定科目が50件以上です。請求明細と支払明細を分けて下さい。
