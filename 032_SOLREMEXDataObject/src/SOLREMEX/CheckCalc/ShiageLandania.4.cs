@@ -315,7 +315,7 @@ namespace SOLREMEX.CheckCalc
                         }
                         else
                         {
-                            decShufonshu = decShufonshu + shiageRoom.MAX_SUNPO_Y;
+                            decShufonshu = decShufonshu + shiageRoom.MAX_SUNPO_X;
                         }
 
                         if (heyaKeijoInf.DAIKEI_MIGI > 0)
@@ -324,7 +324,7 @@ namespace SOLREMEX.CheckCalc
                         }
                         else
                         {
-                            decShufonshu = decShufonshu + shiageRoom.MAX_SUNPO_Y;
+                            decShufonshu = decShufonshu + shiageRoom.MAX_SUNPO_X;
                         }
                         break;
                 }
