@@ -162,11 +162,6 @@ namespace SOLREMEX.CheckCalc
                 {
                     item.ShiageInfo.GYO_NO = new int?(rowIndex);
                 }
-                errorList.Add(new VmCodeNamePair<int, List<L010_CAL_ERROR>>()
-                {
-                    Code = item.MeisaiInfo.GYO_NO.Value,
-                    Name = null
-                });
                 isBlockTop = false;
                 if (blockCount != 0)
                 {
@@ -429,11 +424,14 @@ namespace SOLREMEX.CheckCalc
                         }
                     }
                 }
-                errorList.Add(new VmCodeNamePair<int, List<L010_CAL_ERROR>>()
+                if (err1.Any<L010_CAL_ERROR>())
                 {
-                    Code = item.MeisaiInfo.GYO_NO.Value,
-                    Name = err1
-                });
+                    errorList.Add(new VmCodeNamePair<int, List<L010_CAL_ERROR>>()
+                    {
+                        Code = item.MeisaiInfo.GYO_NO.Value,
+                        Name = err1
+                    });
+                }
             }
             if (blockTopList.Any<VmShiageLandaniaInf>())
             {
