@@ -53,6 +53,7 @@ namespace SOLREMEX.CheckCalc
             Encoding sjisEnc = Encoding.GetEncoding("Shift_JIS");
 
             shiki = shiki ?? string.Empty;
+            memoryBuken = memoryBuken ?? Enumerable.Empty<UdtMemoryBukenInf>();
 
             // 「=」が含まれている場合はエラー
             if (shiki.IndexOf("=") >= 0)
@@ -288,6 +289,7 @@ namespace SOLREMEX.CheckCalc
                                             shikiShikiSuchiCopy[i] = workShiki[i] + "[" + tateguSuchiResult + "]";
                                             shikiSuchiSunCopy[i] = shikiSuchiCopy[i] + "[" + tateguResult + "]";
                                             shikiSuchiCopy[i] = workShiki[i];
+                                            shikiMinusSuchiCopy[i] = tateguSuchiResult;
                                             workShiki[i] = tateguResult;
                                             isTateguCode[i] = true;
                                         }
@@ -357,7 +359,6 @@ namespace SOLREMEX.CheckCalc
                                         shikiSuchiCopy[i] = "0.00";
                                         shikiMinusSuchiCopy[i] = "0.00";
                                         workShiki[i] = "0.00";
-                                        result = 0;
                                     }
                                     else if (wkErrCountBegin == errorSrt.Count)
                                     {
