@@ -40,7 +40,7 @@ namespace SOLREMEX.CheckCalc
             string sunpo = null;
             Encoding enc = Encoding.GetEncoding("Shift_JIS");
 
-            UdtTateguHontaiInf tateguwk = new UdtTateguHontaiInf();
+            UdtTateguHontaiInf tateguwk = null;
             System.Collections.Generic.List<UdtTateguHontaiInf> tateguHontaiWk = new System.Collections.Generic.List<UdtTateguHontaiInf>();
 
             int? heyaShiageKbn = null;
@@ -74,7 +74,7 @@ namespace SOLREMEX.CheckCalc
                     {
                         if (CheckCommon.NotTateguSunpoKigo(sunpo))
                         {
-                            tateguHontaiWk = System.Linq.Enumerable.ToList(System.Linq.Enumerable.Where(tateguHontai, x => x.TATEGU_KIGO_CD == shiki.Substring(0, shiki.IndexOf(":"))));
+                            tateguHontaiWk = System.Linq.Enumerable.ToList(System.Linq.Enumerable.Where(tateguHontai ?? System.Linq.Enumerable.Empty<UdtTateguHontaiInf>(), x => x.TATEGU_KIGO_CD == shiki.Substring(0, shiki.IndexOf(":"))));
                             if (System.Linq.Enumerable.Count(tateguHontaiWk) > 1)
                             {
                                 tateguwk = System.Linq.Enumerable.Where(tateguHontai, x => x.TATEGU_KIGO_CD == shiki.Substring(0, shiki.IndexOf(":")) && (x.SHIAGE_KBN ?? GetShiageShukeiKbnKijun(x.NAIGAI_KBN, comOption, x)) == (shiageRoom.SHIAGE_KBN ?? heyaShiageKbn)).FirstOrDefault();
@@ -91,7 +91,7 @@ namespace SOLREMEX.CheckCalc
                             sunpoFlg = true;
                             if (tateguwk == null)
                             {
-                                errorSrt.Add(L010_CAL_ERROR.TATEGU_SUNPO_ZOUGEN_TAKASA_ERROR);
+                                errorSrt.Add(L010_CAL_ERROR.TATEGU_KIGO_ERROR);
                                 calType = null;
                             }
                             else
@@ -595,7 +595,7 @@ namespace SOLREMEX.CheckCalc
                                     case "02":
                                         if (((tateguwk.HABAKI_KETSUJO_FLG ?? false) == true))
                                         {
-                                            if (tateguKeisan == 0)
+                                            if (tateguKeisan != 0)
                                             {
                                                 calValue = ((habaMeter - zogenHabaMeter) * takasaMeter) + (zogenHabaMeter * zogenTakasaMeter) - ((habaMeter - zogenHabaMeter) * (habaki / 1000));
                                                 tateguKonkyo = ("(" + habakiHenkan + "-" + zogenHabaHenkan + ")*" + takasaHenkan + "+" + zogenHabaHenkan + "*" + zogenTakasaHenkan + "-(" + habakiHenkan + "-" + zogenHabaHenkan + ")*(" + habakiHenkahn + "/1000)");
