@@ -254,7 +254,6 @@ namespace SOLREMEX.CheckCalc
 
             if (!shuShiageFlg)
             {//修正仕上げチェックなら工程番号と集計先の情報を取る
-                shitajiLineNo = 0;
                 if (shuShiageInf != null)
                 {//下仕上げ情報が入っているかどうか
                     shukeisakiTaniCd = shuShiageInf.TANI_CD;
