@@ -292,13 +292,13 @@ namespace SOLREMEX.Modeler
                 merge.RemoveAt(start);
             }
 
-            // 削除する添字開始位置の１つ前の行の並び順
+            // 削除する添字開始位置の１つ前の行の並び順の次番号
             int bfrNarabiJun = 1;
             if (start != 0 && merge.Any())
             {
                 if (merge[start - 1].HontaiInfo.NARABI_JUN != null)
                 {
-                    bfrNarabiJun = merge[start - 1].HontaiInfo.NARABI_JUN.Value;
+                    bfrNarabiJun = merge[start - 1].HontaiInfo.NARABI_JUN.Value + 1;
                 }
             }
 
