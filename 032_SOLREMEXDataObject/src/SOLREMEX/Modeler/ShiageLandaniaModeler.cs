@@ -521,7 +521,7 @@ namespace SOLREMEX.Modeler
             {
                 if (grpBui.FirstOrDefault() == null) continue;
                 if (grpBui.FirstOrDefault().BuiCodeKbn.HasValue ||
-                    grpBui.FirstOrDefault().ShiageCode != null)
+                    !string.IsNullOrEmpty(grpBui.FirstOrDefault().ShiageCode))
                 {
                     var buiShiage = new UdtBuiShiage();
                     buiShiage.BUI_CD_KBN = grpBui.FirstOrDefault().BuiCodeKbn;
@@ -869,10 +869,10 @@ namespace SOLREMEX.Modeler
                 return true;
             }
 
-            if (shot.MENSEKI != shotFind.MENSEKI) return true;
-            if (shot.SHUCHO != shotFind.SHUCHO) return true;
-            if (shot.MOJI_SIZE != shotFind.MOJI_SIZE) return true;
-            if (shot.HENKO_FLG != shotFind.HENKO_FLG) return true;
+            if (shot.MENSEKI != shotFind.MENSEKI) return false;
+            if (shot.SHUCHO != shotFind.SHUCHO) return false;
+            if (shot.MOJI_SIZE != shotFind.MOJI_SIZE) return false;
+            if (shot.HENKO_FLG != shotFind.HENKO_FLG) return false;
 
             return true;
         }
@@ -894,19 +894,19 @@ namespace SOLREMEX.Modeler
                 return true;
             }
 
-            if (shotZahyo.SHOT_HEN_KIGO != shotZahyoFind.SHOT_HEN_KIGO) return true;
-            if (shotZahyo.HEN_NAGASA != shotZahyoFind.HEN_NAGASA) return true;
-            if (shotZahyo.ENKO_FLG != shotZahyoFind.ENKO_FLG) return true;
-            if (shotZahyo.SHITEN_X_ZAHYO != shotZahyoFind.SHITEN_X_ZAHYO) return true;
-            if (shotZahyo.SHITEN_Y_ZAHYO != shotZahyoFind.SHITEN_Y_ZAHYO) return true;
-            if (shotZahyo.SHUTEN_X_ZAHYO != shotZahyoFind.SHUTEN_X_ZAHYO) return true;
-            if (shotZahyo.SHUTEN_Y_ZAHYO != shotZahyoFind.SHUTEN_Y_ZAHYO) return true;
-            if (shotZahyo.CENTER_X_ZAHYO != shotZahyoFind.CENTER_X_ZAHYO) return true;
-            if (shotZahyo.CENTER_Y_ZAHYO != shotZahyoFind.CENTER_Y_ZAHYO) return true;
-            if (shotZahyo.HANKEI != shotZahyoFind.HANKEI) return true;
-            if (shotZahyo.SHIKAKU != shotZahyoFind.SHIKAKU) return true;
-            if (shotZahyo.SHUKAKU != shotZahyoFind.SHUKAKU) return true;
-            if (shotZahyo.HENKO_FLG != shotZahyoFind.HENKO_FLG) return true;
+            if (shotZahyo.SHOT_HEN_KIGO != shotZahyoFind.SHOT_HEN_KIGO) return false;
+            if (shotZahyo.HEN_NAGASA != shotZahyoFind.HEN_NAGASA) return false;
+            if (shotZahyo.ENKO_FLG != shotZahyoFind.ENKO_FLG) return false;
+            if (shotZahyo.SHITEN_X_ZAHYO != shotZahyoFind.SHITEN_X_ZAHYO) return false;
+            if (shotZahyo.SHITEN_Y_ZAHYO != shotZahyoFind.SHITEN_Y_ZAHYO) return false;
+            if (shotZahyo.SHUTEN_X_ZAHYO != shotZahyoFind.SHUTEN_X_ZAHYO) return false;
+            if (shotZahyo.SHUTEN_Y_ZAHYO != shotZahyoFind.SHUTEN_Y_ZAHYO) return false;
+            if (shotZahyo.CENTER_X_ZAHYO != shotZahyoFind.CENTER_X_ZAHYO) return false;
+            if (shotZahyo.CENTER_Y_ZAHYO != shotZahyoFind.CENTER_Y_ZAHYO) return false;
+            if (shotZahyo.HANKEI != shotZahyoFind.HANKEI) return false;
+            if (shotZahyo.SHIKAKU != shotZahyoFind.SHIKAKU) return false;
+            if (shotZahyo.SHUKAKU != shotZahyoFind.SHUKAKU) return false;
+            if (shotZahyo.HENKO_FLG != shotZahyoFind.HENKO_FLG) return false;
 
             return true;
         }
