@@ -78,7 +78,8 @@ namespace SOLREMEX.Modeler {
                     AdjustMawariCharTypeFields(table.MawariInfo);
 
                     prevMawariInf = v.MawariInf;
-                    kikakuNo = 0;
+                    kikakuNo = 1;
+                    table.KikakuInfo.NARABI_JUN = kikakuNo;
                 }
 
                 if (v.KikakuInf != null) {
