@@ -430,6 +430,11 @@ namespace SOLREMEX.Modeler
 
                 // 丸め企画情報について
                 // 丸め本体情報の影響下にあるため、アイテムが空でも登録実施が必要となる。
+                // 所属する丸め本体情報がまだない行は対象外。
+                if (objMawari == null)
+                {
+                    continue;
+                }
                 item.KikakuInfo.NARABI_JUN = cntKikaku;
                 item.KikakuInfo.TATEGU_MAWARI_EDA_NO = objMawari.TATEGU_MAWARI_EDA_NO;
                 {
