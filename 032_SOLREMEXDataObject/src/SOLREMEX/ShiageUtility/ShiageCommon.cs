@@ -273,7 +273,10 @@ namespace SOLREMEX.ShiageUtility
 
                 // 集計を移し替える
                 vmShiageLandaniaInf_Work[index - 1].ResultSumBuiShiage = vmShiageLandaniaInf_Work[saveIndex].ResultSumBuiShiage;
-                vmShiageLandaniaInf_Work[saveIndex].ResultSumBuiShiage = null;
+                if (index - 1 != saveIndex)
+                {
+                    vmShiageLandaniaInf_Work[saveIndex].ResultSumBuiShiage = null;
+                }
             }
 
             // 設定先の仕上げ設定がない場合は、空の仕上げ設定を設定する。
