@@ -136,6 +136,14 @@ namespace SOLREMEX.DataObject.ViewModel
             _COMMENT_LIST.Add(new VmGaiyoComment(GAIYO1.TITLE_3, GAIYO1.COMMENT_3));
             _COMMENT_LIST.Add(new VmGaiyoComment(GAIYO1.TITLE_4, GAIYO1.COMMENT_4));
             _COMMENT_LIST.Add(new VmGaiyoComment(GAIYO1.TITLE_5, GAIYO1.COMMENT_5));
+
+            OnPropertyChanged("KOJI_YEAR");
+            OnPropertyChanged("KOJI_MONTH");
+            OnPropertyChanged("KOJI_DAY");
+            OnPropertyChanged("CHIKA");
+            OnPropertyChanged("IPAN");
+            OnPropertyChanged("PH");
+            OnPropertyChanged("COMMENT_LIST");
         }
 
         public UdtGaiyo1Inf SynchronizeToGaiyo1Inf()
