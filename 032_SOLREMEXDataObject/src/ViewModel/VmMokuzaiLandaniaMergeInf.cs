@@ -31,7 +31,7 @@ namespace SOLREMEX.DataObject.ViewModel
     [DataMember]
     public string TosoMark { get { return _TosoMark; } set { if (_TosoMark != value) { _TosoMark = value; OnPropertyChanged("TosoMark"); } } }
     [DataMember]
-    public ObservableCollection<VmMokuzaiTosoMergeInf> TosoList { get { return _TosoList == null ? new ObservableCollection<VmMokuzaiTosoMergeInf>() : _TosoList; } set { if (_TosoList != value) { _TosoList = value; OnPropertyChanged("TosoList"); } } }
+    public ObservableCollection<VmMokuzaiTosoMergeInf> TosoList { get { return _TosoList ?? (_TosoList = new ObservableCollection<VmMokuzaiTosoMergeInf>()); } set { if (_TosoList != value) { _TosoList = value; OnPropertyChanged("TosoList"); } } }
     [DataMember]
     public ObservableCollection<VmMokuzaiTosoMergeInf> AlivedTosoList { get { return _AlivedTosoList; } set { if (_AlivedTosoList != value) { _AlivedTosoList = value; OnPropertyChanged("AlivedTosoList"); } } }
 
