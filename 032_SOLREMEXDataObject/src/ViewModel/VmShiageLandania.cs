@@ -1360,6 +1360,14 @@ namespace SOLREMEX.DataObject.ViewModel
         public Brush HeyaListReferCellBackground
         {
             get { return _HeyaListReferCellBackground; }
+            private set
+            {
+                if (_HeyaListReferCellBackground != value)
+                {
+                    _HeyaListReferCellBackground = value;
+                    OnPropertyChanged("HeyaListReferCellBackground");
+                }
+            }
         }
 
         [DataMember]
