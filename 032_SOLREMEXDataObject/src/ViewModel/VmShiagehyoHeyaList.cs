@@ -223,7 +223,7 @@ namespace SOLREMEX.DataObject.ViewModel
                 return;
             }
 
-            if (!string.IsNullOrWhiteSpace(MEMO) || ATSU != null || TAKASA != 0)
+            if (!string.IsNullOrWhiteSpace(MEMO) || ATSU != null || TAKASA != null)
             {
                 Value = true;
             }
