@@ -9,6 +9,7 @@ namespace SOLREMEX.DataObject.WebService
     /// <summary>
     /// フォルダ種別取得テーブル用のパラメータークラス
     /// </summary>
+    [DataContract()]
     public class WsFolderTypeInf : KWebServiceBase
     {
         #region パブリックプロパティ
