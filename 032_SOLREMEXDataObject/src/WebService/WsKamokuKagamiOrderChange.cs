@@ -8,6 +8,7 @@ namespace SOLREMEX.DataObject.WebService
 	/// <summary>
 	/// 科目鏡並び順変更クエリ
 	/// </summary>
+	[DataContract]
 	public class WsKamokuKagamiOrderChange : WsQueryBukenBase
     {
         /// <summary>
