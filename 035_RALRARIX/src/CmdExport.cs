@@ -31,6 +31,8 @@ namespace RALRARIX
                     Boolean bCpDef = false;
                     String sTempPath = Common.GetAppPath() + "\\DefineInfo.xml";
                     String sCpPath = "";
+                    try
+                    {
 
                     if (nIOSetting == 1)
                     {
@@ -43,6 +45,7 @@ namespace RALRARIX
                                 sCpPath = Path.GetDirectoryName(sTempPath) + "\\" + Path.GetFileNameWithoutExtension(sTempPath) + "_" + dt.ToString("yyyyMMddHHmmssfff") + ".xml";
                                 File.Move(sTempPath, sCpPath);
                             }
+                            bCpDef = true;
 
                             List<DefineInfo> defInfo = new List<DefineInfo>();
                             for (int lp = 0; lp < frmDlg.DefineIndexAry.Count(); lp++)
@@ -89,21 +92,19 @@ namespace RALRARIX
                         }
                         if (bEx == true)
                         {
-                            FileStream fs = new FileStream(dlg.FileName, FileMode.CreateNew);
-                            ZipArchive za = new ZipArchive(fs, ZipArchiveMode.Create);
-
-                            if (File.Exists(sDefPath))
+                            using (FileStream fs = new FileStream(dlg.FileName, FileMode.CreateNew))
+                            using (ZipArchive za = new ZipArchive(fs, ZipArchiveMode.Create))
                             {
-                                za.CreateEntryFromFile(sDefPath, Path.GetFileName(sDefPath));
-                            }
+                                if (File.Exists(sDefPath))
+                                {
+                                    za.CreateEntryFromFile(sDefPath, Path.GetFileName(sDefPath));
+                                }
 
-                            if (File.Exists(sSnapPath))
-                            {
-                                za.CreateEntryFromFile(sSnapPath, Path.GetFileName(sSnapPath));
+                                if (File.Exists(sSnapPath))
+                                {
+                                    za.CreateEntryFromFile(sSnapPath, Path.GetFileName(sSnapPath));
+                                }
                             }
-
-                            za.Dispose();
-                            fs.Close();
 
                             Common.MsgInfo("エクスポートが完了しました。");
                         }
@@ -113,18 +114,22 @@ namespace RALRARIX
                         }
                     }
 
-                    if (nIOSetting == 1)
+                    }
+                    finally
                     {
-                        if (bCpDef)
+                        if (nIOSetting == 1)
                         {
-                            if (File.Exists(sTempPath))
+                            if (bCpDef)
                             {
-                                File.Delete(sTempPath);
-                            }
+                                if (File.Exists(sTempPath))
+                                {
+                                    File.Delete(sTempPath);
+                                }
 
-                            if (File.Exists(sCpPath))
-                            {
-                                File.Move(sCpPath, sTempPath);
+                                if (File.Exists(sCpPath))
+                                {
+                                    File.Move(sCpPath, sTempPath);
+                                }
                             }
                         }
                     }
