@@ -59,9 +59,9 @@ namespace RALRARIX
                                 DateTime dt = DateTime.Now;
                                 String sDefTempFilePath = Path.GetDirectoryName(sDefFilePath) + "\\" + Path.GetFileNameWithoutExtension(sDefFilePath) + "_" + dt.ToString("yyyyMMddHHmmssfff") + ".xml";
 
-                                entry.ExtractToFile(sDefFilePath, true);
+                                entry.ExtractToFile(sDefTempFilePath, true);
                                 List<DefineInfo> defTemp = new List<DefineInfo>();
-                                if (clsFileIO.LoadDefineData(sDefFilePath, ref defTemp) == true)
+                                if (clsFileIO.LoadDefineData(sDefTempFilePath, ref defTemp) == true)
                                 {
                                     if (defTemp.Count() > 0)
                                     {
@@ -182,6 +182,7 @@ namespace RALRARIX
             }
             catch (Exception e)
             {
+                ret = false;
                 clsLog.WriteLog(e);
             }
             return ret;
