@@ -23,7 +23,7 @@ namespace RALRARIX
                 Boolean bNewLoad = true;
                 if (clsGlobal.g_BitmapList.Count() > 0)
                 {
-                    frmPageAdd frm = new frmPageAdd();
+                    using (frmPageAdd frm = new frmPageAdd())
                     if (frm.ShowDialog() == DialogResult.OK)
                     {
                         bNewLoad = frm.NewLoad;
@@ -99,7 +99,7 @@ namespace RALRARIX
                                     String sNewJpgPath = Path.GetDirectoryName(sDstJpg) + "\\" + sTemp + ".jpg";
                                     nCnt++;
 
-                                    if (File.Exists(sNewKdrPath) == false)
+                                    if (File.Exists(sNewKdrPath) == false && File.Exists(sNewJpgPath) == false)
                                     {
                                         sJpgPath[lp] = sNewJpgPath;
                                         sKdrPath[lp] = sNewKdrPath;
@@ -169,6 +169,7 @@ namespace RALRARIX
 
                     Common.ResetUndoCount(CADBuilder);
                 }
+                frm2.Dispose();
             }
             catch (Exception e)
             {
