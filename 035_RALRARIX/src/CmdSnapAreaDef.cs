@@ -98,6 +98,8 @@ namespace RALRARIX
                     bExitCmd = true;
                 }
 
+                frmInput.Dispose();
+
                 Common.ResetUndoCount(CADBuilder);
             }
             catch (Exception ex)
@@ -213,6 +215,8 @@ namespace RALRARIX
 										CADBuilder.Delete(1, m_nPolyElmNo);
 									}
 
+									frm.Dispose();
+
 									CADBuilder.SetCurrentGroup("");
 									CADBuilder.ResetRubber();
 
@@ -243,6 +247,8 @@ namespace RALRARIX
 									{
 										RemakeStr(CADBuilder, nLineElmNo, frm.ElementName, frm.ElementNo, false);
 									}
+
+									frm.Dispose();
 
 									CADBuilder.ClearSelect();
 									CADBuilder.ReDraw();
@@ -344,6 +350,8 @@ namespace RALRARIX
                                         bExitCmd = true;
                                     }
                                 }
+
+                                frmSnapAreaSave.Dispose();
                             }
 							else
 							{
@@ -546,6 +554,8 @@ namespace RALRARIX
                                                 // 中止
                                                 CADBuilder.Delete(1, m_nPolyElmNo);
                                             }
+
+                                            frm.Dispose();
                                         }
 
                                         CADBuilder.SetCurrentGroup("");
@@ -597,6 +607,8 @@ namespace RALRARIX
                                 {
                                     RemakeStr(CADBuilder, nElmNo, frm.ElementName, frm.ElementNo, false);
                                 }
+
+                                frm.Dispose();
 
                                 CADBuilder.ClearSelect();
                                 CADBuilder.ReDraw();
@@ -799,6 +811,8 @@ namespace RALRARIX
                                         bExitCmd = true;
                                     }
                                 }
+
+                                frmSnapAreaSave.Dispose();
                             }
                             else
                             {
