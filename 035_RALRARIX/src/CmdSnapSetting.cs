@@ -14,7 +14,7 @@ namespace RALRARIX
 
             try
             {
-                frmSetting frmSetting = new frmSetting();
+                using (frmSetting frmSetting = new frmSetting())
                 if (frmSetting.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     SnapSetting snapSetting = new SnapSetting();
