@@ -29,7 +29,7 @@ namespace RALRARIX
                 frmMain.SetGuidMessage("定義を選択して下さい。");
 
                 //  入力形式設定画面
-                frmSnapStart frmSnapStart = new frmSnapStart();
+                using (frmSnapStart frmSnapStart = new frmSnapStart())
                 if (frmSnapStart.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     frmMain.SetGuidMessage("基準点を指定して下さい。(左クリック：確定 / ESC：終了)");
@@ -40,6 +40,7 @@ namespace RALRARIX
 
                     //  ドラッグ開始
                     DefDrag(CADBuilder, DefineInfo, nVerticalCnt, nHorizonCnt);
+                    bRet = (m_nElmNoAry == null);
                 }
                 else
                 {
