@@ -458,13 +458,13 @@ namespace RALRARIX
                     // The reported point count is passed back whole, so it can exceed what was
                     // copied.
                     nPnum = nPoints;
-                    // Each axis copies min(nPoints, its own buffer size), so with the numbers
-                    // above and 14 reported points, 12 X and 14 Y values are written.
-                    for(int i = 0; i < System.Math.Min(nPoints, nSizeX); i++)
+                    // Each axis copies min(nPoints, the smaller buffer size given to the
+                    // component), so X and Y always receive the same number of values.
+                    for(int i = 0; i < System.Math.Min(nPoints, System.Math.Min(nSizeX, nSizeY)); i++)
                     {
                         dX[i] = ((double[])objX)[i];
                     }
-                    for(int i = 0; i < System.Math.Min(nPoints, nSizeY); i++)
+                    for(int i = 0; i < System.Math.Min(nPoints, System.Math.Min(nSizeX, nSizeY)); i++)
                     {
                         dY[i] = ((double[])objY)[i];
                     }
