@@ -130,10 +130,12 @@ namespace RALRARIX
           XmlSerializer serializer = null;
           StreamReader streamREader = null;
           serializer = new XmlSerializer(typeof( List<CategoryList> ));
-          streamREader = new StreamReader( clsGlobal.g_cCategoryPath ,new UTF8Encoding(false) );
+          using( streamREader = new StreamReader( clsGlobal.g_cCategoryPath ,new UTF8Encoding(false) ) )
+          {
           clsGlobal.g_CategoryList = new List<CategoryList>();
           clsGlobal.g_CategoryList = (List<CategoryList>)serializer.Deserialize(streamREader);
           streamREader.Close( );
+          }
           bResult = true;
         }
       }
@@ -161,10 +163,12 @@ namespace RALRARIX
           XmlSerializer serializer = null;
           StreamReader streamREader = null;
           serializer = new XmlSerializer(typeof( List<ElementList> ));
-          streamREader = new StreamReader( clsGlobal.g_cElemntPath ,new UTF8Encoding(false) );
+          using( streamREader = new StreamReader( clsGlobal.g_cElemntPath ,new UTF8Encoding(false) ) )
+          {
           clsGlobal.g_ElementList = new List<ElementList>();
           clsGlobal.g_ElementList = (List<ElementList>)serializer.Deserialize(streamREader);
           streamREader.Close( );
+          }
           bResult = true;
         }
       }
@@ -194,10 +198,12 @@ namespace RALRARIX
           XmlSerializer serializer = null;
           StreamReader streamREader = null;
           serializer = new XmlSerializer(typeof( SettingData ));
-          streamREader = new StreamReader( cPath ,new System.Text.UTF8Encoding(false) );
+          using( streamREader = new StreamReader( cPath ,new System.Text.UTF8Encoding(false) ) )
+          {
           clsGlobal.g_SettingData = new SettingData();
           clsGlobal.g_SettingData =  (SettingData)serializer.Deserialize(streamREader);
           streamREader.Close( );
+          }
           bResult = true;
         }
         else
@@ -247,10 +253,12 @@ namespace RALRARIX
           XmlSerializer serializer = null;
           StreamReader streamREader = null;
           serializer = new XmlSerializer(typeof(List<DefineInfo>));
-          streamREader = new StreamReader(cPath ,new System.Text.UTF8Encoding(false) );
+          using (streamREader = new StreamReader(cPath ,new System.Text.UTF8Encoding(false) ))
+          {
           clsGlobal.g_DefineInfo = new List<DefineInfo>();
           clsGlobal.g_DefineInfo = (List<DefineInfo>)serializer.Deserialize(streamREader);
           streamREader.Close();
+          }
           bResult = true;
         }
       }
@@ -280,10 +288,12 @@ namespace RALRARIX
           XmlSerializer serializer = null;
           StreamReader streamREader = null;
           serializer = new XmlSerializer(typeof( List<DefineInfo> ));
-          streamREader = new StreamReader( cPath ,new System.Text.UTF8Encoding(false) );
+          using( streamREader = new StreamReader( cPath ,new System.Text.UTF8Encoding(false) ) )
+          {
           DefineInfo = new List<DefineInfo>();
           DefineInfo = (List<DefineInfo>)serializer.Deserialize(streamREader);
           streamREader.Close( );
+          }
           bResult = true;
         }
       }
@@ -412,10 +422,12 @@ namespace RALRARIX
           XmlSerializer serializer = null;
           StreamReader streamREader = null;
           serializer = new XmlSerializer(typeof(SnapSetting));
-          streamREader = new StreamReader(cPath, new System.Text.UTF8Encoding(false));
+          using (streamREader = new StreamReader(cPath, new System.Text.UTF8Encoding(false)))
+          {
           SettingInfo = new SnapSetting();
           SettingInfo = (SnapSetting)serializer.Deserialize(streamREader);
           streamREader.Close();
+          }
           bResult = true;
         }
       }
