@@ -180,14 +180,16 @@ namespace RALRARIX
         PDFSetLicense("LICENSE_ID", "LICENSE_KEY");
         PDFLoadFile(cFileName);
         nPageCount = (short)PDFGetPageCount();
-        if (nPage > nPageCount) { return false; }
+        if (nPage > nPageCount) { PDFTerminate(); return false; }
 
-        DataLoad(nPage - 1);
+        bool bLoaded = DataLoad(nPage - 1);
         PDFTerminate();
+        if (!bLoaded) { return false; }
       }
       catch (System.Exception ex)
       {
         clsLog.WriteLog(ex);
+        return false;
       }
       return true;
     }
