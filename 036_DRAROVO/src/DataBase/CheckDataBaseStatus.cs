@@ -36,8 +36,11 @@ namespace DRAROVO.DataBase
             int first = connectionString.IndexOf(SEMICOLON_STR);
             string cnn = connectionString.Substring(0, (connectionString.Length - connectionString.Substring(first).Length));
             int firstSan = cnn.IndexOf(EN_STR);
-            string serverLast = cnn.Substring(firstSan + 1);
-            dbserverName = string.Format(SqlServerConstant.DBM_FMT_INSTANCE, serverLast);
+            if (firstSan >= 0)
+            {
+                string serverLast = cnn.Substring(firstSan + 1);
+                dbserverName = string.Format(SqlServerConstant.DBM_FMT_INSTANCE, serverLast);
+            }
 
             //データベースサービスの停止状態確認
             using (ServiceController sc = new ServiceController())
