@@ -434,6 +434,25 @@ namespace KPdf.Tests
         }
 
         [Fact]
+        public void ImportAddingAnExportWithNoDefinitionsKeepsTheDefinitions()
+        {
+            // exported after every definition was deleted: an empty list beside the settings
+            Serialize(Path.Combine(app, "DefineInfo.xml"), new List<DefineInfo> { Table(730, 670) });
+            string p01 = Path.Combine(work, "defines.p01");
+            string xml = Path.Combine(work, "DefineInfo.xml");
+            Serialize(xml, new List<DefineInfo>());
+            using (var zip = ZipFile.Open(p01, ZipArchiveMode.Create)) zip.CreateEntryFromFile(xml, "DefineInfo.xml");
+            Start();
+
+            var messages = Command(COMMAND_ID.CMD_IMPORT, new Dialogs()
+                .On("frmDefineIO", f => { Dialogs.Find<RadioButton>(f, "rdoSetting1").Checked = true; Dialogs.Click(f, "btnOK"); })
+                .On("インポートするファイルを選択してください", f => Dialogs.ChooseFile(f, p01)));
+
+            Assert.Equal(new[] { MESSAGE.IMPORT_MSG_1 }, messages);
+            Assert.Equal(new[] { "表" }, Deserialize<List<DefineInfo>>(Path.Combine(app, "DefineInfo.xml")).Select(d => d.cDefineName));
+        }
+
+        [Fact]
         public void CopyPutsTheTextOfTheIndicatedAreaOnTheClipboard()
         {
             Start();
