@@ -24,6 +24,7 @@ namespace RALRARIX
                 //フォーム生成
                 frmDefineIO frm = new frmDefineIO();
                 frm.Mode = frm.EXPORT;
+                using (frm)
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
                     int nIOSetting = frm.IOSetting;
@@ -36,7 +37,7 @@ namespace RALRARIX
 
                     if (nIOSetting == 1)
                     {
-                        frmDefineIOSelect frmDlg = new frmDefineIOSelect();
+                        using (frmDefineIOSelect frmDlg = new frmDefineIOSelect())
                         if (frmDlg.ShowDialog() == DialogResult.OK)
                         {
                             if (File.Exists(sTempPath))
