@@ -35,6 +35,7 @@ namespace RALRARIX
                 ofdFileDlg.Title = "インポートするファイルを選択してください";
                 frmDefineIO frm = new frmDefineIO();
                 frm.Mode = frm.IMPORT;
+                using (frm)
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
                     int nIOSetting = frm.IOSetting;
