@@ -379,12 +379,12 @@ namespace K_FN_CAD_CLIENT
                 {
                     nPnum = _pnum;
 
-                    for (int i = 0; i < System.Math.Min(_pnum, _xsize); i++)
+                    for (int i = 0; i < System.Math.Min(_pnum, System.Math.Min(_xsize, _ysize)); i++)
                     {
                         dX[i] = ((double[])_xdata)[i];
                     }
 
-                    for (int i = 0; i < System.Math.Min(_pnum, _ysize); i++)
+                    for (int i = 0; i < System.Math.Min(_pnum, System.Math.Min(_xsize, _ysize)); i++)
                     {
                         dY[i] = ((double[])_ydata)[i];
                     }
