@@ -295,7 +295,7 @@ namespace K_FN_CLIENT.View
                 }
 
                 var indexList = vmKamokubetsuShukei.GridData.Select((x, i) => new { data = x, index = i });
-                int? targetIndex = indexList.Where(x => x.data.LineData == (UdtKamokuBetsuShukeiInf)sender).Select(x => x.index).FirstOrDefault();
+                int? targetIndex = indexList.Where(x => x.data.LineData == (UdtKamokuBetsuShukeiInf)sender).Select(x => (int?)x.index).FirstOrDefault();
 
                 if (targetIndex == null)
                 {
