@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.Linq;
 using SOLREMEX.CheckCalc;
 using SOLREMEX.DataObject.UserDataType;
@@ -82,6 +83,32 @@ namespace SOLREMEX.Tests
             var parts = CheckCommon.shikiDisassembly("A+12*(B-3)");
 
             Assert.Equal(new[] { "A", "+", "12", "*", "(", "B", "-", "3", ")" }, parts);
+        }
+
+        // 全角文字を含む計算式も文字数で分解される(バイト数で回すと範囲外で落ちる)
+        [Fact]
+        public void ShikiDisassembly_Splits_Multibyte_Symbol()
+        {
+            var parts = CheckCommon.shikiDisassembly("ＷＤ1+2");
+
+            Assert.Equal(new[] { "ＷＤ1", "+", "2" }, parts);
+        }
+
+        // メモリ式: 別のメモリ記号を参照する式は循環参照エラーにならない(対象行だけを検証する呼び方)
+        [Fact]
+        public void CalcMemoryShiki_Reference_To_Other_Memory_Is_Not_Circular()
+        {
+            var g = new VmMemoryBukenInf { MemoryBukenInf = new UdtMemoryBukenInf { MEMORY_SHIKI_KIGO = "G", KEISAN_SHIKI = "P*2" } };
+            var p = new VmMemoryBukenInf { MemoryBukenInf = new UdtMemoryBukenInf { MEMORY_SHIKI_KIGO = "P", KEISAN_SHIKI = "Q+1" } };
+            var q = new VmMemoryBukenInf { MemoryBukenInf = new UdtMemoryBukenInf { MEMORY_SHIKI_KIGO = "Q", KEISAN_SHIKI = "3" } };
+            var errors = new List<VmCodeNamePair<int, List<L010_CAL_ERROR>>>();
+
+            int ret = ShiageLandania.CalcMemoryShiki(new ObservableCollection<VmMemoryBukenInf> { g, p, q }, errors,
+                new List<UdtHeyaKeijoInf>(), new UdtShiageHeyaInf(), 2, new List<UdtShotZahyoInf>(), g.MemoryBukenInf);
+
+            Assert.Equal(0, ret);
+            Assert.Empty(errors.SelectMany(e => e.Name));
+            Assert.True(g.ResultSumRow);
         }
 
         // 概要1: 一般階の階構成が空白の行はA10002、行番号は1から振られる

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.Modeler;
 using SOLREMEX.ViewEnum;
@@ -43,6 +44,19 @@ namespace SOLREMEX.Tests
 
             Assert.False(ShiageLandaniaModeler.IsBlankHeyaInf(heya, G100_NAIGAI_KBN.NAIBU));
             Assert.True(ShiageLandaniaModeler.IsBlankHeyaInf(heya, G100_NAIGAI_KBN.GAIBU));
+        }
+
+        // ショット・ショット座標: 同じなら true、変更があれば false(呼出し側が上書き対象にする)
+        [Fact]
+        public void Shot_And_Shot_Zahyo_Changes_Are_Detected()
+        {
+            var shots = new[] { new UdtShotInf { SHOT_NO = 1, MENSEKI = 10m } };
+            Assert.True(ShiageLandaniaModeler.IsChangedShot(new UdtShotInf { SHOT_NO = 1, MENSEKI = 10m }, shots));
+            Assert.False(ShiageLandaniaModeler.IsChangedShot(new UdtShotInf { SHOT_NO = 1, MENSEKI = 12m }, shots));
+
+            var zahyo = new[] { new UdtShotZahyoInf { EDA_NO = 1, HEN_NAGASA = 2m } };
+            Assert.True(ShiageLandaniaModeler.IsChangedShotZahyo(new UdtShotZahyoInf { EDA_NO = 1, HEN_NAGASA = 2m }, zahyo));
+            Assert.False(ShiageLandaniaModeler.IsChangedShotZahyo(new UdtShotZahyoInf { EDA_NO = 1, HEN_NAGASA = 3m }, zahyo));
         }
     }
 }
