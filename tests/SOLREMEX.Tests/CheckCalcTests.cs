@@ -137,5 +137,24 @@ namespace SOLREMEX.Tests
             Assert.Equal("1.80*(2.00-0.20)+0.10*0.20", Tategu.GetCalcTateguHontai(9, 1800m, 2000m, 100m, 200m, 2));
             Assert.Null(Tategu.GetCalcTateguHontai(99, 1800m, 2000m, 100m, 200m, 3));
         }
+
+        // 建具記号の読替(入数相殺方式0、形状10、面積単位、巾木欠除あり): 建具計算符号が0以外なら増減部の巾木は引かない
+        [Fact]
+        public void ReplaceTateguKigo_Shape10_Habaki_Deduction_Follows_Tategu_Keisan()
+        {
+            var tategu = new[]
+            {
+                new UdtTateguHontaiInf { TATEGU_KIGO_CD = "D1", TATEGU_KEIJO_TYPE_CD = 10, HABA = 1800m, TAKASA = 2000m, ZOGEN_HABA = 600m, ZOGEN_TAKASA = 1000m, HABAKI_KETSUJO_FLG = true, SHIAGE_KBN = 1 },
+            };
+            var room = new UdtShiageHeyaInf { SHIAGE_KBN = 1, HABAKI = 100m };
+            string konkyo = null;
+            bool sunpo = false;
+            var errors = new List<L010_CAL_ERROR>();
+            var bui = new Dictionary<SOLREMEX.Constant.FnCommonConstant.BUI_SHUKEI_BUNRUI, SOLREMEX.DataObject.DObject.DObjBuiShukeiCodeRange>();
+
+            string ret = ShiageLandania.ReplaceTateguKigo("D1", tategu, ref konkyo, ref sunpo, errors, room, bui, null, 1, 0, 1, 2, "02", null, null);
+
+            Assert.Equal("2.88", ret);   // (1.8-0.6)*2.0+0.6*1.0-(1.8-0.6)*0.1
+        }
     }
 }
