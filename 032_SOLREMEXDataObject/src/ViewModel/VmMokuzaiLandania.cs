@@ -793,6 +793,14 @@ namespace SOLREMEX.DataObject.ViewModel
 			{
 				return this._HeyaListReferCellBackground;
 			}
+			private set
+			{
+				if (this._HeyaListReferCellBackground != value)
+				{
+					this._HeyaListReferCellBackground = value;
+					OnPropertyChanged("HeyaListReferCellBackground");
+				}
+			}
 		}
 		/// <summary>
 		/// 木材グリッド 参照オンリー(セル単位の編集可STYLE）セルの背景色を取得・設定します。
