@@ -39,6 +39,15 @@ namespace QUALARIO.Tests
         }
 
         [Fact]
+        public void PltOfAMissingArchiveExitsWithFailure()
+        {
+            var folder = Path.Combine(Path.GetTempPath(), "qualario-" + Guid.NewGuid().ToString("N"));
+            var archive = Path.Combine(Dir, "data", "missing.lzh");
+
+            Assert.Equal(1, Run("PLT", "\"" + archive + "\"", "\"" + folder + "\""));
+        }
+
+        [Fact]
         public void UnknownModeExitsWithFailure()
         {
             Assert.Equal(1, Run("XYZ", "a.lzh", "out"));
