@@ -397,8 +397,8 @@ namespace K_FN_CLIENT.WindowsForm
                     if (0.75 <= zoomNum && zoomNum < 1)
                     {
                         // Zooming in from inside the band from 0.75 to 1 lands on 1.
-                        this.MultiRow.ZoomFactor = 1;       //GridView
                         viewModel.ZoomPersent = 1;          //ZoomBar
+                        this.MultiRow.ZoomFactor = 1;       //GridView
                         return;
                     }
                     if (1 <= zoomNum && zoomNum < 1.25)
