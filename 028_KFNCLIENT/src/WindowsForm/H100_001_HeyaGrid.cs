@@ -300,16 +300,20 @@ namespace K_FN_CLIENT.WindowsForm
           }
 
           // IME情報を記憶するためロストフォーカス時のイベントを追加
-          e.Control.LostFocus += (s, ee) =>
-          {
+          e.Control.LostFocus -= new EventHandler(EditingControl_LostFocus);
+          e.Control.LostFocus += new EventHandler(EditingControl_LostFocus);
+        }
+
+        private void EditingControl_LostFocus(object s, EventArgs ee)
+        {
+            Control control = (Control)s;
             // Only modes other than Off and Disable are stored, so leaving an editor with IME
             // turned off keeps the earlier remembered mode; for example, after On then Off, the
             // next editor still opens with On.
-            if (e.Control.ImeMode != ImeMode.Off && e.Control.ImeMode != ImeMode.Disable)
+            if (control.ImeMode != ImeMode.Off && control.ImeMode != ImeMode.Disable)
             {
-              imeMode = e.Control.ImeMode;
+                imeMode = control.ImeMode;
             }
-          };
         }
 
         /// <summary>
