@@ -1,7 +1,10 @@
 using System;
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;
+using GrapeCity.Win.MultiRow;
+using GrapeCity.Win.MultiRow.InputMan;
 using HarmonyLib;
+using K_FN_CLIENT.WindowsForm;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
@@ -54,6 +57,30 @@ namespace K_FN_CLIENT.Tests
 
             Assert.False(await WindowUnderMono.Call<Task<bool>>(w, "updateMawariData", null));
             Assert.True((bool)WindowUnderMono.Get(w, "isChanged"));
+        }
+
+        [Fact]
+        public void ClearingTheCountCellEmptiesIt()
+        {
+            // 一括更新（F010_005）・一括入力（F010_006）の回りグリッドで、個所（KASHO）のセルの文字を消して確定する
+            foreach (var (gridType, field, scope) in new[]
+            {
+                ("K_FN_CLIENT.WindowsForm.F010_005_TateguMawariGrid", "kFnGcMultiRow1", CellScope.Cell),
+                ("K_FN_CLIENT.WindowsForm.F010_006_TateguMawariGrid", "kFnGcMultiRow2", CellScope.Row),
+            })
+            {
+                object grid = WindowUnderMono.New(gridType);
+                var rows = new KFnGcMultiRow { Template = new Template() };
+                rows.Template.Row.Cells.Add(new GcTextBoxCell { Name = "kashoTxt", DataField = "KASHO" });
+                rows.DataSource = new[] { new VmTateguMawariMergeInf() };
+                WindowUnderMono.Set(grid, field, rows);
+                WindowUnderMono.Set(grid, "parent", null);
+                var e = new CellParsingEventArgs(0, 0, "kashoTxt", "", typeof(int?)) { Scope = scope };
+
+                WindowUnderMono.Call<object>(grid, "MultiRow1_CellParsing", null, rows, e);
+
+                Assert.Null(e.Value);
+            }
         }
     }
 }
