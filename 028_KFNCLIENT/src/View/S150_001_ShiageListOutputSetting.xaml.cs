@@ -414,7 +414,7 @@ namespace K_FN_CLIENT.View
                 this.chohyoOutputInf.PrintInf.SAG_LIST_RG_BUI_E = 0;
 
                 this.chohyoOutputInf.ExcelCreaterFileName = FilceCopy_NewName;
-                if (this.dateTypeSelect.SelectedItem != null && this.printDate.SelectedDate.HasValue)
+                if (this.withDate.IsChecked == true && this.dateTypeSelect.SelectedItem != null && this.printDate.SelectedDate.HasValue)
                 {
                     DateTime date = this.printDate.SelectedDate.Value;
                     if (this.dateTypeSelect.SelectedItem is
