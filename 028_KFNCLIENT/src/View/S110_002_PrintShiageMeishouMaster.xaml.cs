@@ -254,6 +254,10 @@ namespace K_FN_CLIENT.View
                 {
                     System.IO.File.Delete(outfilepath);
                 }
+                if (chohyoOutputInf.ExcelCreaterFileName != null && System.IO.File.Exists(chohyoOutputInf.ExcelCreaterFileName))
+                {
+                    System.IO.File.Delete(chohyoOutputInf.ExcelCreaterFileName);
+                }
             }
         }
 
@@ -325,6 +329,10 @@ namespace K_FN_CLIENT.View
                 {
                     File.Delete(outputPath);
                 }
+                if (pdfPath != null && excelPath != null && File.Exists(excelPath))
+                {
+                    File.Delete(excelPath);
+                }
             }
         }
 
@@ -333,6 +341,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async Task<bool> outputExcelFile()
         {
+            string copiedFileName = null;
             try
             {
                 string strXmlDirPath = System.IO.Path.Combine(DObjClientUserInfo.Instance.ClientInstallDrive, 
@@ -370,6 +379,7 @@ namespace K_FN_CLIENT.View
 
 
                 File.Copy(strTemplatePath, strTempFilePath);
+                copiedFileName = strTempFilePath;
 
                 using (var excelCreator = new XlsxCreator())
                 {
@@ -408,11 +418,26 @@ namespace K_FN_CLIENT.View
                     PrintUtility.DeleteTemplateSheet(excelCreator);
                     excelCreator.CloseBook(true);
                 }
+                copiedFileName = null;
             }
             catch 
             {
                 MessageBox.Show(this, K_FN_CLIENT.Resource.Message.EZ999_007, Title, MessageBoxButton.OK, MessageBoxImage.Warning);
                 return false;
+            }
+            finally
+            {
+                // 出力できなかった場合は複製ファイルを削除
+                if (copiedFileName != null && File.Exists(copiedFileName))
+                {
+                    try
+                    {
+                        File.Delete(copiedFileName);
+                    }
+                    catch
+                    {
+                    }
+                }
             }
 
 
