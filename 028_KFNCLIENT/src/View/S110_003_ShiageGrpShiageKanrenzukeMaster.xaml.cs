@@ -95,6 +95,9 @@ namespace K_FN_CLIENT.View {
             var win = new S110_003_ShiageGrpShiageKanrenzukeMaster();
             win.clientUserInfo = DObjClientUserInfo.Instance;
             UdtHaitaStatus haitaStatus = await K_FN_CLIENT.Utility.ExclusionUtility.ExclusionControl(FnCommonConstant.EXCUSION_KBN.SHIAGE_GROUP_MASTER, DObjClientUserInfo.Instance.SystemUserInfo.USER_NM);
+            if (haitaStatus == null) {
+                return;
+            }
             switch (haitaStatus.Status) {
                 case (int)FnCommonConstant.ExclusionControlStatus.ACQUISITION_LOCK:
                     string messageBuff = Resource.Message.IZ999_009;
@@ -502,7 +505,7 @@ namespace K_FN_CLIENT.View {
 
             //排他を解除する
             UdtHaitaStatus haitaStatus = await K_FN_CLIENT.Utility.ExclusionUtility.ExclusionControl(FnCommonConstant.EXCUSION_KBN.SHIAGE_GROUP_MASTER, DObjClientUserInfo.Instance.SystemUserInfo.USER_NM, null, FnCommonConstant.LOCK_KBN.UNLOCK);
-            if (haitaStatus.Status == (int)FnCommonConstant.ExclusionControlStatus.ETC_USER_ERROR) {
+            if (haitaStatus != null && haitaStatus.Status == (int)FnCommonConstant.ExclusionControlStatus.ETC_USER_ERROR) {
                 MessageBox.Show(this, Resource.Message.IZ999_016, Resource.Display.MSG_HAITA_TITLE, MessageBoxButton.OK, MessageBoxImage.Warning);
             }
             return true;
