@@ -119,6 +119,10 @@ namespace K_FN_CLIENT.View
             FnCommonConstant.LOCK_KBN.ADD,
             null,
             null);
+            if (haitaStatus == null)
+            {
+                return;
+            }
 
             string strMsg = "";
             switch (haitaStatus.Status)
@@ -692,7 +696,7 @@ namespace K_FN_CLIENT.View
             null,
             null);
             //ロック解除されていなかったら
-            if (haitaStatus.Status == (int)FnCommonConstant.HAITA_STATUS.LOCKED)
+            if (haitaStatus != null && haitaStatus.Status == (int)FnCommonConstant.HAITA_STATUS.LOCKED)
             {
                 MessageBox.Show(this, Message.IZ999_016, Display.MSG_HAITA_TITLE, MessageBoxButton.OK,
                    MessageBoxImage.Warning);
