@@ -120,6 +120,10 @@ namespace K_FN_CLIENT.View
             };
 
             var hailocking = await ExclusionUtility.ExclusionControl(FnCommonConstant.EXCUSION_KBN.GAKUSHU_MST, frmOrder.clientUserInf.SystemUserInfo.USER_NM, null, FnCommonConstant.LOCK_KBN.LOCK, null, null);
+            if (hailocking == null)
+            {
+                return;
+            }
 
             switch ((FnCommonConstant.EXCUSION_STAUS)hailocking.Status.Value)
             {
