@@ -1337,6 +1337,10 @@ namespace K_FN_CLIENT.View
                 this.haitaKbn,
                 DObjClientUserInfo.Instance.SystemUserInfo.USER_NM,
                 lockKbn: FnCommonConstant.LOCK_KBN.SREACH);
+            if (resultHaitaStatus == null)
+            {
+                return false;
+            }
 
             string msg = null;
             bool haitaCheckResult = true;
@@ -1374,7 +1378,7 @@ namespace K_FN_CLIENT.View
 
             bool haitaCheckResult = true;
 
-            switch (resultHaitaStatus.Status)
+            switch (resultHaitaStatus?.Status)
             {
                 case (int)FnCommonConstant.EXCUSION_STATUS.EXECUTION_NOW:
                     MessageBox.Show(this, Message.IZ999_016, Display.MSG_HAITA_TITLE, MessageBoxButton.OK, MessageBoxImage.Error);
