@@ -94,6 +94,10 @@ namespace K_FN_CLIENT.View
                         null :
                         DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NM,
                         FnCommonConstant.LOCK_KBN.EDIT_LOCK);
+            if (udtKenchikuHaita == null)
+            {
+                return;
+            }
 
             //排他エラーの場合、メッセージ表示
             switch (udtKenchikuHaita.Status)
