@@ -85,6 +85,10 @@ namespace K_FN_CLIENT.View
         DObjClientUserInfo.Instance.SelectedBuken == null ? null : DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NM, // ← 調整中物件名
         LOCK_KBN.LockBeforeUse // これから使用するので
         );
+      if (haitaStatus == null)
+      {
+        return;
+      }
 
       switch (haitaStatus.Status)
       {
