@@ -57,6 +57,10 @@ namespace K_FN_CLIENT.View
 
             // 排他制御を行う
             UdtHaitaStatus udtHaitaStatus = await ExclusionUtility.ExclusionControl(FnCommonConstant.EXCUSION_KBN.OPTION, DObjClientUserInfo.Instance.SystemUserInfo.USER_NM);
+            if (udtHaitaStatus == null)
+            {
+                return;
+            }
 
             if (udtHaitaStatus.Status != FnCommonConstant.EXCULUSION_STATUS.NO_EXCULUSION)
             {
