@@ -62,7 +62,10 @@ namespace System.Windows
         public Size RenderSize { get; set; }
         public bool Focus() { return this.IsEnabled; }
         public bool IsMouseCaptured { get { return Input.Mouse.PrimaryDevice.Captured == this; } }
+        protected virtual void OnKeyDown(Input.KeyEventArgs e) { }
+        protected virtual void OnPreviewDrop(DragEventArgs e) { }
     }
+    public class DragEventArgs : RoutedEventArgs { }
     public class FrameworkElement : UIElement
     {
         public object DataContext { get; set; }
@@ -249,11 +252,17 @@ namespace System.Windows.Controls
     public class Button : Primitives.ButtonBase { }
     public class CheckBox : Primitives.ToggleButton { }
     public class RadioButton : Primitives.ToggleButton { }
-    public class ComboBox : Primitives.Selector { }
+    public class ComboBox : Primitives.Selector
+    {
+        public string Text { get; set; }
+    }
     public class ListBox : Primitives.Selector { }
     public class ContextMenu : Primitives.MenuBase { }
     public class RowDefinition : DependencyObject { }
-    public class TextBox : Primitives.TextBoxBase { }
+    public class TextBox : Primitives.TextBoxBase
+    {
+        public string Text { get; set; }
+    }
     public class SelectionChangedEventArgs : RoutedEventArgs { }
     public class TreeView : ItemsControl { }
     public enum Orientation { Horizontal, Vertical }
