@@ -243,7 +243,7 @@ namespace K_FN_CLIENT.View
                     _cpm.proc.StartInfo.Arguments = onPermiseShotFusezuPath;
 
                     this._cpm.proc.EnableRaisingEvents = true;
-                    this._cpm.proc.Exited += new EventHandler(proc_Exited);
+                    this._cpm.proc.Exited += new EventHandler(proc_ExitedRSS);
 
                     this._cpm.proc.Start();
                 }
@@ -397,18 +397,23 @@ namespace K_FN_CLIENT.View
                     for (int n = 0; n < this.fksdin.Length; n++)
                     {
                         this.fkskugiri = this.fksdin[n].Split('=');
+                        string line = this.fksdin[n];
 
-                        if (this.fkskugiri[0] == this.bukenName)
+                        if (this.fkskugiri.Length > 1)
                         {
-                            this.fkskugiri[1] = this.Zumen[1];
+                            if (this.fkskugiri[0] == this.bukenName)
+                            {
+                                this.fkskugiri[1] = this.Zumen[1];
+                            }
+                            line = this.fkskugiri[0] + "=" + this.fkskugiri[1];
                         }
                         if (n == this.fksdin.Length - 1)
                         {
-                            sw.Write(this.fkskugiri[0] + "=" + this.fkskugiri[1]);
+                            sw.Write(line);
                         }
                         else
                         {
-                            sw.WriteLine(this.fkskugiri[0] + "=" + this.fkskugiri[1]);
+                            sw.WriteLine(line);
                         }
                     }
                 }
@@ -443,6 +448,10 @@ namespace K_FN_CLIENT.View
             if (DObjDBConnectionInfo.IsReferenceModeClient == false)
             {
                 var uploadStatus = await this.uploadCADFolder();
+                if (!uploadStatus)
+                {
+                    _cpm.Dispatcher.Invoke(() => MessageBox.Show(_cpm, Message.EZ999_004, _cpm.Title, MessageBoxButton.OK, MessageBoxImage.Error));
+                }
             }
             _cpm.ZumenClosed();
         }
