@@ -192,6 +192,10 @@ namespace K_FN_CLIENT.View
             if (!DObjDBConnectionInfo.IsReferenceModeClient)
             {
                 var returnVal = await uploadBukenInfFusezu();
+                if (!returnVal)
+                {
+                    this.Dispatcher.Invoke(() => MessageBox.Show(this, K_FN_CLIENT.Resource.Message.EZ999_004, this.Title, MessageBoxButton.OK, MessageBoxImage.Error));
+                }
             }
 
             this.processMenu.ZumenClosed();
