@@ -501,10 +501,14 @@ namespace K_FN_CLIENT.View
         /// <param name="e"></param>
         private void ShiageInsertSpaceLine_Execute(object sender, ExecutedRoutedEventArgs e)
         {
+            if (gridShiage.SelectedItems.Cells.Count == 0)
+            {
+                return;
+            }
             //選択行が1行の場合
             int firstIndex = gridShiage.SelectedItems.Cells[0].Record.Index;
             int lastIndex = gridShiage.SelectedItems.Cells[gridShiage.SelectedItems.Cells.Count - 1].Record.Index;
-            int rowCount = lastIndex - firstIndex + 1;
+            int rowCount = Math.Abs(lastIndex - firstIndex) + 1;
 
             if (append.IsChecked ?? false)
             {
@@ -731,10 +735,14 @@ namespace K_FN_CLIENT.View
         /// <param name="e"></param>
         private void KikakuInsertSpaceLine_Execute(object sender, ExecutedRoutedEventArgs e)
         {
+            if (gridKikaku.SelectedItems.Cells.Count == 0)
+            {
+                return;
+            }
             //選択行が1行の場合
             int firstIndex = gridKikaku.SelectedItems.Cells[0].Record.Index;
             int lastIndex = gridKikaku.SelectedItems.Cells[gridKikaku.SelectedItems.Cells.Count - 1].Record.Index;
-            int rowCount = lastIndex - firstIndex + 1;
+            int rowCount = Math.Abs(lastIndex - firstIndex) + 1;
 
             if (append.IsChecked ?? false)
             {
