@@ -570,6 +570,11 @@ namespace K_FN_CLIENT.View
             // 通知するマスタ種別
             var mstShu = this.masterShubetu;
 
+            if (selected.DataPresenter.ActiveDataItem == null)
+            {
+                return;
+            }
+
             switch (this.masterShubetu)
             {
                 // 科目名称
