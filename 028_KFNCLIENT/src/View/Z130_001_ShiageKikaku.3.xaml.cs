@@ -231,7 +231,7 @@ namespace K_FN_CLIENT.View
             var selectedProperty = this.gridShiage.SelectedItems;
             Object data = null;
             data = selectedProperty.DataPresenter.ActiveDataItem as UdtMstShiageNmInf;
-            if (((UdtMstShiageNmInf)data).KAMOKU_CD_KBN == null)
+            if (data == null || ((UdtMstShiageNmInf)data).KAMOKU_CD_KBN == null)
             {
                 return;
             }
@@ -254,7 +254,7 @@ namespace K_FN_CLIENT.View
             var selectedProperty = this.gridKikaku.SelectedItems;
             Object data = null;
             data = selectedProperty.DataPresenter.ActiveDataItem as UdtMstKikakuNmInf;
-            if (((UdtMstKikakuNmInf)data).KAMOKU_CD_KBN == null)
+            if (data == null || ((UdtMstKikakuNmInf)data).KAMOKU_CD_KBN == null)
             {
                 return;
             }
