@@ -21,7 +21,7 @@ namespace K_FN_CLIENT.Tests
 {
     /// <summary>
     /// 仕上拾い（G100）：メモリ式入力画面から戻った計算エラーのエラー情報への変換（.74 makeMemoryShikiErrorInf）と、
-    /// 図面を閉じたときの伏図フォルダのアップロード（.70 uploadBukenInfFusezu、CAD 起動 Z620 の uploadCADFolder も同じ）と、部屋一覧の登録（.71 WriteRoomList）を、画面クラス自身のメソッドで走らせる
+    /// 図面を閉じたときの伏図フォルダのアップロード（.70 uploadBukenInfFusezu、CAD 起動 Z620 の uploadCADFolder も同じ）と、修図／RSS の CAD を閉じたときの ini の書き戻し（Z620 proc_ExitedRSS）と、部屋一覧の登録（.71 WriteRoomList）を、画面クラス自身のメソッドで走らせる
     /// （画面は未初期化のオブジェクト、WPF は stubs/WpfForMono。道具は G100ShiageLandaniaTests の WindowUnderMono）
     /// </summary>
     [Collection("KHttpClient")]
@@ -37,8 +37,14 @@ namespace K_FN_CLIENT.Tests
         static G100ShiageLandaniaEditTests()
         {
             // アップロードが読む設定（WindowUnderMono が答えない分）も既定値で答える
-            new Harmony("K_FN_CLIENT.Tests.G100ShiageLandaniaEdit").Patch(AccessTools.Method(typeof(ApplicationSettingsBase), "get_Item", new[] { typeof(string) }), new HarmonyMethod(typeof(G100ShiageLandaniaEditTests), nameof(SettingValue)) { priority = Priority.First });
+            var h = new Harmony("K_FN_CLIENT.Tests.G100ShiageLandaniaEdit");
+            h.Patch(AccessTools.Method(typeof(ApplicationSettingsBase), "get_Item", new[] { typeof(string) }), new HarmonyMethod(typeof(G100ShiageLandaniaEditTests), nameof(SettingValue)) { priority = Priority.First });
+            // 処理メニューへの図面終了の通知（ボタンの表示を戻す）は画面がないので飛ばす（WPF の型は WindowUnderMono の用意のあとで読む）
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(WindowUnderMono).TypeHandle);
+            h.Patch(AccessTools.Method(typeof(K_FN_CLIENT.Utility.WebServiceCallUtility).Assembly.GetType("K_FN_CLIENT.View.C010_001_ProcessMenu"), "ZumenClosed"), new HarmonyMethod(typeof(G100ShiageLandaniaEditTests), nameof(Skip)));
         }
+
+        private static bool Skip() { return false; }
 
         private static bool SettingValue(ApplicationSettingsBase __instance, string propertyName, ref object __result)
         {
@@ -106,6 +112,29 @@ namespace K_FN_CLIENT.Tests
             Assert.False(uploaded);
             // 一時圧縮ファイル（ClientInstallDrive + 設定 FOLDER_NAME_TEMP の *.TMP）は残さない
             Assert.Empty(Directory.GetFiles(this.drive, "*.TMP"));
+        }
+
+        [Fact]
+        public void RssCadClosingWritesTheDrawingBackIntoAnIniThatEndsWithALineBreak()
+        {
+            // 修図／RSS の CAD（Z620_000）が閉じた：ZUMEN01.dat の図面名を、SelvodorDin.ini の物件の行に書き戻す（ini は改行で終わる）
+            Directory.CreateDirectory(this.drive);
+            string zumen = Path.Combine(this.drive, "ZUMEN01.dat");
+            string ini = Path.Combine(this.drive, "SelvodorDin.ini");
+            File.WriteAllText(zumen, "物件A\r\nZ2");
+            object cad = WindowUnderMono.New("K_FN_CLIENT.View.Z620_000_CadUtility");
+            WindowUnderMono.Set(cad, "_cpm", null);
+            WindowUnderMono.Set(cad, "rssdat", zumen);
+            WindowUnderMono.Set(cad, "pathfksdini", ini);
+            WindowUnderMono.Set(cad, "sjisEnc", System.Text.Encoding.UTF8);
+            WindowUnderMono.Set(cad, "bukenName", "物件A");
+            WindowUnderMono.Set(cad, "tmp_flag", (bool?)true);
+            // 起動時に読んだ ini（"物件A=Z1\r\n物件B=Z9\r\n" を "\r\n" で分けたもの）
+            WindowUnderMono.Set(cad, "fksdin", new[] { "物件A=Z1", "物件B=Z9", "" });
+
+            WindowUnderMono.Call<object>(cad, "proc_ExitedRSS", null, null, EventArgs.Empty);
+
+            Assert.Equal(new[] { "物件A=Z2", "物件B=Z9" }, File.ReadAllLines(ini));
         }
 
         [Fact]
