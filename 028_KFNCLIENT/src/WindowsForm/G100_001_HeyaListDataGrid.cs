@@ -2785,8 +2785,8 @@ namespace K_FN_CLIENT.WindowsForm
                 }
                 if (0.75 <= zoomFactor && zoomFactor < 1)
                 {
-                    MultiRow.ZoomFactor = 1.0f;
                     viewModdel.HeyaZoomPersent = 1.0;
+                    MultiRow.ZoomFactor = 1.0f;
                     return;
                 }
                 if (1 <= zoomFactor && zoomFactor < 1.25)
