@@ -3734,8 +3734,8 @@ namespace K_FN_CLIENT.WindowsForm
             }
 
             // Scrolling is restored only when the saved cell index is at least 1 and the saved row
-            // still exists; for example with 50 rows a saved row 60 is skipped.
-            if (index.CellIndex >= 1 && index.RowIndex >= 0 && this.MultiRow.RowCount -1 >= index.RowIndex)
+            // and cursor row still exist; for example with 50 rows a saved row 60 is skipped.
+            if (index.CellIndex >= 1 && index.RowIndex >= 0 && this.MultiRow.RowCount -1 >= index.RowIndex && this.MultiRow.RowCount -1 >= currentPos.RowIndex)
             {
                 this.MultiRow.FirstDisplayedCellPosition = index;
 
@@ -3858,8 +3858,8 @@ namespace K_FN_CLIENT.WindowsForm
                     }
                     if (0.75 <= nowPerCent && nowPerCent < 1.00)
                     {
-                        MultiRow.ZoomFactor = 1.0f;
                         viewModdel.LandaniaZoomPersent = 1.00;
+                        MultiRow.ZoomFactor = 1.0f;
                         return;
                     }
                     if (1.00 <= nowPerCent && nowPerCent < 1.25)
