@@ -2872,11 +2872,13 @@ namespace K_FN_CLIENT.WindowsForm
             //先頭表示位置が見大軌の場合、設定する
             if (oldFirstDisplayedCellPosition.CellIndex >= 1 
                 && oldFirstDisplayedCellPosition.RowIndex >= 0 
-                && MultiRow.RowCount - 1 >= oldFirstDisplayedCellPosition.RowIndex)
+                && MultiRow.RowCount - 1 >= oldFirstDisplayedCellPosition.RowIndex
+                && MultiRow.RowCount - 1 >= oldCurrentCellPosition.RowIndex)
             {
                 // The scroll position is restored only when the saved first cell index is 1 or
-                // more and its row still exists. The cursor then returns to its saved cell, or to
-                // the nearest movable cell when it was on column 0 or that cell is now hidden.
+                // more and its row and the cursor's row still exist. The cursor then returns to
+                // its saved cell, or to the nearest movable cell when it was on column 0 or that
+                // cell is now hidden.
                 MultiRow.FirstDisplayedCellPosition = oldFirstDisplayedCellPosition;
 
                 if (oldCurrentCellPosition.CellIndex == 0)
@@ -2935,8 +2937,8 @@ namespace K_FN_CLIENT.WindowsForm
                     }
                     if (0.75 <= current && current < 1.00)
                     {
-                        MultiRow.ZoomFactor = 1.0f;
                         viewModdel.LandaniaZoomPersent = 1.00;
+                        MultiRow.ZoomFactor = 1.0f;
                         return;
                     }
                     if (1.00 <= current && current < 1.25)
