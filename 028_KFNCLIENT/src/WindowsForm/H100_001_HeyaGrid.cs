@@ -502,17 +502,17 @@ namespace K_FN_CLIENT.WindowsForm
                         {
                             //最後尾への移動の場合は明細の最終行をフォーカス移動
                             case MOVE_CELL_KEY_ASSIGN.CTRL_Z:
-                                // The index comes from the landania list but is used as a row index
-                                // of this grid; -1 (no row found) is treated as row 0.
-                                int lastAlievedLandaniaRowIndex = MokuzaiLandaniaModeler.QueryLastAlivedLandaniaRowIndex(viewModdel.LandaniaList);
+                                // The index is the last live row of this grid's HeyaData; -1 (no
+                                // row found) is treated as row 0.
+                                int lastAlievedHeyaRowIndex = MokuzaiLandaniaModeler.QueryLastAlivedHeyaListRowIndex(viewModdel.HeyaData, viewModdel.NaigaiKubunSave);
                                 //nullだった場合、-1が返ってくるため、0を設定
-                                if (lastAlievedLandaniaRowIndex == -1)
+                                if (lastAlievedHeyaRowIndex == -1)
                                 {
-                                    lastAlievedLandaniaRowIndex = 0;
+                                    lastAlievedHeyaRowIndex = 0;
                                 }
                                 // Takes the first non-header cell of that row, marks the row
                                 // selected and opens its editor.
-                                MultiRow.CurrentCell = MultiRow.Rows[lastAlievedLandaniaRowIndex].Cells.Where(x => !(x is HeaderCell)).FirstOrDefault();
+                                MultiRow.CurrentCell = MultiRow.Rows[lastAlievedHeyaRowIndex].Cells.Where(x => !(x is HeaderCell)).FirstOrDefault();
                                 CurrentRow.Selected = true;
                                 MultiRow.BeginEdit(false);
                                 break;
