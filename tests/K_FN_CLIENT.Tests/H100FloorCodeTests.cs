@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.ComponentModel;
 using System.Linq;
 using System.Reflection;
 using System.Threading.Tasks;
@@ -18,7 +19,7 @@ namespace K_FN_CLIENT.Tests
     /// <summary>
     /// H100 木材拾い：内/外/他のラジオ（.12 naigaiKubun_Checked）が内外区分を内部/外部/雑にし、部屋一覧を表示したその区分で
     /// 保存（.13 createHeyaUpdateData）すると、階のない外部の部屋に GG、雑の部屋に ZZ の階コードが入る。名称追加ボタンはその種別の
-    /// 名称追加画面を C010 に開かせる（画面クラス自身のメソッド、
+    /// 名称追加画面を C010 に開かせる。塗装グリッド（H100_001_TosoGrid.SetDataSource）は塗装の行の少ない明細へも移る（画面クラス自身のメソッド、
     /// Mono での走らせ方は G100ShiageLandaniaTests の WindowUnderMono）
     /// </summary>
     public class H100FloorCodeTests
@@ -90,6 +91,45 @@ namespace K_FN_CLIENT.Tests
             // 画面を開く処理の差し替えは戻す（G100 の拾い明細のテストも Z260 の Execute を差し替える）
             h.UnpatchAll(h.Id);
             Assert.Equal(new[] { ("Z170", FnCommonConstant.MASTER_SHUBETSU.HEYA), ("Z260", FnCommonConstant.MASTER_SHUBETSU.SHIAGE_KIKAKU_MST) }, opened);
+        }
+
+        [Fact]
+        public void PaintGridMovesToADetailWithFewerPaintRowsAfterEditingALaterRow()
+        {
+            // 明細 1（塗装 4 行）の 4 行目を編集したあと、塗装が 2 行の明細 2 を表示する（セルの色付け setRowCellState は省く）
+            var vm = new VmMokuzaiLandania
+            {
+                AllowEditLandania = true,
+                TaniList = new List<UdtMstTaniInf>(),
+                LandaniaList = new BindingList<VmMokuzaiLandaniaMergeInf>(new[] { 4, 2 }.Select(n => new VmMokuzaiLandaniaMergeInf
+                {
+                    TosoList = new ObservableCollection<VmMokuzaiTosoMergeInf>(Enumerable.Range(0, n).Select(x => new VmMokuzaiTosoMergeInf { TosoInfo = new UdtMokuzaiTosoInf() })),
+                }).ToList()),
+            };
+            object toso = WindowUnderMono.New("K_FN_CLIENT.WindowsForm.H100_001_TosoGrid");
+            WindowUnderMono.Set(toso, "template", null);
+            object template = WindowUnderMono.Get(toso, "template");
+            WindowUnderMono.Set(template, "taniListBindingSource", new System.Windows.Forms.BindingSource());
+            var rows = (K_FN_CLIENT.WindowsForm.KFnGcMultiRow)WindowUnderMono.MultiRow(template, "RowHeader", "shiageNmJodanField", "shiageNmGedanField",
+                "kikakuNmCdKamokuField", "kikakuNmCdNmField", "kikakuNmJodanField", "kikakuNmGedanField", "habaField", "takasaField");
+            WindowUnderMono.Set(toso, "kFnGcMultiRow1", rows);
+            WindowUnderMono.Set(toso, "viewModdel", vm);
+            var h = new Harmony("K_FN_CLIENT.Tests.H100TosoGrid");
+            h.Patch(AccessTools.Method(toso.GetType(), "setRowCellState"), new HarmonyMethod(typeof(WindowUnderMono), "Skip"));
+            try
+            {
+                WindowUnderMono.Call<object>(toso, "SetDataSource", null, 0);
+                rows.FirstDisplayedCellPosition = new GrapeCity.Win.MultiRow.CellPosition(0, 1);
+                WindowUnderMono.Set(toso, "CurrentCellPosition", new GrapeCity.Win.MultiRow.CellPosition(3, 2));
+
+                WindowUnderMono.Call<object>(toso, "SetDataSource", null, 1);
+            }
+            finally
+            {
+                h.UnpatchAll(h.Id);
+            }
+
+            Assert.Equal(2, rows.RowCount);
         }
 
         private static int proofWrites;
