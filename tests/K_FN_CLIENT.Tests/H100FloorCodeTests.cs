@@ -19,7 +19,8 @@ namespace K_FN_CLIENT.Tests
     /// <summary>
     /// H100 木材拾い：内/外/他のラジオ（.12 naigaiKubun_Checked）が内外区分を内部/外部/雑にし、部屋一覧を表示したその区分で
     /// 保存（.13 createHeyaUpdateData）すると、階のない外部の部屋に GG、雑の部屋に ZZ の階コードが入る。名称追加ボタンはその種別の
-    /// 名称追加画面を C010 に開かせる。塗装グリッド（H100_001_TosoGrid.SetDataSource）は塗装の行の少ない明細へも移る（画面クラス自身のメソッド、
+    /// 名称追加画面を C010 に開かせる。塗装グリッド（H100_001_TosoGrid.SetDataSource）は塗装の行の少ない明細へも移り、
+    /// 明細グリッドの仕上名称下段の入力（H100_001_MeisaiGrid の CellParsing）は上段・下段の組で学習マスタの科目を引く（画面クラス自身のメソッド、
     /// Mono での走らせ方は G100ShiageLandaniaTests の WindowUnderMono）
     /// </summary>
     public class H100FloorCodeTests
@@ -130,6 +131,45 @@ namespace K_FN_CLIENT.Tests
             }
 
             Assert.Equal(2, rows.RowCount);
+        }
+
+        [Fact]
+        public void LowerFinishNameTypedWithStudyMasterOnTakesTheKamokuOfTheUpperAndLowerPair()
+        {
+            // 学習マスタ登録ありで、科目のない明細の仕上名称下段に「OP」と打つ（上段は「木部」。学習マスタは 木部/OP が科目 12）
+            var meisaiRow = new VmMokuzaiLandaniaMergeInf { HontaiInfo = new UdtMokuzaiHontaiInf() };
+            object meisai = WindowUnderMono.New("K_FN_CLIENT.WindowsForm.H100_001_MeisaiGrid");
+            WindowUnderMono.Set(meisai, "template", null);
+            var rows = (K_FN_CLIENT.WindowsForm.KFnGcMultiRow)WindowUnderMono.MultiRow(WindowUnderMono.Get(meisai, "template"), "bashoCdField", "bashoNmField", "shiageNmCdKamokuField", "shiageNmCdNmField", "shiageNmJodanField", "shiageNmGedanField",
+                "kikakuNmCdKamokuField", "kikakuNmCdNmField", "kikakuNmJodanField", "kikakuNmGedanField", "kamokuCdField", "shukeiCdField", "memoField", "taniCdField", "taniNmField", "tateField", "yokoField", "choField", "kashoField");
+            rows.DataSource = new[] { meisaiRow };
+            rows.Rows[0].Cells["shiageNmJodanField"].Value = "木部";
+            rows.CurrentCell = rows.Rows[0].Cells["shiageNmGedanField"];
+            WindowUnderMono.Set(meisai, "kFnGcMultiRow1", rows);
+            WindowUnderMono.Set(meisai, "viewModdel", new VmMokuzaiLandania
+            {
+                ShiageGedanLength = 20,
+                GakushuList = new ObservableCollection<UdtMstGakushuInf> { new UdtMstGakushuInf { SHIAGE_NM_JODAN = "木部", SHIAGE_NM_GEDAN = "OP", KAMOKU_CD_KBN = 12 } },
+            });
+            WindowUnderMono.Set(this.h100, "meisaiEditStartValues", new object[rows.Rows[0].Cells.Count]);
+            object processMenu = WindowUnderMono.New("K_FN_CLIENT.View.C010_001_ProcessMenu");
+            WindowUnderMono.Set(processMenu, "VmMenu", new VmProcessMenu { IsGakushuMasterTorokuAri = true });
+            WindowUnderMono.Set(this.h100, "processMenu", processMenu);
+            WindowUnderMono.Set(meisai, "parent", this.h100);
+            // 元に戻すバッファの作成は省く（変更なしと答える）
+            var h = new Harmony("K_FN_CLIENT.Tests.H100MeisaiGakushu");
+            h.Patch(AccessTools.Method(typeof(H100_001_MokuzaiLandania), "landaniaRedoUndoBufferCreate"), new HarmonyMethod(typeof(WindowUnderMono), "Skip"));
+            try
+            {
+                int gedan = rows.Rows[0].Cells["shiageNmGedanField"].CellIndex;
+                WindowUnderMono.Call<object>(meisai, "kFnGcMultiRow1_CellParsing", null, rows, new GrapeCity.Win.MultiRow.CellParsingEventArgs(0, gedan, "shiageNmGedanField", "OP", typeof(string)));
+            }
+            finally
+            {
+                h.UnpatchAll(h.Id);
+            }
+
+            Assert.Equal(12, meisaiRow.KAMOKU_CD_KBN);
         }
 
         private static int proofWrites;
