@@ -546,7 +546,7 @@ namespace K_FN_CLIENT.View
                     string tempPath = Path.GetTempPath();
                     DateTime datetime = DateTime.Now;
 
-                    string f80Folder = Path.Combine(tempPath, datetime.ToString("yyyyMMddhhmmss")) + ws.SelectTableName[0];
+                    string f80Folder = Path.Combine(tempPath, datetime.ToString("yyyyMMddHHmmss")) + ws.SelectTableName[0];
 
                     // 一時フォルダーに対象ディレクトリを作成
                     if (!Directory.Exists(f80Folder))
@@ -560,6 +560,7 @@ namespace K_FN_CLIENT.View
                     if (autuCalc == false)
                     {
                         message = message + string.Format(Resource.Message.ER500_002, record.DBName) + "\r\n";
+                        Directory.Delete(f80Folder, true);
                         break;
                     }
 
