@@ -133,7 +133,7 @@ namespace K_FN_CLIENT.View
             {
                 previewWin.owner = owner;
                 //テンポラリフォルダパス
-                previewWin.tempFolderPath = Path.Combine(DObjClientUserInfo.Instance.ClientInstallDrive + Settings.Default.FOLDER_NAME_TEMP, DateTime.Now.ToString("yyyyMMddhhmmss") + @"\");
+                previewWin.tempFolderPath = Path.Combine(DObjClientUserInfo.Instance.ClientInstallDrive + Settings.Default.FOLDER_NAME_TEMP, DateTime.Now.ToString("yyyyMMddHHmmss") + @"\");
                 previewWin.baseSaki = new WsQueryBukenBase();
                 if (mode == G100_007_OtherBukenSansho.MODE.FNSStoFN20_SYSTEM_MASTER)
                 {
