@@ -160,7 +160,7 @@ namespace K_FN_CLIENT.View
             KHttpClient client = KHttpClient.Instance;
             string tempFolder = DObjClientUserInfo.Instance.ClientInstallDrive + global::K_FN_CLIENT.Properties.Settings.Default.FOLDER_NAME_TEMP;
             DateTime now = DateTime.Now;
-            string tempZipPath = Path.Combine(tempFolder, now.ToString("yyyyMMddhhmmss"));
+            string tempZipPath = Path.Combine(tempFolder, now.ToString("yyyyMMddHHmmss"));
             string localBukenPath = Path.Combine(localCadPath, bukenName);
             try
             {
