@@ -42,7 +42,7 @@ namespace K_FN_CLIENT.View
             var bukenPath = folderPath + "\\" + selectedBukenNm;
 
             var tempFilePath = DObjClientUserInfo.Instance.ClientInstallDrive + Settings.Default.FOLDER_NAME_TEMP;
-            var zipFileName = System.IO.Path.Combine(tempFilePath, DateTime.Now.ToString("yyyyMMddhhmmss"));
+            var zipFileName = System.IO.Path.Combine(tempFilePath, DateTime.Now.ToString("yyyyMMddHHmmss"));
 
             var packSize = Settings.Default.ASHUKU_DATA_MAX_BYTE;
             var splitCount = 0;
