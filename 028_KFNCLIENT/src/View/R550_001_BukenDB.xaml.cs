@@ -239,13 +239,18 @@ namespace K_FN_CLIENT.View
             this.printProgress.printLabel2.Content = null;
 
             this.IsEnabled = false;
-            this.printProgress.printProgress.Value = 10;
+            try
+            {
+                this.printProgress.printProgress.Value = 10;
 
-            await this.torikomiV8();
-
-            this.printProgress.cancelClick = true;
-            this.printProgress.Close();
-            this.IsEnabled = true;
+                await this.torikomiV8();
+            }
+            finally
+            {
+                this.printProgress.cancelClick = true;
+                this.printProgress.Close();
+                this.IsEnabled = true;
+            }
         }
 
         /// <summary>
@@ -322,7 +327,7 @@ namespace K_FN_CLIENT.View
             {
                 foreach (VmDBMeishoInf record in selectedRecords)
                 {
-                    if (record.DBName.IndexOf(' ') > 0 || record.DBName.IndexOf('　') > 0)
+                    if (record.DBName.IndexOf(' ') >= 0 || record.DBName.IndexOf('　') >= 0)
                     {
                         errorMessage += K_FN_CLIENT.Resource.Message.EZ999_020 + "\r\n";
                         continue;
@@ -370,6 +375,7 @@ namespace K_FN_CLIENT.View
                         {
                             //通信エラー
                             errorMessage += String.Format(K_FN_CLIENT.Resource.Message.ER500_002, record.DBName) + "\r\n";
+                            await ExclusionUtility.ExclusionControl(FnCommonConstant.EXCUSION_KBN.BUKEN_INF, DObjClientUserInfo.Instance.SystemUserInfo.USER_NM, record.DBName, FnCommonConstant.LOCK_KBN.DELETE);
                             break;
                         }
 
@@ -380,6 +386,7 @@ namespace K_FN_CLIENT.View
                         {
                             //通信エラー
                             errorMessage += String.Format(K_FN_CLIENT.Resource.Message.ER500_002, record.DBName) + "\r\n";
+                            await ExclusionUtility.ExclusionControl(FnCommonConstant.EXCUSION_KBN.BUKEN_INF, DObjClientUserInfo.Instance.SystemUserInfo.USER_NM, record.DBName, FnCommonConstant.LOCK_KBN.DELETE);
                             break;
                         }
 
