@@ -192,7 +192,16 @@ namespace K_FN_CLIENT.View
                 byte[] fileBinary = ServiceUtility.GetResponseObject<byte[]>(response);
 
                 // ダウンロードファイルにバイナリデータを書き込み
-                File.WriteAllBytes(saveFilePath + ".F40", fileBinary);
+                try
+                {
+                    File.WriteAllBytes(saveFilePath + ".F40", fileBinary);
+                }
+                catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+                {
+                    MessageBox.Show(this, Message.ER410_005, Display.WIN_R410_001, MessageBoxButton.OK, MessageBoxImage.Exclamation);
+                    this.Close();
+                    return;
+                }
 
                 MessageBox.Show(this, Message.IR410_002, Display.WIN_R410_001, MessageBoxButton.OK, MessageBoxImage.Information);
                 this.Close();
