@@ -45,6 +45,18 @@ namespace K_FN_CLIENT.Tests
             Assert.Contains("0000000345", text);
         }
 
+        [Fact]
+        public void RoundingKeepsLargeAmountsAndTheirSign()
+        {
+            // 連動 3（小数 2 桁）で四捨五入：100 倍すると int を超える金額（-2,500 万）
+            object output = WindowUnderMono.New("K_FN_CLIENT.View.R100_001_CompassStandardTextOutput");
+            var args = new object[] { -25000000.004m, 3, true };
+
+            WindowUnderMono.Call<int>(output, "prepMarume", new[] { typeof(decimal).MakeByRefType(), typeof(int), typeof(bool) }, args);
+
+            Assert.Equal(-25000000m, (decimal)args[0]);
+        }
+
         private static T Filled<T>(T obj)
         {
             foreach (var p in typeof(T).GetProperties())
