@@ -74,6 +74,7 @@ namespace System.Windows
         public double ActualWidth { get; set; }
         public double ActualHeight { get; set; }
         public object Tag { get; set; }
+        public Input.Cursor Cursor { get; set; }
     }
     public class Window : Controls.ContentControl
     {
@@ -173,6 +174,12 @@ namespace System.Windows.Input
     public static class Mouse
     {
         public static MouseDevice PrimaryDevice { get; } = new MouseDevice();
+    }
+    /// <summary>A pointer shape; nothing shows it here.</summary>
+    public sealed class Cursor { }
+    public static class Cursors
+    {
+        public static Cursor Wait { get; } = new Cursor();
     }
     public class KeyboardFocusChangedEventArgs : InputEventArgs { }
     public sealed class CanExecuteRoutedEventArgs : RoutedEventArgs { }
