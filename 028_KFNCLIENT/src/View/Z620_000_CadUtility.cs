@@ -471,7 +471,7 @@ namespace K_FN_CLIENT.View
 
             string installDrive = DObjClientUserInfo.Instance.ClientInstallDrive;
             string tempZipPath = installDrive + Properties.Settings.Default.FOLDER_NAME_TEMP;
-            string tempZipFilePath = Path.Combine(tempZipPath, DateTime.Now.ToString("yyyyMMddhhmmss"));
+            string tempZipFilePath = Path.Combine(tempZipPath, DateTime.Now.ToString("yyyyMMddHHmmss"));
             string localCadFolderPath = Path.Combine(localCadPath, bukenName);
 
             try
@@ -589,7 +589,7 @@ namespace K_FN_CLIENT.View
 
             string installDrive = DObjClientUserInfo.Instance.ClientInstallDrive;
             string tempZipPath = installDrive + Properties.Settings.Default.FOLDER_NAME_TEMP;
-            string tempZipFilePath = Path.Combine(tempZipPath, DateTime.Now.ToString("yyyyMMddhhmmss"));
+            string tempZipFilePath = Path.Combine(tempZipPath, DateTime.Now.ToString("yyyyMMddHHmmss"));
 
             var onPermiseUploadLimitByte = Properties.Settings.Default.ASHUKU_DATA_MAX_BYTE;
             int totalData = 0;
