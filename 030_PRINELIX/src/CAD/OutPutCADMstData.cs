@@ -372,7 +372,7 @@ namespace PRINELIX.CAD
 
             //一時ファイルのパス
             System.DateTime dt_now = System.DateTime.Now;
-            string asyukuDate = dt_now.ToString("yyyyMMddhhmmssfff");
+            string asyukuDate = dt_now.ToString("yyyyMMddHHmmssfff");
             string dataPath = Environment.CurrentDirectory.Split(Path.DirectorySeparatorChar)[0] + Path.DirectorySeparatorChar + @"SELVODOR_SS_2_CLIENT\FN_SS_CLIENT\F100_\TEMP";
 
             string zipFilePath = Path.Combine(dataPath, asyukuDate);
@@ -680,7 +680,7 @@ namespace PRINELIX.CAD
 
                 //一時ファイルのパス(1ファイルの極端な大容量送受信対策)
                 System.DateTime dt_now = System.DateTime.Now;
-                string zipFilePath = Path.Combine(dataPath, dt_now.ToString("yyyyMMddhhmmssfff"));                
+                string zipFilePath = Path.Combine(dataPath, dt_now.ToString("yyyyMMddHHmmssfff"));                
 
                 tempZipFilePath = zipFilePath;
 
@@ -933,7 +933,7 @@ namespace PRINELIX.CAD
 
             //一時ファイルのパス
             System.DateTime dt_now = System.DateTime.Now;
-            string asyukuDate = dt_now.ToString("yyyyMMddhhmmssfff");
+            string asyukuDate = dt_now.ToString("yyyyMMddHHmmssfff");
             string dataPath = Environment.CurrentDirectory.Split(Path.DirectorySeparatorChar)[0] + Path.DirectorySeparatorChar + @"SELVODOR_SS_2_CLIENT\FN_SS_CLIENT\F100_\TEMP";
 
             string zipFilePath = Path.Combine(dataPath, asyukuDate);
