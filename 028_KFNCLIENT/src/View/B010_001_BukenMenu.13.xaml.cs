@@ -114,7 +114,7 @@ namespace K_FN_CLIENT.View
                     null,
                     null);
 
-                if (haitaStatus.Status == 1)
+                if (haitaStatus == null || haitaStatus.Status == 1)
                 {
                     return;
                 }
