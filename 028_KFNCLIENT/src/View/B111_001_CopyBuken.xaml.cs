@@ -47,6 +47,10 @@ namespace K_FN_CLIENT.View
                               FnCommonConstant.EXCUSION_KBN.BukenMenuExcuse,
                               SOLREMEX.DataObject.DObject.DObjClientUserInfo.Instance.SystemUserInfo.USER_NM, udtBukenInf.BUKEN_NM, FnCommonConstant.LOCK_KBN.None);
             UdtHaitaStatus tmpHaitaStatus = returnStatus;
+            if (tmpHaitaStatus == null)
+            {
+                return false;
+            }
 
             string tmpMessageOthrUsr = String.Empty;
             bool bResult = false;
@@ -88,7 +92,7 @@ namespace K_FN_CLIENT.View
                     tmpHaitaStatus = returnStatus;
 
                     //配信元の名称マスタが他端末使用の場合
-                    if (tmpHaitaStatus.Status == 3)
+                    if (tmpHaitaStatus != null && tmpHaitaStatus.Status == 3)
                     {
                         tmpMessageOthrUsr = Resource.Message.IZ999_016;
                         MessageBox.Show(owner, tmpMessageOthrUsr,
