@@ -47,6 +47,10 @@ namespace K_FN_CLIENT.View
         public static async Task<bool> Execute(B010_001_BukenMenu owner, UdtBukenKanri udtBukenInf)
         {
             UdtHaitaStatus haitaStatus = await ExclusionUtility.ExclusionControl(FnCommonConstant.EXCUSION_KBN.BUKEN_MASTER, DObjClientUserInfo.Instance.SystemUserInfo.USER_NM, udtBukenInf.BUKEN_NM, FnCommonConstant.LOCK_KBN.UNLOCK);
+            if (haitaStatus == null)
+            {
+                return false;
+            }
 
             // 画面を開く前にクローズされているかをチェック
             string message = "";
@@ -79,7 +83,7 @@ namespace K_FN_CLIENT.View
                     // 修正確定時に排他解除
                     haitaStatus = await ExclusionUtility.ExclusionControl(FnCommonConstant.EXCUSION_KBN.BUKEN_MASTER, DObjClientUserInfo.Instance.SystemUserInfo.USER_NM, henkoBuken.bukenNm, FnCommonConstant.LOCK_KBN.DELETE);
                     // 自分以外が保持していたならば排他取得失敗
-                    if (haitaStatus.Status == FnCommonConstant.EXCUSION_STATUS.MAXIMUN)
+                    if (haitaStatus != null && haitaStatus.Status == FnCommonConstant.EXCUSION_STATUS.MAXIMUN)
                     {
                         message = Message.IZ999_016;
                         MessageBox.Show(owner, message, Display.MSG_HAITA_TITLE, MessageBoxButton.OK, MessageBoxImage.Exclamation);
