@@ -464,6 +464,10 @@ namespace K_FN_CLIENT
         {
             //一括建具記号置換
             var status = await ExclusionUtility.ExclusionControl((FnCommonConstant.EXCUSION_KBN)2308, DObjClientUserInfo.Instance.SystemUserInfo.USER_NM, DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NM, lockKbn);
+            if (status == null)
+            {
+                return false;
+            }
             var message = (string)null;
             var messageBoxImage = MessageBoxImage.Exclamation;
 
