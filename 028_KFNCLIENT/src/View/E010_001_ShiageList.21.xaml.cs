@@ -230,7 +230,7 @@ namespace K_FN_CLIENT.View
             // メッセージ文言を設定
             string message = string.Empty;
 
-            switch (udtHaitaStatus.Status)
+            switch (udtHaitaStatus?.Status)
             {
                 case 3: // 入力チェック無し
                     string mes = (lockKbn == FnCommonConstant.LOCK_KBN.LOCK) ? Message.EZ999_015 : Message.EZ999_016;
