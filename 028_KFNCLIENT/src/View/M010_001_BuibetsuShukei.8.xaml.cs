@@ -49,6 +49,10 @@ namespace K_FN_CLIENT.View
 		{
 			DObjClientUserInfo userInfo = DObjClientUserInfo.Instance;
 			UdtHaitaStatus haitaStatus = await ExclusionUtility.ExclusionControl(FnCommonConstant.EXCUSION_KBN.M010_BUIBETSU_SHUKEI, userInfo.SystemUserInfo.USER_NM, userInfo.SelectedBuken?.BUKEN_NM, lockKbn);
+			if (haitaStatus == null)
+			{
+				return null;
+			}
 			string message = string.Empty;
 			switch (haitaStatus.Status.Value)
 			{
