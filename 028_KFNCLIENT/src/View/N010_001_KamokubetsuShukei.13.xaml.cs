@@ -91,7 +91,7 @@ namespace K_FN_CLIENT.View
                     if (isChangedData)
                     {
                         var haitaStatus = await ExclusionOtherUserCheck();
-                        if (haitaStatus.Status == 1)
+                        if (haitaStatus?.Status == 1)
                         {
                             MessageBox.Show(this, Message.IZ999_021, Title, MessageBoxButton.OK, MessageBoxImage.Asterisk);
                         }
@@ -121,7 +121,7 @@ namespace K_FN_CLIENT.View
                         if (editCheckInf?.KAMOKU_SHUKEI_EDIT_FLG == true)
                         {
                             var haitaStatus = await ExclusionOtherUserCheck();
-                            if (haitaStatus.Status != 1)
+                            if (haitaStatus?.Status != 1)
                             {
                                 var yobidasiKbn = L010_YOBIDASI_KBN.KAMOKU_SHUKEI;
                                 if (doSummaryBrimenixKamoku)
