@@ -105,6 +105,10 @@ namespace K_FN_CLIENT.View
                                                                        DObjClientUserInfo.Instance.SystemUserInfo.USER_NM,
                                                                        DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NM,
                                                                        FnCommonConstant.LOCK_KBN.LOCK);
+            if (_haitaStatus == null)
+            {
+                return false;
+            }
             // 入力した処理が成功した場合、
             switch (_haitaStatus.Status)
             {
