@@ -1238,6 +1238,10 @@ namespace K_FN_CLIENT.View
                     DObjClientUserInfo.Instance.SystemUserInfo.USER_NM,
                     buken?.BUKEN_NM,
                     lockKbn);
+            if (excusionStatus == null)
+            {
+                return false;
+            }
 
             string message = null;
             MessageBoxImage image = MessageBoxImage.Exclamation;
