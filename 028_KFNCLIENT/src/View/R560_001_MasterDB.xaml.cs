@@ -378,9 +378,9 @@ namespace K_FN_CLIENT.View
 
                     //排他チェック
                     var hatitStatus = await ExclusionUtility.ExclusionControl(exclusionKBN, DObjClientUserInfo.Instance.SystemUserInfo.USER_NM, record.DBName, FnCommonConstant.LOCK_KBN.CHECK);
-                    if (hatitStatus.Status != (int)FnCommonConstant.EXCLUSION_ERROR_STATUS.NONE)
+                    if (hatitStatus?.Status != (int)FnCommonConstant.EXCLUSION_ERROR_STATUS.NONE)
                     {
-                        switch (hatitStatus.Status)
+                        switch (hatitStatus?.Status ?? (int)FnCommonConstant.EXCLUSION_ERROR_STATUS.IS_OTHER)
                         {
                             case (int)FnCommonConstant.EXCLUSION_ERROR_STATUS.IS_OTHER:
                                 errorMessage += K_FN_CLIENT.Resource.Message.IZ999_015 + "\r\n";
@@ -522,7 +522,7 @@ namespace K_FN_CLIENT.View
 
                     //排他解除
                     hatitStatus = await ExclusionUtility.ExclusionControl(exclusionKBN, DObjClientUserInfo.Instance.SystemUserInfo.USER_NM, record.DBName, FnCommonConstant.LOCK_KBN.DELETE);
-                    if (hatitStatus.Status == (int)FnCommonConstant.EXCLUSION_ERROR_STATUS.IS_OTHER)
+                    if (hatitStatus?.Status == (int)FnCommonConstant.EXCLUSION_ERROR_STATUS.IS_OTHER)
                     {
                         errorMessage += K_FN_CLIENT.Resource.Message.IZ999_016 + "\r\n";
                     }
