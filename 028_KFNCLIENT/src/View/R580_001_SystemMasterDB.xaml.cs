@@ -493,6 +493,10 @@ namespace K_FN_CLIENT.View
                 , null
                 , FnCommonConstant.LOCK_KBN.DbLock
             );
+            if (status == null)
+            {
+                return;
+            }
 
             switch (status.Status)
             {
@@ -688,7 +692,7 @@ namespace K_FN_CLIENT.View
                 );
                 unlocked = true;
 
-                switch (statusRelease.Status)
+                switch (statusRelease?.Status)
                 {
                     case 3:
                         message = message + Resource.Message.IZ999_016 + "\r\n";
