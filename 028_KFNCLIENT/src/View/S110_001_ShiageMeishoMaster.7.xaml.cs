@@ -143,7 +143,7 @@ namespace K_FN_CLIENT.View
                 haitaStatus = await ExclusionUtility.ExclusionControl(FnCommonConstant.EXCUSION_KBN.BUKEN_MEISHO_MASTER, DObjClientUserInfo.Instance.SystemUserInfo.USER_NM, DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NM, lockKbn, nameKbn, kamokuCode);
             }
 
-            switch (haitaStatus.Status)
+            switch (haitaStatus?.Status)
             {
                 case 0:
                     result = true;
