@@ -66,6 +66,10 @@ namespace K_FN_CLIENT.View
             {
                 var haitaStatus = await ExclusionUtility.ExclusionControl(FnCommonConstant.EXCUSION_KBN.ExclusionKBN0206,
                     clientUserInfo.SystemUserInfo.USER_NM, null, FnCommonConstant.LOCK_KBN.UNLOCK);
+                if (haitaStatus == null)
+                {
+                    return false;
+                }
 
                 switch (haitaStatus.Status)
                 {
