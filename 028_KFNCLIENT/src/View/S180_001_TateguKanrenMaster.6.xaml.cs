@@ -26,6 +26,10 @@ namespace K_FN_CLIENT.View
         public static async Task<S180_001_TateguKanrenMaster> Execute(Window parent)
         {
             var udtStatus = await Exclusion(FnCommonConstant.LOCK_KBN.CONTROL);
+            if (udtStatus == null)
+            {
+                return null;
+            }
 
             switch (udtStatus.Status)
             {
