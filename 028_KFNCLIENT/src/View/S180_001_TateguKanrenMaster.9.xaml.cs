@@ -164,7 +164,7 @@ namespace K_FN_CLIENT.View
             // 排他情報
             var status = await S180_001_TateguKanrenMaster.Exclusion(FnCommonConstant.LOCK_KBN.TATEGU_KANREN);
 
-            if (status.Status == 3)
+            if (status?.Status == 3)
             {
                 MessageBox.Show(this,
                                 Resource.Message.IZ999_016,
