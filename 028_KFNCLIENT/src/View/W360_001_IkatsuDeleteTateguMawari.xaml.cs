@@ -36,6 +36,10 @@ namespace K_FN_CLIENT.View
 				userInfo.SystemUserInfo.USER_NM,
 				userInfo.SelectedBuken.BUKEN_NM,
 				FnCommonConstant.LOCK_KBN.LOCK);
+			if (haita == null)
+			{
+				return;
+			}
 			switch (haita.Status)
 			{
 				case (int)FnCommonConstant.HAITA.HOKA_USE:
