@@ -48,6 +48,10 @@ namespace K_FN_CLIENT.View
             LOCK_KBN.ADD, meishoTableKubun, null);
 
             var udtHaitaStatus = await result;
+            if (udtHaitaStatus == null)
+            {
+                return false;
+            }
             switch (udtHaitaStatus.Status)
             {
                 case 1:
@@ -131,19 +135,19 @@ namespace K_FN_CLIENT.View
                 // 名称マスタのタブが開いている場合は請求名称・科目名称の両方を解除
                 var seikyuStatus = await ExclusionUtility.ExclusionControl(EXCUSION_KBN.CALL_WS_FN_MEISHO_MASTER_UPDATE, userInfo.SystemUserInfo.USER_NM, null,
                     LOCK_KBN.DELETE, MEISHO_MASTER_KBN.SEIKYU_MEISHO, null);
-                if (seikyuStatus.Status == 3)
+                if (seikyuStatus?.Status == 3)
                 {
                     MessageBox.Show(this, Message.EZ999_016, this.Title, MessageBoxButton.OK, MessageBoxImage.Warning);
                 }
 
                 var kamokuStatus = await ExclusionUtility.ExclusionControl(EXCUSION_KBN.CALL_WS_FN_MEISHO_MASTER_UPDATE, userInfo.SystemUserInfo.USER_NM, null,
                     LOCK_KBN.DELETE, MEISHO_MASTER_KBN.KAMOKU_MEISHO, null);
-                if (kamokuStatus.Status == 3)
+                if (kamokuStatus?.Status == 3)
                 {
                     MessageBox.Show(this, Message.EZ999_016, this.Title, MessageBoxButton.OK, MessageBoxImage.Warning);
                     return false;
                 }
-                if (seikyuStatus.Status == 3)
+                if (seikyuStatus?.Status == 3)
                 {
                     return false;
                 }
@@ -153,7 +157,7 @@ namespace K_FN_CLIENT.View
                 // 名称マスタのタブ以外が開いていた場合
                 var udtHaitaStatus = await ExclusionUtility.ExclusionControl(EXCUSION_KBN.CALL_WS_FN_MEISHO_MASTER_UPDATE, userInfo.SystemUserInfo.USER_NM, null,
                     LOCK_KBN.DELETE, meishoTableKubun, null);
-                if (udtHaitaStatus.Status == 3)
+                if (udtHaitaStatus?.Status == 3)
                 {
                     MessageBox.Show(this, Message.EZ999_016, this.Title, MessageBoxButton.OK, MessageBoxImage.Warning);
                     return false;
