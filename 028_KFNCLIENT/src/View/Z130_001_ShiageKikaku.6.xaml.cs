@@ -29,7 +29,7 @@ namespace K_FN_CLIENT.View
                 FnCommonConstant.LOCK_KBN.ALLOW, FnCommonConstant.MEISHO_MASTER_KBN.SHORI_KIKAKU_SU,
                 this.kamokuCdKbn);
 
-            if (haitaStatus.Status == 3)
+            if (haitaStatus?.Status == 3)
             {
                 MessageBox.Show(this, K_FN_CLIENT.Resource.Message.EZ999_016, this.Title,
                     MessageBoxButton.OK, MessageBoxImage.Warning);
@@ -41,7 +41,7 @@ namespace K_FN_CLIENT.View
                 FnCommonConstant.LOCK_KBN.ALLOW, FnCommonConstant.MEISHO_MASTER_KBN.CAD_FILE_CNT,
                 this.kamokuCdKbn);
 
-            if (haitaStatus1.Status == 3)
+            if (haitaStatus1?.Status == 3)
             {
                 MessageBox.Show(this, K_FN_CLIENT.Resource.Message.EZ999_016, this.Title,
                     MessageBoxButton.OK, MessageBoxImage.Warning);
