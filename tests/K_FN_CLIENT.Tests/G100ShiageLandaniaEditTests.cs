@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Reflection;
 using System.Threading.Tasks;
 using BRATEFEN.Utility;
 using BRATEFEN.Utility.Tests;
@@ -27,7 +25,6 @@ namespace K_FN_CLIENT.Tests
     [Collection("KHttpClient")]
     public class G100ShiageLandaniaEditTests : IDisposable
     {
-        private static readonly string[] settingNames = { "FOLDER_NAME_FNSHOT", "FOLDER_NAME_TEMP", "ASHUKU_DATA_MAX_BYTE" };
         private readonly object g100 = WindowUnderMono.New("K_FN_CLIENT.View.G100_001_ShiageLandania");
         private readonly string drive = Path.Combine(Path.GetTempPath(), "kfn-g100e-" + Guid.NewGuid().ToString("N"));
         private readonly string savedBaseUri = KHttpClient.Instance.BaseUri;
@@ -36,22 +33,9 @@ namespace K_FN_CLIENT.Tests
 
         static G100ShiageLandaniaEditTests()
         {
-            // アップロードが読む設定（WindowUnderMono が答えない分）も既定値で答える
-            var h = new Harmony("K_FN_CLIENT.Tests.G100ShiageLandaniaEdit");
-            h.Patch(AccessTools.Method(typeof(ApplicationSettingsBase), "get_Item", new[] { typeof(string) }), new HarmonyMethod(typeof(G100ShiageLandaniaEditTests), nameof(SettingValue)) { priority = Priority.First });
             // 処理メニューへの図面終了の通知（ボタンの表示を戻す）は画面がないので飛ばす（WPF の型は WindowUnderMono の用意のあとで読む）
             System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(WindowUnderMono).TypeHandle);
-            h.Patch(AccessTools.Method(typeof(K_FN_CLIENT.Utility.WebServiceCallUtility).Assembly.GetType("K_FN_CLIENT.View.C010_001_ProcessMenu"), "ZumenClosed"), new HarmonyMethod(typeof(G100ShiageLandaniaEditTests), nameof(Skip)));
-        }
-
-        private static bool Skip() { return false; }
-
-        private static bool SettingValue(ApplicationSettingsBase __instance, string propertyName, ref object __result)
-        {
-            if (__instance.GetType().FullName != "K_FN_CLIENT.Properties.Settings" || !settingNames.Contains(propertyName)) return true;
-            PropertyInfo p = __instance.GetType().GetProperty(propertyName);
-            __result = Convert.ChangeType(p.GetCustomAttribute<DefaultSettingValueAttribute>().Value, p.PropertyType);
-            return false;
+            new Harmony("K_FN_CLIENT.Tests.G100ShiageLandaniaEdit").Patch(AccessTools.Method(typeof(K_FN_CLIENT.Utility.WebServiceCallUtility).Assembly.GetType("K_FN_CLIENT.View.C010_001_ProcessMenu"), "ZumenClosed"), new HarmonyMethod(typeof(WindowUnderMono), "Skip"));
         }
 
         public void Dispose()

@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text;
-using HarmonyLib;
 using K_FN_CLIENT.View;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
@@ -15,26 +12,16 @@ namespace K_FN_CLIENT.Tests
 {
     /// <summary>
     /// K-PDF が書いた仕上リストの読込データ（Z690_PdfUtility.ReadPDF）：分類 102（上段の仕上と下段の床の仕上）の行から試案リストを作る
-    /// （Z690 は画面ではないが、コンストラクタを通さずに作る。設定は既定値で答える）
+    /// （Z690 は画面ではないが、コンストラクタを通さずに作る。設定は WindowUnderMono が既定値で答える）
     /// </summary>
     public class PdfReadTests : IDisposable
     {
-        private static readonly string[] settingNames = { "FOLDER_NAME_PDF", "DIR_SYSTEM" };
         private readonly string dir = Path.Combine(Path.GetTempPath(), "kfn-pdf-" + Guid.NewGuid().ToString("N"));
 
         static PdfReadTests()
         {
             // Z690 は C010（WPF の画面）を持つ：WPF の型は WindowUnderMono の用意のあとで読む
             System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(WindowUnderMono).TypeHandle);
-            new Harmony("K_FN_CLIENT.Tests.PdfRead").Patch(AccessTools.Method(typeof(ApplicationSettingsBase), "get_Item", new[] { typeof(string) }), new HarmonyMethod(typeof(PdfReadTests), nameof(SettingValue)) { priority = Priority.First });
-        }
-
-        private static bool SettingValue(ApplicationSettingsBase __instance, string propertyName, ref object __result)
-        {
-            if (__instance.GetType().FullName != "K_FN_CLIENT.Properties.Settings" || !settingNames.Contains(propertyName)) return true;
-            PropertyInfo p = __instance.GetType().GetProperty(propertyName);
-            __result = Convert.ChangeType(p.GetCustomAttribute<DefaultSettingValueAttribute>().Value, p.PropertyType);
-            return false;
         }
 
         public PdfReadTests()
