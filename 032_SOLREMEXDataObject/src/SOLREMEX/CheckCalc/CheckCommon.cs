@@ -1375,7 +1375,6 @@ namespace SOLREMEX.CheckCalc
             string mozi = null;
             string buf = null;
             int i = 0;
-            Encoding enc = Encoding.GetEncoding("Shift_JIS");
             List<string> retlist = new List<string>();
 
             buf = null;
