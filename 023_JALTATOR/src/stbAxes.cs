@@ -348,9 +348,7 @@ namespace JALTATOR
                     XElement xelement = XDocument.Load(stbFilePath).Element("ST_BRIDGE");
                     if (xelement == null)
                     {
-                        System.Xml.XmlDocument xmlDocument = new System.Xml.XmlDocument();
-                        xmlDocument.Load(stbFilePath);
-                        xelement = XElement.Parse(xmlIO.RemoveAllNamespaces(xmlDocument.InnerXml));
+                        xelement = xmlIO.LoadWithoutNamespaces(stbFilePath, nullResolver: false);
                     }
                     if (xelement != null)
                     {

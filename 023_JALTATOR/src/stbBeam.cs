@@ -2231,10 +2231,7 @@ namespace JALTATOR
                     XElement xel = XDocument.Load(stbFilePath).Element("ST_BRIDGE");
                     if (xel == null)
                     {
-                        XmlDocument stbDoc = new XmlDocument();
-                        stbDoc.XmlResolver = null;
-                        stbDoc.Load(stbFilePath);
-                        xel = XElement.Parse(xmlIO.RemoveAllNamespaces(stbDoc.InnerXml));
+                        xel = xmlIO.LoadWithoutNamespaces(stbFilePath, nullResolver: true);
                     }
 
                     // Skips all reading when the root element was not found.

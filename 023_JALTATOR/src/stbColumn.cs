@@ -1649,10 +1649,7 @@ namespace JALTATOR
                 XElement stbXML = XDocument.Load(stbFilePath).Element("ST_BRIDGE");
                 if (stbXML == null)
                 {
-                    XmlDocument nouse = new XmlDocument();
-                    nouse.XmlResolver = null;
-                    nouse.Load(stbFilePath);
-                    stbXML = XElement.Parse(xmlIO.RemoveAllNamespaces(nouse.InnerXml));
+                    stbXML = xmlIO.LoadWithoutNamespaces(stbFilePath, nullResolver: true);
                 }
                 if (stbXML != null)
                 {

@@ -599,10 +599,7 @@ namespace JALTATOR
                     XElement _xe = XDocument.Load(stbFilePath).Element("ST_BRIDGE");
                     if (_xe == null)
                     {
-                        System.Xml.XmlDocument _xdoc = new System.Xml.XmlDocument();
-                        _xdoc.Load(stbFilePath);
-                        _xe = XElement.Parse(xmlIO.RemoveAllNamespaces(_xdoc.InnerXml));
-                        _xdoc = null;
+                        _xe = xmlIO.LoadWithoutNamespaces(stbFilePath, nullResolver: false);
                     }
 
                     if (_xe != null)

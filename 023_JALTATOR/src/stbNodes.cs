@@ -148,10 +148,7 @@ namespace JALTATOR
                     XElement elements = XDocument.Load(stbFilePath).Element("ST_BRIDGE");
                     if (elements == null)
                     {
-                        System.Xml.XmlDocument xmldoc = new System.Xml.XmlDocument();
-                        xmldoc.XmlResolver = null;
-                        xmldoc.Load(stbFilePath);
-                        elements = XElement.Parse(xmlIO.RemoveAllNamespaces(xmldoc.InnerXml));
+                        elements = xmlIO.LoadWithoutNamespaces(stbFilePath, nullResolver: true);
                     }
                     if (elements != null)
                     {

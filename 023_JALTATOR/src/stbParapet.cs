@@ -90,9 +90,7 @@ namespace JALTATOR
                     XElement elements = XDocument.Load(stbFilePath).Element("ST_BRIDGE");
                     if (elements == null)
                     {
-                        System.Xml.XmlDocument xmldoc = new System.Xml.XmlDocument();
-                        xmldoc.Load(stbFilePath);
-                        elements = XElement.Parse(xmlIO.RemoveAllNamespaces(xmldoc.InnerXml));
+                        elements = xmlIO.LoadWithoutNamespaces(stbFilePath, nullResolver: false);
                     }
                     if (elements != null)
                     {

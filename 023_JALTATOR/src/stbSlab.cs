@@ -2055,10 +2055,7 @@ namespace JALTATOR
                     var node = xdoc.Element(ST_BRIDGE);
                     if (node == null)
                     {
-                        XmlDocument xDoc = new XmlDocument();
-                        xDoc.XmlResolver = null;
-                        xDoc.Load(stbFilePath);
-                        node = XElement.Parse(xmlIO.RemoveAllNamespaces(xDoc.InnerXml));
+                        node = xmlIO.LoadWithoutNamespaces(stbFilePath, nullResolver: true);
                     }
 
                     if (node != null)

@@ -1084,10 +1084,7 @@ namespace JALTATOR
                     XElement stbRoot = LoadStbDocument(stbFilePath).Element("ST_BRIDGE");
                     if (stbRoot == null)
                     {
-                        XmlDocument xDoc = new XmlDocument();
-                        xDoc.XmlResolver = null;
-                        xDoc.Load(stbFilePath);
-                        stbRoot = XElement.Parse(xmlIO.RemoveAllNamespaces(xDoc.InnerXml));
+                        stbRoot = xmlIO.LoadWithoutNamespaces(stbFilePath, nullResolver: true);
                     }
                     if (stbRoot != null)
                     {

@@ -2,7 +2,8 @@
  * Reparses an XML string and rebuilds it so that every element and attribute carries only its
  * local name and all namespace declarations are gone. The string overload loads an XElement,
  * passes it to the recursive overload, and returns the result as indented text with no XML
- * declaration.
+ * declaration. LoadWithoutNamespaces does the same for an XML file read through XmlDocument and
+ * returns the parsed root element.
  */
 using System.IO;
 using System.Linq;
@@ -26,6 +27,23 @@ namespace JALTATOR
             XElement xmlDocumentWithoutNs = RemoveAllNamespaces(parsed);
 
             return xmlDocumentWithoutNs.ToString();
+        }
+
+        // Loads the file as an XmlDocument, strips every namespace from its text with
+        // RemoveAllNamespaces and parses the result, so the root element itself comes back with
+        // plain local names. nullResolver sets the document's XmlResolver to null, so no external
+        // DTD or entity is fetched; otherwise XmlDocument keeps its default resolver, which on
+        // .NET Framework 4.5.2 and later fetches nothing either unless the legacy XML settings
+        // are switched on.
+        public static XElement LoadWithoutNamespaces(string path, bool nullResolver)
+        {
+            XmlDocument xmlDocument = new XmlDocument();
+            if (nullResolver)
+            {
+                xmlDocument.XmlResolver = null;
+            }
+            xmlDocument.Load(path);
+            return XElement.Parse(RemoveAllNamespaces(xmlDocument.InnerXml));
         }
 
         //Core recursion function
