@@ -36,12 +36,14 @@ namespace GARDEMEX
                 dt.Group = getGroupName((int)PId.T_COLUMN, dt.ID, dt.List.NamType, dt.List.NamMark);
                 //階に関するデータエリアの設定
                 short[] nFlrID = new short[2];
+                double dFlrH = 0.0;
                 for (int i = 0; i < _flrAry.Count; i++)
                 {
                     if (_flrAry[i].Code == dt.CodeFlr)
                     {
                         nFlrID[0] = _flrAry[i].LayMark;
                         nFlrID[1] = _flrAry[i].LayElm;
+                        dFlrH = _flrAry[i].H;
                         break;
                     }
                 }
@@ -295,7 +297,7 @@ namespace GARDEMEX
                             double h1 = dt.StandH;
                             if (h1 == 0.0)
                             {
-                                h1 = _flrAry.Where(fl => fl.Code == dt.CodeFlr).Select(fl => fl.H).FirstOrDefault();
+                                h1 = dFlrH;
                             }
                             _nPlrElmList.Add(nElmID.ToList());
                             _dPlrHeight.Add(h1);
