@@ -280,6 +280,9 @@ namespace K_BH_CLIENT.View
             //我が社見積建物情報
             UdtBukenInf wagaisha = SelectedBukenList[0].Item1;
 
+            //全体の平均寸法(行ごとの%の分母、無ければ0)
+            decimal avrAll = avr_dim.Any() ? avr_dim.Average() : 0;
+
             //我が社見積
             //表示中の建物のKeyはCOLUMN_HEADER_COL_INFに準拠する
             for (int i = 0; i < SelectedBukenList[0].Item2.Count(); i++)
@@ -294,7 +297,7 @@ namespace K_BH_CLIENT.View
                 var avr_avr_tsubo = ChangeValueUtility.ChangeArea(wagaisha.NOBEYUKA_MENSEKI ?? 0);
                 bukenList.Cells[rowAvr + i, (int)COLUMN_HEADER_COL_INF.TSUBO_TANKA].Value = String.Format(FORMAT_F0, avr_avr_tsubo == 0 ? 0 : per_avr_avr / avr_avr_tsubo);
 
-                bukenList.Cells[rowAvr + i, (int)COLUMN_HEADER_COL_INF.PERCENT].Value = String.Format(FORMAT_F2, (avr_dim.Any() && avr_dim.Average() != 0 ? per_avr_avr / avr_dim.Average() : (decimal?)null) * 100);
+                bukenList.Cells[rowAvr + i, (int)COLUMN_HEADER_COL_INF.PERCENT].Value = String.Format(FORMAT_F2, (avrAll != 0 ? per_avr_avr / avrAll : (decimal?)null) * 100);
             }        
 
             //全体の平均寸法計算
