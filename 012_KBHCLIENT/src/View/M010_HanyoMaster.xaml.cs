@@ -306,7 +306,6 @@ namespace K_BH_CLIENT.View
                         e.Cancel = true;
                         if (!await this.UpdateMasterData())
                         {
-                            e.Cancel = true;
                             return;
                         }
 
