@@ -218,7 +218,6 @@ namespace K_BH_CLIENT.Model
                 if (directory == null)
                 {
                     // 終了処理
-                    this.DialogResult = false;
                     MessageBox.Show(this.owner, Message.EI030_001, Display.DLG_IMPORT_ERROR, MessageBoxButton.OK, MessageBoxImage.Error);
                     return false;
                 }
