@@ -49,7 +49,7 @@ namespace K_FN_CLIENT.View
             List<ObservableCollection<VmMokuzaiTosoMergeInf>> tosoCopyDataList = new List<ObservableCollection<VmMokuzaiTosoMergeInf>>();
             var selectedDatas = this.meisaiGrid.CollectSelectionData<VmMokuzaiLandaniaMergeInf>();
             int j = 1;
-            foreach (var rec in selectedDatas)
+            if (selectedDatas.Any())
             {
                 foreach (var cell in this.meisaiGrid.MultiRow.AscSelectedCellsRecords)
                 {
@@ -61,7 +61,6 @@ namespace K_FN_CLIENT.View
                         j++;
                     }
                 }
-                break;
             }
             foreach (var tosoGridList in tosoCopyDataList)
             {
