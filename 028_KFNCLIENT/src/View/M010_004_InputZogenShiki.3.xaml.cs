@@ -576,9 +576,6 @@ namespace K_FN_CLIENT.View
                 return;
             }
 
-            // 削除対象の行数
-            var selectedRows = zogenShikiGrid.SelectedItems.Records.Count;
-
             // 削除する行範囲の先頭行
             var topIndex = zogenShikiGrid.SelectedItems.Records.Cast<DataRecord>().Select(x => x.Index).Min();
 
@@ -597,12 +594,9 @@ namespace K_FN_CLIENT.View
             // 削除を実行する行の現在行（最下行から削除する）
             var deleteIndexes = zogenShikiGrid.SelectedItems.Records.Cast<DataRecord>()
                 .Select(x => x.Index).OrderByDescending(x => x).ToList();
-            var index = 0;
-            while (selectedRows > 0)
+            foreach (var index in deleteIndexes)
             {
-                viewList.RemoveAt(deleteIndexes[index]);
-                selectedRows--;
-                index++;
+                viewList.RemoveAt(index);
             }
 
             // 削除範囲の下の明細行に引き継いだ並び順を設定する
