@@ -226,12 +226,12 @@ namespace K_FN_CLIENT.View
         public async Task<bool> getTree(bool isRootSelected)
         {
             this.wsMokuzaiHeyaKey.SHUTOKU_KBN |= 1;
-            if (!await this.getHeyaData(H100_READ_HEYA_DATA_TYPE.ALL))
+            bool ok = await this.getHeyaData(H100_READ_HEYA_DATA_TYPE.ALL);
+            this.wsMokuzaiHeyaKey.SHUTOKU_KBN &= ~1;
+            if (!ok)
             {
-                this.wsMokuzaiHeyaKey.SHUTOKU_KBN &= ~1;
                 return false;
             }
-            this.wsMokuzaiHeyaKey.SHUTOKU_KBN &= ~1;
 
             //室画面を更新時にもツリーを再描画する
             this.setHeyaTree(isRootSelected);
