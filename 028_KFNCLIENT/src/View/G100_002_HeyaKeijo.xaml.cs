@@ -2345,14 +2345,10 @@ namespace K_FN_CLIENT.View
             // 形状を初期化で描いてそれがチェック通ってたら適用
             var error = instance.verificateInputDetail();
 
-            if (error)
+            if (!error)
             {
-                roomFigure = instance.shiageRoomFigure;
-                instance.Close();
-                return;
+                G100_002_RoomKeijouSeiSei.CreateRoomKeijo(instance.shiageRoomFigure, instance.heyaKeijoLabelList, ref instance.KeijyoArea, instance.KeijyoAreaPolygon, false);
             }
-
-            G100_002_RoomKeijouSeiSei.CreateRoomKeijo(instance.shiageRoomFigure, instance.heyaKeijoLabelList, ref instance.KeijyoArea, instance.KeijyoAreaPolygon, false);
 
             roomFigure = instance.shiageRoomFigure;
             instance.Close();
