@@ -161,12 +161,13 @@ namespace K_FN_CLIENT.View
 
             this.RestShapeAreaShyutyo();
 
-            if (this.vmShiageLandania.RoomData?.FirstOrDefault() != null)
+            var firstRoom = this.vmShiageLandania.RoomData?.FirstOrDefault();
+            if (firstRoom != null)
             {
-                this.vmShiageLandania.RoomData.FirstOrDefault().YUKA_MENSEKI = null;
-                this.vmShiageLandania.RoomData.FirstOrDefault().SHUCHO = null;
-                this.vmShiageLandania.RoomData.FirstOrDefault().KABE_MENSEKI_HABAKI_GEN = null;
-                this.vmShiageLandania.RoomData.FirstOrDefault().KABE_MENSEKI = null;
+                firstRoom.YUKA_MENSEKI = null;
+                firstRoom.SHUCHO = null;
+                firstRoom.KABE_MENSEKI_HABAKI_GEN = null;
+                firstRoom.KABE_MENSEKI = null;
             }
 
             this.HenA.Visibility = Visibility.Hidden;
