@@ -342,7 +342,6 @@ namespace K_FN_CLIENT.CAD
             // width and height, then clears the controller's elements.
             gcont.CopyBitmap(x0, y0, x1, y1, dim ,dim );
             gcont.Clear();
-            if (!ReferenceEquals(lcb, this.axCADBuilder1)) lcb.Dispose();
         }
 
         /// <summary>
@@ -500,7 +499,6 @@ namespace K_FN_CLIENT.CAD
             int dim = 571;      //対象JPGサイズ
             gcont.CopyBitmap(x0, y0, x1, y1, dim, dim);
             gcont.Clear();
-            if (!ReferenceEquals(lcb, this.axCADBuilder1)) lcb.Dispose();
         }
 
         /// <summary>
