@@ -73,16 +73,7 @@ namespace K_FN_CLIENT.View
 
             IEnumerable<WsQueryBukenBase> selectedBukens =
                            await G100_007_OtherBukenSansho.Execute(this, this.QueryBukenBase, G100_007_OtherBukenSansho.MODE.NORMAL);
-            if (selectedBukens == null)
-            {
-                if (this.paramCallKbn == FnCommonConstant.CALL_KBN.CALLPROC)
-                {
-                    this.Visibility = Visibility.Visible;
-                }
-                return;
-            }
-
-            WsQueryBukenBase SenbetsuBukenBase = selectedBukens.FirstOrDefault();
+            WsQueryBukenBase SenbetsuBukenBase = selectedBukens?.FirstOrDefault();
             if (SenbetsuBukenBase == null)
             {
                 if (this.paramCallKbn == FnCommonConstant.CALL_KBN.CALLPROC)
