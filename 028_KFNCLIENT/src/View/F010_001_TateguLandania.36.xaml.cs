@@ -151,8 +151,12 @@ namespace K_FN_CLIENT.View
                             this.requestMawariResult,
                             this.vmTateguLandania.IsEditModeAll);
 
-                        if (dataSet != null
-                            && !this.vmTateguLandania.IsEditModeAll
+                        if (dataSet == null)
+                        {
+                            return WRITE_EIDT_DATA_RESULT.FAIL_DATA_MAKE;
+                        }
+
+                        if (!this.vmTateguLandania.IsEditModeAll
                             && Modeler.IsNoInputValueHontaiMergeInf(hontaiMerge)
                         )
                         {
@@ -165,11 +169,6 @@ namespace K_FN_CLIENT.View
                             {
                                 mawariKikakuData.UPDATE_CD = "D";
                             }
-                        }
-
-                        if (dataSet == null)
-                        {
-                            return WRITE_EIDT_DATA_RESULT.FAIL_DATA_MAKE;
                         }
 
                         //新規作成の本体だけ担当者名を設定する
