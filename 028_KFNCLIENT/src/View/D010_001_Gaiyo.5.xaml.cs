@@ -109,8 +109,6 @@ namespace K_FN_CLIENT.View {
 
         public async void MeishoMasterRequestFromChild(FnCommonConstant.MASTER_SHUBETSU? shubetsu, FnCommonConstant.YOBIDASHI_MODE mode, int? viewsNum) {
             FnCommonConstant.MASTER_SHUBETSU? requestShubetsu = shubetsu;
-            var requestMode = mode;
-            int? requestViewsNum = viewsNum;
 
             // 7(仕上区分設定）、4(型式設定）の場合はこちらへリクエストを飛ばす
             if (this.tabControl.SelectedItem == this.tabItemShiageKubunSetei) {
@@ -124,7 +122,7 @@ namespace K_FN_CLIENT.View {
             // 複数parentができないからここで一元管理
             if (requestShubetsu != null) {
                 await this.processMenu.MeishoMasterRequest(requestShubetsu.Value,
-                     requestMode, requestViewsNum);
+                     mode, viewsNum);
                 return;
             }
 
