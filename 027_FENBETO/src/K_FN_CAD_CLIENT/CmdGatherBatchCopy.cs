@@ -78,7 +78,6 @@ namespace K_FN_CAD_CLIENT {
             string          group               = "";
             int             reValue             = 0;
             int             baseElmNum          = 0;
-            int             chkElmNum           = 0;
             int[]           groupElmAry         = null;
             DrawElements    drawElements        = null;
             DrawElement     drawElement         = null;
@@ -265,55 +264,8 @@ namespace K_FN_CAD_CLIENT {
                                     group = "";
                                     drawElement.GetGroup(ref group);
 
-                                    if (this._baseGroup == group) {
-                                        MessageBox.Show(K_FN_CAD_CLIENT.Resource.Message.ID_CMD_GATHER_BATCHCOPY_ERROR_MSG2,
-                                              "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                    if (!CopyToGroup(group)) {
                                         return false;
-                                    }
-
-                                    if (group.StartsWith("R-", StringComparison.Ordinal)) {
-                                        chkElementAry = new List<ELEMENT>();
-                                        chkElmAry = new List<int>();
-                                        ObjectGroup.GetGroupElm(_drawObjCtrl, group, ref chkElmNum, ref groupElmAry);
-                                        for (int i = 0; i < chkElmNum; i++) {
-                                            drawElement = _drawObjCtrl.DrawElement(groupElmAry[i]);
-                                            if (drawElement.Type == ELEMENT.TYPE_ARC || drawElement.Type == ELEMENT.TYPE_LINE) {
-                                                chkElementAry.Add(drawElement.Type);
-                                                chkElmAry.Add(drawElement.ElmNo);
-                                            }
-                                            drawElement = null;
-                                        }
-                                        bool chkFlg = true;
-                                        if (_baseElmAry.Length == chkElementAry.Count) {
-                                            int lp1  = 0;
-                                            for (int i = 0; i < _baseElmAry.Length; i++) {
-                                                if (this._baseElmAry[i] == ELEMENT.TYPE_LINE) {
-                                                    lp1++;
-                                                }
-                                            }
-                                            int lp2 = 0;
-                                            for (int i = 0; i < chkElementAry.Count; i++) {
-                                                if (chkElementAry[i] == ELEMENT.TYPE_LINE) {
-                                                    lp2++;
-                                                }
-                                            }
-                                            if (lp1 != lp2) {
-                                                chkFlg = false;
-                                            }
-                                        } else {
-                                            chkFlg = false;
-                                        }
-                                        if (chkFlg) {
-                                            if (GatherFunc.CopyGatherBatch(_drawObjCtrl, group, chkElmAry.Count, chkElmAry.ToArray(),
-                                                                           _portionCodeAry.ToArray(), _gatherCodeAry.ToArray(), _gatherGrpAry.ToArray())) {
-                                                MessageBox.Show(K_FN_CAD_CLIENT.Resource.Message.ID_CMD_GATHER_BATCHCOPY_COMP_MSG1,
-                                                                "", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                                            }
-                                        } else {
-                                            ObjectGroup.SelectGroup(_drawObjCtrl, group);
-                                            MessageBox.Show(K_FN_CAD_CLIENT.Resource.Message.ID_CMD_GATHER_BATCHCOPY_ERROR_MSG1,
-                                                            "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                                        }
                                     }
                                 }
                                 _drawObjCtrl.ClearSelect();
@@ -378,55 +330,8 @@ namespace K_FN_CAD_CLIENT {
                             if (drawElement.Type == ELEMENT.TYPE_GROUP) {
                                 drawElement.GetGroupData(ref group);
 
-                                if (this._baseGroup == group) {
-                                    MessageBox.Show(K_FN_CAD_CLIENT.Resource.Message.ID_CMD_GATHER_BATCHCOPY_ERROR_MSG2,
-                                          "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                if (!CopyToGroup(group)) {
                                     return false;
-                                }
-
-                                if (group.StartsWith("R-", StringComparison.Ordinal)) {
-                                    chkElementAry = new List<ELEMENT>();
-                                    chkElmAry = new List<int>();
-                                    ObjectGroup.GetGroupElm(_drawObjCtrl, group, ref chkElmNum, ref groupElmAry);
-                                    for (int i = 0; i < chkElmNum; i++) {
-                                        drawElement = _drawObjCtrl.DrawElement(groupElmAry[i]);
-                                        if (drawElement.Type == ELEMENT.TYPE_ARC || drawElement.Type == ELEMENT.TYPE_LINE) {
-                                            chkElementAry.Add(drawElement.Type);
-                                            chkElmAry.Add(drawElement.ElmNo);
-                                        }
-                                        drawElement = null;
-                                    }
-                                    bool chkFlg = true;
-                                    if (_baseElmAry.Length == chkElementAry.Count) {
-                                        int lp1  = 0;
-                                        for (int i = 0; i < _baseElmAry.Length; i++) {
-                                            if (this._baseElmAry[i] == ELEMENT.TYPE_LINE) {
-                                                lp1++;
-                                            }
-                                        }
-                                        int lp2 = 0;
-                                        for (int i = 0; i < chkElementAry.Count; i++) {
-                                            if (chkElementAry[i] == ELEMENT.TYPE_LINE) {
-                                                lp2++;
-                                            }
-                                        }
-                                        if (lp1 != lp2) {
-                                            chkFlg = false;
-                                        }
-                                    } else {
-                                        chkFlg = false;
-                                    }
-                                    if (chkFlg) {
-                                        if (GatherFunc.CopyGatherBatch(_drawObjCtrl, group, chkElmAry.Count, chkElmAry.ToArray(),
-                                                                       _portionCodeAry.ToArray(), _gatherCodeAry.ToArray(), _gatherGrpAry.ToArray())) {
-                                            MessageBox.Show(K_FN_CAD_CLIENT.Resource.Message.ID_CMD_GATHER_BATCHCOPY_COMP_MSG1,
-                                                            "", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                                        }
-                                    } else {
-                                        ObjectGroup.SelectGroup(_drawObjCtrl, group);
-                                        MessageBox.Show(K_FN_CAD_CLIENT.Resource.Message.ID_CMD_GATHER_BATCHCOPY_ERROR_MSG1,
-                                                        "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                                    }
                                 }
                             }
                             drawElement = null;
@@ -444,6 +349,75 @@ namespace K_FN_CAD_CLIENT {
                 #endregion
             }
             return isCmdCancel;
+        }
+        #endregion
+
+        #region CopyToGroup関数
+        /// <summary>
+        /// 指定部屋グループへの集計一括複写
+        /// </summary>
+        /// <param name="group">複写先グループ</param>
+        /// <returns>false:コピー元グループを指定した</returns>
+        private bool CopyToGroup(string group) {
+
+            int             chkElmNum           = 0;
+            int[]           groupElmAry         = null;
+            DrawElement     drawElement         = null;
+            List<ELEMENT>   chkElementAry       = null;
+            List<int>       chkElmAry           = null;
+
+            if (this._baseGroup == group) {
+                MessageBox.Show(K_FN_CAD_CLIENT.Resource.Message.ID_CMD_GATHER_BATCHCOPY_ERROR_MSG2,
+                      "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
+            }
+
+            if (group.StartsWith("R-", StringComparison.Ordinal)) {
+                chkElementAry = new List<ELEMENT>();
+                chkElmAry = new List<int>();
+                ObjectGroup.GetGroupElm(_drawObjCtrl, group, ref chkElmNum, ref groupElmAry);
+                for (int i = 0; i < chkElmNum; i++) {
+                    drawElement = _drawObjCtrl.DrawElement(groupElmAry[i]);
+                    if (drawElement.Type == ELEMENT.TYPE_ARC || drawElement.Type == ELEMENT.TYPE_LINE) {
+                        chkElementAry.Add(drawElement.Type);
+                        chkElmAry.Add(drawElement.ElmNo);
+                    }
+                    drawElement = null;
+                }
+                bool chkFlg = true;
+                if (_baseElmAry.Length == chkElementAry.Count) {
+                    int lp1  = 0;
+                    for (int i = 0; i < _baseElmAry.Length; i++) {
+                        if (this._baseElmAry[i] == ELEMENT.TYPE_LINE) {
+                            lp1++;
+                        }
+                    }
+                    int lp2 = 0;
+                    for (int i = 0; i < chkElementAry.Count; i++) {
+                        if (chkElementAry[i] == ELEMENT.TYPE_LINE) {
+                            lp2++;
+                        }
+                    }
+                    if (lp1 != lp2) {
+                        chkFlg = false;
+                    }
+                } else {
+                    chkFlg = false;
+                }
+                if (chkFlg) {
+                    if (GatherFunc.CopyGatherBatch(_drawObjCtrl, group, chkElmAry.Count, chkElmAry.ToArray(),
+                                                   _portionCodeAry.ToArray(), _gatherCodeAry.ToArray(), _gatherGrpAry.ToArray())) {
+                        MessageBox.Show(K_FN_CAD_CLIENT.Resource.Message.ID_CMD_GATHER_BATCHCOPY_COMP_MSG1,
+                                        "", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    }
+                } else {
+                    ObjectGroup.SelectGroup(_drawObjCtrl, group);
+                    MessageBox.Show(K_FN_CAD_CLIENT.Resource.Message.ID_CMD_GATHER_BATCHCOPY_ERROR_MSG1,
+                                    "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
+            }
+
+            return true;
         }
         #endregion
     }
