@@ -415,19 +415,7 @@ namespace K_FN_CAD_CLIENT
 
                                             if (_elevViewMode)
                                             {
-                                                DrawObjController drawObjCtrl_w = null;
-                                                if (_activeElevCAD == false)
-                                                {
-                                                    drawObjCtrl_w = activeDrawWindow.GetDrawObjControl2();
-                                                }
-                                                else
-                                                {
-                                                    drawObjCtrl_w = activeDrawWindow.GetDrawObjControl();
-                                                }
-                                                ObjectGroup.DeleteGroup(drawObjCtrl_w, elementGroup);
-
-                                                // 集計データの更新
-                                                CmdManager.MainFrame.SetGatherList(drawObjCtrl, _roomGroup);
+                                                DeleteOtherViewFits(activeDrawWindow, drawObjCtrl, elementGroup, _roomGroup);
                                             }
 
                                             if (delFlag == false)
@@ -558,19 +546,7 @@ namespace K_FN_CAD_CLIENT
 
                                         if (_elevViewMode)
                                         {
-                                            DrawObjController drawObjCtrl_w = null;
-                                            if (_activeElevCAD == false)
-                                            {
-                                                drawObjCtrl_w = activeDrawWindow.GetDrawObjControl2();
-                                            }
-                                            else
-                                            {
-                                                drawObjCtrl_w = activeDrawWindow.GetDrawObjControl();
-                                            }
-                                            ObjectGroup.DeleteGroup(drawObjCtrl_w, elementGroup);
-
-                                            // 集計データの更新
-                                            CmdManager.MainFrame.SetGatherList(drawObjCtrl, groupAry[0]);
+                                            DeleteOtherViewFits(activeDrawWindow, drawObjCtrl, elementGroup, groupAry[0]);
                                         }
 
                                         if (delFlag == false)
@@ -629,6 +605,30 @@ namespace K_FN_CAD_CLIENT
             }
 
             return strWallFormula;
+        }
+
+        /// <summary>
+        /// 立面表示時、もう一方の図形からもフィッツ二ングを削除し集計データを更新
+        /// </summary>
+        /// <param name="activeDrawWindow">アクティブ図形ウィンドウ</param>
+        /// <param name="drawObjCtrl">集計データ更新に使う図形制御</param>
+        /// <param name="elementGroup">フィッツ二ンググループ</param>
+        /// <param name="gatherGroup">集計データを更新するグループ</param>
+        private void DeleteOtherViewFits(frmDrawWindow activeDrawWindow, DrawObjController drawObjCtrl, string elementGroup, string gatherGroup)
+        {
+            DrawObjController drawObjCtrl_w = null;
+            if (_activeElevCAD == false)
+            {
+                drawObjCtrl_w = activeDrawWindow.GetDrawObjControl2();
+            }
+            else
+            {
+                drawObjCtrl_w = activeDrawWindow.GetDrawObjControl();
+            }
+            ObjectGroup.DeleteGroup(drawObjCtrl_w, elementGroup);
+
+            // 集計データの更新
+            CmdManager.MainFrame.SetGatherList(drawObjCtrl, gatherGroup);
         }
 
         private void DeleteFitsObject(DrawObjController DrawObjCtrl, DrawObjController DrawObjCtrl2, string FitsGroup)
