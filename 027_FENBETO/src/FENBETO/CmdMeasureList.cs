@@ -212,21 +212,7 @@ namespace K_FN_CAD_CLIENT
                                     _evtCalc = true;
                                     retResult = false;
 
-                                    _param = 0;
-                                    _parmX = new double[2] { 0, 0 };
-                                    _parmY = new double[2] { 0, 0 };
-
-                                    //ガイダンス表示
-                                    CmdManager.GuidMessage(Resource.Guidance.ID_CMD_GATHER_LIST_MODE2_GUID_MSG1);
-
-                                    //採寸行の名称
-                                    _RowName = _mesureList.RowInf[0];
-                                    //式１
-                                    _RowClc1 = _mesureList.RowInf[9];
-                                    //式２ 
-                                    _RowClc2 = _mesureList.RowInf[10];
-                                    //採寸部屋・線グループ
-                                    _selGatherGrp = _mesureList.SelGatherGroup;
+                                    EnterCalcMode();
                                 }
                             }
                         }
@@ -336,22 +322,7 @@ namespace K_FN_CAD_CLIENT
                                 _evtCalc = true;
                                 retResult = false;
 
-                                _param = 0;
-                                _parmX = new double[2] { 0, 0 };
-                                _parmY = new double[2] { 0, 0 };
-
-                                //ガイダンス表示
-                                CmdManager.GuidMessage(Resource.Guidance.ID_CMD_GATHER_LIST_MODE2_GUID_MSG1);
-                                
-
-                                //採寸行の名称
-                                _RowName = _mesureList.RowInf[0];
-                                //式１
-                                _RowClc1 = _mesureList.RowInf[9];
-                                //式２ 
-                                _RowClc2 = _mesureList.RowInf[10];
-                                //採寸部屋・線グループ
-                                _selGatherGrp = _mesureList.SelGatherGroup;
+                                EnterCalcMode();
                             }
                         }
                     }
@@ -383,21 +354,7 @@ namespace K_FN_CAD_CLIENT
                             _evtCalc = true;
                             retResult = false;
 
-                            _param = 0;
-                            _parmX = new double[2] { 0, 0 };
-                            _parmY = new double[2] { 0, 0 };
-
-                            //ガイダンス表示
-                            CmdManager.GuidMessage(Resource.Guidance.ID_CMD_GATHER_LIST_MODE2_GUID_MSG1);
-
-                            //採寸行の名称
-                            _RowName = _mesureList.RowInf[0];
-                            //式１
-                            _RowClc1 = _mesureList.RowInf[9];
-                            //式２ 
-                            _RowClc2 = _mesureList.RowInf[10];
-                            //採寸部屋・線グループ
-                            _selGatherGrp = _mesureList.SelGatherGroup;
+                            EnterCalcMode();
                         }
                     }
 
@@ -454,21 +411,7 @@ namespace K_FN_CAD_CLIENT
                                 _evtCalc = true;
                                 retResult = false;
 
-                                _param = 0;
-                                _parmX = new double[2] { 0, 0 };
-                                _parmY = new double[2] { 0, 0 };
-
-                                //ガイダンス表示
-                                CmdManager.GuidMessage(Resource.Guidance.ID_CMD_GATHER_LIST_MODE2_GUID_MSG1);
-
-                                //採寸行の名称
-                                _RowName = _mesureList.RowInf[0];
-                                //式１
-                                _RowClc1 = _mesureList.RowInf[9];
-                                //式２ 
-                                _RowClc2 = _mesureList.RowInf[10];
-                                //採寸部屋・線グループ
-                                _selGatherGrp = _mesureList.SelGatherGroup;
+                                EnterCalcMode();
                             }
                             else
                             {
@@ -549,6 +492,28 @@ namespace K_FN_CAD_CLIENT
             }
 
             return (retResult);
+        }
+
+        /// <summary>
+        /// 計算式フォームのボタンを押下した時の計算式入力開始
+        /// </summary>
+        private void EnterCalcMode()
+        {
+            _param = 0;
+            _parmX = new double[2] { 0, 0 };
+            _parmY = new double[2] { 0, 0 };
+
+            //ガイダンス表示
+            CmdManager.GuidMessage(Resource.Guidance.ID_CMD_GATHER_LIST_MODE2_GUID_MSG1);
+
+            //採寸行の名称
+            _RowName = _mesureList.RowInf[0];
+            //式１
+            _RowClc1 = _mesureList.RowInf[9];
+            //式２
+            _RowClc2 = _mesureList.RowInf[10];
+            //採寸部屋・線グループ
+            _selGatherGrp = _mesureList.SelGatherGroup;
         }
 
         /// <summary>
