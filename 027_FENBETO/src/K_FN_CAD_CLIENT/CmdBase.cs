@@ -294,81 +294,57 @@ namespace K_FN_CAD_CLIENT
                             drw_elm = null;
                             break;
                         case MOUSE_BTN.MOUSE_RIGHT_BTN:
-                            int num5 = _elmSelection.count - 1;
-                            for (int index = 0; index <= num5; ++index)
-                            {
-                                drw_elm = _drawObjController.DrawElement(_elmSelection.elmNoAry[index]);
-                                if (drw_elm.Type == ELEMENT.TYPE_GROUP)
-                                {
-                                    // 各グループ要素の表示情報取得
-                                    drw_elm.GetGroupData(ref gData);
-                                    grType = ObjectGroup.GetObjectType(gData);
-                                    if (grType == 1 || grType == 3 || grType == 4 || grType == 7 || grType == 5 || grType == 6)
-                                    {
-                                        ObjectGroup.GetGroupElm(_drawObjController, gData, ref count, ref elmNoAry);
-                                        for (int j = 0; j < count; j++)
-                                        {
-                                            _drawObjController.DispElement(elmNoAry[j], -1, -1, -1);
-                                        }
-                                    }
-                                }
-                                drw_elm = null;
-                            }
+                            RestoreGroupDisplay();
                             selectRoomGroupNo = _elmSelection.elmNoAry[_elmSelection.curIndex];
                             _senectionMode = false;
                             break;
                     }
                     break;
                 case EVENT.EVT_ENTER:
-                    int elmIndex2 = _elmSelection.count - 1;
-                    for (int index = 0; index <= elmIndex2; ++index)
-                    {
-                        drw_elm = _drawObjController.DrawElement(_elmSelection.elmNoAry[index]);
-                        if (drw_elm.Type == ELEMENT.TYPE_GROUP)
-                        {
-                            // 各グループ要素の表示情報取得
-                            drw_elm.GetGroupData(ref gData);
-                            grType = ObjectGroup.GetObjectType(gData);
-                            if (grType == 1 || grType == 3 || grType == 4 || grType == 7 || grType == 5 || grType == 6)
-                            {
-                                ObjectGroup.GetGroupElm(_drawObjController, gData, ref count, ref elmNoAry);
-                                for (int j = 0; j < count; j++)
-                                {
-                                    _drawObjController.DispElement(elmNoAry[j], -1, -1, -1);
-                                }
-                            }
-                        }
-                        drw_elm = null;
-                    }
+                    RestoreGroupDisplay();
                     selectRoomGroupNo = _elmSelection.elmNoAry[_elmSelection.curIndex];
                     _senectionMode = false;
                     break;
                 case EVENT.EVT_ESCAPE:
-                    int elmIndex1 = _elmSelection.count - 1;
-                    for (int index = 0; index <= elmIndex1; ++index)
-                    {
-                        drw_elm = _drawObjController.DrawElement(_elmSelection.elmNoAry[index]);
-                        if (drw_elm.Type == ELEMENT.TYPE_GROUP)
-                        {
-                            // 各グループ要素の表示情報取得
-                            drw_elm.GetGroupData(ref gData);
-                            grType = ObjectGroup.GetObjectType(gData);
-                            if (grType == 1 || grType == 3 || grType == 4 || grType == 7 || grType == 5 || grType == 6)
-                            {
-                                ObjectGroup.GetGroupElm(_drawObjController, gData, ref count, ref elmNoAry);
-                                for (int j = 0; j < count; j++)
-                                {
-                                    _drawObjController.DispElement(elmNoAry[j], -1, -1, -1);
-                                }
-                            }
-                        }
-                        drw_elm = null;
-                    }
+                    RestoreGroupDisplay();
                     selectRoomGroupNo = -1;
                     _senectionMode = false;
                     break;
             }
             return selectRoomGroupNo;
+        }
+
+        /// <summary>
+        /// 各グループ要素の表示を元に戻す
+        /// </summary>
+        private void RestoreGroupDisplay()
+        {
+            int count = 0;
+            int[] elmNoAry = null;
+            string gData = "";
+            int grType = 0;
+            DrawElement drw_elm = null;
+
+            int elmIndex = _elmSelection.count - 1;
+            for (int index = 0; index <= elmIndex; ++index)
+            {
+                drw_elm = _drawObjController.DrawElement(_elmSelection.elmNoAry[index]);
+                if (drw_elm.Type == ELEMENT.TYPE_GROUP)
+                {
+                    // 各グループ要素の表示情報取得
+                    drw_elm.GetGroupData(ref gData);
+                    grType = ObjectGroup.GetObjectType(gData);
+                    if (grType == 1 || grType == 3 || grType == 4 || grType == 7 || grType == 5 || grType == 6)
+                    {
+                        ObjectGroup.GetGroupElm(_drawObjController, gData, ref count, ref elmNoAry);
+                        for (int j = 0; j < count; j++)
+                        {
+                            _drawObjController.DispElement(elmNoAry[j], -1, -1, -1);
+                        }
+                    }
+                }
+                drw_elm = null;
+            }
         }
 
         #region コマンド実行
