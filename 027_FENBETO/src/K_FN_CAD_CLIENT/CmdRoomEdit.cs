@@ -1267,10 +1267,6 @@ namespace K_FN_CAD_CLIENT
                     _drawObjCtrl.TextAngle = angle;
                     _drawObjCtrl.TextPosition = flag;
 
-                    //Arcの設定
-                    len = CommonFunc.GetArcLength(_drawObjCtrl, elm.ElmNo);
-                    buf = CommonFunc.FormatNumberString(len / 1000, 2);
-
                     strno[0] = _drawObjCtrl.AddString(1, posx, posy, buf);
                     if (0 < strno[0])
                     {

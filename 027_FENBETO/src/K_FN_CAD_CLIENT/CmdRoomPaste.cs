@@ -1297,8 +1297,6 @@ namespace K_FN_CAD_CLIENT
 					_drawObjCtrl.TextColor = LineColor;
 					_drawObjCtrl.TextAngle = angle;
 					_drawObjCtrl.TextPosition = nTextPos;
-					linew = CommonFunc.GetArcLength(_drawObjCtrl, DrawObj.ElmNo);
-					cName = CommonFunc.FormatNumberString(linew / 1000.0, 2);
 					colDrawObjCnt[0] = _drawObjCtrl.AddString(1, DrawObjRx, DrawObjRy, cName);
 					if (colDrawObjCnt[0] > 0)
 					{
