@@ -1147,7 +1147,7 @@ namespace K_FN_CAD_CLIENT
                     for (int index = 0; index < RecItems.Length; index++)
                     {
                         // 名前が同じで始まる他の図面のXMLファイルは除く
-                        if (System.IO.Path.GetFileName(RecItems[index]).LastIndexOf('_') != FileName.Length)
+                        if (IsOtherDrawXML(RecItems[index], FileName))
                         {
                             continue;
                         }
@@ -1166,7 +1166,7 @@ namespace K_FN_CAD_CLIENT
                     for (int index = 0; index < RecItems.Length; index++)
                     {
                         // 名前が同じで始まる他の図面のXMLファイルは除く
-                        if (System.IO.Path.GetFileName(RecItems[index]).LastIndexOf('_') != FileName.Length)
+                        if (IsOtherDrawXML(RecItems[index], FileName))
                         {
                             continue;
                         }
@@ -1176,6 +1176,17 @@ namespace K_FN_CAD_CLIENT
                 }
             }
             return bRet;
+        }
+
+        /// <summary>
+        /// 名前が同じで始まる他の図面のXMLファイルか
+        /// </summary>
+        /// <param name="XMLPath">XMLファイルのパス</param>
+        /// <param name="DrawName">図面名</param>
+        /// <returns>他の図面のXMLファイルなら true</returns>
+        private static bool IsOtherDrawXML(string XMLPath, string DrawName)
+        {
+            return System.IO.Path.GetFileName(XMLPath).LastIndexOf('_') != DrawName.Length;
         }
 
         public static bool RenameXMLFile(string OriginalFileName, string NewFileName)
@@ -1194,7 +1205,7 @@ namespace K_FN_CAD_CLIENT
                     for (int index = 0; index < RecItems.Length; index++)
                     {
                         // 名前が同じで始まる他の図面のXMLファイルは除く
-                        if (System.IO.Path.GetFileName(RecItems[index]).LastIndexOf('_') != OriginalFileName.Length)
+                        if (IsOtherDrawXML(RecItems[index], OriginalFileName))
                         {
                             continue;
                         }
