@@ -510,10 +510,11 @@ namespace K_FN_CAD_CLIENT
             ProjectFolderManager.GetFolderManager(ProjectFolderManager.EditFolderName, ref folderManager);
 
             // 현재 편집중인 도면에 해당하는 파일 정보를 가져오기
+            string CurrentName = ProjectFolderManager.CurrentDrawName.Replace(" - 平面図モード", "").Replace(" - 立面図モード", "");
             for (int Idx = 0; Idx < folderManager.DrawFileInfoAry.Count; Idx++)
             {
                 string Name = Path.GetFileNameWithoutExtension(folderManager.DrawFileInfoAry[Idx].FileName);
-                if (ProjectFolderManager.CurrentDrawName.Replace(" - 平面図モード", "").Replace(" - 立面図モード", "") == Name)
+                if (CurrentName == Name)
                 {
                     FileInfo = folderManager.DrawFileInfoAry[Idx];
                     Successful = true;
