@@ -242,8 +242,6 @@ namespace K_FN_CAD_CLIENT
                 this.Cursor = Cursors.Default;
                 this.Enabled = true;
             }
-
-            return false;
         }
         
         private async void btnDeleteFile_Click(object sender, EventArgs e)
