@@ -1238,8 +1238,6 @@ namespace K_FN_CAD_CLIENT
                                 }
                             }
                         }
-                        frame.Close();
-                        frame = null;
                     }
                 }
             }
