@@ -664,7 +664,7 @@ namespace ZENSARA
 
 
                 int tShapeType = 0;
-                if (columnData.SweptSolid.Radius > (double)0.1)
+                if (columnData.SweptSolid.Radius > 0.1)
                 {
                     //円柱
                     tShapeType = 2;

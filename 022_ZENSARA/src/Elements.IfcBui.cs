@@ -53,7 +53,7 @@ namespace ZENSARA
                     if (ifcDataAry[ifcDataAryIndex[spacesInStructure.RelatingStructureID]] != null)
                     {
                         IfcBaseData ifcBaseData = (IfcBaseData)ifcDataAry[ifcDataAryIndex[spacesInStructure.RelatingStructureID]];
-                        if ((int)ifcBaseData.Type == (int)IfcType.IfcBuildingStorey)
+                        if (ifcBaseData.Type == (int)IfcType.IfcBuildingStorey)
                         {
                             IfcBuildingStorey ifcBuildingStorey = (IfcBuildingStorey)ifcDataAry[ifcDataAryIndex[spacesInStructure.RelatingStructureID]];
                             foreach (BuildingStorey b in buildingData.BuildingStoreyAry)
@@ -91,7 +91,7 @@ namespace ZENSARA
                     if (ifcDataAry[ifcDataAryIndex[spacesInStructure.RelatingStructureID]] != null)
                     {
                         IfcBaseData ifcBaseData = (IfcBaseData)ifcDataAry[ifcDataAryIndex[spacesInStructure.RelatingStructureID]];
-                        if ((int)ifcBaseData.Type == (int)IfcType.IfcBuildingStorey)
+                        if (ifcBaseData.Type == (int)IfcType.IfcBuildingStorey)
                         {
                             IfcBuildingStorey ifcBuildingStorey = (IfcBuildingStorey)ifcDataAry[ifcDataAryIndex[spacesInStructure.RelatingStructureID]];
                             foreach (BuildingStorey b in buildingData.BuildingStoreyAry)
@@ -139,7 +139,7 @@ namespace ZENSARA
                                             if (ifcDataAry[ifcDataAryIndex[i]] != null)
                                             {
                                                 IfcBaseData f1 = (IfcBaseData)ifcDataAry[ifcDataAryIndex[i]];
-                                                if ((int)f1.Type == (int)IfcType.IfcOpeningElement)
+                                                if (f1.Type == (int)IfcType.IfcOpeningElement)
                                                 {
                                                     ifcElementsIDAry.Add(i);
                                                 }
@@ -190,7 +190,7 @@ namespace ZENSARA
                                                 foreach (int i in relVoidsElementTempAry[ifcBaseData.GlobalId])
                                                 {
                                                     IfcBaseData ifcBaseData2 = (IfcBaseData)ifcDataAry[ifcDataAryIndex[i]];
-                                                    if ((int)ifcBaseData2.Type == (int)IfcType.IfcRelVoidsElement)
+                                                    if (ifcBaseData2.Type == (int)IfcType.IfcRelVoidsElement)
                                                     {
                                                         IfcRelVoidsElement relVoidsElement = (IfcRelVoidsElement)ifcDataAry[ifcDataAryIndex[i]];
                                                         Opening openingData = getIfcBeamOpeningData(relVoidsElement.RelatedOpeningElementID, ifcDataAry, ifcDataAryIndex, propertyIniFile, beamDataTemp.PointDir, beamDataTemp.Beam);
@@ -401,15 +401,15 @@ namespace ZENSARA
                                                             foreach (int i in relVoidsElementTempAry[ifcBaseData.GlobalId])
                                                             {
                                                                 IfcBaseData ifcBaseData2 = (IfcBaseData)ifcDataAry[ifcDataAryIndex[i]];
-                                                                if ((int)ifcBaseData2.Type == (int)IfcType.IfcRelVoidsElement)
+                                                                if (ifcBaseData2.Type == (int)IfcType.IfcRelVoidsElement)
                                                                 {
                                                                     IfcRelVoidsElement relVoidsElement = (IfcRelVoidsElement)ifcDataAry[ifcDataAryIndex[i]];
                                                                     IfcBaseData ifcBaseData3 = (IfcBaseData)ifcDataAry[ifcDataAryIndex[openingElementAry[relVoidsElement.RelatedOpeningElementID]]];
-                                                                    if ((int)ifcBaseData3.Type == (int)IfcType.IfcRelFillsElement)
+                                                                    if (ifcBaseData3.Type == (int)IfcType.IfcRelFillsElement)
                                                                     {
                                                                         IfcRelFillsElement relFillsElement = (IfcRelFillsElement)ifcDataAry[ifcDataAryIndex[openingElementAry[relVoidsElement.RelatedOpeningElementID]]];
                                                                         IfcBaseData ifcBaseData4 = (IfcBaseData)ifcDataAry[ifcDataAryIndex[relFillsElement.RelatingBuildingElementID]];
-                                                                        if ((int)ifcBaseData4.Type == (int)IfcType.IfcDoor)
+                                                                        if (ifcBaseData4.Type == (int)IfcType.IfcDoor)
                                                                         {
                                                                             Door doorData = getIfcDoorData(relFillsElement.RelatedOpeningElementID, ifcBaseData4.GlobalId, ifcDataAry, ifcDataAryIndex, propertyIniFile, ifcPertition.PointDir, ifcPertition.Wall);
                                                                             DoorAry.Add(doorData);
@@ -417,7 +417,7 @@ namespace ZENSARA
                                                                             buildingData.ObjectAryIndex[ifcBaseData4.GlobalId] = buildingData.ObjectAry.Count - 1;
                                                                             ifcPertition.Wall.DoorAry.Add(doorData);
                                                                         }
-                                                                        else if ((int)ifcBaseData4.Type == (int)IfcType.IfcWindow)
+                                                                        else if (ifcBaseData4.Type == (int)IfcType.IfcWindow)
                                                                         {
                                                                             Window windowData = getIfcWindowData(relFillsElement.RelatedOpeningElementID, ifcBaseData4.GlobalId, ifcDataAry, ifcDataAryIndex, propertyIniFile, ifcPertition.PointDir, ifcPertition.Wall);
                                                                             WindowAry.Add(windowData);
@@ -455,15 +455,15 @@ namespace ZENSARA
                                                     foreach (int i in relVoidsElementTempAry[ifcBaseData.GlobalId])
                                                     {
                                                         IfcBaseData ifcBaseData2 = (IfcBaseData)ifcDataAry[ifcDataAryIndex[i]];
-                                                        if ((int)ifcBaseData2.Type == (int)IfcType.IfcRelVoidsElement)
+                                                        if (ifcBaseData2.Type == (int)IfcType.IfcRelVoidsElement)
                                                         {
                                                             IfcRelVoidsElement relVoidsElement = (IfcRelVoidsElement)ifcDataAry[ifcDataAryIndex[i]];
                                                             IfcBaseData ifcBaseData3 = (IfcBaseData)ifcDataAry[ifcDataAryIndex[openingElementAry[relVoidsElement.RelatedOpeningElementID]]];
-                                                            if ((int)ifcBaseData3.Type == (int)IfcType.IfcRelFillsElement)
+                                                            if (ifcBaseData3.Type == (int)IfcType.IfcRelFillsElement)
                                                             {
                                                                 IfcRelFillsElement relFillsElement = (IfcRelFillsElement)ifcDataAry[ifcDataAryIndex[openingElementAry[relVoidsElement.RelatedOpeningElementID]]];
                                                                 IfcBaseData ifcBaseData4 = (IfcBaseData)ifcDataAry[ifcDataAryIndex[relFillsElement.RelatingBuildingElementID]];
-                                                                if ((int)ifcBaseData4.Type == (int)IfcType.IfcDoor)
+                                                                if (ifcBaseData4.Type == (int)IfcType.IfcDoor)
                                                                 {
                                                                     Door doorData = getIfcDoorData(relFillsElement.RelatedOpeningElementID, ifcBaseData4.GlobalId, ifcDataAry, ifcDataAryIndex, propertyIniFile, ifcWallData.PointDir, ifcWallData.Wall);
                                                                     DoorAry.Add(doorData);
@@ -471,7 +471,7 @@ namespace ZENSARA
                                                                     buildingData.ObjectAryIndex[ifcBaseData4.GlobalId] = buildingData.ObjectAry.Count - 1;
                                                                     ifcWallData.Wall.DoorAry.Add(doorData);
                                                                 }
-                                                                else if ((int)ifcBaseData4.Type == (int)IfcType.IfcWindow)
+                                                                else if (ifcBaseData4.Type == (int)IfcType.IfcWindow)
                                                                 {
                                                                     Window windowData = getIfcWindowData(relFillsElement.RelatedOpeningElementID, ifcBaseData4.GlobalId, ifcDataAry, ifcDataAryIndex, propertyIniFile, ifcWallData.PointDir, ifcWallData.Wall);
                                                                     WindowAry.Add(windowData);
@@ -535,7 +535,7 @@ namespace ZENSARA
                                                 foreach (int i in relVoidsElementTempAry[ifcBaseData.GlobalId])
                                                 {
                                                     IfcBaseData ifcBaseData2 = (IfcBaseData)ifcDataAry[ifcDataAryIndex[i]];
-                                                    if ((int)ifcBaseData2.Type == (int)IfcType.IfcRelVoidsElement)
+                                                    if (ifcBaseData2.Type == (int)IfcType.IfcRelVoidsElement)
                                                     {
                                                         IfcRelVoidsElement relVoidsElement = (IfcRelVoidsElement)ifcDataAry[ifcDataAryIndex[i]];
                                                         Opening openingData = getIfcSlabOpeningData(relVoidsElement.RelatedOpeningElementID, ifcDataAry, ifcDataAryIndex, propertyIniFile, ifcSlabData.PointDir);
