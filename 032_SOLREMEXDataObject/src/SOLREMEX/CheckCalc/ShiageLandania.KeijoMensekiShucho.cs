@@ -196,13 +196,13 @@ namespace SOLREMEX.CheckCalc
             switch (kbn)
             {
                 case 1:
-                    if ((menseki ?? 0.0M) <= 0.5M)
+                    if ((menseki ?? 0.0M) <= HASHIRA_KETSUJO_KBN_1_VAL)
                     {
                         return 0.0M;
                     }
                     break;
                 case 2:
-                    if ((menseki ?? 0.0M) <= 0.1M)
+                    if ((menseki ?? 0.0M) <= HASHIRA_KETSUJO_KBN_2_VAL)
                     {
                         return 0.0M;
                     }
