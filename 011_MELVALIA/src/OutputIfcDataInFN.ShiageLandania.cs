@@ -92,11 +92,11 @@ namespace MELVALIA
                                 dr01["巾木"] = tempHabakiTakasa;
                                 dr01["部分別ｺｰﾄﾞ"] = string.Format("{0,3}", "");
                                 dr01["床面積"] = NumericUtility.ParseDecimal(dataGroup.Key.yukaMenseki);
-                                decimal temp1 = NumericUtility.ConvertMeter(NumericUtility.ParseDecimal(dataGroup.Key.shutyo));
-                                dr01["周長"] = temp1;
-                                decimal temp2 = temp1 * (ceilingHeight - skirtingBoardHeight);
-                                temp2 = (Math.Round((temp2 * 100), MidpointRounding.AwayFromZero) / 100);
-                                dr01["壁面積"] = temp2;
+                                decimal shucho = NumericUtility.ConvertMeter(NumericUtility.ParseDecimal(dataGroup.Key.shutyo));
+                                dr01["周長"] = shucho;
+                                decimal kabeMenseki = shucho * (ceilingHeight - skirtingBoardHeight);
+                                kabeMenseki = (Math.Round((kabeMenseki * 100), MidpointRounding.AwayFromZero) / 100);
+                                dr01["壁面積"] = kabeMenseki;
                                 dr01["床数量"] = 0;
                                 dr01["床床面積当"] = 0;
                                 dr01["巾木数量"] = 0;
@@ -145,7 +145,7 @@ namespace MELVALIA
                                 dr01["下中形状"] = 0;
                                 dr01["左中形状"] = 0;
                                 dr01["右中形状"] = 0;
-                                shuuChouManMenseki = temp1 * ceilingHeight;
+                                shuuChouManMenseki = shucho * ceilingHeight;
                                 shuuChouManMenseki = Math.Round(shuuChouManMenseki * 100, MidpointRounding.AwayFromZero) / 100;
                                 dr01["壁巾木影響無"] = shuuChouManMenseki;
                                 dr01["備考"] = string.Format("{0,50}", "");

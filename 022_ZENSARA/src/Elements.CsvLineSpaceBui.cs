@@ -692,7 +692,7 @@ namespace ZENSARA
                     wallData.CordinatesPoly.PointAry[1].X, wallData.CordinatesPoly.PointAry[1].Y);
 
                 //柱に被っている座標
-                double davelLongAry = 0;
+                double columnOverlapLength = 0;
                 if (ColumnAry != null)
                 {
                     double sumColumnLength;
@@ -701,11 +701,11 @@ namespace ZENSARA
                         //柱に被っている座標があるかどうかチェックする。
                         sumColumnLength = GetIncludedAreaLength(wallData.CordinatesPoly.PointAry[0].X, wallData.CordinatesPoly.PointAry[0].Y, wallData.CordinatesPoly.PointAry[1].X, wallData.CordinatesPoly.PointAry[1].Y, columnData.CordinatesPoly.PointAry);
 
-                        davelLongAry += sumColumnLength;
+                        columnOverlapLength += sumColumnLength;
                     }
 
                     //長さから柱を被ってる座標を引く。
-                    wallLength = wallLength - davelLongAry;
+                    wallLength = wallLength - columnOverlapLength;
                 }
 
                 //高さ

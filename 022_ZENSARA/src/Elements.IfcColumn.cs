@@ -258,13 +258,13 @@ namespace ZENSARA
                     IEnumerable<IfcRelDefinesByType> tmpAry2 = ifcDataAry.OfType<IfcRelDefinesByType>() as IEnumerable<IfcRelDefinesByType>;
 
                     Int32 tmpId = -1;
-                    foreach (IfcRelDefinesByType aaa in tmpAry2)
+                    foreach (IfcRelDefinesByType relDefinesByType in tmpAry2)
                     {
-                        for (Int32 i = 0; i < aaa.RelatedObjectIDAry.Length; i++)
+                        for (Int32 i = 0; i < relDefinesByType.RelatedObjectIDAry.Length; i++)
                         {
-                            if (aaa.RelatedObjectIDAry[i] == id)
+                            if (relDefinesByType.RelatedObjectIDAry[i] == id)
                             {
-                                tmpId = aaa.RelatingTypeID;
+                                tmpId = relDefinesByType.RelatingTypeID;
                                 break;
                             }
                         }

@@ -390,7 +390,7 @@ namespace SOLREMEX.Modeler
             IEnumerable<UdtMstSugatazuHontaiKikakuInf> kikaku,
             UdtTateguHontaiInf hontai)
         {
-            IList<UdtTateguHontaiKikakuInf> kkk = new List<UdtTateguHontaiKikakuInf>();
+            IList<UdtTateguHontaiKikakuInf> kikakuList = new List<UdtTateguHontaiKikakuInf>();
             foreach (UdtMstSugatazuHontaiKikakuInf i in kikaku)
             {
                 UdtTateguHontaiKikakuInf row = MakeHontaiKikakuInf("Z");
@@ -400,10 +400,10 @@ namespace SOLREMEX.Modeler
                 row.KIKAKU_NM_JODAN = i.KIKAKU_NM_JODAN;
                 row.KIKAKU_NM_GEDAN = i.KIKAKU_NM_GEDAN;
                 row.NARABI_JUN = i.NARABI_JUN;
-                kkk.Add(row);
+                kikakuList.Add(row);
             }
-            AdjustHontaiKikakuCharTypeFields(kkk);
-            return kkk;
+            AdjustHontaiKikakuCharTypeFields(kikakuList);
+            return kikakuList;
         }
     }
 }
