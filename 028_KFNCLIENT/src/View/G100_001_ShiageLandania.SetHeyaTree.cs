@@ -76,7 +76,7 @@ namespace K_FN_CLIENT.View
           {
             rootItem
           };
-          ((FrameworkElement) this.roomTree).DataContext = (object) this.vmShiageLandania.TreeInfo;
+          this.roomTree.DataContext = this.vmShiageLandania.TreeInfo;
         }
         else
         {
@@ -99,7 +99,7 @@ namespace K_FN_CLIENT.View
             if (vmTree != null)
               vmTree.IsSelected = true;
           }
-          ((FrameworkElement) this.roomTree).DataContext = (object) this.vmShiageLandania.TreeInfo;
+          this.roomTree.DataContext = this.vmShiageLandania.TreeInfo;
           await this.Dispatcher.BeginInvoke((Action) this.addTreeEvent, DispatcherPriority.SystemIdle);
         }
         return true;

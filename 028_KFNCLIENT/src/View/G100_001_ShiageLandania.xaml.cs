@@ -316,7 +316,7 @@ namespace K_FN_CLIENT.View
             this.initializeComponent();
             this.initializeWSConnectionInf();
 
-            ((FrameworkElement)this.naibuHeyaShape).SizeChanged -= this.naibuHeyaShape_SizeChanged;
+            this.naibuHeyaShape.SizeChanged -= this.naibuHeyaShape_SizeChanged;
 
             this.heyaListData.SetParantControl(this);
             this.landaniaMeisaiData.SetParantControl(this);
