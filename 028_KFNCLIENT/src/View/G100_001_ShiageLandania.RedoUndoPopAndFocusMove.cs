@@ -324,8 +324,7 @@ namespace K_FN_CLIENT.View {
         /// <param name="dataRecord"></param>
         /// <returns></returns>
         private Cell getMostLeftHeyaListCell(DataRecord dataRecord) {
-            var queryMovableHeyaListCells1 = queryMovableHeyaListCells(dataRecord).FirstOrDefault();
-            return queryMovableHeyaListCells1;
+            return queryMovableHeyaListCells(dataRecord).FirstOrDefault();
         }
 
         /// <summary>

@@ -112,8 +112,7 @@ namespace K_FN_CLIENT.View
 
     private async Task<bool> reloadHeyaTree()
     {
-      bool result = await this.setHeyaTree(false);
-      return result;
+      return await this.setHeyaTree(false);
     }
   }
 }
