@@ -86,7 +86,7 @@ namespace K_FN_CLIENT.View
         {
             string str = brimenix;
             char? initial = brimenix.FirstOrDefault();
-            if (initial == 'B' || initial == 'P')
+            if (initial == BRIMENIX_B || initial == BRIMENIX_P)
             {
                 str = str + Resource.Display.TXT_BRIMENIX;
             }
