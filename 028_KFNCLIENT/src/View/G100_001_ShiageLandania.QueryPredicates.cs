@@ -367,7 +367,7 @@ namespace K_FN_CLIENT.View
         {
             return x.MeisaiInfo.SHIAGE_MEISAI_NO != null;
         }
-        private UdtShiageLandaniaInf DeleteEirnLandania(VmShiageLandaniaInf x)
+        private UdtShiageLandaniaInf MarkLandaniaDeleted(VmShiageLandaniaInf x)
         {
             x.MeisaiInfo.SHIAGE_HEYA_NO = vmShiageLandania.RoomData.First().SHIAGE_HEYA_NO;
             x.MeisaiInfo.UPDATE_CD = "D";

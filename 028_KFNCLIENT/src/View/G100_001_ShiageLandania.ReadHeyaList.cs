@@ -104,13 +104,13 @@ namespace K_FN_CLIENT.View
 			// サービスへアクセス
 			var httpClient = KHttpClient.Instance;
 
-            int sirkec = 0;
+            int parsedShiageKbn = 0;
             int? shiageKbnNullable = null;
             int shukeiKbn = 1;
 
-            if (int.TryParse(shiageKbn, out sirkec))
+            if (int.TryParse(shiageKbn, out parsedShiageKbn))
             {
-                shiageKbnNullable = sirkec;
+                shiageKbnNullable = parsedShiageKbn;
             }
             else
             {
