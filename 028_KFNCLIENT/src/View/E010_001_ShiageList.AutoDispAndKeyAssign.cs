@@ -209,7 +209,7 @@ namespace K_FN_CLIENT.View
                     if (shiageKubunList.SelectedValue == null
                         || (((int)shiageKubunList.SelectedValue == saimoku.ShiageKbn) || ((int)shiageKubunList.SelectedValue == 0)))
                     {
-                        KFnXamDataGrid gird = shiageListGrid as KFnXamDataGrid;
+                        KFnXamDataGrid gird = shiageListGrid;
                         
                         gird.FieldLayouts[0].Fields[columnName].Visibility = Visibility.Visible;
                        
@@ -218,7 +218,7 @@ namespace K_FN_CLIENT.View
                 }
                 // Reached both for unticked NAIGAI_KBN values and for ShiageKbn values that were
                 // not selected.
-                KFnXamDataGrid grid = shiageListGrid as KFnXamDataGrid;
+                KFnXamDataGrid grid = shiageListGrid;
                 grid.FieldLayouts[0].Fields[columnName].Visibility = Visibility.Collapsed;
             }
         }

@@ -529,7 +529,7 @@ namespace K_FN_CLIENT.View
             meisaiGrid.Refresh();
             meisaiGrid.MultiRow.EndEdit();
             meisaiGrid.MultiRow.BeginEdit(false);
-            meisaiGrid.setRowCellState(H100_001_MeisaiGrid.CELL_SETTING_MODE.EDIT, ((Row)meisaiGrid.CurrentRow).Index);
+            meisaiGrid.setRowCellState(H100_001_MeisaiGrid.CELL_SETTING_MODE.EDIT, meisaiGrid.CurrentRow.Index);
             isChanged = true;
         }
         
