@@ -209,17 +209,14 @@ namespace K_FN_CLIENT.View
                     if (shiageKubunList.SelectedValue == null
                         || (((int)shiageKubunList.SelectedValue == saimoku.ShiageKbn) || ((int)shiageKubunList.SelectedValue == 0)))
                     {
-                        KFnXamDataGrid gird = shiageListGrid;
-                        
-                        gird.FieldLayouts[0].Fields[columnName].Visibility = Visibility.Visible;
+                        shiageListGrid.FieldLayouts[0].Fields[columnName].Visibility = Visibility.Visible;
                        
                         continue;
                     }
                 }
                 // Reached both for unticked NAIGAI_KBN values and for ShiageKbn values that were
                 // not selected.
-                KFnXamDataGrid grid = shiageListGrid;
-                grid.FieldLayouts[0].Fields[columnName].Visibility = Visibility.Collapsed;
+                shiageListGrid.FieldLayouts[0].Fields[columnName].Visibility = Visibility.Collapsed;
             }
         }
         #endregion

@@ -194,8 +194,7 @@ namespace K_FN_CLIENT.View
 
         private static string SelectMishiyoShiageCd(UdtShiageListLandaniaMishiyoRet A)
         {
-            string retVal = (A.SHIAGE_CD);
-            return retVal;
+            return A.SHIAGE_CD;
         }
 
         private bool IsTargetBuiShukeiYoko(UdtBuiShukeiYokoInf A)
@@ -233,14 +232,12 @@ namespace K_FN_CLIENT.View
 
         private static string GetHiddenSortItem(VmShiageListInf inf)
         {
-            string retVal = (inf.HiddenSortItem);
-            return retVal;
+            return inf.HiddenSortItem;
         }
 
         private static bool IsGyoNoZero(UdtShiageListInf x)
         {
-            bool retVal = ((x.GYO_NO == 0));
-            return retVal;
+            return x.GYO_NO == 0;
         }
 
         /// <summary>
@@ -258,50 +255,41 @@ namespace K_FN_CLIENT.View
 
         private static string SelectOptValue1(UdtMstCalcOptionInf item)
         {
-            string retVal = (item.OPT_VALUE_1);
-            return retVal;
+            return item.OPT_VALUE_1;
         }
 
         private static int? SelectEdaNo(UdtShiageListInf A)
         {
-            int? retVal = A.EDA_NO;
-            return retVal;
+            return A.EDA_NO;
         }
         private static int? SelectBuiCdKbn(UdtShiageListInf A)
         {
-            int? retVal = A.BUI_CD_KBN;
-            return retVal;
+            return A.BUI_CD_KBN;
         }
         private static string SelectShiageCdSort(UdtShiageListInf A)
         {
-            string retVal = A.SHIAGE_CD_SORT;
-            return retVal;
+            return A.SHIAGE_CD_SORT;
         }
         private static int? SelectEdaNoForBui(UdtShiageListInf A)
         {
-            int? retVal = A.EDA_NO;
-            return retVal;
+            return A.EDA_NO;
         }
         private static int? SelectBuiCdKbnForMojijun(UdtShiageListInf A)
         {
-            int? retVal = A.BUI_CD_KBN;
-            return retVal;
+            return A.BUI_CD_KBN;
         }
         private static string SelectShiageCdMojijun(UdtShiageListInf A)
         {
-            string retVal = A.SHIAGE_CD_MOJIJUN;
-            return retVal;
+            return A.SHIAGE_CD_MOJIJUN;
         }
         private static int? SelectEdaNoForMojijun(UdtShiageListInf A)
         {
-            int? retVal = A.EDA_NO;
-            return retVal;
+            return A.EDA_NO;
         }
 
         private static int? SelectNarabiJun(UdtShiageListKikakuInf x)
         {
-            int? retVal = x.NARABI_JUN;
-            return retVal;
+            return x.NARABI_JUN;
         }
 
         private bool IsNotBlankRow(VmShiageListInf x)
@@ -402,19 +390,16 @@ namespace K_FN_CLIENT.View
 
         private static bool IsDeleted(UdtShiageListInf x)
         {
-            string updateCd = (x.UPDATE_CD);
-            bool retVal = ((updateCd == "D"));
-            return retVal;
+            return x.UPDATE_CD == "D";
         }
 
         private static UdtBuiShiage ToBuiShiage(UdtShiageListInf x)
         {
-            UdtBuiShiage retVal = new UdtBuiShiage
+            return new UdtBuiShiage
             {
                 BUI_CD_KBN = x.BUI_CD_KBN,
                 SHIAGE_CD = x.SHIAGE_CD
             };
-            return retVal;
         }
         #endregion
     }
