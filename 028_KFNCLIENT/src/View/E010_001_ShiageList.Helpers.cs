@@ -351,14 +351,14 @@ namespace K_FN_CLIENT.View
                 value = CommonUtility.SplitString(value, bytes).DefaultIfEmpty(string.Empty).First();
             }
 
-            int tmp;
+            int parsedValue;
 
-            if (!int.TryParse(value, out tmp))
+            if (!int.TryParse(value, out parsedValue))
             {
                 return null;
             }
 
-            return tmp;
+            return parsedValue;
         }
 
         /// <summary>

@@ -251,11 +251,11 @@ namespace K_FN_CLIENT.View
             var RoomBase = new List<UdtShiageHeyaInf>();
             foreach (VmShiageRoomInf row in heyaListData.CollectSelectionData<VmShiageRoomInf>().ToList())
             {
-                var tmp = row.Room;
-                if (tmp.UPDATE_CD != "Z")
+                var room = row.Room;
+                if (room.UPDATE_CD != "Z")
                 {
-                    tmp.UPDATE_CD = "D";
-                    RoomBase.Add(tmp);
+                    room.UPDATE_CD = "D";
+                    RoomBase.Add(room);
                 }
             }
 

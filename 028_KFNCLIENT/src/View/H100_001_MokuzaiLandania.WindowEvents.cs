@@ -240,27 +240,27 @@ namespace K_FN_CLIENT.View {
 
          this.processMenu.ClosedNotification(this.Title, this);
 
-         var tmp = this.winFormHost_HeyaListGrid.GetType().GetProperty("HostContainerInternal", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.GetProperty).GetValue(this.winFormHost_HeyaListGrid, null);
-         if (tmp is IDisposable) {
-            ((IDisposable)tmp).Dispose();
+         var hostContainer = this.winFormHost_HeyaListGrid.GetType().GetProperty("HostContainerInternal", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.GetProperty).GetValue(this.winFormHost_HeyaListGrid, null);
+         if (hostContainer is IDisposable) {
+            ((IDisposable)hostContainer).Dispose();
          }
          this.winFormHost_HeyaListGrid.Dispose();
 
-         tmp = this.winFormsHostHeyaGrid.GetType().GetProperty("HostContainerInternal", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.GetProperty).GetValue(this.winFormsHostHeyaGrid, null);
-         if (tmp is IDisposable) {
-            ((IDisposable)tmp).Dispose();
+         hostContainer = this.winFormsHostHeyaGrid.GetType().GetProperty("HostContainerInternal", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.GetProperty).GetValue(this.winFormsHostHeyaGrid, null);
+         if (hostContainer is IDisposable) {
+            ((IDisposable)hostContainer).Dispose();
          }
          this.winFormsHostHeyaGrid.Dispose();
 
-         tmp = this.winFormsHostMeisaiGrid.GetType().GetProperty("HostContainerInternal", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.GetProperty).GetValue(this.winFormsHostMeisaiGrid, null);
-         if (tmp is IDisposable) {
-            ((IDisposable)tmp).Dispose();
+         hostContainer = this.winFormsHostMeisaiGrid.GetType().GetProperty("HostContainerInternal", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.GetProperty).GetValue(this.winFormsHostMeisaiGrid, null);
+         if (hostContainer is IDisposable) {
+            ((IDisposable)hostContainer).Dispose();
          }
          this.winFormsHostMeisaiGrid.Dispose();
 
-         tmp = this.winFormsHostTosoGrid.GetType().GetProperty("HostContainerInternal", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.GetProperty).GetValue(this.winFormsHostTosoGrid, null);
-         if (tmp is IDisposable) {
-            ((IDisposable)tmp).Dispose();
+         hostContainer = this.winFormsHostTosoGrid.GetType().GetProperty("HostContainerInternal", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.GetProperty).GetValue(this.winFormsHostTosoGrid, null);
+         if (hostContainer is IDisposable) {
+            ((IDisposable)hostContainer).Dispose();
          }
          this.winFormsHostTosoGrid.Dispose();
       }
