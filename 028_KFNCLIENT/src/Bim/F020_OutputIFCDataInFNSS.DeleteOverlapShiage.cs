@@ -10,11 +10,11 @@ namespace K_FN_CLIENT.Bim {
             string key;
             this._shiageCdDic = new Dictionary<string, string>();
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
-            var buzaiShiyoSortedByBuiAndShiage = from akoo in ((from bui in this._sectionList.lBuiInfo
+            var buzaiShiyoSortedByBuiAndShiage = from row in ((from bui in this._sectionList.lBuiInfo
                                                                 join s in this._sectionList.lShiageList on bui.siageShitaziListNo equals s.shiageShitaziNo
-                                                                select new { bui, s }).Join(this._sectionList.lBuzaiShiyo, a => a.s.buzaiCd, (BuzaiShiyo buzai) => buzai.buzaiCd, (a, buzai) => new { akoo = a, buzai }))
-                                                 orderby NumericUtility.ParseInt(akoo.akoo.bui.heyaInfoNo), NumericUtility.ParseInt(akoo.akoo.bui.buiInfoNo), NumericUtility.ParseInt(akoo.akoo.s.shiageShitaziNo), NumericUtility.ParseInt(akoo.akoo.s.shiageShitaziKoseNo)
-                                                 group akoo.buzai by new { akoo.akoo.bui.heyaInfoNo, akoo.akoo.bui.buiInfoNo, akoo.akoo.bui.buiNm, akoo.akoo.s.shiageShitaziNo } into g
+                                                                select new { bui, s }).Join(this._sectionList.lBuzaiShiyo, a => a.s.buzaiCd, (BuzaiShiyo buzai) => buzai.buzaiCd, (a, buzai) => new { buiShiage = a, buzai }))
+                                                 orderby NumericUtility.ParseInt(row.buiShiage.bui.heyaInfoNo), NumericUtility.ParseInt(row.buiShiage.bui.buiInfoNo), NumericUtility.ParseInt(row.buiShiage.s.shiageShitaziNo), NumericUtility.ParseInt(row.buiShiage.s.shiageShitaziKoseNo)
+                                                 group row.buzai by new { row.buiShiage.bui.heyaInfoNo, row.buiShiage.bui.buiInfoNo, row.buiShiage.bui.buiNm, row.buiShiage.s.shiageShitaziNo } into g
                                                  select g;
             foreach (var item in buzaiShiyoSortedByBuiAndShiage) {
                 key = item.Key.buiNm;
@@ -30,11 +30,11 @@ namespace K_FN_CLIENT.Bim {
                 }
             }
 
-            var buzaiShiyoSortedByBunSho = from aaop in ((from p in this._sectionList.lPartition
+            var buzaiShiyoSortedByBunSho = from row in ((from p in this._sectionList.lPartition
                                                           join s in this._sectionList.lShiageList on p.siageShitaziListNo equals s.shiageShitaziNo
-                                                          select new { p, s }).Join(this._sectionList.lBuzaiShiyo, a => a.s.buzaiCd, (BuzaiShiyo buzai) => buzai.buzaiCd, (a, buzai) => new { akop = a, buzai }))
-                                           orderby NumericUtility.ParseInt(aaop.akop.p.mazikiriInfoNo), NumericUtility.ParseInt(aaop.akop.s.shiageShitaziNo), NumericUtility.ParseInt(aaop.akop.s.shiageShitaziKoseNo)
-                                           group aaop.buzai by new { aaop.akop.p.mazikiriInfoNo, aaop.akop.s.shiageShitaziNo } into g
+                                                          select new { p, s }).Join(this._sectionList.lBuzaiShiyo, a => a.s.buzaiCd, (BuzaiShiyo buzai) => buzai.buzaiCd, (a, buzai) => new { partitionShiage = a, buzai }))
+                                           orderby NumericUtility.ParseInt(row.partitionShiage.p.mazikiriInfoNo), NumericUtility.ParseInt(row.partitionShiage.s.shiageShitaziNo), NumericUtility.ParseInt(row.partitionShiage.s.shiageShitaziKoseNo)
+                                           group row.buzai by new { row.partitionShiage.p.mazikiriInfoNo, row.partitionShiage.s.shiageShitaziNo } into g
                                            select g;
             {
                 foreach (var group in buzaiShiyoSortedByBunSho) {

@@ -34,7 +34,7 @@ namespace K_FN_CLIENT.Bim
 
                     //部屋区画集計情報を部屋番号順にソートして繰り返し処理
                     var sortSecList = _sectionList.lHeyaInfo.OrderBy(h => NumericUtility.ParseInt(h.heyaInfoNo));
-                    var shaciri = 0;
+                    var renban = 0;
                     foreach (var heya in sortSecList)
                     {
                         Dictionary<string, string> shiageCdListAddDic = new Dictionary<string, string>();
@@ -52,7 +52,7 @@ namespace K_FN_CLIENT.Bim
                         {
                             // 部位が無い場合の仕上データ出力
                             ShiageHeyaTeikeiWork = new UdtShiageHeyaTeikeiInf();
-                            ShiageHeyaTeikeiWork.EDA_NO = ++shaciri;                 //枝番
+                            ShiageHeyaTeikeiWork.EDA_NO = ++renban;                 //枝番
 
                             //部屋場所区分
                             int heyaBasyoKbn = NumericUtility.ParseInt(heya.naigaiKbn);
@@ -97,7 +97,7 @@ namespace K_FN_CLIENT.Bim
 
                             ShiageHeyaTeikeiWork.HEYA_NO = NumericUtility.ParseInt(heya.heyaInfoNo); //部屋番号
                             ShiageHeyaTeikeiWork.HEYA_NM = !heya.heyaNm.Equals("") ? StringUtility.LeftB(heya.heyaNm, 40) : "名称未設定";   //部屋名称
-                            ShiageHeyaTeikeiWork.GYO_NO = shaciri;    //行番号
+                            ShiageHeyaTeikeiWork.GYO_NO = renban;    //行番号
                             var wkTenjho = Math.Round(NumericUtility.ParseDecimal(heya.tenjoDaka) / 10, MidpointRounding.AwayFromZero).ToString();
                             wkTenjho = String.Format("{0:D3}", NumericUtility.ParseInt(wkTenjho));
                             ShiageHeyaTeikeiWork.TENJO = NumericUtility.ParseDecimal(wkTenjho) / 100;  //天井高
@@ -129,7 +129,7 @@ namespace K_FN_CLIENT.Bim
                                     shiageCdListAddDic.Add(shiageCdListAdd, "");
 
                                     ShiageHeyaTeikeiWork = new UdtShiageHeyaTeikeiInf();
-                                    ShiageHeyaTeikeiWork.EDA_NO = ++shaciri;                 //枝番
+                                    ShiageHeyaTeikeiWork.EDA_NO = ++renban;                 //枝番
 
                                     //部屋場所区分
                                     int heyaBasyoKbn = NumericUtility.ParseInt(v.h.naigaiKbn);
@@ -176,7 +176,7 @@ namespace K_FN_CLIENT.Bim
                                     ShiageHeyaTeikeiWork.HEYA_NM = !v.h.heyaNm.Equals("") ? StringUtility.LeftB(v.h.heyaNm, 40) : "名称未設定";   //部屋名称
                                     ShiageHeyaTeikeiWork.BUI_CD_KBN = getBuiCode(v.b.buiNm);                                              //部位コード区分
                                     ShiageHeyaTeikeiWork.SHIAGE_CD = string.Format("{0:D10}", getShiageListCdDic(changeShiageCd(v.b.buiNm, v.b.siageShitaziListNo))); //仕上コード
-                                    ShiageHeyaTeikeiWork.GYO_NO = shaciri;    //行番号
+                                    ShiageHeyaTeikeiWork.GYO_NO = renban;    //行番号
                                     var wkTenjho = Math.Round(NumericUtility.ParseDecimal(v.h.tenjoDaka) / 10, MidpointRounding.AwayFromZero).ToString();
                                     wkTenjho = String.Format("{0:D3}", NumericUtility.ParseInt(wkTenjho));
                                     ShiageHeyaTeikeiWork.TENJO = NumericUtility.ParseDecimal(wkTenjho) / 100;  //天井高
@@ -227,7 +227,7 @@ namespace K_FN_CLIENT.Bim
                                             shiageCdListAddDic.Add(siageCd, "");
 
                                             ShiageHeyaTeikeiWork = new UdtShiageHeyaTeikeiInf();
-                                            ShiageHeyaTeikeiWork.EDA_NO = ++shaciri;                 //枝番
+                                            ShiageHeyaTeikeiWork.EDA_NO = ++renban;                 //枝番
 
                                             //部屋場所区分
                                             int heyaBasyoKbn = NumericUtility.ParseInt(v.h.naigaiKbn);
@@ -274,7 +274,7 @@ namespace K_FN_CLIENT.Bim
                                             ShiageHeyaTeikeiWork.HEYA_NM = !v.h.heyaNm.Equals("") ? StringUtility.LeftB(v.h.heyaNm, 40) : "名称未設定";   //部屋名称
                                             ShiageHeyaTeikeiWork.BUI_CD_KBN = getBuiCode(v.b.buiNm);                                              //部位コード区分
                                             ShiageHeyaTeikeiWork.SHIAGE_CD = string.Format("{0:D10}", getShiageListCdDic(siageCd)); //仕上コード
-                                            ShiageHeyaTeikeiWork.GYO_NO = shaciri;    //行番号
+                                            ShiageHeyaTeikeiWork.GYO_NO = renban;    //行番号
                                             var wkTenjho = Math.Round(NumericUtility.ParseDecimal(v.h.tenjoDaka) / 10, MidpointRounding.AwayFromZero).ToString();
                                             wkTenjho = String.Format("{0:D3}", NumericUtility.ParseInt(wkTenjho));
                                             ShiageHeyaTeikeiWork.TENJO = NumericUtility.ParseDecimal(wkTenjho) / 100;  //天井高

@@ -472,7 +472,7 @@ namespace K_FN_CLIENT.Bim
 
                     if (_heyaLandania)
                     {
-                        var ootoLinq = from p in _sectionList.lPartition
+                        var mazikiriLinq = from p in _sectionList.lPartition
                                        join s in _sectionList.lShiageList on p.siageShitaziListNo equals s.shiageShitaziNo
                                        join b in _sectionList.lBuzaiShiyo on s.buzaiCd equals b.buzaiCd
                                        orderby GALBELOR.Utility.NumericUtility.ParseInt(p.mazikiriInfoNo),
@@ -481,7 +481,7 @@ namespace K_FN_CLIENT.Bim
                                        select new { p, s, b };
 
                         shiageNo = "";
-                        foreach (var m in ootoLinq)
+                        foreach (var m in mazikiriLinq)
                         {
                             if (!_shiageCdDic.ContainsKey(m.p.buiNm + m.s.shiageShitaziNo))
                             {

@@ -58,7 +58,7 @@ namespace K_FN_CLIENT.Bim
                     break;
                 case "壁":
                 case "腰壁":
-                    string putsuuty = string.Empty;
+                    string takasaShiki = string.Empty;
                     if (bInfoDo.hasseimoto.Equals("2"))
                     {
                         rtnStr = "N";
@@ -90,13 +90,13 @@ namespace K_FN_CLIENT.Bim
 
                         if (habakiEmpFlg)
                         {   //幅木励起時
-                            putsuuty = EmpStr;
+                            takasaShiki = EmpStr;
                         }
                         else
                         {
-                            putsuuty = "(" + EmpStr + "-F)";
+                            takasaShiki = "(" + EmpStr + "-F)";
                         }
-                        rtnStr = BKabeAtsu.ToString() + "*" + putsuuty;
+                        rtnStr = BKabeAtsu.ToString() + "*" + takasaShiki;
                     }
                     rtnStr += createZogenShiki_TateguKaiko(bInfoDo.heyaInfoNo, bInfoDo.buiInfoNo, bInfoDo.buiNm, bInfoDo.hasseimoto);
                     //直交座標の場合は部位数量の（E-F）*2を行う
@@ -107,7 +107,7 @@ namespace K_FN_CLIENT.Bim
                         if (0 < kogutiKasoSu)
                         {
                             decimal kabeAtsu = NumericUtility.ConvertMeter(getKabeAtsu(bInfoDo.ifcIdentifier));
-                            rtnStr += "+" + kabeAtsu.ToString() + (string.IsNullOrEmpty(putsuuty) ? string.Empty : "*" + putsuuty);
+                            rtnStr += "+" + kabeAtsu.ToString() + (string.IsNullOrEmpty(takasaShiki) ? string.Empty : "*" + takasaShiki);
                             if (1 < kogutiKasoSu)
                             {
                                 rtnStr += "*" + kogutiKasoSu.ToString();
@@ -177,11 +177,11 @@ namespace K_FN_CLIENT.Bim
                     if (bInfoDo.hasseimoto.Equals("2"))
                     {
                         rtnStr = STR_SIKI_LL;
-                        var krhz = from b in _sectionList.lBuiInfo
+                        var hashiraGata = from b in _sectionList.lBuiInfo
                                    where (b.buiNm.Equals("柱型") && b.heyaInfoNo.Equals(bInfoDo.heyaInfoNo) && b.zahyoKoseNo.Equals("0"))
                                    orderby b.buiInfoNo
                                    select b;
-                        foreach (var b in krhz)
+                        foreach (var b in hashiraGata)
                         {
                             decimal b1 = NumericUtility.ConvertMeter(NumericUtility.ParseDecimal(b.kabeyukatukiLength));
                             rtnStr += "+" + b1.ToString();
@@ -226,11 +226,11 @@ namespace K_FN_CLIENT.Bim
                     if (bInfoDo.hasseimoto.Equals("2"))
                     {
                         rtnStr = STR_SIKI_LL;
-                        var krhz = from b in _sectionList.lBuiInfo
+                        var hashiraGata = from b in _sectionList.lBuiInfo
                                    where (b.heyaInfoNo.Equals(bInfoDo.heyaInfoNo) && b.buiNm.Equals("柱型") && b.zahyoKoseNo.Equals("0"))
                                    orderby b.buiInfoNo
                                    select b;
-                        foreach (var b in krhz)
+                        foreach (var b in hashiraGata)
                         {
                             decimal b1 = NumericUtility.ConvertMeter(NumericUtility.ParseDecimal(b.kabeyukatukiLength));
                             rtnStr += "+" + b1.ToString();
