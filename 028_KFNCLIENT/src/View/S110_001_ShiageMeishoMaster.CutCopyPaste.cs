@@ -193,7 +193,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private void CanMasterReferExecute(object sender, CanExecuteRoutedEventArgs e)
         {
-            e.CanExecute = (invokeType == (int)InvokeType.MASTERREFER && haitaCode > 0);
+            e.CanExecute = (invokeType == InvokeType.MASTERREFER && haitaCode > 0);
         }
         #endregion
 
