@@ -315,8 +315,7 @@ namespace K_FN_CLIENT.View
 
         private UdtMstKamokuNmInf makeNewUdtMstKamokuNmInf()
         {
-            var obj = new UdtMstKamokuNmInf() { KAMOKU_NM = string.Empty, SHUMOKU_CD_KBN = (int?)selectCombo.SelectedValue };
-            return obj;
+            return new UdtMstKamokuNmInf() { KAMOKU_NM = string.Empty, SHUMOKU_CD_KBN = (int?)selectCombo.SelectedValue };
         }
 
         private UdtMstShukeiNmInf makeNewUdtMstShukeiNmInf()

@@ -315,8 +315,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async Task<bool> haitaLock()
         {
-            var error = false;
-            return error;
+            return false;
         }
 
         /// <summary>
@@ -324,8 +323,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async Task<bool> haitaUnLock()
         {
-            var error = false;
-            return error;
+            return false;
         }
 
         #region エラーメッセージ出力

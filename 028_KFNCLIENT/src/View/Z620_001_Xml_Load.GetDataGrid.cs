@@ -225,8 +225,7 @@ namespace K_FN_CLIENT.View
 			};
 			vSGaiyo3TypeInf.InstallDrive = DObjClientUserInfo.Instance.ClientInstallDrive;
 			vSGaiyo3TypeInf.LoginUserName = DObjClientUserInfo.Instance.SystemUserInfo.USER_NM;
-			var uIGaiyo3TypeInf = await DataLoader.GetGaiyo3TypeInf(vSGaiyo3TypeInf.QueryBukenBase);
-			return uIGaiyo3TypeInf;
+			return await DataLoader.GetGaiyo3TypeInf(vSGaiyo3TypeInf.QueryBukenBase);
 		}
     }
 }
