@@ -52,7 +52,7 @@ namespace K_FN_CLIENT.View
                     if (!(await this.BukenUpdateDate())) return false;
                 }
 
-                if (this.haitaCode == 10 || this.haitaCode == 11)
+                if (this.haitaCode == ConstantsHaitaCode.S110_001_ShiageMeishoMaster_ShiageMeishoMasterTab || this.haitaCode == ConstantsHaitaCode.S110_001_ShiageMeishoMaster_ShiageKikakuMeishoMasterTab)
                 {
                     // 名称マスタ区分を指定して排他を解除する
                     await this.exclusionControl(FnCommonConstant.LOCK_KBN.UNLOCK, (FnCommonConstant.MEISHO_MASTER_KBN)this.haitaCode, null);
@@ -71,7 +71,7 @@ namespace K_FN_CLIENT.View
         private async void showReferMaster()
         {
             int? kamokuCode = null;
-            if (this.screenCode == 10 || this.screenCode == 11)
+            if (this.screenCode == ConstantsScreenCode.S110_001_ShiageMeishoMaster_Shiage || this.screenCode == ConstantsScreenCode.S110_001_ShiageMeishoMaster_Kikaku)
             {
                 kamokuCode = this.kamokuCode;
             }
@@ -105,7 +105,7 @@ namespace K_FN_CLIENT.View
             this.queryBukenBase = new WsQueryBukenBase();
             this.queryBukenBase.DBConnection = DObjClientUserInfo.Instance.DBConnection;
             this.queryBukenBase.SystemUserName = DObjClientUserInfo.Instance.SystemUserInfo.USER_NM;
-            if (this.invokeType == 0)
+            if (this.invokeType == InvokeType.P_INVOKE_ING)
             {
                 this.queryBukenBase.BukenName = null;
             }

@@ -75,7 +75,7 @@ namespace K_FN_CLIENT.View
             bool isSuccess = await win.exclusionControl(FnCommonConstant.LOCK_KBN.ALL_LOCK);
             if (isSuccess)
             {
-                win.invokeType = 0;
+                win.invokeType = InvokeType.P_INVOKE_ING;
                 win.Owner = owner;
                 win.WindowStartupLocation = WindowStartupLocation.CenterOwner;
                 win.ShowDialog();
@@ -95,7 +95,7 @@ namespace K_FN_CLIENT.View
             if (isSuccess)
             {
                 win.processMenu = processMenu;
-                win.invokeType = 1;
+                win.invokeType = InvokeType.T_INVOKE_ING;
                 win.siagegroup.Visibility = Visibility.Collapsed;
                 win.Topmost = true;
                 win.WindowStartupLocation = WindowStartupLocation.CenterScreen;
@@ -114,7 +114,7 @@ namespace K_FN_CLIENT.View
         {
             // 固有マスタパス取得
             bool isSuccess = await getfixDynamicData();
-            if (this.invokeType == 0) // 起動方式が通常時
+            if (this.invokeType == InvokeType.P_INVOKE_ING) // 起動方式が通常時
             {
                 this.Title = string.Concat(
                     Display.WIN_S110_001, "  ",
@@ -142,7 +142,7 @@ namespace K_FN_CLIENT.View
                 return;
             }
 
-            if (this.screenCode == 10 || this.screenCode == 11)
+            if (this.screenCode == ConstantsScreenCode.S110_001_ShiageMeishoMaster_Shiage || this.screenCode == ConstantsScreenCode.S110_001_ShiageMeishoMaster_Kikaku)
             {
                 if (!(this.masterGrid.ActiveRecord is DataRecord record))
                 {

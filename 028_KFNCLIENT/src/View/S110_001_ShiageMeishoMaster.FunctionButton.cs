@@ -68,7 +68,7 @@ namespace K_FN_CLIENT.View
                 haitaCode = (int)newMasterType;
 
                 var masterKetsugoKbn = FnCommonConstant.MASTER_KETSUGO_KBN.CLIENT;
-                if (invokeType == 1)
+                if (invokeType == InvokeType.T_INVOKE_ING)
                 {
                     masterKetsugoKbn = FnCommonConstant.MASTER_KETSUGO_KBN.SHUBETSU;
                     if (newMasterType == FnCommonConstant.MEISHO_MASTER_KBN.SHIAGE ||
@@ -97,7 +97,7 @@ namespace K_FN_CLIENT.View
                         masterGrid.FieldSettings.AllowEdit = (this.udtMstShumokuNmInf != null);
                         masterGrid.Visibility = (this.udtMstShumokuNmInf != null) ? Visibility.Visible : Visibility.Hidden;
                         masterGrid.FieldLayoutSettings.SelectionTypeRecord = SelectionType.ExtendedAutoDrag;
-                        this.screenCode = 1;
+                        this.screenCode = ConstantsScreenCode.S110_001_ShiageMeishoMaster_Shumoku;
 
                         code.IsEnabled = true;
                         code.AllowEdit = true;
@@ -141,7 +141,7 @@ namespace K_FN_CLIENT.View
                         masterGrid.FieldSettings.AllowEdit = (this.udtMstKamokuNmInf != null && this.udtMstShumokuNmInf != null);
                         masterGrid.Visibility = (this.udtMstKamokuNmInf != null && this.udtMstShumokuNmInf != null) ? Visibility.Visible : Visibility.Hidden;
                         masterGrid.FieldLayoutSettings.SelectionTypeRecord = SelectionType.ExtendedAutoDrag;
-                        this.screenCode = 2;
+                        this.screenCode = ConstantsScreenCode.S110_001_ShiageMeishoMaster_Kamoku;
 
                         code.IsEnabled = true;
                         code.AllowEdit = true;
@@ -186,7 +186,7 @@ namespace K_FN_CLIENT.View
                         masterGrid.FieldSettings.AllowEdit = (this.udtMstBuiNmInf != null);
                         masterGrid.Visibility = (this.udtMstBuiNmInf != null) ? Visibility.Visible : Visibility.Hidden;
                         masterGrid.FieldLayoutSettings.SelectionTypeRecord = SelectionType.ExtendedAutoDrag;
-                        this.screenCode = 3;
+                        this.screenCode = ConstantsScreenCode.S110_001_ShiageMeishoMaster_Bui;
 
                         code.IsEnabled = true;
                         code.AllowEdit = true;
@@ -225,7 +225,7 @@ namespace K_FN_CLIENT.View
                         masterGrid.FieldSettings.AllowEdit = (this.udtMstShukeiNmInf != null);
                         masterGrid.Visibility = (this.udtMstShukeiNmInf != null) ? Visibility.Visible : Visibility.Hidden;
                         masterGrid.FieldLayoutSettings.SelectionTypeRecord = SelectionType.ExtendedAutoDrag;
-                        this.screenCode = 4;
+                        this.screenCode = ConstantsScreenCode.S110_001_ShiageMeishoMaster_Shukei;
 
                         code.IsEnabled = true;
                         code.AllowEdit = true;
@@ -266,7 +266,7 @@ namespace K_FN_CLIENT.View
                         masterGrid.FieldSettings.AllowEdit = (this.udtMstNaigaiNmInf != null);
                         masterGrid.Visibility = (this.udtMstNaigaiNmInf != null) ? Visibility.Visible : Visibility.Hidden;
                         masterGrid.FieldLayoutSettings.SelectionTypeRecord = SelectionType.ExtendedAutoDrag;
-                        this.screenCode = 5;
+                        this.screenCode = ConstantsScreenCode.S110_001_ShiageMeishoMaster_NaigaiKbn;
 
                         code.IsEnabled = true;
                         code.AllowEdit = true;
@@ -305,7 +305,7 @@ namespace K_FN_CLIENT.View
                         masterGrid.FieldSettings.AllowEdit = (this.udtMstShiageKbnNmInf != null);
                         masterGrid.Visibility = (this.udtMstShiageKbnNmInf != null) ? Visibility.Visible : Visibility.Hidden;
                         masterGrid.FieldLayoutSettings.SelectionTypeRecord = SelectionType.ExtendedAutoDrag;
-                        this.screenCode = 6;
+                        this.screenCode = ConstantsScreenCode.S110_001_ShiageMeishoMaster_ShiageKbn;
 
                         code.IsEnabled = true;
                         code.AllowEdit = true;
@@ -344,7 +344,7 @@ namespace K_FN_CLIENT.View
                         masterGrid.FieldSettings.AllowEdit = (this.udtMstHeyaTypeNmInf != null);
                         masterGrid.Visibility = (this.udtMstHeyaTypeNmInf != null) ? Visibility.Visible : Visibility.Hidden;
                         masterGrid.FieldLayoutSettings.SelectionTypeRecord = SelectionType.ExtendedAutoDrag;
-                        this.screenCode = 7;
+                        this.screenCode = ConstantsScreenCode.S110_001_ShiageMeishoMaster_HeyaType;
 
                         code.IsEnabled = true;
                         code.AllowEdit = true;
@@ -383,7 +383,7 @@ namespace K_FN_CLIENT.View
                         masterGrid.FieldSettings.AllowEdit = (this.udtMstHeyaNmInf != null);
                         masterGrid.Visibility = (this.udtMstHeyaNmInf != null) ? Visibility.Visible : Visibility.Hidden;
                         masterGrid.FieldLayoutSettings.SelectionTypeRecord = SelectionType.ExtendedAutoDrag;
-                        this.screenCode = 8;
+                        this.screenCode = ConstantsScreenCode.S110_001_ShiageMeishoMaster_Heya;
 
                         code.IsEnabled = true;
                         code.AllowEdit = true;
@@ -422,7 +422,7 @@ namespace K_FN_CLIENT.View
                         masterGrid.FieldSettings.AllowEdit = (this.udtMstBashoNmInf != null);
                         masterGrid.Visibility = (this.udtMstBashoNmInf != null) ? Visibility.Visible : Visibility.Hidden;
                         masterGrid.FieldLayoutSettings.SelectionTypeRecord = SelectionType.ExtendedAutoDrag;
-                        this.screenCode = 9;
+                        this.screenCode = ConstantsScreenCode.S110_001_ShiageMeishoMaster_Basho;
 
                         code.IsEnabled = true;
                         code.AllowEdit = true;
@@ -464,7 +464,7 @@ namespace K_FN_CLIENT.View
                         masterGrid.IsEnabled = (this.udtMstKamokuNmInf != null);
                         masterGrid.Visibility = (this.udtMstKamokuNmInf != null) ? Visibility.Visible : Visibility.Hidden;
                         masterGrid.FieldLayoutSettings.SelectionTypeRecord = SelectionType.Single;
-                        this.screenCode = 10;
+                        this.screenCode = ConstantsScreenCode.S110_001_ShiageMeishoMaster_Shiage;
 
                         code.IsEnabled = false;
                         code.AllowEdit = false;
@@ -515,7 +515,7 @@ namespace K_FN_CLIENT.View
                         masterGrid.IsEnabled = (this.udtMstKamokuNmInf != null);
                         masterGrid.Visibility = (this.udtMstKamokuNmInf != null) ? Visibility.Visible : Visibility.Hidden;
                         masterGrid.FieldLayoutSettings.SelectionTypeRecord = SelectionType.Single;
-                        this.screenCode = 11;
+                        this.screenCode = ConstantsScreenCode.S110_001_ShiageMeishoMaster_Kikaku;
 
                         code.IsEnabled = false;
                         code.AllowEdit = false;
@@ -561,7 +561,7 @@ namespace K_FN_CLIENT.View
                         masterGrid.FieldSettings.AllowEdit = (this.udtMstShiageMeishoGrpInf != null);
                         masterGrid.Visibility = (this.udtMstShiageMeishoGrpInf != null) ? Visibility.Visible : Visibility.Hidden;
                         masterGrid.FieldLayoutSettings.SelectionTypeRecord = SelectionType.ExtendedAutoDrag;
-                        this.screenCode = 12;
+                        this.screenCode = ConstantsScreenCode.S110_001_ShiageMeishoMaster_ShiageGroup;
 
                         code.IsEnabled = true;
                         code.AllowEdit = true;

@@ -24,13 +24,13 @@ namespace K_FN_CLIENT.View
         private async Task<bool> GetShiageNmInf(int? kamokuCode = null, SOLREMEX.Constant.FnCommonConstant.MASTER_KETSUGO_KBN ketsugoKbn = FnCommonConstant.MASTER_KETSUGO_KBN.ALL)
         {
             ketsugoKbn = FnCommonConstant.MASTER_KETSUGO_KBN.ALL;
-            if (invokeType == 1)
+            if (invokeType == InvokeType.T_INVOKE_ING)
             {
                 ketsugoKbn = FnCommonConstant.MASTER_KETSUGO_KBN.IMPORT;
             }
 
             bool ret = false;
-            if (this.screenCode == 10)
+            if (this.screenCode == ConstantsScreenCode.S110_001_ShiageMeishoMaster_Shiage)
             {
                 #region 仕上名称取得処理
                 this.udtMstShiageNmInf = await DataLoader.GetShiageNmInf(kamokuCode, this.queryBukenBase, ketsugoKbn);
@@ -53,7 +53,7 @@ namespace K_FN_CLIENT.View
                 }
                 #endregion
             }
-            if (this.screenCode == 11)
+            if (this.screenCode == ConstantsScreenCode.S110_001_ShiageMeishoMaster_Kikaku)
             {
                 #region 規格名称取得処理
                 this.udtMstKikakuNmInf = await DataLoader.GetKikakuNmInf(kamokuCode, this.queryBukenBase, ketsugoKbn);

@@ -47,7 +47,7 @@ namespace K_FN_CLIENT.View
 
         private XamDataGrid queryCurrentDataGrid()
         {
-            if (screenCode == 10 || screenCode == 11)
+            if (screenCode == ConstantsScreenCode.S110_001_ShiageMeishoMaster_Shiage || screenCode == ConstantsScreenCode.S110_001_ShiageMeishoMaster_Kikaku)
             {
                 return referGrid;
             }
@@ -56,7 +56,7 @@ namespace K_FN_CLIENT.View
 
         private CellValueEditorUtility queryCurrentDataGridHelper()
         {
-            if (screenCode == 10 || screenCode == 11)
+            if (screenCode == ConstantsScreenCode.S110_001_ShiageMeishoMaster_Shiage || screenCode == ConstantsScreenCode.S110_001_ShiageMeishoMaster_Kikaku)
             {
                 return referGridCellValueEditorHelper;
             }
@@ -65,12 +65,12 @@ namespace K_FN_CLIENT.View
 
         private bool isOneGridViewMode()
         {
-            return screenCode > 0 && screenCode != 10 && screenCode != 11;
+            return screenCode > 0 && screenCode != ConstantsScreenCode.S110_001_ShiageMeishoMaster_Shiage && screenCode != ConstantsScreenCode.S110_001_ShiageMeishoMaster_Kikaku;
         }
 
         private bool isTwoGridViewMode()
         {
-            return screenCode > 0 && (screenCode == 10 || screenCode == 11);
+            return screenCode > 0 && (screenCode == ConstantsScreenCode.S110_001_ShiageMeishoMaster_Shiage || screenCode == ConstantsScreenCode.S110_001_ShiageMeishoMaster_Kikaku);
         }
 
         private bool isGridEditable(XamDataGrid grid)
@@ -87,7 +87,7 @@ namespace K_FN_CLIENT.View
 
         private bool isExceptNaigai()
         {
-            return screenCode != 5;
+            return screenCode != ConstantsScreenCode.S110_001_ShiageMeishoMaster_NaigaiKbn;
         }
 
         private bool hasCopyRowData()

@@ -53,7 +53,7 @@ namespace K_FN_CLIENT.View
             }
 
             // ****** 重複項目チェック(見出名設定、科目別明細設定、科目同別見出明細設定) ******
-            if (this.haitaCode == 10)
+            if (this.haitaCode == ConstantsHaitaCode.S110_001_ShiageMeishoMaster_ShiageMeishoMasterTab)
             {
                 // 見出し名称チェック
                 UdtMstShiageNmInf chkShiage = this.udtMstShiageNmInf.Where(x => x.SHIAGE_NM_CD_KBN == null && (!string.IsNullOrEmpty(x.SHIAGE_NM_JODAN) || !string.IsNullOrEmpty(x.SHIAGE_NM_GEDAN))).FirstOrDefault();
@@ -74,7 +74,7 @@ namespace K_FN_CLIENT.View
             }
 
             // ****** 科目別判定 ******
-            if (this.haitaCode == 10)
+            if (this.haitaCode == ConstantsHaitaCode.S110_001_ShiageMeishoMaster_ShiageMeishoMasterTab)
             {
                 var cdShiage = this.udtMstShiageNmInf.Where(x => x.SHIAGE_NM_CD_KBN != null).ToList();
                 for (var i = 0; i < cdShiage.Count; i++)
@@ -86,12 +86,12 @@ namespace K_FN_CLIENT.View
                 cq02Param.DBConnection = queryBukenBase.DBConnection;
                 cq02Param.SystemUserName = queryBukenBase.SystemUserName;
                 cq02Param.BukenName = queryBukenBase.BukenName;
-                if (invokeType == 0)
+                if (invokeType == InvokeType.P_INVOKE_ING)
                 {
                     cq02Param.MeishoMasterName = udtMstComOptionInf.COM_MEISHO_MST_DB;
                     cq02Param.ShoriKbn = 1;
                 }
-                if (invokeType == 1)
+                if (invokeType == InvokeType.T_INVOKE_ING)
                 {
                     cq02Param.MeishoMasterName = null;
                     cq02Param.ShoriKbn = 2;
@@ -103,7 +103,7 @@ namespace K_FN_CLIENT.View
             }
 
             // ****** 基礎科目判定 ******
-            if (this.haitaCode == 11)
+            if (this.haitaCode == ConstantsHaitaCode.S110_001_ShiageMeishoMaster_ShiageKikakuMeishoMasterTab)
             {
                 // 見出し名称チェック
                 UdtMstKikakuNmInf chkKikaku = this.udtMstKikakuNmInf.Where(x => x.KIKAKU_CD_KBN == null && (!string.IsNullOrEmpty(x.KIKAKU_NM_JODAN) || !string.IsNullOrEmpty(x.KIKAKU_NM_GEDAN))).FirstOrDefault();
@@ -131,12 +131,12 @@ namespace K_FN_CLIENT.View
                 cq05Param.DBConnection = queryBukenBase.DBConnection;
                 cq05Param.SystemUserName = queryBukenBase.SystemUserName;
                 cq05Param.BukenName = queryBukenBase.BukenName;
-                if (invokeType == 0)
+                if (invokeType == InvokeType.P_INVOKE_ING)
                 {
                     cq05Param.MeishoMasterName = udtMstComOptionInf.COM_MEISHO_MST_DB;
                     cq05Param.ShoriKbn = 1;
                 }
-                if (invokeType == 1)
+                if (invokeType == InvokeType.T_INVOKE_ING)
                 {
                     cq05Param.MeishoMasterName = null;
                     cq05Param.ShoriKbn = 2;
