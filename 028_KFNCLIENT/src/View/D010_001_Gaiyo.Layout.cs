@@ -10,7 +10,7 @@ namespace K_FN_CLIENT.View
     public partial class D010_001_Gaiyo
     {
         /// <summary>
-        /// 画面レイアウトを構築します。（画面コントロールの宣言は D010_001_Gaiyo.11）
+        /// 画面レイアウトを構築します。（画面コントロールの宣言は D010_001_Gaiyo.ControlsAndConstructor）
         /// </summary>
         public void InitializeComponent()
         {
