@@ -38,7 +38,7 @@ namespace K_FN_CLIENT.View
                 //** レコードの順番に並び替えてDataItemを収集
                 var dataItems = kamokubetsuGrid.SelectedItems.Records.OfType<DataRecord>()
                                                                      .OrderBy(x => x.Index)
-                                                                     .Select(x => (object)x.DataItem)
+                                                                     .Select(x => x.DataItem)
                                                                      .OfType<UdtGaiyo3KamokuInf>();
                 if (dataItems != null && dataItems.Any())
                 {

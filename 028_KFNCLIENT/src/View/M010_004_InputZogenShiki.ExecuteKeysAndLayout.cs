@@ -301,7 +301,7 @@ namespace K_FN_CLIENT.View
                             break;
                         }
                     case Key.Enter:
-                        if (((Field)heyaInfoGridField_BrimenixMidashi).Visibility == Visibility.Collapsed)
+                        if (heyaInfoGridField_BrimenixMidashi.Visibility == Visibility.Collapsed)
                         {
                             cell(heyaSizeGrid, heyaSizeGridField_F).IsSelected = true;
                             e.Handled = true;
@@ -457,7 +457,7 @@ namespace K_FN_CLIENT.View
                     e.Handled = true;
                     break;
                 case Key.Enter:
-                    if (((Field)heyaInfoGridField_BrimenixMidashi).Visibility == Visibility.Collapsed)
+                    if (heyaInfoGridField_BrimenixMidashi.Visibility == Visibility.Collapsed)
                     {
                         cell(heyaSizeGrid, heyaSizeGridField_F).IsSelected = true;
                         e.Handled = true;
@@ -494,7 +494,7 @@ namespace K_FN_CLIENT.View
 
         private void focusFirstCells()
         {
-            if (((Field)heyaInfoGridField_BrimenixMidashi).Visibility == Visibility.Visible)
+            if (heyaInfoGridField_BrimenixMidashi.Visibility == Visibility.Visible)
             {
                 heyaInfoGrid.ActiveCell = ((DataRecord)heyaInfoGrid.Records[0]).Cells["BRIMENIX_CD_S"];
             }
