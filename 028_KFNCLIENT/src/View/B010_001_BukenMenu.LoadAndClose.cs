@@ -164,8 +164,7 @@ namespace K_FN_CLIENT.View
 
                 #region フォルダーツリー
 
-                var task = await DataTreeUtility.CreateDataTree(DObjClientUserInfo.Instance.SystemUserInfo.BUKEN_FOLDER, null, null);
-                this.treeData = task;
+                this.treeData = await DataTreeUtility.CreateDataTree(DObjClientUserInfo.Instance.SystemUserInfo.BUKEN_FOLDER, null, null);
 
                 if (this.treeData == null)
                 {
@@ -257,9 +256,7 @@ namespace K_FN_CLIENT.View
                 //"SystemData002(kfnLogo.png)の内容取得"
                 var response = await KHttpClient.Instance.SendAbsoluteRequestAsync<string>("B010_BukenMenu.svc/GetDataFolder", DObjClientUserInfo.Instance.DBConnection.InstanceName);
 
-                var responseMessage = response;
-
-                var resp = ServiceUtility.GetResponseObject<WsBukenMenuInit>(responseMessage);
+                var resp = ServiceUtility.GetResponseObject<WsBukenMenuInit>(response);
 
                 //グローバル変数に内容を保持
                 sysDataFolderPath = resp.SystemDataFolderPath;

@@ -152,8 +152,7 @@ namespace K_FN_CLIENT.View
             if (beforeReload == null)
                 findMeisaiNode(rootNode.Children);
 
-            SOLREMEX.DataObject.ViewModel.VmKamokubetsuShukei cnt = vmKamokubetsuShukei;
-            cnt.TreeData = new ObservableCollection<VmTree<UdtKamokuKagamiInf>>()
+            vmKamokubetsuShukei.TreeData = new ObservableCollection<VmTree<UdtKamokuKagamiInf>>()
             {
                 rootNode
             };

@@ -371,8 +371,7 @@ namespace K_FN_CLIENT.View
             if (isGridEditable()
                 && isMoveLineSelected() == false)
             {
-                var firstRow = getSelectedDataRecords().FirstOrDefault();
-                var target = firstRow;
+                var target = getSelectedDataRecords().FirstOrDefault();
                 if (target != null
                     && target.RowIndex > 0
                     && !vmKamokubetsuShukei.GridData[target.RowIndex - 1].IsBlankData
