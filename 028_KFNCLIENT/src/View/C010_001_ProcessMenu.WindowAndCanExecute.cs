@@ -332,8 +332,8 @@ namespace K_FN_CLIENT.View
             {
                 //Minimize状態の場合、Noに戻す
                 kanriGamenDic[key].WindowState = WindowState.Normal;
-                kanriGamenDic[key].Height = 612;
-                kanriGamenDic[key].Width = 1616;
+                kanriGamenDic[key].Height = CASCADE_HEIGHT;
+                kanriGamenDic[key].Width = CASCADE_WIDTH;
                 kanriGamenDic[key].Top = displayPointX;
                 kanriGamenDic[key].Left = displayPointY;
                 kanriGamenDic[key].Activate();

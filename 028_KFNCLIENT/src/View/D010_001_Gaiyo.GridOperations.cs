@@ -78,10 +78,10 @@ namespace K_FN_CLIENT.View
 
 			foreach (VmKijunchi vm in vmGaiyo.ShiageKubunKijunInf)
 			{
-				int shukeiKbn = 1;
+				int shukeiKbn = SHIAGE_KUBUN_SHUKEI_CODE_BETSU;
 				if (vm.ShukeiKbnMatome)
 				{
-					shukeiKbn = 2;
+					shukeiKbn = SHIAGE_KUBUN_SHUKEI_CODE_MATOME;
 				}
 
 				int? defaultValue = null;
@@ -92,15 +92,15 @@ namespace K_FN_CLIENT.View
 
 				switch (vm.RowID)
 				{
-					case 1:
+					case KIJUNCHI_GRID_ROWID_NAIBU:
 						structMstComOptionInfo.COM_NAIBU_SHIAGE_SHUKEI_KBN = shukeiKbn;
 						structMstComOptionInfo.COM_SHIAGE_DEF_NAIBU = defaultValue;
 						break;
-					case 2:
+					case KIJUNCHI_GRID_ROWID_GAIBU:
 						structMstComOptionInfo.COM_GAIBU_SHIAGE_SHUKEI_KBN = shukeiKbn;
 						structMstComOptionInfo.COM_SHIAGE_DEF_GAIBU = defaultValue;
 						break;
-					case 3:
+					case KIJUNCHI_GRID_ROWID_ZATSU:
 						structMstComOptionInfo.COM_ZATSU_SHIAGE_SHUKEI_KBN = shukeiKbn;
 						structMstComOptionInfo.COM_SHIAGE_DEF_ZATSU = defaultValue;
 						break;

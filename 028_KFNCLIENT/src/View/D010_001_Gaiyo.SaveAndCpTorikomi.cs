@@ -45,7 +45,7 @@ namespace K_FN_CLIENT.View
             if (scopedComOption is null)
                 return false;
 
-            scopedComOption.COM_BRIMENIX_SHIJI_FLG = vmGaiyo.BRIMENIX_SHIJI_FLG_CODE == 1;
+            scopedComOption.COM_BRIMENIX_SHIJI_FLG = vmGaiyo.BRIMENIX_SHIJI_FLG_CODE == BRIMENIX_SHIJI_FLG_CODE_ARI;
 
             if (!(await updateGaiyo1Inf(gaiyo1, scopedComOption)))
                 return false;

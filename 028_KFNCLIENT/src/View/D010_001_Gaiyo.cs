@@ -20,16 +20,16 @@ namespace K_FN_CLIENT.View
 	{
 		private void initComOption(SOLREMEX.DataObject.UserDataType.UdtMstComOptionInf comOption)
 		{
-			this.vmGaiyo.BRIMENIX_SHIJI_FLG_CODE = 0;
+			this.vmGaiyo.BRIMENIX_SHIJI_FLG_CODE = BRIMENIX_SHIJI_FLG_CODE_NASHI;
 			if (comOption.COM_BRIMENIX_SHIJI_FLG.GetValueOrDefault())
 			{
-				this.vmGaiyo.BRIMENIX_SHIJI_FLG_CODE = 1;
+				this.vmGaiyo.BRIMENIX_SHIJI_FLG_CODE = BRIMENIX_SHIJI_FLG_CODE_ARI;
 			}
 			this.vmGaiyo.ShiageKubunKijunInf = new List<SOLREMEX.DataObject.ViewModel.VmKijunchi>
 			{
-				this.createKijunchiViewModel(1, comOption.COM_NAIBU_SHIAGE_SHUKEI_KBN, comOption.COM_SHIAGE_DEF_NAIBU),
-				this.createKijunchiViewModel(2, comOption.COM_GAIBU_SHIAGE_SHUKEI_KBN, comOption.COM_SHIAGE_DEF_GAIBU),
-				this.createKijunchiViewModel(3, comOption.COM_ZATSU_SHIAGE_SHUKEI_KBN, comOption.COM_SHIAGE_DEF_ZATSU)
+				this.createKijunchiViewModel(KIJUNCHI_GRID_ROWID_NAIBU, comOption.COM_NAIBU_SHIAGE_SHUKEI_KBN, comOption.COM_SHIAGE_DEF_NAIBU),
+				this.createKijunchiViewModel(KIJUNCHI_GRID_ROWID_GAIBU, comOption.COM_GAIBU_SHIAGE_SHUKEI_KBN, comOption.COM_SHIAGE_DEF_GAIBU),
+				this.createKijunchiViewModel(KIJUNCHI_GRID_ROWID_ZATSU, comOption.COM_ZATSU_SHIAGE_SHUKEI_KBN, comOption.COM_SHIAGE_DEF_ZATSU)
 			};
 		}
 
@@ -105,7 +105,7 @@ namespace K_FN_CLIENT.View
 
 		private SOLREMEX.DataObject.ViewModel.VmKijunchi createKijunchiViewModel(int id, int? shukeiKubun, int? kiteiValue)
 		{
-			bool flag = shukeiKubun != null && shukeiKubun.Value == 2;
+			bool flag = shukeiKubun != null && shukeiKubun.Value == SHIAGE_KUBUN_SHUKEI_CODE_MATOME;
 			bool flag2 = !flag;
 			return new SOLREMEX.DataObject.ViewModel.VmKijunchi
 			{

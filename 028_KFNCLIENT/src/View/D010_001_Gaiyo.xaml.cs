@@ -147,15 +147,15 @@ namespace K_FN_CLIENT.View
             {
                 switch (mst.RowID)
                 {
-                    case 1:
+                    case KIJUNCHI_GRID_ROWID_NAIBU:
                         mst.Gyomidashi = Resource.Display.TXT_NAIBU;
                         break;
 
-                    case 2:
+                    case KIJUNCHI_GRID_ROWID_GAIBU:
                         mst.Gyomidashi = Resource.Display.TXT_GAIBU;
                         break;
 
-                    case 3:
+                    case KIJUNCHI_GRID_ROWID_ZATSU:
                         mst.Gyomidashi = Resource.Display.TXT_ZATSU;
                         break;
                 }
