@@ -106,10 +106,10 @@ namespace K_FN_CLIENT.View
             IEnumerable<UdtGaiyo3KamokuInf> gaiyo3Kamoku = await getGaiyo3Kamoku();
 
             //集計パターン区分初期化
-            var temp = await HanyoMeishoUtility.Instance.GetShukeiPattern();
+            var shukeiPatternList = await HanyoMeishoUtility.Instance.GetShukeiPattern();
 
             //集計有無区分初期化
-            var temp2 = await HanyoMeishoUtility.Instance.GetShukeiUmu();
+            var shukeiUmuList = await HanyoMeishoUtility.Instance.GetShukeiUmu();
 
             //種目名称初期化
             var shumokuNmInf = await DataLoader.GetShumokuNmInf();
@@ -126,14 +126,14 @@ namespace K_FN_CLIENT.View
             //仕上区分名称初期化
             var shiageKbnNmInf = await DataLoader.GetShiageKbnNmInf();
 
-            if (comOption == null || gaiyo3Kamoku == null || temp == null || temp2 == null || shumokuNmInf == null || kamokuNmInf == null || shukeiNmInf == null || naigaiNmInf == null || shiageKbnNmInf == null)
+            if (comOption == null || gaiyo3Kamoku == null || shukeiPatternList == null || shukeiUmuList == null || shumokuNmInf == null || kamokuNmInf == null || shukeiNmInf == null || naigaiNmInf == null || shiageKbnNmInf == null)
             {
                 return false;
             }
 
 
-            this.vmShukeiPatternSettei.ShukeiPatternList = temp;
-            this.vmShukeiPatternSettei.ShukeiUmuList = temp2;
+            this.vmShukeiPatternSettei.ShukeiPatternList = shukeiPatternList;
+            this.vmShukeiPatternSettei.ShukeiUmuList = shukeiUmuList;
             this.vmShukeiPatternSettei.Gaiyo3KamokuInf = this.makeGridBindingData(gaiyo3Kamoku);
             this.vmShukeiPatternSettei.ShumokuNmInf = shumokuNmInf;
             this.vmShukeiPatternSettei.KamokuNmInf = kamokuNmInf;

@@ -293,25 +293,25 @@ namespace K_FN_CLIENT.View
                 {
                     num = num - (select.LineData.SAIMOKU_KIKAKU_JUN ?? 0);
                 }
-                var temp0 = vmKamokubetsuShukei.GridData[num];
-                if (temp0.RowIndex != num)
+                var headRow = vmKamokubetsuShukei.GridData[num];
+                if (headRow.RowIndex != num)
                 {
-                    temp0.RowIndex = num;
+                    headRow.RowIndex = num;
                 }
-                rtnSelects.Add(temp0);
+                rtnSelects.Add(headRow);
                 //終端行より後の部分を探索する
                 // Blockであれ、kikakuであれ、空行までで区切る。odd_dataまで
 
                 for (var index = num + 1; index < vmKamokubetsuShukei.GridData.Count; index++)
                 {
                     //企画ではないならば、ここまで
-                    var temp = vmKamokubetsuShukei.GridData[index];
-                    if (temp.IsBlankData || temp.IsKikakuData == false) break;
-                    if (temp.RowIndex != index)
+                    var kikakuRow = vmKamokubetsuShukei.GridData[index];
+                    if (kikakuRow.IsBlankData || kikakuRow.IsKikakuData == false) break;
+                    if (kikakuRow.RowIndex != index)
                     {
-                        temp.RowIndex = index;
+                        kikakuRow.RowIndex = index;
                     }
-                    rtnSelects.Add(temp);
+                    rtnSelects.Add(kikakuRow);
                 }
 
             }
