@@ -30,17 +30,17 @@ namespace K_FN_CLIENT.View
         /// <returns>下部詳細グリッドで編集中または編集保留中の縦具本体データ要素を構成要素に含む集合オブジェクト</returns>
         private async Task<IList<VmTateguLandaniaViewContent>> AccessCacheTateguHontai(IList<UdtTateguHontaiKeyInf> delSelectKeys)
         {
-            var ede = this.tateguHontaiGrid.QueryActiveRecordData<VmTateguHontaiMergeInf>();
+            var activeHontai = this.tateguHontaiGrid.QueryActiveRecordData<VmTateguHontaiMergeInf>();
             IEnumerable<VmTateguHontaiMergeInf> selected = new List<VmTateguHontaiMergeInf>();
             selected = this.tateguHontaiGrid.CollectSelectionData<VmTateguHontaiMergeInf>();
-            if (ede is null || !selected.Any())
+            if (activeHontai is null || !selected.Any())
             {
                 return null;
             }
 
-            if (ede.HontaiCopy is null && TateguLandaniaModeler.IsNoInputValueHontaiMergeInf(ede))
+            if (activeHontai.HontaiCopy is null && TateguLandaniaModeler.IsNoInputValueHontaiMergeInf(activeHontai))
             {
-                ede = null;
+                activeHontai = null;
             }
 
             //集計に使用する縦具本体要素を構成要素に含む集合オブジェクトを、選択された要素を先頭にして作成する
@@ -58,7 +58,7 @@ namespace K_FN_CLIENT.View
                         MawariKikaku = null,
                     };
 
-                    if (i == ede)
+                    if (i == activeHontai)
                     {
                         editing = vm;
                     }

@@ -170,13 +170,13 @@ private async Task<bool> deleteSelectRow()
             // 並び順を更新
             foreach (var narabiset in narabi)
             {
-                var joubiTate = this.vmTateguLandania.HontaiData[narabiset.Key];
+                var hontai = this.vmTateguLandania.HontaiData[narabiset.Key];
 
-                if (joubiTate.HontaiCopy != null)
+                if (hontai.HontaiCopy != null)
                 {
-                    joubiTate.HontaiCopy.NARABI_JUN = narabiset.Value.NARABI_JUN;
+                    hontai.HontaiCopy.NARABI_JUN = narabiset.Value.NARABI_JUN;
                 }
-                joubiTate.HontaiInfo.NARABI_JUN = narabiset.Value.NARABI_JUN;
+                hontai.HontaiInfo.NARABI_JUN = narabiset.Value.NARABI_JUN;
             }
         }));
 
@@ -246,14 +246,14 @@ private async Task<bool> deleteSelectRow()
         if (this.inputKikaku != null)
         {
             var activeRowIndex = this.tateguHontaiGrid.MultiRow.CurrentCell.RowIndex;
-            var jouhiTate = this.tateguHontaiGrid.MultiRow.Rows[activeRowIndex].DataBoundItem as VmTateguHontaiMergeInf;
-            if (jouhiTate == null)
+            var activeHontai = this.tateguHontaiGrid.MultiRow.Rows[activeRowIndex].DataBoundItem as VmTateguHontaiMergeInf;
+            if (activeHontai == null)
             {
                 return false;
             }
 
             // 選択している建具本体情報をセット
-            this.inputKikaku.inputKikakuRefresh(jouhiTate.HontaiInfo, jouhiTate.KikakuList);
+            this.inputKikaku.inputKikakuRefresh(activeHontai.HontaiInfo, activeHontai.KikakuList);
         }
 
         return true;

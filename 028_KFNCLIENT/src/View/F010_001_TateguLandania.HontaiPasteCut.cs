@@ -35,7 +35,7 @@ namespace K_FN_CLIENT.View
             if (this.tateguHontaiGrid.CurrentCell == null) {
                 return false;
             }
-            var counsel = this.tateguHontaiGrid.CurrentCell.CellIndex;
+            var currentCellIndex = this.tateguHontaiGrid.CurrentCell.CellIndex;
             var rowIndex = this.tateguHontaiGrid.CurrentRow.Index;
             var firtHontai = this.tateguHontaiGrid.MultiRow.Rows[rowIndex].DataBoundItem as VmTateguHontaiMergeInf;
             if (firtHontai == null) {
@@ -78,7 +78,7 @@ namespace K_FN_CLIENT.View
 
             #region フォームにある方立データ（クラス変数）を更新していく
             /* キー項目 + 可変の断面前記タグ格納項目 */
-            var columnNames = this.tateguHontaiGrid.MultiRow.Rows[rowIndex].Cells.Where(x => x.Visible && x.CellIndex >= counsel)
+            var columnNames = this.tateguHontaiGrid.MultiRow.Rows[rowIndex].Cells.Where(x => x.Visible && x.CellIndex >= currentCellIndex)
                                                           .OrderBy(x => x.CellIndex)
                                                           .Select(x => x.Name).ToList();
             var columnsLength = 0;

@@ -34,7 +34,7 @@ namespace K_FN_CLIENT.View
                 var searchTateguMawariEdaNo = proofErrorInf.ERROR_KEY_2;
 
                 #region 飛先本体を確定する
-                var isJmpsHontaiDesire = false;
+                var hontaiRowMoved = false;
 
                 // 現在の本体キーと異なる場合は、本体グリッドの該当行へ移動する
                 if (!(currentHontaiKey != null
@@ -78,13 +78,13 @@ namespace K_FN_CLIENT.View
 
                     // アクティブレコード移動
                     tateguHontaiGrid.MultiRow.CurrentCellPosition = new CellPosition((int)rowIdx, 1);
-                    isJmpsHontaiDesire = true;
+                    hontaiRowMoved = true;
                 }
                 #endregion
 
                 if (proofErrorInf.DATA_ID == "C1")
                 {
-                    if (!isJmpsHontaiDesire && vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.MAWARI)
+                    if (!hontaiRowMoved && vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.MAWARI)
                     {
                         #region 現在フォーカスが立具間割グリッドの場合
                         if (vmTateguLandania.AllowEditMawari)
@@ -115,7 +115,7 @@ namespace K_FN_CLIENT.View
                     return;
                 }
 
-                if (!isJmpsHontaiDesire && vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.HONTAI)
+                if (!hontaiRowMoved && vmTateguLandania.LogicalFocus == F010_LOGICAL_FOCUS.HONTAI)
                 {
                     #region 現在フォーカスが立具本体グリッドの場合
                     if (vmTateguLandania.AllowEditHontai)
@@ -146,10 +146,10 @@ namespace K_FN_CLIENT.View
                         && tateguHontaiGrid.MultiRow.IsCurrentCellInEditMode))
                     {
                         // 本体編集フォーカスの奪い取りを回避するためのきゃんせる
-                        var strongFocusAgent = FocusManager.GetFocusScope(windowsFormHostTateguHontai);
-                        if (strongFocusAgent != null)
+                        var focusScope = FocusManager.GetFocusScope(windowsFormHostTateguHontai);
+                        if (focusScope != null)
                         {
-                            FocusManager.SetFocusedElement(strongFocusAgent, null);
+                            FocusManager.SetFocusedElement(focusScope, null);
                         }
                     }
                 }

@@ -200,14 +200,14 @@ namespace K_FN_CLIENT.View
                     }
                     if (column_name == this.tateguMawariGrid.template.mawariBaisuColumnName) 
                     {
-                        decimal? rit = null;
-                        if (CopyAndPasteUtility.ParseDecimalValue(control, ref rit, 3, 1, true) == true)
+                        decimal? baisu = null;
+                        if (CopyAndPasteUtility.ParseDecimalValue(control, ref baisu, 3, 1, true) == true)
                         {
-                            if (bef.MawariInfo.TATEGU_BAISU != rit)
+                            if (bef.MawariInfo.TATEGU_BAISU != baisu)
                             {
                                 isChanged = true;
                             }
-                            bef.MawariInfo.TATEGU_BAISU = rit;
+                            bef.MawariInfo.TATEGU_BAISU = baisu;
                         }
                     }
                     if (column_name == this.tateguMawariGrid.template.mawariKashoColumnName)

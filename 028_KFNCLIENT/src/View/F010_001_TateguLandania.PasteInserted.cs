@@ -78,7 +78,7 @@ namespace K_FN_CLIENT.View
                     this.queryRemainRowDataFromGrid<VmTateguHontaiMergeInf>(
                         tateguHontaiGrid.MultiRow, new List<int>(), currentRecord - 1);
 
-                var buffhil = dicDataBefore.Keys.OrderBy(x => x)
+                var beforeNarabi = dicDataBefore.Keys.OrderBy(x => x)
                     .Where(key => dicDataBefore[key].HontaiCopy != null)
                     .ToDictionary(key => key,
                         key => TateguLandaniaModeler.ConvertHontaiInfToNarabi(dicDataBefore[key].HontaiCopy, null));
@@ -89,13 +89,13 @@ namespace K_FN_CLIENT.View
                     var insertNarabi = TateguLandaniaModeler.ConvertHontaiInfToNarabi(activeRecordData.HontaiInfo, null);
                     insertNarabi.TYPE_BETSU_FLG = currentHontaiKey.TYPE_BETSU_FLG;
                     insertNarabi.TATEGU_HONTAI_NO = currentHontaiKey.TATEGU_HONTAI_NO;
-                    if (buffhil.ContainsKey(currentRecord))
+                    if (beforeNarabi.ContainsKey(currentRecord))
                     {
-                        buffhil[currentRecord] = insertNarabi;
+                        beforeNarabi[currentRecord] = insertNarabi;
                     }
                     else
                     {
-                        buffhil.Add(currentRecord, insertNarabi);
+                        beforeNarabi.Add(currentRecord, insertNarabi);
                     }
                 }
 
@@ -110,10 +110,10 @@ namespace K_FN_CLIENT.View
                         narabiJun++;
                     }
 
-                    foreach (var key in buffhil.Keys.OrderBy(x => x))
+                    foreach (var key in beforeNarabi.Keys.OrderBy(x => x))
                     {
-                        buffhil[key].NARABI_JUN = narabiJun;
-                        narabiList.Add(buffhil[key]);
+                        beforeNarabi[key].NARABI_JUN = narabiJun;
+                        narabiList.Add(beforeNarabi[key]);
                         narabiJun++;
                     }
                 }
@@ -122,10 +122,10 @@ namespace K_FN_CLIENT.View
                     var count = 0;
                     foreach (var key in dicDataBefore.Keys.OrderBy(x => x))
                     {
-                        if (buffhil.ContainsKey(key))
+                        if (beforeNarabi.ContainsKey(key))
                         {
-                            buffhil[key].NARABI_JUN = narabiJun;
-                            narabiList.Add(buffhil[key]);
+                            beforeNarabi[key].NARABI_JUN = narabiJun;
+                            narabiList.Add(beforeNarabi[key]);
                             narabiJun++;
                         }
                         if (count < copyContent.Count)
@@ -150,7 +150,7 @@ namespace K_FN_CLIENT.View
 
                 var hontaiList = new List<UdtTateguHontaiInf>();
                 var kikakuList = new List<UdtTateguHontaiKikakuInf>();
-                var mawantiList = new List<UdtTateguMawariInf>();
+                var mawariList = new List<UdtTateguMawariInf>();
                 var mawariKikakuList = new List<UdtTateguMawariKikakuInf>();
 
                 foreach (var content in copyContent)
@@ -197,14 +197,14 @@ namespace K_FN_CLIENT.View
                     content.Hontai.USER_NM = this.vmTateguLandania.LoginUserName;
                     hontaiList.Add(content.Hontai);
                     kikakuList = kikakuList.Concat(content.HontaiKikaku).ToList();
-                    mawantiList = mawantiList.Concat(content.Mawari).ToList();
+                    mawariList = mawariList.Concat(content.Mawari).ToList();
                     mawariKikakuList = mawariKikakuList.Concat(content.MawariKikaku).ToList();
                 }
                 this.resetRedoUndoBuffer();
 
 
                 var writeResult = await this.writeTateguData(hontaiList, kikakuList,
-                        mawantiList, mawariKikakuList, narabiList);
+                        mawariList, mawariKikakuList, narabiList);
 
                 this.isInsertCopiedRow = true;
                 // 消えた際に復元しようとするデータ

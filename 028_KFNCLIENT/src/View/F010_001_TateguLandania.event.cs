@@ -644,9 +644,9 @@ namespace K_FN_CLIENT.View
             if (key < 0) return;
 
             //'*'より前の文字列を取得する
-            var addtionedDefaultMix = key > 0 ? val.Substring(0, key) : string.Empty;
+            var widthPart = key > 0 ? val.Substring(0, key) : string.Empty;
             //'*'より後の文字列を取得する
-            var assignedTapeTypeFlag = key < val.Length - 1 ? val.Substring(key + 1) : string.Empty;
+            var heightPart = key < val.Length - 1 ? val.Substring(key + 1) : string.Empty;
 
             //計算式の最大長
             var maxLength = this.tateguMawariGrid.template.mawariKeisanShikiColumnName.Length;
@@ -665,9 +665,9 @@ namespace K_FN_CLIENT.View
                 foreach (var s in val.ToCharArray())
                 {
                     if (s == 'W')
-                        builder.Append(addtionedDefaultMix);
+                        builder.Append(widthPart);
                     else if (s == 'H')
-                        builder.Append(assignedTapeTypeFlag);
+                        builder.Append(heightPart);
                     else
                         builder.Append(s);
                 }

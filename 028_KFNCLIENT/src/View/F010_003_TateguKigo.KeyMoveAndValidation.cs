@@ -134,10 +134,10 @@ namespace K_FN_CLIENT.View {
                 var move = direction ? 1 : -1; // + :次、- :前
 
                 // 現在操作対象のカラム
-                var thisFloorField = grid.ActiveCell.Field;
+                var activeField = grid.ActiveCell.Field;
 
                 // 全ての建具で入力対象となる列
-                if (thisFloorField == this.tateguHontaiGridField_TateguKigo || thisFloorField == this.tateguHontaiGridField_Keijo || thisFloorField == this.tateguHontaiGridField_W || thisFloorField == this.tateguHontaiGridField_HabakiKetsujo) {
+                if (activeField == this.tateguHontaiGridField_TateguKigo || activeField == this.tateguHontaiGridField_Keijo || activeField == this.tateguHontaiGridField_W || activeField == this.tateguHontaiGridField_HabakiKetsujo) {
 
                     // 隣の行の同じ列を移動対象とする
                     var nextrecord = record.Index + (direction ? 1 : -1);
@@ -175,7 +175,7 @@ namespace K_FN_CLIENT.View {
                             case F010_TATEGUKEIJO_CATEGORY.H_SAIZU:
                                 // H_SAIZU rows accept only the H column among the size fields, so
                                 // a move from any other size column passes over them.
-                                if (thisFloorField == this.tateguHontaiGridField_H)
+                                if (activeField == this.tateguHontaiGridField_H)
                                     if (record != null)
                                         return record.Cells.Where(x => x.Field == grid.ActiveCell.Field).FirstOrDefault();
                                 break;

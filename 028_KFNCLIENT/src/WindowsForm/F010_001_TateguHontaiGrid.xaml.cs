@@ -61,7 +61,7 @@ namespace K_FN_CLIENT.WindowsForm
                 var rowTmp = rows.FirstOrDefault();
                 if (rowTmp != null)
                 {
-                    var mikomiCell = rowTmp.Cells.Where(x => !x.IsCollapsed
+                    var readOnlyCell = rowTmp.Cells.Where(x => !x.IsCollapsed
                         && (x.Name == this.template.TateguKamokuMeishoColumnName
                         || x.Name == this.template.TateguShukeiMeishoColumnName
                         || x.Name == this.template.TateguKeijoKeisanshikiColumnName
@@ -71,10 +71,10 @@ namespace K_FN_CLIENT.WindowsForm
                         || x.Name == this.template.TateguUserColumnName
                         )).FirstOrDefault();
 
-                    if (mikomiCell != null && (mikomiCell.Style.BackColor.A != this.vmTateguLandania.ReadOnlyCellBackground.Color.A ||
-                            mikomiCell.Style.BackColor.G != this.vmTateguLandania.ReadOnlyCellBackground.Color.G ||
-                            mikomiCell.Style.BackColor.B != this.vmTateguLandania.ReadOnlyCellBackground.Color.B ||
-                            mikomiCell.Style.BackColor.R != this.vmTateguLandania.ReadOnlyCellBackground.Color.R))
+                    if (readOnlyCell != null && (readOnlyCell.Style.BackColor.A != this.vmTateguLandania.ReadOnlyCellBackground.Color.A ||
+                            readOnlyCell.Style.BackColor.G != this.vmTateguLandania.ReadOnlyCellBackground.Color.G ||
+                            readOnlyCell.Style.BackColor.B != this.vmTateguLandania.ReadOnlyCellBackground.Color.B ||
+                            readOnlyCell.Style.BackColor.R != this.vmTateguLandania.ReadOnlyCellBackground.Color.R))
                     {
                         List<GrapeCity.Win.MultiRow.Cell> cellList = rows.SelectMany(x => x.Cells).ToList().Where(x => !(x is GrapeCity.Win.MultiRow.HeaderCell)).ToList();
 
@@ -84,17 +84,17 @@ namespace K_FN_CLIENT.WindowsForm
                         });
                     }
 
-                    var sisetu = rowTmp.Cells.Where(x => !x.IsCollapsed
+                    var shiageKikakuCell = rowTmp.Cells.Where(x => !x.IsCollapsed
                         && (x.Name == this.template.TateguShiageMeishoUpperColumnName
                         || x.Name == this.template.TateguShiageMeishoLowerColumnName
                         || x.Name == this.template.TateguKikakuMeishoUpperColumnName
                         || x.Name == this.template.TateguKikakuMeishoLowerColumnName
                         )).FirstOrDefault();
 
-                    if (sisetu != null && (sisetu.Style.BackColor.A != this.vmTateguLandania.ShiageKikakuCellBackground.Color.A ||
-                        sisetu.Style.BackColor.G != this.vmTateguLandania.ShiageKikakuCellBackground.Color.G ||
-                        sisetu.Style.BackColor.B != this.vmTateguLandania.ShiageKikakuCellBackground.Color.B ||
-                        sisetu.Style.BackColor.R != this.vmTateguLandania.ShiageKikakuCellBackground.Color.R))
+                    if (shiageKikakuCell != null && (shiageKikakuCell.Style.BackColor.A != this.vmTateguLandania.ShiageKikakuCellBackground.Color.A ||
+                        shiageKikakuCell.Style.BackColor.G != this.vmTateguLandania.ShiageKikakuCellBackground.Color.G ||
+                        shiageKikakuCell.Style.BackColor.B != this.vmTateguLandania.ShiageKikakuCellBackground.Color.B ||
+                        shiageKikakuCell.Style.BackColor.R != this.vmTateguLandania.ShiageKikakuCellBackground.Color.R))
                     {
                         List<GrapeCity.Win.MultiRow.Cell> cellList = rows.SelectMany(x => x.Cells).ToList().Where(x => !(x is GrapeCity.Win.MultiRow.HeaderCell)).ToList();
 
