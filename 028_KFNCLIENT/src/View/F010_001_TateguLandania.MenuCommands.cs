@@ -576,7 +576,7 @@ namespace K_FN_CLIENT.View
 		/// <param name="parameter"></param>
 		private void KickCommandMawariIkatsuInput_Execute(object parameter)
 		{
-			this.PdfButtonClick();
+			this.executeMawariIkatsuInput();
 		}
 
 		/// <summary>
@@ -600,7 +600,7 @@ namespace K_FN_CLIENT.View
 		/// <param name="parameter"></param>
 		private void KickCommandMawariIkatsuHenko_Execute(object parameter)
 		{
-			this.SaveConfigCommon();
+			this.executeMawariIkatsuHenko();
 		}
 		#endregion
 
@@ -651,7 +651,7 @@ namespace K_FN_CLIENT.View
 		/// <param name="parameter"></param>
 		private void KickCommandKaibetsuSuryo_Execute(object parameter)
 		{
-			this.PdfMeisaiButtonClick();
+			this.executeKaibetsuSuryo();
 		}
 
 		/// <summary>

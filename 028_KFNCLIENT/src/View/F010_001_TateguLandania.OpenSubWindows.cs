@@ -37,9 +37,9 @@ namespace K_FN_CLIENT.View
         #region 建具一括入力
 
         /// <summary>
-        ///  建具一括入力(PdfButtonClick)
+        ///  建具一括入力(executeMawariIkatsuInput)
         /// </summary>
-        private async void PdfButtonClick()
+        private async void executeMawariIkatsuInput()
         {
             //共通フォームの処理を実行・判定
             if (checkShowingCoWindow())
@@ -131,9 +131,9 @@ namespace K_FN_CLIENT.View
         #endregion
 
         /// <summary>
-        /// 建具一括更新(SaveConfigCommon)
+        /// 建具一括更新(executeMawariIkatsuHenko)
         /// </summary>
-        private async void SaveConfigCommon()
+        private async void executeMawariIkatsuHenko()
         {
             if (this.checkShowingCoWindow())
             {
@@ -164,9 +164,9 @@ namespace K_FN_CLIENT.View
 
         #region 個別数量
         /// <summary>
-        /// 個別数量(PdfMeisaiButtonClick)
+        /// 個別数量(executeKaibetsuSuryo)
         /// </summary>
-        private async void PdfMeisaiButtonClick()
+        private async void executeKaibetsuSuryo()
         {
             if (this.calcOptionKaibetsuShukei == false)
             {
