@@ -22,7 +22,7 @@ namespace K_FN_CLIENT.View
 {
 	public partial class F010_001_TateguLandania : KXamRibbonWindow, IReceivableFromParent
 	{
-		private async System.Threading.Tasks.Task<bool> executeTateguHontaiSaimokuSyounin(F010_LOGICAL_FOCUS logicalFocus)
+		private async System.Threading.Tasks.Task<bool> executeTateguSaimokuCopy(F010_LOGICAL_FOCUS logicalFocus)
 		{
 			bool flag = inputKikaku != null;
 			if (flag)
@@ -46,7 +46,7 @@ namespace K_FN_CLIENT.View
 			return result;
 		}
 
-		private async void executeTateguHontaiSaimokuKaijo(F010_LOGICAL_FOCUS logicalFocus)
+		private async void executeTateguSaimokuClear(F010_LOGICAL_FOCUS logicalFocus)
 		{
 			try
 			{

@@ -488,7 +488,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async Task<bool> kickSaimokuCopy(F010_LOGICAL_FOCUS logicalFocus)
         {
-            return await this.executeTateguHontaiSaimokuSyounin(logicalFocus);
+            return await this.executeTateguSaimokuCopy(logicalFocus);
         }
 
         /// <summary>
@@ -496,7 +496,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private void kickSaimokuClear(F010_LOGICAL_FOCUS logicalFocus)
         {
-            this.executeTateguHontaiSaimokuKaijo(logicalFocus);
+            this.executeTateguSaimokuClear(logicalFocus);
         }
         #endregion
 
