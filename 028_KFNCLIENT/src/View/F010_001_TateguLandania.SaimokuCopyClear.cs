@@ -24,24 +24,21 @@ namespace K_FN_CLIENT.View
 	{
 		private async System.Threading.Tasks.Task<bool> executeTateguSaimokuCopy(F010_LOGICAL_FOCUS logicalFocus)
 		{
-			bool flag = inputKikaku != null;
-			if (flag)
+			if (inputKikaku != null)
 			{
 				bool status = inputKikaku.saveKikaku();
 				saveAfterKikaku(status, true);
 			}
 			bool changeRecord = await saveEditData(vmTateguLandania.LogicalFocus);
-			bool flag2 = !changeRecord;
 			bool result;
-			if (flag2)
+			if (!changeRecord)
 			{
 				result = false;
 			}
 			else
 			{
 				E010_003_CopySaimoku.Execute(this, DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NM, FnCommonConstant.SAIMOKU_COPY_KICKER_TYPE.SAIMOKU_KANRI, (logicalFocus == F010_LOGICAL_FOCUS.HONTAI) ? FnCommonConstant.SAIMOKU_COPY_TATEGU_OPTION.TATEGU_HONTAI : FnCommonConstant.SAIMOKU_COPY_TATEGU_OPTION.TATEGU_MAWARI, 0);
-				bool reload = await reloadAfterCoProcess();
-				result = reload;
+				result = await reloadAfterCoProcess();
 			}
 			return result;
 		}
@@ -50,8 +47,7 @@ namespace K_FN_CLIENT.View
 		{
 			try
 			{
-				bool flag = inputKikaku != null;
-				if (flag)
+				if (inputKikaku != null)
 				{
 					bool status = inputKikaku.saveKikaku();
 					saveAfterKikaku(status, true);
@@ -59,8 +55,7 @@ namespace K_FN_CLIENT.View
 				switchEnabled(false);
 				IList<UdtTateguSaimokuClearKeyInf> keyList = null;
 				SAIMOKU_CLEAR_KICK_KUBUN kickKubun = default(SAIMOKU_CLEAR_KICK_KUBUN);
-				bool flag2 = logicalFocus == F010_LOGICAL_FOCUS.HONTAI;
-				if (flag2)
+				if (logicalFocus == F010_LOGICAL_FOCUS.HONTAI)
 				{
 					int? activeIndex = getActiveRecord(tateguHontaiGrid.MultiRow);
 					VmTateguHontaiMergeInf currentDataItem = null;
@@ -68,8 +63,7 @@ namespace K_FN_CLIENT.View
 					{
 						currentDataItem = tateguHontaiGrid.MultiRow.Rows[activeIndex.Value].DataBoundItem as VmTateguHontaiMergeInf;
 					}
-					bool flag3 = currentDataItem == null;
-					if (flag3)
+					if (currentDataItem == null)
 					{
 						return;
 					}
@@ -82,13 +76,11 @@ namespace K_FN_CLIENT.View
 						TATEGU_MAWARI_EDA_NO = default(int?)
 					}).ToList<UdtTateguSaimokuClearKeyInf>();
 					bool changeRecord = await saveEditData(vmTateguLandania.LogicalFocus);
-					bool flag4 = !changeRecord;
-					if (flag4)
+					if (!changeRecord)
 					{
 						return;
 					}
-					bool flag5 = currentHontaiKey != null;
-					if (flag5)
+					if (currentHontaiKey != null)
 					{
 						keyList.Add(new UdtTateguSaimokuClearKeyInf
 						{
@@ -103,19 +95,16 @@ namespace K_FN_CLIENT.View
 				{
 					List<int> rows = (from x in tateguMawariGrid.SelectedRows.Cast<Row>()
 					select x.Index).ToList<int>();
-					bool flag7 = rows.Count == 0;
-					if (flag7)
+					if (rows.Count == 0)
 					{
 						rows = (from x in tateguMawariGrid.SelectedCells
 						select x.RowIndex).Distinct().ToList<int>();
 					}
-					bool flag8 = rows.Count == 0 && tateguMawariGrid.CurrentCell != null;
-					if (flag8)
+					if (rows.Count == 0 && tateguMawariGrid.CurrentCell != null)
 					{
 						rows.Add(tateguMawariGrid.CurrentCell.RowIndex);
 					}
-					bool flag10 = rows.Count == 0;
-					if (flag10)
+					if (rows.Count == 0)
 					{
 						return;
 					}
@@ -129,20 +118,17 @@ namespace K_FN_CLIENT.View
 					maxIndex -= blankBefore;
 					maxIndex -= blankInside;
 					bool changeRecord2 = await saveEditData(vmTateguLandania.LogicalFocus);
-					bool flag11 = !changeRecord2;
-					if (flag11)
+					if (!changeRecord2)
 					{
 						return;
 					}
 					bool reload2 = await refreshTateguHontaiData();
-					bool flag12 = !reload2;
-					if (flag12)
+					if (!reload2)
 					{
 						await atEditDataReadFail();
 						return;
 					}
-					bool flag13 = minIndex < 0 || maxIndex < 0;
-					if (flag13)
+					if (minIndex < 0 || maxIndex < 0)
 					{
 						return;
 					}
@@ -152,8 +138,7 @@ namespace K_FN_CLIENT.View
 					foreach (Row row in rowCollection)
 					{
 						VmTateguMawariMergeInf dataItem;
-						bool flag14 = ((dataItem = (row.DataBoundItem as VmTateguMawariMergeInf)) != null) && dataItem.MawariInfo.UPDATE_CD != "Z";
-						if (flag14)
+						if (((dataItem = (row.DataBoundItem as VmTateguMawariMergeInf)) != null) && dataItem.MawariInfo.UPDATE_CD != "Z")
 						{
 							keyList.Add(new UdtTateguSaimokuClearKeyInf
 							{
@@ -165,8 +150,7 @@ namespace K_FN_CLIENT.View
 					}
 					kickKubun = SAIMOKU_CLEAR_KICK_KUBUN.TATEGU_MAWARI;
 				}
-				bool flag15 = keyList != null && keyList.Count > 0;
-				if (flag15)
+				if (keyList != null && keyList.Count > 0)
 				{
 					bool clear = await clearTateguSaimoku(keyList, (int)kickKubun);
 				}

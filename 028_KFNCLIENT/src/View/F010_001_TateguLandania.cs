@@ -236,8 +236,7 @@ namespace K_FN_CLIENT.View {
                 this.switchEnabled(false);
                 var writeResult = await this.writeEditData(record, WRITE_EDIT_DATA_REASON.ON_CURRENT_SAVE, null);
                 if (writeResult != WRITE_EIDT_DATA_RESULT.SUCCESS) {
-                    var producerInvalidated = await this.atEditDataWriteFail(record, writeResult);
-                    return producerInvalidated;
+                    return await this.atEditDataWriteFail(record, writeResult);
                 }
                 return true;
             }
