@@ -97,7 +97,7 @@ namespace K_FN_CLIENT.View
                         tateguHontaiGrid.MultiRow.CurrentCell = getCell(getCellName(cells));
 
                         // 本体リストの入力チェック処理を行う	
-                        atHontaiValidateErrorMessage(6, tateguHontaiGrid.MultiRow.CurrentCell);
+                        atHontaiValidateErrorMessage((int)VALIDATE_HONTAI_RESULT.DUPLICATE_DATA, tateguHontaiGrid.MultiRow.CurrentCell);
                         return;
                     }
 
