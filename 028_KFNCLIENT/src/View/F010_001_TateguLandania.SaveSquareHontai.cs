@@ -314,12 +314,12 @@ namespace K_FN_CLIENT.View
             var mawariSandBoxData = this.makeSandBoxData(copyData, currentHontaiInfo, ref updateInfo);
 
             // 周り四角に載る項目リストを作って配列にする
-            var holdHyokajiNameList = this.tateguHontaiGrid.MultiRow.Rows[rowIndex.Value].Cells.Where(x => x.Selected && x.Visible).Select(x => x.Name).ToList();
+            var targetFields = this.tateguHontaiGrid.MultiRow.Rows[rowIndex.Value].Cells.Where(x => x.Selected && x.Visible).Select(x => x.Name).ToList();
 
             // 保持データの中身を全部消す
             foreach (var mawari in mawariSandBoxData)
             {
-                this.setSquareLineClearTateguHontai(mawari, holdHyokajiNameList, false);
+                this.setSquareLineClearTateguHontai(mawari, targetFields, false);
             }
 
             // 更新

@@ -546,13 +546,13 @@ namespace K_FN_CLIENT.View
                 #region 不足している空白レコードの挿入
 
                 var removedRecordCount = this.vmTateguLandania.MawariData.Where(x => TateguLandaniaModeler.IsBlankMawariMergeInf(x, false)).Count();
-                var blankLinesPerMikataban = Settings.Default.TATEGU_MAWARI_BLANK_LINES;
+                var blankLinesPerHontai = Settings.Default.TATEGU_MAWARI_BLANK_LINES;
                 var selectedHontaiInfo = this.tateguHontaiGrid.MultiRow.CollectSelectionData<VmTateguHontaiMergeInf>().FirstOrDefault();
                 if (selectedHontaiInfo != null)
                 {
                     var selectedHontaiKey = TateguLandaniaModeler.ConvertHontaiInfToKey(selectedHontaiInfo.HontaiInfo);
 
-                    TateguLandaniaModeler.AddBlankMawariMerge(selectedHontaiKey, this.vmTateguLandania.MawariData, blankLinesPerMikataban - removedRecordCount);
+                    TateguLandaniaModeler.AddBlankMawariMerge(selectedHontaiKey, this.vmTateguLandania.MawariData, blankLinesPerHontai - removedRecordCount);
                 }
 
                 #endregion //不足している空白レコードの挿入

@@ -155,8 +155,8 @@ namespace K_FN_CLIENT.WindowsForm {
                 }
             }
 
-            var kairyoKeijo = colorSettingRows.Where(x => (x.DataBoundItem as VmTateguHontaiMergeInf).TATEGU_KEIJO_TYPE_CD == 13 && (x.DataBoundItem as VmTateguHontaiMergeInf).TATEGU_KEIJO_TYPE_CD != null).ToList();
-            kairyoKeijo.ForEach(x => keijoIsCircle(x.DataBoundItem as VmTateguHontaiMergeInf, x));
+            var circleKeijo = colorSettingRows.Where(x => (x.DataBoundItem as VmTateguHontaiMergeInf).TATEGU_KEIJO_TYPE_CD == 13 && (x.DataBoundItem as VmTateguHontaiMergeInf).TATEGU_KEIJO_TYPE_CD != null).ToList();
+            circleKeijo.ForEach(x => keijoIsCircle(x.DataBoundItem as VmTateguHontaiMergeInf, x));
 
             var hizumiKeijo = colorSettingRows.Where(x => (x.DataBoundItem as VmTateguHontaiMergeInf).TATEGU_KEIJO_TYPE_CD > 0 && (x.DataBoundItem as VmTateguHontaiMergeInf).TATEGU_KEIJO_TYPE_CD < 13).ToList();
             hizumiKeijo.ForEach(x => keijoIsUneven(x.DataBoundItem as VmTateguHontaiMergeInf, x));
