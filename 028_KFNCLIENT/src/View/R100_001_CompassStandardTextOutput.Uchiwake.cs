@@ -1,6 +1,6 @@
 // 他の版の内訳明細（uchiwake）作成処理群。この版では makeKaisoData から呼ばれず、
 // この版に無い API（OutputInputData, *Acs, AddEditMultiRowData, tbOutput, R000_001 画面フラグ等）で書かれているためビルド対象外。
-// R100_001_CompassStandardTextOutput.2.xaml.cs / .6.cs / .9.cs から移動したもの（行は変更なし）。
+// R100_001_CompassStandardTextOutput.HeyaNmList.cs / .GaibuNaibuKaiso.cs / .HeyaInfo.cs から移動したもの（行は変更なし）。
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -23,7 +23,7 @@ namespace K_FN_CLIENT.View
     public partial class R100_001_CompassStandardTextOutput
     {
 
-        // ---- R100_001_CompassStandardTextOutput.2.xaml.cs から移動 ----
+        // ---- R100_001_CompassStandardTextOutput.HeyaNmList.cs から移動 ----
         /// <summary>
         /// 明細データの作成
         /// </summary>
@@ -167,7 +167,7 @@ namespace K_FN_CLIENT.View
             }
         }
 
-        // ---- R100_001_CompassStandardTextOutput.6.cs から移動 ----
+        // ---- R100_001_CompassStandardTextOutput.GaibuNaibuKaiso.cs から移動 ----
         /// <summary>
         /// [Note: 縦軸 外部 or 内部 部本体・付属 区分ごとの カテゴリブロックを作成]
         /// </summary>
@@ -328,7 +328,7 @@ namespace K_FN_CLIENT.View
             }
         }
 
-        // ---- R100_001_CompassStandardTextOutput.9.cs から移動 ----
+        // ---- R100_001_CompassStandardTextOutput.HeyaInfo.cs から移動 ----
         #region 内部部屋別内訳作成
         /// <summary>
         /// 内部部屋別内訳作成
@@ -1063,7 +1063,7 @@ namespace K_FN_CLIENT.View
             tbOutput.Rows.Add(sb.ToString());
         }
 
-        // ---- R100_001_CompassStandardTextOutput.19.cs makeKamokubetsuShukeiMeisai（this.prepKey(key1, key2) の直後）から移動 ----
+        // ---- R100_001_CompassStandardTextOutput.KamokubetsuShukeiMeisai.cs makeKamokubetsuShukeiMeisai（this.prepKey(key1, key2) の直後）から移動 ----
         // 他の版の最大行数チェック（UdtUchiwakeMeisai の ROW_INDEX/SAIMOKU_* と RowIndexMaxCheck を読む）。この版では prepKey が MAX_MEISAI_COUNT を見る。
 #if false
                                 if (this.uchiwakeMeisaiList.Where(a => RowIndexMaxCheck(
