@@ -42,8 +42,7 @@ namespace K_FN_CLIENT.View
             shiageKikakuList = (from A in shiageKikakuList join B in shiageList on A.SHIAGE_LIST_NO equals B.SHIAGE_LIST_NO select A).ToList();
 
             // 計算条件を取得し、リピート種類を決める
-            var tmp = calcOption.Where(i => i.OPT_KBN == 26 && i.OPT_CD == 4).Select(i => int.Parse(i.OPT_VALUE_1)).FirstOrDefault();
-            var repeatType = tmp;
+            var repeatType = calcOption.Where(i => i.OPT_KBN == 26 && i.OPT_CD == 4).Select(i => int.Parse(i.OPT_VALUE_1)).FirstOrDefault();
 
             var wsInf = new WsQueryShiageList
             {
