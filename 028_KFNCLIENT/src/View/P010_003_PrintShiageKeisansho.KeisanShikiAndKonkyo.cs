@@ -382,7 +382,7 @@ namespace K_FN_CLIENT.View
 
             //ページ
             string pageNo = K_FN_CLIENT.Resource.Print.PRT_LBL_PAGE_TITLE + this.currentPage.ToString().PadLeft(4);
-            switch ((int?)ChohyoOutInf.PagePosition)
+            switch (ChohyoOutInf.PagePosition)
             {
                 case (int)CommonConstants.PAGE_POSITION.POSITION_POST:
                     setCellStr(23, 3, pageNo);

@@ -113,12 +113,12 @@ namespace K_FN_CLIENT.View
                     if (currentZairyoKbn != ZAIRYOKUBUN.MORUTARU && currentZairyoKbn != ZAIRYOKUBUN.KOKING)
                     {
                         setCellMensekiShucho(5, row, chukeiMenseki == 0 || chukeiMenseki == null ? null :
-                                                                    (Decimal?)chukeiMenseki * currentTypeKosu);
+                                                                    chukeiMenseki * currentTypeKosu);
                     }
                     else
                     {
                         setCellMensekiShucho(5, row, chukeiShucho == 0 || chukeiShucho == null ? null :
-                                                                    (Decimal?)chukeiShucho * currentTypeKosu);
+                                                                    chukeiShucho * currentTypeKosu);
                     }
 
                     //箇所計
@@ -137,15 +137,15 @@ namespace K_FN_CLIENT.View
                 }
 
                 //4行目出力
-                setCellSuryo(outColumn + getOutZairyoShiftCol(0, true), row, chukeiSuryo1 == 0 || chukeiSuryo1 == null ? null : (Decimal?)chukeiSuryo1 * currentTypeKosu);
-                setCellSuryo(outColumn + getOutZairyoShiftCol(1, true), row, chukeiSuryo2 == 0 || chukeiSuryo2 == null ? null : (Decimal?)chukeiSuryo2 * currentTypeKosu);
-                setCellSuryo(outColumn + getOutZairyoShiftCol(2, true), row, chukeiSuryo3 == 0 || chukeiSuryo3 == null ? null : (Decimal?)chukeiSuryo3 * currentTypeKosu);
-                setCellSuryo(outColumn + getOutZairyoShiftCol(3, true), row, chukeiSuryo4 == 0 || chukeiSuryo4 == null ? null : (Decimal?)chukeiSuryo4 * currentTypeKosu);
+                setCellSuryo(outColumn + getOutZairyoShiftCol(0, true), row, chukeiSuryo1 == 0 || chukeiSuryo1 == null ? null : chukeiSuryo1 * currentTypeKosu);
+                setCellSuryo(outColumn + getOutZairyoShiftCol(1, true), row, chukeiSuryo2 == 0 || chukeiSuryo2 == null ? null : chukeiSuryo2 * currentTypeKosu);
+                setCellSuryo(outColumn + getOutZairyoShiftCol(2, true), row, chukeiSuryo3 == 0 || chukeiSuryo3 == null ? null : chukeiSuryo3 * currentTypeKosu);
+                setCellSuryo(outColumn + getOutZairyoShiftCol(3, true), row, chukeiSuryo4 == 0 || chukeiSuryo4 == null ? null : chukeiSuryo4 * currentTypeKosu);
                 if (sidePageNo > 1)
                 {
-                    setCellSuryo(outColumn + getOutZairyoShiftCol(4, true), row, chukeiSuryo5 == 0 || chukeiSuryo5 == null ? null : (Decimal?)chukeiSuryo5 * currentTypeKosu);
-                    setCellSuryo(outColumn + getOutZairyoShiftCol(5, true), row, chukeiSuryo6 == 0 || chukeiSuryo6 == null ? null : (Decimal?)chukeiSuryo6 * currentTypeKosu);
-                    setCellSuryo(outColumn + getOutZairyoShiftCol(6, true), row, chukeiSuryo7 == 0 || chukeiSuryo7 == null ? null : (Decimal?)chukeiSuryo7 * currentTypeKosu);
+                    setCellSuryo(outColumn + getOutZairyoShiftCol(4, true), row, chukeiSuryo5 == 0 || chukeiSuryo5 == null ? null : chukeiSuryo5 * currentTypeKosu);
+                    setCellSuryo(outColumn + getOutZairyoShiftCol(5, true), row, chukeiSuryo6 == 0 || chukeiSuryo6 == null ? null : chukeiSuryo6 * currentTypeKosu);
+                    setCellSuryo(outColumn + getOutZairyoShiftCol(6, true), row, chukeiSuryo7 == 0 || chukeiSuryo7 == null ? null : chukeiSuryo7 * currentTypeKosu);
                 }
             }
 
