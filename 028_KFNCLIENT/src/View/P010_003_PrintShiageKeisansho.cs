@@ -1348,14 +1348,14 @@ namespace K_FN_CLIENT.View
             String pageStr = Prop.Print.PRT_LBL_PAGE_TITLE + this.currentPage.ToString().PadLeft(4);
             switch (ChohyoOutInf.PagePosition)
             {
-                case 1:
+                case (int)CommonConstants.PAGE_POSITION.POSITION_POST:
                     this.setCellStr(COL_PAGE_TOP, ROW_PAGE_TOP, pageStr);
                     break;
-                case 2:
+                case (int)CommonConstants.PAGE_POSITION.POSITION_UNDER:
                     this.setCellStr(COL_PAGE_BOTTOM, ROW_PAGE_BOTTOM, pageStr);
                     this.setCellHorizontalAlignment(COL_PAGE_BOTTOM, ROW_PAGE_BOTTOM, JalvoRia.ExcelCreator.HorizontalAlignment.Right);
                     break;
-                case 3:
+                case (int)CommonConstants.PAGE_POSITION.POSITION_BOTH:
                     this.setCellStr(COL_PAGE_BOTTOM, ROW_PAGE_BOTTOM, pageStr);
                     break;
             }
