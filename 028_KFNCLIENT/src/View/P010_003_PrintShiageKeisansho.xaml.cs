@@ -292,7 +292,7 @@ namespace K_FN_CLIENT.View
 						heyaB = heyaB + " " + rit;
 						continue;
 					}
-					if (item.EDA_NO >= MIKIRE_SHIAGE_MEISHO && item.EDA_NO <= 45)
+					if (item.EDA_NO >= 31 && item.EDA_NO <= 45)
 					{
 						mikiriShot = mikiriShot + " " + rit;
 						continue;
