@@ -160,9 +160,9 @@ namespace K_FN_CLIENT.View
             // 分割呼び出しの上限を求める
             // 分割読み取りの件数で割って
             // 余りがあれば、+1する
-            var remiander = 0;
-            var quotient = Math.DivRem(shiageResult.Count(), shiageRoomBaseCount, out remiander);
-            if (remiander > 0)
+            var remainder = 0;
+            var quotient = Math.DivRem(shiageResult.Count(), shiageRoomBaseCount, out remainder);
+            if (remainder > 0)
             {
                 quotient++;
             }

@@ -155,16 +155,16 @@ namespace K_FN_CLIENT.View
                                          && A.LANDANIA_KBN == rec.ShiageInf.SAIMOKU_LANDANIA_KBN
                                          );
 
-                var saqTest = from A in saimokuColmunList
+                var saimoku = from A in saimokuColmunList
                               join B in shiageSaimokuList on new { A.ShiageKbn, A.NaigaiKbn } equals new { ShiageKbn = B.SHIAGE_KBN, NaigaiKbn = B.NAIGAI_KBN } into tmpB
                               from joinB in tmpB.DefaultIfEmpty()
                               select joinB == null ? new UdtShiageListSaimokuInf { UPDATE_CD = "Z" } : joinB;
 
                 // nullの場合は科目リストが空のまま
-                if (saqTest != null)
+                if (saimoku != null)
                 {
-                    rec.SaveSaimokuInf = saqTest.ToList();
-                    rec.SaimokuInf = ZENRARIA.Utility.CommonUtility.DeepCopy(saqTest.ToList());
+                    rec.SaveSaimokuInf = saimoku.ToList();
+                    rec.SaimokuInf = ZENRARIA.Utility.CommonUtility.DeepCopy(saimoku.ToList());
                 }
             }
             // チェック＆算出処理を行い、エラーリストを返却する

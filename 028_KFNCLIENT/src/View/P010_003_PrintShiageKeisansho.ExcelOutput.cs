@@ -110,24 +110,24 @@ namespace K_FN_CLIENT.View
 						// 仕上名称、規格が設定されている場合、格納リストに追加
 						if (tempInfo.Any())
 						{
-							var meiTep = new UdtShiageKeisanMeisaiInf();
+							var meiTemp = new UdtShiageKeisanMeisaiInf();
 							// 代表行は積算明細情報を使用
-							meiTep = ZENRARIA.Utility.CommonUtility.DeepCopy(mei);
-							meiTep.SHIAGE_NM = tempInfo[0].SHIAGE_NM;
-							meiTep.KIKAKU_NM = tempInfo[0].KIKAKU_NM;
-							meiTep.HENKAN_KEISU = tempInfo[0].HENKAN_KEISU;
-							meiTep.BASHO_NM = tempInfo[0].BASHO_NM;
+							meiTemp = ZENRARIA.Utility.CommonUtility.DeepCopy(mei);
+							meiTemp.SHIAGE_NM = tempInfo[0].SHIAGE_NM;
+							meiTemp.KIKAKU_NM = tempInfo[0].KIKAKU_NM;
+							meiTemp.HENKAN_KEISU = tempInfo[0].HENKAN_KEISU;
+							meiTemp.BASHO_NM = tempInfo[0].BASHO_NM;
 							if (tempMeisai.Any())
 							{
 								if (this.shiageKeisanOption.BashoMeishoOut == 1)
 								{
-									meiTep.BASHO_NM = null;
+									meiTemp.BASHO_NM = null;
 								}
-								meiTep.TANI_NM = null;
+								meiTemp.TANI_NM = null;
 							}
 								
-							meiTep.LIST_NARABI_JUN = narabiJun++;
-							tempMeisai.Add(meiTep);
+							meiTemp.LIST_NARABI_JUN = narabiJun++;
+							tempMeisai.Add(meiTemp);
 							tempInfo.RemoveAt(0);
 						}
 					}

@@ -224,7 +224,7 @@ namespace K_FN_CLIENT.View
 				if (ShiageLandania.CalcHeyaShape(heyaKeijoInf, shiageHeyaInf) != 0)
 					return;
 
-				var zusee = new DObjShiageRoomFigure
+				var figure = new DObjShiageRoomFigure
 				{
 					Heya = heyaData,
 					Keijo = heyaKeijoInf.FirstOrDefault(),
@@ -233,7 +233,7 @@ namespace K_FN_CLIENT.View
 
 				//仕上室情報にベース情報をセットしなおす
 				//表示する室情報の作成
-				G100_002_RoomKeijouSeiSei.CreateRoomKeijo(zusee, wLabelArray, ref canvas, polygon, true);
+				G100_002_RoomKeijouSeiSei.CreateRoomKeijo(figure, wLabelArray, ref canvas, polygon, true);
 
                 canvas.Measure(new System.Windows.Size(canvas.Width, canvas.Height));
                 canvas.Arrange(new WpfRect(new System.Windows.Size(canvas.Width, canvas.Height)));

@@ -236,8 +236,8 @@ namespace K_FN_CLIENT.View
                     break;
             }
 
-            var rdeo = await outputReport();
-            return atOutputReportEnd(rdeo);
+            var result = await outputReport();
+            return atOutputReportEnd(result);
         }
     }
 }

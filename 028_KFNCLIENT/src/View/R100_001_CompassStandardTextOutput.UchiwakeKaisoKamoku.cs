@@ -28,7 +28,7 @@ namespace K_FN_CLIENT.View
             string[] ary = new string[6];
             int[] dKey1 = null, dKey2 = null;
 
-            int hikariAssyu = 0;
+            int ownLevel = 0;
             int shumoku = 0;
             int kamoku = 0;
             int shukei = 0;
@@ -56,7 +56,7 @@ namespace K_FN_CLIENT.View
                     ary[idx - 1] = space2Zero;
 
                     if (space2Zero != KEY_NASHI)
-                        hikariAssyu = idx;
+                        ownLevel = idx;
                 }
 
                 // 開創区分が 上２階層 または それ以外
@@ -72,7 +72,7 @@ namespace K_FN_CLIENT.View
                     foreach (var idx in Enumerable.Range(1, 6))
                     {
                         // 自分は飛ばす
-                        if (hikariAssyu != idx)
+                        if (ownLevel != idx)
                             sbBrimenix2.Append(ary[idx - 1]);
                         else
                             sbBrimenix2.Append(KEY_NASHI);
@@ -128,7 +128,7 @@ namespace K_FN_CLIENT.View
             string[] ary = new string[6];
             int[] dKey1 = null, dKey2 = null;
 
-            int hikariAssyu = 0;
+            int ownLevel = 0;
             int shumoku = 0;
             int kamoku = 0;
             int shukei = 0;
@@ -161,7 +161,7 @@ namespace K_FN_CLIENT.View
                     ary[idx - 1] = space2Zero;
 
                     if (space2Zero != KEY_NASHI)
-                        hikariAssyu = idx;
+                        ownLevel = idx;
                 }
                 if (!noGroup)
                 {
@@ -183,7 +183,7 @@ namespace K_FN_CLIENT.View
                     foreach (var idx in Enumerable.Range(1, 6))
                     {
                         // 自分は飛ばす
-                        if (hikariAssyu != idx)
+                        if (ownLevel != idx)
                             sbBrimenix2.Append(ary[idx - 1]);
                         else
                             sbBrimenix2.Append(KEY_NASHI);
