@@ -396,8 +396,7 @@ namespace K_FN_CLIENT.View
                     if (errorInfList.Any())
                     {
                         ret = await writeProofError(errorInfList);
-                        bool r = ret; 
-                        if (!r)
+                        if (!ret)
                         {
                             return false;
                         }

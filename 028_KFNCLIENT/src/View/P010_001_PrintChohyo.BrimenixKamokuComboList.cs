@@ -51,8 +51,7 @@ namespace K_FN_CLIENT.View
             comboList.Add(comboItem);
 
             //空白用集計区分を初期化
-            int?[] shukeiCds = new int?[4] { null, null, null, null };
-            int?[] shukeiCodes = shukeiCds;
+            int?[] shukeiCodes = new int?[4] { null, null, null, null };
 
             //上位の集計区分
             for (var i = 0; i < shukei - 2; i++)

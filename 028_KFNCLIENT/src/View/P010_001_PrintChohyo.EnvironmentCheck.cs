@@ -62,8 +62,7 @@ namespace K_FN_CLIENT.View
                     alertMsg = string.Format(Message.IZ999_010, haitaStatus.UserName);
                     break;
                 case 3:
-                    string lockErrMsg = (lockKbn == FnCommonConstant.LOCK_KBN.KAIKEI) ? Message.EZ999_015 : Message.EZ999_016;
-                    alertMsg = lockErrMsg;
+                    alertMsg = (lockKbn == FnCommonConstant.LOCK_KBN.KAIKEI) ? Message.EZ999_015 : Message.EZ999_016;
                     alertIcon = MessageBoxImage.Exclamation;
                     break;
             }

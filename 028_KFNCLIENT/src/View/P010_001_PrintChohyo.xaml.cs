@@ -411,8 +411,7 @@ namespace K_FN_CLIENT.View
             if (this.shukeiPatternType.SelectedValue != null && patternImageList != null && patternImageList.Count > 0)
             {
                 // 画像設定
-                String temp = this.shukeiPatternType.SelectedValue.ToString();
-                int index = Convert.ToInt32(temp);
+                int index = Convert.ToInt32(this.shukeiPatternType.SelectedValue.ToString());
                 this.shukeiPatternTypeImage.Source = new System.Windows.Media.Imaging.BitmapImage(new Uri(patternImageList[index].Image, UriKind.RelativeOrAbsolute));
 
             }

@@ -133,8 +133,7 @@ namespace K_FN_CLIENT.View
         /// <returns>四捨五入終了数量</returns>
         private decimal? roundNum(decimal? taisho, int keta)
         {
-            decimal? ret = ZENRARIA.Utility.CommonUtility.EffectiveDigit(taisho, keta, ZENRARIA.Utility.CommonUtility.EFFECTIVE_TYPE.ROUND);
-            return ret;
+            return ZENRARIA.Utility.CommonUtility.EffectiveDigit(taisho, keta, ZENRARIA.Utility.CommonUtility.EFFECTIVE_TYPE.ROUND);
         }
 
         /// <summary>

@@ -216,8 +216,7 @@ namespace K_FN_CLIENT.View
 						}
 
 						// 部分コードを見て次の行と仕上コードを見比べ、異なる場合は詳細行を跨げないので改行させる
-						int? cordCompare = mei.BUI_CD_KBN;
-						if (cordCompare != wBuiCodeKbn)
+						if (mei.BUI_CD_KBN != wBuiCodeKbn)
 						{
 							wShiageCode = null;
 						}
