@@ -1,5 +1,5 @@
 // 物件比較一覧：旧データアクセス基盤（GetWebServiceConnector / DbOperations / WsSendParam / T_*テーブル / Kanshi）で書かれた処理。
-// その基盤はどこにも無いためビルド対象外（K_BH_CLIENT.csproj で除外）。呼ばれる処理は .4 / .11 で BhHttpClient・RcHttpClient・FnHttpClient 経由に置き換え済み。
+// その基盤はどこにも無いためビルド対象外（K_BH_CLIENT.csproj で除外）。呼ばれる処理は A010_001_BukenHikakuList.LayoutAndCopyPaste.cs / A010_001_BukenHikakuList.InsertPaste.cs で BhHttpClient・RcHttpClient・FnHttpClient 経由に置き換え済み。
 namespace K_BH_CLIENT.View
 {
     #region using
