@@ -1,5 +1,5 @@
 // 物件概要：旧Webサービスクライアント（BukenGaiyoMgmtWebServiceClient / App.connInf / App.loginUserInf）で書かれた処理の元の形。
-// ビルド対象外（K_BH_CLIENT.csproj で除外）。.8 では B010_001_BukenGaiyo.cs の BhHttpClient 経由の処理に置き換え済み。
+// ビルド対象外（K_BH_CLIENT.csproj で除外）。B010_001_BukenGaiyo.InputCheck.cs では B010_001_BukenGaiyo.cs の BhHttpClient 経由の処理に置き換え済み。
 using System;
 using System.Collections.Generic;
 using System.Linq;

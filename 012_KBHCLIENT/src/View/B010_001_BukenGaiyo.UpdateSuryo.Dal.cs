@@ -1,5 +1,5 @@
 // 物件概要：別系統のデータアクセス（DB.Socket / WsDataName / WsCommonReq / PostKaoHensyu / KYOEI_Common 等、どこにも無い部品）で書かれた処理の元の形。
-// ビルド対象外（K_BH_CLIENT.csproj で除外）。呼ばれる処理は .9 で BhHttpClient 経由（.12／.13 の処理）に置き換え済み。
+// ビルド対象外（K_BH_CLIENT.csproj で除外）。呼ばれる処理は B010_001_BukenGaiyo.BrinetroControlBind.cs で BhHttpClient 経由（B010_001_BukenGaiyo.CreateDispData.cs／B010_001_BukenGaiyo.ConstantsAndToolbar.cs の処理）に置き換え済み。
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

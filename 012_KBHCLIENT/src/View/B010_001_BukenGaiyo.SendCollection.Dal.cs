@@ -1,5 +1,5 @@
 // 物件概要：国交省伝送データ作成の元の形（SetXmlBHSetting / BHComFunction / OpenExcelData / B010_001_BukenGaiyoFunc / mainWindow.MsgControl 等、どこにも無い部品を使う）。
-// ビルド対象外（K_BH_CLIENT.csproj で除外）。呼ばれる処理は .3 で writeCollectionFolder（B010_001_BukenGaiyo.Collection.cs）に置き換え済み。
+// ビルド対象外（K_BH_CLIENT.csproj で除外）。呼ばれる処理は B010_001_BukenGaiyo.BrinetroMode.cs で writeCollectionFolder（B010_001_BukenGaiyo.Collection.cs）に置き換え済み。
 using System;
 using System.Threading.Tasks;
 using System.Windows;

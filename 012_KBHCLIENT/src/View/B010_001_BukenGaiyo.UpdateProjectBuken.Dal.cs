@@ -1,5 +1,5 @@
 // 物件概要：旧データアクセス基盤（KDbTransaction / K_BH_CLIENT_LIB / StringUtil）で書かれた処理の元の形。
-// ビルド対象外（K_BH_CLIENT.csproj で除外）。呼ばれる処理は .4 で .12 の BhHttpClient 経由の処理に置き換え済み。
+// ビルド対象外（K_BH_CLIENT.csproj で除外）。呼ばれる処理は B010_001_BukenGaiyo.DispState.cs で B010_001_BukenGaiyo.CreateDispData.cs の BhHttpClient 経由の処理に置き換え済み。
 using System;
 using System.Collections.Generic;
 using System.Linq;

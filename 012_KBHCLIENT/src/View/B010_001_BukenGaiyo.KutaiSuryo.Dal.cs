@@ -1,5 +1,5 @@
 // 物件概要：旧Webサービスアダプタ（KWebServiceAdapter / KUrlList / B010_001_BukenGaiyoConstant）と UdtHanyoNameRet.KEY_CD で書かれた処理の元の形。
-// ビルド対象外（K_BH_CLIENT.csproj で除外）。呼ばれる処理は .7 で B010_001_BukenGaiyo.cs の BhHttpClient 経由の処理に置き換え済み。GetBuiNm はどこからも呼ばれない。
+// ビルド対象外（K_BH_CLIENT.csproj で除外）。呼ばれる処理は B010_001_BukenGaiyo.TranslateRcData.cs で B010_001_BukenGaiyo.cs の BhHttpClient 経由の処理に置き換え済み。GetBuiNm はどこからも呼ばれない。
 using System;
 using System.Collections.Generic;
 using System.Linq;
