@@ -309,7 +309,7 @@ namespace GARDEMEX
                             short i = 0;
                             short j = 0;
                             int n = 0;
-                            DrawElement doe = (DrawElement)_drawCB.DrawElement(nElmID[0]);
+                            DrawElement doe = _drawCB.DrawElement(nElmID[0]);
                             doe.SetTag((int)PId.T_COLUMN);
                             if (bSTFlag == false)
                             {

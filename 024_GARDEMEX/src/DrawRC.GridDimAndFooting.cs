@@ -504,7 +504,7 @@ namespace GARDEMEX
                 }
                 #endregion
 
-                CADBuilderLib.DrawElement el = (CADBuilderLib.DrawElement)_drawCB.DrawElement(iElm[0]);
+                CADBuilderLib.DrawElement el = _drawCB.DrawElement(iElm[0]);
                 //1.構造要素種別
                 el.SetTag((Int16)STRT_TYPE.FOOTING);
 

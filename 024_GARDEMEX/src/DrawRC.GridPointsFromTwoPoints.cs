@@ -618,7 +618,7 @@ namespace GARDEMEX
                                     for (int j = 0; j < nSpLstID.Count(); j++)
                                     {
                                         pElm = null;
-                                        pElm = (DrawElement)_drawCB.DrawElement(nSpLstID[j]);
+                                        pElm = _drawCB.DrawElement(nSpLstID[j]);
                                         if (nSpLstID[j] != nGrid && pElm != null)
                                         {
                                             x1 = 0;

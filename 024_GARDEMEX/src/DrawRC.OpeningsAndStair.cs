@@ -146,7 +146,7 @@ namespace GARDEMEX
                     ey = 0;
                     h = 0;
 
-                    DRel = (DrawElement)_drawCB.DrawElement(elmNo);
+                    DRel = _drawCB.DrawElement(elmNo);
                     DRel.GetArcData(ref p[0], ref p[1], ref ex, ref ey, ref h);
 
                     distR = _drawCB.Get2PDist(p[0], p[1], W.St.X, W.St.Y);
@@ -332,7 +332,7 @@ namespace GARDEMEX
                 id++;
 
                 int ptr;
-                DrawElement Del = (DrawElement)_drawCB.DrawElement(idAry[0]);
+                DrawElement Del = _drawCB.DrawElement(idAry[0]);
 
                 Del.SetTag(nCol);
 
@@ -524,7 +524,7 @@ namespace GARDEMEX
                 id = (short)(id + 2);
 
                 int ptr = 0;
-                DrawElement Del = (DrawElement)_drawCB.DrawElement(idAry[0]);
+                DrawElement Del = _drawCB.DrawElement(idAry[0]);
 
                 Del.SetTag(14);
 
@@ -685,7 +685,7 @@ namespace GARDEMEX
                 short j = 0;
                 int ptr = 0;
 
-                DrawElement Del = (DrawElement)_drawCB.DrawElement(idAry[0]);
+                DrawElement Del = _drawCB.DrawElement(idAry[0]);
 
                 Del.SetTag(10);
 
@@ -834,8 +834,8 @@ namespace GARDEMEX
             short val = 0;
             int ptr = 0;
 
-            DrawElement copyElement = (DrawElement)_drawCB.DrawElement(copyElm);
-            DrawElement pasteElement = (DrawElement)_drawCB.DrawElement(pasteElm);
+            DrawElement copyElement = _drawCB.DrawElement(copyElm);
+            DrawElement pasteElement = _drawCB.DrawElement(pasteElm);
 
             size = copyElement.GetUserAreaSize();
             msize = size / 2;

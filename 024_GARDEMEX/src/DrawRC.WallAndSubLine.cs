@@ -26,7 +26,7 @@ namespace GARDEMEX
                 short j,p0;
                 int k = 0;
                 CADBuilderLib.DrawElement a;
-                a = (CADBuilderLib.DrawElement)(_drawCB.DrawElement(n[0]));
+                a = _drawCB.DrawElement(n[0]);
                 a.SetTag(8);
 
                 k = 0;
@@ -220,7 +220,7 @@ namespace GARDEMEX
                 short j,p0;
                 int k = 0;
                 CADBuilderLib.DrawElement a;
-                a = (CADBuilderLib.DrawElement)(_drawCB.DrawElement(n[0]));
+                a = _drawCB.DrawElement(n[0]);
                 a.SetTag(9);
 
                 k = 0;
@@ -511,11 +511,11 @@ namespace GARDEMEX
                         dy = 0.0;
                         snapHr = _drawCB.GetOnPointElm(drGd.No, gridData.St.X, gridData.St.Y, ref dx, ref dy);
                         snapHr1 = _drawCB.GetOnPointElm(drGd.No, gridData.Ed.X, gridData.Ed.Y, ref dx, ref dy);
-                        if (snapHr == (int)0)
+                        if (snapHr == 0)
                         {
                             gridData.St = drGd.St;
                         }
-                        if (snapHr1 == (int)0)
+                        if (snapHr1 == 0)
                         {
                             gridData.Ed = drGd.Ed;
                         }
@@ -594,11 +594,11 @@ namespace GARDEMEX
 
                     _drawCB.GetOnPointElm(nGridNo, DLineX[n], DLineY[n], ref DLineX[n], ref DLineY[n]);
                     nPtNo = GetPointID(DLineX[n], DLineY[n]);
-                    if ((nDrawingTime == nPtNo) && ((int)0 < nDrawingTime))
+                    if ((nDrawingTime == nPtNo) && (0 < nDrawingTime))
                     {
                         nPtNo = 0;
                     }
-                    if (nPtNo < (int)1)
+                    if (nPtNo < 1)
                     {
 
 
@@ -644,7 +644,7 @@ namespace GARDEMEX
                             }
                         }
                         /* その他の部材 */
-                        if (nPtNo < (int)1)
+                        if (nPtNo < 1)
                         {
 
                             elmNo = 0;
@@ -677,9 +677,9 @@ namespace GARDEMEX
                          * 点を新規に作る 
                          */
 
-                        if (nPtNo < (int)1)
+                        if (nPtNo < 1)
                         {
-                            if ((nPtNo < (int)1))
+                            if ((nPtNo < 1))
                             {
 
                                 /* 構造線を種類別に取得、その際に所属する構造線はスパン図用に設定する */

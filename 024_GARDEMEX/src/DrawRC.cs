@@ -1088,7 +1088,7 @@ namespace GARDEMEX
 				}
 
 				CADBuilderLib.DrawElement mdt;
-				mdt = (CADBuilderLib.DrawElement)_drawCB.DrawElement(nWork);
+				mdt = _drawCB.DrawElement(nWork);
 
 				//ユーザ領域情報をセット
 				mdt.SetTag(16);
@@ -1247,7 +1247,7 @@ namespace GARDEMEX
 				//ユーザ領域を書き込み
 				for (short j = 0; j < 2; j++)
 				{
-					mdt = (CADBuilderLib.DrawElement)_drawCB.DrawElement(nCrossItem[j]);
+					mdt = _drawCB.DrawElement(nCrossItem[j]);
 
 					pos = 0;
 

@@ -74,7 +74,7 @@ namespace GARDEMEX
                         }
                     }
 
-                    CADBuilderLib.DrawElement o = (CADBuilderLib.DrawElement)_drawCB.DrawElement(aryObjectID[0]);
+                    CADBuilderLib.DrawElement o = _drawCB.DrawElement(aryObjectID[0]);
                     o.SetTag(7);
 
                     if (!bSTFlag)

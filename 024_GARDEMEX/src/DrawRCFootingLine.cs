@@ -44,7 +44,7 @@ namespace GARDEMEX
                     short j = 0;
                     int nDrawLocation = 0;
 
-                    CADBuilderLib.DrawElement o = (CADBuilderLib.DrawElement)_drawCB.DrawElement(aryObjectID[0]);
+                    CADBuilderLib.DrawElement o = _drawCB.DrawElement(aryObjectID[0]);
                     o.SetTag(2);
 
                     nDrawLocation = 0;
