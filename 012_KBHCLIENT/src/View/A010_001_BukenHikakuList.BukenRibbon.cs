@@ -57,8 +57,7 @@ namespace K_BH_CLIENT.View
             {
                 // サーバから返却されたオブジェクトを参照し、
                 // 取得したデータを確認する。
-                WsRCCollection ret = ServiceUtility.GetResponseObject<WsRCCollection>(response);
-                return ret;
+                return ServiceUtility.GetResponseObject<WsRCCollection>(response);
             }
             // ステータスが正常では無かった場合
             else

@@ -101,8 +101,7 @@ namespace K_BH_CLIENT.View
             var status = ServiceUtility.GetStatus(response);
             if ((ServiceStatusConstant.STATUS_OK_NG)Enum.Parse(typeof(ServiceStatusConstant.STATUS_OK_NG), status) == ServiceStatusConstant.STATUS_OK_NG.NG) return null;
 
-            var collection = ServiceUtility.GetResponseObject<WsCPCollection>(response);
-            return collection;
+            return ServiceUtility.GetResponseObject<WsCPCollection>(response);
         }
 
         private async Task<WsBukenGaiyo> GetBukenGaiyoData(int? bukenNo)
@@ -112,8 +111,7 @@ namespace K_BH_CLIENT.View
             var status = ServiceUtility.GetStatus(response);
             if ((ServiceStatusConstant.STATUS_OK_NG)Enum.Parse(typeof(ServiceStatusConstant.STATUS_OK_NG), status) == ServiceStatusConstant.STATUS_OK_NG.NG) return null;
 
-            var collection = ServiceUtility.GetResponseObject<WsBukenGaiyo>(response);
-            return collection;
+            return ServiceUtility.GetResponseObject<WsBukenGaiyo>(response);
         }
 
         private async Task<bool> DeleteProjectBukenTree(WsCompassBuken bukenInf)
@@ -155,8 +153,7 @@ namespace K_BH_CLIENT.View
             var status = ServiceUtility.GetStatus(response);
             if ((ServiceStatusConstant.Z010_GET_HANYO_NAME_LIST)Enum.Parse(typeof(ServiceStatusConstant.Z010_GET_HANYO_NAME_LIST), status) == ServiceStatusConstant.Z010_GET_HANYO_NAME_LIST.ERROR) return null;
 
-            var ret = ServiceUtility.GetResponseObject<IEnumerable<UdtHanyoNameRet>>(response);
-            return ret;
+            return ServiceUtility.GetResponseObject<IEnumerable<UdtHanyoNameRet>>(response);
         }
 
         /// <summary>

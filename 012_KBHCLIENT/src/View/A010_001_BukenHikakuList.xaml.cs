@@ -332,16 +332,14 @@ namespace K_BH_CLIENT.View
         /// <summary>fn集計ファイルを情報を取得する</summary>
         private async Task<WsFNCollection> getFNCollectionData(TELMETIA.DataObject.UserDataType.UdtBukenInf bukenInf)
         {
-            var w_result = await this.ReadCollectionBukenRecordsAsync(bukenInf);
-            return w_result;
+            return await this.ReadCollectionBukenRecordsAsync(bukenInf);
         }
 
         /// <summary>rc集計ファイルを情報を取得する</summary>
         private async Task<WsRCCollection> getRCCollectionData(UdtBukenKanri buken)
         {
 
-            var w_result = await this._execReadBukkenRecordBH(buken);
-            return w_result;
+            return await this._execReadBukkenRecordBH(buken);
 
         }
     }

@@ -47,8 +47,7 @@ namespace K_BH_CLIENT.View
             {
                 // サーバから返却されたオブジェクトを参照し、
                 // 取得したデータを確認する。
-                WsFNCollection ret = ServiceUtility.GetResponseObject<WsFNCollection>(response);
-                return ret;
+                return ServiceUtility.GetResponseObject<WsFNCollection>(response);
             }
             // ステータスが正常では無かった場合
             else

@@ -244,8 +244,7 @@ namespace K_FN_CAD_CLIENT
                 {
                     endAngle += 360;
                 }
-                double arcLength = 3.14159265358979 * radius * 2 * (endAngle - startAngle) / 360;
-                return arcLength;
+                return 3.14159265358979 * radius * 2 * (endAngle - startAngle) / 360;
             }
             catch (Exception)
             {
