@@ -274,7 +274,7 @@ namespace GARDEMEX
             {
                 _drawCB.PushAttr();  //アトリビュート保存
                 //グループ名を取得
-                dt.Group = this.getGroupName((Int16)1, dt.ID, dt.List.NamType, dt.List.NamMark);
+                dt.Group = this.getGroupName((Int16)STRT_TYPE.FOOTING, dt.ID, dt.List.NamType, dt.List.NamMark);
 
                 #region レイヤ情報取得
                 //レイヤ情報取得

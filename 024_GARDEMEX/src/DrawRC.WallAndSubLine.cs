@@ -20,14 +20,14 @@ namespace GARDEMEX
                 List<DrawRCGrid> bc = new List<DrawRCGrid>();
                 short i;
 
-                dt.Group = draw2PointSp(8, dt.ID, dt.List.NamType, dt.List.NamMark, 6,
+                dt.Group = draw2PointSp((short)STRT_TYPE.WALL, dt.ID, dt.List.NamType, dt.List.NamMark, 6,
                                         dt.CodeFlr, dt.List.W, dt.St, dt.Ed, dt.ArcC, dt.ArcR, dt.Arc, n, p, r, bc);
 
                 short j,p0;
                 int k = 0;
                 CADBuilderLib.DrawElement a;
                 a = _drawCB.DrawElement(n[0]);
-                a.SetTag(8);
+                a.SetTag((int)STRT_TYPE.WALL);
 
                 k = 0;
                 a.SetUserAreaInt(k, 8); k = k + 2;

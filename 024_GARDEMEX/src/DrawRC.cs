@@ -1091,7 +1091,7 @@ namespace GARDEMEX
 				mdt = _drawCB.DrawElement(nWork);
 
 				//ユーザ領域情報をセット
-				mdt.SetTag(16);
+				mdt.SetTag((int)SpecialtyType.SPECIALTY_TYPE_GRID);
 				int pos = 0;
 
 				//情報のセット

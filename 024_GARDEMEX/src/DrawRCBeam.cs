@@ -56,7 +56,7 @@ namespace GARDEMEX
                 {
                     //PushAttrタグ設定後に配置します。
                     //配置した配置図IDは取得できます。----
-                    dt.Group = draw2PointSp(7, dt.ID, dt.List.NamType, dt.List.NamMark, 5, dt.CodeFlr, dWidth, dt.St, dt.Ed, dt.ArcC, dt.ArcR, dt.Arc, aryObjectID, pSt, aryPt, aryGrid);
+                    dt.Group = draw2PointSp((short)STRT_TYPE.GIRDER, dt.ID, dt.List.NamType, dt.List.NamMark, 5, dt.CodeFlr, dWidth, dt.St, dt.Ed, dt.ArcC, dt.ArcR, dt.Arc, aryObjectID, pSt, aryPt, aryGrid);
 
                     short i = 0;
                     short j = 0;
@@ -75,7 +75,7 @@ namespace GARDEMEX
                     }
 
                     CADBuilderLib.DrawElement o = _drawCB.DrawElement(aryObjectID[0]);
-                    o.SetTag(7);
+                    o.SetTag((int)STRT_TYPE.GIRDER);
 
                     if (!bSTFlag)
                     {
