@@ -50,7 +50,7 @@ namespace K_BH_CLIENT.View
             MstHyojiHenshuInf_List = ServiceUtility.GetResponseObject<IEnumerable<TELMETIA.DataObject.UserDataType.UdtMstHyojiHenshuInf>>(response);
 
             //列情報を取得
-            IDictionary<string, typeSpreadInfo> spreadInfoDic最す = spreadInfoDicB;
+            IDictionary<string, typeSpreadInfo> spreadInfoDic = spreadInfoDicB;
 
             foreach (var item in MstHyojiHenshuInf_List.OrderBy(x => x.DISP_NO))
             {
@@ -61,14 +61,14 @@ namespace K_BH_CLIENT.View
                     continue;
                 }
 
-                if (!spreadInfoDic最す.ContainsKey(item.KOMOKU_CD)) continue;
+                if (!spreadInfoDic.ContainsKey(item.KOMOKU_CD)) continue;
 
                 //年月を分けるのに利用する定数
                 string CHAKO_NEN = "CHAKO_NEN";//着工年
                 string KANSEI_NEN = "KANSEI_NEN";//完成年
                 string KOKI_KIKAN_NEN = "KOKI_KIKAN_NEN";//工期年
 
-                typeSpreadInfo _typeSpreadInfo = spreadInfoDic最す[item.KOMOKU_CD];
+                typeSpreadInfo _typeSpreadInfo = spreadInfoDic[item.KOMOKU_CD];
 
                 //注意
                 //年月を切り離す分割設定は表示名が決まっている。
@@ -85,21 +85,21 @@ namespace K_BH_CLIENT.View
                     string CHAKO_NICHI = "CHAKO_NICHI";//着工日
                     string CHAKO_NENGAPI_HYOGEN_KBN_NM = "CHAKO_NENGAPI_HYOGEN_KBN_NM";
 
-                    if (spreadInfoDic最す.ContainsKey(CHAKO_TSUKI))
+                    if (spreadInfoDic.ContainsKey(CHAKO_TSUKI))
                     {
-                        _typeSpreadInfo = spreadInfoDic最す[CHAKO_TSUKI];
+                        _typeSpreadInfo = spreadInfoDic[CHAKO_TSUKI];
                         _SpreadInfo.Add(_typeSpreadInfo);
                     }
 
-                    if (spreadInfoDic最す.ContainsKey(CHAKO_NICHI))
+                    if (spreadInfoDic.ContainsKey(CHAKO_NICHI))
                     {
-                        _typeSpreadInfo = spreadInfoDic最す[CHAKO_NICHI];
+                        _typeSpreadInfo = spreadInfoDic[CHAKO_NICHI];
                         _SpreadInfo.Add(_typeSpreadInfo);
                     }
 
-                    if (spreadInfoDic最す.ContainsKey(CHAKO_NENGAPI_HYOGEN_KBN_NM))
+                    if (spreadInfoDic.ContainsKey(CHAKO_NENGAPI_HYOGEN_KBN_NM))
                     {
-                        _typeSpreadInfo = spreadInfoDic最す[CHAKO_NENGAPI_HYOGEN_KBN_NM];
+                        _typeSpreadInfo = spreadInfoDic[CHAKO_NENGAPI_HYOGEN_KBN_NM];
                         _SpreadInfo.Add(_typeSpreadInfo);
                     }
 
@@ -114,21 +114,21 @@ namespace K_BH_CLIENT.View
                     string KANSEI_NICHI = "KANSEI_NICHI";//完成日
                     string KANSEI_NENGAPI_HYOGEN_KBN_NM = "KANSEI_NENGAPI_HYOGEN_KBN_NM";
 
-                    if (spreadInfoDic最す.ContainsKey(KANSEI_TSUKI))
+                    if (spreadInfoDic.ContainsKey(KANSEI_TSUKI))
                     {
-                        _typeSpreadInfo = spreadInfoDic最す[KANSEI_TSUKI];
+                        _typeSpreadInfo = spreadInfoDic[KANSEI_TSUKI];
                         _SpreadInfo.Add(_typeSpreadInfo);
                     }
 
-                    if (spreadInfoDic最す.ContainsKey(KANSEI_NICHI))
+                    if (spreadInfoDic.ContainsKey(KANSEI_NICHI))
                     {
-                        _typeSpreadInfo = spreadInfoDic最す[KANSEI_NICHI];
+                        _typeSpreadInfo = spreadInfoDic[KANSEI_NICHI];
                         _SpreadInfo.Add(_typeSpreadInfo);
                     }
 
-                    if (spreadInfoDic最す.ContainsKey(KANSEI_NENGAPI_HYOGEN_KBN_NM))
+                    if (spreadInfoDic.ContainsKey(KANSEI_NENGAPI_HYOGEN_KBN_NM))
                     {
-                        _typeSpreadInfo = spreadInfoDic最す[KANSEI_NENGAPI_HYOGEN_KBN_NM];
+                        _typeSpreadInfo = spreadInfoDic[KANSEI_NENGAPI_HYOGEN_KBN_NM];
                         _SpreadInfo.Add(_typeSpreadInfo);
                     }
 
@@ -141,9 +141,9 @@ namespace K_BH_CLIENT.View
 
                     string KOJI_KIKAN_TSUKI = "KOKI_KIKAN_TSUKI";//工期月
 
-                    if (spreadInfoDic最す.ContainsKey(KOJI_KIKAN_TSUKI))
+                    if (spreadInfoDic.ContainsKey(KOJI_KIKAN_TSUKI))
                     {
-                        _typeSpreadInfo = spreadInfoDic最す[KOJI_KIKAN_TSUKI];
+                        _typeSpreadInfo = spreadInfoDic[KOJI_KIKAN_TSUKI];
                         _SpreadInfo.Add(_typeSpreadInfo);
                     }
                 }
