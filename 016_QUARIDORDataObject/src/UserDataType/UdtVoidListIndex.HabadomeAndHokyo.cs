@@ -6,7 +6,7 @@ namespace QUARIDOR.DataObject.UserDataType
 {
     public partial class UdtVoidListIndex : ZENRARIA.DataObject.Base.KUserDataTypeBase
     {
-        #region 単片生_添麺術
+        #region 短辺幅止め
         [DataMember()]
         public int? TANPEN_HABADOME_G_KEI
         {
@@ -136,7 +136,7 @@ namespace QUARIDOR.DataObject.UserDataType
             }
         }
         #endregion
-        #region 頂片生_添麺術
+        #region 長辺幅止め
         [DataMember()]
         public string CHOHEN_HABADOME_A_ZAI_CD
         {
@@ -571,7 +571,7 @@ namespace QUARIDOR.DataObject.UserDataType
         }
         #endregion
 
-        #region 単片生
+        #region 短辺
         [DataMember()]
         public string L1_UWA_TAN_SUNPO
         {
@@ -799,7 +799,7 @@ namespace QUARIDOR.DataObject.UserDataType
         #endregion
 
 
-        #region 頂片生
+        #region 長辺
         [DataMember()]
         public string CHOHEN_UWA_HOKYO_ZAI_CD
         {
