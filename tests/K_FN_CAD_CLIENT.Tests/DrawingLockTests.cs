@@ -11,7 +11,7 @@ namespace K_FN_CAD_CLIENT.Tests
         [Fact]
         public void ADrawingWhoseWindowClosedOpensAgainAndOneStillOpenStaysLocked()
         {
-            // 開く of A and B as the list does it (frmDrawFileList.2.cs:149-153): the window loads it, then the drawing is locked
+            // 開く of A and B as the list does it (frmDrawFileList.OpenAndNew.cs:149-153): the window loads it, then the drawing is locked
             DrawFileInfo[] infos = { new DrawFileInfo() { FileName = "A.FDR" }, new DrawFileInfo() { FileName = "B.FDR" } };
             frmDrawWindow[] windows = infos.Select(info =>
             {

@@ -18,7 +18,7 @@ using Xunit;
 namespace K_FN_CLIENT.Tests
 {
     /// <summary>
-    /// 物件メニュー（B010）の物件の色変更（.10 cp_ColorSelected）：更新要求が通信エラーで失敗しても、先に取った色変更の排他ロックは解除する
+    /// 物件メニュー（B010）の物件の色変更（.ColorTreeAndBiko cp_ColorSelected）：更新要求が通信エラーで失敗しても、先に取った色変更の排他ロックは解除する
     /// （画面は WindowUnderMono。WpfForMono の Color は値をフィールドで持つので、色の数値化 ColorToInt24 はテストが答える）
     /// </summary>
     [Collection("KHttpClient")]

@@ -33,7 +33,7 @@ namespace K_FN_CLIENT.Tests
         [Fact]
         public void ShortListCodeGivesItsLastThreeDigits()
         {
-            // 明細（値はすべて 0・空）のリストコードが 13 桁より短い（.2 の 252 行目は空白で 13 桁に詰める）
+            // 明細（値はすべて 0・空）のリストコードが 13 桁より短い（.TextOutput の 252 行目は空白で 13 桁に詰める）
             var meisai = Filled(new UdtUchiwakeMeisai());
             meisai.LIST_CD = "12345";
             object output = WindowUnderMono.New("K_FN_CLIENT.View.R100_001_CompassStandardTextOutput");

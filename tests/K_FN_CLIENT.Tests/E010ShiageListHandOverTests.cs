@@ -16,8 +16,8 @@ using Xunit;
 namespace K_FN_CLIENT.Tests
 {
     /// <summary>
-    /// 仕上リスト（E010）のダブルクリック（.7 shiageListGrid_MouseDoubleClick）：ダブルクリックした行の仕上の行を、
-    /// 一覧を開いた画面の受入（.3 ShiageListFileDataExtradition）に渡す。画面は未初期化のオブジェクト（WindowUnderMono）
+    /// 仕上リスト（E010）のダブルクリック（.GridEvents shiageListGrid_MouseDoubleClick）：ダブルクリックした行の仕上の行を、
+    /// 一覧を開いた画面の受入（.SearchReplace ShiageListFileDataExtradition）に渡す。画面は未初期化のオブジェクト（WindowUnderMono）
     /// </summary>
     public class E010ShiageListHandOverTests
     {

@@ -18,8 +18,8 @@ using Xunit;
 namespace K_FN_CLIENT.Tests
 {
     /// <summary>
-    /// 仕上拾い（G100）：メモリ式入力画面から戻った計算エラーのエラー情報への変換（.74 makeMemoryShikiErrorInf）と、
-    /// 図面を閉じたときの伏図フォルダのアップロード（.70 uploadBukenInfFusezu、CAD 起動 Z620 の uploadCADFolder も同じ）と、修図／RSS の CAD を閉じたときの ini の書き戻し（Z620 proc_ExitedRSS）と、部屋一覧の登録（.71 WriteRoomList）を、画面クラス自身のメソッドで走らせる
+    /// 仕上拾い（G100）：メモリ式入力画面から戻った計算エラーのエラー情報への変換（.MemoryShikiErrorAndShotShape makeMemoryShikiErrorInf）と、
+    /// 図面を閉じたときの伏図フォルダのアップロード（.UploadFusezu uploadBukenInfFusezu、CAD 起動 Z620 の uploadCADFolder も同じ）と、修図／RSS の CAD を閉じたときの ini の書き戻し（Z620 proc_ExitedRSS）と、部屋一覧の登録（.WriteRoomList WriteRoomList）を、画面クラス自身のメソッドで走らせる
     /// （画面は未初期化のオブジェクト、WPF は stubs/WpfForMono。道具は G100ShiageLandaniaTests の WindowUnderMono）
     /// </summary>
     [Collection("KHttpClient")]

@@ -30,11 +30,11 @@ using Xunit;
 namespace K_FN_CLIENT.Tests
 {
     /// <summary>
-    /// 仕上拾い（G100）：画面を開いたときの部屋ツリー・部屋一覧の読込（.35 GetShiageHeyaList）と、作図ツール（027）が
-    /// ローカルショットフォルダに置いた連携ファイルの取込（.48 landaniaRenkei → 表示中の部屋へのショット登録）と、仕上リスト（E010）を
-    /// 閉じたあとの仕上リストボタン（.55）と、
-    /// 名称追加画面（Z170）で選んだ部屋名・場所の、メニュー（C010）を通した部屋一覧のセル（G100 の部屋名 .69 SelectDataReceived、H100 の場所）への反映と、
-    /// 拾い明細の参照（.54）が開く仕上規格の名称追加画面（Z260）で選んだ仕上名称のそのセルへの反映（.64 SetReferenceSelectData）を、
+    /// 仕上拾い（G100）：画面を開いたときの部屋ツリー・部屋一覧の読込（.ReadHeyaList GetShiageHeyaList）と、作図ツール（027）が
+    /// ローカルショットフォルダに置いた連携ファイルの取込（.LandaniaRenkei landaniaRenkei → 表示中の部屋へのショット登録）と、仕上リスト（E010）を
+    /// 閉じたあとの仕上リストボタン（.ReferenceCommandsAsync）と、
+    /// 名称追加画面（Z170）で選んだ部屋名・場所の、メニュー（C010）を通した部屋一覧のセル（G100 の部屋名 .MasterRefAndRedoUndoBuffer SelectDataReceived、H100 の場所）への反映と、
+    /// 拾い明細の参照（.RegisterAndMasterRef）が開く仕上規格の名称追加画面（Z260）で選んだ仕上名称のそのセルへの反映（.ReferenceSelectData SetReferenceSelectData）を、
     /// 画面クラス自身のメソッドで走らせる（Mono に WPF はないので画面は未初期化のオブジェクト、WPF は stubs/WpfForMono）
     /// </summary>
     [Collection("KHttpClient")]
@@ -104,7 +104,7 @@ namespace K_FN_CLIENT.Tests
                 // 接続先のインスタンス名が「\」で終わるときは WebServiceProviderUrl に送る
                 DObjClientUserInfo.Instance.WebServiceProviderUrl = baseUri;
 
-                // .32 Open と同じ呼び方（HEYAGATA、ルートを選択）
+                // .OpenAndClose Open と同じ呼び方（HEYAGATA、ルートを選択）
                 bool read = await WindowUnderMono.Call<Task<bool>>(this.g100, "ReadHeyaListData",
                     new[] { typeof(G100_TREE_SYUTOKU_KBN), typeof(G100_NAIGAI_KBN), typeof(G100_SHIBORIKOMI_KBN), typeof(string), typeof(string), typeof(string), typeof(int?), typeof(bool) },
                     G100_TREE_SYUTOKU_KBN.HEYAGATA, G100_NAIGAI_KBN.GAIBU, G100_SHIBORIKOMI_KBN.NORMAL, null, null, null, null, true);
@@ -150,7 +150,7 @@ namespace K_FN_CLIENT.Tests
                 Task<string> served = LoopbackHttp.Answer(listener, "UPDATE_SUCCESS", "7");
                 KHttpClient.Instance.BaseUri = baseUri;
 
-                // 100 ms ごとのタイマー（.12 checkFile）が呼ぶ取込
+                // 100 ms ごとのタイマー（.ListDispAndShotCommands checkFile）が呼ぶ取込
                 await WindowUnderMono.RunAsyncVoid(() => WindowUnderMono.Call<object>(this.g100, "landaniaRenkei", null));
 
                 string request = await served;
@@ -327,7 +327,7 @@ namespace K_FN_CLIENT.Tests
             };
         }
 
-        // 保存前の拾い明細の整形（.2 shiageLandaniaProcessing）を内部の部屋で走らせる
+        // 保存前の拾い明細の整形（.LandaniaProcessing shiageLandaniaProcessing）を内部の部屋で走らせる
         private void ProcessTakeOff(params VmShiageLandaniaInf[] rows)
         {
             var room = new UdtShiageHeyaInf { SHIAGE_HEYA_NO = 5 };

@@ -17,8 +17,8 @@ using Xunit;
 namespace K_FN_CLIENT.Tests
 {
     /// <summary>
-    /// H100 木材拾い：内/外/他のラジオ（.12 naigaiKubun_Checked）が内外区分を内部/外部/雑にし、部屋一覧を表示したその区分で
-    /// 保存（.13 createHeyaUpdateData）すると、階のない外部の部屋に GG、雑の部屋に ZZ の階コードが入る。名称追加ボタンはその種別の
+    /// H100 木材拾い：内/外/他のラジオ（.SaveConfigAndGridEvents naigaiKubun_Checked）が内外区分を内部/外部/雑にし、部屋一覧を表示したその区分で
+    /// 保存（.HeyaUpdateData createHeyaUpdateData）すると、階のない外部の部屋に GG、雑の部屋に ZZ の階コードが入る。名称追加ボタンはその種別の
     /// 名称追加画面を C010 に開かせる。塗装グリッド（H100_001_TosoGrid.SetDataSource）は塗装の行の少ない明細へも移り、
     /// 明細グリッドの仕上名称下段の入力（H100_001_MeisaiGrid の CellParsing）は上段・下段の組で学習マスタの科目を引く（画面クラス自身のメソッド、
     /// Mono での走らせ方は G100ShiageLandaniaTests の WindowUnderMono）
@@ -43,7 +43,7 @@ namespace K_FN_CLIENT.Tests
             foreach (string radio in new[] { "outer", "other" })
             {
                 WindowUnderMono.Call<object>(h100, "naigaiKubun_Checked", null, WindowUnderMono.Get(h100, radio), null);
-                // 部屋一覧の表示（.22 showHeyaList）はこの区分で一覧を読む
+                // 部屋一覧の表示（.ShowHeyaList showHeyaList）はこの区分で一覧を読む
                 vm.NaigaiKubunSave = vm.NaigaiKubun;
 
                 var rooms = new List<UdtMokuzaiHeyaInf> { new UdtMokuzaiHeyaInf(), new UdtMokuzaiHeyaInf { BRIMENIX_CD_S = "1F" } };

@@ -18,8 +18,8 @@ using Xunit;
 namespace K_FN_CLIENT.Tests
 {
     /// <summary>
-    /// 増減式入力（M010_004）：離れた行を選んだ行削除（.3 EditCommandDeleteRows_Execute）と、
-    /// 0 埋めされていない仕上 CD の明細の合計を部位別集計へ書く処理（.11 ImportManualKosuAsync）を画面クラス自身のメソッドで走らせる
+    /// 増減式入力（M010_004）：離れた行を選んだ行削除（.CellMoveAndRowCommands EditCommandDeleteRows_Execute）と、
+    /// 0 埋めされていない仕上 CD の明細の合計を部位別集計へ書く処理（.ImportManualKosu ImportManualKosuAsync）を画面クラス自身のメソッドで走らせる
     /// （Mono での走らせ方は G100ShiageLandaniaTests の WindowUnderMono）
     /// </summary>
     [Collection("KHttpClient")]

@@ -18,7 +18,7 @@ using Xunit;
 namespace K_FN_CLIENT.Tests
 {
     /// <summary>
-    /// E010 仕上リストの参照ボタン（.24 MasterReference_Click）はフォーカスのあるセルの種別で C010 の MeishoMasterRequest に
+    /// E010 仕上リストの参照ボタン（.ButtonClicks MasterReference_Click）はフォーカスのあるセルの種別で C010 の MeishoMasterRequest に
     /// その種別の画面を開かせる：単位は単位マスタ S120、施工・規格明細書は仕上規格の名称追加画面 Z260（その行の科目コードで）、
     /// 工事項目は科目の名称追加画面（開いていれば前に出す）。セルがなければ何も開かない（Mono での走らせ方は G100ShiageLandaniaTests の WindowUnderMono）
     /// </summary>
@@ -54,7 +54,7 @@ namespace K_FN_CLIENT.Tests
 
         private static E010_MASTER_SHUBETSU? focused;
 
-        /// <summary>フォーカスのあるセルの種別（.8 referenceMasterType の列の判定。Mono では列 Field の型を初期化できない）：なければ元の処理（アクティブセルなし）</summary>
+        /// <summary>フォーカスのあるセルの種別（.ApplyConfig referenceMasterType の列の判定。Mono では列 Field の型を初期化できない）：なければ元の処理（アクティブセルなし）</summary>
         private static bool FocusedKind(ref E010_MASTER_SHUBETSU? __result)
         {
             __result = focused;

@@ -10,8 +10,8 @@ using Xunit;
 namespace K_FN_CLIENT.Tests
 {
     /// <summary>
-    /// 科目別集計（N010）：サーバーから読んだ科目別集計データ（.3 makeGridData）のうち、グリッドに出す行と除外する行（生成データ）の振分け。
-    /// 画面は未初期化のオブジェクト（WindowUnderMono）、読込はその応答を返し、グリッドの組立（.6 makeGridData()）は省く
+    /// 科目別集計（N010）：サーバーから読んだ科目別集計データ（.ReadDataAndExclusion makeGridData）のうち、グリッドに出す行と除外する行（生成データ）の振分け。
+    /// 画面は未初期化のオブジェクト（WindowUnderMono）、読込はその応答を返し、グリッドの組立（.GridDataAndShukeiCombo makeGridData()）は省く
     /// </summary>
     public class N010KamokubetsuShukeiTests
     {

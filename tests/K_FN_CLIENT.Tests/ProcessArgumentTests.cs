@@ -9,7 +9,7 @@ using Xunit;
 namespace K_FN_CLIENT.Tests
 {
     /// <summary>
-    /// 外部プログラムへの引数：G100_001（.47）は CAD クライアント（K_FN_CAD_CLIENT）へ5つ、
+    /// 外部プログラムへの引数：G100_001（.StartShotProcess）は CAD クライアント（K_FN_CAD_CLIENT）へ5つ、
     /// Z690_PdfUtility は K-PDF へ3つの値を Display.TXT_HALF_BLANK でつないだ1本の文字列で渡す
     /// （両画面は WPF のためここでは読めない：プログラムの資源の値でつなぎ、起動したプロセスが受け取る引数を数える）
     /// </summary>

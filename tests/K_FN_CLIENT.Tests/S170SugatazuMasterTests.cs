@@ -15,7 +15,7 @@ using Xunit;
 namespace K_FN_CLIENT.Tests
 {
     /// <summary>
-    /// 姿図マスタ（S170）の保存（.6 writeSugatazuMasterInf）：画面で消した廻り行だけを削除（D）として送り、
+    /// 姿図マスタ（S170）の保存（.WriteSugatazu writeSugatazuMasterInf）：画面で消した廻り行だけを削除（D）として送り、
     /// 並び順を詰めた残りの行や、ほかの姿図の廻り行は消さない（画面は WindowUnderMono）
     /// </summary>
     [Collection("KHttpClient")]

@@ -7,8 +7,8 @@ namespace K_FN_CLIENT.View
     {
         /// <summary>
         /// 部位別部屋別の明細（外部各工事区分室別・内部・階工事分）を作成する。
-        /// .22 の kaishuOutputData のうち、この版にある手順だけを同じ振り分けで呼ぶ
-        /// （外部の工事区分内訳・科目内訳・仕上工事内訳は .22/.24 とともにビルド外）。
+        /// .KaishuOutputData の kaishuOutputData のうち、この版にある手順だけを同じ振り分けで呼ぶ
+        /// （外部の工事区分内訳・科目内訳・仕上工事内訳は .KaishuOutputData/.UchiwakeSections とともにビルド外）。
         /// </summary>
         private async Task makeBuiHeyaMeisaiData()
         {

@@ -7,7 +7,7 @@ namespace K_FN_CAD_CLIENT
 {
     /// <summary>
     /// 梁拾い (梁の幅・高さ・壁に沿うか・本数・部位/仕上コード)。OK は部位・仕上が FN マスタの仕上リストにあり、床・天井の部位でないときだけ
-    /// (IFC 出力は梁の拾いを仕上リストの名称で書き、床・天井の部位の拾いは部屋の床・天井として辺の線から書く: ConverterIFC.3.cs)
+    /// (IFC 出力は梁の拾いを仕上リストの名称で書き、床・天井の部位の拾いは部屋の床・天井として辺の線から書く: ConverterIFC.SpaceData.cs)
     /// </summary>
     public partial class frmCmdBeam : Form
     {

@@ -209,7 +209,7 @@ namespace SOLREMEX.Constant
             VIEW_OYAKOZUFUROHYO_FROM_KANSERIEXCEL = 73,
             ZAIKOSETTEI_BIM = 74,
             // E010_001_ShiageList.okProc が閉じる前に保存する呼び出し（_2 は編集モードのとき）：
-            // 部位切替で保存する .26 の TOP・INPUT・MODAL（編集モードのとき）と同じ並び
+            // 部位切替で保存する .BuiSelection の TOP・INPUT・MODAL（編集モードのとき）と同じ並び
             _0 = TOP,
             _1 = INPUT,
             _2 = OUTSIDE,
@@ -742,7 +742,7 @@ namespace SOLREMEX.Constant
         public enum HAITA_STATUS
         {
             // 排他制御の返り値: 0 取得できた、1 他ユーザが使用中(IZ999_009)、2 他の処理が使用中(IZ999_010)、3 エラー
-            // (C010_001.6 / D010_001.5 / R510_001 の数値 1/2/3 と同じメッセージで各画面が読む)
+            // (C010_001_ProcessMenu.LogoutHaitaAndLandania / D010_001_Gaiyo.ExecuteAndClosing / R510_001 の数値 1/2/3 と同じメッセージで各画面が読む)
             NORMAL_END = 0,
             CAN_USE = NORMAL_END,
             EXISTED_BY_HERE = 1,
@@ -1389,7 +1389,7 @@ namespace SOLREMEX.Constant
             ZATSU = 3,
             BOTH = 4,
             FURITAIGAI = GAI, // 振替対象外（振替対象内と対の外部）
-            FURITAIKANAI = NAI, // R100_001.2: 「2:振替対象内」
+            FURITAIKANAI = NAI, // R100_001_CompassStandardTextOutput.HeyaNmList: 「2:振替対象内」
             KBN_1 = 7,
             NASHI = 8,
             OTHER = 9,

@@ -655,7 +655,7 @@ namespace SOLREMEX.ViewEnum
     {
         NONE = 0,
         Area = 1,
-        COLORLIST_MAIN = LANDANIA_MEISAI_DATA, // 拾い明細（landaniaMeisaiData）：名称参照（.69）の名
+        COLORLIST_MAIN = LANDANIA_MEISAI_DATA, // 拾い明細（landaniaMeisaiData）：名称参照（.MasterRefAndRedoUndoBuffer）の名
         Common = 3,
         DETAIL = 4,
         EXTERNAL = 5,
@@ -697,7 +697,7 @@ namespace SOLREMEX.ViewEnum
         RIGHT = 41,
         ROOMLIST_EDIT = 42,
         ROOMLIST_TRANCITION = 43,
-        ROOMSET_ROW = HEYALIST, // 部屋一覧（heyaListData）：名称参照（.69）の名
+        ROOMSET_ROW = HEYALIST, // 部屋一覧（heyaListData）：名称参照（.MasterRefAndRedoUndoBuffer）の名
         RightFoundation = 45,
         Room = 46,
         SHIAGE_HEYA = 47,
@@ -1393,7 +1393,7 @@ namespace SOLREMEX.ViewEnum
         BRIMENIX = 0,
         GAIBU = 1,
         GAIBU_LANDANIA = 2,
-        // 内装・外装・タイプ（J010 の 内/外/タイプ ラジオが NAIBU/GAIBU/TYPE を渡し、.9 の部屋作成後の分岐が Naiso/Gaiso/TMP で読む）
+        // 内装・外装・タイプ（J010 の 内/外/タイプ ラジオが NAIBU/GAIBU/TYPE を渡し、.ListsAndLandaniaMove の部屋作成後の分岐が Naiso/Gaiso/TMP で読む）
         Gaiso = GAIBU,
         NAIBU = 4,
         NAIGAIWARI = 5,
