@@ -50,7 +50,7 @@ namespace K_BH_CLIENT.View
         /// </summary>
         protected WindowMode myMode { get; set; }
 
-        int maxClordaria = 10;               //UNDOリスト・REDOリストの最大数
+        int maxCapacity = 10;               //UNDOリスト・REDOリストの最大数
         
         /// <summary>
         /// excel出力にあたり、印刷様式ファイルをコピーするファイル情報を格納する
@@ -112,8 +112,8 @@ namespace K_BH_CLIENT.View
             this.updateMasterFlg = false;
             this.Closing += new CancelEventHandler(this.M010_HanyoMaster_Closing);
 
-            UndoList = new ArrayList(maxClordaria);
-            RedoList = new ArrayList(maxClordaria);
+            UndoList = new ArrayList(maxCapacity);
+            RedoList = new ArrayList(maxCapacity);
 
             undoFlg = false;
         }
@@ -530,7 +530,7 @@ namespace K_BH_CLIENT.View
             //undoListの最大値を超えたら、一番過去の情報をundoListから破棄する
             if (this.UndoList.Count == this.UndoList.Capacity)
             {
-                this.UndoList.Remove(this.UndoList[maxClordaria-1]);
+                this.UndoList.Remove(this.UndoList[maxCapacity-1]);
                 this.undoFlg = true;
             }
 
@@ -566,7 +566,7 @@ namespace K_BH_CLIENT.View
             //一番過去の情報をredoListから破棄する
             if (this.RedoList.Count == this.RedoList.Capacity)
             {
-                this.RedoList.Remove(this.RedoList[maxClordaria-1]);
+                this.RedoList.Remove(this.RedoList[maxCapacity-1]);
             }
 
             //引数のobjが参照型のため、引数のobjの値を自身のUndoListに代入すると、

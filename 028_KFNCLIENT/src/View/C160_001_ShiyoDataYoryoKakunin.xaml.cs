@@ -63,8 +63,8 @@ namespace K_FN_CLIENT.View {
             }
 
             //Responseオブジェクト受け取り
-            UdtDataClordaria hddClordaria = ServiceUtility.GetResponseObject<UdtDataClordaria>(response);
-            if (hddClordaria == null) {
+            UdtDataCapacity hddCapacity = ServiceUtility.GetResponseObject<UdtDataCapacity>(response);
+            if (hddCapacity == null) {
                 MessageBox.Show(Resource.Message.EZ999_008, this.Title, MessageBoxButton.OK, MessageBoxImage.Error);
 
                 this.Close();
@@ -72,17 +72,17 @@ namespace K_FN_CLIENT.View {
             }
 
             string usedSpace = null;
-            if (hddClordaria.TOTAL_SIZE != null && hddClordaria.AVAILABLE_FREE_SPACE != null) {
-                usedSpace = string.Format("{0:#,0.##}", ((decimal)(hddClordaria.TOTAL_SIZE - hddClordaria.AVAILABLE_FREE_SPACE) / 1024 / 1024));
+            if (hddCapacity.TOTAL_SIZE != null && hddCapacity.AVAILABLE_FREE_SPACE != null) {
+                usedSpace = string.Format("{0:#,0.##}", ((decimal)(hddCapacity.TOTAL_SIZE - hddCapacity.AVAILABLE_FREE_SPACE) / 1024 / 1024));
             }
             string totalSpace = null;
-            if (hddClordaria.TOTAL_SIZE != null) {
-                totalSpace = string.Format("{0:#,0.##}", (decimal)hddClordaria.TOTAL_SIZE / 1024 / 1024);
+            if (hddCapacity.TOTAL_SIZE != null) {
+                totalSpace = string.Format("{0:#,0.##}", (decimal)hddCapacity.TOTAL_SIZE / 1024 / 1024);
             }
             string rate = null;
-            if (hddClordaria.TOTAL_SIZE != null && hddClordaria.TOTAL_SIZE != 0) {
-                if (hddClordaria.AVAILABLE_FREE_SPACE != null) {
-                    rate = string.Format("{0:#,0.#}", (((decimal)hddClordaria.TOTAL_SIZE - (decimal)hddClordaria.AVAILABLE_FREE_SPACE) * 100 / (decimal)hddClordaria.TOTAL_SIZE));
+            if (hddCapacity.TOTAL_SIZE != null && hddCapacity.TOTAL_SIZE != 0) {
+                if (hddCapacity.AVAILABLE_FREE_SPACE != null) {
+                    rate = string.Format("{0:#,0.#}", (((decimal)hddCapacity.TOTAL_SIZE - (decimal)hddCapacity.AVAILABLE_FREE_SPACE) * 100 / (decimal)hddCapacity.TOTAL_SIZE));
                 }
             }
 

@@ -102,7 +102,7 @@ namespace K_FN_CLIENT.View
                     return H100_NAIGAI_KBN.BIHIN;
 
                 case "ZZ":
-                    return H100_NAIGAI_KBN.ALL483;
+                    return H100_NAIGAI_KBN.ALL;
 
                 default:
                     return H100_NAIGAI_KBN.NAIGAI;
@@ -227,7 +227,7 @@ namespace K_FN_CLIENT.View
                     return room.Where(x => (x.Room.BRIMENIX_CD_S != "GG") &&
                         (x.Room.BRIMENIX_CD_S != "ZZ")).ToArray();
 
-                case G100_NAIGAI_KBN.ALL483:
+                case G100_NAIGAI_KBN.ALL:
 
                     return room.Where(x => x.Room.BRIMENIX_CD_S == "ZZ").ToArray();
 
@@ -251,7 +251,7 @@ namespace K_FN_CLIENT.View
                     return room.Where(x => (x.BRIMENIX_CD_S != "GG") &&
                         (x.BRIMENIX_CD_S != "ZZ")).ToArray();
 
-                case G100_NAIGAI_KBN.ALL483:
+                case G100_NAIGAI_KBN.ALL:
 
                     return room.Where(x => x.BRIMENIX_CD_S == "ZZ").ToArray();
 

@@ -145,7 +145,7 @@ namespace K_BH_CLIENT.View.RC
         private bool canClosingFlg { get; set; }
 
         //Undo処理最大実行回数
-        private int maxClordaria = 10;
+        private int maxCapacity = 10;
         #endregion
 
         #region コマンド定義
@@ -721,7 +721,7 @@ namespace K_BH_CLIENT.View.RC
             {
                 if (this.UndoList.Count == this.UndoList.Capacity)
                 {
-                    this.UndoList.Remove(UndoList[this.maxClordaria - 1]);
+                    this.UndoList.Remove(UndoList[this.maxCapacity - 1]);
                 }
                 this.UndoList.Insert(0, CommonUtility.DeepCopy((T)obj));
             }

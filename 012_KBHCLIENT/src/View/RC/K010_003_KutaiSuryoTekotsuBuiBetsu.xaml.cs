@@ -102,7 +102,7 @@ namespace K_BH_CLIENT.View.RC
         //雑区分リスト
         private IEnumerable<UdtHanyoNameRet> _BUZAI_LIST = Enumerable.Range(0, 10).Select(x => new UdtHanyoNameRet { HANYO_MEISHO_KBN = x, HANYO_NM = (x + 1).ToString() }).ToList();
         /// <summary>UNDO履歴の上限数</summary>
-        private int maxClordaria = 10;
+        private int maxCapacity = 10;
         /// <summary>作業スプレッド</summary>
         protected ActiveSpread activeSpread { get; set; }
         // <summary>詳細フラグ</summary>
@@ -273,9 +273,9 @@ namespace K_BH_CLIENT.View.RC
         private void MyUndoPush<T>(object obj)
         {
             //UNDO履歴が上限に達した場合は最も古い履歴を破棄
-            if (this.UndoList.Count > 0 && this.UndoList.Count >= this.maxClordaria)
+            if (this.UndoList.Count > 0 && this.UndoList.Count >= this.maxCapacity)
             {
-                this.UndoList.Remove(this.UndoList[this.maxClordaria - 1]);
+                this.UndoList.Remove(this.UndoList[this.maxCapacity - 1]);
             }
             this.UndoList.Insert(0, CommonUtility.DeepCopy<T>((T)obj));
         }

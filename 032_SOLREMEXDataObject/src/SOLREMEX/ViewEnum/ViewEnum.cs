@@ -885,7 +885,7 @@ namespace SOLREMEX.ViewEnum
     /// <summary>G100_NAIGAI_KBN</summary>
     public enum G100_NAIGAI_KBN
     {
-        ALL483 = 0,
+        ALL = 0,
         GAIBU = 1,
         NAIBU = 2,
         ZATSU = 3,
@@ -1267,7 +1267,7 @@ namespace SOLREMEX.ViewEnum
         GAIBU = 1,
         NAIBU = 2,
         ZATSU = 3,
-        ALL483 = 4,
+        ALL = 4,
         BIHIN = 5,
         BOTH = ZATSU, // 他（処理メニューの内外区分と相互に変換）
         GAI = 7,

@@ -8,7 +8,7 @@ namespace SOLREMEX.DataObject.UserDataType
     /// ディレブの情報
     /// </summary>
     [DataContractAttribute()]
-    public class UdtDataClordaria : KUserDataTypeBase
+    public class UdtDataCapacity : KUserDataTypeBase
     {
         //ルート
         private String _VOLUME_MOUNT_POINT;

@@ -9,7 +9,7 @@ using ZENRARIA.DataObject.Base;
 namespace QUARIDOR.DataObject.UserDataType
 {
     [DataContract()]
-    public class UdtDataClordaria : KUserDataTypeBase
+    public class UdtDataCapacity : KUserDataTypeBase
     {
         #region メンバ
 
