@@ -6,7 +6,7 @@
  * SetGrabPoint (nFlag 1) で掴んだエレメントの頂点 (グリップ) を押すと OnGrabSelected、離すとその頂点を移した
  * 新しい番号のエレメントに置き換えて OnGrabBeforeUpdate/OnGrabUpdated を送ります (ボタンのイベントは送りません)。
  * 角度モード (SetAngleMode/SetAngleInfo) のグリップは、離した点を基準点から基準角 + 刻み角の倍数の向きへ寄せ、
- * エレメント全体をその分だけ移します (035 の列線・行線は向きを保ったまま横・縦に動きます)。
+ * エレメント全体をその分だけ移します (K-PDF の列線・行線は向きを保ったまま横・縦に動きます)。
  */
 namespace CADBuilderStandIn
 {
@@ -65,8 +65,8 @@ namespace CADBuilderStandIn
         }
 
         /// <summary>
-        /// 頂点を動かすグリップ (nFlag 1: 027 の図形選択、035 の範囲定義) でエレメントを掴み (選択し)、ハンドル 1 を返します。
-        /// 掴めるエレメントがないときと、GetGrabPoint で読む枠のグリップ (027 部屋回転の nFlag 2) は 0 (掴まない)。
+        /// 頂点を動かすグリップ (nFlag 1: K_FN_CAD_CLIENT の図形選択、K-PDF の範囲定義) でエレメントを掴み (選択し)、ハンドル 1 を返します。
+        /// 掴めるエレメントがないときと、GetGrabPoint で読む枠のグリップ (K_FN_CAD_CLIENT 部屋回転の nFlag 2) は 0 (掴まない)。
         /// </summary>
         public short SetGrabPoint(short nFlag, int nCount, object nElmNo)
         {

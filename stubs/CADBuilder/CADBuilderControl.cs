@@ -152,7 +152,7 @@ namespace CADBuilderStandIn
 
         /// <summary>
         /// ハッチ・ペイントの輪郭の構成図形: 元図形 refs の写し (refs が無ければ点列 x, y を順に結ぶ線)。コントロール自身が
-        /// 持つ見えない写しでレイヤ 0 に置き、元図形が後で消されても残ります (呼出し側 027 CmdHatchEdit・CommonFunc の
+        /// 持つ見えない写しでレイヤ 0 に置き、元図形が後で消されても残ります (呼出し側 K_FN_CAD_CLIENT CmdHatchEdit・CommonFunc の
         /// GetHatchOutLineElm/GetPaintOutLineElm はレイヤ 0/1 の見えない線・円弧を、CmdFitsAdd はレイヤ 0 の線を輪郭として読みます)。
         /// </summary>
         List<Element> OutlineComps(int[] refs, double[] x, double[] y)
@@ -355,7 +355,7 @@ namespace CADBuilderStandIn
 
         /// <summary>
         /// 部品ファイルの読込: このスタンドインの図面ファイルを、その図形 (グループの代表エレメントを除く) を図形とし原点を基点とする、
-        /// ファイル名 (拡張子なし) の部品として定義します (027 CommonFunc.LoadPart が読む「exe\Part\部品名.PRT」)。
+        /// ファイル名 (拡張子なし) の部品として定義します (K_FN_CAD_CLIENT CommonFunc.LoadPart が読む「exe\Part\部品名.PRT」)。
         /// </summary>
         public bool LoadPartFile(string cPartFileName)
         {
@@ -558,7 +558,7 @@ namespace CADBuilderStandIn
         public bool EditCopyEx(int nCount, object nElmNo, double dBaseX, double dBaseY, double dAngle, double dXScale, double dYScale, bool bRev, double dPastX, double dPastY) { return Edit(nCount, nElmNo, true, dBaseX, dBaseY, dAngle, dXScale, dYScale, bRev, dPastX, dPastY); }
 
         /// <summary>
-        /// 線・折線・円弧 (呼出し側 024 drawSlab、027 部屋のオフセットが渡すもの) を dOffset だけずらした複写を作ります。
+        /// 線・折線・円弧 (呼出し側 GARDEMEX drawSlab、K_FN_CAD_CLIENT 部屋のオフセットが渡すもの) を dOffset だけずらした複写を作ります。
         /// 閉じた形 (折線、端点でつながる線・円弧の輪) では正で外側、負で内側へずらし、つながる頂点は隣り合う辺の交点にします。
         /// </summary>
         public bool OffsetCopy(short nCount, object nElmNo, double dOffset)

@@ -1,6 +1,6 @@
 // Stand-in for the cell object of the ExcelCreator library (JalvoRia.ExcelCreator.Xlsx.Cell, returned by
 // XlsxCreator.Pos/Cell) with its Attr (format, alignment, borders, merge) and Drawing (images, text boxes).
-// Written from the callers in 028_KFNCLIENT and 012_KBHCLIENT; the work is handed on to ClosedXML.
+// Written from the callers in K_FN_CLIENT and K_BH_CLIENT; the work is handed on to ClosedXML.
 using System;
 using System.Drawing;
 using System.Drawing.Imaging;

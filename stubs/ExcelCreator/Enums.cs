@@ -1,5 +1,5 @@
 // Stand-in for the enums of the ExcelCreator library (namespace JalvoRia.ExcelCreator), used by the
-// report screens of 028_KFNCLIENT and 012_KBHCLIENT. Written from the callers; only the members they use
+// report screens of K_FN_CLIENT and K_BH_CLIENT. Written from the callers; only the members they use
 // (several spellings of the same member are used by the callers, so they stand here as aliases).
 namespace JalvoRia.ExcelCreator
 {

@@ -1,5 +1,5 @@
 // Stand-in for JalvoRia.ExcelCreator.Xlsx.XlsxCreator, the ExcelCreator library's object that opens an
-// .xlsx template, writes into it and saves it. Written from the callers in 028_KFNCLIENT and 012_KBHCLIENT;
+// .xlsx template, writes into it and saves it. Written from the callers in K_FN_CLIENT and K_BH_CLIENT;
 // the work is handed on to ClosedXML (NuGet). Positions are 0-based (column, row) as the callers use them.
 using System;
 using System.Collections.Generic;
@@ -403,7 +403,7 @@ namespace JalvoRia.ExcelCreator.Xlsx
         }
 
         /// <summary>
-        /// 行 startRow から rowCount 行を削除する（012 C020 の物件情報6行、028 R450_003 のテンプレート4行）
+        /// 行 startRow から rowCount 行を削除する（K_BH_CLIENT C020 の物件情報6行、K_FN_CLIENT R450_003 のテンプレート4行）
         /// </summary>
         public void RowDelete(int startRow, int rowCount)
         {

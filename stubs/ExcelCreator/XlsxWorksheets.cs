@@ -1,5 +1,5 @@
 // Stand-in for the worksheet collection of the ExcelCreator library (XlsxCreator.Worksheets: Count,
-// [index].Name/SetValue/Copy/PageHMargin), written from its caller in 028_KFNCLIENT (P010_002). Hands on to ClosedXML.
+// [index].Name/SetValue/Copy/PageHMargin), written from its caller in K_FN_CLIENT (P010_002). Hands on to ClosedXML.
 using System;
 using ClosedXML.Excel;
 

@@ -1,6 +1,6 @@
 /*
  * Stand-in for the native PDF reading library KSPDFLib (Windows DLL), for Linux/Mono.
- * Entry points: those that 035 K-PDF (clsPDF.cs) and 027 the CAD client (FileIO.cs) declare.
+ * Entry points: those that K-PDF K-PDF (clsPDF.cs) and K_FN_CAD_CLIENT the CAD client (FileIO.cs) declare.
  * The real work is handed on to poppler-glib (Debian: libpoppler-glib-dev):
  *  - a document is opened, its page count read, one page loaded at a time;
  *  - the page's objects are its embedded images (type 14), its stroked lines and curves
@@ -513,7 +513,7 @@ int PDFGetImageObject(int index, int *type, int *width, int *height, double *x1,
     return 1;
 }
 
-/* The type is written as a 16-bit value: 027 passes a short, 035 an int holding 0. */
+/* The type is written as a 16-bit value: K_FN_CAD_CLIENT passes a short, K-PDF an int holding 0. */
 int PDFGetImageObject2(int index, int16_t *type, int *width, int *height, double *x1, double *y1, double *x2, double *y2, double *angle)
 {
     PdfObject *o = get_object(index, OT_IMAGE);

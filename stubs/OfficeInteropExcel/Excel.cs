@@ -1,4 +1,4 @@
-// Stand-in for the Excel automation interop (Microsoft.Office.Interop.Excel), written from 028's callers
+// Stand-in for the Excel automation interop (Microsoft.Office.Interop.Excel), written from K_FN_CLIENT's callers
 // (Utility/ExcelUtility.cs, Utility/PrintUtility.cs). Only the members the callers use are declared.
 // The members ExcelUtility.combineExcel calls (Application, Workbooks.Open, Sheets[n], Worksheet.Copy
 // after a sheet, Select, Save, Close, Quit) work on .xlsx files through ClosedXML. Print preview,

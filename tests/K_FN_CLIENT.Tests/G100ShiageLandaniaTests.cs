@@ -30,7 +30,7 @@ using Xunit;
 namespace K_FN_CLIENT.Tests
 {
     /// <summary>
-    /// 仕上拾い（G100）：画面を開いたときの部屋ツリー・部屋一覧の読込（.ReadHeyaList GetShiageHeyaList）と、作図ツール（027）が
+    /// 仕上拾い（G100）：画面を開いたときの部屋ツリー・部屋一覧の読込（.ReadHeyaList GetShiageHeyaList）と、作図ツール（K_FN_CAD_CLIENT）が
     /// ローカルショットフォルダに置いた連携ファイルの取込（.LandaniaRenkei landaniaRenkei → 表示中の部屋へのショット登録）と、仕上リスト（E010）を
     /// 閉じたあとの仕上リストボタン（.ReferenceCommandsAsync）と、
     /// 名称追加画面（Z170）で選んだ部屋名・場所の、メニュー（C010）を通した部屋一覧のセル（G100 の部屋名 .MasterRefAndRedoUndoBuffer SelectDataReceived、H100 の場所）への反映と、
@@ -123,7 +123,7 @@ namespace K_FN_CLIENT.Tests
         [Fact]
         public async Task CadHandOffFilesRegisterTheShotOnTheShownRoom()
         {
-            // 027 が書くローカルショットフォルダ（InstallDrive + 設定 FOLDER_NAME_SHOT + 物件名）と 4 つの XML
+            // K_FN_CAD_CLIENT が書くローカルショットフォルダ（InstallDrive + 設定 FOLDER_NAME_SHOT + 物件名）と 4 つの XML
             string folder = Path.Combine(this.drive, "SELVODOR_SS_2_CLIENT", "FN_SS_CLIENT", "F100_", "SHOT", "物件A");
             Directory.CreateDirectory(folder);
             this.vm.InstallDrive = this.drive + Path.DirectorySeparatorChar;
