@@ -19,15 +19,15 @@ namespace ZENRARIA.Constant
             /// <summary>
             /// 正常
             /// </summary>
-            NORMAL = (int)0,
+            NORMAL = 0,
             /// <summary>
             /// エラー
             /// </summary>
-            ERROR = (int)1,
+            ERROR = 1,
             /// <summary>
             /// 警告
             /// </summary>
-            WARNING = (int)2,
+            WARNING = 2,
         }
 
         /// <summary>

@@ -432,7 +432,7 @@ namespace ZENRARIA.Utility
             // Zero has no logarithm, so it keeps val 1 and rounds to zero.
             if (dep != 0)
             {
-                val = (int)Math.Floor(Math.Log10((double)dep) + (double)1);
+                val = (int)Math.Floor(Math.Log10((double)dep) + 1);
             }
 
             var rate = (decimal)Math.Pow(10.0, (double)(val - digit));
