@@ -277,8 +277,8 @@ namespace BRATEFEN.Utility
 
         public static Type GetResponseObject<Type>(this HttpResponseMessage response)
         {
-            string foo = response.Content.ReadAsStringAsync().Result;
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<Type>(foo);
+            string body = response.Content.ReadAsStringAsync().Result;
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Type>(body);
         }
 
         /// <summary>
@@ -349,8 +349,8 @@ namespace BRATEFEN.Utility
             string status = string.Empty;
             System.Collections.Generic.IEnumerable<string> values;
             if (response.Headers.TryGetValues("x-status", out values))
-                foreach (string yippee in values)
-                    status = yippee;
+                foreach (string value in values)
+                    status = value;
             return status;
         }
     }
