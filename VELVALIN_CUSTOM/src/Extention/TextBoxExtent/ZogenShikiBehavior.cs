@@ -106,8 +106,8 @@ namespace SOLRADOR.Extention.TextBoxExtent
                 return clipboard;
             }
 
-            string toerm = Regex.Replace(clipboard, "[a-zA-Z0-9_\\+\\-\\*\\/\\:\\.\\(\\)\\']", string.Empty);
-            int fastIndex = clipboard.IndexOf(toerm[0]);
+            string invalidChars = Regex.Replace(clipboard, "[a-zA-Z0-9_\\+\\-\\*\\/\\:\\.\\(\\)\\']", string.Empty);
+            int fastIndex = clipboard.IndexOf(invalidChars[0]);
             return clipboard.Substring(0, fastIndex);
         }
 
