@@ -218,7 +218,7 @@ namespace RALVELOR
         {
             for (int i = 0; i < VisualTreeHelper.GetChildrenCount(obj); i++)
             {
-                DependencyObject v = (DependencyObject)VisualTreeHelper.GetChild(obj, i);
+                DependencyObject v = VisualTreeHelper.GetChild(obj, i);
                 if (v != null && v is TreeViewItem && ((TreeViewItem)v).DataContext.Equals(dtCon))
                 {
                     return (TreeViewItem)v;
