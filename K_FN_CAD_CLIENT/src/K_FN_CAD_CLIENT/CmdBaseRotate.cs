@@ -142,7 +142,7 @@ namespace K_FN_CAD_CLIENT
 
                             Double tmp = 0D;
                             Double min = 0D;
-                            short dett = 0;
+                            short nearestStep = 0;
 
                             //90度移動する。STEP
                             for (short i = 0; i < 5; i++)
@@ -152,11 +152,11 @@ namespace K_FN_CAD_CLIENT
 
                                 if (i == 0 || tmp < min)
                                 {
-                                    dett = i;
+                                    nearestStep = i;
                                     min = tmp;
                                 }
                             }
-                            ang = dett * 90.0 - ang;
+                            ang = nearestStep * 90.0 - ang;
 
                             //指定された角度で図形を回転させる。
                             /// 図面リフレッシュによる画面のチラツキを抑止する。

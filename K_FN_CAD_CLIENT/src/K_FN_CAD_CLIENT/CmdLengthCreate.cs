@@ -743,7 +743,7 @@ namespace K_FN_CAD_CLIENT
             double LastPointX = _polyXAry[0];
             double LastPointY = _polyYAry[0];
 
-            double[] Radioss = new double[2];
+            double[] arcEndDist = new double[2];
 
             bool isRightSide = false;
             int LeftRight = 0;
@@ -899,9 +899,9 @@ namespace K_FN_CAD_CLIENT
                     rad = MathLib.DEG2RAD(ArcEnd);
                     double ArcEndPtX = ArcCenterX + (Math.Cos(rad) * ArcRadius);
                     double ArcEndPtY = ArcCenterY + (Math.Sin(rad) * ArcRadius);
-                    Radioss[0] = _drawObjCtrl.Get2PDist(LastPointX, LastPointY, ArcStartPtX, ArcStartPtY);
-                    Radioss[1] = _drawObjCtrl.Get2PDist(LastPointX, LastPointY, ArcEndPtX, ArcEndPtY);
-                    if (Radioss[0] > Radioss[1])
+                    arcEndDist[0] = _drawObjCtrl.Get2PDist(LastPointX, LastPointY, ArcStartPtX, ArcStartPtY);
+                    arcEndDist[1] = _drawObjCtrl.Get2PDist(LastPointX, LastPointY, ArcEndPtX, ArcEndPtY);
+                    if (arcEndDist[0] > arcEndDist[1])
                     {
                         double temp = ArcStartPtX;
                         ArcStartPtX = ArcEndPtX;

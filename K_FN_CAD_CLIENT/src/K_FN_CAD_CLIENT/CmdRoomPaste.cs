@@ -710,7 +710,7 @@ namespace K_FN_CAD_CLIENT
 			int no = 0;
 			int nColorNo = 0;
 			int nResult;
-			double JanWid;
+			double drawMagni;
 			int[] AreaLinePos = null;
 			double[] lx = null, ly = null;
 
@@ -746,8 +746,8 @@ namespace K_FN_CAD_CLIENT
 				GetLineInfo(_drawObjCtrl, RoomGroup);
 
 				//表示倍率によって変わる値を作成時の設定値に変更
-				JanWid = _drawObjCtrl.GetUserAreaDouble(32);
-				ObjectGroup.ChangeRoomAttr(_drawObjCtrl, RoomGroup, RoomObj, JanWid);
+				drawMagni = _drawObjCtrl.GetUserAreaDouble(32);
+				ObjectGroup.ChangeRoomAttr(_drawObjCtrl, RoomGroup, RoomObj, drawMagni);
 
                 // 現書込みグループをセット
                 _drawObjCtrl.SetCurrentGroup(RoomGroup);
@@ -935,10 +935,10 @@ namespace K_FN_CAD_CLIENT
             ObjectGroup.GetGroupElm(_drawObjCtrl, RoomGroup, ref nElmCnt, ref Elms);
 
 			// 間取りの面積を取得する
-			int nuRnum = ObjectGroup.GetGroupElmNo(_drawObjCtrl, RoomGroup);
-			RoomObject ouRobj = new RoomObject(_drawObjCtrl);
-			ouRobj.LoadData(nuRnum);
-			string cAre = "(" + ouRobj.AreaSize.ToString("F2") + "㎡)";
+			int roomElmNo = ObjectGroup.GetGroupElmNo(_drawObjCtrl, RoomGroup);
+			RoomObject roomObj = new RoomObject(_drawObjCtrl);
+			roomObj.LoadData(roomElmNo);
+			string areaStr = "(" + roomObj.AreaSize.ToString("F2") + "㎡)";
 
 			wkMax = 10;
 			DrawObjRx = new double[wkMax];
@@ -952,8 +952,8 @@ namespace K_FN_CAD_CLIENT
 				if (DrawObj.Type == ELEMENT.TYPE_TEXTSTRING)
 				{
 					if (DrawObj.GetTextStringData(ref DrawObjCnt, wkMax, DrawObjRx, DrawObjRy, ref cName) == true &&
-						ouRobj.RoomName != cName &&
-						cAre != cName )
+						roomObj.RoomName != cName &&
+						areaStr != cName )
 					{
                         movedTextNoAry.Add(DrawObj.ElmNo);
 					}

@@ -472,9 +472,9 @@ namespace K_FN_CAD_CLIENT
                 List<IfcOpeningElement> ListObj_IfcOpeningElement = new List<IfcOpeningElement>();
 
                 //構台関連
-                foreach (IfcGrid burdenCnt in GridAry)
+                foreach (IfcGrid grid in GridAry)
                 {
-                    burdenCnt.OutPut(ref listAddIFC, ref listID);
+                    grid.OutPut(ref listAddIFC, ref listID);
                 }
 
                 foreach (IfcSpace room in ListObj_IfcSpace)

@@ -525,14 +525,14 @@ namespace K_FN_CAD_CLIENT
 
                     if (iaAtr[3] == 100)
                     {
-                        double[] dbSlits = new double[10];
-                        double[] dbSectKs = new double[10];
+                        double[] dbPosX = new double[10];
+                        double[] dbPosY = new double[10];
 
                         string pszStr = "";
 
                         int ilJust = 0, lSize = 10;
 
-                        Ele.GetTextStringData(ref ilJust, lSize, dbSlits, dbSectKs, ref pszStr);
+                        Ele.GetTextStringData(ref ilJust, lSize, dbPosX, dbPosY, ref pszStr);
 
                         DrawObjCtrl.PushAttr();
 
@@ -543,7 +543,7 @@ namespace K_FN_CAD_CLIENT
                         DrawObjCtrl.TextColor = iColor;
                         DrawObjCtrl.TextFrameColor = iColor;
 
-                        int iTextNo = DrawObjCtrl.AddString(1, dbSlits, dbSectKs, RoomObj.RoomName);
+                        int iTextNo = DrawObjCtrl.AddString(1, dbPosX, dbPosY, RoomObj.RoomName);
 
                         if (iTextNo > 0)
                         {
@@ -561,21 +561,21 @@ namespace K_FN_CAD_CLIENT
                     }
                     else if (iaAtr[3] == 163)
                     {
-                        double[] dbSlits = new double[10];
-                        double[] dbSectKs = new double[10];
+                        double[] dbPosX = new double[10];
+                        double[] dbPosY = new double[10];
 
                         string pszStr = "";
 
                         int ilJust = 0, lSize = 10;
 
-                        Ele.GetTextStringData(ref ilJust, lSize, dbSlits, dbSectKs, ref pszStr);
+                        Ele.GetTextStringData(ref ilJust, lSize, dbPosX, dbPosY, ref pszStr);
 
                         DrawObjCtrl.PushAttr();
 
                         Ele.SetElmAttr();
                         DrawObjCtrl.SetLayerNoInfo(163, 163.ToString(), true, true, true);
 
-                        int iTextNo = DrawObjCtrl.AddString(1, dbSlits, dbSectKs, "(" + RoomObj.AreaSize.ToString("F2") + "㎡)");
+                        int iTextNo = DrawObjCtrl.AddString(1, dbPosX, dbPosY, "(" + RoomObj.AreaSize.ToString("F2") + "㎡)");
 
                         if (iTextNo > 0)
                         {
@@ -764,11 +764,11 @@ namespace K_FN_CAD_CLIENT
             }
             else
             {
-                string sBhtfas = Application.StartupPath + "\\HATCH.INI";
+                string hatchIniPath = Application.StartupPath + "\\HATCH.INI";
 
                 double HatchScaleNum = CommonFunc.GetHatchScale(HatchScale, FileScale);
 
-                DrawObjCtrl.SetHatchInfo(sBhtfas, HatchName, 0, HatchScaleNum);
+                DrawObjCtrl.SetHatchInfo(hatchIniPath, HatchName, 0, HatchScaleNum);
 
 
                 inewElmNo = DrawObjCtrl.AddHatchElm((Double)MinX, (Double)MinY, RoomElmCnt, RoomElmAry);
@@ -1101,14 +1101,14 @@ namespace K_FN_CAD_CLIENT
                 }
                 else if (Ele.Type == ELEMENT.TYPE_TEXTSTRING)
                 {
-                    double[] dbSlits = new double[10];
-                    double[] dbSectKs = new double[10];
+                    double[] dbPosX = new double[10];
+                    double[] dbPosY = new double[10];
 
                     string pszStr = "";
 
                     int ilJust = 0, lSize = 10;
 
-                    Ele.GetTextStringData(ref ilJust, lSize, dbSlits, dbSectKs, ref pszStr);
+                    Ele.GetTextStringData(ref ilJust, lSize, dbPosX, dbPosY, ref pszStr);
 
                     DrawObjCtrl.PushAttr();
 
@@ -1116,7 +1116,7 @@ namespace K_FN_CAD_CLIENT
 
                     int iWidth = Ele.GetTag();
 
-                    int iTextNo = DrawObjCtrl.AddString(1, dbSlits, dbSectKs, pszStr);
+                    int iTextNo = DrawObjCtrl.AddString(1, dbPosX, dbPosY, pszStr);
 
                     if (iTextNo > 0)
                     {
