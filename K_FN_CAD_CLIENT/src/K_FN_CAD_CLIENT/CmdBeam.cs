@@ -1272,7 +1272,7 @@ namespace K_FN_CAD_CLIENT
             _drawObjCtrl.SetCurrentGroup(grElm);
 
             //梁ポリライン色設定
-            _drawObjCtrl.LineColor = (int)ObjectGroup.PLAN_BEAM_POLY_COLOR_CODE;
+            _drawObjCtrl.LineColor = ObjectGroup.PLAN_BEAM_POLY_COLOR_CODE;
             _drawObjCtrl.LineType = envMan.LineType8;
             _drawObjCtrl.LineWidth = envMan.LineWidth8;
 
@@ -1298,7 +1298,7 @@ namespace K_FN_CAD_CLIENT
             else
             {
                 int paintAlpha = CommonFunc.GetPaintAlpha(envMan.HatchScale5);
-                int paintColor = _drawObjCtrl.GetColorPallet((int)ObjectGroup.PLAN_BEAM_POLY_COLOR_CODE);
+                int paintColor = _drawObjCtrl.GetColorPallet(ObjectGroup.PLAN_BEAM_POLY_COLOR_CODE);
                 elm = _drawObjCtrl.AddPaintPolyEx(5, BmPolyX, BmPolyY, paintColor, paintAlpha);
             }
 

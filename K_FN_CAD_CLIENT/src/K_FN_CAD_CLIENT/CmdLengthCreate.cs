@@ -424,7 +424,7 @@ namespace K_FN_CAD_CLIENT
                     if (ptType[i] == 0 && ptType[i + 1] == 0)
                     {
                         _drawObjCtrl.AddMarkLine(-1,
-                                                 (int)rubberColor,
+                                                 rubberColor,
                                                  0,
                                                  2,
                                                  polyX[i],
@@ -474,9 +474,9 @@ namespace K_FN_CAD_CLIENT
                                 //---マーキング
                                 _drawObjCtrl.AddMarkArc(
                                     -1,
-                                    (int)rubberColor,
+                                    rubberColor,
                                     0,
-                                    (int)_drawObjCtrl.RubberWidth,
+                                    _drawObjCtrl.RubberWidth,
                                     ptCenterX,
                                     ptCenterY,
                                     ptRadius,

@@ -155,9 +155,9 @@ namespace K_FN_CAD_CLIENT
                 }
                 else
                 {
-                    @object.Elevation = CDblStr((Double)_ifcFloorAry[i - 1].dFloorHeight + nElevation);
-                    dElevation = (Double)_ifcFloorAry[i - 1].dFloorHeight + nElevation;
-                    nElevation = nElevation + (Double)_ifcFloorAry[i - 1].dFloorHeight;
+                    @object.Elevation = CDblStr(_ifcFloorAry[i - 1].dFloorHeight + nElevation);
+                    dElevation = _ifcFloorAry[i - 1].dFloorHeight + nElevation;
+                    nElevation = nElevation + _ifcFloorAry[i - 1].dFloorHeight;
                 }
 
                 @object.Floor = _ifcFloorAry[i].nFloor;

@@ -771,7 +771,7 @@ namespace K_FN_CAD_CLIENT
                 DrawObjCtrl.SetHatchInfo(hatchIniPath, HatchName, 0, HatchScaleNum);
 
 
-                inewElmNo = DrawObjCtrl.AddHatchElm((Double)MinX, (Double)MinY, RoomElmCnt, RoomElmAry);
+                inewElmNo = DrawObjCtrl.AddHatchElm(MinX, MinY, RoomElmCnt, RoomElmAry);
 
                 if(inewElmNo > 0)
                 {
