@@ -62,8 +62,8 @@ namespace K_FN_CAD_CLIENT
                     Graphics graphics = printDialog.PrinterSettings.CreateMeasurementGraphics();
                     IntPtr hdc = graphics.GetHdc();
                     CmdPrint._printSetting = printDialog.PrinterSettings;
-                    int deviceCaps = CmdPrint.GetDeviceCaps(hdc, 4);
-                    int deviceCaps2 = CmdPrint.GetDeviceCaps(hdc, 6);
+                    int deviceCaps = CmdPrint.GetDeviceCaps(hdc, HORZSIZE);
+                    int deviceCaps2 = CmdPrint.GetDeviceCaps(hdc, VERTSIZE);
                     if (!this._pArea)
                     {
                         this._drawObjCtrl.GetLayerNoInfo(0, ref this._layerName, ref this._active, ref this._visible, ref this._select);
