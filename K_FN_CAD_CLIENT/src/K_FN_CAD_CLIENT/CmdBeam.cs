@@ -1841,10 +1841,10 @@ namespace K_FN_CAD_CLIENT
             CommonFunc.GetHatchOutLineElm(_drawObjCtrl, hatchElm, ref lineCnt, ref lines);
 
             double[] longSide = new double[4];
-            double law1 = _drawObjCtrl.Get2PDist(ptnXAry[0], ptnYAry[0], ptnXAry[1], ptnYAry[1]);
-            double law2 = _drawObjCtrl.Get2PDist(ptnXAry[1], ptnYAry[1], ptnXAry[2], ptnYAry[2]);
+            double sideLen1 = _drawObjCtrl.Get2PDist(ptnXAry[0], ptnYAry[0], ptnXAry[1], ptnYAry[1]);
+            double sideLen2 = _drawObjCtrl.Get2PDist(ptnXAry[1], ptnYAry[1], ptnXAry[2], ptnYAry[2]);
 
-            if (law1 > law2)
+            if (sideLen1 > sideLen2)
             {
                 longSide[0] = ptnXAry[0];
                 longSide[1] = ptnYAry[0];
@@ -2384,8 +2384,8 @@ namespace K_FN_CAD_CLIENT
 
                     bool isErr1 = false;
                     bool isErr2 = false;
-                    double temp1 = 0;
-                    double temp2 = 0;
+                    double onPntX = 0;
+                    double onPntY = 0;
                     double linePos1X = 0;
                     double linePos1Y = 0;
                     double linePos2X = 0;
@@ -2421,26 +2421,26 @@ namespace K_FN_CAD_CLIENT
 
                                         //梁ポリの始点が含まれるかチェック
                                         if (_drawObjCtrl.GetOnPoint(LineXY[0], LineZY[0], LineXY[1], LineZY[1],
-                                            polyAryX[k], polyAryY[k], ref temp1, ref temp2) == 0)
+                                            polyAryX[k], polyAryY[k], ref onPntX, ref onPntY) == 0)
                                         {
-                                            if (Math.Abs(polyAryX[k] - temp1) < 0.00001 &&
-                                                Math.Abs(polyAryY[k] - temp2) < 0.00001)
+                                            if (Math.Abs(polyAryX[k] - onPntX) < 0.00001 &&
+                                                Math.Abs(polyAryY[k] - onPntY) < 0.00001)
                                             {
-                                                linePos1X = temp1;
-                                                linePos1Y = temp2;
+                                                linePos1X = onPntX;
+                                                linePos1Y = onPntY;
                                                 isErr1 = true;
                                             }
                                         }
 
                                         //梁ポリの終点が含まれるかチェック
                                         if (_drawObjCtrl.GetOnPoint(LineXY[0], LineZY[0], LineXY[1], LineZY[1],
-                                            polyAryX[k + 1], polyAryY[k + 1], ref temp1, ref temp2) == 0)
+                                            polyAryX[k + 1], polyAryY[k + 1], ref onPntX, ref onPntY) == 0)
                                         {
-                                            if (Math.Abs(polyAryX[k + 1] - temp1) < 0.00001 &&
-                                                Math.Abs(polyAryY[k + 1] - temp2) < 0.00001)
+                                            if (Math.Abs(polyAryX[k + 1] - onPntX) < 0.00001 &&
+                                                Math.Abs(polyAryY[k + 1] - onPntY) < 0.00001)
                                             {
-                                                linePos2X = temp1;
-                                                linePos2Y = temp2;
+                                                linePos2X = onPntX;
+                                                linePos2Y = onPntY;
                                                 isErr2 = true;
                                             }
                                         }

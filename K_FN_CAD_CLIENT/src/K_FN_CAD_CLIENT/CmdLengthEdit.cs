@@ -756,8 +756,8 @@ namespace K_FN_CAD_CLIENT
 
             //角度を求める
             //室内長ﾗｲﾝの始点と終点を調べる
-            double lineSp = 0;
-            double lineSq = 0;
+            double lineStartX = 0;
+            double lineStartY = 0;
             double[] pntX = new double[2] { 0, 0 };
             double[] pntY = new double[2] { 0, 0 };
             double[] arcAttrArg = new double[5] { 0, 0, 0, 0, 0 };
@@ -768,7 +768,7 @@ namespace K_FN_CAD_CLIENT
             drawElm = _drawObjCtrl.DrawElement(groupElmAry[0]);
             if (drawElm.Type == ELEMENT.TYPE_LINE)
             {
-                drawElm.GetLineData(ref lineSp, ref lineSq, ref pntX[1], ref pntY[1]);
+                drawElm.GetLineData(ref lineStartX, ref lineStartY, ref pntX[1], ref pntY[1]);
             }
             else if (drawElm.Type == ELEMENT.TYPE_ARC)
             {
@@ -776,8 +776,8 @@ namespace K_FN_CAD_CLIENT
                 _drawObjCtrl.GetAngPos(arcAttrArg[0], arcAttrArg[1], arcAttrArg[3], arcAttrArg[2], ref pntX[0], ref pntY[0]);
                 _drawObjCtrl.GetAngPos(arcAttrArg[0], arcAttrArg[1], arcAttrArg[4], arcAttrArg[2], ref pntX[1], ref pntY[1]);
 
-                lineSp = pntX[0];
-                lineSq = pntY[0];
+                lineStartX = pntX[0];
+                lineStartY = pntY[0];
 
                 if (groupElmCnt > 1)
                 {
@@ -799,14 +799,14 @@ namespace K_FN_CAD_CLIENT
                     if ((Math.Abs(pntX[0] - pntX1[0]) < 1 && Math.Abs(pntY[0] - pntY1[0]) < 1) ||
                         (Math.Abs(pntX[0] - pntX1[1]) < 1 && Math.Abs(pntY[0] - pntY1[1]) < 1))
                     {
-                        lineSp = pntX[1];
-                        lineSq = pntY[1];
+                        lineStartX = pntX[1];
+                        lineStartY = pntY[1];
                     }
                     else if ((Math.Abs(pntX[1] - pntX1[0]) < 1 && Math.Abs(pntY[1] - pntY1[0]) < 1) ||
                             (Math.Abs(pntX[1] - pntX1[1]) < 1 && Math.Abs(pntY[1] - pntY1[1]) < 1))
                     {
-                        lineSp = pntX[0];
-                        lineSq = pntY[0];
+                        lineStartX = pntX[0];
+                        lineStartY = pntY[0];
                     }
                 }
 
@@ -1018,8 +1018,8 @@ namespace K_FN_CAD_CLIENT
                     double edPntY = centerY + (System.Math.Sin(rad) * r);
 
                     double[] tmpLeng = new double[2];
-                    tmpLeng[0] = _drawObjCtrl.Get2PDist(lineSp, lineSq, stPntX, stPntY);
-                    tmpLeng[1] = _drawObjCtrl.Get2PDist(lineSp, lineSq, edPntX, edPntY);
+                    tmpLeng[0] = _drawObjCtrl.Get2PDist(lineStartX, lineStartY, stPntX, stPntY);
+                    tmpLeng[1] = _drawObjCtrl.Get2PDist(lineStartX, lineStartY, edPntX, edPntY);
 
                     if (tmpLeng[0] > tmpLeng[1])
                     {
