@@ -59,7 +59,6 @@ namespace K_FN_CAD_CLIENT
         /// <remarks></remarks>
         public bool SetSelection(int count, int[] elmNoAry, int selColorNo, int selWidthNo, int unselColorNo, int unselWidthNo)
         {
-            bool flag = false;
             this._senectionMode = true;
             this._elmSelection.curIndex = 0;
             this._elmSelection.count = count;
@@ -77,8 +76,7 @@ namespace K_FN_CAD_CLIENT
                 }
             }
             this._drawObjController.DispElement(this._elmSelection.elmNoAry[this._elmSelection.curIndex], this._elmSelection.selColorNo, -1, this._elmSelection.selWidthNo);
-            flag = true;
-            return flag;
+            return true;
         }
         #endregion 要素選択モードチェック
 
@@ -173,7 +171,6 @@ namespace K_FN_CAD_CLIENT
 
         public bool SetGroupSelection(int count, int[] RoomGroupNoAry, int selColorNo, int selWidthNo, int unselColorNo, int unselWidthNo)
         {
-            bool flag = false;
             _senectionMode = true;
             _elmSelection.curIndex = 0;
             _elmSelection.count = count;
@@ -227,8 +224,7 @@ namespace K_FN_CAD_CLIENT
                 }
             }
             drw_elm = null;
-            flag = true;
-            return flag;
+            return true;
         }
 
         public int SelectGroupEventAction(frmDrawWindow activeDrawWindow, EVENT evtID, double xCoord, double yCoord, int nValue, double dValue, string cValue, MOUSE_BTN mouseBtn)
