@@ -944,7 +944,7 @@ namespace K_FN_CAD_CLIENT
 			DrawObjRx = new double[wkMax];
 			DrawObjRy = new double[wkMax];
             List<int> movedTextNoAry = new List<int>();
-            List<int> cloneTextNoBaryAry = new List<int>();
+            List<int> lineArcNoAry = new List<int>();
 			// 間取り名称と面積以外の文字列は削除対象とし、線と円弧を抜き出す
 			for (nMcnt = 0; nMcnt < nElmCnt; nMcnt++)
 			{
@@ -960,7 +960,7 @@ namespace K_FN_CAD_CLIENT
 				}
 				else if (DrawObj.Type == ELEMENT.TYPE_LINE || DrawObj.Type == ELEMENT.TYPE_ARC)
 				{
-                    cloneTextNoBaryAry.Add(DrawObj.ElmNo);
+                    lineArcNoAry.Add(DrawObj.ElmNo);
 				}
 				DrawObj = null;
 			}
@@ -982,7 +982,7 @@ namespace K_FN_CAD_CLIENT
 				bFlgMode = true;
 			}
 
-			int[] nLine = cloneTextNoBaryAry.ToArray();
+			int[] nLine = lineArcNoAry.ToArray();
 			int MakeLineElmCnt = 1;
 			// 寸法文字表示用の配列作成
 			DrawObjRx = new double[1];
