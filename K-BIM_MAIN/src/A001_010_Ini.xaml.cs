@@ -733,18 +733,18 @@ namespace TELVOVIO
                     string[] lines = text.Split('\n');
 
                     int i;
-                    bool b行空ううう = true;
+                    bool bAllLinesEmpty = true;
 
                     for (i = 0; i <= lines.GetLength(0) - 1; i++)
                     {
                         if (i >= lines.GetLength(0) - 1 && "".Equals(lines[i])
-                            && !b行空ううう)
+                            && !bAllLinesEmpty)
                         {
                             break;
                         }
                         if (!"".Equals(lines[i]))
                         {
-                            b行空ううう = false;
+                            bAllLinesEmpty = false;
                         }
 
                         var words = lines[i].Split('\t');

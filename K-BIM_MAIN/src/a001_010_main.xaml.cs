@@ -614,21 +614,21 @@ namespace TELVOVIO
                         this.ifcVersion.Text = _sections.Version;
 
                         // 出力アプリケーション情報
-                        int weBornSoft = -1;
-                        for (int weBird = 0; weBird < stbOutSoft.Items.Count; weBird++)
+                        int softIndex = -1;
+                        for (int iSoft = 0; iSoft < stbOutSoft.Items.Count; iSoft++)
                         {
-                            if ((stbOutSoft.Items[weBird].ToString().IndexOf(_sections.ApplicationName)) >= 0)
+                            if ((stbOutSoft.Items[iSoft].ToString().IndexOf(_sections.ApplicationName)) >= 0)
                             {
-                                weBornSoft = weBird;
+                                softIndex = iSoft;
                                 break;
                             }
                         }
-                        if(weBornSoft == -1)
+                        if(softIndex == -1)
                         {
                             stbOutSoft.Items.Add(_sections.ApplicationName);
-                            weBornSoft = stbOutSoft.Items.Count - 1;
+                            softIndex = stbOutSoft.Items.Count - 1;
                         } 
-                        stbOutSoft.SelectedIndex = weBornSoft;  // 出力ソフト
+                        stbOutSoft.SelectedIndex = softIndex;  // 出力ソフト
 
                         this.loadIfc.IsEnabled = true;
 
@@ -740,23 +740,23 @@ namespace TELVOVIO
         private bool editSpView(short type, bool setView, bool bStrView)
         {
             string spGroup = "";
-            DrawElements SlartElems = null;
-            DrawElements SlartgroupElems = null;
+            DrawElements elems = null;
+            DrawElements groupElems = null;
             DrawElement elm = null;
             AxCADBuilder axCADBuilder = _userCB.ifcCB;
             try
             {
-                SlartElems = (DrawElements)axCADBuilder.TagsElements(type);
-                for (int i = 0; i < SlartElems.Count; i++)
+                elems = (DrawElements)axCADBuilder.TagsElements(type);
+                for (int i = 0; i < elems.Count; i++)
                 {
-                    elm = (DrawElement)SlartElems[i];     // 親
+                    elm = (DrawElement)elems[i];     // 親
                     elm.GetGroupData(ref spGroup);        // 親kutai
                     if (0 < spGroup.Length)               // 子供
                     {
-                        SlartgroupElems = (DrawElements)axCADBuilder.GroupElements(spGroup);
-                        for (int j = 0; j < SlartgroupElems.Count; j++)
+                        groupElems = (DrawElements)axCADBuilder.GroupElements(spGroup);
+                        for (int j = 0; j < groupElems.Count; j++)
                         {
-                            elm = (DrawElement)SlartgroupElems[j];
+                            elm = (DrawElement)groupElems[j];
                             elm.Visible = setView;
                             if (elm.Type == 11)
                             {
@@ -982,9 +982,9 @@ namespace TELVOVIO
                     BuildingStorey dataRoom = null;
 
                     short floorType = 0;
-                    for (int iWeBird = 0; iWeBird < iStoryCount; iWeBird++)
+                    for (int iStory = 0; iStory < iStoryCount; iStory++)
                     {
-                        dataRoom = _elements.GetBuildingStorey(iWeBird);
+                        dataRoom = _elements.GetBuildingStorey(iStory);
                         // 切り替わった階がなければ何もしない
                         for (short iWeLayer = 0; iWeLayer < dataViewBuilding.Items.Count; iWeLayer++)
                         {
@@ -1143,9 +1143,9 @@ namespace TELVOVIO
                     stbLoadData.stbStoryData dataRoom = null;
 
                     short floorType = 0;
-                    for (int iWeBird = 0; iWeBird < iStoryCount; iWeBird++)
+                    for (int iStory = 0; iStory < iStoryCount; iStory++)
                     {
-                        dataRoom = _sections.GetBuildingStorey(iWeBird);
+                        dataRoom = _sections.GetBuildingStorey(iStory);
                         // 切り替わった階がなければ何もしない
                         for (short iWeLayer = 0; iWeLayer < dataViewBuilding.Items.Count; iWeLayer++)
                         {
@@ -1178,11 +1178,11 @@ namespace TELVOVIO
                     String inputFile = this.selFilePath.Text;
                     String inputFileName = System.IO.Path.GetFileName(@inputFile);
                     inputFileName = inputFileName.Substring(0, inputFileName.Length - 4);
-                    for (int iWeBird = 0; iWeBird < "\"'*,./:;<>?[\\]| ".Length; iWeBird++)
+                    for (int iChar = 0; iChar < "\"'*,./:;<>?[\\]| ".Length; iChar++)
                     {
-                        if (inputFileName.IndexOf("\"'*,./:;<>?[\\]| ".Substring(iWeBird, 1)) > -1)
+                        if (inputFileName.IndexOf("\"'*,./:;<>?[\\]| ".Substring(iChar, 1)) > -1)
                         {
-                            inputFileName = inputFileName.Replace("\"'*,./:;<>?[\\]| ".Substring(iWeBird, 1), "");
+                            inputFileName = inputFileName.Replace("\"'*,./:;<>?[\\]| ".Substring(iChar, 1), "");
                         }
                     }
 
@@ -1290,7 +1290,7 @@ namespace TELVOVIO
         }
         private void editStrView()
         {
-            DrawElements SlartElems = null;
+            DrawElements elems = null;
             AxCADBuilder axCADBuilder = _userCB.ifcCB;
             try
             {
@@ -1303,7 +1303,7 @@ namespace TELVOVIO
                 short type = 11; // ElmType.COLUMN
                 axCADBuilder.ClearElementMask();
                 axCADBuilder.SetElementMask(1, 1, type);
-                SlartElems = (DrawElements)axCADBuilder.MaskedElements();
+                elems = (DrawElements)axCADBuilder.MaskedElements();
    
                 short code = 0;
                 short color = 0;
@@ -1312,10 +1312,10 @@ namespace TELVOVIO
                 short vis = 0;
                     
                 // 梁の数だけ繰り返し
-                for (int i = 0; i < SlartElems.Count; i++)
+                for (int i = 0; i < elems.Count; i++)
                 {
                     // 初めDrawElementを生成
-                    DrawElement elm = (DrawElement)SlartElems[i];     // 親
+                    DrawElement elm = (DrawElement)elems[i];     // 親
                     elm.GetAttr(ref code,ref color, ref width,ref scale,ref vis);
                     if (vis != 0)           // 非表示エレメント以外
                     {
@@ -2530,7 +2530,7 @@ namespace TELVOVIO
                         // ★採取データ化に影響なし
                         using (CryptoStream cryptStream = new CryptoStream(inFiStr, aes.CreateDecryptor(key, iv), CryptoStreamMode.Read))
                         {
-                            using (StreamReader re4bm = new StreamReader(cryptStream, System.Text.Encoding.Unicode))
+                            using (StreamReader reader = new StreamReader(cryptStream, System.Text.Encoding.Unicode))
                             {
                                 using (DeflateStream decompress = new DeflateStream(cryptStream, CompressionMode.Decompress))
                                 {
