@@ -242,13 +242,13 @@ namespace JALTATOR
                     // namespace with xmlIO.RemoveAllNamespaces and parses the text. XElement.Parse
                     // returns the root element itself, so stbXML ends at the same level as an
                     // Element("ST_BRIDGE") result and the StbModel lookups work unchanged.
-                    XmlDocument nouse = new XmlDocument();
-                    nouse.XmlResolver = null;
-                    nouse.Load(stbFilePath);
-                    stbXML = XElement.Parse(nouse.InnerXml);
-                    string s = xmlIO.RemoveAllNamespaces(nouse.InnerXml);
+                    XmlDocument xmlDoc = new XmlDocument();
+                    xmlDoc.XmlResolver = null;
+                    xmlDoc.Load(stbFilePath);
+                    stbXML = XElement.Parse(xmlDoc.InnerXml);
+                    string s = xmlIO.RemoveAllNamespaces(xmlDoc.InnerXml);
                     stbXML = XElement.Parse(s);
-                    nouse = null;
+                    xmlDoc = null;
                 }
 
                 if (stbXML != null)
@@ -256,13 +256,13 @@ namespace JALTATOR
                     // LINQ to XML returns an empty sequence, never null, when an element is
                     // absent. A file without StbModel, StbSections or StbMembers therefore runs
                     // every loop below zero times, and the method still returns true.
-                    IEnumerable<XElement> tnds = stbXML.Elements("StbModel");
-                    if (tnds != null && tnds != null)
+                    IEnumerable<XElement> stbModels = stbXML.Elements("StbModel");
+                    if (stbModels != null && stbModels != null)
                     {
                         // sections spans the StbSections children of every StbModel. Each of the
                         // four loops below pulls one section kind from it, so all RC sections are
                         // appended before any S section, then SRC, then CFT.
-                        IEnumerable<XElement> sections = tnds.Elements("StbSections");
+                        IEnumerable<XElement> sections = stbModels.Elements("StbSections");
 
                         //RC柱
                         stbLoadData.stbColumnData columndata;
@@ -995,8 +995,8 @@ namespace JALTATOR
                         iCnt = 1;
                         // StbModel is queried again for its StbMembers children. As above, the
                         // result is never null, only possibly empty.
-                        tnds = stbXML.Elements("StbModel");
-                        sections = tnds.Elements("StbMembers");
+                        stbModels = stbXML.Elements("StbModel");
+                        sections = stbModels.Elements("StbMembers");
                         if (sections != null)
                         {
                             #region StbColumn
@@ -1007,7 +1007,7 @@ namespace JALTATOR
                             // running number, 4 name, 5 and 6 node ids, 7 rotate, 8 section id, 9
                             // and 10 offsets, 29 length, 30 to 32 position, 33 to 38 end offsets,
                             // 39 to 44 joints, and 45 id.
-                            foreach (XElement hoge in columns.Elements("StbColumn"))
+                            foreach (XElement element in columns.Elements("StbColumn"))
                             {
                                 //オブジェクトクラス
                                 stbLoadData.stbColumnObject o = new stbLoadData.stbColumnObject();
@@ -1016,7 +1016,7 @@ namespace JALTATOR
                                 // The story code is resolved only when id_node_bottom parses as an
                                 // integer. Otherwise this loop does not set _Object[2] or _Floor,
                                 // and they keep their Init values.
-                                XElement xx = hoge;
+                                XElement xx = element;
 
                                 //表示
                                 o._Object[0] = "1";
@@ -1253,12 +1253,12 @@ namespace JALTATOR
                             columns = sections.Elements("StbPosts");
                             // Posts are read like columns, but they have part kind partKindCd022,
                             // no floor-mode choice, and a different rule for their position.
-                            foreach (XElement hoge in columns.Elements("StbPost"))
+                            foreach (XElement element in columns.Elements("StbPost"))
                             {
                                 //オブジェクトクラス
                                 stbLoadData.stbColumnObject o = new stbLoadData.stbColumnObject();
                                 o.Init();
-                                XElement xx = hoge;
+                                XElement xx = element;
 
                                 // _Floor comes from the first section whose _secNo equals this
                                 // post's id_section. Sections are searched in RC, S, SRC, CFT
@@ -1446,12 +1446,12 @@ namespace JALTATOR
                             columns = sections.Elements("StbFoundationColumns");
                             // Foundation columns take part kind partKindCd021, like columns. Their
                             // bottom node is id_node and their section key is id_section_FD.
-                            foreach (XElement hoge in columns.Elements("StbFoundationColumn"))
+                            foreach (XElement element in columns.Elements("StbFoundationColumn"))
                             {
                                 //オブジェクトクラス
                                 stbLoadData.stbColumnObject o = new stbLoadData.stbColumnObject();
                                 o.Init();
-                                XElement xx = hoge;
+                                XElement xx = element;
 
                                 // iNodeBT holds the id_section_FD value while the section table is
                                 // searched; the first _secNo match supplies _Floor.
@@ -1653,10 +1653,10 @@ namespace JALTATOR
                 }
                 if (stbXML != null)
                 {
-                    IEnumerable<XElement> tnds = stbXML.Elements("StbModel");
-                    if (tnds != null && tnds != null)
+                    IEnumerable<XElement> stbModels = stbXML.Elements("StbModel");
+                    if (stbModels != null && stbModels != null)
                     {
-                        IEnumerable<XElement> sections = tnds.Elements("StbSections");
+                        IEnumerable<XElement> sections = stbModels.Elements("StbSections");
 
                         //RC柱
                         stbLoadData.stbColumnData columndata;
@@ -2359,8 +2359,8 @@ namespace JALTATOR
                         // Numbering restarts at 1 and continues across columns, posts and
                         // foundation columns.
                         iCnt = 1;
-                        tnds = stbXML.Elements("StbModel");
-                        sections = tnds.Elements("StbMembers");
+                        stbModels = stbXML.Elements("StbModel");
+                        sections = stbModels.Elements("StbMembers");
                         if (sections != null)
                         {
                             //柱情報
@@ -2368,13 +2368,13 @@ namespace JALTATOR
                             // 1.x columns read idNode_bottom and idNode_top. Otherwise they follow
                             // the same slot layout, floor-mode rules, length blanking and offset
                             // positions as the 2.0 column loop.
-                            foreach (XElement hoge in columns.Elements("StbColumn"))
+                            foreach (XElement element in columns.Elements("StbColumn"))
                             {
                                 //オブジェクトクラス
                                 stbLoadData.stbColumnObject o = new stbLoadData.stbColumnObject();
                                 o.Init();
 
-                                XElement xx = hoge;
+                                XElement xx = element;
 
                                 //表示
                                 o._Object[0] = "1";
@@ -2588,12 +2588,12 @@ namespace JALTATOR
                             // 1.x posts take _Floor from the section first. The story code
                             // replaces it whenever idNode_bottom parses, unlike the 2.0 path,
                             // which keeps the section floor.
-                            foreach (XElement hoge in columns.Elements("StbPost"))
+                            foreach (XElement element in columns.Elements("StbPost"))
                             {
                                 //オブジェクトクラス
                                 stbLoadData.stbColumnObject o = new stbLoadData.stbColumnObject();
                                 o.Init();
-                                XElement xx = hoge;
+                                XElement xx = element;
 
                                 if (stbLoadData._stbColumnData != null)
                                 {
@@ -2774,12 +2774,12 @@ namespace JALTATOR
                             columns = sections.Elements("StbFoundationColumns");
                             // 1.x foundation columns take their bottom node from idNode and their
                             // section key from id_section.
-                            foreach (XElement hoge in columns.Elements("StbFoundationColumn"))
+                            foreach (XElement element in columns.Elements("StbFoundationColumn"))
                             {
                                 //オブジェクトクラス
                                 stbLoadData.stbColumnObject o = new stbLoadData.stbColumnObject();
                                 o.Init();
-                                XElement xx = hoge;
+                                XElement xx = element;
 
                                 if (stbLoadData._stbColumnData != null)
                                 {
