@@ -511,17 +511,17 @@ namespace GARDEMEX
 					////////////////////////////////////////////////////
 					//読込んだデータを書き込む 
 					cnt = 0;
-					foreach (IfcFootingLine foodata in il.FootLineAry)
+					foreach (IfcFootingLine footlinedata in il.FootLineAry)
 					{
-						if (foodata.List != null)
+						if (footlinedata.List != null)
 						{
-							foodata.ID = cnt + 1;
+							footlinedata.ID = cnt + 1;
 
 							//csv保存用にデータを変換する
-							csvFile.FootLineAry.Add(foodata.List);
+							csvFile.FootLineAry.Add(footlinedata.List);
 
 							//Cad図面に部位を書き込み
-							drawFootingLine(foodata, nFileFormat);
+							drawFootingLine(footlinedata, nFileFormat);
 							cnt++;
 						}
 					}

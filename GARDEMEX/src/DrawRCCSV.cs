@@ -764,15 +764,15 @@ namespace GARDEMEX
                     }
 
 
-                    foreach (IfcOpList tes in Oplist)
+                    foreach (IfcOpList op in Oplist)
                     {
-                        strLine = tes.NamType + "\t";
-                        strLine = strLine + tes.NamMark + "\t";
+                        strLine = op.NamType + "\t";
+                        strLine = strLine + op.NamMark + "\t";
                         strLine = strLine + 0 + "\t";
-                        strLine = strLine + tes.W + "\t";
-                        strLine = strLine + tes.H + "\t";
-                        strLine = strLine + tes.A + "\t";
-                        strLine = strLine + tes.B + "\t";
+                        strLine = strLine + op.W + "\t";
+                        strLine = strLine + op.H + "\t";
+                        strLine = strLine + op.A + "\t";
+                        strLine = strLine + op.B + "\t";
                         sw.WriteLine(strLine);
                     }
 

@@ -776,9 +776,9 @@ namespace GARDEMEX
 
                 //2014/01/10　変更
                 bool bisFukato = false;
-                foreach (IfcFloor ank in FlrAry)
+                foreach (IfcFloor aFlr in FlrAry)
                 {
-                    if (ank.Kubun == (int)KBIM_COMMON_CLS.enumFlrKubun.Footstool)
+                    if (aFlr.Kubun == (int)KBIM_COMMON_CLS.enumFlrKubun.Footstool)
                     {
                         //20140724：基礎部分がある
                         bisFukato = true;
