@@ -22,7 +22,7 @@ namespace ZENSARA
 
         public IfcWallStandardCase(int id, List<byte> dataAry)
         {
-            string _thecc = null;
+            string _theName = null;
             List<byte> _thePacData = new List<byte>(), _thePacData2 = new List<byte>();
             int cnt = 0;
             int flag = -1;
@@ -40,7 +40,7 @@ namespace ZENSARA
                     {
                         if (cnt == 2)
                         {
-                            _thecc = Function.ConvertIfcText(hs);
+                            _theName = Function.ConvertIfcText(hs);
                             hs.Clear();
                         }
                         flag = -1;
@@ -134,7 +134,7 @@ namespace ZENSARA
             Type = Convert.ToInt32(IfcType.IfcWallStandardCase);
 
             //名前
-            Name = _thecc;
+            Name = _theName;
             if (_name == null)
             {
                 _name = "";

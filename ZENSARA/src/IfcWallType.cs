@@ -19,7 +19,7 @@ namespace ZENSARA
         int[] _hasPropertySetsIDAry;
         public IfcWallType(int id, List<byte> dataAry)
         {
-            string _thecc = null;
+            string _theName = null;
             List<int> _theInt = new List<int>();
             List<byte> _thePacData2 = new List<byte>();
             int cnt = 0;
@@ -40,7 +40,7 @@ namespace ZENSARA
                     {
                         if (cnt == 2)
                         {
-                            _thecc = Function.ConvertIfcText(hs);
+                            _theName = Function.ConvertIfcText(hs);
                             hs.Clear();
                         }
                         flag = -1;
@@ -158,7 +158,7 @@ namespace ZENSARA
             Type = Convert.ToInt32(IfcType.IfcWallType);
 
             //名前
-            Name = _thecc;
+            Name = _theName;
 
 
             //属性情報

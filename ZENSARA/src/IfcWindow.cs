@@ -21,7 +21,7 @@ namespace ZENSARA
         string _objectType;
         public IfcWindow(int id, List<byte> dataAry)
         {
-            string _thecc = null;
+            string _theName = null;
             List<byte> _thePacData = new List<byte>(), _thePacData2 = new List<byte>(), _thePacData3 = new List<byte>(), _thePacData4 = new List<byte>();
             int cnt = 0;
             int flag = -1;
@@ -39,7 +39,7 @@ namespace ZENSARA
                     {
                         if (cnt == 2)
                         {
-                            _thecc = Function.ConvertIfcText(hs);
+                            _theName = Function.ConvertIfcText(hs);
                             hs.Clear();
                         }
                         else if (cnt == 4)
@@ -159,7 +159,7 @@ namespace ZENSARA
             Type = Convert.ToInt32(IfcType.IfcWindow);
 
             //名前
-            Name = _thecc;
+            Name = _theName;
 
             //オブジェクトポイント
             Value = System.Text.Encoding.GetEncoding(932).GetString(_thePacData.ToArray());

@@ -14,7 +14,7 @@ namespace ZENSARA
 
         public IfcWindowStyle(int id, List<byte> dataAry)
         {
-            string _tt = "";
+            string _theName = "";
             int cnt = 0;
             int flag = -1;
             bool f = false;
@@ -35,7 +35,7 @@ namespace ZENSARA
                         if (cnt == 2)
                         {
 
-                            _tt = Function.ConvertIfcText(_thePacData);
+                            _theName = Function.ConvertIfcText(_thePacData);
                         }
 
                         flag = -1;
@@ -134,7 +134,7 @@ namespace ZENSARA
             Type = Convert.ToInt32(IfcType.IfcWindowStyle);
 
             //名前
-            _name = _tt;
+            _name = _theName;
 
             //プロパティの対象
             _hasPropertySets = _theID.ToArray();
