@@ -221,7 +221,7 @@ namespace TELVOVIO
                 // gives 200. Without a grid, or with fewer than two points, it is 100.
                 if (count > 0)
                 {
-                    grid = _elements.GetGrid((int)0);
+                    grid = _elements.GetGrid(0);
                     if (grid.GridAxisAry[0].CordinatesPoly.PointAry.Count() >= 2)
                         cb.TextWidth2 = (int)cb.Get2PDist(
                             grid.GridAxisAry[0].CordinatesPoly.PointAry[0].X,
@@ -237,7 +237,7 @@ namespace TELVOVIO
                 // below.
                 for (cnt = 0; cnt < count; cnt++)
                 {
-                    grid = _elements.GetGrid((int)cnt);
+                    grid = _elements.GetGrid(cnt);
                     for (cnt2 = 0; cnt2 < grid.GridAxisAry.Length; cnt2++)
                     {
                         ifcDraw.DrawGrid(cb, grid.GridAxisAry[cnt2]);
