@@ -345,7 +345,7 @@ namespace TELVOVIO
             for (int i = 0; i < elms.Count; i++)
             {
               tmpElm = (DrawElement)elms[i];
-              if (tmpElm.Type == 11)
+              if (tmpElm.Type == (short)Const.CB.TYPE.TEXTSTRING)
               {
                 /* 文字列情報データを取得する */
                 tmpElm.GetTextStringData(ref dwerr, 10, ref dx, ref dy, ref name);
@@ -367,13 +367,13 @@ namespace TELVOVIO
             for (int i = 0; i < elms.Count; i++)
             {
               tmpElm = (DrawElement)elms[i];
-              if (tmpElm.Type == 2)
+              if (tmpElm.Type == (short)Const.CB.TYPE.LINE)
               {
                 /* 線情報データを取得する */
                 tmpElm.GetLineData(ref dx1[0], ref dy1[0], ref dx1[1], ref dy1[1]);
                 break;
               }
-              else if (tmpElm.Type == 4)
+              else if (tmpElm.Type == (short)Const.CB.TYPE.ARC)
               {
                 double[] work = new double[5];
                 tmpElm.GetArcData(ref work[0], ref work[1], ref work[2], ref work[3], ref work[4]);

@@ -758,7 +758,7 @@ namespace TELVOVIO
                         {
                             elm = (DrawElement)groupElems[j];
                             elm.Visible = setView;
-                            if (elm.Type == 11)
+                            if (elm.Type == (short)Const.CB.TYPE.TEXTSTRING)
                             {
                                 if (setView)
                                 { 
@@ -899,11 +899,11 @@ namespace TELVOVIO
                     String inputFile = this.selFilePath.Text;
                     String inputFileName = System.IO.Path.GetFileName(@inputFile);
                     inputFileName = inputFileName.Substring(0, inputFileName.Length - 4);
-                    for (int i = 0; i < "\"'*,./:;<>?[\\]| ".Length; i++)
+                    for (int i = 0; i < Const.FILE_NAME_NG_CHAR.Length; i++)
                     {
-                        if (inputFileName.IndexOf("\"'*,./:;<>?[\\]| ".Substring(i, 1)) > -1)
+                        if (inputFileName.IndexOf(Const.FILE_NAME_NG_CHAR.Substring(i, 1)) > -1)
                         {
-                            inputFileName = inputFileName.Replace("\"'*,./:;<>?[\\]| ".Substring(i, 1), "");
+                            inputFileName = inputFileName.Replace(Const.FILE_NAME_NG_CHAR.Substring(i, 1), "");
                         }
                     }
 
@@ -1178,11 +1178,11 @@ namespace TELVOVIO
                     String inputFile = this.selFilePath.Text;
                     String inputFileName = System.IO.Path.GetFileName(@inputFile);
                     inputFileName = inputFileName.Substring(0, inputFileName.Length - 4);
-                    for (int iChar = 0; iChar < "\"'*,./:;<>?[\\]| ".Length; iChar++)
+                    for (int iChar = 0; iChar < Const.FILE_NAME_NG_CHAR.Length; iChar++)
                     {
-                        if (inputFileName.IndexOf("\"'*,./:;<>?[\\]| ".Substring(iChar, 1)) > -1)
+                        if (inputFileName.IndexOf(Const.FILE_NAME_NG_CHAR.Substring(iChar, 1)) > -1)
                         {
-                            inputFileName = inputFileName.Replace("\"'*,./:;<>?[\\]| ".Substring(iChar, 1), "");
+                            inputFileName = inputFileName.Replace(Const.FILE_NAME_NG_CHAR.Substring(iChar, 1), "");
                         }
                     }
 
