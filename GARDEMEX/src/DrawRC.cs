@@ -863,12 +863,12 @@ namespace GARDEMEX
 
 				foreach (IfcGrid griddata in dt.GridAry)
 				{
-					if (griddata.Kubun == 1)
+					if (griddata.Kubun == (short)ModDefine.IfcGridKubun.GRD_X_VAL)
 					{
 						griddata.Dist = griddata.St.X;
 						dataAryX.Add(griddata);
 					}
-					else if (griddata.Kubun == 2)
+					else if (griddata.Kubun == (short)ModDefine.IfcGridKubun.GRD_Y_VAL)
 					{
 						griddata.Dist = griddata.St.Y;
 						dataAryY.Add(griddata);
