@@ -424,7 +424,7 @@ namespace JALTATOR
                                                         sTmp = stbLoadData._stbStoryData[k].storyDispCode.ToString();
                                                         bJudge = true;
                                                     }
-                                                    else if (Math.Abs((double)(dSum - (dFL + (dHeight / 2)))) < double.Epsilon)
+                                                    else if (Math.Abs(dSum - (dFL + (dHeight / 2))) < double.Epsilon)
                                                     {
                                                         if (bBottomFloor == true)
                                                         {
@@ -453,7 +453,7 @@ namespace JALTATOR
                                                         sTmp = stbLoadData._stbStoryData[k].storyDispCode.ToString();
                                                         bJudge = true;
                                                     }
-                                                    else if (Math.Abs((double)(dSum - (dFL + (dHeight2 / 2)))) < double.Epsilon)
+                                                    else if (Math.Abs(dSum - (dFL + (dHeight2 / 2))) < double.Epsilon)
                                                     {
                                                         if (bBottomFloor == true)
                                                         {
@@ -495,7 +495,7 @@ namespace JALTATOR
                                                             sTmp = stbLoadData._stbStoryData[k].storyDispCode.ToString();
                                                             bJudge = true;
                                                         }
-                                                        else if (Math.Abs((double)(dSum - (dFL + dUFL))) < double.Epsilon)
+                                                        else if (Math.Abs(dSum - (dFL + dUFL)) < double.Epsilon)
                                                         {
                                                             if (bBottomFloor == true)
                                                             {
@@ -522,7 +522,7 @@ namespace JALTATOR
                                                             sTmp = stbLoadData._stbStoryData[k].storyDispCode.ToString();
                                                             bJudge = true;
                                                         }
-                                                        else if (Math.Abs((double)(dSum - (dFL + dUFL))) < double.Epsilon)
+                                                        else if (Math.Abs(dSum - (dFL + dUFL)) < double.Epsilon)
                                                         {
                                                             if (bBottomFloor == true)
                                                             {

@@ -1665,9 +1665,9 @@ namespace JALTATOR
                                                     sX = px + pX * vx;
                                                     sY = py + pX * vy;
                                                     sZ = pz + pY;
-                                                    sX += ((double)opData._SizeX / 2) * vx;
-                                                    sY += ((double)opData._SizeX / 2) * vy;
-                                                    sZ += ((double)opData._SizeY / 2);
+                                                    sX += (opData._SizeX / 2) * vx;
+                                                    sY += (opData._SizeX / 2) * vy;
+                                                    sZ += (opData._SizeY / 2);
                                                     // _Open[5] to _Open[7] hold the centre as number
                                                     // text in the current culture.
                                                     opData._Open[5] = sX.ToString();
