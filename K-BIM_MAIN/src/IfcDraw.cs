@@ -461,7 +461,7 @@ namespace TELVOVIO
                 }
                 else
                 {
-                    sptp = 15;
+                    sptp = (short)Common.SpTypeSELNORO.OPEN_BEAM_PLANE_LINE;
                     if (op.Name.Length == 0) { op.Name = "梁開口"; }
                 }
                 //図面情報
