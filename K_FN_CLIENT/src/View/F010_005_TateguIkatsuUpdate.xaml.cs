@@ -855,8 +855,8 @@ namespace K_FN_CLIENT.View
                     BukenName = svcUserInfo.SelectedBuken.BUKEN_NM,
                 };
 
-                var klient = KHttpClient.Instance;
-                HttpResponseMessage response = await klient.SendAbsoluteRequestAsync(svcUserInfo.WebServiceProviderUrl, "F010_TateguCommon.svc/GetTateguHontaiListIkatsu", requestData);
+                var httpClient = KHttpClient.Instance;
+                HttpResponseMessage response = await httpClient.SendAbsoluteRequestAsync(svcUserInfo.WebServiceProviderUrl, "F010_TateguCommon.svc/GetTateguHontaiListIkatsu", requestData);
                 string strServiceSts = response.GetStatus();
 
                 if (strServiceSts.ToEnum<ServiceStatusConstant.F010_GET_TATEGU_HONTAI_LIST_IKATSU>() != ServiceStatusConstant.F010_GET_TATEGU_HONTAI_LIST_IKATSU.NORMAL) return null;
@@ -867,8 +867,8 @@ namespace K_FN_CLIENT.View
                 #endregion
 
                 // 建具本体情報から表示用のリストを先に作っておく
-                var hnt = tateuHontaiResult.Select(x => new VmTateguBatchViewHontaiInf() { TateguKigo = x.TATEGU_KIGO_CD, BrimenixCode = x.BRIMENIX_CD_S, TypeCode = x.TYPE_CD, IsSelected = false, HontaiInfo = x });
-                var htlist = hnt.ToList();
+                var hontaiViews = tateuHontaiResult.Select(x => new VmTateguBatchViewHontaiInf() { TateguKigo = x.TATEGU_KIGO_CD, BrimenixCode = x.BRIMENIX_CD_S, TypeCode = x.TYPE_CD, IsSelected = false, HontaiInfo = x });
+                var htlist = hontaiViews.ToList();
 
                 #region 内外区分
                 foreach (var item in htlist) {
@@ -905,8 +905,8 @@ namespace K_FN_CLIENT.View
                 #endregion
 
                 #region 建具本体キー対象データ
-                var hnkn = htlist.Select(a => new UdtTateguHontaiKeyInf { TYPE_BETSU_FLG = a.HontaiInfo.TYPE_BETSU_FLG, TATEGU_HONTAI_NO = a.HontaiInfo.TATEGU_HONTAI_NO });
-                this.hontaiKeyList = hnkn.ToArray();
+                var hontaiKeys = htlist.Select(a => new UdtTateguHontaiKeyInf { TYPE_BETSU_FLG = a.HontaiInfo.TYPE_BETSU_FLG, TATEGU_HONTAI_NO = a.HontaiInfo.TATEGU_HONTAI_NO });
+                this.hontaiKeyList = hontaiKeys.ToArray();
                 #endregion
 
                 this.hontaiList = htlist;
@@ -942,8 +942,8 @@ namespace K_FN_CLIENT.View
                 ZairyoKubun = (int)this.displayedData.Bunrui,
             };
 
-            var klient = KHttpClient.Instance;
-            HttpResponseMessage response = await klient.SendAbsoluteRequestAsync(svcUserInfo.WebServiceProviderUrl, "F010_TateguMawariForBatchUpdate.svc/GetTateguMawariData", requestData);
+            var httpClient = KHttpClient.Instance;
+            HttpResponseMessage response = await httpClient.SendAbsoluteRequestAsync(svcUserInfo.WebServiceProviderUrl, "F010_TateguMawariForBatchUpdate.svc/GetTateguMawariData", requestData);
             string strServiceSts = response.GetStatus();
 
             if (strServiceSts.ToEnum<ServiceStatusConstant.F010_GET_GET_TATEGU_MAWARI_DATA>() != ServiceStatusConstant.F010_GET_GET_TATEGU_MAWARI_DATA.NORMAL) return null;
@@ -977,37 +977,37 @@ namespace K_FN_CLIENT.View
             // 数量計算
             if (this.displayedData.DataGridSource.FirstOrDefault() != null)
             {
-                var d01 = 0;
+                var rowIndex = 0;
                 foreach (VmTateguMawariMergeInf item in this.displayedData.DataGridSource)
                 {
                     if (item.HontaiView != null)
                     {
-                        SOLREMEX.CheckCalc.Tategu.CalcTateguMawari(this.displayedData.DataGridSource[d01], this.displayedData.DataGridSource[d01].HontaiView.HontaiInfo);
+                        SOLREMEX.CheckCalc.Tategu.CalcTateguMawari(this.displayedData.DataGridSource[rowIndex], this.displayedData.DataGridSource[rowIndex].HontaiView.HontaiInfo);
 
-                        if (this.displayedData.DataGridSource[d01].SU != null)
+                        if (this.displayedData.DataGridSource[rowIndex].SU != null)
                         {
-                            if (this.mawariList[d01].MawariInfoCopy != null)
-                                this.mawariList[d01].MawariInfoCopy.SU = decimal.Parse(this.displayedData.DataGridSource[d01].SU);
+                            if (this.mawariList[rowIndex].MawariInfoCopy != null)
+                                this.mawariList[rowIndex].MawariInfoCopy.SU = decimal.Parse(this.displayedData.DataGridSource[rowIndex].SU);
                         }
                         else
                         {
-                            if (this.mawariList[d01].MawariInfoCopy != null)
-                                this.mawariList[d01].MawariInfoCopy.SU = null;
+                            if (this.mawariList[rowIndex].MawariInfoCopy != null)
+                                this.mawariList[rowIndex].MawariInfoCopy.SU = null;
                         }
 
-                        if (this.displayedData.DataGridSource[d01].GOKEI_SU != null)
+                        if (this.displayedData.DataGridSource[rowIndex].GOKEI_SU != null)
                         {
-                            if (this.mawariList[d01].MawariInfoCopy != null)
-                                this.mawariList[d01].MawariInfoCopy.GOKEI_SU = decimal.Parse(this.displayedData.DataGridSource[d01].GOKEI_SU);
+                            if (this.mawariList[rowIndex].MawariInfoCopy != null)
+                                this.mawariList[rowIndex].MawariInfoCopy.GOKEI_SU = decimal.Parse(this.displayedData.DataGridSource[rowIndex].GOKEI_SU);
                         }
                         else
                         {
-                            if (this.mawariList[d01].MawariInfoCopy != null)
-                                this.mawariList[d01].MawariInfoCopy.GOKEI_SU = null;
+                            if (this.mawariList[rowIndex].MawariInfoCopy != null)
+                                this.mawariList[rowIndex].MawariInfoCopy.GOKEI_SU = null;
                         }
                     }
 
-                    d01++;
+                    rowIndex++;
                 }
             }
 
@@ -1388,8 +1388,8 @@ namespace K_FN_CLIENT.View
                     IsLearning = false,
                 };
 
-                var klient = KHttpClient.Instance;
-                HttpResponseMessage response = await klient.SendAbsoluteRequestAsync("F010_TateguLandania.svc/WriteTateguData", requestData);
+                var httpClient = KHttpClient.Instance;
+                HttpResponseMessage response = await httpClient.SendAbsoluteRequestAsync("F010_TateguLandania.svc/WriteTateguData", requestData);
 
                 string strServiceSts = response.GetStatus();
                 if (strServiceSts.ToEnum<ServiceStatusConstant.F010_WRITE_TATEGU_DATA>() != ServiceStatusConstant.F010_WRITE_TATEGU_DATA.NORMAL)

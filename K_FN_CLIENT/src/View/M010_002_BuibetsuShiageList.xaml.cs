@@ -147,9 +147,9 @@ namespace K_FN_CLIENT.View
 
             VmCodeNamePair<D010_MASTER_SHUBETSU, string> vmCodeNamePair = null;
             shiageInf = new UdtShiageListInf();
-            foreach (var javar in res.ShiageListInf.OrderBy(a => a.SHIAGE_LIST_NO))
+            foreach (var shiageItem in res.ShiageListInf.OrderBy(a => a.SHIAGE_LIST_NO))
             {
-                shiageInf = javar;
+                shiageInf = shiageItem;
 
                 if (shiageInf.BASHO_NM != null && shiageInf.BASHO_NM != "")
                 {
@@ -165,9 +165,9 @@ namespace K_FN_CLIENT.View
                 data.Add(vmCodeNamePair);
 
                 var kikakuInf = new UdtShiageListKikakuInf();
-                foreach (var inna in res.ShiageListKikakuInf.Where(b => shiageInf.SHIAGE_LIST_NO == b.SHIAGE_LIST_NO).OrderBy(b => b.EDA_NO))
+                foreach (var kikakuItem in res.ShiageListKikakuInf.Where(b => shiageInf.SHIAGE_LIST_NO == b.SHIAGE_LIST_NO).OrderBy(b => b.EDA_NO))
                 {
-                    kikakuInf = inna;
+                    kikakuInf = kikakuItem;
 
                     vmCodeNamePair = new VmCodeNamePair<D010_MASTER_SHUBETSU, string>();
                     vmCodeNamePair.Code = D010_MASTER_SHUBETSU.KIKAKU;
