@@ -248,8 +248,8 @@ namespace K_FN_CLIENT.View
         /// 複数あれば、読込処理の実行を行います。
         /// </summary>
         /// <param name="sender"></param>
-        /// <param name="einf"></param>
-        private void ReadBukenCanExecute(object sender, CanExecuteRoutedEventArgs einf)
+        /// <param name="e"></param>
+        private void ReadBukenCanExecute(object sender, CanExecuteRoutedEventArgs e)
         {
             int _chkInfoCnt = this.bukenInfList.Where(a => a.IS_SELECTED == true).Count();
 
@@ -257,12 +257,12 @@ namespace K_FN_CLIENT.View
             if (_chkInfoCnt > 0)
             {
                 //読込ボタンを使用
-                einf.CanExecute = true;
+                e.CanExecute = true;
                 return;
             }
 
             //読込ボタンを使用不可
-            einf.CanExecute = false;
+            e.CanExecute = false;
         }
 
         /// <summary>
@@ -270,8 +270,8 @@ namespace K_FN_CLIENT.View
         /// 選択したファイルを設計書読込みします
         /// </summary>
         /// <param name="sender"></param>
-        /// <param name="einf"></param>
-        private async void ReadBukenExecute(object sender, ExecutedRoutedEventArgs einf)
+        /// <param name="e"></param>
+        private async void ReadBukenExecute(object sender, ExecutedRoutedEventArgs e)
         {
             this.IsEnabled = false;
             Mouse.OverrideCursor = Cursors.Wait;

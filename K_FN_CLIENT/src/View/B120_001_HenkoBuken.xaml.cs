@@ -235,13 +235,13 @@ namespace K_FN_CLIENT.View
                                 char c = tmp[i];
                                 if (prohibitedCharacter.IndexOf(c) >= 0)
                                 {
-                                    string powerSignal = c.ToString();
-                                    if (powerSignal == Display.TXT_HALF_BLANK)
+                                    string kinsokuMoji = c.ToString();
+                                    if (kinsokuMoji == Display.TXT_HALF_BLANK)
                                     {
-                                        powerSignal = Display.TXT_HALF_BLANK_MOJI;
+                                        kinsokuMoji = Display.TXT_HALF_BLANK_MOJI;
                                     }
 
-                                    MessageBox.Show(this, string.Format(Message.EC000_010, Display.TXT_BUKEN_MEISHO, powerSignal), this.Title, MessageBoxButton.OK, MessageBoxImage.Warning);
+                                    MessageBox.Show(this, string.Format(Message.EC000_010, Display.TXT_BUKEN_MEISHO, kinsokuMoji), this.Title, MessageBoxButton.OK, MessageBoxImage.Warning);
                                     return;
                                 }
                             }

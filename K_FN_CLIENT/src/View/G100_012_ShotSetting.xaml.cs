@@ -812,7 +812,7 @@ namespace K_FN_CLIENT.View
         private int comfirmChanged(List<int> kabeHeniGyo = null, FnShiageLandaniaConstant.HYOKA_SHUBETSU hyokaShubetsu = FnShiageLandaniaConstant.HYOKA_SHUBETSU.ZENTAI)
         {
             IList<int> kabeBuiGaiGyo = new List<int>();
-            int toiHenServiceType = (int)BUI_SHIAGE_TYPE.NOTHING;
+            int henkoBuiShiageType = (int)BUI_SHIAGE_TYPE.NOTHING;
             if (hyokaShubetsu == FnShiageLandaniaConstant.HYOKA_SHUBETSU.ZENTAI)
             {
                 for (int i = 0; i < vmShotSetting.ShotTateguKigoList.Count; i++)
@@ -854,7 +854,7 @@ namespace K_FN_CLIENT.View
 
             if (kabeBuiGaiGyo.Count > 0)
             {
-                toiHenServiceType |= (int)BUI_SHIAGE_TYPE.KABE;
+                henkoBuiShiageType |= (int)BUI_SHIAGE_TYPE.KABE;
                 if (kabeHeniGyo != null)
                 {
                     kabeHeniGyo.AddRange(kabeBuiGaiGyo);
@@ -863,24 +863,24 @@ namespace K_FN_CLIENT.View
             if (taihiBuiShiageYuka.BUI_CD_KBN != vmShotSetting.YukaBuiShiage.BUI_CD_KBN
                 || taihiBuiShiageYuka.SHIAGE_CD != vmShotSetting.YukaBuiShiage.SHIAGE_CD)
             {
-                toiHenServiceType |= (int)BUI_SHIAGE_TYPE.YUKA;
+                henkoBuiShiageType |= (int)BUI_SHIAGE_TYPE.YUKA;
             }
             if (taihiBuiShiageTenjo.BUI_CD_KBN != vmShotSetting.TenjoBuiShiage.BUI_CD_KBN
                 || taihiBuiShiageTenjo.SHIAGE_CD != vmShotSetting.TenjoBuiShiage.SHIAGE_CD)
             {
-                toiHenServiceType |= (int)BUI_SHIAGE_TYPE.TENJOH;
+                henkoBuiShiageType |= (int)BUI_SHIAGE_TYPE.TENJOH;
             }
             if (taihiBuiShiageHabaki.BUI_CD_KBN != vmShotSetting.HabakiBuiShiage.BUI_CD_KBN
                 || taihiBuiShiageHabaki.SHIAGE_CD != vmShotSetting.HabakiBuiShiage.SHIAGE_CD)
             {
-                toiHenServiceType |= (int)BUI_SHIAGE_TYPE.HABAKI;
+                henkoBuiShiageType |= (int)BUI_SHIAGE_TYPE.HABAKI;
             }
             if (taihiBuiShiageMawaribuchi.BUI_CD_KBN != vmShotSetting.MawaribuchiBuiShiage.BUI_CD_KBN
                 || taihiBuiShiageMawaribuchi.SHIAGE_CD != vmShotSetting.MawaribuchiBuiShiage.SHIAGE_CD)
             {
-                toiHenServiceType |= (int)BUI_SHIAGE_TYPE.MAWARIBUCHI;
+                henkoBuiShiageType |= (int)BUI_SHIAGE_TYPE.MAWARIBUCHI;
             }
-            return toiHenServiceType;
+            return henkoBuiShiageType;
         }
 
         private async Task<bool> createInsertMeisai(FnShiageLandaniaConstant.START_COMMAND command)
