@@ -68,13 +68,11 @@ namespace K_FN_CLIENT.View
 			{
 				udtGaiyo1Inf = gaiyo1List.First<SOLREMEX.DataObject.UserDataType.UdtGaiyo1Inf>();
 			}
-			bool flag = !this.vmGaiyo.YotoInf.Any((SOLREMEX.DataObject.UserDataType.UdtMstYotoInf x) => x.YOTO_NO == udtGaiyo1Inf.YOTO_NO);
-			if (flag)
+			if (!this.vmGaiyo.YotoInf.Any((SOLREMEX.DataObject.UserDataType.UdtMstYotoInf x) => x.YOTO_NO == udtGaiyo1Inf.YOTO_NO))
 			{
 				udtGaiyo1Inf.YOTO_NO = null;
 			}
-			bool flag2 = !this.vmGaiyo.KozoInf.Any((SOLREMEX.DataObject.UserDataType.UdtMstKozoInf x) => x.KOZO_NO == udtGaiyo1Inf.KOZO_NO);
-			if (flag2)
+			if (!this.vmGaiyo.KozoInf.Any((SOLREMEX.DataObject.UserDataType.UdtMstKozoInf x) => x.KOZO_NO == udtGaiyo1Inf.KOZO_NO))
 			{
 				udtGaiyo1Inf.KOZO_NO = null;
 			}
@@ -105,14 +103,13 @@ namespace K_FN_CLIENT.View
 
 		private SOLREMEX.DataObject.ViewModel.VmKijunchi createKijunchiViewModel(int id, int? shukeiKubun, int? kiteiValue)
 		{
-			bool flag = shukeiKubun != null && shukeiKubun.Value == SHIAGE_KUBUN_SHUKEI_CODE_MATOME;
-			bool flag2 = !flag;
+			bool matome = shukeiKubun != null && shukeiKubun.Value == SHIAGE_KUBUN_SHUKEI_CODE_MATOME;
 			return new SOLREMEX.DataObject.ViewModel.VmKijunchi
 			{
 				RowID = id,
 				Gyomidashi = string.Empty,
-				ShukeiKbnBetsu = flag2,
-				ShukeiKbnMatome = flag,
+				ShukeiKbnBetsu = !matome,
+				ShukeiKbnMatome = matome,
 				DefaultValue = null,
 				SaveDefaultValue = kiteiValue,
 				ShiageKbnList = new List<SOLREMEX.DataObject.UserDataType.UdtMstHanyoNmInf>()
@@ -122,8 +119,7 @@ namespace K_FN_CLIENT.View
 		private void initializeKijunchi()
 		{
 			IList<SOLREMEX.DataObject.UserDataType.UdtMstHanyoNmInf> list = null;
-			bool flag = this.vmGaiyo.ShiageKubunKijunInf.Any((SOLREMEX.DataObject.ViewModel.VmKijunchi x) => x.ShukeiKbnBetsu);
-			if (flag)
+			if (this.vmGaiyo.ShiageKubunKijunInf.Any((SOLREMEX.DataObject.ViewModel.VmKijunchi x) => x.ShukeiKbnBetsu))
 			{
 				list = this.makeKijunchiShiageKubunComboData();
 			}
@@ -141,18 +137,15 @@ namespace K_FN_CLIENT.View
 		{
 			target.ShukeiKbnBetsu = betsu;
 			target.ShukeiKbnMatome = matome;
-			bool flag = !target.ShukeiKbnBetsu;
-			if (flag)
+			if (!target.ShukeiKbnBetsu)
 			{
 				target.SaveDefaultValue = target.DefaultValue;
 			}
 			IList<SOLREMEX.DataObject.UserDataType.UdtMstHanyoNmInf> shiageKubunList = null;
-			bool flag2 = target.ShukeiKbnBetsu;
-			if (flag2)
+			if (target.ShukeiKbnBetsu)
 			{
 				SOLREMEX.DataObject.ViewModel.VmKijunchi vmKijunchi = this.vmGaiyo.ShiageKubunKijunInf.Where((SOLREMEX.DataObject.ViewModel.VmKijunchi x) => (object)x != (object)target && x.ShukeiKbnBetsu).FirstOrDefault<SOLREMEX.DataObject.ViewModel.VmKijunchi>();
-				bool flag3 = vmKijunchi != null;
-				if (flag3)
+				if (vmKijunchi != null)
 				{
 					shiageKubunList = vmKijunchi.ShiageKbnList;
 				}
@@ -181,21 +174,18 @@ namespace K_FN_CLIENT.View
 		{
 			System.Text.StringBuilder stringBuilder = new System.Text.StringBuilder();
 			string text = code.ToString();
-			bool flag = text.Length < 3;
-			if (flag)
+			if (text.Length < 3)
 			{
 				text = text.PadLeft(3, ' ');
 			}
-			bool flag2 = text.Length > 3;
-			if (flag2)
+			if (text.Length > 3)
 			{
 				text = text.Substring(0, 3);
 			}
 			stringBuilder.Append(text);
 			stringBuilder.Append(" : ");
 			string text2 = this.vmGaiyo.ShiageKbnNmInf.Where((SOLREMEX.DataObject.UserDataType.UdtMstShiageKbnNmInf x) => x.SHIAGE_KBN == code).Select((SOLREMEX.DataObject.UserDataType.UdtMstShiageKbnNmInf x) => x.SHIAGE_KBN_NM).FirstOrDefault<string>();
-			bool flag3 = !string.IsNullOrEmpty(text2);
-			if (flag3)
+			if (!string.IsNullOrEmpty(text2))
 			{
 				stringBuilder.Append(text2);
 			}
@@ -204,23 +194,20 @@ namespace K_FN_CLIENT.View
 
 		private void resetKijunchiItem(SOLREMEX.DataObject.ViewModel.VmKijunchi target, IList<SOLREMEX.DataObject.UserDataType.UdtMstHanyoNmInf> shiageKubunList)
 		{
-			bool shukeiKbnBetsu = target.ShukeiKbnBetsu;
-			if (shukeiKbnBetsu)
+			if (target.ShukeiKbnBetsu)
 			{
 				target.ShiageKbnList = shiageKubunList;
 				int? defaultValue = target.DefaultValue;
 				if (defaultValue == null)
 				{
-					bool flag = target.ShiageKbnList.Any((SOLREMEX.DataObject.UserDataType.UdtMstHanyoNmInf x) => x.HANYO_MEISHO_KBN == target.SaveDefaultValue);
-					if (flag)
+					if (target.ShiageKbnList.Any((SOLREMEX.DataObject.UserDataType.UdtMstHanyoNmInf x) => x.HANYO_MEISHO_KBN == target.SaveDefaultValue))
 					{
 						target.DefaultValue = target.SaveDefaultValue;
 					}
 				}
 				else
 				{
-					bool flag2 = !target.ShiageKbnList.Any((SOLREMEX.DataObject.UserDataType.UdtMstHanyoNmInf x) => x.HANYO_MEISHO_KBN == target.DefaultValue);
-					if (flag2)
+					if (!target.ShiageKbnList.Any((SOLREMEX.DataObject.UserDataType.UdtMstHanyoNmInf x) => x.HANYO_MEISHO_KBN == target.DefaultValue))
 					{
 						target.DefaultValue = null;
 					}
@@ -228,8 +215,7 @@ namespace K_FN_CLIENT.View
 			}
 			else
 			{
-				bool flag3 = target.ShiageKbnList.Any<SOLREMEX.DataObject.UserDataType.UdtMstHanyoNmInf>();
-				if (flag3)
+				if (target.ShiageKbnList.Any<SOLREMEX.DataObject.UserDataType.UdtMstHanyoNmInf>())
 				{
 					target.ShiageKbnList = new List<SOLREMEX.DataObject.UserDataType.UdtMstHanyoNmInf>();
 				}

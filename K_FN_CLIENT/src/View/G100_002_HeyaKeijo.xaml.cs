@@ -1141,7 +1141,6 @@ namespace K_FN_CLIENT.View
         /// <summary> クリック箇所を次の状態に変更する </summary>
         private void changeToNextState(DIRECT_ROUGHNESS_POSITION roughness)
         {
-            var flag = true;
             var state = POSITION_STATE.NOTHING;
             switch (controlList[(int)roughness].directState)
             {
@@ -1154,7 +1153,7 @@ namespace K_FN_CLIENT.View
                     {
                         state = POSITION_STATE.NOTHING;
                     }
-                    else if (tmpControlThreeState == flag)
+                    else if (tmpControlThreeState == true)
                     {
                         state = POSITION_STATE.SLATING;
                     }
