@@ -231,7 +231,7 @@ namespace K_FN_CLIENT.View
         /// <param name="e">イベント引数</param>
         private async void targetGrid_FocusContainer_GotLogicalFocus(object sender, RoutedEventArgs e)
         {
-            if (((XamDataGrid)this.targetGrid).ActiveCell != null && !((XamDataGrid)this.targetGrid).ActiveCell.IsInEditMode)
+            if (this.targetGrid.ActiveCell != null && !this.targetGrid.ActiveCell.IsInEditMode)
             {
                 await Dispatcher.BeginInvoke((Action)(() =>
                 {
