@@ -247,9 +247,9 @@ namespace K_FN_CLIENT.View
                     if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                     {
                         // 表示しているチェックした圧縮対象物件情報一覧
-                        var shukuxoDataList = selectXamDataGrid.Records.Where(x => x.VisibilityResolved == Visibility.Visible).Select(x => (x as Infragistics.Windows.DataPresenter.DataRecord).DataItem as UdtBukenKanri).Where(x => x.IS_SELECTED == true);
+                        var checkedBukenList = selectXamDataGrid.Records.Where(x => x.VisibilityResolved == Visibility.Visible).Select(x => (x as Infragistics.Windows.DataPresenter.DataRecord).DataItem as UdtBukenKanri).Where(x => x.IS_SELECTED == true);
 
-                        List<UdtBukenKanri> bukenList = new List<UdtBukenKanri>(shukuxoDataList);
+                        List<UdtBukenKanri> bukenList = new List<UdtBukenKanri>(checkedBukenList);
 
                         StringBuilder sb = new StringBuilder();
 

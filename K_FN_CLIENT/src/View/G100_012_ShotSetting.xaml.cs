@@ -943,10 +943,10 @@ namespace K_FN_CLIENT.View
             }
             else if (meisaiType == FnShiageLandaniaConstant.SHOT_SET_SYUBETU.IKKATSU_SHIAGE || meisaiType == FnShiageLandaniaConstant.SHOT_SET_SYUBETU.IKKATSU_HENKO)
             {
-                var shottDaumen = vmShotSetting.ShotTateguKigoList.Select((item, index) => new { Index = index, Value = item }).Where(item => item.Value.BuiCodeKbn == null || string.IsNullOrWhiteSpace(item.Value.ShiageCode)).Select(item => item.Index);
-                if (shottDaumen.Count() > 0)
+                var unsetRowIndexes = vmShotSetting.ShotTateguKigoList.Select((item, index) => new { Index = index, Value = item }).Where(item => item.Value.BuiCodeKbn == null || string.IsNullOrWhiteSpace(item.Value.ShiageCode)).Select(item => item.Index);
+                if (unsetRowIndexes.Count() > 0)
                 {
-                    int loaction = shottDaumen.First();
+                    int loaction = unsetRowIndexes.First();
                     loaction++;
                     MessageBox.Show(this, string.Format(Resource.Message.IG100_037, loaction), this.Title, MessageBoxButton.OK, MessageBoxImage.Information);
                     return false;

@@ -108,9 +108,9 @@ namespace K_FN_CLIENT.View
             if (referenceMasterType == ViewEnum.M010_MASTER_SHUBETSU.BASHO) 
             {
                 /* 場所 */
-                UdtMstBashoNmInf burdenMeshIoData = selectData as UdtMstBashoNmInf;
+                UdtMstBashoNmInf selectedMaster = selectData as UdtMstBashoNmInf;
 
-                if (burdenMeshIoData == null)
+                if (selectedMaster == null)
                 {
                     return;
                 }
@@ -118,22 +118,22 @@ namespace K_FN_CLIENT.View
                 this.setActiveRecordDataItem<VmBuibetsuShiageList>(this.shiageListGrid.MultiRow,
                     item =>
                     {
-                        item.ShuShiageInf.BASHO_NM_CD_KBN = burdenMeshIoData.BASHO_NM_CD_KBN;
-                        item.ShuShiageInf.BASHO_NM = Utility.CopyAndPasteUtility.CutByteStrings(burdenMeshIoData.BASHO_NM ?? string.Empty, this.shiageListGrid.Template.BashoCell.MaxLength);
+                        item.ShuShiageInf.BASHO_NM_CD_KBN = selectedMaster.BASHO_NM_CD_KBN;
+                        item.ShuShiageInf.BASHO_NM = Utility.CopyAndPasteUtility.CutByteStrings(selectedMaster.BASHO_NM ?? string.Empty, this.shiageListGrid.Template.BashoCell.MaxLength);
                     });
             }
             else if (referenceMasterType == ViewEnum.M010_MASTER_SHUBETSU.SHIAGE) 
             {
                 /* 仕上げ */
-                UdtMstShiageNmInf burdenMeshIoData = selectData as UdtMstShiageNmInf;
+                UdtMstShiageNmInf selectedMaster = selectData as UdtMstShiageNmInf;
 
-                if (burdenMeshIoData == null)
+                if (selectedMaster == null)
                 {
                     return;
                 }
 
-                string jodanMeisho = Utility.CopyAndPasteUtility.CutByteStrings(burdenMeshIoData.SHIAGE_NM_JODAN ?? string.Empty, this.vmBuibetsuShukei.ShiageJodanLength);
-                string gedanMeisho = this.vmBuibetsuShukei.ShiageGedanLength > 0 ? Utility.CopyAndPasteUtility.CutByteStrings(burdenMeshIoData.SHIAGE_NM_GEDAN ?? string.Empty, this.vmBuibetsuShukei.ShiageGedanLength) : string.Empty;
+                string jodanMeisho = Utility.CopyAndPasteUtility.CutByteStrings(selectedMaster.SHIAGE_NM_JODAN ?? string.Empty, this.vmBuibetsuShukei.ShiageJodanLength);
+                string gedanMeisho = this.vmBuibetsuShukei.ShiageGedanLength > 0 ? Utility.CopyAndPasteUtility.CutByteStrings(selectedMaster.SHIAGE_NM_GEDAN ?? string.Empty, this.vmBuibetsuShukei.ShiageGedanLength) : string.Empty;
 
                 int index = -1;
                 bool lowerFlag = false;
@@ -149,8 +149,8 @@ namespace K_FN_CLIENT.View
                         item =>
                         {
                             item.Shitajizai[index].SHIAGE_NM = jogedanNm + gedanMeisho;
-                            item.Shitajizai[index].ShitajizaiInf.SHIAGE_NM_CD_KBN_KAMOKU = burdenMeshIoData.KAMOKU_CD_KBN;
-                            item.Shitajizai[index].ShitajizaiInf.SHIAGE_NM_CD_KBN_SHIAGE = burdenMeshIoData.SHIAGE_NM_CD_KBN;
+                            item.Shitajizai[index].ShitajizaiInf.SHIAGE_NM_CD_KBN_KAMOKU = selectedMaster.KAMOKU_CD_KBN;
+                            item.Shitajizai[index].ShitajizaiInf.SHIAGE_NM_CD_KBN_SHIAGE = selectedMaster.SHIAGE_NM_CD_KBN;
                             item.Shitajizai[index].ShitajizaiInf.SHIAGE_NM_JODAN   = jodanMeisho;
                             item.Shitajizai[index].ShitajizaiInf.SHIAGE_NM_GEDAN   = gedanMeisho;
                         });
@@ -160,8 +160,8 @@ namespace K_FN_CLIENT.View
                     this.setActiveRecordDataItem<VmBuibetsuShiageList>(this.shiageListGrid.MultiRow,
                         item =>
                         {
-                            item.ShuShiageInf.SHIAGE_NM_CD_KBN_KAMOKU = burdenMeshIoData.KAMOKU_CD_KBN;
-                            item.ShuShiageInf.SHIAGE_NM_CD_KBN_SHIAGE = burdenMeshIoData.SHIAGE_NM_CD_KBN;
+                            item.ShuShiageInf.SHIAGE_NM_CD_KBN_KAMOKU = selectedMaster.KAMOKU_CD_KBN;
+                            item.ShuShiageInf.SHIAGE_NM_CD_KBN_SHIAGE = selectedMaster.SHIAGE_NM_CD_KBN;
                             item.ShuShiageInf.SHIAGE_NM_JODAN   = jodanMeisho;
                             item.ShuShiageInf.SHIAGE_NM_GEDAN   = gedanMeisho;
                         });
@@ -170,15 +170,15 @@ namespace K_FN_CLIENT.View
             else if (referenceMasterType == ViewEnum.M010_MASTER_SHUBETSU.KIKAKU) 
             {
                 /* 規格 */
-                UdtMstKikakuNmInf burdenMeshIoData = selectData as UdtMstKikakuNmInf;
+                UdtMstKikakuNmInf selectedMaster = selectData as UdtMstKikakuNmInf;
 
-                if (burdenMeshIoData == null)
+                if (selectedMaster == null)
                 {
                     return;
                 }
 
-                string jodanMeisho = Utility.CopyAndPasteUtility.CutByteStrings(burdenMeshIoData.KIKAKU_NM_JODAN ?? string.Empty, this.vmBuibetsuShukei.KikakuJodanLength);
-                string gedanMeisho = this.vmBuibetsuShukei.KikakuGedanLength > 0 ? Utility.CopyAndPasteUtility.CutByteStrings(burdenMeshIoData.KIKAKU_NM_GEDAN ?? string.Empty, this.vmBuibetsuShukei.KikakuGedanLength) : string.Empty;
+                string jodanMeisho = Utility.CopyAndPasteUtility.CutByteStrings(selectedMaster.KIKAKU_NM_JODAN ?? string.Empty, this.vmBuibetsuShukei.KikakuJodanLength);
+                string gedanMeisho = this.vmBuibetsuShukei.KikakuGedanLength > 0 ? Utility.CopyAndPasteUtility.CutByteStrings(selectedMaster.KIKAKU_NM_GEDAN ?? string.Empty, this.vmBuibetsuShukei.KikakuGedanLength) : string.Empty;
 
                 int index = -1;
                 bool lowerFlag = false;
@@ -194,8 +194,8 @@ namespace K_FN_CLIENT.View
                         item =>
                         {
                             item.Shitajizai[index].KIKAKU_NM = jogedanNm + gedanMeisho;
-                            item.Shitajizai[index].ShitajizaiInf.KIKAKU_NM_CD_KBN_KAMOKU = burdenMeshIoData.KAMOKU_CD_KBN;
-                            item.Shitajizai[index].ShitajizaiInf.KIKAKU_NM_CD_KBN_KIKAKU = burdenMeshIoData.KIKAKU_CD_KBN;
+                            item.Shitajizai[index].ShitajizaiInf.KIKAKU_NM_CD_KBN_KAMOKU = selectedMaster.KAMOKU_CD_KBN;
+                            item.Shitajizai[index].ShitajizaiInf.KIKAKU_NM_CD_KBN_KIKAKU = selectedMaster.KIKAKU_CD_KBN;
                             item.Shitajizai[index].ShitajizaiInf.KIKAKU_NM_JODAN   = jodanMeisho;
                             item.Shitajizai[index].ShitajizaiInf.KIKAKU_NM_GEDAN   = gedanMeisho;
                         });
@@ -205,8 +205,8 @@ namespace K_FN_CLIENT.View
                     this.setActiveRecordDataItem<VmBuibetsuShiageList>(this.shiageListGrid.MultiRow,
                         item =>
                         {
-                            item.ShuShiageInf.KIKAKU_NM_CD_KBN_KAMOKU = burdenMeshIoData.KAMOKU_CD_KBN;
-                            item.ShuShiageInf.KIKAKU_NM_CD_KBN_KIKAKU = burdenMeshIoData.KIKAKU_CD_KBN;
+                            item.ShuShiageInf.KIKAKU_NM_CD_KBN_KAMOKU = selectedMaster.KAMOKU_CD_KBN;
+                            item.ShuShiageInf.KIKAKU_NM_CD_KBN_KIKAKU = selectedMaster.KIKAKU_CD_KBN;
                             item.ShuShiageInf.KIKAKU_NM_JODAN   = jodanMeisho;
                             item.ShuShiageInf.KIKAKU_NM_GEDAN   = gedanMeisho;
                         });
