@@ -280,9 +280,9 @@ namespace K_FN_CLIENT.View
             //ヒロイ仕上リストの情報を画面表示用リストに変換
             var shiageLandania = shiageLandaniaShiageListInf.Select(x =>
             {
-                var kaisyu = this.shukeiNmInf.FirstOrDefault(s => s.SHUKEI_CD_KBN == x.SHUKEI_CD_KBN);
+                var shukeiNm = this.shukeiNmInf.FirstOrDefault(s => s.SHUKEI_CD_KBN == x.SHUKEI_CD_KBN);
                 var buiCd = this.buiNmInf.FirstOrDefault(b => b.BUI_CD_KBN == x.BUI_CD_KBN);
-                return new { Shukei = kaisyu != null ? kaisyu.SHUKEI_NM : string.Empty, Bui = buiCd != null ? buiCd.BUI_NM : string.Empty, item = x };
+                return new { Shukei = shukeiNm != null ? shukeiNm.SHUKEI_NM : string.Empty, Bui = buiCd != null ? buiCd.BUI_NM : string.Empty, item = x };
             }).ToArray();
 
             List<VmShiageListKakuninInf> heyaMeisaiShiageInfList = new List<VmShiageListKakuninInf>();
@@ -395,9 +395,9 @@ namespace K_FN_CLIENT.View
             //仕上リスト情報を表示情報に変換
             var strShiageList = shiageListInf.Select(x =>
             {
-                var kaisyu = this.shukeiNmInf.FirstOrDefault(s => s.SHUKEI_CD_KBN == x.SHUKEI_CD_KBN);
+                var shukeiNm = this.shukeiNmInf.FirstOrDefault(s => s.SHUKEI_CD_KBN == x.SHUKEI_CD_KBN);
                 var buiCd = this.buiNmInf.FirstOrDefault(b => b.BUI_CD_KBN == x.BUI_CD_KBN);
-                return new { Shukei = kaisyu != null ? kaisyu.SHUKEI_NM : string.Empty, Bui = buiCd != null ? buiCd.BUI_NM : string.Empty, item = x };
+                return new { Shukei = shukeiNm != null ? shukeiNm.SHUKEI_NM : string.Empty, Bui = buiCd != null ? buiCd.BUI_NM : string.Empty, item = x };
             }).ToArray();
 
             this.shiageListDispInf = new ObservableCollection<VmShiageListKakuninInf>();
