@@ -1553,7 +1553,7 @@ namespace RALRARIX
             if(null != m_DrawElement)
             {
                 //-- 図形に埋め込まれているタグ情報を返す --
-                nRet = (int)m_DrawElement.GetTag();
+                nRet = m_DrawElement.GetTag();
             }
 
             return nRet;
@@ -1728,7 +1728,7 @@ namespace RALRARIX
             if(null != m_DrawElement)
             {
                 //-- 図形に設定されているユーザーエリアのバイト数を返す --
-                nRet = (int)m_DrawElement.GetUserAreaSize();
+                nRet = m_DrawElement.GetUserAreaSize();
             }
 
             return nRet;
