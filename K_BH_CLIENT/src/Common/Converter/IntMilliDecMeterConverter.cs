@@ -32,7 +32,7 @@ namespace K_BH_CLIENT.Common.Converter
             }
 
             // int型をdecimal型へ変換
-            return (decimal)((int)value / 1000.0M);
+            return (int)value / 1000.0M;
         }
 
         /// <summary>
