@@ -266,10 +266,10 @@ namespace RALRARIX
 
 							CADBuilder.ClearElementMask();
 							nMask[0] = (short)LAYER.FRMDEF_LAYER;
-							CADBuilder.SetElementMask((short)2, (short)nMask.Count(), nMask);
+							CADBuilder.SetElementMask((short)MASK.LAYNO, (short)nMask.Count(), nMask);
 
 							nMask[0] = (short)ELMTYPE.ELMTYPE_POLY;
-							CADBuilder.SetElementMask((short)1, (short)nMask.Count(), nMask);
+							CADBuilder.SetElementMask((short)MASK.ELMTYP, (short)nMask.Count(), nMask);
 
 							CADBuilderLib.DrawElements objElements = (CADBuilderLib.DrawElements)CADBuilder.MaskedElements();
 							int nElmNo = 0;
@@ -683,10 +683,10 @@ namespace RALRARIX
                             int[] nMask = new int[1];
                             CADBuilder.ClearElementMask();
                             nMask[0] = (short)LAYER.FRMDEF_LAYER;
-                            CADBuilder.SetElementMask((short)2, (short)nMask.Count(), nMask);
+                            CADBuilder.SetElementMask((short)MASK.LAYNO, (short)nMask.Count(), nMask);
 
                             nMask[0] = (short)ELMTYPE.ELMTYPE_POLY;
-                            CADBuilder.SetElementMask((short)1, (short)nMask.Count(), nMask);
+                            CADBuilder.SetElementMask((short)MASK.ELMTYP, (short)nMask.Count(), nMask);
 
                             CADBuilderLib.DrawElements objElements = (CADBuilderLib.DrawElements)CADBuilder.MaskedElements();
 
@@ -923,11 +923,11 @@ namespace RALRARIX
 
                 CADBuilder.ClearElementMask();
                 nMask[0] = (short)LAYER.FRMDEF_LAYER;
-                CADBuilder.SetElementMask((short)2, (short)1, nMask);
+                CADBuilder.SetElementMask((short)MASK.LAYNO, (short)1, nMask);
 
                 nMask[0] = (short)ELMTYPE.ELMTYPE_POLY;
                 nMask[1] = (short)ELMTYPE.ELMTYPE_TEXT;
-                CADBuilder.SetElementMask((short)1, (short)2, nMask);
+                CADBuilder.SetElementMask((short)MASK.ELMTYP, (short)2, nMask);
                 CADBuilder.MaskedSelect(false, dX, dY, dX, dY);
 
                 CADBuilderLib.DrawElements objElements = (CADBuilderLib.DrawElements)CADBuilder.SelectElements();
@@ -1025,11 +1025,11 @@ namespace RALRARIX
 
                 CADBuilder.ClearElementMask();
                 nMask[0] = (short)LAYER.FRMDEF_LAYER;
-                CADBuilder.SetElementMask((short)2, (short)1, nMask);
+                CADBuilder.SetElementMask((short)MASK.LAYNO, (short)1, nMask);
 
                 nMask[0] = (short)ELMTYPE.ELMTYPE_POLY;
                 nMask[1] = (short)ELMTYPE.ELMTYPE_TEXT;
-                CADBuilder.SetElementMask((short)1, (short)2, nMask);
+                CADBuilder.SetElementMask((short)MASK.ELMTYP, (short)2, nMask);
                 CADBuilder.MaskedSelect(false, dX, dY, dX, dY);
 
                 CADBuilderLib.DrawElements objElements = (CADBuilderLib.DrawElements)CADBuilder.SelectElements();
@@ -1348,10 +1348,10 @@ namespace RALRARIX
                 int[] nMask = new int[1];
                 CADBuilder.ClearElementMask();
                 nMask[0] = (short)LAYER.FRMDEF_LAYER;
-                CADBuilder.SetElementMask((short)2, (short)nMask.Count(), nMask);
+                CADBuilder.SetElementMask((short)MASK.LAYNO, (short)nMask.Count(), nMask);
 
                 nMask[0] = (short)ELMTYPE.ELMTYPE_POLY;
-                CADBuilder.SetElementMask((short)1, (short)nMask.Count(), nMask);
+                CADBuilder.SetElementMask((short)MASK.ELMTYP, (short)nMask.Count(), nMask);
 
                 CADBuilderLib.DrawElements objElements = (CADBuilderLib.DrawElements)CADBuilder.MaskedElements();
                 if (objElements != null && objElements.Count > 0)
@@ -1376,10 +1376,10 @@ namespace RALRARIX
                 int[] nMask = new int[1];
                 CADBuilder.ClearElementMask();
                 nMask[0] = (short)LAYER.FRMDEF_LAYER;
-                CADBuilder.SetElementMask((short)2, (short)nMask.Count(), nMask);
+                CADBuilder.SetElementMask((short)MASK.LAYNO, (short)nMask.Count(), nMask);
 
                 nMask[0] = (short)ELMTYPE.ELMTYPE_POLY;
-                CADBuilder.SetElementMask((short)1, (short)nMask.Count(), nMask);
+                CADBuilder.SetElementMask((short)MASK.ELMTYP, (short)nMask.Count(), nMask);
 
                 CADBuilderLib.DrawElements objElements = (CADBuilderLib.DrawElements)CADBuilder.MaskedElements();
                 if (objElements != null && objElements.Count > 0)
@@ -1474,9 +1474,9 @@ namespace RALRARIX
                     int[] nMask = new int[1];
                     CADBuilder.ClearElementMask();
                     nMask[0] = (short)LAYER.FRMDEF_LAYER;
-                    CADBuilder.SetElementMask((short)2, (short)nMask.Count(), nMask);
+                    CADBuilder.SetElementMask((short)MASK.LAYNO, (short)nMask.Count(), nMask);
                     nMask[0] = (short)ELMTYPE.ELMTYPE_LINE;
-                    CADBuilder.SetElementMask((short)1, (short)nMask.Count(), nMask);
+                    CADBuilder.SetElementMask((short)MASK.ELMTYP, (short)nMask.Count(), nMask);
 
                     CADBuilder.MaskedSelect(false, dX, dY, dX, dY);
 
@@ -1664,7 +1664,7 @@ namespace RALRARIX
 
                     CADBuilder.ClearElementMask();
                     nMask[0] = (short)LAYER.FRMDEF_LAYER;
-                    CADBuilder.SetElementMask((short)2, (short)nMask.Count(), nMask);
+                    CADBuilder.SetElementMask((short)MASK.LAYNO, (short)nMask.Count(), nMask);
 
                     CADBuilderLib.DrawElements objElement = (CADBuilderLib.DrawElements)CADBuilder.MaskedElements();
                     List<int> nEleList = new List<int>();
@@ -1688,10 +1688,10 @@ namespace RALRARIX
 
                     CADBuilder.ClearElementMask();
                     nMask[0] = (short)LAYER.FRMDEF_LAYER;
-                    CADBuilder.SetElementMask((short)2, (short)nMask.Count(), nMask);
+                    CADBuilder.SetElementMask((short)MASK.LAYNO, (short)nMask.Count(), nMask);
 
                     nMask[0] = (short)ELMTYPE.ELMTYPE_POLY;
-                    CADBuilder.SetElementMask((short)1, (short)nMask.Count(), nMask);
+                    CADBuilder.SetElementMask((short)MASK.ELMTYP, (short)nMask.Count(), nMask);
 
                     CADBuilderLib.DrawElements objElements = (CADBuilderLib.DrawElements)CADBuilder.MaskedElements();
 
@@ -1850,10 +1850,10 @@ namespace RALRARIX
 
                 CADBuilder.ClearElementMask();
                 nMask[0] = (short)LAYER.FRMDEF_LAYER;
-                CADBuilder.SetElementMask((short)2, (short)nMask.Count(), nMask);
+                CADBuilder.SetElementMask((short)MASK.LAYNO, (short)nMask.Count(), nMask);
 
                 nMask[0] = (short)ELMTYPE.ELMTYPE_POLY;
-                CADBuilder.SetElementMask((short)1, (short)nMask.Count(), nMask);
+                CADBuilder.SetElementMask((short)MASK.ELMTYP, (short)nMask.Count(), nMask);
 
                 CADBuilderLib.DrawElements objFrameElements = (CADBuilderLib.DrawElements)CADBuilder.MaskedElements();
 
