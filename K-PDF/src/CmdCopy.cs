@@ -35,14 +35,14 @@ namespace RALRARIX
                 {
                     case EVENT.EVT_BUTTON_DOWN:
                         {
-                            if (nMusBtn == 1)
+                            if (nMusBtn == (int)MOUSE.MOUSE_LEFT_BTN)
                             {
                                 if (m_nParam == 0)
                                 {
                                     m_dX[0] = dX;
                                     m_dY[0] = dY;
                                     CADBuilder.SetFixedPoint(1, m_dX[0] , m_dY[0] );
-                                    CADBuilder.SetRubber(7);
+                                    CADBuilder.SetRubber((short)RUBBER.RUBBER_WINDOW);
                                     frmMain.SetGuidMessage("終点を指定して下さい。(ESC：終了)");
                                     m_nParam = 1;
                                 }

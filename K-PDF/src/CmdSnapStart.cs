@@ -70,7 +70,7 @@ namespace RALRARIX
                 {
                     case EVENT.EVT_BUTTON_DOWN:
                         //  左クリック
-                        if (nMusBtn == 1)
+                        if (nMusBtn == (int)MOUSE.MOUSE_LEFT_BTN)
                         {
                             //  座標を設定
                             CADBuilder.EditMove(m_nElmNoAry.Count(), m_nElmNoAry, m_dDragPosX, m_dDragPosY, 0, 1, false, dX, dY);
