@@ -458,7 +458,7 @@ namespace RALRARIX
         short nColIndex = 0xFF;
         bool IsExist = false;
         int col = 0;
-        for (short i = 200; i < 252; i++)
+        for (short i = (short)COLORPALLET_INDEX.PDF_START_COLOR_NO; i < (short)COLORPALLET_INDEX.MAX_COLOR_NO; i++)
         {
           col = m_CB.get_ColorPallet(i);
           if (nColor == col)
@@ -475,7 +475,7 @@ namespace RALRARIX
           m_CB.TextColor = nColIndex;
           return;
         }
-        for (short i = 200; i < 252; i++)
+        for (short i = (short)COLORPALLET_INDEX.PDF_START_COLOR_NO; i < (short)COLORPALLET_INDEX.MAX_COLOR_NO; i++)
         {
           if (m_bColUseFlag[i] == false)
           {
