@@ -1688,8 +1688,8 @@ namespace K_BH_CLIENT.View
                 Num = item.Count()
             });
 
-            bool cqeckCK = checkData.Any(x => x.Key.DELETE_FLG == false && x.Num > 0);
-            if (cqeckCK)
+            bool hasUndeletedRow = checkData.Any(x => x.Key.DELETE_FLG == false && x.Num > 0);
+            if (hasUndeletedRow)
             {
                 return true;
             }
