@@ -196,27 +196,27 @@ namespace K_BH_CLIENT.View
 
                 if (x == 0)
                 {
-                    var ugoki = new BorderLine(Colors.White, BorderLineStyle.Thin);
-                    var taigai = new BorderLine(Colors.Black, BorderLineStyle.Thin);
+                    var whiteLine = new BorderLine(Colors.White, BorderLineStyle.Thin);
+                    var blackLine = new BorderLine(Colors.Black, BorderLineStyle.Thin);
 
                     for (int row = 0; row <= 13; row++)
                     {
                         if (row == 13)
                         {
-                            bukenList.Cells[row, 0].BorderLeft = taigai;
-                            bukenList.Cells[row, 3].BorderLeft = ugoki;
-                            bukenList.Cells[row, 1].BorderLeft = ugoki;
-                            bukenList.Cells[row, 2].BorderLeft = ugoki;
+                            bukenList.Cells[row, 0].BorderLeft = blackLine;
+                            bukenList.Cells[row, 3].BorderLeft = whiteLine;
+                            bukenList.Cells[row, 1].BorderLeft = whiteLine;
+                            bukenList.Cells[row, 2].BorderLeft = whiteLine;
                         }
                         else if (row == 12)
                         {
                             foreach (COLUMN_HEADER_COL_INF col_e in Enum.GetValues(typeof(COLUMN_HEADER_COL_INF)))
                             {
-                                bukenList.Cells[row, (int)col_e].BorderBottom = taigai;
-                                bukenList.Cells[row, (int)col_e].BorderTop = taigai;
+                                bukenList.Cells[row, (int)col_e].BorderBottom = blackLine;
+                                bukenList.Cells[row, (int)col_e].BorderTop = blackLine;
                                 if ((int)col_e == 0)
                                 {
-                                    bukenList.Cells[row, (int)col_e].BorderLeft = taigai;
+                                    bukenList.Cells[row, (int)col_e].BorderLeft = blackLine;
                                 }
                             }
                         }
@@ -224,11 +224,11 @@ namespace K_BH_CLIENT.View
                         {
                             foreach (COLUMN_HEADER_COL_INF col_e in Enum.GetValues(typeof(COLUMN_HEADER_COL_INF)))
                             {
-                                bukenList.Cells[row, (int)col_e].BorderBottom = ugoki;
-                                bukenList.Cells[row, (int)col_e].BorderTop = ugoki;
-                                bukenList.Cells[row, (int)col_e].BorderRight = ugoki;
+                                bukenList.Cells[row, (int)col_e].BorderBottom = whiteLine;
+                                bukenList.Cells[row, (int)col_e].BorderTop = whiteLine;
+                                bukenList.Cells[row, (int)col_e].BorderRight = whiteLine;
                                 if (col_e == COLUMN_HEADER_COL_INF.PERCENT)
-                                    bukenList.Cells[row, (int)col_e].BorderRight = taigai;
+                                    bukenList.Cells[row, (int)col_e].BorderRight = blackLine;
                             }
                         }
                     }
@@ -660,14 +660,14 @@ namespace K_BH_CLIENT.View
                 {
                     for (int row_e = 0; row_e < bukenList.RowCount; row_e++)
                     {
-                        var aa = new SolidColorBrush(Colors.LightGray);
-                        var taigai = new BorderLine(Colors.White, BorderLineStyle.Thin);
+                        var lightGrayBrush = new SolidColorBrush(Colors.LightGray);
+                        var whiteLine = new BorderLine(Colors.White, BorderLineStyle.Thin);
                         foreach (COLUMN_HEADER_COL_INF col_e in Enum.GetValues(typeof(COLUMN_HEADER_COL_INF)))
                         {
-                            bukenList.Columns[(int)col_e].Background = aa;
-                            bukenList.Cells[row_e, (int)col_e].BorderBottom = taigai;
-                            bukenList.Cells[row_e, (int)col_e].BorderTop = taigai;
-                            bukenList.Cells[row_e, (int)col_e].BorderRight = taigai;
+                            bukenList.Columns[(int)col_e].Background = lightGrayBrush;
+                            bukenList.Cells[row_e, (int)col_e].BorderBottom = whiteLine;
+                            bukenList.Cells[row_e, (int)col_e].BorderTop = whiteLine;
+                            bukenList.Cells[row_e, (int)col_e].BorderRight = whiteLine;
                         }
                     }
                 }
