@@ -458,8 +458,7 @@ namespace K_BH_CLIENT.View.FN
             }
 
             //外部情報保存
-            bool flag = await SetShiageSuryoTateguSuryoData(ws);
-            if (!flag)
+            if (!await SetShiageSuryoTateguSuryoData(ws))
             {
                 MessageBox.Show(this, Resource.Message.EZ999_011, Resource.Display.DLG_ERROR, MessageBoxButton.OK, MessageBoxImage.Error);
                 this.Close();
