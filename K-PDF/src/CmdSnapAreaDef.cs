@@ -65,11 +65,11 @@ namespace RALRARIX
 
                 if (m_nCmdID == NEW)
                 {
-                    if (m_nDefineType == 1)
+                    if (m_nDefineType == DEFINE_TYPE.AREA)
                     {
 						frmMain.SetGuidMessage("始点を指定して下さい。(Enter：保存 / ESC：終了)");
                     }
-                    else if (m_nDefineType == 2)
+                    else if (m_nDefineType == DEFINE_TYPE.COLROW)
                     {
                         frmMain.SetGuidMessage("表の範囲を指定して下さい。(始点)");
                     }
@@ -82,11 +82,11 @@ namespace RALRARIX
                         m_nCategoryNo = frmInput.DefineInfo.nCategoryNo;
                         m_nDefineInfoIndex = frmInput.DefineInfoIndex;
 
-                        if (m_nDefineType == 1)
+                        if (m_nDefineType == DEFINE_TYPE.AREA)
                         {
                             frmMain.SetGuidMessage("始点を指定して下さい。(Enter：保存 / ESC：終了)");
                         }
-                        else if (m_nDefineType == 2)
+                        else if (m_nDefineType == DEFINE_TYPE.COLROW)
                         {
                             frmMain.SetGuidMessage("縦線または横線の基準点を指定して下さい。(Enter：保存)");
                             m_nParam = 2;
@@ -118,7 +118,7 @@ namespace RALRARIX
             CADBuilder.PushAttr();
             try
             {
-                if (m_nDefineType == 1)
+                if (m_nDefineType == DEFINE_TYPE.AREA)
                 {
                     switch (nEvtID)
                     {
@@ -402,7 +402,7 @@ namespace RALRARIX
 							break;
 					}
                 }
-                else if (m_nDefineType == 2)
+                else if (m_nDefineType == DEFINE_TYPE.COLROW)
                 {
                     string cSelectGroup = "";
                     string cElementName = "";
@@ -1324,7 +1324,7 @@ namespace RALRARIX
                         //
                         // 表形式範囲定義用のフレーム座標を削除
                         //
-                        if (nDefType == 2 && nNum > 2)
+                        if (nDefType == DEFINE_TYPE.COLROW && nNum > 2)
                         {
                             Common.DeleteLayerElm(CADBuilder, (int)LAYER.FRMDEF_LAYER);
                             bDeleteFrame = true;
