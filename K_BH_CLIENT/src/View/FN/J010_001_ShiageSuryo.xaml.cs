@@ -551,7 +551,7 @@ namespace K_BH_CLIENT.View.FN
 
                 foreach (UdtTateguSuryoInfDisp_Naibu Item in NaibuTateguSuryoDisp.OrderBy(x => x.SEQ_NO))
                 {
-                    if (Item.SEQ_NO == 0) kysho = Item.TATEGU_KASHO;
+                    if (Item.SEQ_NO == (int)SEQ_NO.TATEGU) kysho = Item.TATEGU_KASHO;
                     else kysho = null;
 
                     TateguSuryo = new UdtTateguSuryoInf();
@@ -565,7 +565,7 @@ namespace K_BH_CLIENT.View.FN
 
                 foreach (UdtTateguSuryoInfDisp_Gaibu Item in GaibuTateguSuryoDisp.OrderBy(x => x.SEQ_NO))
                 {
-                    if (Item.SEQ_NO == 0) kysho = Item.TATEGU_KASHO;
+                    if (Item.SEQ_NO == (int)SEQ_NO.TATEGU) kysho = Item.TATEGU_KASHO;
                     else kysho = null;
 
                     TateguSuryo = new UdtTateguSuryoInf();
@@ -775,7 +775,7 @@ namespace K_BH_CLIENT.View.FN
             #region 外部・仕上数量
 
             //仕上数量Disp表示用設定
-            foreach (UdtShiageSuryoInf Item in wsShiageSuryoTateguSuryo.ShiageSuryo.Where(x => x.NAIGAI_KBN == 1).OrderBy(X => X.SEQ_NO))
+            foreach (UdtShiageSuryoInf Item in wsShiageSuryoTateguSuryo.ShiageSuryo.Where(x => x.NAIGAI_KBN == (int)NAIGAI_KBN.GAIBU).OrderBy(X => X.SEQ_NO))
             {
                 if (!(Item.SEQ_NO > 4))
                 {
@@ -802,7 +802,7 @@ namespace K_BH_CLIENT.View.FN
             #region 内部・仕上数量
 
             //仕上数量Disp表示用設定
-            foreach (UdtShiageSuryoInf Item in wsShiageSuryoTateguSuryo.ShiageSuryo.Where(x => x.NAIGAI_KBN == 2).OrderBy(X => X.SEQ_NO))
+            foreach (UdtShiageSuryoInf Item in wsShiageSuryoTateguSuryo.ShiageSuryo.Where(x => x.NAIGAI_KBN == (int)NAIGAI_KBN.NAIBU).OrderBy(X => X.SEQ_NO))
             {
                 if (!(Item.SEQ_NO > 4))
                 {
@@ -830,11 +830,11 @@ namespace K_BH_CLIENT.View.FN
 
             //建具数量Disp表示用設定
             decimal? kysho = null;
-            foreach (UdtTateguSuryoInf Item in wsShiageSuryoTateguSuryo.TateguSuryo.Where(x => x.NAIGAI_KBN == 1).OrderBy(X => X.SEQ_NO))
+            foreach (UdtTateguSuryoInf Item in wsShiageSuryoTateguSuryo.TateguSuryo.Where(x => x.NAIGAI_KBN == (int)NAIGAI_KBN.GAIBU).OrderBy(X => X.SEQ_NO))
             {
                 if (!(Item.SEQ_NO > 4))
                 {
-                    if (Item.SEQ_NO == 0) kysho = Item.TATEGU_KASHO;
+                    if (Item.SEQ_NO == (int)SEQ_NO.TATEGU) kysho = Item.TATEGU_KASHO;
                     else kysho = null;
 
                     a_Gaibu_Tategu = new UdtTateguSuryoInfDisp_Gaibu();
@@ -859,11 +859,11 @@ namespace K_BH_CLIENT.View.FN
             #region 内部・数量設定
 
             //建具数量Disp表示用設定
-            foreach (UdtTateguSuryoInf Item in wsShiageSuryoTateguSuryo.TateguSuryo.Where(x => x.NAIGAI_KBN == 2).OrderBy(X => X.SEQ_NO))
+            foreach (UdtTateguSuryoInf Item in wsShiageSuryoTateguSuryo.TateguSuryo.Where(x => x.NAIGAI_KBN == (int)NAIGAI_KBN.NAIBU).OrderBy(X => X.SEQ_NO))
             {
                 if (!(Item.SEQ_NO > 4))
                 {
-                    if (Item.SEQ_NO == 0) kysho = Item.TATEGU_KASHO;
+                    if (Item.SEQ_NO == (int)SEQ_NO.TATEGU) kysho = Item.TATEGU_KASHO;
                     else kysho = null;
 
                     a_Naibu_Tategu = new UdtTateguSuryoInfDisp_Naibu();
