@@ -157,7 +157,7 @@ namespace RALRARIX
 									m_dX[1] = dX;
 									m_dY[1] = dY;
 
-									CADBuilder.SetLayerNoInfo((short)LAYER.FRMDEF_LAYER, "定義データ", true, true, true);
+									CADBuilder.SetLayerNoInfo(LAYER.FRMDEF_LAYER, "定義データ", true, true, true);
 
 									string cCategoryName = "";
 									int nCategoryNo = 0;
@@ -265,7 +265,7 @@ namespace RALRARIX
 							int[] nMask = new int[1];
 
 							CADBuilder.ClearElementMask();
-							nMask[0] = (short)LAYER.FRMDEF_LAYER;
+							nMask[0] = LAYER.FRMDEF_LAYER;
 							CADBuilder.SetElementMask((short)MASK.LAYNO, (short)nMask.Count(), nMask);
 
 							nMask[0] = (short)ELMTYPE.ELMTYPE_POLY;
@@ -434,7 +434,7 @@ namespace RALRARIX
                                     m_dX[1] = dX;
                                     m_dY[1] = dY;
 
-                                    CADBuilder.SetLayerNoInfo((short)LAYER.FRMDEF_LAYER, "定義データ", true, true, true);
+                                    CADBuilder.SetLayerNoInfo(LAYER.FRMDEF_LAYER, "定義データ", true, true, true);
 
                                     string cCategoryName = "";
                                     int nCategoryNo = 0;
@@ -515,7 +515,7 @@ namespace RALRARIX
 
                                         Common.BeginCmd(CADBuilder);
 
-                                        CADBuilder.SetLayerNoInfo((short)LAYER.FRMDEF_LAYER, "定義データ", true, true, true);
+                                        CADBuilder.SetLayerNoInfo(LAYER.FRMDEF_LAYER, "定義データ", true, true, true);
 
                                         string sGroupName = Common.GetGroupName(CADBuilder, (int)LAYER.FRMDEF_LAYER);
                                         CADBuilder.SetCurrentGroup(sGroupName);
@@ -682,7 +682,7 @@ namespace RALRARIX
 
                             int[] nMask = new int[1];
                             CADBuilder.ClearElementMask();
-                            nMask[0] = (short)LAYER.FRMDEF_LAYER;
+                            nMask[0] = LAYER.FRMDEF_LAYER;
                             CADBuilder.SetElementMask((short)MASK.LAYNO, (short)nMask.Count(), nMask);
 
                             nMask[0] = (short)ELMTYPE.ELMTYPE_POLY;
@@ -922,7 +922,7 @@ namespace RALRARIX
                 int[] nMask = new int[2];
 
                 CADBuilder.ClearElementMask();
-                nMask[0] = (short)LAYER.FRMDEF_LAYER;
+                nMask[0] = LAYER.FRMDEF_LAYER;
                 CADBuilder.SetElementMask((short)MASK.LAYNO, (short)1, nMask);
 
                 nMask[0] = (short)ELMTYPE.ELMTYPE_POLY;
@@ -1024,7 +1024,7 @@ namespace RALRARIX
                 int[] nMask = new int[2];
 
                 CADBuilder.ClearElementMask();
-                nMask[0] = (short)LAYER.FRMDEF_LAYER;
+                nMask[0] = LAYER.FRMDEF_LAYER;
                 CADBuilder.SetElementMask((short)MASK.LAYNO, (short)1, nMask);
 
                 nMask[0] = (short)ELMTYPE.ELMTYPE_POLY;
@@ -1189,7 +1189,7 @@ namespace RALRARIX
 
             try
             {
-                CADBuilder.SetLayerNoInfo((short)LAYER.FRMDEF_LAYER, "定義データ", true, true, true);
+                CADBuilder.SetLayerNoInfo(LAYER.FRMDEF_LAYER, "定義データ", true, true, true);
 
                 CADBuilderLib.DrawElement objDrawElement = (CADBuilderLib.DrawElement)CADBuilder.DrawElement(nPolyElmNo);
                 if (objDrawElement != null)
@@ -1347,7 +1347,7 @@ namespace RALRARIX
             {
                 int[] nMask = new int[1];
                 CADBuilder.ClearElementMask();
-                nMask[0] = (short)LAYER.FRMDEF_LAYER;
+                nMask[0] = LAYER.FRMDEF_LAYER;
                 CADBuilder.SetElementMask((short)MASK.LAYNO, (short)nMask.Count(), nMask);
 
                 nMask[0] = (short)ELMTYPE.ELMTYPE_POLY;
@@ -1375,7 +1375,7 @@ namespace RALRARIX
             {
                 int[] nMask = new int[1];
                 CADBuilder.ClearElementMask();
-                nMask[0] = (short)LAYER.FRMDEF_LAYER;
+                nMask[0] = LAYER.FRMDEF_LAYER;
                 CADBuilder.SetElementMask((short)MASK.LAYNO, (short)nMask.Count(), nMask);
 
                 nMask[0] = (short)ELMTYPE.ELMTYPE_POLY;
@@ -1447,7 +1447,7 @@ namespace RALRARIX
                     double[] dPolyX = (double[])oVal;
                     double[] dPolyY = (double[])oVal2;
 
-                    CADBuilder.SetLayerNoInfo((short)LAYER.FRMDEF_LAYER, "定義データ", true, true, true);
+                    CADBuilder.SetLayerNoInfo(LAYER.FRMDEF_LAYER, "定義データ", true, true, true);
 
                     int[] nLineElm = new int[nNum - 1];
 
@@ -1473,7 +1473,7 @@ namespace RALRARIX
                     //
                     int[] nMask = new int[1];
                     CADBuilder.ClearElementMask();
-                    nMask[0] = (short)LAYER.FRMDEF_LAYER;
+                    nMask[0] = LAYER.FRMDEF_LAYER;
                     CADBuilder.SetElementMask((short)MASK.LAYNO, (short)nMask.Count(), nMask);
                     nMask[0] = (short)ELMTYPE.ELMTYPE_LINE;
                     CADBuilder.SetElementMask((short)MASK.ELMTYP, (short)nMask.Count(), nMask);
@@ -1638,7 +1638,7 @@ namespace RALRARIX
             bool bRet = false;
 
             CADBuilder.PushAttr();
-            CADBuilder.SetLayerNoInfo((short)LAYER.FRMDEF_LAYER, "定義データ", true, true, true);
+            CADBuilder.SetLayerNoInfo(LAYER.FRMDEF_LAYER, "定義データ", true, true, true);
 
             try
             {
@@ -1663,7 +1663,7 @@ namespace RALRARIX
                     int[] nMask = new int[1];
 
                     CADBuilder.ClearElementMask();
-                    nMask[0] = (short)LAYER.FRMDEF_LAYER;
+                    nMask[0] = LAYER.FRMDEF_LAYER;
                     CADBuilder.SetElementMask((short)MASK.LAYNO, (short)nMask.Count(), nMask);
 
                     CADBuilderLib.DrawElements objElement = (CADBuilderLib.DrawElements)CADBuilder.MaskedElements();
@@ -1687,7 +1687,7 @@ namespace RALRARIX
                     int[] nMask = new int[1];
 
                     CADBuilder.ClearElementMask();
-                    nMask[0] = (short)LAYER.FRMDEF_LAYER;
+                    nMask[0] = LAYER.FRMDEF_LAYER;
                     CADBuilder.SetElementMask((short)MASK.LAYNO, (short)nMask.Count(), nMask);
 
                     nMask[0] = (short)ELMTYPE.ELMTYPE_POLY;
@@ -1839,7 +1839,7 @@ namespace RALRARIX
             bool bRet = false;
 
             CADBuilder.PushAttr();
-            CADBuilder.SetLayerNoInfo((short)LAYER.FRMDEF_LAYER, "定義データ", true, true, true);
+            CADBuilder.SetLayerNoInfo(LAYER.FRMDEF_LAYER, "定義データ", true, true, true);
 
             try
             {
@@ -1849,7 +1849,7 @@ namespace RALRARIX
                 int[] nMask = new int[1];
 
                 CADBuilder.ClearElementMask();
-                nMask[0] = (short)LAYER.FRMDEF_LAYER;
+                nMask[0] = LAYER.FRMDEF_LAYER;
                 CADBuilder.SetElementMask((short)MASK.LAYNO, (short)nMask.Count(), nMask);
 
                 nMask[0] = (short)ELMTYPE.ELMTYPE_POLY;
