@@ -450,8 +450,7 @@ namespace K_FN_CLIENT.Utility
         /// <returns>順序を返却する。</returns>
         public static int GetShiageCodeNarabijun(IEnumerable<UdtMstCalcOptionInf> option)
         {
-            var result = CalcOptionUtility.GetInteger(option, 26, 4, 1, 1, 2);
-            return result;
+            return CalcOptionUtility.GetInteger(option, 26, 4, 1, 1, 2);
         }
 
         /// <summary>仕上げコード表示方向の文字配置を取得する。</summary>
@@ -475,8 +474,7 @@ namespace K_FN_CLIENT.Utility
         /// <returns>孔位置計算係数小数点桁数</returns>
         public static int GetKobaiKeisuKeta(IEnumerable<UdtMstCalcOptionInf> option)
         {
-            var result = GetInteger(option, 22, 24, 2, 2, 3);
-            return result;
+            return GetInteger(option, 22, 24, 2, 2, 3);
         }
 
         /// <summary>縦ぐ数量設定方法を取得する。</summary>
