@@ -1571,11 +1571,11 @@ namespace K_FN_CLIENT.WindowsForm
         public TDataObject? QueryActiveRecordData<TDataObject>() where TDataObject : class
         {
             // Returns null when there is no current row or the bound item is not a TDataObject.
-            TDataObject? fooData = null;
+            TDataObject? recordData = null;
             Row? activatedRecord = CurrentRow;
             if (activatedRecord != null)
-                fooData = activatedRecord.DataBoundItem as TDataObject;
-            return fooData;
+                recordData = activatedRecord.DataBoundItem as TDataObject;
+            return recordData;
         }
         #endregion
 
