@@ -1192,7 +1192,7 @@ namespace K_FN_CLIENT.WindowsForm
                     if (dataItem != null)
                     {
                         // The cell stores the two-character TANI_CD string.
-                        e.Value = dataItem.TANI_CD as string;
+                        e.Value = dataItem.TANI_CD;
                     }
                     else
                     {

@@ -2086,7 +2086,7 @@ namespace K_FN_CLIENT.WindowsForm
             {
 
 
-                return getMeisaiGridSidesCell((int)CurrentRow.Index, true);
+                return getMeisaiGridSidesCell(CurrentRow.Index, true);
             }
             else
             {
@@ -2101,7 +2101,7 @@ namespace K_FN_CLIENT.WindowsForm
         private Cell getMeisaiGridRightCell()
         {
             if (CurrentRow != null)
-                return getMeisaiGridSidesCell((int)CurrentRow.Index, false);
+                return getMeisaiGridSidesCell(CurrentRow.Index, false);
             else
                 return null;
         }
@@ -2131,9 +2131,9 @@ namespace K_FN_CLIENT.WindowsForm
 
                     if (result == null)
                     {
-                        if ((int)sampleRow.Index < MultiRow.Rows.Count - 1)
+                        if (sampleRow.Index < MultiRow.Rows.Count - 1)
                         {
-                            result = getMeisaiGridSidesCell((int)sampleRow.Index + 1, true);
+                            result = getMeisaiGridSidesCell(sampleRow.Index + 1, true);
                         }
                     }
 
@@ -2146,9 +2146,9 @@ namespace K_FN_CLIENT.WindowsForm
                         x.CellIndex).LastOrDefault<Cell>();
                     if (result == null)
                     {
-                        if ((int)sampleRow.Index > 0)
+                        if (sampleRow.Index > 0)
                         {
-                            result = this.getMeisaiGridSidesCell((int)sampleRow.Index - 1, false);
+                            result = this.getMeisaiGridSidesCell(sampleRow.Index - 1, false);
                         }
                     }
 

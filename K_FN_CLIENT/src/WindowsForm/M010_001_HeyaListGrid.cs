@@ -281,7 +281,7 @@ namespace K_FN_CLIENT.WindowsForm
 
                         // The assignment sits inside Select and only runs when ToList enumerates
                         // it; without ToList the Kasho cell would keep its previous MaxDigits.
-                        item.Cells.Where(x => x.Name == Template.KashoCell.Name).Select(x => ((x as Cell) as GcNumberCell).Fields.IntegerPart.MaxDigits = 28).ToList();
+                        item.Cells.Where(x => x.Name == Template.KashoCell.Name).Select(x => (x as GcNumberCell).Fields.IntegerPart.MaxDigits = 28).ToList();
                     }
                     else
                     {
@@ -304,7 +304,7 @@ namespace K_FN_CLIENT.WindowsForm
                             // the same limit the paste handler uses.
                             cell.Style.BackColor = System.Drawing.Color.White;
 
-                            ((cell as Cell) as GcNumberCell).Fields.IntegerPart.MaxDigits = 3;
+                            (cell as GcNumberCell).Fields.IntegerPart.MaxDigits = 3;
 
                             // Kasho is editable only when TYPE_BETSU_FLG is false. A true flag
                             // keeps it read-only even in an ordinary row.

@@ -57,7 +57,7 @@ namespace K_FN_CLIENT.Common.Converter
                         }
                         else
                         {
-                            _kamoku_icons.TryGetValue((int)tree.Tree.KAISO_KBN.Value, out image);
+                            _kamoku_icons.TryGetValue(tree.Tree.KAISO_KBN.Value, out image);
                         }
                     }
                 }
