@@ -175,7 +175,7 @@ namespace SOLREMEX.CheckCalc
                 if (naigaiKbn == 2)
                 {
                     // 階S
-                    string kkk = dataInf.BRIMENIX_CD_S;
+                    string brimenixS = dataInf.BRIMENIX_CD_S;
 
                     // 階Sのチェック
                     int codeCheckS = CheckCommon.CheckFloorConfiguration
@@ -186,7 +186,7 @@ namespace SOLREMEX.CheckCalc
                     {
                         // 木材部屋のエラー
                         addHeyaErrorInf(errList, dataInf, L010_ERROR_CD.E11002, naigaiKbn, false);
-                        kkk = null;
+                        brimenixS = null;
                     }
 
                     // 階コードチェック(S) = 2
@@ -194,7 +194,7 @@ namespace SOLREMEX.CheckCalc
                     {
                         // 木材部屋のエラー
                         addHeyaErrorInf(errList, dataInf, L010_ERROR_CD.E11003, naigaiKbn, true);
-                        kkk = null;
+                        brimenixS = null;
                     }
 
                     // 階コードチェック(S) = 3
@@ -202,12 +202,12 @@ namespace SOLREMEX.CheckCalc
                     {
                         // 木材部屋のエラー
                         addHeyaErrorInf(errList, dataInf, L010_ERROR_CD.E11004, naigaiKbn, false);
-                        kkk = null;
+                        brimenixS = null;
                     }
 
                     // 階Eのチェック
                     int codeCheckE = CheckCommon.CheckFloorConfiguration
-                        (dataInf.BRIMENIX_CD_E, brimenix, kaibetsuFlg, kkk);
+                        (dataInf.BRIMENIX_CD_E, brimenix, kaibetsuFlg, brimenixS);
 
                     // 階コードチェック(E) = 1
                     if (codeCheckE == 1)
