@@ -162,13 +162,13 @@ namespace SOLREMEX.ShiageUtility
 
                     // 企画を移し替える
                     int indexCount = 0;
-                    foreach (UdtShiageListKikakuInf asd in udtShiageListKikakuInf_Work)
+                    foreach (UdtShiageListKikakuInf kikaku in udtShiageListKikakuInf_Work)
                     {
-                        beforeUdtShiageListKikakuInf = CommonUtility.DeepCopy<UdtShiageListKikakuInf>(asd);
+                        beforeUdtShiageListKikakuInf = CommonUtility.DeepCopy<UdtShiageListKikakuInf>(kikaku);
 
                         if (calculation)
                         {
-                            if (asd.NARABI_JUN > 1
+                            if (kikaku.NARABI_JUN > 1
                                 && !(index < vmShiageLandaniaInf_Work.Count && indexCount + 1 == vmShiageLandaniaInf_Work[index].MeisaiInfo.LIST_NARABI_JUN && count_Kikaku > 0))
                             {
                                 // データと合わない場合は新規作成
@@ -204,7 +204,7 @@ namespace SOLREMEX.ShiageUtility
                             }
                             else
                             {
-                                if (asd.NARABI_JUN > 1)
+                                if (kikaku.NARABI_JUN > 1)
                                 {
                                     count_Kikaku--;
                                 }
