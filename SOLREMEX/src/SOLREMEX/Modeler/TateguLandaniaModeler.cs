@@ -216,7 +216,7 @@ namespace SOLREMEX.Modeler
                              where x.TYPE_BETSU_FLG == hontai.TYPE_BETSU_FLG && x.TATEGU_HONTAI_NO == hontai.TATEGU_HONTAI_NO
                              orderby x.NARABI_JUN
                              select x);
-                ObservableCollection<UdtTateguHontaiKikakuInf> tmp = null;
+                ObservableCollection<UdtTateguHontaiKikakuInf> kikakuList = null;
                 IList<DObjTateguHontaiKikakuCareInf> kikakuCare = null;
 
                 if (refer.Any())
@@ -227,14 +227,14 @@ namespace SOLREMEX.Modeler
                             KikakuData = CommonUtility.DeepCopy<UdtTateguHontaiKikakuInf>(x)
                           , KikakuCopy = x
                         }).ToList();
-                    tmp = new ObservableCollection<UdtTateguHontaiKikakuInf>(from x in kikakuCare select x.KikakuData);
+                    kikakuList = new ObservableCollection<UdtTateguHontaiKikakuInf>(from x in kikakuCare select x.KikakuData);
                 }
                 else
                 {
                     var s = MakeHontaiKikakuInf("Z");
                     s.NARABI_JUN = 1;
 
-                    tmp = new ObservableCollection<UdtTateguHontaiKikakuInf>() { s };
+                    kikakuList = new ObservableCollection<UdtTateguHontaiKikakuInf>() { s };
                 }
 
                 // 建具本体情報と規格情報を結合し、表示用整形オブジェクトを新規作成する（ややこしい）。
@@ -242,7 +242,7 @@ namespace SOLREMEX.Modeler
                 VmTateguHontaiMergeInf m = new VmTateguHontaiMergeInf()
                 {
                     HontaiInfo = CommonUtility.DeepCopy<UdtTateguHontaiInf>(hontai)
-                  , KikakuList = tmp
+                  , KikakuList = kikakuList
                   , HontaiCopy = hontai                // もっと良い方法あるんじゃないか
                   , KikakuCare = kikakuCare
                 };
