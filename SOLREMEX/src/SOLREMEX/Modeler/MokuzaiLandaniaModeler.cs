@@ -427,17 +427,17 @@ namespace SOLREMEX.Modeler
         {
             foreach (var landania in landaniaList)
             {
-                IEnumerable<VmMokuzaiTosoMergeInf> tmp = null;
+                IEnumerable<VmMokuzaiTosoMergeInf> landaniaToso = null;
                 if (tosoList != null)
                 {
                     IList<VmMokuzaiTosoMergeInf> list = tosoList;
-                    tmp = list.Where(a => 
+                    landaniaToso = list.Where(a => 
                         a.HontaiInfo.MOKUZAI_HEYA_NO == landania.HontaiInfo.MOKUZAI_HEYA_NO &&
                         a.HontaiInfo.MOKUZAI_MEISAI_EDA_NO == landania.HontaiInfo.MOKUZAI_MEISAI_EDA_NO);
                 }
-                tmp = AppendBlankTosoMerge(landania.HontaiInfo, tmp, max);
+                landaniaToso = AppendBlankTosoMerge(landania.HontaiInfo, landaniaToso, max);
                
-                landania.TosoList = new ObservableCollection<VmMokuzaiTosoMergeInf>(tmp);
+                landania.TosoList = new ObservableCollection<VmMokuzaiTosoMergeInf>(landaniaToso);
                 landania.TosoMark = settingTosoMark(landania);
             }
             return landaniaList;
