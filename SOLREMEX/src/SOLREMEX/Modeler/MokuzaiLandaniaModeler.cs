@@ -430,8 +430,7 @@ namespace SOLREMEX.Modeler
                 IEnumerable<VmMokuzaiTosoMergeInf> landaniaToso = null;
                 if (tosoList != null)
                 {
-                    IList<VmMokuzaiTosoMergeInf> list = tosoList;
-                    landaniaToso = list.Where(a => 
+                    landaniaToso = tosoList.Where(a => 
                         a.HontaiInfo.MOKUZAI_HEYA_NO == landania.HontaiInfo.MOKUZAI_HEYA_NO &&
                         a.HontaiInfo.MOKUZAI_MEISAI_EDA_NO == landania.HontaiInfo.MOKUZAI_MEISAI_EDA_NO);
                 }
