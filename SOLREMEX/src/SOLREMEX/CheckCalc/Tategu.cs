@@ -450,8 +450,7 @@ namespace SOLREMEX.CheckCalc
                 if (!string.IsNullOrWhiteSpace(item.HontaiInfo.KEISAN_SHIKI))
                 {
                     //計算式が英字だけの場合はエラー
-                    int k = CheckCommon.CheckAlphaCharacter(item.HontaiInfo.KEISAN_SHIKI);
-                    if (k == 0)
+                    if (CheckCommon.CheckAlphaCharacter(item.HontaiInfo.KEISAN_SHIKI) == 0)
                     {
                         if (checkShubetu == (int)TATEGU_CALC_CHECK_TYPE.CHECK)
                         {
