@@ -1682,7 +1682,7 @@ namespace SOLREMEX.CheckCalc
                     }
                     else
                     {
-                        dispatcher.Invoke(() => { var newManager = new KCalculationManager();  calcMng = newManager; return newManager; });
+                        dispatcher.Invoke(() => calcMng = new KCalculationManager());
                     }
                 }
                 else
