@@ -925,7 +925,7 @@ namespace SOLREMEX.CheckCalc
                 else
                 {
                     int kashoWk = 1;
-                    item.MawariInfo.GOKEI_SU = item.MawariInfo.SU * (int)kashoWk;
+                    item.MawariInfo.GOKEI_SU = item.MawariInfo.SU * kashoWk;
                 }
 
                 //区切りを入れて表示に引き渡すと心配なので
