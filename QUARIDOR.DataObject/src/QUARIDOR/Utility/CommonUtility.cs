@@ -620,7 +620,7 @@ namespace QUARIDOR.Utility
             int outValue;
             if (int.TryParse(str, out outValue))
             {
-                iget = (int)outValue;
+                iget = outValue;
             }
             return iget;
         }
@@ -638,7 +638,7 @@ namespace QUARIDOR.Utility
             decimal outValue;
             if (decimal.TryParse(str, out outValue))
             {
-                dget = (decimal)outValue;
+                dget = outValue;
             }
             return dget;
         }
