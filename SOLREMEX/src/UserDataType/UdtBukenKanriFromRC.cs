@@ -32,9 +32,9 @@ namespace SOLREMEX.DataObject.UserDataType
             get { return _BUKEN_NO; }
             set
             {
-                Int32? oldVal = value;
-                Int32? newVal = _BUKEN_NO;
-                if (oldVal != newVal)
+                Int32? newVal = value;
+                Int32? oldVal = _BUKEN_NO;
+                if (newVal != oldVal)
                 {
                     _BUKEN_NO = value;
                     OnPropertyChanged("BUKEN_NO");
@@ -66,9 +66,9 @@ namespace SOLREMEX.DataObject.UserDataType
             get { return _UPDATE_DT; }
             set
             {
-                DateTime? oldVal = value;
-                DateTime? newVal = _UPDATE_DT;
-                if (oldVal != newVal)
+                DateTime? newVal = value;
+                DateTime? oldVal = _UPDATE_DT;
+                if (newVal != oldVal)
                 {
                     _UPDATE_DT = value;
                     OnPropertyChanged("UPDATE_DT");
@@ -132,9 +132,9 @@ namespace SOLREMEX.DataObject.UserDataType
             get { return _BUKEN_COLOR; }
             set
             {
-                Int32? oldVal = value;
-                Int32? newVal = _BUKEN_COLOR;
-                if (oldVal != newVal)
+                Int32? newVal = value;
+                Int32? oldVal = _BUKEN_COLOR;
+                if (newVal != oldVal)
                 {
                     _BUKEN_COLOR = value;
                     OnPropertyChanged("BUKEN_COLOR");
@@ -166,9 +166,9 @@ namespace SOLREMEX.DataObject.UserDataType
             get { return _IS_SELECTED; }
             set
             {
-                Boolean? oldVal = value;
-                Boolean? newVal = _IS_SELECTED;
-                if (oldVal != newVal)
+                Boolean? newVal = value;
+                Boolean? oldVal = _IS_SELECTED;
+                if (newVal != oldVal)
                 {
                     _IS_SELECTED = value;
                     OnPropertyChanged("IS_SELECTED");

@@ -34,9 +34,9 @@ namespace SOLREMEX.DataObject.UserDataType
             get { return _TOTAL_SIZE; }
             set
             {
-                Int64? oldVal = value;
-                Int64? newVal = _TOTAL_SIZE;
-                if (oldVal != newVal)
+                Int64? newVal = value;
+                Int64? oldVal = _TOTAL_SIZE;
+                if (newVal != oldVal)
                 {
                     _TOTAL_SIZE = value;
                     OnPropertyChanged("TOTAL_SIZE");
@@ -52,9 +52,9 @@ namespace SOLREMEX.DataObject.UserDataType
             get { return _AVAILABLE_FREE_SPACE; }
             set
             {
-                Int64? oldVal = value;
-                Int64? newVal = _AVAILABLE_FREE_SPACE;
-                if (oldVal != newVal)
+                Int64? newVal = value;
+                Int64? oldVal = _AVAILABLE_FREE_SPACE;
+                if (newVal != oldVal)
                 {
                     _AVAILABLE_FREE_SPACE = value;
                     OnPropertyChanged("AVAILABLE_FREE_SPACE");
