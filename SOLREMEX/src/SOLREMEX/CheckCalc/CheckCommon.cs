@@ -366,7 +366,7 @@ namespace SOLREMEX.CheckCalc
                     {
                         if (isGaiyo)
                         {
-                            if (int.Parse("1".ToString()) > numCheck2 || int.Parse("80") < numCheck2)
+                            if (int.Parse("1") > numCheck2 || int.Parse("80") < numCheck2)
                             {
                                 return L010_BRIMENIX_CHECK_RESULT.GENERAL;
                             }
@@ -402,7 +402,7 @@ namespace SOLREMEX.CheckCalc
                             {
                                 if (isGaiyo)
                                 {
-                                    if (int.Parse("0".ToString()) > numCheck || int.Parse("5") < numCheck)
+                                    if (int.Parse("0") > numCheck || int.Parse("5") < numCheck)
                                     {
                                         return L010_BRIMENIX_CHECK_RESULT.PH;
                                     }
