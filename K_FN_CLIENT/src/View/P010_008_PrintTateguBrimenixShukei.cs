@@ -584,22 +584,22 @@ namespace K_FN_CLIENT.View
                             return false;
                         }
 
-                        UdtTateguHontaiInf mytateguHontaiRecInto;
+                        UdtTateguHontaiInf hontaiRec;
                         if (i == 0)
                         {
-                            mytateguHontaiRecInto = (UdtTateguHontaiInf)loopEnum.Current;
-                            sideList.Add(mytateguHontaiRecInto);
+                            hontaiRec = (UdtTateguHontaiInf)loopEnum.Current;
+                            sideList.Add(hontaiRec);
                         }
                         else
                         {
-                            mytateguHontaiRecInto = sideList[iLocal];
+                            hontaiRec = sideList[iLocal];
                         }
 
                         // 明細出力(ブレーク処理)
                         int wMeisaiEnd = this.typeBetsuFlg == true ? MEISAI_END_TYPE_ROW : MEISAI_END_BRIMENIX_ROW;
                         while (this.row < wMeisaiEnd)
                         {
-                            wKigo = mytateguHontaiRecInto.TATEGU_KIGO_CD;
+                            wKigo = hontaiRec.TATEGU_KIGO_CD;
                             this.setCellStr(TATEGU_KIGO_COLUMN_POS, this.row, wKigo);
 
                             if (sideNum == 1)
@@ -611,16 +611,16 @@ namespace K_FN_CLIENT.View
                             if (this.typeBetsuFlg == false)
                             {
                                 var wColumn = 1 + i * BRIMENIX_TYPE_OUT_NUM;
-                                if (wColumn <= mytateguHontaiRecInto.BRIMENIX_KOSEI_NO && mytateguHontaiRecInto.BRIMENIX_KOSEI_NO <= (i + 1) * BRIMENIX_TYPE_OUT_NUM)
+                                if (wColumn <= hontaiRec.BRIMENIX_KOSEI_NO && hontaiRec.BRIMENIX_KOSEI_NO <= (i + 1) * BRIMENIX_TYPE_OUT_NUM)
                                 {
-                                    int columnPos = mytateguHontaiRecInto.BRIMENIX_KOSEI_NO.Value % BRIMENIX_TYPE_OUT_NUM;
+                                    int columnPos = hontaiRec.BRIMENIX_KOSEI_NO.Value % BRIMENIX_TYPE_OUT_NUM;
                                     if (columnPos == 0)
                                     {
                                         columnPos = BRIMENIX_TYPE_OUT_NUM;
                                     }
 
                                     var wOutColumn = KASHO_OUT_START_COLUMN + columnPos - 1;
-                                    var wKasho = mytateguHontaiRecInto.KASHO;
+                                    var wKasho = hontaiRec.KASHO;
                                     if (wKasho == null)
                                     {
                                         wKasho = 1;
@@ -635,10 +635,10 @@ namespace K_FN_CLIENT.View
                             }
                             else
                             {
-                                var wColumnNo = this.getTypeNmColumn(mytateguHontaiRecInto.TYPE_CD);
+                                var wColumnNo = this.getTypeNmColumn(hontaiRec.TYPE_CD);
                                 if (wColumnNo != null)
                                 {
-                                    var wKasho = mytateguHontaiRecInto.KASHO;
+                                    var wKasho = hontaiRec.KASHO;
                                     if (wKasho == null)
                                     {
                                         wKasho = 1;
@@ -660,8 +660,8 @@ namespace K_FN_CLIENT.View
                                     break;
                                 }
 
-                                mytateguHontaiRecInto = (UdtTateguHontaiInf)loopEnum.Current;
-                                sideList.Add(mytateguHontaiRecInto);
+                                hontaiRec = (UdtTateguHontaiInf)loopEnum.Current;
+                                sideList.Add(hontaiRec);
                             }
                             else
                             {
@@ -671,11 +671,11 @@ namespace K_FN_CLIENT.View
                                     break;
                                 }
 
-                                mytateguHontaiRecInto = sideList[iLocal];
+                                hontaiRec = sideList[iLocal];
                             }
 
                             // ホントにタテグ記号超えた場合にだけ改行する
-                            if (wKigo != mytateguHontaiRecInto.TATEGU_KIGO_CD)
+                            if (wKigo != hontaiRec.TATEGU_KIGO_CD)
                             {
                                 this.row++;
                             }

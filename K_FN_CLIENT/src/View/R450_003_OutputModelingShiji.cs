@@ -139,57 +139,57 @@ namespace K_FN_CLIENT.View {
 
           rowCountMax = 4;
           cumulativeRowCount = 0;
-          foreach (UdtShiageHeyaTeikeiInf weshitanHeyaItem in this.outputYukaList.Where(x => x.NAIGAI_TYPE_KBN == item.NAIGAI_TYPE_KBN && x.HEYA_GYO_NO == item.HEYA_GYO_NO).ToList()) {
-            this.excelCreator.Pos(床メモ, this.outputRowIndex + cumulativeRowCount).Str = (weshitanHeyaItem.MEMO ?? string.Empty);
-            this.excelCreator.Pos(床タイプ, this.outputRowIndex + cumulativeRowCount).Str = this.getTyeNm(weshitanHeyaItem);
-            this.excelCreator.Pos(床厚, this.outputRowIndex + cumulativeRowCount).Value = (weshitanHeyaItem.ATSU != null ? weshitanHeyaItem.ATSU : this.getAtsu(weshitanHeyaItem));
+          foreach (UdtShiageHeyaTeikeiInf buiItem in this.outputYukaList.Where(x => x.NAIGAI_TYPE_KBN == item.NAIGAI_TYPE_KBN && x.HEYA_GYO_NO == item.HEYA_GYO_NO).ToList()) {
+            this.excelCreator.Pos(床メモ, this.outputRowIndex + cumulativeRowCount).Str = (buiItem.MEMO ?? string.Empty);
+            this.excelCreator.Pos(床タイプ, this.outputRowIndex + cumulativeRowCount).Str = this.getTyeNm(buiItem);
+            this.excelCreator.Pos(床厚, this.outputRowIndex + cumulativeRowCount).Value = (buiItem.ATSU != null ? buiItem.ATSU : this.getAtsu(buiItem));
             cumulativeRowCount++;
           }
           if (rowCountMax < cumulativeRowCount) { rowCountMax = cumulativeRowCount; }
 
           cumulativeRowCount = 0;
-          foreach (UdtShiageHeyaTeikeiInf weshitanHeyaItem in this.outputHabakiList.Where(x => x.NAIGAI_TYPE_KBN == item.NAIGAI_TYPE_KBN && x.HEYA_GYO_NO == item.HEYA_GYO_NO).ToList()) {
-            this.excelCreator.Pos(巾木メモ, this.outputRowIndex + cumulativeRowCount).Str = (weshitanHeyaItem.MEMO ?? string.Empty);
-            this.excelCreator.Pos(巾木タイプ, this.outputRowIndex + cumulativeRowCount).Str = this.getTyeNm(weshitanHeyaItem);
-            this.excelCreator.Pos(巾木高さ, this.outputRowIndex + cumulativeRowCount).Value = weshitanHeyaItem.TAKASA;
-            this.excelCreator.Pos(巾木厚, this.outputRowIndex + cumulativeRowCount).Value = (weshitanHeyaItem.ATSU != null ? weshitanHeyaItem.ATSU : this.getAtsu(weshitanHeyaItem));
+          foreach (UdtShiageHeyaTeikeiInf buiItem in this.outputHabakiList.Where(x => x.NAIGAI_TYPE_KBN == item.NAIGAI_TYPE_KBN && x.HEYA_GYO_NO == item.HEYA_GYO_NO).ToList()) {
+            this.excelCreator.Pos(巾木メモ, this.outputRowIndex + cumulativeRowCount).Str = (buiItem.MEMO ?? string.Empty);
+            this.excelCreator.Pos(巾木タイプ, this.outputRowIndex + cumulativeRowCount).Str = this.getTyeNm(buiItem);
+            this.excelCreator.Pos(巾木高さ, this.outputRowIndex + cumulativeRowCount).Value = buiItem.TAKASA;
+            this.excelCreator.Pos(巾木厚, this.outputRowIndex + cumulativeRowCount).Value = (buiItem.ATSU != null ? buiItem.ATSU : this.getAtsu(buiItem));
             cumulativeRowCount++;
           }
           if (rowCountMax < cumulativeRowCount) { rowCountMax = cumulativeRowCount; }
 
           cumulativeRowCount = 0;
-          foreach (UdtShiageHeyaTeikeiInf weshitanHeyaItem in this.outputLiningList.Where(x => x.NAIGAI_TYPE_KBN == item.NAIGAI_TYPE_KBN && x.HEYA_GYO_NO == item.HEYA_GYO_NO).ToList()) {
-            this.excelCreator.Pos(ライニングメモ, this.outputRowIndex + cumulativeRowCount).Str = (weshitanHeyaItem.MEMO ?? string.Empty);
-            this.excelCreator.Pos(ライニングタイプ, this.outputRowIndex + cumulativeRowCount).Str = this.getTyeNm(weshitanHeyaItem);
-            this.excelCreator.Pos(ライニング高さ, this.outputRowIndex + cumulativeRowCount).Value = weshitanHeyaItem.TAKASA;
-            this.excelCreator.Pos(ライニング厚, this.outputRowIndex + cumulativeRowCount).Value = (weshitanHeyaItem.ATSU != null ? weshitanHeyaItem.ATSU : this.getAtsu(weshitanHeyaItem));
+          foreach (UdtShiageHeyaTeikeiInf buiItem in this.outputLiningList.Where(x => x.NAIGAI_TYPE_KBN == item.NAIGAI_TYPE_KBN && x.HEYA_GYO_NO == item.HEYA_GYO_NO).ToList()) {
+            this.excelCreator.Pos(ライニングメモ, this.outputRowIndex + cumulativeRowCount).Str = (buiItem.MEMO ?? string.Empty);
+            this.excelCreator.Pos(ライニングタイプ, this.outputRowIndex + cumulativeRowCount).Str = this.getTyeNm(buiItem);
+            this.excelCreator.Pos(ライニング高さ, this.outputRowIndex + cumulativeRowCount).Value = buiItem.TAKASA;
+            this.excelCreator.Pos(ライニング厚, this.outputRowIndex + cumulativeRowCount).Value = (buiItem.ATSU != null ? buiItem.ATSU : this.getAtsu(buiItem));
             cumulativeRowCount++;
           }
           if (rowCountMax < cumulativeRowCount) { rowCountMax = cumulativeRowCount; }
 
           cumulativeRowCount = 0;
-          foreach (UdtShiageHeyaTeikeiInf weshitanHeyaItem in this.outputKabeList.Where(x => x.NAIGAI_TYPE_KBN == item.NAIGAI_TYPE_KBN && x.HEYA_GYO_NO == item.HEYA_GYO_NO).ToList()) {
-            this.excelCreator.Pos(壁メモ, this.outputRowIndex + cumulativeRowCount).Str = (weshitanHeyaItem.MEMO ?? string.Empty);
-            this.excelCreator.Pos(壁タイプ, this.outputRowIndex + cumulativeRowCount).Str = this.getTyeNm(weshitanHeyaItem);
-            this.excelCreator.Pos(壁厚, this.outputRowIndex + cumulativeRowCount).Value = (weshitanHeyaItem.ATSU != null ? weshitanHeyaItem.ATSU : this.getAtsu(weshitanHeyaItem));
+          foreach (UdtShiageHeyaTeikeiInf buiItem in this.outputKabeList.Where(x => x.NAIGAI_TYPE_KBN == item.NAIGAI_TYPE_KBN && x.HEYA_GYO_NO == item.HEYA_GYO_NO).ToList()) {
+            this.excelCreator.Pos(壁メモ, this.outputRowIndex + cumulativeRowCount).Str = (buiItem.MEMO ?? string.Empty);
+            this.excelCreator.Pos(壁タイプ, this.outputRowIndex + cumulativeRowCount).Str = this.getTyeNm(buiItem);
+            this.excelCreator.Pos(壁厚, this.outputRowIndex + cumulativeRowCount).Value = (buiItem.ATSU != null ? buiItem.ATSU : this.getAtsu(buiItem));
             cumulativeRowCount++;
           }
           if (rowCountMax < cumulativeRowCount) { rowCountMax = cumulativeRowCount; }
 
           cumulativeRowCount = 0;
-          foreach (UdtShiageHeyaTeikeiInf weshitanHeyaItem in this.outputTenjoList.Where(x => x.NAIGAI_TYPE_KBN == item.NAIGAI_TYPE_KBN && x.HEYA_GYO_NO == item.HEYA_GYO_NO).ToList()) {
-            this.excelCreator.Pos(天井メモ, this.outputRowIndex + cumulativeRowCount).Str = (weshitanHeyaItem.MEMO ?? string.Empty);
-            this.excelCreator.Pos(天井タイプ, this.outputRowIndex + cumulativeRowCount).Str = this.getTyeNm(weshitanHeyaItem);
-            this.excelCreator.Pos(天井高さ, this.outputRowIndex + cumulativeRowCount).Value = weshitanHeyaItem.TAKASA;
-            this.excelCreator.Pos(天井厚, this.outputRowIndex + cumulativeRowCount).Value = (weshitanHeyaItem.ATSU != null ? weshitanHeyaItem.ATSU : this.getAtsu(weshitanHeyaItem));
+          foreach (UdtShiageHeyaTeikeiInf buiItem in this.outputTenjoList.Where(x => x.NAIGAI_TYPE_KBN == item.NAIGAI_TYPE_KBN && x.HEYA_GYO_NO == item.HEYA_GYO_NO).ToList()) {
+            this.excelCreator.Pos(天井メモ, this.outputRowIndex + cumulativeRowCount).Str = (buiItem.MEMO ?? string.Empty);
+            this.excelCreator.Pos(天井タイプ, this.outputRowIndex + cumulativeRowCount).Str = this.getTyeNm(buiItem);
+            this.excelCreator.Pos(天井高さ, this.outputRowIndex + cumulativeRowCount).Value = buiItem.TAKASA;
+            this.excelCreator.Pos(天井厚, this.outputRowIndex + cumulativeRowCount).Value = (buiItem.ATSU != null ? buiItem.ATSU : this.getAtsu(buiItem));
             cumulativeRowCount++;
           }
           if (rowCountMax < cumulativeRowCount) { rowCountMax = cumulativeRowCount; }
 
           cumulativeRowCount = 0;
-          foreach (UdtShiageHeyaTeikeiInf weshitanHeyaItem in this.outputZosakuList.Where(x => x.NAIGAI_TYPE_KBN == item.NAIGAI_TYPE_KBN && x.HEYA_GYO_NO == item.HEYA_GYO_NO).ToList()) {
-            this.excelCreator.Pos(造作メモ, this.outputRowIndex + cumulativeRowCount).Str = (weshitanHeyaItem.MEMO ?? string.Empty);
-            this.excelCreator.Pos(造作タイプ, this.outputRowIndex + cumulativeRowCount).Str = this.getTyeNm(weshitanHeyaItem);
+          foreach (UdtShiageHeyaTeikeiInf buiItem in this.outputZosakuList.Where(x => x.NAIGAI_TYPE_KBN == item.NAIGAI_TYPE_KBN && x.HEYA_GYO_NO == item.HEYA_GYO_NO).ToList()) {
+            this.excelCreator.Pos(造作メモ, this.outputRowIndex + cumulativeRowCount).Str = (buiItem.MEMO ?? string.Empty);
+            this.excelCreator.Pos(造作タイプ, this.outputRowIndex + cumulativeRowCount).Str = this.getTyeNm(buiItem);
             cumulativeRowCount++;
           }
           if (rowCountMax < cumulativeRowCount) { rowCountMax = cumulativeRowCount; }

@@ -515,7 +515,7 @@ namespace K_FN_CLIENT.View
             bool unlocked = false;
             try
             {
-                bool autuCalc = true;
+                bool isSuccess = true;
 
                 foreach (DObjSystemMasterDBInf record in this.systemDBInfo)
                 {
@@ -541,7 +541,7 @@ namespace K_FN_CLIENT.View
                     // エラーの場合エラー表示
                     if (serviceStatus.ToEnum<ServiceStatusConstant.R580_MASTER_TAKING>() == ServiceStatusConstant.R580_MASTER_TAKING.ERROR)
                     {
-                        autuCalc = false;
+                        isSuccess = false;
                         message = message + string.Format(Resource.Message.ER500_002, record.DBName) + "\r\n";
                         break;
                     }
@@ -559,9 +559,9 @@ namespace K_FN_CLIENT.View
                     }
 
                     // Export.exeを使用し、DB取り出し
-                    autuCalc = this.ExportV8(f80Folder, ws);
+                    isSuccess = this.ExportV8(f80Folder, ws);
 
-                    if (autuCalc == false)
+                    if (isSuccess == false)
                     {
                         message = message + string.Format(Resource.Message.ER500_002, record.DBName) + "\r\n";
                         Directory.Delete(f80Folder, true);
@@ -581,8 +581,8 @@ namespace K_FN_CLIENT.View
                     }
 
                     // バイナリデータ送信
-                    autuCalc = await this.sendBinaryV8SystemData(f80Folder, tmpFile, record);
-                    if (!autuCalc)
+                    isSuccess = await this.sendBinaryV8SystemData(f80Folder, tmpFile, record);
+                    if (!isSuccess)
                     {
                         message = message + string.Format(Resource.Message.ER500_002, record.DBName) + "\r\n";
                         break;
@@ -597,7 +597,7 @@ namespace K_FN_CLIENT.View
                     // エラーの場合エラー表示
                     if (statusMaster.ToEnum<ServiceStatusConstant.R580_MASTER_TAKING>() == ServiceStatusConstant.R580_MASTER_TAKING.ERROR)
                     {
-                        autuCalc = false;
+                        isSuccess = false;
                         message = message + string.Format(Resource.Message.ER500_002, record.DBName) + "\r\n";
                         break;
                     }
@@ -606,7 +606,7 @@ namespace K_FN_CLIENT.View
                     int responseError = ServiceUtility.GetResponseObject<int>(responseMaster);
                     if (responseError > 0)
                     {
-                        autuCalc = false;
+                        isSuccess = false;
                         switch (responseError)
                         {
                             case 1:
@@ -642,7 +642,7 @@ namespace K_FN_CLIENT.View
                 wsV8To9SystemMasterInf.V8To9SystemMasterSelectInf = this.vmSystemMasterTorikomi.v8SelectInfo;
                 wsV8To9SystemMasterInf.DB_INF = this.systemDBInfo;
 
-                if (autuCalc)
+                if (isSuccess)
                 {
                     //自動演算設定ファイル書き込みサービスを呼出し
                     var response2 = await khttp.SendAbsoluteRequestAsync<WsV8To9SystemMasterInf>("R580_SystemMasterDB.svc/WriteV8To9MeishoMaster", wsV8To9SystemMasterInf);

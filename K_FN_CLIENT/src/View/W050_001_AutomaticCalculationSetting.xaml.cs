@@ -110,15 +110,15 @@ namespace K_FN_CLIENT.View
       {
 
         // これを開く == ロックをかける
-        W050_001_AutomaticCalculationSetting winDescaty = new W050_001_AutomaticCalculationSetting();
+        W050_001_AutomaticCalculationSetting win = new W050_001_AutomaticCalculationSetting();
 
         // 動的属性取得
-        var isSettingOK = await winDescaty.GetDynamicData();
+        var isSettingOK = await win.GetDynamicData();
         if (true.Equals(isSettingOK))
         {
 
-          winDescaty.Owner = owner;
-          winDescaty.ShowDialog();
+          win.Owner = owner;
+          win.ShowDialog();
         }
         else
         {

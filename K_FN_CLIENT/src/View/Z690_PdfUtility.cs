@@ -1880,29 +1880,29 @@ namespace K_FN_CLIENT.View
         /// <summary>
         ///面積単位 指定：計算オプションの床面積自動計算の範囲(START) 
         /// </summary>
-        /// <param name="calcOpfion">計算オプション情報M情報List</param>
-        private void SetTaniCdReturnValue(IEnumerable<UdtMstCalcOptionInf> calcOpfion)
+        /// <param name="calcOption">計算オプション情報M情報List</param>
+        private void SetTaniCdReturnValue(IEnumerable<UdtMstCalcOptionInf> calcOption)
         {
-            yukaYaneFrom1 = calcOpfion.Where(x => x.OPT_KBN == 22 && x.OPT_CD == 51).FirstOrDefault().OPT_VALUE_1.ToString();
-            yukaYaneTo1 = calcOpfion.Where(x => x.OPT_KBN == 22 && x.OPT_CD == 51).FirstOrDefault().OPT_VALUE_2.ToString();
-            yukaYaneFrom2 = calcOpfion.Where(x => x.OPT_KBN == 22 && x.OPT_CD == 52).FirstOrDefault().OPT_VALUE_1.ToString();
-            yukaYaneTo2 = calcOpfion.Where(x => x.OPT_KBN == 22 && x.OPT_CD == 52).FirstOrDefault().OPT_VALUE_2.ToString();
-            habakiYaneFrom1 = calcOpfion.Where(x => x.OPT_KBN == 22 && x.OPT_CD == 53).FirstOrDefault().OPT_VALUE_1.ToString();
-            habakiYaneTo1 = calcOpfion.Where(x => x.OPT_KBN == 22 && x.OPT_CD == 53).FirstOrDefault().OPT_VALUE_2.ToString();
-            habakiYaneFrom2 = calcOpfion.Where(x => x.OPT_KBN == 22 && x.OPT_CD == 54).FirstOrDefault().OPT_VALUE_1.ToString();
-            habakiYaneTo2 = calcOpfion.Where(x => x.OPT_KBN == 22 && x.OPT_CD == 54).FirstOrDefault().OPT_VALUE_2.ToString();
-            kabeFrom1 = calcOpfion.Where(x => x.OPT_KBN == 22 && x.OPT_CD == 55).FirstOrDefault().OPT_VALUE_1.ToString();
-            kabeTo1 = calcOpfion.Where(x => x.OPT_KBN == 22 && x.OPT_CD == 55).FirstOrDefault().OPT_VALUE_2.ToString();
-            kabeFrom2 = calcOpfion.Where(x => x.OPT_KBN == 22 && x.OPT_CD == 56).FirstOrDefault().OPT_VALUE_1.ToString();
-            kabeTo2 = calcOpfion.Where(x => x.OPT_KBN == 22 && x.OPT_CD == 56).FirstOrDefault().OPT_VALUE_2.ToString();
-            tenjoFrom1 = calcOpfion.Where(x => x.OPT_KBN == 22 && x.OPT_CD == 57).FirstOrDefault().OPT_VALUE_1.ToString();
-            tenjoTo1 = calcOpfion.Where(x => x.OPT_KBN == 22 && x.OPT_CD == 57).FirstOrDefault().OPT_VALUE_2.ToString();
-            tenjoFrom2 = calcOpfion.Where(x => x.OPT_KBN == 22 && x.OPT_CD == 58).FirstOrDefault().OPT_VALUE_1.ToString();
-            tenjoTo2 = calcOpfion.Where(x => x.OPT_KBN == 22 && x.OPT_CD == 58).FirstOrDefault().OPT_VALUE_2.ToString();
-            mawariFrom1 = calcOpfion.Where(x => x.OPT_KBN == 22 && x.OPT_CD == 59).FirstOrDefault().OPT_VALUE_1.ToString();
-            mawariTo1 = calcOpfion.Where(x => x.OPT_KBN == 22 && x.OPT_CD == 59).FirstOrDefault().OPT_VALUE_2.ToString();
-            mawariFrom2 = calcOpfion.Where(x => x.OPT_KBN == 22 && x.OPT_CD == 60).FirstOrDefault().OPT_VALUE_1.ToString();
-            mawariTo2 = calcOpfion.Where(x => x.OPT_KBN == 22 && x.OPT_CD == 60).FirstOrDefault().OPT_VALUE_2.ToString();
+            yukaYaneFrom1 = calcOption.Where(x => x.OPT_KBN == 22 && x.OPT_CD == 51).FirstOrDefault().OPT_VALUE_1.ToString();
+            yukaYaneTo1 = calcOption.Where(x => x.OPT_KBN == 22 && x.OPT_CD == 51).FirstOrDefault().OPT_VALUE_2.ToString();
+            yukaYaneFrom2 = calcOption.Where(x => x.OPT_KBN == 22 && x.OPT_CD == 52).FirstOrDefault().OPT_VALUE_1.ToString();
+            yukaYaneTo2 = calcOption.Where(x => x.OPT_KBN == 22 && x.OPT_CD == 52).FirstOrDefault().OPT_VALUE_2.ToString();
+            habakiYaneFrom1 = calcOption.Where(x => x.OPT_KBN == 22 && x.OPT_CD == 53).FirstOrDefault().OPT_VALUE_1.ToString();
+            habakiYaneTo1 = calcOption.Where(x => x.OPT_KBN == 22 && x.OPT_CD == 53).FirstOrDefault().OPT_VALUE_2.ToString();
+            habakiYaneFrom2 = calcOption.Where(x => x.OPT_KBN == 22 && x.OPT_CD == 54).FirstOrDefault().OPT_VALUE_1.ToString();
+            habakiYaneTo2 = calcOption.Where(x => x.OPT_KBN == 22 && x.OPT_CD == 54).FirstOrDefault().OPT_VALUE_2.ToString();
+            kabeFrom1 = calcOption.Where(x => x.OPT_KBN == 22 && x.OPT_CD == 55).FirstOrDefault().OPT_VALUE_1.ToString();
+            kabeTo1 = calcOption.Where(x => x.OPT_KBN == 22 && x.OPT_CD == 55).FirstOrDefault().OPT_VALUE_2.ToString();
+            kabeFrom2 = calcOption.Where(x => x.OPT_KBN == 22 && x.OPT_CD == 56).FirstOrDefault().OPT_VALUE_1.ToString();
+            kabeTo2 = calcOption.Where(x => x.OPT_KBN == 22 && x.OPT_CD == 56).FirstOrDefault().OPT_VALUE_2.ToString();
+            tenjoFrom1 = calcOption.Where(x => x.OPT_KBN == 22 && x.OPT_CD == 57).FirstOrDefault().OPT_VALUE_1.ToString();
+            tenjoTo1 = calcOption.Where(x => x.OPT_KBN == 22 && x.OPT_CD == 57).FirstOrDefault().OPT_VALUE_2.ToString();
+            tenjoFrom2 = calcOption.Where(x => x.OPT_KBN == 22 && x.OPT_CD == 58).FirstOrDefault().OPT_VALUE_1.ToString();
+            tenjoTo2 = calcOption.Where(x => x.OPT_KBN == 22 && x.OPT_CD == 58).FirstOrDefault().OPT_VALUE_2.ToString();
+            mawariFrom1 = calcOption.Where(x => x.OPT_KBN == 22 && x.OPT_CD == 59).FirstOrDefault().OPT_VALUE_1.ToString();
+            mawariTo1 = calcOption.Where(x => x.OPT_KBN == 22 && x.OPT_CD == 59).FirstOrDefault().OPT_VALUE_2.ToString();
+            mawariFrom2 = calcOption.Where(x => x.OPT_KBN == 22 && x.OPT_CD == 60).FirstOrDefault().OPT_VALUE_1.ToString();
+            mawariTo2 = calcOption.Where(x => x.OPT_KBN == 22 && x.OPT_CD == 60).FirstOrDefault().OPT_VALUE_2.ToString();
         }
         /// <summary>
         /// 自動判定する前に、加工も単位を判定する

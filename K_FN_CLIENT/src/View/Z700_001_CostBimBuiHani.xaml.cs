@@ -175,59 +175,59 @@ namespace K_FN_CLIENT.View
                 parameter.BukenName = SOLREMEX.DataObject.DObject.DObjClientUserInfo.Instance.SelectedBuken?.BUKEN_NM;
 
                 //コスト計算オプションデータを編集する
-                foreach (UdtMstCalcOptionInf caliCalcOpt in calcOption)
+                foreach (UdtMstCalcOptionInf calcOpt in calcOption)
                 {
-                    caliCalcOpt.UPDATE_CD = "U";
+                    calcOpt.UPDATE_CD = "U";
 
-                    switch (caliCalcOpt.OPT_CD)
+                    switch (calcOpt.OPT_CD)
                     {
                         case 1:
-                            caliCalcOpt.OPT_VALUE_1 = buiCodeYuka1From.Text ?? String.Empty;
-                            caliCalcOpt.OPT_VALUE_2 = buiCodeYuka1To.Text ?? String.Empty;
+                            calcOpt.OPT_VALUE_1 = buiCodeYuka1From.Text ?? String.Empty;
+                            calcOpt.OPT_VALUE_2 = buiCodeYuka1To.Text ?? String.Empty;
                             break;
                         case 2:
-                            caliCalcOpt.OPT_VALUE_1 = buiCodeYuka2From.Text ?? String.Empty;
-                            caliCalcOpt.OPT_VALUE_2 = buiCodeYuka2To.Text ?? String.Empty;
+                            calcOpt.OPT_VALUE_1 = buiCodeYuka2From.Text ?? String.Empty;
+                            calcOpt.OPT_VALUE_2 = buiCodeYuka2To.Text ?? String.Empty;
                             break;
                         case 3:
-                            caliCalcOpt.OPT_VALUE_1 = buiCodeHabaki1From.Text ?? String.Empty;
-                            caliCalcOpt.OPT_VALUE_2 = buiCodeHabaki1To.Text ?? String.Empty;
+                            calcOpt.OPT_VALUE_1 = buiCodeHabaki1From.Text ?? String.Empty;
+                            calcOpt.OPT_VALUE_2 = buiCodeHabaki1To.Text ?? String.Empty;
                             break;
                         case 4:
-                            caliCalcOpt.OPT_VALUE_1 = buiCodeHabaki2From.Text ?? String.Empty;
-                            caliCalcOpt.OPT_VALUE_2 = buiCodeHabaki2To.Text ?? String.Empty;
+                            calcOpt.OPT_VALUE_1 = buiCodeHabaki2From.Text ?? String.Empty;
+                            calcOpt.OPT_VALUE_2 = buiCodeHabaki2To.Text ?? String.Empty;
                             break;
                         case 5:
-                            caliCalcOpt.OPT_VALUE_1 = buiCodeLining1From.Text ?? String.Empty;
-                            caliCalcOpt.OPT_VALUE_2 = buiCodeLining1To.Text ?? String.Empty;
+                            calcOpt.OPT_VALUE_1 = buiCodeLining1From.Text ?? String.Empty;
+                            calcOpt.OPT_VALUE_2 = buiCodeLining1To.Text ?? String.Empty;
                             break;
                         case 6:
-                            caliCalcOpt.OPT_VALUE_1 = buiCodeLining2From.Text ?? String.Empty;
-                            caliCalcOpt.OPT_VALUE_2 = buiCodeLining2To.Text ?? String.Empty;
+                            calcOpt.OPT_VALUE_1 = buiCodeLining2From.Text ?? String.Empty;
+                            calcOpt.OPT_VALUE_2 = buiCodeLining2To.Text ?? String.Empty;
                             break;
                         case 7:
-                            caliCalcOpt.OPT_VALUE_1 = buiCodeKabe1From.Text ?? String.Empty;
-                            caliCalcOpt.OPT_VALUE_2 = buiCodeKabe1To.Text ?? String.Empty;
+                            calcOpt.OPT_VALUE_1 = buiCodeKabe1From.Text ?? String.Empty;
+                            calcOpt.OPT_VALUE_2 = buiCodeKabe1To.Text ?? String.Empty;
                             break;
                         case 8:
-                            caliCalcOpt.OPT_VALUE_1 = buiCodeKabe2From.Text ?? String.Empty;
-                            caliCalcOpt.OPT_VALUE_2 = buiCodeKabe2To.Text ?? String.Empty;
+                            calcOpt.OPT_VALUE_1 = buiCodeKabe2From.Text ?? String.Empty;
+                            calcOpt.OPT_VALUE_2 = buiCodeKabe2To.Text ?? String.Empty;
                             break;
                         case 9:
-                            caliCalcOpt.OPT_VALUE_1 = buiCodeTenjo1From.Text ?? String.Empty;
-                            caliCalcOpt.OPT_VALUE_2 = buiCodeTenjo1To.Text ?? String.Empty;
+                            calcOpt.OPT_VALUE_1 = buiCodeTenjo1From.Text ?? String.Empty;
+                            calcOpt.OPT_VALUE_2 = buiCodeTenjo1To.Text ?? String.Empty;
                             break;
                         case 10:
-                            caliCalcOpt.OPT_VALUE_1 = buiCodeTenjo2From.Text ?? String.Empty;
-                            caliCalcOpt.OPT_VALUE_2 = buiCodeTenjo2To.Text ?? String.Empty;
+                            calcOpt.OPT_VALUE_1 = buiCodeTenjo2From.Text ?? String.Empty;
+                            calcOpt.OPT_VALUE_2 = buiCodeTenjo2To.Text ?? String.Empty;
                             break;
                         case 11:
-                            caliCalcOpt.OPT_VALUE_1 = buiCodeZosa1From.Text ?? String.Empty;
-                            caliCalcOpt.OPT_VALUE_2 = buiCodeZosa1To.Text ?? String.Empty;
+                            calcOpt.OPT_VALUE_1 = buiCodeZosa1From.Text ?? String.Empty;
+                            calcOpt.OPT_VALUE_2 = buiCodeZosa1To.Text ?? String.Empty;
                             break;
                         case 12:
-                            caliCalcOpt.OPT_VALUE_1 = buiCodeZosa2From.Text ?? String.Empty;
-                            caliCalcOpt.OPT_VALUE_2 = buiCodeZosa2To.Text ?? String.Empty;
+                            calcOpt.OPT_VALUE_1 = buiCodeZosa2From.Text ?? String.Empty;
+                            calcOpt.OPT_VALUE_2 = buiCodeZosa2To.Text ?? String.Empty;
                             break;
                     }
                 }
