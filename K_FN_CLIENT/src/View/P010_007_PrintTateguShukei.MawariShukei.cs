@@ -65,16 +65,16 @@ namespace K_FN_CLIENT.View
 
                 // 表示する材料見出し部分を取り出す
                 var skip = 0;
-                var take = this.sidePageNo == 1 ? 3 : 7;
+                var take = this.sidePageNo == 1 ? SIDE_1_ZAIRYO_NUM : SIDE_OTHER_ZAIRYO_NUM;
                 if (sidePageNo == 1)
                 {
                     skip = 0;
-                    take = 3;
+                    take = SIDE_1_ZAIRYO_NUM;
                 }
                 else
                 {
-                    skip = 3 + ((sidePageNo - 2) * 7);
-                    take = 7;
+                    skip = SIDE_1_ZAIRYO_NUM + ((sidePageNo - 2) * SIDE_OTHER_ZAIRYO_NUM);
+                    take = SIDE_OTHER_ZAIRYO_NUM;
                 }
                 this.dispZairyoHeadder = yokojikuList.Skip(skip).Take(take);
                 this.allZairyoHeadder = yokojikuList;
@@ -570,7 +570,7 @@ namespace K_FN_CLIENT.View
         private int getMaxSideNum(int zairyoNum)
         {
             // ３丸目までは横方向優先型、それ以外は縦方向優先型
-            if (zairyoNum <= 3)
+            if (zairyoNum <= SIDE_1_ZAIRYO_NUM)
             {
                 // 側①のみ
                 return 1;
@@ -578,7 +578,7 @@ namespace K_FN_CLIENT.View
             else
             {
                 int mod = 0;
-                int num = 1 + Math.DivRem(zairyoNum - 3, 7, out mod);
+                int num = 1 + Math.DivRem(zairyoNum - SIDE_1_ZAIRYO_NUM, SIDE_OTHER_ZAIRYO_NUM, out mod);
                 if (mod > 0)
                 {
                     num++;

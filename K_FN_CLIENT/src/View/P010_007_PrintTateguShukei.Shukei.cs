@@ -150,7 +150,7 @@ namespace K_FN_CLIENT.View
             }
             else
             {
-                idx = (index - 3) % 7;
+                idx = (index - SIDE_1_ZAIRYO_NUM) % SIDE_OTHER_ZAIRYO_NUM;
                 shiftCol = KSC_03_RYO1;
             }
             setCellSuryo(shiftCol + getOutZairyoShiftCol(idx, true), row, val);
