@@ -250,18 +250,18 @@ namespace K_FN_CLIENT.View {
                     D10_KAISO2 = 0,
                     D11_KAISO2 = 0,
                     KAISO_OUTPUT_JUN = target == 0 ? 1 : target,
-                    DATA_SHUBETSU = "S",
-                    RECORD_ZOKUSEI = "M",
+                    DATA_SHUBETSU = DATA_SHUBETSU_S,
+                    RECORD_ZOKUSEI = RECORD_ZOKUSEI_M,
                     MEISAI_TYPE = 0,
                     BANGO_CD = 0,
-                    UCHI_SURYO1 = 1,
-                    UCHI_SURYO2 = 1,
-                    UCHI_SURYO3 = 1,
-                    UCHI_SURYO4 = 1,
-                    TANI1 = "式",
-                    TANI2 = "式",
-                    TANI3 = "式",
-                    TANI4 = "式",
+                    UCHI_SURYO1 = DEFAULT_UCHIWAKE_SURYO,
+                    UCHI_SURYO2 = DEFAULT_UCHIWAKE_SURYO,
+                    UCHI_SURYO3 = DEFAULT_UCHIWAKE_SURYO,
+                    UCHI_SURYO4 = DEFAULT_UCHIWAKE_SURYO,
+                    TANI1 = DEFAULT_TANI_NM,
+                    TANI2 = DEFAULT_TANI_NM,
+                    TANI3 = DEFAULT_TANI_NM,
+                    TANI4 = DEFAULT_TANI_NM,
                     KEI_HYOGEN_MAE = "計",
                     SHUKEI_CD_KBN = 0,
                     U_CD1 = target == 0 ? "1" : target.ToString(),
@@ -269,12 +269,12 @@ namespace K_FN_CLIENT.View {
                 };
                 kaisoItem.KAISO_CD2 = kaisoItem.KAISO_CD1;
                 kaisoItem.SHITA_KAISO = kaisoItem.KAISO_CD1 + 1;
-                kaisoItem.SHITA_DATA_SHUBETSU = shukeiPattern == PATTERN.P_14 && target == 1 ? "M" : "S";
+                kaisoItem.SHITA_DATA_SHUBETSU = shukeiPattern == PATTERN.P_14 && target == 1 ? DATA_SHUBETSU_M : DATA_SHUBETSU_S;
                 UdtMstTaniInf targetUnit = taniList
-                    .Where(a => a.TANI_NM == "式")
+                    .Where(a => a.TANI_NM == DEFAULT_TANI_NM)
                     .FirstOrDefault();
                 if (targetUnit == null || !int.TryParse(trim(targetUnit.TANI_CD), out int unitCd)) {
-                    unitCd = 1;
+                    unitCd = DEFAULT_TANI_CD;
                 }
                 kaisoItem.TANI_CD1 = kaisoItem.TANI_CD2 = kaisoItem.TANI_CD3 = kaisoItem.TANI_CD4 = unitCd;
 
