@@ -26,7 +26,7 @@ namespace GARDEMEX
                 {
                     //PushAttrタグ設定後に配置します。
                     //配置した配置図IDは取得できます。----
-                    dt.Group = draw2PointSp(2, dt.ID, dt.List.NamType, dt.List.NamMark, 1, dt.CodeFlr, dt.List.W.X, dt.St, dt.Ed, dt.ArcC, dt.ArcR, dt.Arc, aryObjectID, pSt, aryPt, aryGrid);
+                    dt.Group = draw2PointSp((short)STRT_TYPE.RIB, dt.ID, dt.List.NamType, dt.List.NamMark, 1, dt.CodeFlr, dt.List.W.X, dt.St, dt.Ed, dt.ArcC, dt.ArcR, dt.Arc, aryObjectID, pSt, aryPt, aryGrid);
 
                     double fH = 0;
                     double fFL = 0;
@@ -45,7 +45,7 @@ namespace GARDEMEX
                     int nDrawLocation = 0;
 
                     CADBuilderLib.DrawElement o = _drawCB.DrawElement(aryObjectID[0]);
-                    o.SetTag(2);
+                    o.SetTag((int)STRT_TYPE.RIB);
 
                     nDrawLocation = 0;
 
