@@ -169,6 +169,16 @@ namespace QUARIDOR.DataObject.Tests
             Assert.Equal((decimal)expected, QCommon.M_Round((decimal)target, keta, type));
         }
 
+        // 切り上げ対応版の丸め：四捨五入・切り捨ては M_Round と同じく負の値は負のまま
+        [Theory]
+        [InlineData(-2.345, 2, 0, -2.35)]
+        [InlineData(-2.349, 2, 2, -2.34)]
+        [InlineData(2.345, 2, 0, 2.35)]
+        public void M_Round2_Keeps_Sign_For_Round_And_Truncate(double target, int keta, int type, double expected)
+        {
+            Assert.Equal((decimal)expected, QCommon.M_Round2((decimal)target, keta, type));
+        }
+
         // 計算式の文字列を値にする：数値・式・空白・不正式
         [Fact]
         public void CalShikiToVal_Evaluates_Expression_Or_Returns_Default()

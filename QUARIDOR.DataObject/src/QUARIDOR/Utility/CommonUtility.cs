@@ -179,7 +179,7 @@ namespace QUARIDOR.Utility
                 //２：切り捨て
                 case 0:
                 case 2:
-                    dRet = M_Round(dtarget, iketa, itype);
+                    dRet = M_Round(dTemp, iketa, itype);
                     break;
 
                 //１：切り上げ(正の場合は数値を大きく、負の場合数値を小さくする)
