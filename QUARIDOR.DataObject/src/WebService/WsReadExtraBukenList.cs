@@ -9,8 +9,7 @@ using QUARIDOR.DataObject.UserDataType;
 namespace QUARIDOR.DataObject.WebService
 {
     /// <summary>
-    /// The collection property has no access modifier, so it is private. [DataMember] still
-    /// serializes it, but code outside the class can neither set nor read it.
+    /// 未登録建物一覧取得
     /// </summary>
     [DataContract]
     public class WsReadExtraBukenList : RcWsBase
@@ -28,7 +27,7 @@ namespace QUARIDOR.DataObject.WebService
         /// 物件リスト情報
         /// </summary>
         [DataMember]
-        IEnumerable<UdtExtraBukenListInf> UdtExtraBukenListInf { get; set; }
+        public IEnumerable<UdtExtraBukenListInf> UdtExtraBukenListInf { get; set; }
         #endregion
         #endregion
 
