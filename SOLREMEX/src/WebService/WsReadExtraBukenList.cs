@@ -28,7 +28,7 @@ namespace SOLREMEX.DataObject.WebService
 		/// 未登録建物一覧
 		/// </summary>
 		[DataMember]
-		private IEnumerable<UdtExtraBukenListInf> UdtExtraBukenListInf
+		public IEnumerable<UdtExtraBukenListInf> UdtExtraBukenListInf
 		{
 			get;
 			set;
