@@ -186,12 +186,12 @@ namespace ZENSARA
                 }
                 if (wh.Length > 0 && hh.Length>0)
                 {
-                    work = work + hh;    
                     work = work + wh;    
                     work = work + hh;    
                     work = work + wh;    
                     work = work + hh;    
                     work = work + wh;    
+                    work = work + hh;    
                 }
                 else
                 {

@@ -473,5 +473,24 @@ namespace ZENSARA.Tests
                 Directory.Delete(dir, true);
             }
         }
+
+        // 梁配筋テキスト B0(76)・D0(77) がある梁も、無い梁(幅 Thick・せい Height)と同じく 幅・せい の順に3組書かれる
+        [Fact]
+        public void BeamListWidthAndDepthFromB0D0AreWrittenWidthFirst()
+        {
+            var elements = (Elements)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(Elements));
+            var method = typeof(Elements).GetMethod("getCsvLinePropertyBeam", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            Func<string, string, string> sizes = (b0, d0) =>
+            {
+                var beam = new Beam { Thick = 300, Height = 600, Property = Enumerable.Range(0, 84).Select(i => new PropertyString { Value = "" }).ToArray() };
+                beam.Property[0].Value = "G1";
+                beam.Property[76].Value = b0;
+                beam.Property[77].Value = d0;
+                return string.Join("\t", ((string)method.Invoke(elements, new object[] { 1, 1, 1, beam })).Split('\t').Skip(7).Take(6));
+            };
+
+            Assert.Equal("300\t600\t300\t600\t300\t600", sizes("", ""));
+            Assert.Equal("350\t700\t350\t700\t350\t700", sizes("350", "700"));
+        }
     }
 }
