@@ -179,6 +179,15 @@ namespace QUARIDOR.DataObject.Tests
             Assert.Equal((decimal)expected, QCommon.M_Round2((decimal)target, keta, type));
         }
 
+        // 桁数が負のときは整数部（十の位）で丸める：四捨五入・切り捨て・切り上げ
+        [Fact]
+        public void M_Round_Negative_Keta_Rounds_To_Tens()
+        {
+            Assert.Equal(1230m, QCommon.M_Round(1234m, -1, 0));
+            Assert.Equal(-1230m, QCommon.M_Round(-1239m, -1, 2));
+            Assert.Equal(1240m, QCommon.M_Round2(1231m, -1, 1));
+        }
+
         // 計算式の文字列を値にする：数値・式・空白・不正式
         [Fact]
         public void CalShikiToVal_Evaluates_Expression_Or_Returns_Default()

@@ -84,7 +84,7 @@ namespace QUARIDOR.Utility
                     }
                     else
                     {
-                        dRet = (int)Math.Floor((dTemp / dPow) + 0.5m) / dPow;
+                        dRet = (int)Math.Floor((dTemp / dPow) + 0.5m) * dPow;
                     }
                     break;
 
@@ -137,7 +137,7 @@ namespace QUARIDOR.Utility
                     }
                     else
                     {
-                        dRet = (int)Math.Floor(dTemp / dPow) / dPow;
+                        dRet = (int)Math.Floor(dTemp / dPow) * dPow;
                     }
                     break;
 
@@ -202,14 +202,14 @@ namespace QUARIDOR.Utility
                     }
                     else
                     {
-                        dHantei = (int)Math.Floor(dTemp / dPow) / dPow;
+                        dHantei = (int)Math.Floor(dTemp / dPow) * dPow;
                         if (dHantei == dTemp)
                         {
                             dRet = dTemp;
                         }
                         else
                         {
-                            dRet = (int)Math.Floor((dTemp / dPow) + 1) / dPow;
+                            dRet = (int)Math.Floor((dTemp / dPow) + 1) * dPow;
                         }
 
                     }
