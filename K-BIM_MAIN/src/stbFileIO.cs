@@ -334,7 +334,7 @@ namespace TELVOVIO
                     if (storyID > -1)
                     {
                         //図面化　スラブ開口
-                        _stbDraw.DrawSlab(cb, storyID, JALTATOR.stbLoadData._stbSlabObject[i]);
+                        _stbDraw.DrawSlabOp(cb, storyID, JALTATOR.stbLoadData._stbSlabOpen[i]);
                     }
                 }
 
