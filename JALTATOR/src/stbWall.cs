@@ -1600,7 +1600,7 @@ namespace JALTATOR
                                             double[] dNodeX = new double[2];
                                             double[] dNodeY = new double[2];
                                             double[] dNodeZ = new double[2];
-                                            if (listNodeID.Count() > 0)
+                                            if (listNodeID.Count() > 1)
                                             {
                                                 bool[] bFoundXYZ = new bool[2] { false, false };
                                                 // Scans _stbNodesData for both ids and stops once

@@ -137,6 +137,17 @@ namespace JALTATOR.Tests
             Assert.Equal(4, ReadSection(csv, "[床頂点座標]").Count);
         }
 
+        // 1.x の壁で見つかる節点が1つだけでも、開口は位置コード "5" のまま読まれ、読込みは成功する
+        [Fact]
+        public void Pre20WallWithOneFoundNode_KeepsItsOpening()
+        {
+            string dir = NewFolder();
+            File.WriteAllText(dir + "one.stb", File.ReadAllText(Data("north.stb"))
+                .Replace("<StbNodeid id=\"4\" /><StbNodeid id=\"1\" /><StbNodeid id=\"5\" /><StbNodeid id=\"8\" />", "<StbNodeid id=\"4\" />"));
+            ReadAndWrite(dir, dir + "one.stb", "RCSS");
+            Assert.Equal("5", stbLoadData._stbWallOpen.Single(o => o._OpenName == "WD1")._Open[11]);
+        }
+
         // 円形柱の柱頭・柱脚で違う配筋（StbSecCircle_Column_Not_Same）：柱頭12本、柱脚10本
         [Fact]
         public void CircleColumnNotSame_TakesHeadAndTailCounts()
