@@ -209,7 +209,7 @@ namespace GARDEMEX
 
                     double[] cond = new double[4];
 
-                    W2 = dt.List.A/ 2;
+                    W2 = dt.List.W/ 2;
 
                     midP.X = p[0];
                     midP.Y = p[1];
@@ -220,12 +220,16 @@ namespace GARDEMEX
                     inP.X = ax;
                     inP.Y = ay;
 
-                    getArcExtendPos(midP,dstP, inP, false, W2);
+                    Point cp = getArcExtendPos(midP,dstP, inP, false, W2);
+                    cond[0] = cp.X;
+                    cond[1] = cp.Y;
 
-                    inP.X = W.Ed.X;
-                    inP.Y = W.Ed.Y;
+                    dstP.X = W.Ed.X;
+                    dstP.Y = W.Ed.Y;
 
-                    getArcExtendPos(midP, dstP, inP, true , W2);
+                    cp = getArcExtendPos(midP, inP, dstP, true , W2);
+                    cond[2] = cp.X;
+                    cond[3] = cp.Y;
 
                     W2 = W.List.W/2;
                     

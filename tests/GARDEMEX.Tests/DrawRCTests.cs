@@ -72,5 +72,49 @@ namespace GARDEMEX.Tests
             Assert.Equal(2, cb.GetUserAreaInt(0));          // X通り芯の本数
             Assert.Equal(1000.0, cb.GetUserAreaDouble(2));  // X1の位置
         }
+
+        // 円弧壁（中心(0,0)・半径6000の1/4円）の45°の位置にある幅1000の開口：外形の円弧は開口の位置を中心に幅の分だけ開く
+        [Fact]
+        public void OutputRcDrawFile_DrawsOpeningOnArcWallAroundItsPosition()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "gardemex_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string rc = Path.Combine(dir, "test.rc");
+            Encoding sjis = Encoding.GetEncoding("Shift_JIS");
+            double q = 6000 * Math.Sqrt(0.5);
+            var add = new Dictionary<string, string>
+            {
+                { "[壁オブジェクト]", "1\t51\t1\tW1\t2\t111\t\t3500\t#101" },
+                { "[壁頂点座標]", "1\t51\t1\t1\t6000\t0\t0\t0\t6000\t0\t0\t0\t6000\t1\t#1" },
+                { "[壁開口]", "1\t51\t1\t1\t301\t\t\t\t" + q + "\t" + q + "\t0\t5\t#301" },
+                { "[断面情報（壁）]", "1\t51\t111\tW1\t\t\t\t200\t#111" },
+                { "[建具・開口]", "1\t301\t1\t\t1\t\tAW1\t1000\t1800\t1\t\t\t\t\t#301" },
+            };
+            var lines = new List<string>();
+            foreach (string line in File.ReadAllLines(Data("sample.csv"), sjis))
+            {
+                lines.Add(line);
+                if (add.ContainsKey(line)) lines.Add(add[line]);
+            }
+            string csv = Path.Combine(dir, "arc.csv");
+            File.WriteAllLines(csv, lines, sjis);
+
+            Assert.True(new DrawRC().OutputRcDrawFile(csv, rc, dir + Path.DirectorySeparatorChar, new List<string>(),
+                "", 1, false, false, new[] { 50, 150 }, new bool[6]));
+            var cb = new drawCADBuilder().drawCB;
+            Assert.True(cb.LoadFile(rc));
+            var groups = Enumerable.Range(0, cb.GetGroupCount()).Select(i => { string g = ""; cb.GetGroup(i, ref g); return g; });
+            var elms = (CADBuilderLib.DrawElements)cb.GroupElements(groups.Single(g => g.StartsWith("12#")));
+            var arcs = Enumerable.Range(0, elms.Count).Select(i => (CADBuilderLib.IDrawElement)elms[i]).Where(e => e.Type == 4).ToList();
+            Assert.Equal(2, arcs.Count);
+            foreach (var arc in arcs)
+            {
+                double cx = 0, cy = 0, r = 0, sa = 0, ea = 0;
+                arc.GetArcData(ref cx, ref cy, ref r, ref sa, ref ea);
+                // 幅1000は半径6000で約9.55°、45°を挟む
+                Assert.Equal(45 - 500 / 6000.0 * 180 / Math.PI, sa, 1);
+                Assert.Equal(45 + 500 / 6000.0 * 180 / Math.PI, ea, 1);
+            }
+        }
     }
 }
