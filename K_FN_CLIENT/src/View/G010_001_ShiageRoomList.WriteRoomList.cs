@@ -218,14 +218,15 @@ namespace K_FN_CLIENT.View
             using (var httpResponse = await httpClient.SendAbsoluteRequestAsync("G100_ShiageLandania.svc/WriteShiageLandaniaData", cLib))
             {
                 var status = ServiceUtility.GetStatus(httpResponse);
-                var res = ServiceUtility.GetResponseObject<WsQueryShiageLandaniaEditedWriteResult>(httpResponse);
-                newHeyaKeyInf = res.NewRoomKey;
 
                 if ((ServiceStatusConstant.G100_WRITE_SHIAGE_LANDANIA_DATA)status.ToEnum<ServiceStatusConstant.G100_WRITE_SHIAGE_LANDANIA_DATA>() != ServiceStatusConstant.G100_WRITE_SHIAGE_LANDANIA_DATA.NORMAL)
                 {
                     MessageBox.Show(Message.EG100_015, string.Empty, MessageBoxButton.OK, MessageBoxImage.Exclamation);
                     return false;
                 }
+
+                var res = ServiceUtility.GetResponseObject<WsQueryShiageLandaniaEditedWriteResult>(httpResponse);
+                newHeyaKeyInf = res.NewRoomKey;
             }
             return true;
         }
