@@ -16,6 +16,8 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Net.Http;
+using System.Security.Cryptography;
+using System.Text;
 using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Input;
@@ -344,6 +346,10 @@ namespace K_FN_CLIENT.View
                     otherSansho.DBConnectHistory = new ObservableCollection<DObjDBConnectionInfo>(
                         XmlSerializerUtility.StringToInstance<List<DObjDBConnectionInfo>>(
                             Settings.Default.OTHER_BUKEN_CONNECT_HISTORY));
+                    foreach (var item in otherSansho.DBConnectHistory)
+                    {
+                        item.Password = unprotectPassword(item.Password);
+                    }
 
                     //接続履歴から、インスタンス名が「\」で終わる行を除去する（alter_K-FN2.0_クラウド対応_構造物参照画面対応_2017Jan）
                     int removeIndex = 0;
@@ -468,6 +474,38 @@ namespace K_FN_CLIENT.View
 
             return true;
 
+        }
+
+        /// <summary>
+        /// 接続履歴の保存用に、パスワードを暗号化（ユーザー単位）した写しを作る
+        /// </summary>
+        /// <param name="history">接続履歴</param>
+        /// <returns>保存する接続履歴</returns>
+        private static DObjDBConnectionInfo protectPassword(DObjDBConnectionInfo history)
+        {
+            var copy = history.DeepCopy();
+            if (copy.Password != null)
+            {
+                copy.Password = Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(copy.Password), null, DataProtectionScope.CurrentUser));
+            }
+            return copy;
+        }
+
+        /// <summary>
+        /// 保存された接続履歴のパスワードを復号する（暗号化していない以前の履歴はそのまま）
+        /// </summary>
+        /// <param name="password">保存されたパスワード</param>
+        /// <returns>パスワード</returns>
+        private static string unprotectPassword(string password)
+        {
+            try
+            {
+                return Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(password), null, DataProtectionScope.CurrentUser));
+            }
+            catch (Exception)
+            {
+                return password;
+            }
         }
 
         #endregion Private Method
@@ -896,7 +934,7 @@ namespace K_FN_CLIENT.View
             }
 
             Settings.Default.OTHER_BUKEN_CONNECT_HISTORY =
-            XmlSerializerUtility.InstanceToString(DBConnectHistory.ToList());
+            XmlSerializerUtility.InstanceToString(DBConnectHistory.Select(protectPassword).ToList());
             Settings.Default.Save();
 
             //クラウドの場合は本来の接続先も履歴に残す
