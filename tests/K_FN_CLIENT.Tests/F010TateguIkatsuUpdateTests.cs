@@ -1,13 +1,18 @@
 using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Drawing;
+using System.Linq;
 using System.Threading.Tasks;
 using GrapeCity.Win.MultiRow;
 using GrapeCity.Win.MultiRow.InputMan;
 using HarmonyLib;
 using K_FN_CLIENT.WindowsForm;
+using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
+using SOLREMEX.ViewEnum;
 using Xunit;
 
 namespace K_FN_CLIENT.Tests
@@ -81,6 +86,29 @@ namespace K_FN_CLIENT.Tests
 
                 Assert.Null(e.Value);
             }
+        }
+
+        [Fact]
+        public void SynchronizedWidthsStayWithTheirColumns()
+        {
+            // 一括入力（F010_006）の回りグリッド：行番号欄（列 0）と 2 列。列設定は行番号欄を除いた並び（0 が列 1）で当てる
+            var rows = new KFnGcMultiRow { Template = new Template() };
+            int left = 0;
+            foreach (int width in new[] { 30, 80, 120 })
+            {
+                rows.Template.Row.Cells.Add(new TextBoxCell { Location = new Point(left, 0), Width = width });
+                left += width;
+            }
+            object grid = WindowUnderMono.New("K_FN_CLIENT.WindowsForm.F010_006_TateguMawariGrid");
+            WindowUnderMono.Set(grid, "kFnGcMultiRow2", rows);
+            object w = WindowUnderMono.New("K_FN_CLIENT.View.F010_006_TateguIkatsuInput");
+            WindowUnderMono.Set(w, "tateguMawariGrid", grid);
+            var setting = Enumerable.Range(0, 3).ToDictionary(i => i, i => new DObjColumnSetting());
+            WindowUnderMono.Set(w, "mawariColumnSetting", new Dictionary<F010_DISPLAY_MODE, Dictionary<int, DObjColumnSetting>> { { F010_DISPLAY_MODE.SHIAGEKIKAKU, setting } });
+
+            WindowUnderMono.Call<object>(w, "synchronizedToColumnConfig", new[] { typeof(F010_DISPLAY_MODE) }, F010_DISPLAY_MODE.SHIAGEKIKAKU);
+
+            Assert.Equal(new double?[] { 80, 120 }, new[] { setting[0].Width, setting[1].Width });
         }
     }
 }

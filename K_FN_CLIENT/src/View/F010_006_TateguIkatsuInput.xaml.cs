@@ -413,9 +413,9 @@ namespace K_FN_CLIENT.View
 
             foreach (Column col in this.tateguMawariGrid.MultiRow.Columns)
             {
-                if (columnSetting.ContainsKey(col.Index))
+                if (columnSetting.ContainsKey(col.Index - 1))
                 {
-                    columnSetting[col.Index].Width = col.Width;
+                    columnSetting[col.Index - 1].Width = col.Width;
                 }
             }
         }
