@@ -105,7 +105,7 @@ namespace K_FN_CLIENT.View
             bool changedTatguKeijo = false;
             bool changedRef = false;
             bool changedCut = false;
-            bool changedShuchoFlg = false;
+            bool changedShuchoFlg = true;
             this.tateguHontaiGrid.MultiRow.EndEdit();
             int currentField = this.tateguHontaiGrid.CurrentCell.CellIndex;
             Row currentRow = this.tateguHontaiGrid.CurrentRow;
