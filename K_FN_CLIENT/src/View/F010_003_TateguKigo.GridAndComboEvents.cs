@@ -176,10 +176,10 @@ namespace K_FN_CLIENT.View
                             nextCell = getActiveUpDownCell(tateguHontaiGrid, true);
                             break;
                         case FnCommonConstant.MOVE_CELL_KEY_ASSIGN.NextSameRowCell:
-                            nextCell = getTateguHontaiGridNextCell(false);
+                            nextCell = getTateguHontaiGridNextCell(true);
                             break;
                         case FnCommonConstant.MOVE_CELL_KEY_ASSIGN.BackSameRowCell:
-                            nextCell = getTateguHontaiGridNextCell(true);
+                            nextCell = getTateguHontaiGridNextCell(false);
                             break;
                         case FnCommonConstant.MOVE_CELL_KEY_ASSIGN.LeftOneCell:
                             nextCell = getTateguHontaiGridLeftCell();
