@@ -484,11 +484,11 @@ namespace K_FN_CLIENT.View
 						break;
 
 					case MOVE_CELL_KEY_ASSIGN.ACTIVE_RIGHT:
-						nextCell = getHeyaListGridNextCell(false, false);
+						nextCell = getHeyaListGridNextCell(true, false);
 						break;
 
 					case MOVE_CELL_KEY_ASSIGN.ACTIVE_LEFT:
-						nextCell = getHeyaListGridNextCell(true, false);
+						nextCell = getHeyaListGridNextCell(false, false);
 						break;
 
 					case MOVE_CELL_KEY_ASSIGN.TO_LEFT:
