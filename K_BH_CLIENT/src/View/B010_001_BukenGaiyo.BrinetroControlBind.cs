@@ -222,7 +222,7 @@ namespace K_BH_CLIENT.View
 
             #region 予算情報_型枠材料_部可情報_型枠材料_(DALRIVO)_材料_打設部位室数
             bugakariZairaiSekoMen = calDivide(bukenInf.SOKATSU_ZENTAI_SURYO_KATAWAKU_1, bukenDALRIVOInf.CONCRETE_ZAIRAI_KEI);
-            bh_wtireBugakariZairaiSekoMen_BrinetroCon.Text = bugakariZairaiSekoMen.ToString("###,##0.#0");
+            bh_writeBugakariZairaiKata_BrinetroKata.Text = bugakariZairaiSekoMen.ToString("###,##0.#0");
             #endregion
             
             #region 予算情報_鉄筋材料_他データ
@@ -233,11 +233,11 @@ namespace K_BH_CLIENT.View
             //在来鉄筋（本社単価）部可データ
             //総量
             bugakariZairaiSekoMen = calDivide(bukenInf.SOKATSU_ZENTAI_SURYO_TEKIN_1, bukenDALRIVOInf.CONCRETE_ZAIRAI_KEI);
-            bh_wtireBugakariZairaiSekoMen_BrinetroCon.Text = bugakariZairaiSekoMen.ToString("###,##0.#0");
+            bh_writeBugakariZairaiTekin_BrinetroTekin.Text = bugakariZairaiSekoMen.ToString("###,##0.#0");
             
             //総量(全体施工面積に対する)
             bugakariZairaiSekoMen = calDivide(bukenInf.SOKATSU_ZENTAI_SURYO_TEKIN_1, bukenInf.SEKO_MENSEKI);
-            bh_wtireBugakariZairaiSekoMen_BrinetroCon.Text = bugakariZairaiSekoMen.ToString("###,##0.#0");
+            bh_writeBugakariZairaiTekinSeko_BrinetroTekin.Text = bugakariZairaiSekoMen.ToString("###,##0.#0");
             #endregion
 
             #region 予算情報_PC単価_PC単価_(DALRIVO)_数量などのtext部

@@ -1020,7 +1020,7 @@ namespace K_BH_CLIENT.View
             {
                 j = 0;
                 j = this.calDivide(this.bukenInf.SOKATSU_ZENTAI_SURYO_KATAWAKU_1, this.bukenDALRIVOInf.CONCRETE_ZAIRAI_KEI);
-                ((TextBox)this.bh_wtireBugakariZairaiSekoMen_BrinetroCon).Text = j.ToString("###,##0.#0");
+                ((TextBox)this.bh_writeBugakariZairaiKata_BrinetroKata).Text = j.ToString("###,##0.#0");
             }
 
             if (e.PropertyName == CommonUtility.GetPropertyName(() => this.bukenInf.SOKATSU_ZENTAI_SURYO_KATAWAKU_1) ||
@@ -1036,7 +1036,7 @@ namespace K_BH_CLIENT.View
             {
                 j = 0;
                 j = this.calDivide(this.bukenInf.SOKATSU_ZENTAI_SURYO_TEKIN_1, this.bukenDALRIVOInf.CONCRETE_ZAIRAI_KEI);
-                ((TextBox)this.bh_wtireBugakariZairaiSekoMen_BrinetroCon).Text = j.ToString("###,##0.#0");
+                ((TextBox)this.bh_writeBugakariZairaiTekin_BrinetroTekin).Text = j.ToString("###,##0.#0");
             }
 
             if (e.PropertyName == CommonUtility.GetPropertyName(() => this.bukenInf.SOKATSU_ZENTAI_SURYO_TEKIN_1) ||
@@ -1044,7 +1044,7 @@ namespace K_BH_CLIENT.View
             {
                 j = 0;
                 j = this.calDivide(this.bukenInf.SOKATSU_ZENTAI_SURYO_TEKIN_1, this.bukenInf.SEKO_MENSEKI);
-                ((TextBox)this.bh_wtireBugakariZairaiSekoMen_BrinetroCon).Text = j.ToString("###,##0.#0");
+                ((TextBox)this.bh_writeBugakariZairaiTekinSeko_BrinetroTekin).Text = j.ToString("###,##0.#0");
             }
 
             if (e.PropertyName == CommonUtility.GetPropertyName(() => this.bukenDALRIVOInf.PC_KG) ||
