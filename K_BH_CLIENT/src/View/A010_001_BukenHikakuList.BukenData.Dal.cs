@@ -390,6 +390,7 @@ namespace K_BH_CLIENT.View
 
                 CompassSaiProjectBuken saiProject;
                 BRATEFEN.Utility.XmlSerializer.Deserialize(getWsCpBukenInf, out saiProject);
+                nullChk = saiProject != null;
 
                 Func<Task<WsCompassBuken>> getCompassBuken = async () =>
                 {
