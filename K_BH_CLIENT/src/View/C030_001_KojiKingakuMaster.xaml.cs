@@ -44,6 +44,11 @@ namespace K_BH_CLIENT.View
 
         private ObservableCollection<VmKojiKomoku> vmKoji { get; set; }
 
+        /// <summary>
+        /// 一覧から削除した工事科目（保存時に削除として送る）
+        /// </summary>
+        private List<VmKojiKomoku> vmKojiDelete = new List<VmKojiKomoku>();
+
         #endregion
 
         /// <summary>
@@ -185,6 +190,7 @@ namespace K_BH_CLIENT.View
                     {
                         //削除
                         x.UPDATE_CD = "D";
+                        this.vmKojiDelete.Add(x);
                     }
                     break;
             }
@@ -542,7 +548,7 @@ namespace K_BH_CLIENT.View
             "C010_KojiKg.svc/WriteKojiKgMaster",
             new WsKojiMaster()
             {
-                UdtMstKojiKomoku = this.vmKoji
+                UdtMstKojiKomoku = this.vmKoji.Concat(this.vmKojiDelete)
             });
 
             string status = ServiceUtility.GetStatus(responseObjects);
