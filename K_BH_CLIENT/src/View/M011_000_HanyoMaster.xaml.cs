@@ -457,6 +457,8 @@ namespace K_BH_CLIENT.View
                             ResetMstData();
                             break;
                         case MessageBoxResult.Yes:
+                            // 更新の結果を待つ前に選択の変更を止め、更新できたら選ばれた行へ移る
+                            e.Cancel = true;
                             bool ret = await UpdateMasterData();
 
                             if (!ret)
@@ -471,6 +473,7 @@ namespace K_BH_CLIENT.View
                                 GetMasterData();
                                 refreshMasterFlg();
                                 this.mstDetailUpdateFlg = false;
+                                this.masterSpread.ActiveCellPosition = new CellPosition(range.Row, this.masterSpread.ActiveColumnIndex);
                             }
                             break;
                     }
