@@ -410,6 +410,14 @@ namespace AxCADBuilderLib
             return retVal;
         }
         
+        public virtual bool SaveJWWFile(string cFileName) {
+            if ((this.wrappedControl == null)) {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveJWWFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool retVal = this.wrappedControl.SaveJWWFile(cFileName);
+            return retVal;
+        }
+        
         /// <summary>
         /// Six doubles, three coordinate pairs, are forwarded positionally. The wrapper does
         /// nothing about collinear or repeated points.

@@ -68,7 +68,7 @@ namespace K_FN_CAD_CLIENT.Tests
             {
                 frmMainFrame frame = (frmMainFrame)FormatterServices.GetUninitializedObject(typeof(frmMainFrame));
                 GC.SuppressFinalize(frame);
-                foreach (string name in new[] { "GuidMsg", "GuidPanel", "inputModeBox", "areaMode", "polyMode", "offsetMode", "arcFlg", "RibbonCtrl", "statusDispRoomHatch" })
+                foreach (string name in new[] { "GuidMsg", "GuidPanel", "inputModeBox", "areaMode", "polyMode", "offsetMode", "arcFlg", "RibbonCtrl", "statusDispRoomHatch", "statusProc" })
                 {
                     FieldInfo f = typeof(frmMainFrame).GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
                     f.SetValue(frame, Activator.CreateInstance(f.FieldType));

@@ -91,7 +91,7 @@ namespace K_FN_CAD_CLIENT
 					//JWW
 					case (2):
 						sFileName += ".JWW";
-						bResult = _drawObjCtrl.SaveJWCFile(sFileName);
+						bResult = _drawObjCtrl.SaveJWWFile(sFileName);
 						break;
 					//SFC
 					case (3):

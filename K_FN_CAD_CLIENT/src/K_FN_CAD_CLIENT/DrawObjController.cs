@@ -4131,6 +4131,19 @@ namespace K_FN_CAD_CLIENT
             return bRetVal;
         }
 
+        /// <summary>
+        /// AxCADBuilder.SaveJWWFile を呼び出します。
+        /// </summary>
+        public bool SaveJWWFile(String cFileName)
+        {
+            bool bRetVal = false;
+            if (m_CADBuilder != null && !GlobalVar.RefModeFlg)
+            {
+                bRetVal = m_CADBuilder.SaveJWWFile(cFileName);
+            }
+            return bRetVal;
+        }
+
 
         /// <summary>
         /// AxCADBuilder.SavePartFile を呼び出します。
