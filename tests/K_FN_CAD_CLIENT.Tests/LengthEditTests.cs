@@ -34,5 +34,30 @@ namespace K_FN_CAD_CLIENT.Tests
                     return text + "/" + layer + "/" + elms[i].GetTag();
                 }).OrderBy(t => t));
         }
+
+        [Fact]
+        public void LengthEditContinuedFromTheGroupChoiceAndAbortedKeepsTheLengthsOwnElements()
+        {
+            // 長さ定義 twice along the same line; 長さ編集: a click on it, Enter (the first of the choice), 連続定義;
+            // a new line, Enter, 中断: only the new line goes
+            LengthCreate(0, 0, 4000, 0);
+            LengthCreate(0, 0, 4000, 0);
+            string[] before = Elements("R-0_L-1");
+            CmdLengthEdit edit = new CmdLengthEdit(_ctrl, COMMAND_ID.CMD_LENGTHEDIT);
+            Assert.False(edit.Execute(_window));
+            Assert.False(Event(edit, EVENT.EVT_BUTTON_DOWN, 2000, 0));
+            OnDialog<frmCmdLengthDefine>(() => Assert.False(Event(edit, EVENT.EVT_ENTER)), dlg => Press(dlg, "連続定義"));
+            Clicks(edit, 0, 1000, 3000, 1000);
+            OnDialog<frmCmdLengthDefine>(() => Assert.False(Event(edit, EVENT.EVT_ENTER)), dlg => dlg.CancelButton.PerformClick());
+
+            Assert.Equal(before, Elements("R-0_L-1"));
+        }
+
+        /// <summary>a group's elements: number and type</summary>
+        private string[] Elements(string group)
+        {
+            DrawElements elms = _ctrl.GroupElements(group);
+            return Enumerable.Range(0, elms.Count).Select(i => elms[i].ElmNo + " " + elms[i].Type).ToArray();
+        }
     }
 }

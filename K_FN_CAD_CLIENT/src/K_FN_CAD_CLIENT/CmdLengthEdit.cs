@@ -477,6 +477,10 @@ namespace K_FN_CAD_CLIENT
                                         int lengthLineWidth = 0;
                                         GetLengLineAttr(groupName1, ref lengthLineColor, ref lengthLineType, ref lengthLineWidth);     //室内長ﾗｲﾝの属性を取得
 
+                                        //一時ﾃﾞｰﾀを保存する
+                                        GetLineInfo(_drawObjCtrl, groupName1);
+                                        _tmpMaxElmNo = CommonFunc.GetMaxElmNo(_drawObjCtrl);               //書込み前のﾃﾞｰﾀの最大要素番号
+                                        _tmpLineElmCnt = GetLengthLineElmCnt(_drawObjCtrl, groupName1);    //室内長ﾗｲﾝの要素数
 
                                         frmCmdLengthDefine frmLength = new frmCmdLengthDefine(_drawObjCtrl);
                                         frmLength.SetLengthInf(lengObj);
