@@ -58,6 +58,31 @@ namespace K_FN_CAD_CLIENT.Tests
             // the room 拾い一括設定 gave its gathers, its beam (梁拾い); IFC階設定 1F for the room (its edge, Enter, the name, the message); 1F's base lines
             RoomWithLumpSetGathers();
             BeamAlongTheFirstWall();
+            string[] lines = IfcOutputOfTheRoom();
+
+            // the beam's covering, named by its 仕上 (B02 EP塗装), beside the floor, the walls and the ceiling
+            Assert.Equal(new[] { ".FLOORING.", ".CLADDING.", ".CEILING.", ".WRAPPING." },
+                lines.Where(l => l.Contains("IFCCOVERING(")).Select(l => l.Split(',').Last().TrimEnd(')', ';')).Distinct());
+            Assert.Contains(lines, l => l.Contains("IFCCOVERING(") && l.Contains(@"'\X2\00450050585788C53000\X0\'") && l.EndsWith(".WRAPPING.);"));
+        }
+
+        [Fact]
+        public void IfcOutputWritesTheWallsOfARoomWhoseFirstEdgeIsAnArc()
+        {
+            // the room's left side an arc bulging 500 out, drawn first; its gathers (with 巾木) by 拾い一括設定, IFC階設定 1F, 1F's base lines
+            RoomWithLumpSetGathers(2, arc: true);
+            string[] lines = IfcOutputOfTheRoom();
+
+            // a wall and a 巾木 covering for each of the three straight sides and each of the 15 pieces of the arc (73.7°, cut every 5°)
+            foreach (string type in new[] { ".CLADDING.", ".SKIRTINGBOARD." })
+            {
+                Assert.Equal(18, lines.Count(l => l.Contains("IFCCOVERING(") && l.EndsWith(type + ");")));
+            }
+        }
+
+        /// <summary>IFC階設定 1F for the room (its edge, Enter, the name, the message); 1F's base lines; the .ifc's lines (IfcOutput)</summary>
+        private string[] IfcOutputOfTheRoom()
+        {
             CmdIFCFloorSet floor = new CmdIFCFloorSet(_ctrl, COMMAND_ID.CMD_IFCFLOORSET);
             Assert.False(floor.Execute(_window));
             Assert.False(Event(floor, EVENT.EVT_BUTTON_DOWN, 2500, 0));
@@ -66,12 +91,7 @@ namespace K_FN_CAD_CLIENT.Tests
                 ((frmCmdIFCFloorSet)dlg).IFCFloorName = "1F";
                 dlg.BeginInvoke((MethodInvoker)(() => dlg.AcceptButton.PerformClick()));
             }, dlg => dlg.AcceptButton.PerformClick());
-            string[] lines = IfcOutput(_ctrl, "1F");
-
-            // the beam's covering, named by its 仕上 (B02 EP塗装), beside the floor, the walls and the ceiling
-            Assert.Equal(new[] { ".FLOORING.", ".CLADDING.", ".CEILING.", ".WRAPPING." },
-                lines.Where(l => l.Contains("IFCCOVERING(")).Select(l => l.Split(',').Last().TrimEnd(')', ';')).Distinct());
-            Assert.Contains(lines, l => l.Contains("IFCCOVERING(") && l.Contains(@"'\X2\00450050585788C53000\X0\'") && l.EndsWith(".WRAPPING.);"));
+            return IfcOutput(_ctrl, "1F");
         }
 
         [Fact]
@@ -202,9 +222,9 @@ namespace K_FN_CAD_CLIENT.Tests
 
         /// <summary>
         /// a room R-1 (5000x3000 at the origin) given its gathers by 拾い一括設定 from a template row: the second (床 F02, 壁 W02, 天井 C02, 天井幅 2.5 m)
-        /// or the third (the same and 巾木 S02)
+        /// or the third (the same and 巾木 S02); with arc, the room's left side an arc (DefineRoom)
         /// </summary>
-        private void RoomWithLumpSetGathers(int row = 1)
+        private void RoomWithLumpSetGathers(int row = 1, bool arc = false)
         {
             // FNMst.dat: the floor (I), 巾木 (G), wall (E) and ceiling (J) 部位 with a 仕上 each (B), and a 仕上 for beams (B 50);
             // three 屋内 (内壁) rows, 部位/仕上 ×5 and 天井幅・腰幅
@@ -218,7 +238,7 @@ namespace K_FN_CAD_CLIENT.Tests
                 "1\t内部\t1\t3\t103\t会議室\t10\tF02\t20\tS02\t30\tW02\t40\tC02\t\t\t2.5\t60" }, sjis);
 
             // 部屋定義 of a 5000x3000 room (屋内); 拾い一括設定: the room's edge, the row, OK, the completion message
-            DefineRoom(0);
+            DefineRoom(0, arc: arc);
             CmdGatherLumpSet lump = new CmdGatherLumpSet(_ctrl, COMMAND_ID.CMD_GATHERLUMPSET);
             Assert.False(lump.Execute(_window));
             OnDialog<Form>(() => Assert.False(Event(lump, EVENT.EVT_BUTTON_DOWN, 2500, 0)), dlg =>
@@ -231,12 +251,21 @@ namespace K_FN_CAD_CLIENT.Tests
             }, dlg => dlg.AcceptButton.PerformClick());
         }
 
-        /// <summary>部屋定義: a room (屋内) of width x height, 5000x3000 unless given, with its lower left corner at (x, 0)</summary>
-        private void DefineRoom(double x, double width = 5000, double height = 3000)
+        /// <summary>
+        /// 部屋定義: a room (屋内) of width x height, 5000x3000 unless given, with its lower left corner at (x, 0); with arc, its left side
+        /// an arc through (x - 500, height / 2) (円弧 on for its middle and end point), drawn first
+        /// </summary>
+        private void DefineRoom(double x, double width = 5000, double height = 3000, bool arc = false)
         {
             CmdRoomCreate room = new CmdRoomCreate(_ctrl, COMMAND_ID.CMD_ROOMCREATE);
             Assert.False(room.Execute(_window));
-            Clicks(room, x, 0, x + width, 0, x + width, height, x, height);
+            if (arc)
+            {
+                Clicks(room, x, height);
+                Field<CheckBox>(CmdManager.MainFrame, "arcFlg").Checked = true;
+                Clicks(room, x - 500, height / 2, x, 0, x + width, 0, x + width, height);
+            }
+            else Clicks(room, x, 0, x + width, 0, x + width, height, x, height);
             OnDialog<frmCmdRoomDefine>(() => Assert.False(Event(room, EVENT.EVT_ENTER)), dlg => dlg.AcceptButton.PerformClick());
         }
 

@@ -440,6 +440,7 @@ namespace K_FN_CAD_CLIENT
 												{
 													x_ary = new double[2];
 													y_ary = new double[2];
+													pointTypeAry = new int[2];
 													pWkElm.GetLineData(ref x_ary[0], ref y_ary[0], ref x_ary[1], ref y_ary[1]);
 												}
 												else if (pWkElm.Type == ELEMENT.TYPE_ARC)
@@ -459,6 +460,7 @@ namespace K_FN_CAD_CLIENT
 													double dWk = arcAry[4] - arcAry[3];
 													_DrawCtrl.GetAngPos(arcAry[0], arcAry[1], arcAry[3] + (dWk / 2), arcAry[2], ref refData_x[1], ref refData_y[1]);
 													IGeometry.GetArcVidPoints(refData_x[0], refData_y[0], refData_x[1], refData_y[1], refData_x[2], refData_y[2], ref nArkPointCnt, ref x_ary, ref y_ary);
+													pointTypeAry = new int[x_ary.Length];		//分割点の間は直線
 												}
 												else
 												{
@@ -622,6 +624,7 @@ namespace K_FN_CAD_CLIENT
 												{
 													x_ary = new double[2];
 													y_ary = new double[2];
+													pointTypeAry = new int[2];
 													pWkElm.GetLineData(ref x_ary[0], ref y_ary[0], ref x_ary[1], ref y_ary[1]);
 												}
 												else if (pWkElm.Type == ELEMENT.TYPE_ARC)
@@ -641,6 +644,7 @@ namespace K_FN_CAD_CLIENT
 													double dWk = arcAry[4] - arcAry[3];
 													_DrawCtrl.GetAngPos(arcAry[0], arcAry[1], arcAry[3] + (dWk / 2), arcAry[2], ref refData_x[1], ref refData_y[1]);
 													IGeometry.GetArcVidPoints(refData_x[0], refData_y[0], refData_x[1], refData_y[1], refData_x[2], refData_y[2], ref nArkPointCnt, ref x_ary, ref y_ary);
+													pointTypeAry = new int[x_ary.Length];		//分割点の間は直線
 												}
 												else
 												{
@@ -778,6 +782,7 @@ namespace K_FN_CAD_CLIENT
 												{
 													x_ary = new double[2];
 													y_ary = new double[2];
+													pointTypeAry = new int[2];
 													pWkElm.GetLineData(ref x_ary[0], ref y_ary[0], ref x_ary[1], ref y_ary[1]);
 												}
 												else if (pWkElm.Type == ELEMENT.TYPE_ARC)
@@ -797,6 +802,7 @@ namespace K_FN_CAD_CLIENT
 													double dWk = arcAry[4] - arcAry[3];
 													_DrawCtrl.GetAngPos(arcAry[0], arcAry[1], arcAry[3] + (dWk / 2), arcAry[2], ref refData_x[1], ref refData_y[1]);
 													IGeometry.GetArcVidPoints(refData_x[0], refData_y[0], refData_x[1], refData_y[1], refData_x[2], refData_y[2], ref nArkPointCnt, ref x_ary, ref y_ary);
+													pointTypeAry = new int[x_ary.Length];		//分割点の間は直線
 												}
 												else
 												{
