@@ -7,9 +7,9 @@ namespace K_FN_CAD_CLIENT.Tests
 {
     public class DrawingObjectTests
     {
-        internal static DrawObjController NewDrawing()
+        internal static DrawObjController NewDrawing(AxCADBuilderLib.AxCADBuilder ocx = null)
         {
-            AxCADBuilderLib.AxCADBuilder ocx = new AxCADBuilderLib.AxCADBuilder();
+            ocx = ocx ?? new AxCADBuilderLib.AxCADBuilder();
             ((ISupportInitialize)ocx).BeginInit();
             ((ISupportInitialize)ocx).EndInit();
             ocx.CreateControl();

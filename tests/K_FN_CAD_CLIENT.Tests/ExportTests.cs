@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Windows.Forms;
 using Xunit;
 using static K_FN_CAD_CLIENT.Common.CommonConstant;
@@ -15,10 +14,7 @@ namespace K_FN_CAD_CLIENT.Tests
         public void ExportSavesEachFormatByItsOwnCallUnderItsExtension()
         {
             SaveRecorder ocx = new SaveRecorder();
-            ((ISupportInitialize)ocx).BeginInit();
-            ((ISupportInitialize)ocx).EndInit();
-            ocx.CreateControl();
-            CmdExport cmd = new CmdExport(new DrawObjController() { DrawCtrl = ocx }, COMMAND_ID.CMD_EXPORT);
+            CmdExport cmd = new CmdExport(DrawingObjectTests.NewDrawing(ocx), COMMAND_ID.CMD_EXPORT);
             // JWC, then JWW
             foreach (int type in new[] { 1, 2 })
             {
