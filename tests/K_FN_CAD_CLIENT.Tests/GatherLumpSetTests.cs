@@ -262,7 +262,7 @@ namespace K_FN_CAD_CLIENT.Tests
             if (arc)
             {
                 Clicks(room, x, height);
-                Field<CheckBox>(CmdManager.MainFrame, "arcFlg").Checked = true;
+                CmdManager.MainFrame.SetArcFlg(true);
                 Clicks(room, x - 500, height / 2, x, 0, x + width, 0, x + width, height);
             }
             else Clicks(room, x, 0, x + width, 0, x + width, height, x, height);
