@@ -10,7 +10,6 @@ using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
 using System.Threading.Tasks;
 using HarmonyLib;
-using Newtonsoft.Json;
 using TELMETIA.DataObject.UserDataType;
 using TELMETIA.DataObject.ViewModel;
 using TELMETIA.DataObject.WebService;
@@ -41,10 +40,7 @@ namespace K_BH_CLIENT.Tests
             MethodInfo send = client.GetType("K_BH_CLIENT.Common.Utility.BhHttpClient", true)
                 .GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly).Single(m => m.Name == "SendRequestAsync");
             var h = new Harmony("K_BH_CLIENT.Tests.MasterScreenSaveTests");
-            foreach (Type t in new[] { typeof(WsKojiMaster) })
-            {
-                h.Patch(send.MakeGenericMethod(t), new HarmonyMethod(typeof(MasterScreenSaveTests), nameof(Answer)));
-            }
+            h.Patch(send.MakeGenericMethod(typeof(WsKojiMaster)), new HarmonyMethod(typeof(MasterScreenSaveTests), nameof(Answer)));
             h.Patch(AccessTools.Method(client.GetType("K_BH_CLIENT.View.C030_001_KojiKingakuMaster", true), "setKaisoNoEdit"), new HarmonyMethod(typeof(MasterScreenSaveTests), nameof(Skip)));
         }
 
@@ -59,9 +55,9 @@ namespace K_BH_CLIENT.Tests
 
         private static bool Skip() { return false; }
 
-        private static HttpResponseMessage Reply(string status, object body = null)
+        private static HttpResponseMessage Reply(string status)
         {
-            var response = new HttpResponseMessage(HttpStatusCode.OK) { Content = new StringContent(JsonConvert.SerializeObject(body)) };
+            var response = new HttpResponseMessage(HttpStatusCode.OK) { Content = new StringContent("null") };
             response.Headers.Add("x-status", status);
             return response;
         }
