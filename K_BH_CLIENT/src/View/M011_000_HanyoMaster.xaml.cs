@@ -463,7 +463,6 @@ namespace K_BH_CLIENT.View
 
                             if (!ret)
                             {
-                                e.Cancel = true;
                                 return;
                             }
                             else
