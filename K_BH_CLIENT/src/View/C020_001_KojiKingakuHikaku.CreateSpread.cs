@@ -303,7 +303,7 @@ namespace K_BH_CLIENT.View
             //全体の平均寸法計算
             if (avr_dim.Any())
             {
-                decimal avr = avr_dim.Average();
+                decimal avr = avrAll;
                 bukenList.Cells[9, (int)COLUMN_HEADER_COL_INF.KOJI_KG].Value = String.Format(FORMAT_F0, avr);
                 bukenList.Cells[9, (int)COLUMN_HEADER_COL_INF.TANKA].Value = String.Format(FORMAT_F0, (wagaisha.NOBEYUKA_MENSEKI ?? 0) == 0 ? 0 : avr / wagaisha.NOBEYUKA_MENSEKI);
 
