@@ -960,11 +960,10 @@ namespace SOLREMEX.CheckCalc
                     select x;
 
                 // 行番号を生成する
-                foreach (var toso in
-                    mokuzaiTosoList2.Select((x, idx) => new { Value = x, Index = idx + 1 }))
+                foreach (var toso in mokuzaiTosoList2)
                 {
                     // 行番号を設定する
-                    toso.Value.TosoInfo.GYO_NO = i + 1;
+                    toso.TosoInfo.GYO_NO = i + 1;
                     i++;
                 }
             }
