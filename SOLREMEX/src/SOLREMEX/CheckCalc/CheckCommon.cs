@@ -1590,7 +1590,7 @@ namespace SOLREMEX.CheckCalc
 #endif
         public static bool NotShiageKigo(string kigo)
         {
-            return Regex.IsMatch(kigo, @"[^A-Z]") && Regex.IsMatch(kigo,"[+\\-*/=.\'_\\(\\):]");
+            return Regex.IsMatch(kigo,"[+\\-*/=.\'_\\(\\):]");
         }
 #if false
         /// <summary>
