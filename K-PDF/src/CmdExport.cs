@@ -61,8 +61,6 @@ namespace RALRARIX
                             sw = new StreamWriter(sTempPath, false, new UTF8Encoding(false));
                             serializer.Serialize(sw, defInfo);
                             sw.Close();
-
-                            bCpDef = true;
                         }
                         else
                         {
