@@ -329,7 +329,7 @@ namespace K_FN_CLIENT.View
                             continue;
                         }
                         //ファイル作成
-                        using (var fs = new FileStream(saveFileFolder + "\\" + vmMasterListInf.DispMeisho + this.fileExtension, FileMode.Create, FileAccess.Write))
+                        using (var fs = new FileStream(createdFilePath, FileMode.Create, FileAccess.Write))
                         {
                             fs.Write(this.masterFiles, 0, this.masterFiles.Length);
                             fs.Close();
