@@ -150,16 +150,21 @@ namespace K_FN_CLIENT.View
 
                 if (uOrgData != null)
                 {
-                    uIOrgShHeyaInf.Where(h => (h.SHIAGE_KBN == uWkHeyaInf.SHIAGE_KBN)
+                    foreach (var r in uIOrgShHeyaInf.Where(h => (h.SHIAGE_KBN == uWkHeyaInf.SHIAGE_KBN)
                                            && (h.HEYA_NO == uWkHeyaInf.HEYA_NO)
                                            && (h.BRIMENIX_CD_S ?? string.Empty).Trim() == (uWkHeyaInf.BRIMENIX_CD_S ?? string.Empty).Trim()
-                                           && (h.TYPE_BETSU_FLG == uWkHeyaInf.TYPE_BETSU_FLG))
-                                    .Select(r => r.KARI_SHIAGE_HEYA_NO = -99).ToList();
+                                           && (h.TYPE_BETSU_FLG == uWkHeyaInf.TYPE_BETSU_FLG)))
+                    {
+                        r.KARI_SHIAGE_HEYA_NO = -99;
+                    }
                     /*
                      * DBから取得したのシアゲ部屋キーの部屋を"0"に更新できるよう、
                      * これから是の行をINSERTするので、DBデータと区別化を行う。
                      */
-                    uIOrgShHeyaInf.Where(h => h.SHIAGE_HEYA_NO == uOrgData.SHIAGE_HEYA_NO).Select(r => r.HEYA_NO = r.HEYA_NO * -1).ToList();
+                    foreach (var r in uIOrgShHeyaInf.Where(h => h.SHIAGE_HEYA_NO == uOrgData.SHIAGE_HEYA_NO))
+                    {
+                        r.HEYA_NO = r.HEYA_NO * -1;
+                    }
 
                     uToAdd = CommonUtility.DeepCopy(uOrgData);
                 }
