@@ -282,7 +282,7 @@ namespace K_FN_CLIENT.WindowsForm
                 object curVal = hontaiEditStartValues;
                 bool isDataSetFixed = false;
                 //編集セル値を更新した場合。型を保証してないため比較式にする
-                isDataSetFixed = (curVal is string && e.Value is string) ? (string)curVal != (string)e.Value : !Equals(curVal, e.Value);
+                isDataSetFixed = !Equals(curVal, e.Value);
                 if (isDataSetFixed && hontaiDataItem != null)
                 {
                     //形状によって項目が見えなくなる / 固定値のものがある
