@@ -1,6 +1,6 @@
 /*
  * Stand-in for the native PDF reading library KSPDFLib (Windows DLL), for Linux/Mono.
- * Entry points: those that K-PDF K-PDF (clsPDF.cs) and K_FN_CAD_CLIENT the CAD client (FileIO.cs) declare.
+ * Entry points: those that K-PDF (clsPDF.cs) and the CAD client K_FN_CAD_CLIENT (FileIO.cs) declare.
  * The real work is handed on to poppler-glib (Debian: libpoppler-glib-dev):
  *  - a document is opened, its page count read, one page loaded at a time;
  *  - the page's objects are its embedded images (type 14), its stroked lines and curves
