@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -19,7 +20,7 @@ namespace K_FN_CLIENT.Tests
 {
     /// <summary>
     /// 仕上拾い（G100）：メモリ式入力画面から戻った計算エラーのエラー情報への変換（.MemoryShikiErrorAndShotShape makeMemoryShikiErrorInf）と、
-    /// 図面を閉じたときの伏図フォルダのアップロード（.UploadFusezu uploadBukenInfFusezu、CAD 起動 Z620 の uploadCADFolder も同じ）と、修図／RSS の CAD を閉じたときの ini の書き戻し（Z620 proc_ExitedRSS）と、部屋一覧の登録（.WriteRoomList WriteRoomList）を、画面クラス自身のメソッドで走らせる
+    /// 図面を閉じたときの伏図フォルダのアップロード（.UploadFusezu uploadBukenInfFusezu、CAD 起動 Z620 の uploadCADFolder も同じ）と、修図／RSS の CAD を閉じたときの ini の書き戻し（Z620 proc_ExitedRSS）と、部屋一覧の登録（.WriteRoomList WriteRoomList）と、建具記号一括置換の画面の行への反映（.BuiCategoryAndViewCommands ReplaceDataReceivedNotification）を、画面クラス自身のメソッドで走らせる
     /// （画面は未初期化のオブジェクト、WPF は stubs/WpfForMono。道具は G100ShiageLandaniaTests の WindowUnderMono）
     /// </summary>
     [Collection("KHttpClient")]
@@ -33,9 +34,12 @@ namespace K_FN_CLIENT.Tests
 
         static G100ShiageLandaniaEditTests()
         {
-            // 処理メニューへの図面終了の通知（ボタンの表示を戻す）は画面がないので飛ばす（WPF の型は WindowUnderMono の用意のあとで読む）
+            // 処理メニューへの図面終了の通知（ボタンの表示を戻す）と、置換後の部屋計算（グリッドを読む）は画面がないので飛ばす（WPF の型は WindowUnderMono の用意のあとで読む）
             System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(WindowUnderMono).TypeHandle);
-            new Harmony("K_FN_CLIENT.Tests.G100ShiageLandaniaEdit").Patch(AccessTools.Method(typeof(K_FN_CLIENT.Utility.WebServiceCallUtility).Assembly.GetType("K_FN_CLIENT.View.C010_001_ProcessMenu"), "ZumenClosed"), new HarmonyMethod(typeof(WindowUnderMono), "Skip"));
+            var client = typeof(K_FN_CLIENT.Utility.WebServiceCallUtility).Assembly;
+            var h = new Harmony("K_FN_CLIENT.Tests.G100ShiageLandaniaEdit");
+            h.Patch(AccessTools.Method(client.GetType("K_FN_CLIENT.View.C010_001_ProcessMenu"), "ZumenClosed"), new HarmonyMethod(typeof(WindowUnderMono), "Skip"));
+            h.Patch(AccessTools.Method(client.GetType("K_FN_CLIENT.View.G100_001_ShiageLandania"), "KickCommandRoomCalc_Execute"), new HarmonyMethod(typeof(WindowUnderMono), "Skip"));
         }
 
         public void Dispose()
@@ -148,6 +152,25 @@ namespace K_FN_CLIENT.Tests
                 var rooms = JsonConvert.DeserializeObject<WsQueryShiageRoomListWrite>(request.Substring(request.IndexOf('|') + 1)).RoomList.ToList();
                 Assert.Equal(new object[] { 5, "会議室", "U" }, new object[] { rooms.Single().SHIAGE_HEYA_NO, rooms.Single().HEYA_NM, rooms.Single().UPDATE_CD });
             }
+        }
+
+        [Fact]
+        public void TateguKigoReplaceRewritesOnlyTheRowsOfTheShownRoom()
+        {
+            // 対象の部屋（5）だけを表示し、明細には部屋 5 と 6 の行がある。C100 で両方の部屋の行の SD1 を SD2 に置き換えた
+            var vm = new VmShiageLandania
+            {
+                DispInfSuchValue = G100_DISP_INF_SUCH.対象の部屋のみ,
+                RoomData = new BindingList<VmShiageRoomInf> { new VmShiageRoomInf { Room = new UdtShiageHeyaInf { SHIAGE_HEYA_NO = 5, TYPE_BETSU_FLG = false } } },
+                LandaniaListData = new BindingList<VmShiageLandaniaInf>(new[] { 5, 6 }.Select(x => new VmShiageLandaniaInf { MeisaiInfo = new UdtShiageLandaniaInf { SHIAGE_HEYA_NO = x, TYPE_BETSU_FLG = false, ZOGEN_SHIKI = "-SD1*2" } }).ToList()),
+            };
+            WindowUnderMono.Set(this.g100, "vmShiageLandania", vm);
+            var replaced = new[] { 5, 6 }.Select(x => new UdtTateguIkatsuShiageLandaniaInf { SHIAGE_HEYA_NO = x, TYPE_BETSU_FLG = false, ZOGEN_SHIKI = "-SD2*2" }).ToList<UdtTateguIkatsuShiageLandaniaInf>();
+
+            WindowUnderMono.Call<IList<UdtTateguIkatsuShiageLandaniaInf>>(this.g100, "ReplaceDataReceivedNotification", null, replaced, "SD1", "SD2");
+
+            // 画面の行で置き換えるのは部屋 5 の行だけ（部屋 6 の行はサーバー側で置き換わる）
+            Assert.Equal(new[] { "-SD2*2", "-SD1*2" }, vm.LandaniaListData.Select(x => x.MeisaiInfo.ZOGEN_SHIKI));
         }
     }
 }

@@ -405,7 +405,7 @@ namespace K_FN_CLIENT.View
             //対象部屋番号取得
             var heya = this.vmShiageLandania.RoomData.FirstOrDefault().Room;
             //対象部屋の置換情報リスト
-            replaceInf.Where(a => a.SHIAGE_HEYA_NO == heya.SHIAGE_HEYA_NO && a.TYPE_BETSU_FLG == heya.TYPE_BETSU_FLG);
+            var taishoReplaceInf = replaceInf.Where(a => a.SHIAGE_HEYA_NO == heya.SHIAGE_HEYA_NO && a.TYPE_BETSU_FLG == heya.TYPE_BETSU_FLG).ToList();
             //対象外部屋置換情報リスト
             replaceInf.Where(a => a.SHIAGE_HEYA_NO != heya.SHIAGE_HEYA_NO || a.TYPE_BETSU_FLG != heya.TYPE_BETSU_FLG).ToList();
 
@@ -422,9 +422,9 @@ namespace K_FN_CLIENT.View
             // literal text.
             foreach (var data in vmShiageLandania.LandaniaListData)
             {
-                // Tests the quantity formula of every detail row in the window, not just the rows
-                // of the room taken from RoomData above.
-                if (patternLandania.IsMatch(data.MeisaiInfo.ZOGEN_SHIKI))
+                // 対象部屋の置換情報にある部屋の行だけ、増減式を調べる
+                if (taishoReplaceInf.Any(a => a.SHIAGE_HEYA_NO == data.MeisaiInfo.SHIAGE_HEYA_NO && a.TYPE_BETSU_FLG == data.MeisaiInfo.TYPE_BETSU_FLG)
+                    && patternLandania.IsMatch(data.MeisaiInfo.ZOGEN_SHIKI))
                 {
                     replaceTargetLandania.Add(data);
                 }
