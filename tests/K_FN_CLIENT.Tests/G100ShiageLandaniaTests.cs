@@ -356,6 +356,16 @@ namespace K_FN_CLIENT.Tests
             Assert.Equal(new[] { "2", "3", null, null }, rows.Select(x => x.MeisaiInfo.ZOGEN_SHIKI));
             Assert.Equal(new int?[] { 1, 4, 2, 3 }, rows.Select(x => x.MeisaiInfo.SHITEI_COLOR));
         }
+
+        [Fact]
+        public void OthersActivationKeepsTheOverheadCostGridFocused()
+        {
+            // 起動位置「その他」は今の論理フォーカスのグリッドのまま（諸経費のグリッド landaniaMeisaiData なら、壁ではなくそのグリッド）
+            this.vm.LogicalFocus = G100_FOCUS_POSITION.landaniaMeisaiData;
+
+            Assert.Equal(G100_FOCUS_POSITION.landaniaMeisaiData,
+                WindowUnderMono.Call<G100_FOCUS_POSITION>(this.g100, "StartingPositionJudg", null, G100_FUNC_ACTIV_POSITION.Others));
+        }
     }
 
     /// <summary>

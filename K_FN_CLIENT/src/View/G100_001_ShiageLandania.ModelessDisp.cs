@@ -577,8 +577,8 @@ namespace K_FN_CLIENT.View
 
         /// <summary>
         /// Maps a requested activation target to the grid that should take focus. The four explicit
-        /// targets map directly. Others keeps the current LogicalFocus for the floor, ceiling and
-        /// wall grids, and any target or focus not handled here gives Others.
+        /// targets map directly. Others keeps the current LogicalFocus for the floor, ceiling, wall
+        /// and overhead-cost grids, and any target or focus not handled here gives Others.
         /// </summary>
         private G100_FOCUS_POSITION StartingPositionJudg(G100_FUNC_ACTIV_POSITION funcActivPosition)
         {
@@ -618,7 +618,7 @@ namespace K_FN_CLIENT.View
                     }
                     else if (vmShiageLandania.LogicalFocus == G100_FOCUS_POSITION.landaniaMeisaiData)
                     {
-                        judg = G100_FOCUS_POSITION.KabeMeisaiData;
+                        judg = G100_FOCUS_POSITION.landaniaMeisaiData;
                     }
                     else
                     {
