@@ -296,6 +296,7 @@ namespace K_FN_CLIENT.View
 						sb.Append(roundToFormatShosu2(heya.TAKASA, 2, true));
 						sb.Append(") = ");
 						sb.Append(roundToFormatShosu2(heya.YUKA_MENSEKI, 2, true));
+						sb.Append(", ");
 						sb.Append(roundToFormatShosu2(heya.SOKUMEN_MENSEKI, 2, true));
 						wExpression = sb.ToString();
 					}
