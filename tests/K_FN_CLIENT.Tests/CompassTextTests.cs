@@ -1,3 +1,4 @@
+using System.Collections.ObjectModel;
 using K_FN_CLIENT.Utility;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
@@ -55,6 +56,31 @@ namespace K_FN_CLIENT.Tests
             WindowUnderMono.Call<int>(output, "prepMarume", new[] { typeof(decimal).MakeByRefType(), typeof(int), typeof(bool) }, args);
 
             Assert.Equal(-25000000m, (decimal)args[0]);
+        }
+
+        [Fact]
+        public void TallyRowWithUnknownUnitOrNoRoundingKindKeepsItsQuantity()
+        {
+            // 単位マスタにある単位「1」は端数区分なし。集計行の単位「9」は単位マスタにない
+            object output = WindowUnderMono.New("K_FN_CLIENT.View.R100_001_CompassStandardTextOutput");
+            WindowUnderMono.Set(output, "vmCompassExport", Filled(new VmCompassExportInf()));
+            WindowUnderMono.Set(output, "compassOption", Filled(new UdtMstCompassOptionInf()));
+            WindowUnderMono.Set(output, "taniList", new ObservableCollection<UdtMstTaniInf> { new UdtMstTaniInf { TANI_CD = "1", TANI_NM = "m2" } });
+
+            foreach (string taniCd in new[] { "9", "1" })
+            {
+                var shukei = Filled(new UdtBuiBetsuHeyaShukeiInf());
+                shukei.LANDANIA_KBN = 1;
+                shukei.TANI_CD = taniCd;
+                shukei.HENKANGO_SU = 12.34m;
+
+                var meisai = WindowUnderMono.Call<UdtUchiwakeMeisai>(output, "makeMeisaiSuryoData", null,
+                    new UdtUchiwakeMeisai(), 1, "M", "", "M", "", false, "", false, "", shukei, 0, null, null, null);
+
+                // 端数区分 0（連動しない）として整数に丸める
+                Assert.Equal(12m, meisai.UCHI_SURYO1);
+                Assert.Equal(taniCd == "9" ? "式" : "m2", meisai.TANI1);
+            }
         }
 
         private static T Filled<T>(T obj)

@@ -214,7 +214,7 @@ namespace K_FN_CLIENT.View
                     {
                         decimal su = shukei.HENKANGO_SU == null ? 0 : shukei.HENKANGO_SU.Value;
                         int? suu = string.IsNullOrWhiteSpace(shukei.TANI_CD) ? 0 
-                                    : taniList.Where(a => a.TANI_CD == shukei.TANI_CD).FirstOrDefault().UCHIWAKE_SU_HASU_KBN;
+                                    : taniList.Where(a => a.TANI_CD == shukei.TANI_CD).FirstOrDefault()?.UCHIWAKE_SU_HASU_KBN ?? 0;
                         int shosu01 = prepMarume(ref su, suu.Value, false);
                         meisai.UCHI_SURYO1 = su;
                         meisai.SHOSU_HYOGEN1 = shosu01;
