@@ -1,7 +1,15 @@
+using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Linq;
+using System.Net;
+using System.Threading.Tasks;
+using BRATEFEN.Utility.Tests;
 using K_FN_CLIENT.Utility;
+using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
+using SOLREMEX.DataObject.WebService;
 using Xunit;
 
 namespace K_FN_CLIENT.Tests
@@ -10,8 +18,20 @@ namespace K_FN_CLIENT.Tests
     /// Compass標準テキスト出力（R100）の項目整形：固定長はShift_JISのバイト数で数える
     /// （R100_001_CompassStandardTextOutput 本体は出力画面（Window）を受けてサーバーから読むため、ここでは整形規則を確かめる）
     /// </summary>
-    public class CompassTextTests
+    [Collection("KHttpClient")]
+    public class CompassTextTests : IDisposable
     {
+        private readonly string savedProviderUrl = DObjClientUserInfo.Instance.WebServiceProviderUrl;
+        private readonly DObjDBConnectionInfo savedConnection = DObjClientUserInfo.Instance.DBConnection;
+        private readonly UdtMstUserInf savedUser = DObjClientUserInfo.Instance.SystemUserInfo;
+
+        public void Dispose()
+        {
+            DObjClientUserInfo.Instance.WebServiceProviderUrl = this.savedProviderUrl;
+            DObjClientUserInfo.Instance.DBConnection = this.savedConnection;
+            DObjClientUserInfo.Instance.SystemUserInfo = this.savedUser;
+        }
+
         [Fact]
         public void FixedWidthFieldsCountShiftJisBytes()
         {
@@ -81,6 +101,47 @@ namespace K_FN_CLIENT.Tests
                 Assert.Equal(12m, meisai.UCHI_SURYO1);
                 Assert.Equal(taniCd == "9" ? "式" : "m2", meisai.TANI1);
             }
+        }
+
+        [Fact]
+        public async Task FinishCategoryHeaderCarriesTheTotalCode()
+        {
+            // 種目 1・科目 2・集計 3 の集計行（仕上区分 1）一つ。内訳マスタは仕上区分の見出しを出す（人工数2 が 0 でない）
+            object output = WindowUnderMono.New("K_FN_CLIENT.View.R100_001_CompassStandardTextOutput");
+            var export = Filled(new VmCompassExportInf());
+            export.TateguHontai0Out = true;
+            WindowUnderMono.Set(output, "vmCompassExport", export);
+            var row = Filled(new UdtKamokuBetsuShukeiInf());
+            row.SHUMOKU_CD_KBN = 1;
+            row.KAMOKU_CD_KBN = 2;
+            row.SHUKEI_CD_KBN = 3;
+            row.SHIAGE_KBN_SHUKEI = 1;
+            WindowUnderMono.Set(output, "kamokubetsuShukeiData", new List<UdtKamokuBetsuShukeiInf> { row });
+            var mst = Filled(new UdtUchiwakeMeisai());
+            mst.KAISO_CD1 = 1;
+            mst.JINKO_SURYO2 = 1;
+            WindowUnderMono.Set(output, "uchiwakeMeisaiDic", new Dictionary<string, UdtUchiwakeMeisai> { { new string('0', 18), mst } });
+            WindowUnderMono.Set(output, "kamokuShukeiPattern", 1);
+            WindowUnderMono.Set(output, "wsKamokubetsuOption", Filled(new WsKamokuBetsuOption()));
+            WindowUnderMono.Set(output, "taniList", new ObservableCollection<UdtMstTaniInf>());
+            WindowUnderMono.Set(output, "shiageKbnNmList", new ObservableCollection<UdtMstShiageKbnNmInf> { new UdtMstShiageKbnNmInf { SHIAGE_KBN = 1, SHIAGE_KBN_NM = "内装" } });
+            var lines = new List<UdtUchiwakeMeisai>();
+            WindowUnderMono.Set(output, "uchiwakeMeisaiList", lines);
+            DObjClientUserInfo.Instance.DBConnection = new DObjDBConnectionInfo { InstanceName = @"fn\" };
+            DObjClientUserInfo.Instance.SystemUserInfo = new UdtMstUserInf { USER_NM = "user" };
+
+            string baseUri;
+            using (HttpListener listener = LoopbackHttp.StartListener(out baseUri))
+            {
+                DObjClientUserInfo.Instance.WebServiceProviderUrl = baseUri;
+                Task<string> served = LoopbackHttp.Answer(listener, "SUCCESS", "[]");
+                Assert.True(await WindowUnderMono.Call<Task<bool>>(output, "makeKamokubetsuShukeiMeisai", null));
+                Assert.StartsWith("/Z010_DataLoader.svc/GetShiageListInf|", await served);
+            }
+
+            // 仕上区分の見出し（コメント行）は集計行の集計コードを持つ
+            UdtUchiwakeMeisai header = lines.Single(a => a.RECORD_ZOKUSEI == "C");
+            Assert.Equal(new int?[] { 1, 3 }, new[] { header.SHUMOKU_CD_KBN, header.SHUKEI_CD_KBN });
         }
 
         private static T Filled<T>(T obj)

@@ -221,7 +221,7 @@ namespace K_FN_CLIENT.View
                                 }
 
                                 this.appendShiageKbn(key1, key2, ref shiageKbn,
-                                    e.SHIAGE_KBN_SHUKEI, ref keyResetFlg, shumokuCdKbn, kamokuCdKbn, shumokuCdKbn, naigaiKbn, naibuGaibuOutFlg, ref shiageKbnOutFlg);
+                                    e.SHIAGE_KBN_SHUKEI, ref keyResetFlg, shumokuCdKbn, kamokuCdKbn, shukeiCdKbn, naigaiKbn, naibuGaibuOutFlg, ref shiageKbnOutFlg);
 
                                 daibuiOutFlg = false;
                                 if (this.vmCompassExport.DaiBuiMeishoInsert == true)
