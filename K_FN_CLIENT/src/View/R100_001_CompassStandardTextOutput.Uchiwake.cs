@@ -483,6 +483,7 @@ namespace K_FN_CLIENT.View
             // 2.回りのみは表記しない
 
             // 4.Type別
+            await makeKaikobuTypebetsuTateguUchiwake((int)SOLREMEX.Constant.FnCommonConstant.NAIGAI_KBN.NAIKBN_GAI, LANDANIA_KBN.KBN_IPAN);
             await makeKaikobuTypebetsuTateguUchiwake((int)SOLREMEX.Constant.FnCommonConstant.NAIGAI_KBN.NAIKBN_GAI, LANDANIA_KBN.KBN_KUKAKU);
             await makeKaikobuTypebetsuTateguUchiwake((int)SOLREMEX.Constant.FnCommonConstant.NAIGAI_KBN.NAIKBN_GAI, LANDANIA_KBN.KBN_KOYA);
 
