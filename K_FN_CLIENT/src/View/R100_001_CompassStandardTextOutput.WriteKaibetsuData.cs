@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Threading.Tasks;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.DObject;
 
@@ -10,7 +11,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// 改別データ作成処理
         /// </summary>
-        private async void makeKaibetsuData()
+        private async Task makeKaibetsuData()
         {
             // 表示順と比較、紐づけ用
             var heyaOrderList = makeHeyaNmList(LANDANIA_KBN.SHIAGE, NAIGAI_KBN.NASHI, 0, 0, false, TYPE_FLAG.KAIBETSU);
