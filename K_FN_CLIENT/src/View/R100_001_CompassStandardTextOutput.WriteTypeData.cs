@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Threading.Tasks;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.DObject;
 
@@ -10,7 +11,7 @@ namespace K_FN_CLIENT.View
         /// <summary>
         /// 仕様データ作成処理
         /// </summary>
-        private async void makeTypeData()
+        private async Task makeTypeData()
         {
             // 表示順と比較、紐づけ用
             var typeOrderList = makeHeyaNmList(LANDANIA_KBN.SHIAGE, NAIGAI_KBN.NASHI, 0, 0, false, TYPE_FLAG.HEYA_TYPE);
