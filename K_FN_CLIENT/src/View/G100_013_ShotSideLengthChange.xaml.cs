@@ -246,6 +246,13 @@ namespace K_FN_CLIENT.View
             var result = MessageBox.Show(this, Message.QG100_011, this.Title, MessageBoxButton.YesNo, MessageBoxImage.Question);
             if (result == MessageBoxResult.Yes)
             {
+                // 辺の長さが0または未入力の場合は登録せずに警告する
+                if (this.shotSettingHenchoInf.Any(henNagasa => henNagasa.HEN_NAGASA == 0 || !henNagasa.HEN_NAGASA.HasValue))
+                {
+                    System.Windows.MessageBox.Show(this, Message.EG100_045, this.Title, System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Warning);
+                    return;
+                }
+
                 this.canClosing = await this.writeShotInf();
                 if (!this.canClosing)
                 {
@@ -259,12 +266,6 @@ namespace K_FN_CLIENT.View
             else if (result == MessageBoxResult.No)
             {
                 this.Close();
-            }
-
-            if (this.shotSettingHenchoInf.Any(henNagasa => henNagasa.HEN_NAGASA == 0 || !henNagasa.HEN_NAGASA.HasValue))
-            {
-                System.Windows.MessageBox.Show(this, Message.EG100_045, this.Title, System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Warning);
-                return;
             }
         }
 
