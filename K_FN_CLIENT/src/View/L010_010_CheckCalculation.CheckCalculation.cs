@@ -106,7 +106,8 @@ namespace K_FN_CLIENT.View
                         foreach (var record in landaniaMeisaiRData)
                         {
                             string printKeyName = string.Empty;
-                            string eKey = string.Empty;
+                            // エラーコードのない区分（顧問の部位コード未設定）は null のままにし、書込（writeProofError）で除く
+                            string eKey = null;
 
                             switch (naigaiValue)
                             {
