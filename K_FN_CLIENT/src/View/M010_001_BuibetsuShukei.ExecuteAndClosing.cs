@@ -73,12 +73,19 @@ namespace K_FN_CLIENT.View
 			return haitaStatus;
 		}
 
+		/// <summary>
+		/// 閉じる前処理が終わり、閉じてよい場合はtrue
+		/// </summary>
+		private bool canClosing;
+
 		private async void KXamRibbonWindow_Closing(object sender, CancelEventArgs e)
 		{
-			if (DObjDBConnectionInfo.IsReferenceModeClient)
+			if (DObjDBConnectionInfo.IsReferenceModeClient || canClosing)
 			{
 				return;
 			}
+			// 閉じる前処理（保存・確認・更新日時）が終わるまで閉じる処理を保留する
+			e.Cancel = true;
 			if (shiageListGrid.CurrentCell != null && shiageListGrid.CurrentCell.IsInEditMode)
 			{
 				shiageListGrid.MultiRow.EndEdit();
@@ -122,6 +129,9 @@ namespace K_FN_CLIENT.View
 				return;
 			}
 			await Exclusion(FnCommonConstant.LOCK_KBN.SHUKEI);
+			// 閉じる前処理が終わったので閉じ直す
+			canClosing = true;
+			Close();
 		}
 	}
 }
