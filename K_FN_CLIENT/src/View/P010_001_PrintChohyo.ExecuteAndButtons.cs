@@ -32,8 +32,18 @@ namespace K_FN_CLIENT.View
             return wind;
         }
 
+        /// <summary>
+        /// 印刷設定の保存が終わり、閉じてよい場合はtrue
+        /// </summary>
+        private bool canClosing;
+
         private async void McFormClosing(object sender, System.ComponentModel.CancelEventArgs e)
         {
+            if (canClosing)
+            {
+                return;
+            }
+
             if (!itemCheck(true))
             {
                 e.Cancel = true;
@@ -50,6 +60,8 @@ namespace K_FN_CLIENT.View
             param.IshikiPrintJunSeteiInf = ishikiPrintJunSeteiInf;
             param.CalcOptionInf = calcOption;
 
+            // 保存が終わるまで閉じる処理を保留する
+            e.Cancel = true;
             if (! await WritePrintInf(param))
             {
                 e.Cancel = true;
@@ -57,6 +69,10 @@ namespace K_FN_CLIENT.View
             }
 
             await PreEnvironmentCheck(FnCommonConstant.EXCUSION_KBN.EXCUSION_GR, FnCommonConstant.LOCK_KBN.UNLOCK);
+            // 保存できたので閉じ直す（表示中の画面が閉じるのを止めた場合、次に閉じるときも保存する）
+            canClosing = true;
+            Close();
+            canClosing = false;
         }
 
         private async void buttonTab1OtherBukenSansho(object sender, RoutedEventArgs e)
