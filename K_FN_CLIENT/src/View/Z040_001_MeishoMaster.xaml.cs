@@ -23,6 +23,8 @@ namespace K_FN_CLIENT.View
         // ユーザ情報
         private DObjClientUserInfo userInfo; // 読み込み完了フラグ
         private bool isLoadedFlg;
+        // 終了時の登録が済み、閉じてよい場合はtrue
+        private bool canClosing;
         #endregion
 
         #region 静的生成メソッド
@@ -230,7 +232,7 @@ namespace K_FN_CLIENT.View
         /// </summary>
         private async void KXamRibbonWindow_Closing(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            if (!this.isBeforeClosed())
+            if (this.canClosing || !this.isBeforeClosed())
             {
                 return;
             }
@@ -250,12 +252,17 @@ namespace K_FN_CLIENT.View
                 // 他モードからの遷移確認ウィンドウで「はい」が押された場合
                 if (winDialog.Result == MessageBoxResult.OK)
                 {
+                    // 更新が終わるまで閉じるイベントを保留します。
+                    e.Cancel = true;
                     // 更新する
                     if (!await this.commitMeishoMasterAsync(true))
                     {
-                        // 更新が失敗した場合は終了
+                        // 更新が失敗した場合は閉じない
                         return;
                     }
+                    // 更新できたので閉じ直します。
+                    this.canClosing = true;
+                    this.Close();
                 }
             }
 
