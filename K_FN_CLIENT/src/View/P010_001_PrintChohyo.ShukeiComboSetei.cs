@@ -97,8 +97,8 @@ namespace K_FN_CLIENT.View
                 return;
             }
 
-            //メニュー・共通オプション.各科目集計形式_区分
-            if (this.comOption.COM_BRIMENIX_KMK_SHU_TYPE_KBN == 1)
+            //メニュー・共通オプション.各科目集計形式_区分（科目集計形式_区分4～6は区分1の見出しだけを持つ）
+            if (this.comOption.COM_BRIMENIX_KMK_SHU_TYPE_KBN == 1 || indexNum > 2)
             {
                 // 各科目集計１
                 this.brimenixShukei1.Content = this.brimenixKamokuShukeiNm1[indexNum][0];
