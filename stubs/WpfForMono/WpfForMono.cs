@@ -82,6 +82,8 @@ namespace System.Windows
         public Window Owner { get; set; }
         public WindowState WindowState { get; set; }
         public WindowStyle WindowStyle { get; set; }
+        public double Top { get; set; }
+        public double Left { get; set; }
         public void Show() { this.Visibility = Visibility.Visible; }
         public bool Activate() { return this.Visibility == Visibility.Visible; }
         public void Close() { this.Visibility = Visibility.Collapsed; }

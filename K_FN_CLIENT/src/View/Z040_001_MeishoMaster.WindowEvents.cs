@@ -172,6 +172,11 @@ namespace K_FN_CLIENT.View
         /// <param name="e"></param>
         private async void WindowClosing(object sender, CancelEventArgs e)
         {
+            if (this.canClosing)
+            {
+                return;
+            }
+
             if (this.append.IsChecked == true)
             {
                 // 登録処理追加
@@ -179,9 +184,13 @@ namespace K_FN_CLIENT.View
                 {
                     if (inputValueCheck())
                     {
+                        // 登録が終わるまで閉じるイベントを保留します。
+                        e.Cancel = true;
                         if (!(await WriteMeishoMaster()))
                         {
                             MessageBox.Show(K_FN_CLIENT.Resource.Message.EZ999_004, this.Title, MessageBoxButton.OK, MessageBoxImage.Exclamation);
+                            // 登録が失敗した場合は閉じない
+                            return;
                         }
                         // 「処理メニュー」からの呼出時のみ実行
                         else if (this.callerMemberNum == CALLER_MEMBER_NUM.SHORI_MENU)
@@ -212,6 +221,13 @@ namespace K_FN_CLIENT.View
             else
             {
                 this.b010.ClosedNotification(this.Title, this);
+            }
+
+            if (e.Cancel)
+            {
+                // 登録できたので閉じ直します。
+                this.canClosing = true;
+                this.Close();
             }
         }
 
