@@ -16,7 +16,7 @@ namespace K_FN_CLIENT.Tests
     /// （画面は未初期化のオブジェクト、WPF は stubs/WpfForMono で確認の問いには「はい」。道具は G100ShiageLandaniaTests の WindowUnderMono）
     /// </summary>
     [Collection("KHttpClient")]
-    public class G100SideLengthAndFormulaTests : IDisposable
+    public class G100ShotSideLengthTests : IDisposable
     {
         // WPF の型を持つ画面は WindowUnderMono の用意のあとで作る
         private readonly object g013 = WindowUnderMono.New("K_FN_CLIENT.View.G100_013_ShotSideLengthChange");
