@@ -76,7 +76,7 @@ namespace K_FN_CLIENT.Tests
             return false;
         }
 
-        /// <summary>ユーザー設定（画面位置）はファイルに書かない</summary>
+        /// <summary>ユーザー設定（画面位置）は設定にもファイルにも書かない（Mono では画面の設定を初期化できない）</summary>
         private static bool NoSave() { return false; }
 
         [Theory]
@@ -90,6 +90,7 @@ namespace K_FN_CLIENT.Tests
             this.h.Patch(AccessTools.Method(typeof(System.Windows.Window), "Close"), new HarmonyMethod(typeof(Z040MeishoMasterCloseTests), nameof(RaiseClosing)));
             this.h.Patch(AccessTools.Method(typeof(B010_001_BukenMenu), "ClosedNotification"), new HarmonyMethod(typeof(Z040MeishoMasterCloseTests), nameof(Notified)));
             this.h.Patch(AccessTools.Method(typeof(System.Configuration.ApplicationSettingsBase), "Save"), new HarmonyMethod(typeof(Z040MeishoMasterCloseTests), nameof(NoSave)));
+            this.h.Patch(AccessTools.Method(typeof(System.Configuration.ApplicationSettingsBase), "set_Item"), new HarmonyMethod(typeof(Z040MeishoMasterCloseTests), nameof(NoSave)));
             DObjClientUserInfo.Instance.SystemUserInfo = new UdtMstUserInf { USER_NM = "利用者" };
 
             // 追加モードで種目マスタを変更した
