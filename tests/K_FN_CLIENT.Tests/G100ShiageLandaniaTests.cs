@@ -379,7 +379,7 @@ namespace K_FN_CLIENT.Tests
         private static readonly Assembly client = typeof(K_FN_CLIENT.Utility.WebServiceCallUtility).Assembly;
         private static readonly Type settingsType = client.GetType("K_FN_CLIENT.Properties.Settings");
         private static readonly string[] settingNames = { "SHIAGEHIROI_BLANK_LINES", "FOLDER_NAME_SHOT", "FILE_NAME_SHOT", "FILE_NAME_SHOTZAHYO", "FILE_NAME_SHOTKONKYO", "FILE_NAME_HEYA", "FILE_NAME_FNCALC",
-            "FOLDER_NAME_FNSHOT", "FOLDER_NAME_TEMP", "ASHUKU_DATA_MAX_BYTE", "FOLDER_NAME_PDF", "DIR_SYSTEM" };
+            "FOLDER_NAME_FNSHOT", "FOLDER_NAME_TEMP", "ASHUKU_DATA_MAX_BYTE", "FOLDER_NAME_PDF", "DIR_SYSTEM", "SPLIT_READ_HEYA_COUNT" };
         private const BindingFlags Members = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
         static WindowUnderMono()

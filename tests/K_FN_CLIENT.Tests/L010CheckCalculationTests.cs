@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Linq;
 using System.Threading.Tasks;
 using HarmonyLib;
@@ -19,7 +18,6 @@ namespace K_FN_CLIENT.Tests
     public class L010CheckCalculationTests
     {
         private static readonly Type check;
-        private static readonly Type settingsType;
         private static readonly List<UdtProofErrorInf> written = new List<UdtProofErrorInf>();
 
         static L010CheckCalculationTests()
@@ -27,7 +25,6 @@ namespace K_FN_CLIENT.Tests
             // 画面の型（WPF）は WindowUnderMono の用意のあとで読む
             System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(WindowUnderMono).TypeHandle);
             check = typeof(K_FN_CLIENT.Utility.WebServiceCallUtility).Assembly.GetType("K_FN_CLIENT.View.L010_010_CheckCalculation");
-            settingsType = check.Assembly.GetType("K_FN_CLIENT.Properties.Settings");
         }
 
         // 部屋 101「居間」（部屋一覧の読込 GetShiageHeyaDataAsync の答え）
@@ -66,14 +63,6 @@ namespace K_FN_CLIENT.Tests
             return false;
         }
 
-        // 設定 SPLIT_READ_HEYA_COUNT（部屋の分割読込数）は既定値
-        private static bool SplitCount(ApplicationSettingsBase __instance, string propertyName, ref object __result)
-        {
-            if (__instance.GetType() != settingsType || propertyName != "SPLIT_READ_HEYA_COUNT") return true;
-            __result = 100;
-            return false;
-        }
-
         private static void SetStatic(string name, object value)
         {
             AccessTools.Property(check, name).SetValue(null, value);
@@ -88,7 +77,6 @@ namespace K_FN_CLIENT.Tests
             Type writer = check.Assembly.GetType("K_FN_CLIENT.View.L010_010_WriteErrorInf");
             h.Patch(AccessTools.Method(writer, "WriteErrorInf"), new HarmonyMethod(typeof(L010CheckCalculationTests), nameof(Write)));
             h.Patch(AccessTools.Method(writer, "WriteSeq", new[] { typeof(IEnumerable<UdtShiageHeyaInf>), typeof(IEnumerable<UdtShiageLandaniaInf>) }), new HarmonyMethod(typeof(L010CheckCalculationTests), nameof(WriteSeq)));
-            h.Patch(AccessTools.Method(typeof(ApplicationSettingsBase), "get_Item", new[] { typeof(string) }), new HarmonyMethod(typeof(L010CheckCalculationTests), nameof(SplitCount)) { priority = Priority.First });
             try
             {
                 object processMenu = WindowUnderMono.New("K_FN_CLIENT.View.C010_001_ProcessMenu");
