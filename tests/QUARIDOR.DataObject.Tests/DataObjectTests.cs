@@ -164,6 +164,9 @@ namespace QUARIDOR.DataObject.Tests
         [InlineData(-2.345, 2, 0, -2.35)]
         [InlineData(2.349, 2, 2, 2.34)]
         [InlineData(-2.349, 2, 2, -2.34)]
+        // 桁数が負のときは整数部（十の位）で丸める
+        [InlineData(1234.0, -1, 0, 1230.0)]
+        [InlineData(-1239.0, -1, 2, -1230.0)]
         public void M_Round_Rounds_Or_Truncates_Away_From_Sign(double target, int keta, int type, double expected)
         {
             Assert.Equal((decimal)expected, QCommon.M_Round((decimal)target, keta, type));
@@ -174,18 +177,11 @@ namespace QUARIDOR.DataObject.Tests
         [InlineData(-2.345, 2, 0, -2.35)]
         [InlineData(-2.349, 2, 2, -2.34)]
         [InlineData(2.345, 2, 0, 2.35)]
+        // 桁数が負のときは十の位で切り上げる
+        [InlineData(1231.0, -1, 1, 1240.0)]
         public void M_Round2_Keeps_Sign_For_Round_And_Truncate(double target, int keta, int type, double expected)
         {
             Assert.Equal((decimal)expected, QCommon.M_Round2((decimal)target, keta, type));
-        }
-
-        // 桁数が負のときは整数部（十の位）で丸める：四捨五入・切り捨て・切り上げ
-        [Fact]
-        public void M_Round_Negative_Keta_Rounds_To_Tens()
-        {
-            Assert.Equal(1230m, QCommon.M_Round(1234m, -1, 0));
-            Assert.Equal(-1230m, QCommon.M_Round(-1239m, -1, 2));
-            Assert.Equal(1240m, QCommon.M_Round2(1231m, -1, 1));
         }
 
         // 計算式の文字列を値にする：数値・式・空白・不正式
