@@ -565,7 +565,7 @@ namespace MELVALIA
                                                 var oQuerylist_02 = from h in _sectionList.lHeyaInfo
                                                                     join bui in _sectionList.lBuiInfo
                                                                     on h.heyaInfoNo equals bui.heyaInfoNo
-                                                                    where h.typeKbnCd.Equals("3") && (bui.buiNm.Equals("天井") || bui.buiNm.Equals("壁")) && !bui.zahyoKoseNo.Equals("1") && bui.hasseimoto.Equals("2")
+                                                                    where h.heyaInfoNo.Equals(dataGroup.h.heyaInfoNo) && h.typeKbnCd.Equals("3") && (bui.buiNm.Equals("天井") || bui.buiNm.Equals("壁")) && !bui.zahyoKoseNo.Equals("1") && bui.hasseimoto.Equals("2")
                                                                     select new
                                                                     {
                                                                         h,
