@@ -46,6 +46,7 @@ namespace K_FN_CLIENT.View
             {
                 if (MessageBox.Show(String.Format(K_FN_CLIENT.Resource.Message.QO010_001, Display.TXT_SHIAGE_KUBUN_SETEI + "、" + Display.WIN_D010_002), Title, MessageBoxButton.OKCancel, MessageBoxImage.Question) != MessageBoxResult.OK)
                 {
+                    await this.LockSimeControlAsync(this, FnCommonConstant.EXCUSION_KBN.ファミリ請求書出力, FnCommonConstant.LOCK_KBN.客先保存用ファイル書込中のロック, DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NM);
                     return;
                 }
             }
@@ -53,6 +54,7 @@ namespace K_FN_CLIENT.View
             {
                 if (MessageBox.Show(String.Format(K_FN_CLIENT.Resource.Message.QO010_001, Display.TXT_SHIAGE_KUBUN_SETEI), Title, MessageBoxButton.OKCancel, MessageBoxImage.Question) != MessageBoxResult.OK)
                 {
+                    await this.LockSimeControlAsync(this, FnCommonConstant.EXCUSION_KBN.ファミリ請求書出力, FnCommonConstant.LOCK_KBN.客先保存用ファイル書込中のロック, DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NM);
                     return;
                 }
             }
@@ -60,6 +62,7 @@ namespace K_FN_CLIENT.View
             {
                 if (MessageBox.Show(String.Format(K_FN_CLIENT.Resource.Message.QO010_001, Display.WIN_D010_002), Title, MessageBoxButton.OKCancel, MessageBoxImage.Question) != MessageBoxResult.OK)
                 {
+                    await this.LockSimeControlAsync(this, FnCommonConstant.EXCUSION_KBN.ファミリ請求書出力, FnCommonConstant.LOCK_KBN.客先保存用ファイル書込中のロック, DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NM);
                     return;
                 }
             }
@@ -131,6 +134,7 @@ namespace K_FN_CLIENT.View
                 if (meishoDifferentCheck >= 1)
                 {
                     MessageBox.Show(K_FN_CLIENT.Resource.Message.EZ999_009, windowTitle, MessageBoxButton.OK, MessageBoxImage.Exclamation);
+                    await this.LockSimeControlAsync(this, FnCommonConstant.EXCUSION_KBN.ファミリ請求書出力, FnCommonConstant.LOCK_KBN.客先保存用ファイル書込中のロック, DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NM);
                     return;
                 }
             }
@@ -150,6 +154,7 @@ namespace K_FN_CLIENT.View
             if (response.GetStatus().ToEnum<ServiceStatusConstant.W400_FILE_INFO_READ_VERSION_INF>() != ServiceStatusConstant.W400_FILE_INFO_READ_VERSION_INF.完了)
             {
                 MessageBox.Show(this, K_FN_CLIENT.Resource.Message.EZ999_008, Display.WIN_W400_001, MessageBoxButton.OK, MessageBoxImage.Exclamation);
+                await this.LockSimeControlAsync(this, FnCommonConstant.EXCUSION_KBN.ファミリ請求書出力, FnCommonConstant.LOCK_KBN.客先保存用ファイル書込中のロック, DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NM);
                 return;
             }
 
@@ -159,6 +164,7 @@ namespace K_FN_CLIENT.View
             if (response.GetStatus().ToEnum<ServiceStatusConstant.W400_FILE_INFO_READ_VERSION_INF>() != ServiceStatusConstant.W400_FILE_INFO_READ_VERSION_INF.完了)
             {
                 MessageBox.Show(this, K_FN_CLIENT.Resource.Message.EZ999_008, Display.WIN_W400_001, MessageBoxButton.OK, MessageBoxImage.Exclamation);
+                await this.LockSimeControlAsync(this, FnCommonConstant.EXCUSION_KBN.ファミリ請求書出力, FnCommonConstant.LOCK_KBN.客先保存用ファイル書込中のロック, DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NM);
                 return;
             }
 
@@ -169,6 +175,7 @@ namespace K_FN_CLIENT.View
                 || versionInfMoto.CREATE_REVISION_NO != versionInfSaki.CREATE_REVISION_NO)
             {
                 MessageBox.Show(this, "リビジョンが異なるため、ドッキングできません。" + Environment.NewLine + "ドッキングする対象の物件を開いて再計算してください。", Display.WIN_W400_001, MessageBoxButton.OK, MessageBoxImage.Exclamation);
+                await this.LockSimeControlAsync(this, FnCommonConstant.EXCUSION_KBN.ファミリ請求書出力, FnCommonConstant.LOCK_KBN.客先保存用ファイル書込中のロック, DObjClientUserInfo.Instance.SelectedBuken.BUKEN_NM);
                 return;
             }
 
