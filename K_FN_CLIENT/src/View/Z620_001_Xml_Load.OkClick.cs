@@ -126,14 +126,23 @@ namespace K_FN_CLIENT.View
                         if (!await CheckBukenUpdateDateByCloud())
                         {
                             MessageBox.Show(this, Resource.Message.EZ999_004, this.Title, MessageBoxButton.OK, MessageBoxImage.Warning);
+                            //業務排他を解放
+                            uChkHai = await Exclusion(FnCommonConstant.LOCK_KBN.V2UNLOCK);
                             return;
                         }
 
                         //簡易Ｘｍｌ読込で保存する
-                        var blnRet = await setDBShiageInfAsync(vCheck);
-                        var holdflg = blnRet;
-                        //業務排他を解放
-                        uChkHai = await Exclusion(FnCommonConstant.LOCK_KBN.V2UNLOCK);
+                        var holdflg = false;
+                        try
+                        {
+                            var blnRet = await setDBShiageInfAsync(vCheck);
+                            holdflg = blnRet;
+                        }
+                        finally
+                        {
+                            //業務排他を解放
+                            uChkHai = await Exclusion(FnCommonConstant.LOCK_KBN.V2UNLOCK);
+                        }
 
                         //キャンセルを修正に戻す
                         this.bCancel.IsEnabled = true;
