@@ -644,11 +644,11 @@ namespace K_FN_CLIENT.WindowsForm {
 				var targetField = multiRow.Rows[e.RowIndex].Cells[e.CellIndex].DataField;
 
 				int? heyaCode = null;
-				// HYOJI_SAIMOKU needs a whole number: int.Parse throws FormatException on text
-				// such as "abc".
+				// HYOJI_SAIMOKU needs a whole number: text that is not one, such as "abc", leaves
+				// heyaCode null.
 				if (targetField == "HYOJI_SAIMOKU") {
 					if (e.Value != null) {
-						heyaCode = int.Parse(e.Value.ToString());
+						heyaCode = int.TryParse(e.Value.ToString(), out int saimoku) ? saimoku : (int?)null;
 					} else {
 						heyaCode = null;
 					}
@@ -670,7 +670,7 @@ namespace K_FN_CLIENT.WindowsForm {
 				switch (targetField) {
 				case "HYOJI_SAIMOKU": {
 						if (heyaCode != null) {
-							e.Value = int.Parse(inputVal);
+							e.Value = heyaCode;
 						} else {
 							e.Value = null;
 						}
