@@ -149,6 +149,10 @@ namespace K_BH_CLIENT.View
                     // 階部位別の躯体数量を取得
                     selectResult = await this.getKutaiSuryoDataBrimenixBuiBetsu(this.childNo);
                     await this.searchShiageSuryoData(this.childNo);
+                    if (selectResult == null)
+                    {
+                        return false;
+                    }
 
                     if (selectResult.BrimenixBuiBetsuSuryo != null)
                     {
@@ -161,6 +165,10 @@ namespace K_BH_CLIENT.View
 
                     // 鉄骨の階部位別の躯体数量を取得
                     selectResult = await this.getKutaiSuryoDataTekotsuBuiBrimenixBetsu(this.childNo);
+                    if (selectResult == null)
+                    {
+                        return false;
+                    }
 
                     if (selectResult.TekotsuBrimenixBuiBetsuSuryo != null)
                     {
