@@ -498,7 +498,7 @@ namespace K_BH_CLIENT.View
             int w_dtYear;
             decimal w_dtMonth;
             w_dtYear = resYear;
-            w_dtMonth = Math.Round((Decimal)(resMonth + resDay / 31), 0, MidpointRounding.AwayFromZero); 
+            w_dtMonth = Math.Round((Decimal)(resMonth + resDay / 31m), 0, MidpointRounding.AwayFromZero); 
             if (w_dtMonth == 12)
             {
                 w_dtYear = w_dtYear + 1;
