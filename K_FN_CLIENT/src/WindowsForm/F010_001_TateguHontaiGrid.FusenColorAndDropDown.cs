@@ -204,7 +204,7 @@ namespace K_FN_CLIENT.WindowsForm {
         }
         private void gcCombo_DropDownClosed(object sender, EventArgs e) {
             isDropDownOpend = false;
-            var selectedValue = (this.MultiRow.EditingControl as GcComboBoxEditingControl).SelectedValue;
+            var selectedValue = (sender as GcComboBoxEditingControl).SelectedValue;
             if (this.MultiRow.IsCurrentCellDirty) {
                 //マウスクリックで閉じた場合、Dirtyになっている->選択された値を登録し、次のセルをアクティブにする
                 if (this.causeCloseDropDow == CAUSE_CLOSE_DROP_DOWN.MOUSE_CLICK) {
