@@ -18,6 +18,8 @@ namespace K_FN_CLIENT.Tests
 
         [Theory]
         [InlineData("tateguKigoField")]
+        // 仕上区分の一覧を変えずに閉じても、仕上区分の一覧の値は形状に入らない
+        [InlineData("tateguShiageKubunComboBox")]
         public void ClosingAListAfterTheEditEndedKeepsTheShape(string cellName)
         {
             // 形状 13（円）の行で、編集の終わった（グリッドに編集コントロールのない）セルの一覧が閉じる（一覧に選択値なし）

@@ -217,7 +217,7 @@ namespace K_FN_CLIENT.WindowsForm {
                     }
                 }
             } else {//なぜかクリックせず線形の変更があったときの対応で処理入れる
-                if (CurrentCell.Name == template.TateguShiageKubunBColumnName) {
+                if (CurrentCell.Name == template.TateguKeijoColumnName) {
                     var tateguKeijoTypeCd = (CurrentRow.DataBoundItem as VmTateguHontaiMergeInf).TATEGU_KEIJO_TYPE_CD;
                     if (tateguKeijoTypeCd != selectedValue as int?) {
                         (CurrentRow.DataBoundItem as VmTateguHontaiMergeInf).TATEGU_KEIJO_TYPE_CD = selectedValue as int?;
