@@ -1,4 +1,9 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using GrapeCity.Win.MultiRow.InputMan;
 using K_FN_CLIENT.WindowsForm;
 using SOLREMEX.DataObject.UserDataType;
@@ -8,7 +13,8 @@ using Xunit;
 namespace K_FN_CLIENT.Tests
 {
     /// <summary>
-    /// 建具入力（F010_001）の建具本体グリッド：一覧が閉じたとき（.FusenColorAndDropDown gcCombo_DropDownClosed）の行の値
+    /// 建具入力（F010_001）の建具本体グリッド：一覧が閉じたとき（.FusenColorAndDropDown gcCombo_DropDownClosed）の行の値と、
+    /// テンプレートの一覧の設定（F010_001_TateguHontaiGridTemplate）
     /// （画面クラス自身のメソッド、Mono での走らせ方は G100ShiageLandaniaTests の WindowUnderMono）
     /// </summary>
     public class F010TateguHontaiGridTests
@@ -33,6 +39,23 @@ namespace K_FN_CLIENT.Tests
             WindowUnderMono.Call<object>(this.grid, "gcCombo_DropDownClosed", null, new GcComboBoxEditingControl(), EventArgs.Empty);
 
             Assert.Equal(13, row.TATEGU_KEIJO_TYPE_CD);
+        }
+
+        [Fact]
+        public void SettingTheHabakiListKeepsTheShapeList()
+        {
+            // テンプレートに形状の一覧（13）を入れたあとで、幅木欠除の一覧（1）を入れる（テンプレートの InitializeComponent は Mono の
+            // MultiRow のスタンドインでは走らないので、それが作る BindingSource だけを入れる）
+            object template = WindowUnderMono.New("K_FN_CLIENT.WindowsForm.F010_001_TateguHontaiGridTemplate");
+            foreach (FieldInfo f in template.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(x => x.FieldType == typeof(BindingSource)))
+            {
+                f.SetValue(template, new BindingSource());
+            }
+            WindowUnderMono.Call<object>(template, "SetTateguKeijoCombo", null, new List<VmMappedImage<int?>> { new VmMappedImage<int?> { Code = 13 } });
+            WindowUnderMono.Call<object>(template, "SetHabakiKetsujoCombo", null, new List<VmMappedImage<int?>> { new VmMappedImage<int?> { Code = 1 } });
+
+            var shapes = (DataTable)((BindingSource)WindowUnderMono.Get(template, "tateguKeijoBindingSource")).DataSource;
+            Assert.Equal(13, shapes.Rows[0][0]);
         }
     }
 }

@@ -62,6 +62,7 @@ namespace K_FN_CLIENT.WindowsForm
         private System.Windows.Forms.BindingSource tateguKamokuKodoBindingSource;
         private System.Windows.Forms.BindingSource tateguShukeiKodoBindingSource;
         private System.Windows.Forms.BindingSource tateguTantoShaBindingSource;
+        private System.Windows.Forms.BindingSource tateguHabakiKetsujoBindingSource;
         private GrapeCity.Win.MultiRow.InputMan.GcTextBoxCell tateguBikoField;
         private GrapeCity.Win.MultiRow.InputMan.GcTextBoxCell tateguKigoField;
         private GrapeCity.Win.MultiRow.InputMan.GcNumberCell tateguKashoAtariM2Field;
@@ -392,7 +393,7 @@ namespace K_FN_CLIENT.WindowsForm
                 }
             }
 
-            this.tateguKeijoBindingSource.DataSource = table;
+            this.tateguHabakiKetsujoBindingSource.DataSource = table;
         }
 
         /// <summary>

@@ -206,6 +206,7 @@ namespace K_FN_CLIENT.WindowsForm {
             this.tateguShukeiKodoBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.tateguTantoShaComboBox = new GrapeCity.Win.MultiRow.InputMan.GcComboBoxCell(false);
             this.tateguTantoShaBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.tateguHabakiKetsujoBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.tateguBikoField = new GrapeCity.Win.MultiRow.InputMan.GcTextBoxCell(false);
             this.tateguKigoField = new GrapeCity.Win.MultiRow.InputMan.GcTextBoxCell(false);
             this.tateguKashoAtariM2Field = new GrapeCity.Win.MultiRow.InputMan.GcNumberCell(false);
