@@ -345,10 +345,10 @@ namespace K_FN_CLIENT.WindowsForm
                         command = viewModdel.ResetGridFieldWidthCommand;
                         break;
                     case DATA_EDIT_KEY_ASSIGN.EDIT_REDO:
-                        command = viewModdel.EditCommandUndo;
+                        command = viewModdel.EditCommandRedo;
                         break;
                     case DATA_EDIT_KEY_ASSIGN.EDIT_UNDO:
-                        command = viewModdel.EditCommandRedo;
+                        command = viewModdel.EditCommandUndo;
                         break;
                 }
 
