@@ -398,7 +398,7 @@ namespace K_FN_CLIENT.WindowsForm
             isDropDownOpend = false;
             // Read before any EndEdit, so this is the value left selected in the list when it
             // closed.
-            var val = (MultiRow.EditingControl as GrapeCity.Win.MultiRow.InputMan.GcComboBoxEditingControl).SelectedValue;
+            var val = (sender as GrapeCity.Win.MultiRow.InputMan.GcComboBoxEditingControl).SelectedValue;
             // Dirty cell closed by a mouse pick: the edit is ended and the cursor moves to the
             // next movable cell on the right, wrapping to the next row as Enter would. A close by
             // Enter is left to PreviewKeyDown.
