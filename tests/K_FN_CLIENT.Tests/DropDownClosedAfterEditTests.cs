@@ -14,6 +14,7 @@ namespace K_FN_CLIENT.Tests
         // グリッド、カレントにするセル（一覧でない）、ハンドラが名を読むテンプレートの一覧のセル
         [Theory]
         [InlineData("H100_001_TosoGrid", "shiageNmCdKamokuField", "taniNmField")]
+        [InlineData("F010_001_TateguMawariGrid", "mawariSeqField", "mawariBunruiComboBox")]
         public void ClosingAListAfterTheEditEndedKeepsTheCell(string gridName, params string[] cellNames)
         {
             object grid = WindowUnderMono.New("K_FN_CLIENT.WindowsForm." + gridName);

@@ -2154,9 +2154,9 @@ namespace K_FN_CLIENT.WindowsForm
 			// コンボが連続で2回同じ値が取得される問題の対応
 			this.isDropDownOpend = false;
 
-			// The editing control is still the combo at this point, and its value is read before
-			// any EndEdit.
-			GrapeCity.Win.Editors.GcComboBox combo = this.MultiRow.EditingControl as GcComboBoxEditingControl;
+			// The combo that closed is the sender (the grid has no editing control once editing
+			// has ended), and its value is read before any EndEdit.
+			GrapeCity.Win.Editors.GcComboBox combo = sender as GcComboBoxEditingControl;
 			object newVal = combo.SelectedValue;
 
 			// バグ修正：#3003
