@@ -15,6 +15,7 @@ namespace K_FN_CLIENT.Tests
         [Theory]
         [InlineData("H100_001_TosoGrid", "shiageNmCdKamokuField", "taniNmField")]
         [InlineData("F010_001_TateguMawariGrid", "mawariSeqField", "mawariBunruiComboBox")]
+        [InlineData("G100_001_LandaniaMeisaiDataGrid", "shiageCdField", "buiNmField", "shukeisakiBuiNmField", "minusBuiNmField", "taniNmField", "jidoEnzanShikiField")]
         public void ClosingAListAfterTheEditEndedKeepsTheCell(string gridName, params string[] cellNames)
         {
             object grid = WindowUnderMono.New("K_FN_CLIENT.WindowsForm." + gridName);

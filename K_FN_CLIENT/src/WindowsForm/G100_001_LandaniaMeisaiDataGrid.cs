@@ -832,8 +832,9 @@ namespace K_FN_CLIENT.WindowsForm
         {
             // Cleared first so isMovableKeyAssign allows up and down moves again.
             this.isDropDownOpend = false;
-            // The open editor, cast to the combo type so its SelectedValue can be read.
-            var editCell = this.MultiRow.EditingControl as GcComboBoxEditingControl;
+            // The combo that closed (the sender; the grid has no editing control once editing has
+            // ended), cast to the combo type so its SelectedValue can be read.
+            var editCell = sender as GcComboBoxEditingControl;
             GrapeCity.Win.Editors.GcComboBox combo = editCell as GrapeCity.Win.Editors.GcComboBox;
             // The chosen value; for the Bui, Minus and JidoEnzan columns it is an int, for Tani a
             // string code.
