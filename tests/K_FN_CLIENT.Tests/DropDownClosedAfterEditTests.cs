@@ -16,6 +16,8 @@ namespace K_FN_CLIENT.Tests
         [InlineData("H100_001_TosoGrid", "shiageNmCdKamokuField", "taniNmField")]
         [InlineData("F010_001_TateguMawariGrid", "mawariSeqField", "mawariBunruiComboBox")]
         [InlineData("G100_001_LandaniaMeisaiDataGrid", "shiageCdField", "buiNmField", "shukeisakiBuiNmField", "minusBuiNmField", "taniNmField", "jidoEnzanShikiField")]
+        [InlineData("H100_001_HeyaListGrid", "heyaNoField", "shiageKbnField")]
+        [InlineData("H100_001_MeisaiGrid", "taniNmField", "taniCdField")]
         public void ClosingAListAfterTheEditEndedKeepsTheCell(string gridName, params string[] cellNames)
         {
             object grid = WindowUnderMono.New("K_FN_CLIENT.WindowsForm." + gridName);

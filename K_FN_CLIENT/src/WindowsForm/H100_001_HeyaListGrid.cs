@@ -1949,9 +1949,9 @@ namespace K_FN_CLIENT.WindowsForm
         {
 
             this.isDropDownOpend = false;
-            // Takes the value chosen in the open editor. It is used below only for the finish
-            // column.
-            object newValue = (this.MultiRow.EditingControl as GcComboBoxEditingControl).SelectedValue;
+            // Takes the value chosen in the combo that closed (the sender; the grid has no editing
+            // control once editing has ended). It is used below only for the finish column.
+            object newValue = (sender as GcComboBoxEditingControl).SelectedValue;
 
             // A dirty cell closed with the cause recorded when the list opened is committed, and
             // the cursor moves on to the next movable cell.

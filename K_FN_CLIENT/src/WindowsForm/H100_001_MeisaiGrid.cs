@@ -568,7 +568,7 @@ namespace K_FN_CLIENT.WindowsForm
             // is gone.
             isDropDownOpend = false;
 
-            var editingControl = MultiRow.EditingControl as GrapeCity.Win.MultiRow.InputMan.GcComboBoxEditingControl;
+            var editingControl = sender as GrapeCity.Win.MultiRow.InputMan.GcComboBoxEditingControl;
 
             var newSelectedValue = editingControl.SelectedValue;
 
@@ -640,7 +640,7 @@ namespace K_FN_CLIENT.WindowsForm
             // otherwise.
             isDropDownOpend = true;
             causeCloseDropDow = CAUSE_CLOSE_DROP_DOWN.MOUSE_CLICK;
-            var editingControl = MultiRow.EditingControl as GrapeCity.Win.MultiRow.InputMan.GcComboBoxEditingControl;
+            var editingControl = sender as GrapeCity.Win.MultiRow.InputMan.GcComboBoxEditingControl;
             oldSelectedValue = editingControl.SelectedValue;
         }
 
